@@ -1,0 +1,1249 @@
+namespace Jalrora.Core
+{
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using Microsoft.VisualBasic;
+	using Microsoft.VisualBasic.CompilerServices;
+	using Microsoft.Win32;
+	using Newtonsoft.Json;
+	using Newtonsoft.Json.Linq;
+	using System.Runtime;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System.Runtime.Versioning;
+	using System.Security;
+	using System.Security.Cryptography;
+	using System.Security.Cryptography.X509Certificates;
+	using global::VALMEBEX.WebSync;
+	using global::VALMEBEX;
+	using global::System.Text.RegularExpressions;
+	
+	/// <summary>
+	/// Each sealed class here holds only static fields with no initializer and no static
+	/// constructor. Since a readonly static can only be set inside its own class, these fields
+	/// always stay null, so reading one and dereferencing it throws NullReferenceException.
+	/// </summary>
+	internal sealed class ClientLoaderConditionAttribute {
+		 internal static readonly ClientLoaderConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientManagerConditionAttribute {
+		 /// <summary>
+		 /// In a sealed class, protected internal gives no more access than internal, because no
+		 /// subclass can exist. Changing between the two modifiers here alters nothing for callers
+		 /// inside this assembly.
+		 /// </summary>
+		 protected internal static readonly ClientManagerConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientOptions {
+		 internal static readonly ClientOptions lastName;
+	}
+	
+	internal sealed class ClientOptionsConditionAttribute {
+		 protected internal static readonly ClientOptionsConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientProvider {
+		 protected internal static readonly ClientProvider lastName;
+	}
+	
+	internal sealed class ClientProviderConditionAttribute {
+		 protected internal static readonly ClientProviderConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// This class has two readonly fields of its own type, and both stay null. A caller cannot tell
+	/// lastName from nameHeader by value, only by which field it names.
+	/// </summary>
+	internal sealed class ClientQueueConditionAttribute {
+		 internal static readonly ClientQueueConditionAttribute lastName;
+		
+		 protected internal static readonly ClientQueueConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ClientResolver {
+		 internal static readonly ClientResolver lastName;
+	}
+	
+	internal sealed class ClientResolverConditionAttribute {
+		 protected internal static readonly ClientResolverConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientScope {
+		 internal static readonly ClientScope lastName;
+		
+		 protected internal static readonly ClientScope nameHeader;
+	}
+	
+	internal sealed class ClientScopeConditionAttribute {
+		 protected internal static readonly ClientScopeConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientSerializer {
+		 protected internal static readonly ClientSerializer lastName;
+	}
+	
+	internal sealed class ClientSerializerConditionAttribute {
+		 protected internal static readonly ClientSerializerConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientServiceConditionAttribute {
+		 protected internal static readonly ClientServiceConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientSet {
+		 protected internal static readonly ClientSet lastName;
+	}
+	
+	internal sealed class ClientSetConditionAttribute {
+		 protected internal static readonly ClientSetConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientSettings {
+		 protected internal static readonly ClientSettings lastName;
+	}
+	
+	internal sealed class ClientSettingsConditionAttribute {
+		 protected internal static readonly ClientSettingsConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientSiteConditionAttribute {
+		 protected internal static readonly ClientSiteConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientStackConditionAttribute {
+		 protected internal static readonly ClientStackConditionAttribute lastName;
+		
+		 internal static readonly ClientStackConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ClientStream {
+		 internal static readonly ClientStream lastName;
+	}
+	
+	internal sealed class ClientStreamConditionAttribute {
+		 protected internal static readonly ClientStreamConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientTableConditionAttribute {
+		 protected internal static readonly ClientTableConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientToken {
+		 internal static readonly ClientToken lastName;
+	}
+	
+	internal sealed class ClientTokenConditionAttribute {
+		 protected internal static readonly ClientTokenConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientTree {
+		 protected internal static readonly ClientTree lastName;
+	}
+	
+	internal sealed class ClientTreeConditionAttribute {
+		 protected internal static readonly ClientTreeConditionAttribute lastName;
+	}
+	
+	internal sealed class ClientType {
+		 protected internal static readonly ClientType lastName;
+	}
+	
+	internal sealed class ClientTypeConditionAttribute {
+		 protected internal static readonly ClientTypeConditionAttribute lastName;
+	}
+	
+	internal sealed class Command {
+		 internal static readonly Command lastName;
+	}
+	
+	internal sealed class CommandAttributeConditionAttribute {
+		 protected internal static readonly CommandAttributeConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandCollectionConditionAttribute {
+		 protected internal static readonly CommandCollectionConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandConditionAttribute {
+		 protected internal static readonly CommandConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// The members run from 1 to 7 with no zero member. So default(CommandContext), which is what
+	/// an unset field or a fresh array element holds, matches no named value. Check for 0 before
+	/// switching on this enum.
+	/// </summary>
+	internal enum CommandContext {
+		
+		/// <summary>
+		/// Keep the explicit numbers when members are added or reordered. Any stored or serialized
+		/// numeric value maps back to a member only through these numbers.
+		/// </summary>
+		lastName = 1,
+		
+		nameHeader = 2,
+		
+		captionLength = 3,
+		
+		queryInitialized = 4,
+		
+		nodeCache = 5,
+		
+		windowEnabled = 6,
+		
+		nameDisposed = 7
+	}
+	
+	/// <summary>
+	/// Unlike the fields in the classes above, this field is neither readonly nor initialized. It
+	/// stays null until some code assigns it, and any code in the assembly can replace it at any
+	/// time.
+	/// </summary>
+	internal sealed class CommandContextActionInfo {
+		internal static AssistantContext lastName;
+	}
+	
+	internal sealed class CommandContextConditionAttribute {
+		 internal static readonly CommandContextConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandConverter {
+		 internal static readonly CommandConverter lastName;
+	}
+	
+	internal sealed class CommandConverterConditionAttribute {
+		 protected internal static readonly CommandConverterConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandDesignerConditionAttribute {
+		 protected internal static readonly CommandDesignerConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandDictionaryConditionAttribute {
+		 protected internal static readonly CommandDictionaryConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandEditor {
+		 protected internal static readonly CommandEditor lastName;
+	}
+	
+	internal sealed class CommandEditorConditionAttribute {
+		 protected internal static readonly CommandEditorConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// This is a mutable static with no locking. A write from one thread is not ordered against a
+	/// read from another, so a reader can see null or an older value.
+	/// </summary>
+	internal sealed class CommandEventArgsActionInfo {
+		internal static ContextHelper lastName;
+	}
+	
+	internal sealed class CommandEventArgsConditionAttribute {
+		 protected internal static readonly CommandEventArgsConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandFactory {
+		 internal static readonly CommandFactory lastName;
+	}
+	
+	internal sealed class CommandFactoryConditionAttribute {
+		 protected internal static readonly CommandFactoryConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandHelper {
+		 protected internal static readonly CommandHelper lastName;
+	}
+	
+	internal sealed class CommandHelperConditionAttribute {
+		 internal static readonly CommandHelperConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandInfo {
+		 internal static readonly CommandInfo lastName;
+		
+		 protected internal static readonly CommandInfo nameHeader;
+	}
+	
+	internal sealed class CommandInfoConditionAttribute {
+		 protected internal static readonly CommandInfoConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandInvoker {
+		 internal static readonly CommandInvoker lastName;
+	}
+	
+	internal sealed class CommandInvokerConditionAttribute {
+		 internal static readonly CommandInvokerConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandLayoutConditionAttribute {
+		 protected internal static readonly CommandLayoutConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandList {
+		 protected internal static readonly CommandList lastName;
+	}
+	
+	internal sealed class CommandListConditionAttribute {
+		 internal static readonly CommandListConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// Mutable and null until assigned. Unlike the readonly fields of the classes around it, it can
+	/// also be set back to null.
+	/// </summary>
+	internal sealed class CommandLoaderActionInfo {
+		internal static MenuItemLayout lastName;
+	}
+	
+	internal sealed class CommandLoaderConditionAttribute {
+		 protected internal static readonly CommandLoaderConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandManagerConditionAttribute {
+		 protected internal static readonly CommandManagerConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandOptions {
+		 internal static readonly CommandOptions lastName;
+	}
+	
+	internal sealed class CommandOptionsConditionAttribute {
+		 internal static readonly CommandOptionsConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandProvider {
+		 protected internal static readonly CommandProvider lastName;
+	}
+	
+	internal sealed class CommandProviderConditionAttribute {
+		 internal static readonly CommandProviderConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandQueueConditionAttribute {
+		 internal static readonly CommandQueueConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandResolverConditionAttribute {
+		 protected internal static readonly CommandResolverConditionAttribute lastName;
+		
+		 internal static readonly CommandResolverConditionAttribute nameHeader;
+	}
+	
+	internal sealed class CommandScopeConditionAttribute {
+		 protected internal static readonly CommandScopeConditionAttribute lastName;
+		
+		 internal static readonly CommandScopeConditionAttribute nameHeader;
+	}
+	
+	internal sealed class CommandSerializer {
+		 protected internal static readonly CommandSerializer lastName;
+	}
+	
+	internal sealed class CommandSerializerConditionAttribute {
+		 protected internal static readonly CommandSerializerConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandServiceConditionAttribute {
+		 protected internal static readonly CommandServiceConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandSet {
+		 internal static readonly CommandSet lastName;
+	}
+	
+	internal sealed class CommandSetConditionAttribute {
+		 protected internal static readonly CommandSetConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandSettingsConditionAttribute {
+		 internal static readonly CommandSettingsConditionAttribute lastName;
+		
+		 protected internal static readonly CommandSettingsConditionAttribute nameHeader;
+	}
+	
+	internal sealed class CommandSite {
+		 protected internal static readonly CommandSite lastName;
+	}
+	
+	internal sealed class CommandSiteConditionAttribute {
+		 internal static readonly CommandSiteConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandStack {
+		 protected internal static readonly CommandStack lastName;
+	}
+	
+	internal sealed class CommandStackConditionAttribute {
+		 protected internal static readonly CommandStackConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandStream {
+		 internal static readonly CommandStream lastName;
+	}
+	
+	internal sealed class CommandStreamConditionAttribute {
+		 internal static readonly CommandStreamConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandTable {
+		 protected internal static readonly CommandTable lastName;
+	}
+	
+	internal sealed class CommandTableConditionAttribute {
+		 internal static readonly CommandTableConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandTokenConditionAttribute {
+		 protected internal static readonly CommandTokenConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandTree {
+		 protected internal static readonly CommandTree lastName;
+	}
+	
+	internal sealed class CommandTreeConditionAttribute {
+		 internal static readonly CommandTreeConditionAttribute lastName;
+	}
+	
+	internal sealed class CommandType {
+		 protected internal static readonly CommandType lastName;
+	}
+	
+	internal sealed class CommandTypeConditionAttribute {
+		 protected internal static readonly CommandTypeConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentAttributeConditionAttribute {
+		 protected internal static readonly ComponentAttributeConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentCollection {
+		 protected internal static readonly ComponentCollection lastName;
+	}
+	
+	internal sealed class ComponentCollectionConditionAttribute {
+		 protected internal static readonly ComponentCollectionConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentConditionAttribute {
+		 internal static readonly ComponentConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentContextConditionAttribute {
+		 protected internal static readonly ComponentContextConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// The payload is a flat string-to-string map, so a nested JSON object or array has to arrive
+	/// as a string value in it. The delegate may get a null dictionary or a missing key, so look
+	/// keys up with TryGetValue rather than the indexer.
+	/// </summary>
+	[ComVisible(true)]
+	public delegate void ComponentContext<A>(A source, Dictionary<string,string> jsonObject);
+	
+	internal sealed class ComponentConverter {
+		 protected internal static readonly ComponentConverter lastName;
+	}
+	
+	internal sealed class ComponentConverterConditionAttribute {
+		 protected internal static readonly ComponentConverterConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentDesigner {
+		 internal static readonly ComponentDesigner lastName;
+	}
+	
+	internal sealed class ComponentDesignerConditionAttribute {
+		 protected internal static readonly ComponentDesignerConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentDictionaryConditionAttribute {
+		 protected internal static readonly ComponentDictionaryConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentEditorConditionAttribute {
+		 protected internal static readonly ComponentEditorConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentEventArgs {
+		 internal static readonly ComponentEventArgs lastName;
+	}
+	
+	internal sealed class ComponentEventArgsConditionAttribute {
+		 protected internal static readonly ComponentEventArgsConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentFactory {
+		 protected internal static readonly ComponentFactory lastName;
+		
+		 internal static readonly ComponentFactory nameHeader;
+	}
+	
+	internal sealed class ComponentFactoryConditionAttribute {
+		 protected internal static readonly ComponentFactoryConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentHelper {
+		 protected internal static readonly ComponentHelper lastName;
+	}
+	
+	internal sealed class ComponentHelperConditionAttribute {
+		 protected internal static readonly ComponentHelperConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentInfo {
+		 protected internal static readonly ComponentInfo lastName;
+	}
+	
+	internal sealed class ComponentInfoConditionAttribute {
+		 internal static readonly ComponentInfoConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentInvoker {
+		 protected internal static readonly ComponentInvoker lastName;
+	}
+	
+	internal sealed class ComponentInvokerConditionAttribute {
+		 protected internal static readonly ComponentInvokerConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// This enum is public and COM-visible, so its numeric values are seen outside this assembly.
+	/// Renumbering a member changes what existing callers pass in.
+	/// </summary>
+	[ComVisible(true)]
+	public enum ComponentLayout {
+		
+		/// <summary>
+		/// The members are numbered 1 to 6, and 0 is not a member, so a zero from an unset field or
+		/// from outside means no layout was chosen. An int cast to this enum is not range-checked,
+		/// so values such as 7 get through unless they are tested.
+		/// </summary>
+		lastName = 1,
+		
+		nameHeader = 2,
+		
+		captionLength = 3,
+		
+		queryInitialized = 4,
+		
+		nodeCache = 5,
+		
+		windowEnabled = 6
+	}
+	
+	internal sealed class ComponentLayoutConditionAttribute {
+		 protected internal static readonly ComponentLayoutConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentListConditionAttribute {
+		 protected internal static readonly ComponentListConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentLoader {
+		 protected internal static readonly ComponentLoader lastName;
+	}
+	
+	internal sealed class ComponentLoaderConditionAttribute {
+		 protected internal static readonly ComponentLoaderConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentManager {
+		 protected internal static readonly ComponentManager lastName;
+	}
+	
+	internal sealed class ComponentManagerConditionAttribute {
+		 protected internal static readonly ComponentManagerConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentOptions {
+		 protected internal static readonly ComponentOptions lastName;
+	}
+	
+	internal sealed class ComponentOptionsConditionAttribute {
+		 protected internal static readonly ComponentOptionsConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentProvider {
+		 protected internal static readonly ComponentProvider lastName;
+	}
+	
+	internal sealed class ComponentProviderConditionAttribute {
+		 protected internal static readonly ComponentProviderConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentQueueConditionAttribute {
+		 protected internal static readonly ComponentQueueConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentResolver {
+		 protected internal static readonly ComponentResolver lastName;
+		
+		 internal static readonly ComponentResolver nameHeader;
+	}
+	
+	internal sealed class ComponentResolverConditionAttribute {
+		 internal static readonly ComponentResolverConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentScopeConditionAttribute {
+		 internal static readonly ComponentScopeConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// Null until assigned. Nothing in this class sets it.
+	/// </summary>
+	internal sealed class ComponentSerializerActionInfo {
+		internal static FunctionTree lastName;
+	}
+	
+	internal sealed class ComponentSerializerConditionAttribute {
+		 internal static readonly ComponentSerializerConditionAttribute lastName;
+		
+		 protected internal static readonly ComponentSerializerConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ComponentServiceConditionAttribute {
+		 internal static readonly ComponentServiceConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentSet {
+		 internal static readonly ComponentSet lastName;
+	}
+	
+	internal sealed class ComponentSetConditionAttribute {
+		 internal static readonly ComponentSetConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentSettingsConditionAttribute {
+		 protected internal static readonly ComponentSettingsConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentSite {
+		 protected internal static readonly ComponentSite lastName;
+	}
+	
+	internal sealed class ComponentSiteConditionAttribute {
+		 internal static readonly ComponentSiteConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentStack {
+		 internal static readonly ComponentStack lastName;
+	}
+	
+	internal sealed class ComponentStackConditionAttribute {
+		 protected internal static readonly ComponentStackConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentStream {
+		 protected internal static readonly ComponentStream lastName;
+	}
+	
+	internal sealed class ComponentStreamConditionAttribute {
+		 protected internal static readonly ComponentStreamConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentTable {
+		 protected internal static readonly ComponentTable lastName;
+	}
+	
+	internal sealed class ComponentTableConditionAttribute {
+		 protected internal static readonly ComponentTableConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentToken {
+		 protected internal static readonly ComponentToken lastName;
+	}
+	
+	internal sealed class ComponentTokenConditionAttribute {
+		 protected internal static readonly ComponentTokenConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentTree {
+		 internal static readonly ComponentTree lastName;
+	}
+	
+	internal sealed class ComponentTreeConditionAttribute {
+		 internal static readonly ComponentTreeConditionAttribute lastName;
+	}
+	
+	internal sealed class ComponentType {
+		 internal static readonly ComponentType lastName;
+	}
+	
+	internal sealed class ComponentTypeConditionAttribute {
+		 internal static readonly ComponentTypeConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// The array reference is static and writable, and it starts out null. Even once it is set, its
+	/// elements can be changed in place by any holder of the reference, since the readonly modifier
+	/// is absent here and would not stop element writes anyway.
+	/// </summary>
+	internal sealed class ConditionActionInfo {
+		/// <summary>
+		/// Check this for null and for Length before indexing. A zero-length array is also a
+		/// possible value once assigned.
+		/// </summary>
+		internal static double[] lastName;
+	}
+	
+	internal sealed class ConditionAttributeConditionAttribute {
+		 protected internal static readonly ConditionAttributeConditionAttribute lastName;
+		
+		 internal static readonly ConditionAttributeConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConditionCollection {
+		 protected internal static readonly ConditionCollection lastName;
+	}
+	
+	internal sealed class ConditionCollectionConditionAttribute {
+		 protected internal static readonly ConditionCollectionConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionConditionAttribute {
+		 protected internal static readonly ConditionConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionContextConditionAttribute {
+		 protected internal static readonly ConditionContextConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionConverterConditionAttribute {
+		 internal static readonly ConditionConverterConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionDesignerConditionAttribute {
+		 internal static readonly ConditionDesignerConditionAttribute lastName;
+		
+		 protected internal static readonly ConditionDesignerConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConditionDictionaryConditionAttribute {
+		 internal static readonly ConditionDictionaryConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionEditor {
+		 protected internal static readonly ConditionEditor lastName;
+		
+		 internal static readonly ConditionEditor nameHeader;
+	}
+	
+	internal sealed class ConditionEditorConditionAttribute {
+		 protected internal static readonly ConditionEditorConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionEventArgs {
+		 protected internal static readonly ConditionEventArgs lastName;
+	}
+	
+	internal sealed class ConditionEventArgsConditionAttribute {
+		 protected internal static readonly ConditionEventArgsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionFactory {
+		 internal static readonly ConditionFactory lastName;
+	}
+	
+	internal sealed class ConditionFactoryConditionAttribute {
+		 internal static readonly ConditionFactoryConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionHelper {
+		 protected internal static readonly ConditionHelper lastName;
+	}
+	
+	internal sealed class ConditionHelperConditionAttribute {
+		 internal static readonly ConditionHelperConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionInfo {
+		 protected internal static readonly ConditionInfo lastName;
+	}
+	
+	internal sealed class ConditionInfoConditionAttribute {
+		 internal static readonly ConditionInfoConditionAttribute lastName;
+		
+		 protected internal static readonly ConditionInfoConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConditionInvokerConditionAttribute {
+		 protected internal static readonly ConditionInvokerConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionLayout {
+		 internal static readonly ConditionLayout lastName;
+	}
+	
+	internal sealed class ConditionLayoutConditionAttribute {
+		 protected internal static readonly ConditionLayoutConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionList {
+		 internal static readonly ConditionList lastName;
+	}
+	
+	internal sealed class ConditionListConditionAttribute {
+		 protected internal static readonly ConditionListConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionLoaderConditionAttribute {
+		 protected internal static readonly ConditionLoaderConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionManager {
+		 internal static readonly ConditionManager lastName;
+	}
+	
+	internal sealed class ConditionManagerConditionAttribute {
+		 protected internal static readonly ConditionManagerConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionOptions {
+		 protected internal static readonly ConditionOptions lastName;
+	}
+	
+	internal sealed class ConditionOptionsConditionAttribute {
+		 protected internal static readonly ConditionOptionsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionProvider {
+		 internal static readonly ConditionProvider lastName;
+	}
+	
+	internal sealed class ConditionProviderConditionAttribute {
+		 protected internal static readonly ConditionProviderConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionQueueConditionAttribute {
+		 protected internal static readonly ConditionQueueConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionResolver {
+		 internal static readonly ConditionResolver lastName;
+	}
+	
+	internal sealed class ConditionResolverConditionAttribute {
+		 protected internal static readonly ConditionResolverConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionScope {
+		 internal static readonly ConditionScope lastName;
+		
+		 protected internal static readonly ConditionScope nameHeader;
+	}
+	
+	internal sealed class ConditionScopeConditionAttribute {
+		 internal static readonly ConditionScopeConditionAttribute lastName;
+		
+		 protected internal static readonly ConditionScopeConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConditionSerializer {
+		 protected internal static readonly ConditionSerializer lastName;
+	}
+	
+	internal sealed class ConditionSerializerConditionAttribute {
+		 protected internal static readonly ConditionSerializerConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionServiceConditionAttribute {
+		 protected internal static readonly ConditionServiceConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionSet {
+		 internal static readonly ConditionSet lastName;
+	}
+	
+	internal sealed class ConditionSetConditionAttribute {
+		 internal static readonly ConditionSetConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionSettingsConditionAttribute {
+		 protected internal static readonly ConditionSettingsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionSiteConditionAttribute {
+		 protected internal static readonly ConditionSiteConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionStack {
+		 internal static readonly ConditionStack lastName;
+	}
+	
+	internal sealed class ConditionStackConditionAttribute {
+		 protected internal static readonly ConditionStackConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionStream {
+		 protected internal static readonly ConditionStream lastName;
+	}
+	
+	internal sealed class ConditionStreamConditionAttribute {
+		 protected internal static readonly ConditionStreamConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionTableConditionAttribute {
+		 protected internal static readonly ConditionTableConditionAttribute lastName;
+		
+		 internal static readonly ConditionTableConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConditionToken {
+		 internal static readonly ConditionToken lastName;
+	}
+	
+	internal sealed class ConditionTokenConditionAttribute {
+		 protected internal static readonly ConditionTokenConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionTreeConditionAttribute {
+		 protected internal static readonly ConditionTreeConditionAttribute lastName;
+	}
+	
+	internal sealed class ConditionTypeConditionAttribute {
+		 internal static readonly ConditionTypeConditionAttribute lastName;
+	}
+	
+	internal sealed class Config {
+		 internal static readonly Config lastName;
+	}
+	
+	internal sealed class ConfigAttribute {
+		 protected internal static readonly ConfigAttribute lastName;
+	}
+	
+	internal sealed class ConfigAttributeConditionAttribute {
+		 protected internal static readonly ConfigAttributeConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigCollection {
+		 internal static readonly ConfigCollection lastName;
+	}
+	
+	internal sealed class ConfigCollectionConditionAttribute {
+		 protected internal static readonly ConfigCollectionConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigConditionAttribute {
+		 internal static readonly ConfigConditionAttribute lastName;
+		
+		 protected internal static readonly ConfigConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConfigContextConditionAttribute {
+		 protected internal static readonly ConfigContextConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigConverterConditionAttribute {
+		 internal static readonly ConfigConverterConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigDesigner {
+		 protected internal static readonly ConfigDesigner lastName;
+	}
+	
+	internal sealed class ConfigDesignerConditionAttribute {
+		 protected internal static readonly ConfigDesignerConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// Null until assigned. The field's type is the class declared as a placeholder further up,
+	/// whose own static field is always null.
+	/// </summary>
+	internal sealed class ConfigDictionaryActionInfo {
+		internal static ConditionInvoker lastName;
+	}
+	
+	internal sealed class ConfigDictionaryConditionAttribute {
+		 protected internal static readonly ConfigDictionaryConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigEditor {
+		 protected internal static readonly ConfigEditor lastName;
+	}
+	
+	internal sealed class ConfigEditorConditionAttribute {
+		 protected internal static readonly ConfigEditorConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigEventArgs {
+		 internal static readonly ConfigEventArgs lastName;
+	}
+	
+	internal sealed class ConfigEventArgsConditionAttribute {
+		 protected internal static readonly ConfigEventArgsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigFactory {
+		 protected internal static readonly ConfigFactory lastName;
+	}
+	
+	internal sealed class ConfigFactoryConditionAttribute {
+		 internal static readonly ConfigFactoryConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigHelperActionInfo {
+		internal static ContextAttribute lastName;
+	}
+	
+	internal sealed class ConfigHelperConditionAttribute {
+		 protected internal static readonly ConfigHelperConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigInfoConditionAttribute {
+		 protected internal static readonly ConfigInfoConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// The members are numbered 1 to 5, and 0 is not a member. This enum is public and COM-visible,
+	/// so keep the existing numbers and add new members only with new values.
+	/// </summary>
+	[ComVisible(true)]
+	public enum ConfigInvoker {
+		
+		lastName = 1,
+		
+		nameHeader = 2,
+		
+		captionLength = 3,
+		
+		queryInitialized = 4,
+		
+		nodeCache = 5
+	}
+	
+	internal sealed class ConfigInvokerConditionAttribute {
+		 protected internal static readonly ConfigInvokerConditionAttribute lastName;
+		
+		 internal static readonly ConfigInvokerConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConfigLayout {
+		 protected internal static readonly ConfigLayout lastName;
+	}
+	
+	internal sealed class ConfigLayoutConditionAttribute {
+		 protected internal static readonly ConfigLayoutConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigList {
+		 protected internal static readonly ConfigList lastName;
+	}
+	
+	internal sealed class ConfigListConditionAttribute {
+		 internal static readonly ConfigListConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigLoaderConditionAttribute {
+		 protected internal static readonly ConfigLoaderConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigManagerConditionAttribute {
+		 protected internal static readonly ConfigManagerConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigOptionsConditionAttribute {
+		 internal static readonly ConfigOptionsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigProvider {
+		 protected internal static readonly ConfigProvider lastName;
+	}
+	
+	internal sealed class ConfigProviderConditionAttribute {
+		 protected internal static readonly ConfigProviderConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigQueue {
+		 internal static readonly ConfigQueue lastName;
+	}
+	
+	internal sealed class ConfigQueueConditionAttribute {
+		 protected internal static readonly ConfigQueueConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigResolverConditionAttribute {
+		 protected internal static readonly ConfigResolverConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigScopeConditionAttribute {
+		 internal static readonly ConfigScopeConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigSerializer {
+		 internal static readonly ConfigSerializer lastName;
+	}
+	
+	internal sealed class ConfigSerializerConditionAttribute {
+		 protected internal static readonly ConfigSerializerConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigService {
+		 protected internal static readonly ConfigService lastName;
+	}
+	
+	internal sealed class ConfigServiceConditionAttribute {
+		 protected internal static readonly ConfigServiceConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigSet {
+		 protected internal static readonly ConfigSet lastName;
+	}
+	
+	internal sealed class ConfigSetConditionAttribute {
+		 protected internal static readonly ConfigSetConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigSettings {
+		 protected internal static readonly ConfigSettings lastName;
+	}
+	
+	internal sealed class ConfigSettingsConditionAttribute {
+		 protected internal static readonly ConfigSettingsConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigSiteConditionAttribute {
+		 protected internal static readonly ConfigSiteConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigStack {
+		 protected internal static readonly ConfigStack lastName;
+		
+		 internal static readonly ConfigStack nameHeader;
+	}
+	
+	internal sealed class ConfigStackConditionAttribute {
+		 protected internal static readonly ConfigStackConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigStreamConditionAttribute {
+		 protected internal static readonly ConfigStreamConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigTable {
+		 internal static readonly ConfigTable lastName;
+	}
+	
+	internal sealed class ConfigTableConditionAttribute {
+		 protected internal static readonly ConfigTableConditionAttribute lastName;
+	}
+	
+	internal sealed class ConfigTokenConditionAttribute {
+		 protected internal static readonly ConfigTokenConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// This is a parameterless supplier of an A. Every call may yield a new value or a cached one,
+	/// depending on the target, and the delegate variable itself is null until a target is
+	/// attached. Invoke it through a null check.
+	/// </summary>
+	[ComVisible(true)]
+	public delegate A ConfigToken<A>();
+	
+	internal sealed class ConfigTreeConditionAttribute {
+		 internal static readonly ConfigTreeConditionAttribute lastName;
+		
+		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;
+	}
+	
+	/// <summary>
+	/// There are only two members, 1 and 2, and 0 is not one of them. Treat any other value,
+	/// including default(ConfigType), as unset or unknown rather than falling through to one
+	/// branch.
+	/// </summary>
+	[ComVisible(true)]
+	public enum ConfigType {
+		
+		lastName = 1,
+		
+		nameHeader = 2
+	}
+	
+	internal sealed class ConfigTypeConditionAttribute {
+		 internal static readonly ConfigTypeConditionAttribute lastName;
+	}
+	
+	internal sealed class ConnectionAttribute {
+		 protected internal static readonly ConnectionAttribute lastName;
+		
+		 internal static readonly ConnectionAttribute nameHeader;
+	}
+	
+	internal sealed class ConnectionAttributeConditionAttribute {
+		 protected internal static readonly ConnectionAttributeConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// This is a two-level map: an outer string key, then an inner string key, then a WebSync
+	/// Record. Both lookups can miss, and an outer hit can hold a null or empty inner map. The
+	/// field itself is null until assigned.
+	/// </summary>
+	internal sealed class ConnectionCollectionActionInfo {
+		/// <summary>
+		/// Dictionary is not safe for a write running alongside reads or other writes. Share this
+		/// static between threads only under one lock that covers both levels, because an inner map
+		/// can be changed after the outer lookup returns it.
+		/// </summary>
+		internal static Dictionary<string,Dictionary<string,global::VALMEBEX.WebSync.Record >> lastName;
+	}
+	
+	internal sealed class ConnectionCollectionConditionAttribute {
+		 internal static readonly ConnectionCollectionConditionAttribute lastName;
+		
+		 protected internal static readonly ConnectionCollectionConditionAttribute nameHeader;
+	}
+	
+	internal sealed class ConnectionConditionAttribute {
+		 protected internal static readonly ConnectionConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// Null until assigned, and replaceable by any code in the assembly. Copy it to a local before
+	/// testing it and using it, so the test and the use see the same instance.
+	/// </summary>
+	internal sealed class ConnectionContextActionInfo {
+		internal static TemplateContext lastName;
+	}
+	
+	internal sealed class ConnectionContextConditionAttribute {
+		 internal static readonly ConnectionContextConditionAttribute lastName;
+	}
+	
+	internal sealed class ConnectionConverter {
+		 internal static readonly ConnectionConverter lastName;
+		
+		 protected internal static readonly ConnectionConverter nameHeader;
+	}
+	
+	internal sealed class ConnectionConverterConditionAttribute {
+		 internal static readonly ConnectionConverterConditionAttribute lastName;
+	}
+	
+	internal sealed class ConnectionDesigner {
+		 protected internal static readonly ConnectionDesigner lastName;
+	}
+	
+	internal sealed class ConnectionDesignerConditionAttribute {
+		 internal static readonly ConnectionDesignerConditionAttribute lastName;
+	}
+	
+	/// <summary>
+	/// Both static readonly fields here stay null for the life of the process. Neither gives an
+	/// instance of ConnectionDictionary.
+	/// </summary>
+	internal sealed class ConnectionDictionary {
+		 internal static readonly ConnectionDictionary lastName;
+		
+		 protected internal static readonly ConnectionDictionary nameHeader;
+	}
+	
+	internal sealed class ConnectionDictionaryConditionAttribute {
+		 internal static readonly ConnectionDictionaryConditionAttribute lastName;
+	}
+}

@@ -1,0 +1,11 @@
+using VALMEBEX.WebSync;
+namespace Jalrora.Core
+{
+	internal sealed class ActionHelperConditionAttribute
+	{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always stays null.
+		/// </summary>
+		protected internal static readonly ActionHelperConditionAttribute lastName;
+	}
+}

@@ -1,0 +1,13 @@
+using System.Net.Sockets;
+using VALMEBEX.WebSync;
+using Jalrora.WebRef;
+namespace Jalrora.Core
+{
+	internal sealed class ActionInfoConditionAttribute
+	{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always stays null.
+		/// </summary>
+		protected internal static readonly ActionInfoConditionAttribute lastName;
+	}
+}

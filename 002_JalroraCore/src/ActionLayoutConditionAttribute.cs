@@ -1,0 +1,11 @@
+using Jalrora.WebRef;
+namespace Jalrora.Core
+{
+	internal sealed class ActionLayoutConditionAttribute
+	{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always stays null.
+		/// </summary>
+		internal static readonly ActionLayoutConditionAttribute lastName;
+	}
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+	internal sealed class ActionTokenConditionAttribute
+	{
+		/// <summary>
+		/// Both slots are readonly and unassigned in this class, so both stay null.
+		/// </summary>
+		internal static readonly ActionTokenConditionAttribute lastName;
+		protected internal static readonly ActionTokenConditionAttribute nameHeader;
+	}
+}

@@ -1,0 +1,12 @@
+using System.Net.Sockets;
+using VALMEBEX.WebSync;
+namespace Jalrora.Core
+{
+	internal sealed class ActionTypeConditionAttribute
+	{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always stays null.
+		/// </summary>
+		internal static readonly ActionTypeConditionAttribute lastName;
+	}
+}

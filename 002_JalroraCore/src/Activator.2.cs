@@ -1,0 +1,248 @@
+namespace Jalrora.Core
+{
+    using System;
+
+    /// <summary>
+    /// Represents a <see cref="Delegate"/> for activation.
+    /// </summary>
+    /// <typeparam name="A">The activator.</typeparam>
+    /// <param name="target">The target.</param>
+    /// <param name="name">The name.</param>
+    /// <param name="valueJson">The value JSON.</param>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public delegate void ActivatorEditor<A>(A target, string name, string valueJson);
+
+    /// <summary>
+    /// The readonly static field can only be set by an initializer or a static constructor of this
+    /// class, and neither exists, so it stays null for the life of the process.
+    /// </summary>
+    internal sealed class ActivatorInfoConditionAttribute
+    {
+        protected internal static readonly ActivatorInfoConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorLayout
+    {
+        internal static readonly ActivatorLayout lastName;
+    }
+
+    internal sealed class ActivatorOptions
+    {
+        internal static readonly ActivatorOptions lastName;
+    }
+
+    internal sealed class ActivatorSettings
+    {
+        protected internal static readonly ActivatorSettings lastName;
+    }
+
+    internal sealed class ActivatorScope
+    {
+        protected internal static readonly ActivatorScope lastName;
+    }
+
+    internal sealed class ActivatorFactory
+    {
+        protected internal static readonly ActivatorFactory lastName;
+    }
+
+    internal sealed class ActivatorHelper
+    {
+        protected internal static readonly ActivatorHelper lastName;
+    }
+
+    internal sealed class ActivatorSerializer
+    {
+        protected internal static readonly ActivatorSerializer lastName;
+    }
+
+    internal sealed class ActivatorLoader
+    {
+        protected internal static readonly ActivatorLoader lastName;
+    }
+
+    internal sealed class ActivatorProvider
+    {
+        protected internal static readonly ActivatorProvider lastName;
+    }
+
+    /// <summary>
+    /// Unlike most of its neighbours, this field is not readonly, so any code in the assembly can
+    /// replace the array. Until something assigns it, it is null.
+    /// </summary>
+    internal sealed class ActivatorManagerActionInfo
+    {
+        internal static PluginLayout[] lastName;
+    }
+
+    internal sealed class ActivatorEventArgsConditionAttribute
+    {
+        protected internal static readonly ActivatorEventArgsConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorFactoryConditionAttribute
+    {
+        protected internal static readonly ActivatorFactoryConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorHelperConditionAttribute
+    {
+        protected internal static readonly ActivatorHelperConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorInvokerConditionAttribute
+    {
+        internal static readonly ActivatorInvokerConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorLayoutConditionAttribute
+    {
+        internal static readonly ActivatorLayoutConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorListConditionAttribute
+    {
+        protected internal static readonly ActivatorListConditionAttribute lastName;
+        internal static readonly ActivatorListConditionAttribute nameHeader;
+    }
+
+    internal sealed class ActivatorLoaderConditionAttribute
+    {
+        internal static readonly ActivatorLoaderConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorManagerConditionAttribute
+    {
+        protected internal static readonly ActivatorManagerConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorOptionsConditionAttribute
+    {
+        protected internal static readonly ActivatorOptionsConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorProviderConditionAttribute
+    {
+        protected internal static readonly ActivatorProviderConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorQueueConditionAttribute
+    {
+        internal static readonly ActivatorQueueConditionAttribute lastName;
+    }
+
+    /// <summary>
+    /// The field is writable from anywhere in the assembly and starts out null. Check it for null
+    /// before use.
+    /// </summary>
+    internal sealed class ActivatorResolverActionInfo
+    {
+        internal static DiskStream lastName;
+    }
+
+    internal sealed class ActivatorResolverConditionAttribute
+    {
+        internal static readonly ActivatorResolverConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorScopeConditionAttribute
+    {
+        internal static readonly ActivatorScopeConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorSerializerConditionAttribute
+    {
+        protected internal static readonly ActivatorSerializerConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorService
+    {
+        /// <summary>
+        /// Neither field is assigned in this class, so both read as null. Code that compares the
+        /// two will find them equal.
+        /// </summary>
+        internal static readonly ActivatorService lastName;
+        protected internal static readonly ActivatorService nameHeader;
+    }
+
+    internal sealed class ActivatorServiceConditionAttribute
+    {
+        internal static readonly ActivatorServiceConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorSetConditionAttribute
+    {
+        protected internal static readonly ActivatorSetConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorSettingsConditionAttribute
+    {
+        internal static readonly ActivatorSettingsConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorSite
+    {
+        internal static readonly ActivatorSite lastName;
+    }
+
+    internal sealed class ActivatorSiteConditionAttribute
+    {
+        internal static readonly ActivatorSiteConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorStack
+    {
+        protected internal static readonly ActivatorStack lastName;
+    }
+
+    internal sealed class ActivatorStackConditionAttribute
+    {
+        protected internal static readonly ActivatorStackConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorStream
+    {
+        protected internal static readonly ActivatorStream lastName;
+    }
+
+    internal sealed class ActivatorStreamConditionAttribute
+    {
+        internal static readonly ActivatorStreamConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorTable
+    {
+        internal static readonly ActivatorTable lastName;
+    }
+
+    internal sealed class ActivatorTableConditionAttribute
+    {
+        internal static readonly ActivatorTableConditionAttribute lastName;
+        protected internal static readonly ActivatorTableConditionAttribute nameHeader;
+    }
+
+    internal sealed class ActivatorToken
+    {
+        protected internal static readonly ActivatorToken lastName;
+    }
+
+    internal sealed class ActivatorTokenConditionAttribute
+    {
+        protected internal static readonly ActivatorTokenConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorTree
+    {
+        protected internal static readonly ActivatorTree lastName;
+    }
+
+    internal sealed class ActivatorTreeConditionAttribute
+    {
+        protected internal static readonly ActivatorTreeConditionAttribute lastName;
+    }
+
+    internal sealed class ActivatorType
+    {
+        internal static readonly ActivatorType lastName;
+    }
+}

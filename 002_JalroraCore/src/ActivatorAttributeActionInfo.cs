@@ -1,0 +1,11 @@
+using Jalrora.WebRef;
+namespace Jalrora.Core
+{
+	internal sealed class ActivatorAttributeActionInfo
+	{
+		/// <summary>
+		/// Not readonly, so other code may set it; it starts out null.
+		/// </summary>
+		internal static IconFactory lastName;
+	}
+}

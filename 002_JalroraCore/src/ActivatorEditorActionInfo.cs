@@ -1,0 +1,10 @@
+namespace Jalrora.Core
+{
+	internal sealed class ActivatorEditorActionInfo
+	{
+		/// <summary>
+		/// Not readonly, so other code may set it; it starts out null.
+		/// </summary>
+		internal static ViewInfo lastName;
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+
+namespace Jalrora.Core {
+    /// <summary>
+    /// Both the response and the address are required. The null checks run in order, so when both
+    /// are null only the response failure is reported. TurnRelay and the callbacks are optional.
+    /// </summary>
+    internal sealed class ActivityHelper : VALMEBEX.Dynamic {
+        
+        private AddinLoader ResponseField;
+        
+        private AddinScope AddressField;
+        
+        private AddinScope TurnRelayField;
+        
+        private QueueLayout<TemplateStream> OnSuccessField;
+        
+        private QueueLayout<TemplateOptions> OnFailureField;
+        
+        private QueueLayout<StreamToken> OnCompleteField;
+        
+        public ActivityHelper(AddinLoader e, AddinScope o) {
+            if ((e == null)) {
+                string p = ToolboxLoader.ProcessFunction(40691);
+                throw new System.Exception(p);
+            }
+            if ((o == null)) {
+                string @as = ToolboxLoader.ProcessFunction(22488);
+                throw new System.Exception(@as);
+            }
+            // Assignment happens only after both checks pass, so a failed construction never
+            // leaves a half-filled object.
+            this.Response = e;
+            this.Address = o;
+        }
+        
+        public AddinLoader Response {
+            get {
+                return this.ResponseField;
+            }
+            set {
+                this.ResponseField = value;
+            }
+        }
+        
+        public AddinScope Address {
+            get {
+                return this.AddressField;
+            }
+            set {
+                this.AddressField = value;
+            }
+        }
+        
+        public AddinScope TurnRelay {
+            get {
+                return this.TurnRelayField;
+            }
+            set {
+                this.TurnRelayField = value;
+            }
+        }
+        
+        public QueueLayout<TemplateStream> OnSuccess {
+            get {
+                return this.OnSuccessField;
+            }
+            set {
+                this.OnSuccessField = value;
+            }
+        }
+        
+        public QueueLayout<TemplateOptions> OnFailure {
+            get {
+                return this.OnFailureField;
+            }
+            set {
+                this.OnFailureField = value;
+            }
+        }
+        
+        public QueueLayout<StreamToken> OnComplete {
+            get {
+                return this.OnCompleteField;
+            }
+            set {
+                this.OnCompleteField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,310 @@
+namespace Jalrora.Core
+{
+    internal sealed class Addin
+    {
+        protected internal static readonly Addin lastName;
+        internal static readonly Addin nameHeader;
+    }
+
+    internal sealed class AddinAttribute
+    {
+        protected internal static readonly AddinAttribute lastName;
+    }
+
+    internal sealed class AddinAttributeConditionAttribute
+    {
+        protected internal static readonly AddinAttributeConditionAttribute lastName;
+    }
+
+    internal sealed class AddinCollection
+    {
+        protected internal static readonly AddinCollection lastName;
+    }
+
+    internal sealed class AddinCollectionConditionAttribute
+    {
+        internal static readonly AddinCollectionConditionAttribute lastName;
+    }
+
+    internal sealed class AddinConditionAttribute
+    {
+        protected internal static readonly AddinConditionAttribute lastName;
+    }
+
+    /// <summary>
+    /// It holds a Bouncy Castle TLS session in a writable static field, so one session is shared by
+    /// every caller in the process until something replaces it. It starts out null.
+    /// </summary>
+    internal sealed class AddinContextActionInfo
+    {
+        internal static Org.BouncyCastle.Crypto.Tls.TlsSession lastName;
+    }
+
+    internal sealed class AddinContextConditionAttribute
+    {
+        protected internal static readonly AddinContextConditionAttribute lastName;
+    }
+
+    internal sealed class AddinConverter
+    {
+        protected internal static readonly AddinConverter lastName;
+    }
+
+    internal sealed class AddinConverterConditionAttribute
+    {
+        protected internal static readonly AddinConverterConditionAttribute lastName;
+    }
+
+    internal sealed class AddinDesigner
+    {
+        internal static readonly AddinDesigner lastName;
+        protected internal static readonly AddinDesigner nameHeader;
+    }
+
+    internal sealed class AddinDesignerConditionAttribute
+    {
+        protected internal static readonly AddinDesignerConditionAttribute lastName;
+    }
+
+    internal sealed class AddinDictionary
+    {
+        protected internal static readonly AddinDictionary lastName;
+    }
+
+    internal sealed class AddinDictionaryConditionAttribute
+    {
+        protected internal static readonly AddinDictionaryConditionAttribute lastName;
+    }
+
+    internal sealed class AddinEditorConditionAttribute
+    {
+        protected internal static readonly AddinEditorConditionAttribute lastName;
+    }
+
+    internal sealed class AddinEventArgs
+    {
+        protected internal static readonly AddinEventArgs lastName;
+    }
+
+    internal sealed class AddinEventArgsConditionAttribute
+    {
+        internal static readonly AddinEventArgsConditionAttribute lastName;
+    }
+
+    internal sealed class AddinFactory
+    {
+        protected internal static readonly AddinFactory lastName;
+    }
+
+    internal sealed class AddinFactoryConditionAttribute
+    {
+        protected internal static readonly AddinFactoryConditionAttribute lastName;
+    }
+
+    internal sealed class AddinHelperConditionAttribute
+    {
+        protected internal static readonly AddinHelperConditionAttribute lastName;
+    }
+
+    internal sealed class AddinInfo
+    {
+        internal static readonly AddinInfo lastName;
+    }
+
+    internal sealed class AddinInfoConditionAttribute
+    {
+        protected internal static readonly AddinInfoConditionAttribute lastName;
+    }
+
+    internal sealed class AddinInvokerConditionAttribute
+    {
+        internal static readonly AddinInvokerConditionAttribute lastName;
+    }
+
+    internal sealed class AddinLayout
+    {
+        protected internal static readonly AddinLayout lastName;
+    }
+
+    internal sealed class AddinLayoutConditionAttribute
+    {
+        protected internal static readonly AddinLayoutConditionAttribute lastName;
+    }
+
+    internal sealed class AddinList
+    {
+        protected internal static readonly AddinList lastName;
+    }
+
+    internal sealed class AddinListConditionAttribute
+    {
+        protected internal static readonly AddinListConditionAttribute lastName;
+    }
+
+    internal sealed class AddinLoaderConditionAttribute
+    {
+        protected internal static readonly AddinLoaderConditionAttribute lastName;
+    }
+
+    internal sealed class AddinManager
+    {
+        internal static readonly AddinManager lastName;
+    }
+
+    internal sealed class AddinManagerConditionAttribute
+    {
+        protected internal static readonly AddinManagerConditionAttribute lastName;
+    }
+
+    internal sealed class AddinOptions
+    {
+        protected internal static readonly AddinOptions lastName;
+    }
+
+    internal sealed class AddinOptionsConditionAttribute
+    {
+        internal static readonly AddinOptionsConditionAttribute lastName;
+    }
+
+    internal sealed class AddinProvider
+    {
+        protected internal static readonly AddinProvider lastName;
+        internal static readonly AddinProvider nameHeader;
+    }
+
+    internal sealed class AddinProviderConditionAttribute
+    {
+        protected internal static readonly AddinProviderConditionAttribute lastName;
+    }
+
+    internal sealed class AddinQueue
+    {
+        internal static readonly AddinQueue lastName;
+    }
+
+    internal sealed class AddinQueueConditionAttribute
+    {
+        internal static readonly AddinQueueConditionAttribute lastName;
+    }
+
+    internal sealed class AddinResolver
+    {
+        protected internal static readonly AddinResolver lastName;
+    }
+
+    internal sealed class AddinResolverConditionAttribute
+    {
+        protected internal static readonly AddinResolverConditionAttribute lastName;
+    }
+
+    internal sealed class AddinScopeConditionAttribute
+    {
+        internal static readonly AddinScopeConditionAttribute lastName;
+    }
+
+    internal sealed class AddinSerializer
+    {
+        protected internal static readonly AddinSerializer lastName;
+    }
+
+    internal sealed class AddinSerializerConditionAttribute
+    {
+        protected internal static readonly AddinSerializerConditionAttribute lastName;
+    }
+
+    /// <summary>
+    /// This enum is public and COM visible, so its numeric values reach outside callers.
+    /// Renumbering a member changes what those callers receive.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public enum AddinService
+    {
+        lastName = 1,
+        /// <summary>
+        /// This member has the same value, 2, as captionLength. A switch cannot have separate cases
+        /// for the two, and Enum.GetName or ToString for 2 can return either name.
+        /// </summary>
+        nameHeader = 2,
+        /// <summary>
+        /// Parsing either "nameHeader" or "captionLength" gives 2, so the value cannot be turned
+        /// back into its name.
+        /// </summary>
+        captionLength = 2
+    }
+
+    internal sealed class AddinServiceConditionAttribute
+    {
+        protected internal static readonly AddinServiceConditionAttribute lastName;
+    }
+
+    internal sealed class AddinSetConditionAttribute
+    {
+        internal static readonly AddinSetConditionAttribute lastName;
+    }
+
+    internal sealed class AddinSettings
+    {
+        protected internal static readonly AddinSettings lastName;
+    }
+
+    internal sealed class AddinSettingsConditionAttribute
+    {
+        protected internal static readonly AddinSettingsConditionAttribute lastName;
+    }
+
+    internal sealed class AddinSite
+    {
+        internal static readonly AddinSite lastName;
+    }
+
+    internal sealed class AddinSiteConditionAttribute
+    {
+        internal static readonly AddinSiteConditionAttribute lastName;
+    }
+
+    internal sealed class AddinStackConditionAttribute
+    {
+        internal static readonly AddinStackConditionAttribute lastName;
+        protected internal static readonly AddinStackConditionAttribute nameHeader;
+    }
+
+    internal sealed class AddinStreamConditionAttribute
+    {
+        internal static readonly AddinStreamConditionAttribute lastName;
+    }
+
+    internal sealed class AddinTableConditionAttribute
+    {
+        protected internal static readonly AddinTableConditionAttribute lastName;
+    }
+
+    internal sealed class AddinToken
+    {
+        internal static readonly AddinToken lastName;
+    }
+
+    internal sealed class AddinTokenConditionAttribute
+    {
+        internal static readonly AddinTokenConditionAttribute lastName;
+    }
+
+    internal sealed class AddinTree
+    {
+        protected internal static readonly AddinTree lastName;
+    }
+
+    internal sealed class AddinTreeConditionAttribute
+    {
+        protected internal static readonly AddinTreeConditionAttribute lastName;
+    }
+
+    internal sealed class AddinType
+    {
+        internal static readonly AddinType lastName;
+    }
+
+    internal sealed class AddinTypeConditionAttribute
+    {
+        internal static readonly AddinTypeConditionAttribute lastName;
+    }
+}

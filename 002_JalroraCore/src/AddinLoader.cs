@@ -1,0 +1,905 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using Newtonsoft.Json;
+using System.Runtime.Serialization.Json;
+using System.IO;
+using System.Threading;
+
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Base class for protocol messages. Holds the kind, the 12-byte transaction id and the
+    /// attributes, keeps a static registry of message types with their ids and factories, and
+    /// writes and reads the wire format.
+    /// </summary>
+    internal abstract class AddinLoader
+    {
+        private static Dictionary<string, TextFileHelper> registry = new Dictionary<string, TextFileHelper>();
+        private static object syncRoot = new object();
+        private static byte[] magicCookie;
+        private PageSite messageType;
+        private byte[] transactionId;
+        private List<TextFileSet> attributeList;
+
+        protected AddinLoader(PageSite messageType, byte[] transactionId)
+        {
+            // The transaction id must be exactly 12 bytes. Any other length throws, and a null id
+            // throws when its length is read.
+            if (transactionId.Length != 12)
+            {
+                string message = StringResources.GetResourceString(StringResources.StunDatagramTooShort);
+                throw new Exception(message);
+            }
+
+            this.MessageType = messageType;
+            this.TransactionId = transactionId;
+
+            this.AttributeList = new List<TextFileSet>();
+        }
+
+        /// <summary>
+        /// Each factory picks the response subclass with the error flag for response kinds, and a
+        /// plain instance otherwise, which does not take the transaction id.
+        /// </summary>
+        private static AddinLoader NetworkTableFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingIndication:
+                    {
+                        return new RegistryList();
+                    }
+                case PageSite.BindingResponse:
+                    {
+                        return new SelectionSerializer(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new SelectionSerializer(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new NetworkTable();
+                    }
+            }
+        }
+
+        private static AddinLoader AssistantManagerFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new DeviceLayout(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new DeviceLayout(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new AssistantManager();
+                    }
+            }
+        }
+
+        private static AddinLoader ConditionSiteFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new SelectionType(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new SelectionType(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new ConditionSite();
+                    }
+            }
+        }
+
+        private static AddinLoader CommandDesignerFactory(DialogResolver resolver)
+        {
+            return new CommandDesigner();
+        }
+
+        private static AddinLoader ContextFactory(DialogResolver resolver)
+        {
+            return new Context();
+        }
+
+        private static AddinLoader EditorAttributeFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new PackageScope(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new PackageScope(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new EditorAttribute();
+                    }
+            }
+        }
+
+        private static AddinLoader ActivityDesignerFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new ClientSite(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new ClientSite(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new ActivityDesigner();
+                    }
+            }
+        }
+
+        private static AddinLoader PaneListFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new StubProvider(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new StubProvider(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new PaneList();
+                    }
+            }
+        }
+
+        private static AddinLoader FileLoaderFactory(DialogResolver resolver)
+        {
+            switch (resolver.MessageType)
+            {
+                case PageSite.BindingResponse:
+                    {
+                        return new FunctionService(resolver.TransactionId, false);
+                    }
+                case PageSite.BindingErrorResponse:
+                    {
+                        return new FunctionService(resolver.TransactionId, true);
+                    }
+                default:
+                    {
+                        return new FileLoader();
+                    }
+            }
+        }
+
+        private static AddinLoader ServerEditorFactory(DialogResolver resolver)
+        {
+            return new ServerEditor();
+        }
+
+        /// <summary>
+        /// Registration is keyed by the type's full name, so registering the same type again
+        /// replaces its id and factory.
+        /// </summary>
+        internal static void Register(Type type, byte typeId, ToolboxInvoker factory)
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
+                AddinLoader.registry[type.FullName] = new TextFileHelper(typeId, factory);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(AddinLoader.syncRoot);
+                }
+            }
+        }
+
+        internal static bool IsRegistered(Type type)
+        {
+            bool lockTaken = false;
+            bool result;
+            try
+            {
+                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
+                result = AddinLoader.registry.ContainsKey(type.FullName);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(AddinLoader.syncRoot);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Unregistered types fall back to their base type, recursively. The result is 0 when no
+        /// type in the chain is registered.
+        /// </summary>
+        public static byte GetTypeId(Type type)
+        {
+            bool lockTaken = false;
+            TextFileHelper helper;
+            try
+            {
+                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
+
+                if (AddinLoader.registry.TryGetValue(type.FullName, out helper))
+                {
+                    return helper.actionFactoryResolver;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(AddinLoader.syncRoot);
+                }
+            }
+            // The recursion runs after the lock is released, so the lock is never held across
+            // recursive calls.
+            Type baseType = type.BaseType;
+            if (baseType != null)
+            {
+                return AddinLoader.GetTypeId(baseType);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// This is a linear search by id. If several types share an id, the one found first in
+        /// dictionary order wins. The factory runs while the lock is held. Returns null when the id
+        /// is unknown.
+        /// </summary>
+        public static AddinLoader Create(byte typeId, PageSite messageType, byte[] transactionId)
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
+                foreach (string current in AddinLoader.registry.Keys)
+                {
+                    TextFileHelper helper = AddinLoader.registry[current];
+
+                    if (helper.actionFactoryResolver == typeId)
+                    {
+                        ToolboxInvoker factory = helper.resourceSetActionInfo;
+                        AddinLoader result = factory(new DialogResolver(messageType, transactionId));
+                        return result;
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(AddinLoader.syncRoot);
+                }
+            }
+            return null;
+        }
+
+        public static AddinLoader Create(Type type, PageSite messageType, byte[] transactionId)
+        {
+            // The lookup starts from the base type of the given type, not the type itself.
+            byte typeId = AddinLoader.GetTypeId(type.BaseType);
+            return AddinLoader.Create(typeId, messageType, transactionId);
+        }
+
+        private static byte[] GetMessageType(byte typeId, PageSite messageType)
+        {
+            byte[] result = new byte[2];
+            // The first type byte is 1 for response kinds and 0 otherwise.
+            if (messageType == PageSite.BindingResponse || messageType == PageSite.BindingErrorResponse)
+            {
+                result[0] = 1;
+            }
+            else
+            {
+                result[0] = 0;
+            }
+            // Bit 16 is set in the second byte for error responses and indications. For example,
+            // type id 1 as an indication gives bytes 0 and 17.
+            if (messageType == PageSite.BindingRequest || messageType == PageSite.BindingResponse)
+            {
+                result[1] = typeId;
+            }
+            else
+            {
+                result[1] = (byte)(typeId | 16);
+            }
+            return result;
+        }
+
+        internal static byte[] MagicCookie
+        {
+            get
+            {
+                return AddinLoader.magicCookie;
+            }
+            private set
+            {
+                AddinLoader.magicCookie = value;
+            }
+        }
+
+        public PageSite MessageType
+        {
+            get
+            {
+                return this.messageType;
+            }
+
+            private set
+            {
+                this.messageType = value;
+            }
+        }
+
+        public byte[] TransactionId
+        {
+            get
+            {
+                return this.transactionId;
+            }
+
+            private set
+            {
+                this.transactionId = value;
+            }
+        }
+
+        private List<TextFileSet> AttributeList
+        {
+            get
+            {
+                return this.attributeList;
+            }
+
+            set
+            {
+                this.attributeList = value;
+            }
+        }
+
+        /// <summary>
+        /// Returns a copy, so changing the array does not change the message.
+        /// </summary>
+        public TextFileSet[] Attributes
+        {
+            get
+            {
+                List<TextFileSet> attributes = this.AttributeList;
+                return attributes.ToArray();
+            }
+        }
+
+        public ToolboxTable GetToolboxTable()
+        {
+            return this.GetAttribute(typeof(ToolboxTable)) as ToolboxTable;
+        }
+
+        public void SetToolboxTable(ToolboxTable attribute)
+        {
+            this.AddAttribute<ToolboxTable>(attribute);
+        }
+
+        public XmlFileDictionary GetXmlFileDictionary()
+        {
+            return this.GetAttribute(typeof(XmlFileDictionary)) as XmlFileDictionary;
+        }
+
+        public void SetXmlFileDictionary(XmlFileDictionary attribute)
+        {
+            this.AddAttribute<XmlFileDictionary>(attribute);
+        }
+
+        public LineOptions GetLineOptions()
+        {
+            return this.GetAttribute(typeof(LineOptions)) as LineOptions;
+        }
+
+        public void SetLineOptions(LineOptions attribute)
+        {
+            this.AddAttribute<LineOptions>(attribute);
+        }
+
+        public EditorStack GetEditorStack()
+        {
+            return this.GetAttribute(typeof(EditorStack)) as EditorStack;
+        }
+
+        public void SetEditorStack(EditorStack attribute)
+        {
+            this.AddAttribute<EditorStack>(attribute);
+        }
+
+        public RegistryStack GetRegistryStack()
+        {
+            return this.GetAttribute(typeof(RegistryStack)) as RegistryStack;
+        }
+
+        public void SetRegistryStack(RegistryStack attribute)
+        {
+            this.AddAttribute<RegistryStack>(attribute);
+        }
+
+        public DriveLayout GetDriveLayout()
+        {
+            return this.GetAttribute(typeof(DriveLayout)) as DriveLayout;
+        }
+
+        public void SetDriveLayout(DriveLayout attribute)
+        {
+            this.AddAttribute<DriveLayout>(attribute);
+        }
+
+        public PcitureTree GetPcitureTree()
+        {
+            return this.GetAttribute(typeof(PcitureTree)) as PcitureTree;
+        }
+
+        public void SetPcitureTree(PcitureTree attribute)
+        {
+            this.AddAttribute<PcitureTree>(attribute);
+        }
+
+        public ConnectionCollection GetConnectionCollection()
+        {
+            return this.GetAttribute(typeof(ConnectionCollection)) as ConnectionCollection;
+        }
+
+        public void SetConnectionCollection(ConnectionCollection attribute)
+        {
+            this.AddAttribute<ConnectionCollection>(attribute);
+        }
+
+        public TreeNodeLoader GetTreeNodeLoader()
+        {
+            return this.GetAttribute(typeof(TreeNodeLoader)) as TreeNodeLoader;
+        }
+
+        public void SetTreeNodeLoader(TreeNodeLoader attribute)
+        {
+            this.AddAttribute<TreeNodeLoader>(attribute);
+        }
+
+        public ComponentEditor GetComponentEditor()
+        {
+            return this.GetAttribute(typeof(ComponentEditor)) as ComponentEditor;
+        }
+
+        public void SetComponentEditor(ComponentEditor attribute)
+        {
+            this.AddAttribute<ComponentEditor>(attribute);
+        }
+
+        public ResourceContext GetResourceContext()
+        {
+            return this.GetAttribute(typeof(ResourceContext)) as ResourceContext;
+        }
+
+        public void SetResourceContext(ResourceContext attribute)
+        {
+            this.AddAttribute<ResourceContext>(attribute);
+        }
+
+        public ReferenceInfo GetReferenceInfo()
+        {
+            return this.GetAttribute(typeof(ReferenceInfo)) as ReferenceInfo;
+        }
+
+        public void SetReferenceInfo(ReferenceInfo attribute)
+        {
+            this.AddAttribute<ReferenceInfo>(attribute);
+        }
+
+        public DirectoryStack GetDirectoryStack()
+        {
+            return this.GetAttribute(typeof(DirectoryStack)) as DirectoryStack;
+        }
+
+        public void SetDirectoryStack(DirectoryStack attribute)
+        {
+            this.AddAttribute<DirectoryStack>(attribute);
+        }
+
+        public RegistryLayout GetRegistryLayout()
+        {
+            return this.GetAttribute(typeof(RegistryLayout)) as RegistryLayout;
+        }
+
+        public void SetRegistryLayout(RegistryLayout attribute)
+        {
+            this.AddAttribute<RegistryLayout>(attribute);
+        }
+
+        public ComponentSerializer GetComponentSerializer()
+        {
+            return this.GetAttribute(typeof(ComponentSerializer)) as ComponentSerializer;
+        }
+
+        public void SetComponentSerializer(ComponentSerializer attribute)
+        {
+            this.AddAttribute<ComponentSerializer>(attribute);
+        }
+
+        public PcitureDesigner GetPcitureDesigner()
+        {
+            return this.GetAttribute(typeof(PcitureDesigner)) as PcitureDesigner;
+        }
+
+        public void SetPcitureDesigner(PcitureDesigner attribute)
+        {
+            this.AddAttribute<PcitureDesigner>(attribute);
+        }
+
+        public AddinContext GetAddinContext()
+        {
+            return this.GetAttribute(typeof(AddinContext)) as AddinContext;
+        }
+
+        public void SetAddinContext(AddinContext attribute)
+        {
+            this.AddAttribute<AddinContext>(attribute);
+        }
+
+        public ViewDictionary GetViewDictionary()
+        {
+            return this.GetAttribute(typeof(ViewDictionary)) as ViewDictionary;
+        }
+
+        public void SetViewDictionary(ViewDictionary attribute)
+        {
+            this.AddAttribute<ViewDictionary>(attribute);
+        }
+
+        public TreeNodeDictionary GetTreeNodeDictionary()
+        {
+            return this.GetAttribute(typeof(TreeNodeDictionary)) as TreeNodeDictionary;
+        }
+
+        public void SetTreeNodeDictionary(TreeNodeDictionary attribute)
+        {
+            this.AddAttribute<TreeNodeDictionary>(attribute);
+        }
+
+        public DatabaseSite GetDatabaseSite()
+        {
+            return this.GetAttribute(typeof(DatabaseSite)) as DatabaseSite;
+        }
+
+        public void SetDatabaseSite(DatabaseSite attribute)
+        {
+            this.AddAttribute<DatabaseSite>(attribute);
+        }
+
+        public ProcessSettings GetProcessSettings()
+        {
+            return this.GetAttribute(typeof(ProcessSettings)) as ProcessSettings;
+        }
+
+        public void SetProcessSettings(ProcessSettings attribute)
+        {
+            this.AddAttribute<ProcessSettings>(attribute);
+        }
+
+        public DialogManager GetDialogManager()
+        {
+            return this.GetAttribute(typeof(DialogManager)) as DialogManager;
+        }
+
+        public void SetDialogManager(DialogManager attribute)
+        {
+            this.AddAttribute<DialogManager>(attribute);
+        }
+
+        public ConfigSite GetConfigSite()
+        {
+            return this.GetAttribute(typeof(ConfigSite)) as ConfigSite;
+        }
+
+        public void SetConfigSite(ConfigSite attribute)
+        {
+            this.AddAttribute<ConfigSite>(attribute);
+        }
+
+        public Form GetForm()
+        {
+            return this.GetAttribute(typeof(Form)) as Form;
+        }
+
+        public void SetForm(Form attribute)
+        {
+            this.AddAttribute<Form>(attribute);
+        }
+
+        public ReferenceOptions GetReferenceOptions()
+        {
+            return this.GetAttribute(typeof(ReferenceOptions)) as ReferenceOptions;
+        }
+
+        public void SetReferenceOptions(ReferenceOptions attribute)
+        {
+            this.AddAttribute<ReferenceOptions>(attribute);
+        }
+
+        /// <summary>
+        /// The transaction id is the first 12 bytes of a new GUID.
+        /// </summary>
+        internal static byte[] CreateTransactionId()
+        {
+            Guid guid = Guid.NewGuid();
+            byte[] array = guid.ToByteArray();
+            byte[] result = PathEditor.ProcessFunction(array, 0, 12);
+            return result;
+        }
+
+        /// <summary>
+        /// Returns the first attribute assignable to the type, so a base type matches any subclass.
+        /// Returns null when none matches.
+        /// </summary>
+        internal TextFileSet GetAttribute(Type type)
+        {
+            List<TextFileSet> attributes = this.AttributeList;
+            using (List<TextFileSet>.Enumerator enumerator = attributes.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    var value = enumerator.Current;
+                    if (type.IsAssignableFrom(value.GetType()))
+                    {
+                        return value;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Removes every attribute whose type is the new attribute's type or a subclass of it, then
+        /// appends the new one. The decrement stops the index from skipping an element after
+        /// removal.
+        /// </summary>
+        internal void AddAttribute<A>(A attribute) where A : TextFileSet
+        {
+            int num = 0;
+            while (num < this.AttributeList.Count)
+            {
+                TextFileSet existing = this.AttributeList[num];
+                if (attribute.GetType().IsAssignableFrom(existing.GetType()))
+                {
+                    this.AttributeList.RemoveAt(num--);
+                }
+                num++;
+            }
+            this.AttributeList.Add(attribute);
+        }
+
+        public byte[] ToByteArray()
+        {
+            OptionsResolver message = new OptionsResolver();
+            // The type id is looked up from the base class, because concrete messages derive from
+            // a registered class. A type id of 0 means no registration was found in the hierarchy.
+            Type messageClass = this.GetType().BaseType;
+            byte typeId = AddinLoader.GetTypeId(messageClass);
+            if (typeId == 0)
+            {
+                string text = StringResources.GetResourceString(StringResources.StunPayloadType);
+                throw new Exception(text);
+            }
+            byte[] typeBytes = AddinLoader.GetMessageType(typeId, this.MessageType);
+            LineOptions lineOptions = null;
+            RegistryStack registryStack = null;
+            OptionsResolver body = new OptionsResolver();
+            List<TextFileSet> attributes = this.AttributeList;
+            using (List<TextFileSet>.Enumerator enumerator = attributes.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    TextFileSet attribute = enumerator.Current;
+                    // These two attributes are held back from the body and appended last as
+                    // trailers, in a fixed order, whatever their position in the attribute list.
+                    if (attribute is LineOptions)
+                    {
+                        lineOptions = (LineOptions)attribute;
+                    }
+                    else
+                    {
+                        if (attribute is RegistryStack)
+                        {
+                            registryStack = (RegistryStack)attribute;
+                        }
+                        else
+                        {
+                            body.PartitionsToAdd(attribute.RemoveAt());
+                        }
+                    }
+                }
+            }
+            // Header layout: 2 type bytes, 2 length bytes covering the body only, the cookie, then
+            // the 12-byte transaction id.
+            message.PartitionsToAdd(typeBytes);
+            int length = body.Content;
+            byte[] lengthBytes = PathEditor.bjl(length);
+            message.PartitionsToAdd(lengthBytes);
+            message.PartitionsToAdd(AddinLoader.MagicCookie);
+            message.PartitionsToAdd(this.TransactionId);
+            message.PartitionsToAdd(body);
+            if (registryStack != null)
+            {
+                // Before the first trailer is computed, the length field at offset 2 is
+                // overwritten to include its 24 bytes, so the trailer is computed over a header
+                // that already counts it.
+                length += 24;
+                lengthBytes = PathEditor.bjl(length);
+                message.PartitionsToAdd(2, 2);
+                message.PartitionsToAdd(2, lengthBytes);
+                // The trailer is computed over the bytes written so far, with the length field
+                // already updated.
+                byte[] trailer = registryStack.bub(message.RemoveAt());
+                message.PartitionsToAdd(trailer);
+            }
+            if (lineOptions != null)
+            {
+                // The second trailer adds 8 more bytes. It is computed last, over everything
+                // before it, including the first trailer.
+                length += 8;
+                lengthBytes = PathEditor.bjl(length);
+                message.PartitionsToAdd(2, 2);
+                message.PartitionsToAdd(2, lengthBytes);
+                byte[] trailer = lineOptions.RemoveAt(message.RemoveAt());
+                message.PartitionsToAdd(trailer);
+            }
+            return message.RemoveAt();
+        }
+
+        public static AddinLoader Parse(byte[] data)
+        {
+            int length = 0;
+            return AddinLoader.Parse(data, out length);
+        }
+
+        public static AddinLoader Parse(byte[] data, out int length)
+        {
+            // Rejects input shorter than the 20-byte header, and rejects it when the value
+            // PathEditor.QuoteSymbol derives from the first byte exceeds 63; both cases return
+            // null with length 0 rather than throwing.
+            if (data == null || data.Length < 20 || PathEditor.QuoteSymbol(data[0]) > 63)
+            {
+                length = 0;
+                return null;
+            }
+
+            byte[] header = PathEditor.ProcessFunction(data, 0, 20);
+            // Clearing bit 16 of the second header byte leaves the registered type id; that bit
+            // and bit 1 of the first byte carry the message kind instead.
+            byte method = (byte)(header[1] & 239);
+            byte responseBit = (byte)(header[0] & 1);
+            byte errorBit = (byte)(header[1] & 16);
+            PageSite messageType = PageSite.BindingRequest;
+            // The two bits map to kinds: response bit set with error bit clear is a response, both
+            // set is an error response, error bit alone is an indication, and neither is a
+            // request.
+            if (responseBit == 1 && errorBit == 0)
+            {
+                messageType = PageSite.BindingResponse;
+            }
+            else
+            {
+                if (responseBit == 1 && errorBit == 16)
+                {
+                    messageType = PageSite.BindingErrorResponse;
+                }
+                else
+                {
+                    if (responseBit == 0 && errorBit == 16)
+                    {
+                        messageType = PageSite.BindingIndication;
+                    }
+                }
+            }
+            header = PathEditor.ProcessFunction(data, 0, 20);
+            int bodyLength = PathEditor.ProcessFunction(header, 2);
+            // The length reported to the caller is the 20-byte header plus the declared body
+            // length. When the buffer holds less than that, the message is incomplete and null is
+            // returned.
+            length = 20 + bodyLength;
+            if (length > data.Length)
+            {
+                return null;
+            }
+            byte[] cookie = PathEditor.ProcessFunction(data, 4, 4);
+            // Every byte of the registered cookie must match bytes 4 to 7; any difference means
+            // the data is not a message of this protocol.
+            for (int i = 0; i < AddinLoader.MagicCookie.Length; i++)
+            {
+                if (AddinLoader.MagicCookie[i] != cookie[i])
+                {
+                    return null;
+                }
+            }
+            byte[] transactionId = PathEditor.ProcessFunction(data, 8, 12);
+            AddinLoader message = AddinLoader.Create(method, messageType, transactionId);
+            if (message == null)
+            {
+                return null;
+            }
+            // The factory may build a message without this id, so the id read from the wire is set
+            // explicitly.
+            message.TransactionId = transactionId;
+            byte[] attributes = PathEditor.ProcessFunction(data, 20, bodyLength);
+            int offset = 0;
+            // Each attribute needs at least a 4-byte header. A non-positive length or an attribute
+            // running past the body ends parsing, and the attributes read so far are kept.
+            while (offset + 4 <= attributes.Length)
+            {
+                byte[] attributeHeader = PathEditor.CloneMenuItem(attributes, offset);
+                short attributeLength = TextFileSet.QuoteSymbol(attributeHeader);
+                if (attributeLength <= 0)
+                {
+                    break;
+                }
+                int attributeSize = attributeLength + 4;
+                if (attributeSize > attributes.Length - offset)
+                {
+                    break;
+                }
+                // Each attribute is decoded with the message bytes that precede it, so trailers
+                // over earlier content can be checked.
+                OptionsResolver prefix = new OptionsResolver(PathEditor.ProcessFunction(data, 0, 20 + offset));
+
+                // The end offset is rounded up to a multiple of 4. For example, an attribute at
+                // offset 0 with 5 value bytes is 9 bytes long and ends at 12.
+                int end = offset + attributeSize;
+                for (; end % 4 > 0; end += 1)
+                {
+                }
+                // The prefix's length field is rewritten to the padded end, so it reads as if the
+                // message stopped after this attribute.
+                byte[] lengthBytes = PathEditor.ProcessFunction((short)end);
+                prefix.PartitionsToAdd(2, 2);
+                prefix.PartitionsToAdd(2, lengthBytes);
+                byte[] attributeBytes = PathEditor.ProcessFunction(attributes, offset, attributeSize);
+                TextFileSet attribute = TextFileSet.HideForm(attributeBytes, transactionId, prefix.RemoveAt());
+
+                if (attribute != null)
+                {
+                    // AddAttribute replaces any earlier attribute of the same type, so when a kind
+                    // repeats the last occurrence wins.
+                    message.AddAttribute<TextFileSet>(attribute);
+                }
+                offset += attributeSize;
+                // The next attribute starts on a 4-byte boundary, so the padding after this one is
+                // skipped.
+                for (; offset % 4 > 0; offset += 1)
+                {
+                }
+            }
+            return message;
+        }
+    }
+}

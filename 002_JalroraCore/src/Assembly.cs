@@ -1,0 +1,249 @@
+namespace Jalrora.Core
+{
+    internal sealed class AssemblyAttribute
+    {
+        protected internal static readonly AssemblyAttribute lastName;
+        internal static readonly AssemblyAttribute nameHeader;
+    }
+
+    internal sealed class AssemblyAttributeConditionAttribute
+    {
+        protected internal static readonly AssemblyAttributeConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyCollection
+    {
+        internal static readonly AssemblyCollection lastName;
+    }
+
+    internal sealed class AssemblyCollectionConditionAttribute
+    {
+        internal static readonly AssemblyCollectionConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyConditionAttribute
+    {
+        protected internal static readonly AssemblyConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyContext
+    {
+        protected internal static readonly AssemblyContext lastName;
+    }
+
+    internal sealed class AssemblyContextConditionAttribute
+    {
+        protected internal static readonly AssemblyContextConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyConverter
+    {
+        protected internal static readonly AssemblyConverter lastName;
+    }
+
+    internal sealed class AssemblyConverterConditionAttribute
+    {
+        internal static readonly AssemblyConverterConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyDesignerConditionAttribute
+    {
+        protected internal static readonly AssemblyDesignerConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyDictionaryConditionAttribute
+    {
+        protected internal static readonly AssemblyDictionaryConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyEditorConditionAttribute
+    {
+        protected internal static readonly AssemblyEditorConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyEventArgs
+    {
+        protected internal static readonly AssemblyEventArgs lastName;
+    }
+
+    internal sealed class AssemblyEventArgsConditionAttribute
+    {
+        protected internal static readonly AssemblyEventArgsConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyFactory
+    {
+        protected internal static readonly AssemblyFactory lastName;
+        internal static readonly AssemblyFactory nameHeader;
+    }
+
+    internal sealed class AssemblyFactoryConditionAttribute
+    {
+        protected internal static readonly AssemblyFactoryConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyHelperConditionAttribute
+    {
+        internal static readonly AssemblyHelperConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyInfo
+    {
+        internal static readonly AssemblyInfo lastName;
+    }
+
+    internal sealed class AssemblyInfoConditionAttribute
+    {
+        protected internal static readonly AssemblyInfoConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyInvoker
+    {
+        protected internal static readonly AssemblyInvoker lastName;
+    }
+
+    internal sealed class AssemblyInvokerConditionAttribute
+    {
+        protected internal static readonly AssemblyInvokerConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyLayoutConditionAttribute
+    {
+        protected internal static readonly AssemblyLayoutConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyList
+    {
+        protected internal static readonly AssemblyList lastName;
+        internal static readonly AssemblyList nameHeader;
+    }
+
+    internal sealed class AssemblyListConditionAttribute
+    {
+        protected internal static readonly AssemblyListConditionAttribute lastName;
+        internal static readonly AssemblyListConditionAttribute nameHeader;
+    }
+
+    /// <summary>
+    /// Each call to this delegate maps one XmlFileAttribute to one BookmarkLoader. With several
+    /// targets, invoking it returns only the last target's result.
+    /// </summary>
+    internal delegate BookmarkLoader AssemblyLoader(XmlFileAttribute e);
+
+    internal sealed class AssemblyLoaderConditionAttribute
+    {
+        protected internal static readonly AssemblyLoaderConditionAttribute lastName;
+        internal static readonly AssemblyLoaderConditionAttribute nameHeader;
+    }
+
+    internal sealed class AssemblyManager
+    {
+        internal static readonly AssemblyManager lastName;
+    }
+
+    internal sealed class AssemblyManagerConditionAttribute
+    {
+        protected internal static readonly AssemblyManagerConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyOptions
+    {
+        internal static readonly AssemblyOptions lastName;
+    }
+
+    internal sealed class AssemblyOptionsConditionAttribute
+    {
+        protected internal static readonly AssemblyOptionsConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyProviderConditionAttribute
+    {
+        protected internal static readonly AssemblyProviderConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyQueue
+    {
+        internal static readonly AssemblyQueue lastName;
+        protected internal static readonly AssemblyQueue nameHeader;
+    }
+
+    internal sealed class AssemblyQueueConditionAttribute
+    {
+        protected internal static readonly AssemblyQueueConditionAttribute lastName;
+    }
+
+    /// <summary>
+    /// No member has the value 0, so default(AssemblyResolver) and an uninitialized field of this
+    /// type hold a value with no name.
+    /// </summary>
+    internal enum AssemblyResolver
+    {
+        lastName = 1,
+        /// <summary>
+        /// Adding a member does not shift the existing values, because each one is set explicitly.
+        /// </summary>
+        nameHeader = 2
+    }
+
+    internal sealed class AssemblyResolverConditionAttribute
+    {
+        protected internal static readonly AssemblyResolverConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyScope
+    {
+        internal static readonly AssemblyScope lastName;
+    }
+
+    internal sealed class AssemblyScopeConditionAttribute
+    {
+        internal static readonly AssemblyScopeConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblySerializer
+    {
+        internal static readonly AssemblySerializer lastName;
+    }
+
+    internal sealed class AssemblySerializerConditionAttribute
+    {
+        protected internal static readonly AssemblySerializerConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblyService
+    {
+        protected internal static readonly AssemblyService lastName;
+    }
+
+    internal sealed class AssemblyServiceConditionAttribute
+    {
+        protected internal static readonly AssemblyServiceConditionAttribute lastName;
+        internal static readonly AssemblyServiceConditionAttribute nameHeader;
+    }
+
+    internal sealed class AssemblySetConditionAttribute
+    {
+        internal static readonly AssemblySetConditionAttribute lastName;
+        protected internal static readonly AssemblySetConditionAttribute nameHeader;
+    }
+
+    internal sealed class AssemblySettings
+    {
+        protected internal static readonly AssemblySettings lastName;
+    }
+
+    internal sealed class AssemblySettingsConditionAttribute
+    {
+        protected internal static readonly AssemblySettingsConditionAttribute lastName;
+    }
+
+    internal sealed class AssemblySite
+    {
+        protected internal static readonly AssemblySite lastName;
+    }
+
+    internal sealed class AssemblySiteConditionAttribute
+    {
+        internal static readonly AssemblySiteConditionAttribute lastName;
+    }
+}

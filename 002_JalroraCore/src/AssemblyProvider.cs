@@ -1,0 +1,57 @@
+namespace Jalrora.Core {
+	/// <summary>
+	/// Success arguments for a leave, with the channels and identity involved.
+	/// </summary>
+	[System.Runtime.InteropServices.ComVisible(true)]
+	public sealed class AssemblyProvider : MenuHelper {
+
+		internal string[] channels;
+
+		internal string userId;
+
+		internal string userNickname;
+
+		public AssemblyProvider() {
+		}
+
+		public string Channel {
+			get {
+				string result = VALMEBEX.WebSync.Extensible.ClearClient(channels);
+				return result;
+			}
+		}
+
+		public string[] Channels {
+			get {
+				string[] result = VALMEBEX.WebSync.Extensible.EnableEmulator(channels);
+				return result;
+			}
+		}
+
+		/// <summary>
+		/// Returns an empty string when no tag is stored.
+		/// </summary>
+		public string Tag {
+			get {
+				string result = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
+				string result2 = ControlDictionary.GenerateFile(result);
+				if (result2 == null) {
+					result2 = string.Empty;
+				}
+				return result2;
+			}
+		}
+
+		public string UserId {
+			get {
+				return userId;
+			}
+		}
+
+		public string UserNickname {
+			get {
+				return userNickname;
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Connection aimed at a given server endpoint. ProcessFunction takes its address from this
+    /// object's own state rather than from the related connection.
+    /// </summary>
+    internal sealed class AssemblyType : DirectoryQueue
+    {
+        private static byte relayKind = (byte)StreamCollection.ProcessFunction(31860);
+
+        private AddinScope serverAddress;
+
+        public AssemblyType(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related, AddinScope serverEndPoint) : base(host, port, localPort, localHost, timeout)
+        {
+            this.QuoteSymbol((PathList)related);
+
+            // The endpoint is stored before the related connection is checked, so it is set even
+            // when related is null.
+            ActivatorSettingsConditionAttribute.ProcessFunction(this, serverEndPoint);
+
+            if (related != null)
+            {
+                PcitureConditionAttribute.ProcessFunction(this, ActivatorListConditionAttribute.ProcessFunction(related));
+
+                if (FormResolverActionInfo.ProcessFunction(related) != null)
+                {
+                    PathSettings settings = ActivatorCollectionActionInfo.ProcessFunction(related);
+
+                    AssemblyInvokerConditionAttribute.ProcessFunction(settings, this);
+
+                    // Uses this type's own relay kind byte, so settings it shares with the related
+                    // connection stay distinguishable.
+                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                }
+            }
+        }
+
+        public AddinScope ServerAddress
+        {
+            get
+            {
+                return serverAddress;
+            }
+
+            private set
+            {
+                serverAddress = value;
+            }
+        }
+
+        public override AddinScope ProcessFunction()
+        {
+            return PaneInfoConditionAttribute.ProcessFunction(this);
+        }
+    }
+}

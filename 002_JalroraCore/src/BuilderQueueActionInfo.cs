@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class BuilderQueueActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<DriveService> ProcessFunction(object e)
+        {
+            return (QueueLayout<DriveService>)e;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Runtime.InteropServices;
+
+namespace Jalrora.Core;
+
+[ComVisible(true)]
+public sealed class BuilderSettings : MenuHelper
+{
+	private BitmapStack connectionType;
+
+	private bool isReconnect;
+
+	/// <summary>
+	/// ConnectionType and IsReconnect are set only from inside this assembly.
+	/// </summary>
+	public BitmapStack ConnectionType
+	{
+		get
+		{
+			return connectionType;
+		}
+		internal set
+		{
+			connectionType = value;
+		}
+	}
+
+	public bool IsReconnect
+	{
+		get
+		{
+			return isReconnect;
+		}
+		internal set
+		{
+			isReconnect = value;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class BuilderTokenActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, DeploymentConverter> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, DeploymentConverter>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ClientActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static ContextList ProcessFunction(object e)
+        {
+            return (ContextList)e;
+        }
+    }
+}

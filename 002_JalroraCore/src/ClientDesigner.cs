@@ -1,0 +1,27 @@
+namespace Jalrora.Core
+{
+	/// <summary>
+	/// Candidate that owns a message broker; only subclasses may replace the broker.
+	/// </summary>
+	internal abstract class ClientDesigner : PathList
+	{
+		private ReferenceToken messageBroker;
+		public ClientDesigner(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
+			: base(ipAddress, port, componentId, sdpMediaType, mediaStreamIndex)
+		{
+
+		}
+
+		public ReferenceToken MessageBroker
+		{
+			get
+			{
+				return this.messageBroker;
+			}
+			protected set
+			{
+				this.messageBroker = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class CommandDesignerActionInfo
+    {
+		/// <summary>
+		/// Returns null, rather than throwing, when e is another type.
+		/// </summary>
+		internal static TreeNodeSite ProcessFunction(object e)
+        {
+			return e as TreeNodeSite;
+        }
+    }
+}

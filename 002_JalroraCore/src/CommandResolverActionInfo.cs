@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class CommandResolverActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<MenuLayout> ProcessFunction(object e)
+        {
+            return (QueueLayout<MenuLayout>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class CommandSettingsActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<SolutionEditor> ProcessFunction(object e)
+        {
+            return (QueueLayout<SolutionEditor>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ComponentListActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, ConnectionTable> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, ConnectionTable>)e;
+        }
+    }
+}

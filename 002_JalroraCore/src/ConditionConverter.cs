@@ -1,0 +1,71 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Arguments holding the success, failure and completion callbacks.
+    /// </summary>
+    internal sealed class ConditionConverter : VALMEBEX.Dynamic
+    {
+        /// <summary>
+        /// The success, failure and completion callbacks take different argument types:
+        /// MenuItemScope, TextFileStack and PartitionStack.
+        /// </summary>
+        private QueueLayout<MenuItemScope> onSuccess;
+        private QueueLayout<TextFileStack> onFailure;
+        private QueueLayout<PartitionStack> onComplete;
+
+        /// <summary>
+        ///  constructor
+        /// </summary>
+        public ConditionConverter()
+        {
+        }
+
+        /// <summary>
+        /// On success callback.
+        /// </summary>
+        public QueueLayout<MenuItemScope> OnSuccess
+        {
+            get
+            {
+                return onSuccess;
+            }
+
+            set
+            {
+                onSuccess = value;
+            }
+        }
+
+        /// <summary>
+        /// On failure callback.
+        /// </summary>
+        public QueueLayout<TextFileStack> OnFailure
+        {
+            get
+            {
+                return onFailure;
+            }
+
+            set
+            {
+                onFailure = value;
+            }
+        }
+
+        /// <summary>
+        /// On complete callback.
+        /// </summary>
+        public QueueLayout<PartitionStack> OnComplete
+        {
+            get
+            {
+                return onComplete;
+            }
+
+            set
+            {
+                onComplete = value;
+            }
+        }
+    }
+}

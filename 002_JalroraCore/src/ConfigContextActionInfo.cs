@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ConfigContextActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, ViewSet> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, ViewSet>)e;
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using Org.BouncyCastle.Crypto.Tls;
+using Org.BouncyCastle.Security;
+
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// A DTLS client protocol that logs a message on entering each handshake stage and then passes
+    /// the work to a helper. The standard processing order of the base class is kept.
+    /// </summary>
+    internal sealed class ConfigConverter : DtlsClientProtocol
+    {
+        /// <summary>
+        /// A fresh SecureRandom supplies the handshake randomness, such as the client random and
+        /// key material.
+        /// </summary>
+        public ConfigConverter() : base(new SecureRandom())
+        {
+        }
+
+
+        protected override void ProcessCertificateRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6131));
+            PackageConverter.ProcessFunction(this, state, body);
+        }
+        
+
+        protected override void ProcessCertificateStatus(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6224));
+            StubService.ProcessFunction(this, state, body);
+        }
+
+        protected override void ProcessFinished(byte[] body, byte[] expected_verify_data)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6315));
+            IconOptions.ProcessFunction(this, body, expected_verify_data);
+        }
+
+        /// <summary>
+        /// The returned bytes must be the cookie the server sent. Without it, the resent
+        /// ClientHello would fail the server's stateless cookie check.
+        /// </summary>
+        protected override byte[] ProcessHelloVerifyRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6386));
+            return ActionLayout.ProcessFunction(this, state, body);
+        }
+
+        protected override void ProcessNewSessionTicket(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6481));
+            TreeNodeCollection.ProcessFunction(this, state, body);
+        }
+
+        /// <summary>
+        /// The returned certificate is what later reaches the authentication's
+        /// NotifyServerCertificate for the fingerprint check.
+        /// </summary>
+        protected override Org.BouncyCastle.Crypto.Tls.Certificate ProcessServerCertificate(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6572));
+            return ReferenceLayout.ProcessFunction(this, state, body);
+        }
+
+        protected override void ProcessServerHello(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6663));
+            ImageEditor.ProcessFunction(this, state, body);
+        }
+
+        protected override void ProcessServerKeyExchange(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6742));
+            PathProvider.ProcessFunction(this, state, body);
+        }
+
+        /// <summary>
+        /// The logging call comes before the signing step, so a failure while signing still leaves
+        /// a log entry showing the stage.
+        /// </summary>
+        protected override byte[] GenerateCertificateVerify(DtlsClientProtocol.ClientHandshakeState state, DigitallySigned certificateVerify)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6835));
+            return WindowTree.ProcessFunction(this, state, certificateVerify);
+        }
+
+        protected override byte[] GenerateClientHello(DtlsClientProtocol.ClientHandshakeState state, TlsClient client)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6926));
+            return IconLayout.ProcessFunction(this, state, client);
+        }
+
+        protected override byte[] GenerateClientKeyExchange(DtlsClientProtocol.ClientHandshakeState state)
+        {
+            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(7005));
+            return OutlineType.ProcessFunction(this, state);
+        }
+    }
+}

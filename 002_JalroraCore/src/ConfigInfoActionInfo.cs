@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ConfigInfoActionInfo
+    {
+        /// <summary>
+        /// All slots start at default; a negative e throws OverflowException.
+        /// </summary>
+        internal static BitmapStack[] ProcessFunction(int e)
+        {
+            return new BitmapStack[e];
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ConfigManagerActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static PathQueue ProcessFunction(object e)
+        {
+            return (PathQueue)e;
+        }
+    }
+}

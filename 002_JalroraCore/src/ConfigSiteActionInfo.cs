@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ConfigSiteActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static AspectManager ProcessFunction(object e)
+        {
+            return (AspectManager)e;
+        }
+    }
+}

@@ -1,0 +1,545 @@
+namespace Jalrora.Core
+{
+	using System.Collections.Generic;
+
+	internal sealed partial class ConfigTree
+	{
+		private int version;
+
+		private bool missingVersion;
+
+		private byte[] serialNumber;
+
+		private ControlLoader signatureAlgorithm;
+
+		private PluginToken issuer;
+
+		private AssistantFactory validity;
+
+		private PluginToken subject;
+
+		private WindowStream subjectPublicKeyInfo;
+
+		private byte[] issuerUniqueId;
+
+		private byte[] subjectUniqueId;
+
+		private ProjectDesigner extensions;
+
+		private DirectoryResolver sourceAsn;
+
+		public ConfigTree()
+		{
+		}
+
+		public static int BaseVersion  => StreamCollection.ProcessFunction(33452);
+
+		public static int UniqueIdVersion  => StreamCollection.ProcessFunction(33456);
+
+		public static int ExtensionsVersion  => StreamCollection.ProcessFunction(33460);
+
+		public int Version
+		{
+			get
+			{
+				return this.version;
+			}
+			set
+			{
+				this.version = value;
+			}
+		}
+
+		public bool MissingVersion
+		{
+			get
+			{
+				return this.missingVersion;
+			}
+			set
+			{
+				this.missingVersion = value;
+			}
+		}
+
+		public byte[] SerialNumber
+		{
+			get
+			{
+				return this.serialNumber;
+			}
+			set
+			{
+				this.serialNumber = value;
+			}
+		}
+
+		public ControlLoader SignatureAlgorithm
+		{
+			get
+			{
+				return this.signatureAlgorithm;
+			}
+			set
+			{
+				this.signatureAlgorithm = value;
+			}
+		}
+
+		public PluginToken Issuer
+		{
+			get
+			{
+				return this.issuer;
+			}
+			set
+			{
+				this.issuer = value;
+			}
+		}
+
+		public AssistantFactory Validity
+		{
+			get
+			{
+				return this.validity;
+			}
+			set
+			{
+				this.validity = value;
+			}
+		}
+
+		public PluginToken Subject
+		{
+			get
+			{
+				return this.subject;
+			}
+			set
+			{
+				this.subject = value;
+			}
+		}
+
+		public WindowStream SubjectPublicKeyInfo
+		{
+			get
+			{
+				return this.subjectPublicKeyInfo;
+			}
+			set
+			{
+				this.subjectPublicKeyInfo = value;
+			}
+		}
+
+		public byte[] IssuerUniqueId
+		{
+			get
+			{
+				return this.issuerUniqueId;
+			}
+			set
+			{
+				this.issuerUniqueId = value;
+			}
+		}
+
+		public byte[] SubjectUniqueId
+		{
+			get
+			{
+				return this.subjectUniqueId;
+			}
+			set
+			{
+				this.subjectUniqueId = value;
+			}
+		}
+
+		public ProjectDesigner Extensions
+		{
+			get
+			{
+				return this.extensions;
+			}
+			set
+			{
+				this.extensions = value;
+			}
+		}
+
+		public DirectoryResolver SourceAsn
+		{
+			get
+			{
+				return this.sourceAsn;
+			}
+			private set
+			{
+				this.sourceAsn = value;
+			}
+		}
+
+		/// <summary>
+		/// Encodes the fields as a sequence in a fixed order: optional explicit version, serial
+		/// number, signature algorithm, issuer, validity, subject and public key info, then at most
+		/// one of the optional trailing items. Returns null when the version is too low for the
+		/// optional fields being set.
+		/// </summary>
+		public ContextSettings ProcessFunction()
+		{
+			// When the version is flagged as missing, the version checks are skipped and no
+			// version element is written.
+			bool o = StubFactoryConditionAttribute.ProcessFunction(this);
+			
+			if (!o)
+			{
+				byte[] p = DomainSettingsConditionAttribute.ProcessFunction(this);
+				// Either unique identifier being set requires at least UniqueIdVersion; the
+				// subject identifier is only looked at when the issuer identifier is absent.
+				bool hasUniqueId = p != null;
+				
+				if (!hasUniqueId)
+				{
+					byte[] @as = BookmarkServiceConditionAttribute.ProcessFunction(this);
+					hasUniqueId = @as != null;
+				}
+				
+				if (hasUniqueId)
+				{
+					int bi = SolutionStreamConditionAttribute.ProcessFunction(this);
+					int by = ConfigTree.UniqueIdVersion;
+					
+					// Reports through ActivatorAttribute.GenerateFile and returns null instead of
+					// encoding a field the declared version cannot carry.
+					if (bi < by)
+					{
+						string @do = ToolboxLoader.ProcessFunction(75463);
+						ActivatorAttribute.GenerateFile(@do);
+						return null;
+					}
+				}
+				
+				ProjectDesigner @if = FileFactoryConditionAttribute.ProcessFunction(this);
+				
+				// Extensions need at least ExtensionsVersion, checked separately from the unique
+				// identifier rule.
+				if (@if != null)
+				{
+					int @in = SolutionStreamConditionAttribute.ProcessFunction(this);
+					int @is = ConfigTree.ExtensionsVersion;
+					
+					if (@in < @is)
+					{
+						string on = ToolboxLoader.ProcessFunction(75621);
+						ActivatorAttribute.GenerateFile(on);
+						return null;
+					}
+				}
+			}
+			
+			List<DirectoryResolver> @or = SelectionSiteConditionAttribute.ProcessFunction();
+			List<DirectoryResolver> e = @or;
+			bool @add = StubFactoryConditionAttribute.ProcessFunction(this);
+			
+			if (!@add)
+			{
+				List<DirectoryResolver> @and = e;
+				int buf = SolutionStreamConditionAttribute.ProcessFunction(this);
+				// The version is written as a number wrapped in an explicit context element, so
+				// decoding has to unwrap it before reading it.
+				DialogStack bzl = DialogStack.HideForm((long)buf);
+				DockingPaneScope<DialogStack> bzm = ProcessFunction(bzl);
+				ActivityTreeConditionAttribute.ProcessFunction(@and, bzm);
+			}
+			
+			List<DirectoryResolver> bzn = e;
+			byte[] bzo = QueueType.QuoteSymbol(this);
+			ActivityTreeConditionAttribute.ProcessFunction(bzn, new DialogStack(bzo));
+			List<DirectoryResolver> bzp = e;
+			ControlLoader bzq = DockingPaneSettings.QuoteSymbol(this);
+			ContextSettings bzr = bzq.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(bzp, bzr);
+			List<DirectoryResolver> bzs = e;
+			PluginToken bzt = ImageStream.QuoteSymbol(this);
+			DirectoryResolver bzu = bzt.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(bzs, bzu);
+			List<DirectoryResolver> bzv = e;
+			AssistantFactory bzw = AddinProvider.QuoteSymbol(this);
+			ContextSettings bzx = bzw.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(bzv, bzx);
+			List<DirectoryResolver> bzy = e;
+			PluginToken bzz = ProcessOptions.QuoteSymbol(this);
+			DirectoryResolver caa = bzz.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(bzy, caa);
+			List<DirectoryResolver> cab = e;
+			WindowStream cac = Aspect.QuoteSymbol(this);
+			ContextSettings cad = cac.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(cab, cad);
+			byte[] cae = DomainSettingsConditionAttribute.ProcessFunction(this);
+			
+			// Only one optional trailing item is written, checked in a fixed order: issuer
+			// identifier, then subject identifier, then extensions. When an earlier one is present
+			// the later ones are left out.
+			if (cae != null)
+			{
+				List<DirectoryResolver> caf = e;
+				byte[] cag = DomainSettingsConditionAttribute.ProcessFunction(this);
+				MenuLoader cah = MenuLoader.HideForm(cag);
+				BitmapContext<MenuLoader> cai = ProcessFunction(cah);
+				ActivityTreeConditionAttribute.ProcessFunction(caf, cai);
+			}
+			else
+			{
+				byte[] caj = BookmarkServiceConditionAttribute.ProcessFunction(this);
+				
+				if (caj != null)
+				{
+					List<DirectoryResolver> cak = e;
+					byte[] cal = BookmarkServiceConditionAttribute.ProcessFunction(this);
+					MenuLoader cam = MenuLoader.HideForm(cal);
+					// The subject identifier is wrapped through QuoteSymbol, not ProcessFunction
+					// as the issuer identifier is, so the two carry different tags.
+					BitmapContext<MenuLoader> can = QuoteSymbol(cam);
+					ActivityTreeConditionAttribute.ProcessFunction(cak, can);
+				}
+				else
+				{
+					ProjectDesigner cao = FileFactoryConditionAttribute.ProcessFunction(this);
+					
+					if (cao != null)
+					{
+						List<DirectoryResolver> cap = e;
+						ProjectDesigner caq = FileFactoryConditionAttribute.ProcessFunction(this);
+						ContextSettings car = caq.ProcessFunction();
+						DockingPaneScope<ContextSettings> cas = ProcessFunction(car);
+						ActivityTreeConditionAttribute.ProcessFunction(cap, cas);
+					}
+				}
+			}
+			
+			DirectoryResolver[] cat = PartitionFactoryConditionAttribute.ProcessFunction(e);
+			return new ContextSettings(cat);
+		}
+
+		/// <summary>
+		/// Decodes a sequence in the order that the encoder writes. Returns null when the input is
+		/// not a sequence or has too few elements. The running index moves past each element it
+		/// reads.
+		/// </summary>
+		public static ConfigTree ProcessFunction(DirectoryResolver e)
+		{
+			ContextSettings bi = OptionsServiceActionInfo.ProcessFunction(e);
+			ContextSettings o = bi;
+			
+			if (o == null)
+			{
+				return null;
+			}
+			
+			DirectoryResolver[] by = ProjectConditionAttribute.QuoteSymbol(o);
+			nuint @do = FileLoaderActionInfo.ProcessFunction(by);
+			
+			if ((int)@do < StreamCollection.ProcessFunction(33464))
+			{
+				return null;
+			}
+			
+			ConfigTree p = new ConfigTree();
+			int @as = StreamCollection.ProcessFunction(33468);
+			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
+			// The optional version is taken as present only when the first element is a wrapped
+			// element holding a number. Otherwise MissingVersion is set and the index stays put,
+			// so the serial number is read from the first position.
+			ActivatorList @in = WindowServiceActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33472)]);
+			
+			if (@in != null)
+			{
+				DirectoryResolver[] @is = ProjectConditionAttribute.QuoteSymbol(o);
+				DialogStack on = QueueStreamActionInfo.ProcessFunction(@is[StreamCollection.ProcessFunction(33476)]);
+				
+				if (on != null)
+				{
+					ConfigTree @or = p;
+					DirectoryResolver[] @add = ProjectConditionAttribute.QuoteSymbol(o);
+					int @and = @as;
+					@as = @and + StreamCollection.ProcessFunction(33480);
+					DirectoryResolver buf = ConfigTree.Unwrap(@add[@and]);
+					DialogStack bzl = PluginSetActionInfo.ProcessFunction(buf);
+					long bzm = bzl.get_HideForm();
+					PaneSet.ProcessFunction(@or, (int)bzm);
+				}
+				else
+				{
+					AspectFactoryConditionAttribute.ProcessFunction(p, StreamCollection.ProcessFunction(33484) != 0);
+				}
+			}
+			else
+			{
+				AspectFactoryConditionAttribute.ProcessFunction(p, StreamCollection.ProcessFunction(33484) != 0);
+			}
+			
+			ConfigTree bzn = p;
+			DirectoryResolver[] bzo = ProjectConditionAttribute.QuoteSymbol(o);
+			int bzp = @as;
+			@as = bzp + StreamCollection.ProcessFunction(33488);
+			DialogStack bzq = PluginSetActionInfo.ProcessFunction(bzo[bzp]);
+			byte[] bzr = bzq.get_HideForm();
+			PartitionSerializer.ProcessFunction(bzn, bzr);
+			ConfigTree bzs = p;
+			DirectoryResolver[] bzt = ProjectConditionAttribute.QuoteSymbol(o);
+			int bzu = @as;
+			@as = bzu + StreamCollection.ProcessFunction(33492);
+			ControlLoader bzv = ControlLoader.ProcessFunction(bzt[bzu]);
+			BookmarkAttribute.ProcessFunction(bzs, bzv);
+			ConfigTree bzw = p;
+			DirectoryResolver[] bzx = ProjectConditionAttribute.QuoteSymbol(o);
+			int bzy = @as;
+			@as = bzy + StreamCollection.ProcessFunction(33496);
+			PluginToken bzz = PluginToken.ProcessFunction(bzx[bzy]);
+			OutlineStack.ProcessFunction(bzw, bzz);
+			ConfigTree caa = p;
+			DirectoryResolver[] cab = ProjectConditionAttribute.QuoteSymbol(o);
+			int cac = @as;
+			@as = cac + StreamCollection.ProcessFunction(33500);
+			AssistantFactory cad = AssistantFactory.ProcessFunction(cab[cac]);
+			DriveCollection.ProcessFunction(caa, cad);
+			ConfigTree cae = p;
+			DirectoryResolver[] caf = ProjectConditionAttribute.QuoteSymbol(o);
+			int cag = @as;
+			@as = cag + StreamCollection.ProcessFunction(33504);
+			PluginToken cah = PluginToken.ProcessFunction(caf[cag]);
+			Jalrora.Core.Image.ProcessFunction(cae, cah);
+			ConfigTree cai = p;
+			DirectoryResolver[] caj = ProjectConditionAttribute.QuoteSymbol(o);
+			int cak = @as;
+			@as = cak + StreamCollection.ProcessFunction(33508);
+			WindowStream cal = WindowStream.ProcessFunction(caj[cak]);
+			TemplateManager.ProcessFunction(cai, cal);
+			DirectoryResolver[] cam = ProjectConditionAttribute.QuoteSymbol(o);
+			nuint can = FileLoaderActionInfo.ProcessFunction(cam);
+			
+			// The trailing slots are read one after another while elements remain. A byte string
+			// is stored as a unique identifier, and anything else is decoded as extensions.
+			if ((int)can > @as)
+			{
+				DirectoryResolver[] cao = ProjectConditionAttribute.QuoteSymbol(o);
+				MenuLoader cap = NodeTableActionInfo.ProcessFunction(cao[@as]);
+				
+				if (cap != null)
+				{
+					ConfigTree caq = p;
+					DirectoryResolver[] car = ProjectConditionAttribute.QuoteSymbol(o);
+					DirectoryResolver cas = ConfigTree.Unwrap(car[@as]);
+					MenuLoader cat = RegistryListActionInfo.ProcessFunction(cas);
+					byte[] cau = cat.get_HideForm();
+					ViewTokenConditionAttribute.ProcessFunction(caq, cau);
+				}
+				else
+				{
+					ConfigTree cav = p;
+					DirectoryResolver[] caw = ProjectConditionAttribute.QuoteSymbol(o);
+					DirectoryResolver cax = ConfigTree.Unwrap(caw[@as]);
+					ProjectDesigner cay = ProjectDesigner.ProcessFunction(cax);
+					ReferenceSerializerConditionAttribute.ProcessFunction(cav, cay);
+				}
+				
+				@as = @as + StreamCollection.ProcessFunction(33512);
+			}
+			
+			DirectoryResolver[] caz = ProjectConditionAttribute.QuoteSymbol(o);
+			nuint cba = FileLoaderActionInfo.ProcessFunction(caz);
+			
+			if ((int)cba > @as)
+			{
+				DirectoryResolver[] cbb = ProjectConditionAttribute.QuoteSymbol(o);
+				MenuLoader cbc = NodeTableActionInfo.ProcessFunction(cbb[@as]);
+				
+				if (cbc != null)
+				{
+					ConfigTree cbd = p;
+					DirectoryResolver[] cbe = ProjectConditionAttribute.QuoteSymbol(o);
+					DirectoryResolver cbf = ConfigTree.Unwrap(cbe[@as]);
+					MenuLoader cbg = RegistryListActionInfo.ProcessFunction(cbf);
+					byte[] cbh = cbg.get_HideForm();
+					WindowManagerConditionAttribute.ProcessFunction(cbd, cbh);
+				}
+				else
+				{
+					ConfigTree cbi = p;
+					DirectoryResolver[] cbj = ProjectConditionAttribute.QuoteSymbol(o);
+					DirectoryResolver cbk = ConfigTree.Unwrap(cbj[@as]);
+					ProjectDesigner cbl = ProjectDesigner.ProcessFunction(cbk);
+					ReferenceSerializerConditionAttribute.ProcessFunction(cbi, cbl);
+				}
+				
+				@as = @as + StreamCollection.ProcessFunction(33516);
+			}
+			
+			DirectoryResolver[] cbm = ProjectConditionAttribute.QuoteSymbol(o);
+			nuint cbn = FileLoaderActionInfo.ProcessFunction(cbm);
+			
+			// A third trailing element, if there is one, is always treated as extensions.
+			if ((int)cbn > @as)
+			{
+				ConfigTree cbo = p;
+				DirectoryResolver[] cbp = ProjectConditionAttribute.QuoteSymbol(o);
+				DirectoryResolver cbq = ConfigTree.Unwrap(cbp[@as]);
+				ProjectDesigner cbr = ProjectDesigner.ProcessFunction(cbq);
+				ReferenceSerializerConditionAttribute.ProcessFunction(cbo, cbr);
+				@as = @as + StreamCollection.ProcessFunction(33520);
+			}
+			
+			// Keeps the original encoded input so the exact source bytes stay available through
+			// SourceAsn.
+			WindowScopeConditionAttribute.ProcessFunction(p, e);
+			return p;
+		}
+
+		/// <summary>
+		/// Returns null for a null value so that callers can pass optional fields straight through.
+		/// </summary>
+		private static BitmapContext<A> WrapContext<A>(int e, A o)
+			where A : DirectoryResolver
+		{
+			if ((object)o == null)
+			{
+				return null;
+			}
+			
+			return new BitmapContext<A>(e, StreamCollection.ProcessFunction(33540), o);
+		}
+
+		private static DockingPaneScope<A> WrapScope<A>(int e, A o)
+			where A : DirectoryResolver
+		{
+			if ((object)o == null)
+			{
+				return null;
+			}
+			
+			return new DockingPaneScope<A>(e, StreamCollection.ProcessFunction(33544), o);
+		}
+
+		/// <summary>
+		/// Returns the inner element of a wrapped context element, or null when the input is not
+		/// wrapped.
+		/// </summary>
+		private static DirectoryResolver Unwrap(DirectoryResolver e)
+		{
+			ActivatorList p = WindowServiceActionInfo.ProcessFunction(e);
+			ActivatorList o = p;
+			
+			if (o == null)
+			{
+				return null;
+			}
+			
+			byte[] @as = TextFileListConditionAttribute.QuoteSymbol(o);
+			DirectoryResolver bi = DirectoryResolver.GenerateFile(@as);
+			return bi;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ConfigTreeActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<ProcessType> ProcessFunction(object e)
+        {
+            return (QueueLayout<ProcessType>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ContextTokenActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static AssemblyType ProcessFunction(object e)
+        {
+            return (AssemblyType)e;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalrora.Core
+{
+    internal sealed class ControlInvokerActionInfo
+    {
+        /// <summary>
+        /// Length as native unsigned size; an empty array gives zero.
+        /// </summary>
+        internal static UIntPtr ProcessFunction(FunctionEventArgs[] e)
+        {
+            return (UIntPtr)(uint)e.Length;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class ControlLoaderActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<BuilderType> ProcessFunction(object e)
+        {
+            return (QueueLayout<BuilderType>)e;
+        }
+    }
+}

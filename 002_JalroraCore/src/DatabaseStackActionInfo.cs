@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DatabaseStackActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, PartitionToken> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, PartitionToken>)e;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Jalrora.Core
+{
+    /// <summary>The deployment stream.</summary>
+    internal sealed class DeploymentStream
+    {
+        /// <summary>
+        /// Shared by the whole assembly. Readonly, so it is fixed once the type has been
+        /// initialized.
+        /// </summary>
+        protected internal static readonly DeploymentStream lastName;
+    }
+
+    /// <summary>The deployment stream condition attribute.</summary>
+    internal sealed class DeploymentStreamConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so the reference stays the same for the life of the application domain.
+        /// </summary>
+        protected internal static readonly DeploymentStreamConditionAttribute lastName;
+    }
+}

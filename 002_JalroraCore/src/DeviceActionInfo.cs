@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceActionInfo
+    {
+		/// <summary>
+		/// Returns null, rather than throwing, when e is another type.
+		/// </summary>
+		internal static LineInvoker ProcessFunction(object e)
+        {
+			return e as LineInvoker;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceDesignerActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<PcitureSerializer> ProcessFunction(object e)
+        {
+            return (QueueLayout<PcitureSerializer>)e;
+        }
+    }
+}

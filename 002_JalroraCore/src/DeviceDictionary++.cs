@@ -1,0 +1,23 @@
+namespace Jalrora.Core
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Collection type whose element type is DeviceDictionary.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class ViewList : AssemblyHelper<DeviceDictionary>
+    {
+    }
+
+    /// <summary>
+    /// NodeEventArgs type whose item type is DeviceDictionary.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class NodeQueue : NodeEventArgs<DeviceDictionary>
+    {
+        public NodeQueue()
+        {
+        }
+    }
+}

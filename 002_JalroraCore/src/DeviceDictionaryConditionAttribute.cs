@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device dictionary condition attribute.</summary>
+    internal sealed class DeviceDictionaryConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so the reference stays fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly DeviceDictionaryConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceEventArgsActionInfo
+    {
+		/// <summary>
+		/// Returns null, rather than throwing, when e is another type.
+		/// </summary>
+		internal static AddinScope ProcessFunction(object e)
+        {
+			return e as AddinScope;
+        }
+    }
+}

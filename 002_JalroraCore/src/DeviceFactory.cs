@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device factory.</summary>
+    internal sealed class DeviceFactory
+    {
+        /// <summary>
+        /// Shared factory instance. Readonly, so it is fixed after the type is initialized.
+        /// </summary>
+        internal static readonly DeviceFactory lastName;
+    }
+
+    /// <summary>The device factory condition attribute.</summary>
+    internal sealed class DeviceFactoryConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it cannot change after type initialization.
+        /// </summary>
+        protected internal static readonly DeviceFactoryConditionAttribute lastName;
+    }
+}

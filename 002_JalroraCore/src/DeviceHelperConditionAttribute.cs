@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device helper condition attribute.</summary>
+    internal sealed class DeviceHelperConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only by this class's static initialization.
+        /// </summary>
+        internal static readonly DeviceHelperConditionAttribute lastName;
+    }
+}

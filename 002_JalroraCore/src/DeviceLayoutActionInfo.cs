@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceLayoutActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, AspectSettings> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, AspectSettings>)e;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device layout condition attribute.</summary>
+    internal sealed class DeviceLayoutConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static. The reference cannot be changed after type initialization.
+        /// </summary>
+        protected internal static readonly DeviceLayoutConditionAttribute lastName;
+    }
+}

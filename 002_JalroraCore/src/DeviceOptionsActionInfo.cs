@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceOptionsActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static PageDictionary ProcessFunction(object e)
+        {
+            return (PageDictionary)e;
+        }
+    }
+}

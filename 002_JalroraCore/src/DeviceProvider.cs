@@ -1,0 +1,36 @@
+using System.Runtime.InteropServices;
+
+namespace Jalrora.Core
+{
+    /// <summary>The device provider kinds.</summary>
+    [ComVisible(true)]
+    public enum DeviceProvider
+    {
+        /// <summary>
+        /// Numbering starts at 1, so an unset value of 0 matches no provider. Because the type is
+        /// COM visible, these numbers are part of its contract.
+        /// </summary>
+        lastName = 1,
+        /// <summary>
+        /// Keep this number stable, since COM callers may store it.
+        /// </summary>
+        nameHeader = 2,
+        /// <summary>
+        /// Keep this number stable for the same reason as the members above.
+        /// </summary>
+        captionLength = 3,
+        /// <summary>
+        /// This is the highest member. A new member should take 5 rather than reuse a number.
+        /// </summary>
+        queryInitialized = 4,
+    }
+
+    /// <summary>The device provider condition attribute.</summary>
+    internal sealed class DeviceProviderConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DeviceProviderConditionAttribute lastName;
+    }
+}

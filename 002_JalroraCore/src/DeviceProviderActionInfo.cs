@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceProviderActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, SelectionResolver> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, SelectionResolver>)e;
+        }
+    }
+}

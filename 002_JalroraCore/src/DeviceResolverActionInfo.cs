@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DeviceResolverActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, MenuItemConverter> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, MenuItemConverter>)e;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device scope.</summary>
+    internal sealed class DeviceScope
+    {
+        /// <summary>
+        /// First of two shared scopes. Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DeviceScope lastName;
+        /// <summary>
+        /// A distinct second shared scope. Do not assume it is the same reference as lastName.
+        /// </summary>
+        internal static readonly DeviceScope nameHeader;
+    }
+
+    /// <summary>The device scope condition attribute.</summary>
+    internal sealed class DeviceScopeConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only from this class's initialization.
+        /// </summary>
+        protected internal static readonly DeviceScopeConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,24 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device set.</summary>
+    internal sealed class DeviceSet
+    {
+        /// <summary>
+        /// First of two shared sets. Readonly, so it is fixed after initialization.
+        /// </summary>
+        protected internal static readonly DeviceSet lastName;
+        /// <summary>
+        /// A second shared set, kept as a distinct reference.
+        /// </summary>
+        internal static readonly DeviceSet nameHeader;
+    }
+
+    /// <summary>The device set condition attribute.</summary>
+    internal sealed class DeviceSetConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only during this class's initialization.
+        /// </summary>
+        protected internal static readonly DeviceSetConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device table.</summary>
+    internal sealed class DeviceTable
+    {
+        /// <summary>
+        /// Shared table instance. Readonly, so it cannot be reassigned later.
+        /// </summary>
+        protected internal static readonly DeviceTable lastName;
+    }
+
+    /// <summary>The device table condition attribute.</summary>
+    internal sealed class DeviceTableConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only during static initialization.
+        /// </summary>
+        protected internal static readonly DeviceTableConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,24 @@
+namespace Jalrora.Core
+{
+    /// <summary>The device type.</summary>
+    internal sealed class DeviceType
+    {
+        /// <summary>
+        /// One of two shared instances. Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DeviceType nameHeader;
+        /// <summary>
+        /// A separate shared instance from nameHeader. Compare by reference with care.
+        /// </summary>
+        internal static readonly DeviceType lastName;
+    }
+
+    /// <summary>The device type condition attribute.</summary>
+    internal sealed class DeviceTypeConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only static initialization of this class sets it.
+        /// </summary>
+        protected internal static readonly DeviceTypeConditionAttribute lastName;
+    }
+}

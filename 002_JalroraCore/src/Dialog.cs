@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog.</summary>
+    internal sealed class Dialog
+    {
+        /// <summary>
+        /// Shared dialog instance. Readonly, so it is fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly Dialog lastName;
+    }
+
+    /// <summary>The dialog condition attribute.</summary>
+    internal sealed class DialogConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only from this class's initialization.
+        /// </summary>
+        protected internal static readonly DialogConditionAttribute lastName;
+    }
+}

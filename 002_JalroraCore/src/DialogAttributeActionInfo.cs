@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DialogAttributeActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<PathLayout> ProcessFunction(object e)
+        {
+            return (QueueLayout<PathLayout>)e;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog context.</summary>
+    internal sealed class DialogContext
+    {
+        /// <summary>
+        /// Shared context instance. Readonly, so it is fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly DialogContext lastName;
+    }
+
+    /// <summary>The dialog context condition attribute.</summary>
+    internal sealed class DialogContextConditionAttribute
+    {
+        /// <summary>
+        /// First of two shared instances. Readonly, so it is set only during initialization.
+        /// </summary>
+        internal static readonly DialogContextConditionAttribute lastName;
+        /// <summary>
+        /// A second shared instance, kept as a distinct field from lastName.
+        /// </summary>
+        protected internal static readonly DialogContextConditionAttribute nameHeader;
+    }
+}

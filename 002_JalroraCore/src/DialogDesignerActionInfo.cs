@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DialogDesignerActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<FunctionHelper> ProcessFunction(object e)
+        {
+            return (QueueLayout<FunctionHelper>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DialogHelperActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static Template ProcessFunction(object e)
+        {
+            return (Template)e;
+        }
+    }
+}

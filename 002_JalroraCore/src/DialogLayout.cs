@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog layout.</summary>
+    internal sealed class DialogLayout
+    {
+        /// <summary>
+        /// Shared layout instance. Readonly, so it can never be reassigned later.
+        /// </summary>
+        internal static readonly DialogLayout lastName;
+    }
+
+    /// <summary>The dialog layout condition attribute.</summary>
+    internal sealed class DialogLayoutConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so only this class's initialization can assign it.
+        /// </summary>
+        protected internal static readonly DialogLayoutConditionAttribute lastName;
+    }
+}

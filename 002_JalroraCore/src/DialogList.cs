@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog list.</summary>
+    internal sealed class DialogList
+    {
+        /// <summary>
+        /// Shared list instance. Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DialogList lastName;
+    }
+
+    /// <summary>The dialog list condition attribute.</summary>
+    internal sealed class DialogListConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only during static initialization.
+        /// </summary>
+        protected internal static readonly DialogListConditionAttribute lastName;
+    }
+}

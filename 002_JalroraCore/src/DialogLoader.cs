@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog loader.</summary>
+    internal sealed class DialogLoader
+    {
+        /// <summary>
+        /// Shared loader instance. Readonly, so it cannot be replaced at run time.
+        /// </summary>
+        protected internal static readonly DialogLoader lastName;
+    }
+
+    /// <summary>The dialog loader condition attribute.</summary>
+    internal sealed class DialogLoaderConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so only this class's static initialization can set it.
+        /// </summary>
+        internal static readonly DialogLoaderConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DialogManagerActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static DeviceDictionary ProcessFunction(object e)
+        {
+            return (DeviceDictionary)e;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog manager condition attribute.</summary>
+    internal sealed class DialogManagerConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it is fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly DialogManagerConditionAttribute lastName;
+    }
+}

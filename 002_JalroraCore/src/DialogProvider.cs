@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog provider.</summary>
+    internal sealed class DialogProvider
+    {
+        /// <summary>
+        /// Shared provider instance. Readonly, so it is fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly DialogProvider lastName;
+    }
+
+    /// <summary>The dialog provider condition attribute.</summary>
+    internal sealed class DialogProviderConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only static initialization of this class sets it.
+        /// </summary>
+        protected internal static readonly DialogProviderConditionAttribute lastName;
+    }
+}

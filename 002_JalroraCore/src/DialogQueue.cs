@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog queue.</summary>
+    internal sealed class DialogQueue
+    {
+        /// <summary>
+        /// Shared queue instance. Readonly, so it cannot change after initialization.
+        /// </summary>
+        protected internal static readonly DialogQueue lastName;
+    }
+
+    /// <summary>The dialog queue condition attribute.</summary>
+    internal sealed class DialogQueueConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only during static initialization.
+        /// </summary>
+        internal static readonly DialogQueueConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,21 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog resolver action information.</summary>
+    internal sealed class DialogResolverActionInfo
+    {
+        /// <summary>
+        /// Not readonly, so any code in the assembly may replace this shared generic instance.
+        /// Readers see the latest assignment.
+        /// </summary>
+        internal static QueueLayout<IconType> lastName;
+    }
+
+    /// <summary>The dialog resolver condition attribute.</summary>
+    internal sealed class DialogResolverConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's initialization can set it.
+        /// </summary>
+        protected internal static readonly DialogResolverConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DialogScopeActionInfo
+    {
+        /// <summary>
+        /// Returns null, rather than throwing, when e is another type.
+        /// </summary>
+        internal static DeploymentDictionary ProcessFunction(object e)
+        {
+            return (e as DeploymentDictionary);
+        }
+    }
+}

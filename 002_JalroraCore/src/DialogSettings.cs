@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog settings.</summary>
+    internal sealed class DialogSettings
+    {
+        /// <summary>
+        /// Shared settings instance. Readonly, so it cannot be reassigned later.
+        /// </summary>
+        protected internal static readonly DialogSettings lastName;
+    }
+
+    /// <summary>The dialog settings condition attribute.</summary>
+    internal sealed class DialogSettingsConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's initialization can assign it.
+        /// </summary>
+        protected internal static readonly DialogSettingsConditionAttribute lastName;
+    }
+}

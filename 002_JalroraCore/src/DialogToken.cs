@@ -1,0 +1,28 @@
+namespace Jalrora.Core
+{
+    /// <summary>The dialog token.</summary>
+    internal sealed class DialogToken
+    {
+        /// <summary>
+        /// First of two shared tokens. Readonly, so it is fixed after initialization.
+        /// </summary>
+        protected internal static readonly DialogToken lastName;
+        /// <summary>
+        /// A second shared token, kept as a distinct reference from lastName.
+        /// </summary>
+        internal static readonly DialogToken nameHeader;
+    }
+
+    /// <summary>The dialog token condition attribute.</summary>
+    internal sealed class DialogTokenConditionAttribute
+    {
+        /// <summary>
+        /// First of two shared instances. Readonly, so it is set only at type initialization.
+        /// </summary>
+        protected internal static readonly DialogTokenConditionAttribute lastName;
+        /// <summary>
+        /// A second shared instance. Compare it with lastName by reference only with care.
+        /// </summary>
+        internal static readonly DialogTokenConditionAttribute nameHeader;
+    }
+}

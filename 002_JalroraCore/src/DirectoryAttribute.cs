@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory attribute.</summary>
+    internal sealed class DirectoryAttribute
+    {
+        /// <summary>
+        /// Shared instance. Readonly, so it cannot change after type initialization.
+        /// </summary>
+        internal static readonly DirectoryAttribute lastName;
+    }
+
+    /// <summary>The directory attribute condition attribute.</summary>
+    internal sealed class DirectoryAttributeConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's static initialization sets it.
+        /// </summary>
+        protected internal static readonly DirectoryAttributeConditionAttribute lastName;
+    }
+}

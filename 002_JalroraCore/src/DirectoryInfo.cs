@@ -1,0 +1,21 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory information.</summary>
+    internal sealed class DirectoryInfo
+    {
+        /// <summary>
+        /// This type shares its name with System.IO.DirectoryInfo, so qualify it where both are in
+        /// scope. The field is readonly, so it is fixed after initialization.
+        /// </summary>
+        internal static readonly DirectoryInfo lastName;
+    }
+
+    /// <summary>The directory information condition attribute.</summary>
+    internal sealed class DirectoryInfoConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's static initialization can set it.
+        /// </summary>
+        internal static readonly DirectoryInfoConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DirectoryQueueActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static VectorDesigner ProcessFunction(object e)
+        {
+            return (VectorDesigner)e;
+        }
+    }
+}

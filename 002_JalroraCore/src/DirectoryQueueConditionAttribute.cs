@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory queue condition attribute.</summary>
+    internal sealed class DirectoryQueueConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only during static initialization.
+        /// </summary>
+        protected internal static readonly DirectoryQueueConditionAttribute lastName;
+    }
+}

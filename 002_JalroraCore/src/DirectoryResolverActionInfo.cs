@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DirectoryResolverActionInfo
+    {
+        /// <summary>
+        /// Forwards to the MethodAttribute overload returning bool, adding no checks.
+        /// </summary>
+        internal static bool ProcessFunction(MethodAttribute e, MethodAttribute o)
+        {
+            return MethodAttribute.ProcessFunction(e, o);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory settings condition attribute.</summary>
+    internal sealed class DirectorySettingsConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only during static initialization.
+        /// </summary>
+        protected internal static readonly DirectorySettingsConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory site.</summary>
+    internal sealed class DirectorySite
+    {
+        /// <summary>
+        /// Shared site instance. Readonly, so it never changes after initialization.
+        /// </summary>
+        internal static readonly DirectorySite lastName;
+    }
+
+    /// <summary>The directory site condition attribute.</summary>
+    internal sealed class DirectorySiteConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's initialization can assign it.
+        /// </summary>
+        internal static readonly DirectorySiteConditionAttribute lastName;
+    }
+}

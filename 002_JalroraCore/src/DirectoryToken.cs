@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The directory token.</summary>
+    internal sealed class DirectoryToken
+    {
+        /// <summary>
+        /// Shared token instance. Readonly, so it is fixed once the type is initialized.
+        /// </summary>
+        internal static readonly DirectoryToken lastName;
+    }
+
+    /// <summary>The directory token condition attribute.</summary>
+    internal sealed class DirectoryTokenConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only static initialization of this class sets it.
+        /// </summary>
+        protected internal static readonly DirectoryTokenConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Jalrora.Core
+{
+    internal sealed class DiskAttributeActionInfo
+    {
+        /// <summary>
+        /// Length as native unsigned size; an empty array gives zero.
+        /// </summary>
+        internal static UIntPtr ProcessFunction(DiskStream[] e)
+        {
+            return (UIntPtr)(uint)e.Length;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk context.</summary>
+    internal sealed class DiskContext
+    {
+        /// <summary>
+        /// Shared context instance. Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DiskContext lastName;
+    }
+
+    /// <summary>The disk context condition attribute.</summary>
+    internal sealed class DiskContextConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's static initialization sets it.
+        /// </summary>
+        protected internal static readonly DiskContextConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk designer.</summary>
+    internal sealed class DiskDesigner
+    {
+        /// <summary>
+        /// Shared designer instance. Readonly, so callers cannot replace it after initialization.
+        /// </summary>
+        protected internal static readonly DiskDesigner lastName;
+    }
+
+    /// <summary>The disk designer condition attribute.</summary>
+    internal sealed class DiskDesignerConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's initialization can assign it.
+        /// </summary>
+        protected internal static readonly DiskDesignerConditionAttribute lastName;
+    }
+}

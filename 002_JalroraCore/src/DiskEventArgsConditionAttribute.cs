@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk event arguments condition attribute.</summary>
+    internal sealed class DiskEventArgsConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so it can be set only from this class's initialization.
+        /// </summary>
+        internal static readonly DiskEventArgsConditionAttribute lastName;
+    }
+}

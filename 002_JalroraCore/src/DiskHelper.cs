@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk helper.</summary>
+    internal sealed class DiskHelper
+    {
+        /// <summary>
+        /// Shared helper instance. Readonly, so it cannot change after initialization.
+        /// </summary>
+        protected internal static readonly DiskHelper lastName;
+    }
+
+    /// <summary>The disk helper condition attribute.</summary>
+    internal sealed class DiskHelperConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so only this class's static initialization sets it.
+        /// </summary>
+        protected internal static readonly DiskHelperConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk information.</summary>
+    internal sealed class DiskInfo
+    {
+        /// <summary>
+        /// Shared info instance. Readonly, so it is fixed once the type is initialized.
+        /// </summary>
+        protected internal static readonly DiskInfo lastName;
+    }
+
+    /// <summary>The disk information condition attribute.</summary>
+    internal sealed class DiskInfoConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only during static initialization.
+        /// </summary>
+        protected internal static readonly DiskInfoConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk layout condition attribute.</summary>
+    internal sealed class DiskLayoutConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it is fixed after type initialization.
+        /// </summary>
+        internal static readonly DiskLayoutConditionAttribute lastName;
+    }
+}

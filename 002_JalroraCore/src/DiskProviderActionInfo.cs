@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DiskProviderActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static OptionsOptions ProcessFunction(object e)
+        {
+            return (OptionsOptions)e;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk queue.</summary>
+    internal sealed class DiskQueue
+    {
+        /// <summary>
+        /// Shared queue instance. Readonly, so it cannot change after initialization.
+        /// </summary>
+        protected internal static readonly DiskQueue lastName;
+    }
+
+    /// <summary>The disk queue condition attribute.</summary>
+    internal sealed class DiskQueueConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only from this class's initialization.
+        /// </summary>
+        internal static readonly DiskQueueConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk resolver.</summary>
+    internal sealed class DiskResolver
+    {
+        /// <summary>
+        /// Shared resolver instance. Readonly, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DiskResolver lastName;
+    }
+
+    /// <summary>The disk resolver condition attribute.</summary>
+    internal sealed class DiskResolverConditionAttribute
+    {
+        /// <summary>
+        /// Readonly, so only this class's static initialization can assign it.
+        /// </summary>
+        protected internal static readonly DiskResolverConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk stream condition attribute.</summary>
+    internal sealed class DiskStreamConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it is fixed after type initialization.
+        /// </summary>
+        protected internal static readonly DiskStreamConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk token.</summary>
+    internal sealed class DiskToken
+    {
+        /// <summary>
+        /// Shared token instance. Readonly, so it never changes after initialization.
+        /// </summary>
+        protected internal static readonly DiskToken lastName;
+    }
+
+    /// <summary>The disk token condition attribute.</summary>
+    internal sealed class DiskTokenConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's initialization can set it.
+        /// </summary>
+        protected internal static readonly DiskTokenConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,24 @@
+namespace Jalrora.Core
+{
+    /// <summary>The disk type.</summary>
+    internal sealed class DiskType
+    {
+        /// <summary>
+        /// First of two shared instances. Readonly, so it is fixed after initialization.
+        /// </summary>
+        protected internal static readonly DiskType lastName;
+        /// <summary>
+        /// A second shared instance, kept as a distinct reference from lastName.
+        /// </summary>
+        internal static readonly DiskType nameHeader;
+    }
+
+    /// <summary>The disk type condition attribute.</summary>
+    internal sealed class DiskTypeConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so it can be set only from this class's initialization.
+        /// </summary>
+        protected internal static readonly DiskTypeConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DockingPaneConverterActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static ClientLoader ProcessFunction(object e)
+        {
+            return (ClientLoader)e;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Jalrora.Core
+{
+    /// <summary>The docking pane helper.</summary>
+    internal sealed class DockingPaneHelper
+    {
+        /// <summary>
+        /// Shared helper instance. Readonly, so it stays fixed once the type is initialized.
+        /// </summary>
+        internal static readonly DockingPaneHelper lastName;
+    }
+
+    /// <summary>The docking pane helper condition attribute.</summary>
+    internal sealed class DockingPaneHelperConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's static initialization sets it.
+        /// </summary>
+        internal static readonly DockingPaneHelperConditionAttribute lastName;
+    }
+}

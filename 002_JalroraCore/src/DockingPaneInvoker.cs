@@ -1,0 +1,21 @@
+namespace Jalrora.Core
+{
+    /// <summary>The docking pane invoker.</summary>
+    internal sealed class DockingPaneInvoker
+    {
+        /// <summary>
+        /// Shared invoker instance. Readonly, so it cannot be replaced once the type is
+        /// initialized.
+        /// </summary>
+        protected internal static readonly DockingPaneInvoker lastName;
+    }
+
+    /// <summary>The docking pane invoker condition attribute.</summary>
+    internal sealed class DockingPaneInvokerConditionAttribute
+    {
+        /// <summary>
+        /// Readonly static, so only this class's own static initialization can assign it.
+        /// </summary>
+        protected internal static readonly DockingPaneInvokerConditionAttribute lastName;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DockingPaneManagerActionInfo
+    {
+		/// <summary>
+		/// Returns null, rather than throwing, when e is another type.
+		/// </summary>
+		internal static DatabaseToken ProcessFunction(object e)
+        {
+			return e as DatabaseToken;
+        }
+    }
+}

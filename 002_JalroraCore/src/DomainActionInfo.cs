@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class DomainActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<OptionsContext> ProcessFunction(object e)
+        {
+            return (QueueLayout<OptionsContext>)e;
+        }
+    }
+}

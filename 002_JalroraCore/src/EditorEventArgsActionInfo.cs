@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class EditorEventArgsActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<MemoryHelper> ProcessFunction(object e)
+        {
+            return (QueueLayout<MemoryHelper>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class EditorListActionInfo
+    {
+        /// <summary>
+        /// Generic arguments must match exactly, or the cast throws InvalidCastException.
+        /// </summary>
+        internal static QueueLayout<ProjectFactory> ProcessFunction(object e)
+        {
+            return (QueueLayout<ProjectFactory>)e;
+        }
+    }
+}

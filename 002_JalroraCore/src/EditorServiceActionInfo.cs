@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class EditorServiceActionInfo
+    {
+        /// <summary>
+        /// Nested generic arguments must all match exactly, or the cast throws.
+        /// </summary>
+        internal static ControlContext<FunctionDictionary, QueueLayout<EditorFactory>> ProcessFunction(object e)
+        {
+            return (ControlContext<FunctionDictionary, QueueLayout<EditorFactory>>)e;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class EmulatorInfoActionInfo
+    {
+        /// <summary>
+        /// Both generic arguments must match exactly, or the cast throws.
+        /// </summary>
+        internal static IconHelper<PathOptions, VectorLoader> ProcessFunction(object e)
+        {
+            return (IconHelper<PathOptions, VectorLoader>)e;
+        }
+    }
+}

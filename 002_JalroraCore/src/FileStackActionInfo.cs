@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class FileStackActionInfo
+    {
+        /// <summary>
+        /// Hard cast; throws InvalidCastException when e holds another type.
+        /// </summary>
+        internal static NetworkTable ProcessFunction(object e)
+        {
+            return (NetworkTable)e;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Failure data for one server attempt; Exception holds the cause.
+    /// </summary>
+    internal sealed class FormResolver : TextFileLayout
+    {
+        #region Properties
+        private AddinScope serverAddress;
+        private PathSettings hostCandidate;
+        private System.Exception exception;
+        public FormResolver()
+        {
+        }
+        public AddinScope ServerAddress
+        {
+            get { return serverAddress; }
+            internal set { serverAddress = value; }
+        }
+        public PathSettings HostCandidate
+        {
+            get { return hostCandidate; }
+            internal set { hostCandidate = value; }
+        }
+        public System.Exception Exception
+        {
+            get { return exception; }
+            internal set { exception = value; }
+        }
+        #endregion
+    }
+}

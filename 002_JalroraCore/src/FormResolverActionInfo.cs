@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+    internal sealed class FormResolverActionInfo
+    {
+		/// <summary>
+		/// Returns null, rather than throwing, when e is another type.
+		/// </summary>
+		internal static PathSettings ProcessFunction(object e)
+        {
+			return e as PathSettings;
+        }
+    }
+}

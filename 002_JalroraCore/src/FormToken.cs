@@ -1,0 +1,39 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Connection bound to a related connection; it has no endpoint of its own, so ProcessFunction
+    /// returns null.
+    /// </summary>
+    internal sealed class FormToken : DirectoryQueue
+    {
+        private static byte relayKind = (byte)StreamCollection.ProcessFunction(31700);
+
+        public FormToken(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related) : base(host, port, localPort, localHost, timeout)
+        {
+            // Links to the related connection before the null check, so a null related is passed
+            // through and nothing else below runs.
+            this.QuoteSymbol((PathList)related);
+
+            if (related != null)
+            {
+                PcitureConditionAttribute.ProcessFunction(this, ActivatorListConditionAttribute.ProcessFunction(related));
+
+                if (FormResolverActionInfo.ProcessFunction(related) != null)
+                {
+                    PathSettings settings = ActivatorCollectionActionInfo.ProcessFunction(related);
+
+                    SymbolEventArgsConditionAttribute.ProcessFunction(settings, this);
+
+                    // Tags the shared settings with this class's relay kind byte so they can be
+                    // told apart from those of the other connection types.
+                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                }
+            }
+        }
+
+        public override AddinScope ProcessFunction()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,256 @@
+namespace Jalrora.Core
+{
+    internal sealed class LineActionInfo
+    {
+        /// <summary>
+        /// Static, non-readonly and null by default. Any code in the assembly may overwrite this
+        /// context, so it should be read into a local before use.
+        /// </summary>
+        internal static ConditionContext lastName;
+    }
+    /// <summary>
+    /// Marker type with one readonly static slot that is never assigned here.
+    /// LineAttribute.lastName is therefore always null unless a static initializer is added.
+    /// </summary>
+    internal sealed class LineAttribute
+    {
+        internal static readonly LineAttribute lastName;
+    }
+    internal sealed class LineAttributeConditionAttribute
+    {
+        protected internal static readonly LineAttributeConditionAttribute lastName;
+    }
+    internal sealed class LineCollectionConditionAttribute
+    {
+        protected internal static readonly LineCollectionConditionAttribute lastName;
+    }
+    internal sealed class LineConditionAttribute
+    {
+        internal static readonly LineConditionAttribute lastName;
+    }
+    internal sealed class LineContextConditionAttribute
+    {
+        internal static readonly LineContextConditionAttribute lastName;
+        /// <summary>
+        /// Both slots are static readonly and start as null. Assigning either one later needs a
+        /// static constructor in this class, and that constructor runs once before first access.
+        /// </summary>
+        protected internal static readonly LineContextConditionAttribute nameHeader;
+    }
+    internal sealed class LineConverterConditionAttribute
+    {
+        protected internal static readonly LineConverterConditionAttribute lastName;
+    }
+    internal sealed class LineDesigner
+    {
+        protected internal static readonly LineDesigner lastName;
+    }
+    internal sealed class LineDesignerConditionAttribute
+    {
+        protected internal static readonly LineDesignerConditionAttribute lastName;
+    }
+    internal sealed class LineDictionary
+    {
+        protected internal static readonly LineDictionary lastName;
+    }
+    internal sealed class LineDictionaryConditionAttribute
+    {
+        internal static readonly LineDictionaryConditionAttribute lastName;
+    }
+    internal sealed class LineEditorActionInfo
+    {
+        /// <summary>
+        /// Writable slot typed as PathAttribute rather than as this class. It is the only field
+        /// here that can carry a value of another type.
+        /// </summary>
+        internal static PathAttribute lastName;
+    }
+    internal sealed class LineEditorConditionAttribute
+    {
+        internal static readonly LineEditorConditionAttribute lastName;
+    }
+    internal sealed class LineEventArgs
+    {
+        protected internal static readonly LineEventArgs lastName;
+    }
+    internal sealed class LineEventArgsConditionAttribute
+    {
+        protected internal static readonly LineEventArgsConditionAttribute lastName;
+    }
+    internal sealed class LineFactoryConditionAttribute
+    {
+        internal static readonly LineFactoryConditionAttribute lastName;
+    }
+    internal sealed class LineHelperConditionAttribute
+    {
+        internal static readonly LineHelperConditionAttribute lastName;
+    }
+    internal sealed class LineInfoConditionAttribute
+    {
+        protected internal static readonly LineInfoConditionAttribute lastName;
+    }
+    internal sealed class LineInvokerConditionAttribute
+    {
+        protected internal static readonly LineInvokerConditionAttribute lastName;
+    }
+    internal sealed class LineLayoutConditionAttribute
+    {
+        internal static readonly LineLayoutConditionAttribute lastName;
+    }
+    internal sealed class LineList
+    {
+        protected internal static readonly LineList lastName;
+    }
+    internal sealed class LineListConditionAttribute
+    {
+        protected internal static readonly LineListConditionAttribute lastName;
+    }
+    internal sealed class LineLoader
+    {
+        internal static readonly LineLoader lastName;
+    }
+    internal sealed class LineLoaderConditionAttribute
+    {
+        internal static readonly LineLoaderConditionAttribute lastName;
+    }
+    internal sealed class LineManagerConditionAttribute
+    {
+        internal static readonly LineManagerConditionAttribute lastName;
+    }
+    internal sealed class LineOptionsConditionAttribute
+    {
+        protected internal static readonly LineOptionsConditionAttribute lastName;
+        internal static readonly LineOptionsConditionAttribute nameHeader;
+    }
+    internal sealed class LineProvider
+    {
+        internal static readonly LineProvider lastName;
+        /// <summary>
+        /// The access modifiers are swapped compared with LineOptionsConditionAttribute, but
+        /// because the class is sealed both fields are visible to the same code.
+        /// </summary>
+        protected internal static readonly LineProvider nameHeader;
+    }
+    internal sealed class LineProviderConditionAttribute
+    {
+        internal static readonly LineProviderConditionAttribute lastName;
+    }
+    internal sealed class LineQueue
+    {
+        protected internal static readonly LineQueue lastName;
+    }
+    internal sealed class LineQueueConditionAttribute
+    {
+        internal static readonly LineQueueConditionAttribute lastName;
+        protected internal static readonly LineQueueConditionAttribute nameHeader;
+    }
+    internal sealed class LineResolver
+    {
+        protected internal static readonly LineResolver lastName;
+    }
+    internal sealed class LineResolverConditionAttribute
+    {
+        protected internal static readonly LineResolverConditionAttribute lastName;
+    }
+    internal sealed class LineScope
+    {
+        protected internal static readonly LineScope lastName;
+    }
+    internal sealed class LineScopeConditionAttribute
+    {
+        protected internal static readonly LineScopeConditionAttribute lastName;
+    }
+    internal sealed class LineSerializer
+    {
+        protected internal static readonly LineSerializer lastName;
+    }
+    internal sealed class LineSerializerConditionAttribute
+    {
+        internal static readonly LineSerializerConditionAttribute lastName;
+    }
+    internal sealed class LineService
+    {
+        protected internal static readonly LineService lastName;
+    }
+    internal sealed class LineServiceConditionAttribute
+    {
+        internal static readonly LineServiceConditionAttribute lastName;
+    }
+    internal sealed class LineSet
+    {
+        protected internal static readonly LineSet lastName;
+    }
+    internal sealed class LineSetConditionAttribute
+    {
+        internal static readonly LineSetConditionAttribute lastName;
+    }
+    internal sealed class LineSettings
+    {
+        protected internal static readonly LineSettings lastName;
+    }
+    internal sealed class LineSettingsConditionAttribute
+    {
+        protected internal static readonly LineSettingsConditionAttribute lastName;
+    }
+    internal sealed class LineSite
+    {
+        protected internal static readonly LineSite lastName;
+    }
+    internal sealed class LineSiteConditionAttribute
+    {
+        internal static readonly LineSiteConditionAttribute lastName;
+    }
+    internal sealed class LineStack
+    {
+        protected internal static readonly LineStack lastName;
+    }
+    internal sealed class LineStackConditionAttribute
+    {
+        protected internal static readonly LineStackConditionAttribute lastName;
+    }
+    internal sealed class LineStream
+    {
+        protected internal static readonly LineStream lastName;
+    }
+    internal sealed class LineStreamConditionAttribute
+    {
+        protected internal static readonly LineStreamConditionAttribute lastName;
+    }
+    internal sealed class LineTableActionInfo
+    {
+        /// <summary>
+        /// Typed as the abstract System.IO.Stream, so any stream subclass can be stored. The fully
+        /// qualified name is used because this file has no System.IO import.
+        /// </summary>
+        internal static System.IO.Stream lastName;
+    }
+    internal sealed class LineTableConditionAttribute
+    {
+        internal static readonly LineTableConditionAttribute lastName;
+    }
+    internal sealed class LineToken
+    {
+        protected internal static readonly LineToken lastName;
+    }
+    internal sealed class LineTokenConditionAttribute
+    {
+        internal static readonly LineTokenConditionAttribute lastName;
+        protected internal static readonly LineTokenConditionAttribute nameHeader;
+    }
+    internal sealed class LineTreeActionInfo
+    {
+        /// <summary>
+        /// Writable static holding an AddinEditor, null until set. Reads made before assignment see
+        /// null.
+        /// </summary>
+        internal static AddinEditor lastName;
+    }
+    internal sealed class LineTreeConditionAttribute
+    {
+        protected internal static readonly LineTreeConditionAttribute lastName;
+    }
+    internal sealed class LineTypeConditionAttribute
+    {
+        internal static readonly LineTypeConditionAttribute lastName;
+    }
+}

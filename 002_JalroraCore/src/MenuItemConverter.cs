@@ -1,0 +1,16 @@
+namespace Jalrora.Core
+{
+    using System.Collections.Concurrent;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// NodeEventArgs type whose item type is TreeNodeSite.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class MenuItemConverter : NodeEventArgs<TreeNodeSite>
+    {
+        public MenuItemConverter()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Closes the generic base over CommandQueue and adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public sealed class MenuItemToken : LineInfo<CommandQueue>
+    {
+    }
+}

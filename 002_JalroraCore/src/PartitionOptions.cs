@@ -1,0 +1,130 @@
+namespace Jalrora.Core
+{
+    using System.Runtime.InteropServices;
+
+    using Extensible = VALMEBEX.WebSync.Extensible;
+
+    /// <summary>
+    /// Arguments that target channels; Record, Records, Channel and Channels are all views over the
+    /// one records array.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class PartitionOptions : StubManager
+    {
+        internal VALMEBEX.WebSync.Record[] records;
+
+        /// <summary>
+        /// Each constructor sets exactly one view, and that setter replaces the whole records
+        /// array.
+        /// </summary>
+        public PartitionOptions(VALMEBEX.WebSync.Record record)
+        {
+            Record = record;
+        }
+
+        public PartitionOptions(VALMEBEX.WebSync.Record[] records)
+        {
+            Records = records;
+        }
+
+        public PartitionOptions(string channel)
+        {
+            Channel = channel;
+        }
+
+        public PartitionOptions(string[] channel)
+        {
+            Channels = channel;
+        }
+
+        public QueueLayout<IconType> OnComplete
+        {
+            get;
+            set;
+        }
+
+        public QueueLayout<DiskDictionary> OnFailure
+        {
+            get;
+            set;
+        }
+
+        public QueueLayout<DriveScope> OnSuccess
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Reads a single record out of the array through Extensible.bva, whatever the number of
+        /// entries.
+        /// </summary>
+        public VALMEBEX.WebSync.Record Record
+        {
+            get
+            {
+                VALMEBEX.WebSync.Record eventClient = Extensible.bva(records);
+                return eventClient;
+            }
+
+            set
+            {
+                PartitionOptions x = this;
+                // A single record is turned into an array, so setting Record discards any earlier
+                // records.
+                x.records = Extensible.RegisterPath(value);
+            }
+        }
+
+        public VALMEBEX.WebSync.Record[] Records
+        {
+            get
+            {
+                VALMEBEX.WebSync.Record[] eventClient = Extensible.RegisterPath(records);
+                return eventClient;
+            }
+
+            set
+            {
+                PartitionOptions x = this;
+                // The array setter goes through ProcessPciture rather than RegisterPath.
+                x.records = Extensible.ProcessPciture(value);
+            }
+        }
+
+        /// <summary>
+        /// The channel name is derived from the stored records; no separate channel field exists.
+        /// </summary>
+        public string Channel
+        {
+            get
+            {
+                string payload = Extensible.ClearClient(records);
+                return payload;
+            }
+
+            set
+            {
+                PartitionOptions x = this;
+                // A channel name is converted into records, so channel names and records cannot be
+                // held at the same time.
+                x.records = Extensible.RegisterPath(value);
+            }
+        }
+
+        public string[] Channels
+        {
+            get
+            {
+                string[] payload = Extensible.buz(records);
+                return payload;
+            }
+
+            set
+            {
+                PartitionOptions x = this;
+                x.records = Extensible.RegisterPath(value);
+            }
+        }
+    }
+}

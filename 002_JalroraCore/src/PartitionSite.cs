@@ -1,0 +1,97 @@
+namespace Jalrora.Core
+{
+    using System;
+
+    /// <summary>
+    /// Heartbeat-info parameter like the one above, but with a different type byte; it encodes only
+    /// when info is present.
+    /// </summary>
+    internal sealed class PartitionSite : ActionStream
+    {
+        private StoreStream lastName;
+
+        public PartitionSite(StoreStream e)
+        {
+            byte num = NodeProvider.get_QuoteDockingPane();
+            qj = num;
+            SolutionTable.ProcessFunction(this, e);
+            WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13864) != 0);
+            TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13868) != 0);
+        }
+
+        public StoreStream HeartbeatInfo
+        {
+            get
+            {
+                return lastName;
+            }
+            set
+            {
+                lastName = value;
+            }
+        }
+
+        public override byte[] ProcessFunction()
+        {
+            byte[] bytes = ProcessFunction(this);
+            return bytes;
+        }
+
+        public static byte[] ProcessFunction(PartitionSite the)
+        {
+            OptionsResolver resolver = new OptionsResolver();
+            resolver.ProcessFunction((byte) the.get_QuoteSymbol());
+            resolver.ProcessFunction((byte) StreamCollection.ProcessFunction(13836));
+            StoreStream stream = SymbolList.ProcessFunction(the);
+            StoreStream stream2 = stream;
+            // With no heartbeat info, encoding returns null rather than a header-only buffer, so
+            // callers must check for null.
+            if (stream2 != null)
+            {
+                OptionsResolver resolver2 = resolver;
+                byte[] buffer = stream2.ProcessFunction();
+                resolver2.ProcessFunction(buffer);
+                int num = StreamCollection.ProcessFunction(13840);
+                int num2 = resolver.get_ProcessFunction();
+                int num3 = num + num2;
+                resolver.ProcessFunction(StreamCollection.ProcessFunction(13844), PathEditor.bjl(num3));
+                return resolver.QuoteSymbol();
+            }
+            return null;
+        }
+
+        public static PartitionSite QuoteSymbol(byte[] e, out int o)
+        {
+            PartitionSite site;
+            try
+            {
+                int num = PathEditor.bjo(e, StreamCollection.ProcessFunction(13848));
+                int n = StreamCollection.ProcessFunction(13852);
+                // When the declared length is too short, only the header is consumed and the
+                // shared default instance is returned.
+                if (num < StreamCollection.ProcessFunction(13856))
+                {
+                    o = n;
+                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(28670));
+                    site = ActionTokenActionInfo.lastName;
+                }
+                else
+                {
+                    StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
+                    // Here o is made a total before the value is processed further; the other
+                    // heartbeat type does these two steps in the reverse order.
+                    o += n;
+                    StoreStream local2 = ContextEventArgsActionInfo.ProcessFunction(local);
+                    site = new PartitionSite(local2);
+                }
+            }
+            catch (Exception)
+            {
+                o = StreamCollection.ProcessFunction(13860);
+                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28779));
+                site = ActionTokenActionInfo.lastName;
+            }
+            return site;
+        }
+    }
+}

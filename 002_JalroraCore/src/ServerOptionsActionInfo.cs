@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class ServerOptionsActionInfo
+	{
+		/// <summary>
+		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
+		/// </summary>
+		internal static Reference ProcessFunction(object value)
+		{
+			return (Reference)value;
+		}
+	}
+}

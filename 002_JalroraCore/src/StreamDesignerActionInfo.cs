@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class StreamDesignerActionInfo
+	{
+		/// <summary>
+		/// Elements start out null; a negative length throws OverflowException.
+		/// </summary>
+		internal static AddinScope[] ProcessFunction(int length)
+		{
+			return new AddinScope[length];
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Dictionary keyed by string with float values, exposed to COM under its own name.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class StreamOptions : Dictionary<string, float>
+    {
+    }
+}

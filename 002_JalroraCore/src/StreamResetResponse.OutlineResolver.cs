@@ -1,0 +1,83 @@
+using System;
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// An error cause that embeds a whole chunk, which is serialised through the chunk's own
+    /// writer.
+    /// </summary>
+    internal sealed class OutlineResolver : XmlFileStack
+    {
+        private FormDictionary lastName;
+
+        public OutlineResolver(FormDictionary hBHTypes)
+        {
+            qu = StreamCollection.ProcessFunction(13584);
+            XmlFileSettings.ProcessFunction(this, hBHTypes);
+        }
+
+        public FormDictionary UnrecognizedChunk { get { return lastName; } set { lastName = value; } }
+
+        public override byte[] ProcessFunction()
+        {
+            byte[] ret = ProcessFunction(this);
+            return ret;
+        }
+
+        /// <summary>
+        /// If serialising the inner chunk throws, the failure is only logged. The returned bytes
+        /// then hold just the code, with no length field.
+        /// </summary>
+        public static byte[] ProcessFunction(OutlineResolver cause)
+        {
+            OptionsResolver writer = new OptionsResolver();
+            writer.ProcessFunction(PathEditor.bjl(cause.qu));
+            try
+            {
+                byte[] chunkBytes = SymbolStack.ProcessFunction(cause).ProcessFunction();
+                writer.ProcessFunction(PathEditor.bjl((int)FileAttributeConditionAttribute.ProcessFunction(chunkBytes) + StreamCollection.ProcessFunction(13560)));
+                writer.ProcessFunction(chunkBytes);
+            }
+            catch (System.Exception)
+            {
+                string message = ToolboxLoader.ProcessFunction(27440);
+                ActivatorAttribute.ProcessFunction(message);
+            }
+            return writer.QuoteSymbol();
+        }
+
+        /// <summary>
+        /// Parses the embedded chunk at a fixed offset, logs its type, and adds a constant header
+        /// size to the advance that the chunk parser reports.
+        /// </summary>
+        public static OutlineResolver QuoteSymbol(byte[] data, out int advanced)
+        {
+            OutlineResolver cause;
+            int chunkType;
+            string[] values;
+            try
+            {
+                FormDictionary chunk = FormDictionary.QuoteSymbol(data, StreamCollection.ProcessFunction(13564), out advanced);
+                cause = new OutlineResolver(chunk);
+                // The type is read back through the stored chunk. A null chunk from the parser
+                // would throw here and return the fallback.
+                int type = SymbolStack.ProcessFunction(cause).get_QuoteSymbol();
+                chunkType = type;
+                string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13568));
+                values = args;
+                string[] target = values;
+                int index = StreamCollection.ProcessFunction(13572);
+                string text = StreamConverter.ProcessFunction(ref chunkType);
+                target[index] = text;
+                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27539), values);
+
+                advanced += StreamCollection.ProcessFunction(13576);
+                return cause;
+            }
+            catch (System.Exception)
+            {
+                advanced = StreamCollection.ProcessFunction(13580);
+                return RegistryDictionaryActionInfo.lastName;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class StubListActionInfo
+	{
+		/// <summary>
+		/// Direct cast: both generic arguments must match exactly, or it throws.
+		/// </summary>
+		internal static IconHelper<PathOptions, LineHelper> ProcessFunction(object value)
+		{
+			return (IconHelper<PathOptions, LineHelper>)value;
+		}
+	}
+}

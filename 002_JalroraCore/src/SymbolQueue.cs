@@ -1,0 +1,70 @@
+namespace Jalrora.Core {
+    /// <summary>
+    /// Unlike the event-argument types, every property here has a public setter and the class does
+    /// not derive from FM.Dynamic.
+    /// </summary>
+    internal sealed class SymbolQueue {
+
+        private RegistryContext MediaStreamField;
+
+        private PackageHelper MediaFormatField;
+
+        private StoreTree PacketField;
+
+        private PathList LocalCandidateField;
+
+        private AddinScope RemoteAddressField;
+
+        public SymbolQueue() {
+        }
+
+        public RegistryContext MediaStream {
+            get {
+                return this.MediaStreamField;
+            }
+            set {
+                this.MediaStreamField = value;
+            }
+        }
+
+        public PackageHelper MediaFormat {
+            get {
+                return this.MediaFormatField;
+            }
+            set {
+                this.MediaFormatField = value;
+            }
+        }
+
+        public StoreTree Packet {
+            get {
+                return this.PacketField;
+            }
+            set {
+                this.PacketField = value;
+            }
+        }
+
+        /// <summary>
+        /// LocalCandidate and RemoteAddress pair the packet with the local and remote ends of the
+        /// path.
+        /// </summary>
+        public PathList LocalCandidate {
+            get {
+                return this.LocalCandidateField;
+            }
+            set {
+                this.LocalCandidateField = value;
+            }
+        }
+
+        public AddinScope RemoteAddress {
+            get {
+                return this.RemoteAddressField;
+            }
+            set {
+                this.RemoteAddressField = value;
+            }
+        }
+    }
+}

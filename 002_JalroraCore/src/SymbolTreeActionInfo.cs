@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class SymbolTreeActionInfo
+	{
+		/// <summary>
+		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
+		/// </summary>
+		internal static QueueLayout<MenuItemLayout> ProcessFunction(object value)
+		{
+			return (QueueLayout<MenuItemLayout>)value;
+		}
+	}
+}

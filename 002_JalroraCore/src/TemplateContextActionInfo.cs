@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class TemplateContextActionInfo
+	{
+		/// <summary>
+		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
+		/// </summary>
+		internal static ImageService ProcessFunction(object value)
+		{
+			return (ImageService)value;
+		}
+	}
+}

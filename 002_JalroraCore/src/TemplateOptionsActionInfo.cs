@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class TemplateOptionsActionInfo
+	{
+		/// <summary>
+		/// Elements start out null; a negative length throws OverflowException.
+		/// </summary>
+		internal static OutlineSerializer[] ProcessFunction(int length)
+		{
+			return new OutlineSerializer[length];
+		}
+	}
+}

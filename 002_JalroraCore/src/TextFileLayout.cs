@@ -1,0 +1,22 @@
+namespace Jalrora.Core {
+    /// <summary>
+    /// Base type for stream-scoped event arguments; StreamToken derives from it and so inherits
+    /// MediaStream.
+    /// </summary>
+    internal class TextFileLayout : VALMEBEX.Dynamic {
+        
+        private RegistryContext MediaStreamField;
+        
+        public TextFileLayout() {
+        }
+
+        public RegistryContext MediaStream {
+            get {
+                return this.MediaStreamField;
+            }
+            internal set {
+                this.MediaStreamField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+
+namespace Jalrora.Core {
+    /// <summary>
+    /// The remote address is required: passing null throws before any property is assigned. The
+    /// three callbacks may stay null.
+    /// </summary>
+    internal sealed class ToolbarStack : VALMEBEX.Dynamic {
+        
+        private AddinScope RemoteAddressField;
+        
+        private QueueLayout<DriveList> OnSuccessField;
+        
+        private QueueLayout<ImageLoader> OnFailureField;
+        
+        private QueueLayout<ToolboxSite> OnCompleteField;
+
+        public ToolbarStack(AddinScope e) {
+            // Checked before assignment so that an instance never holds a null RemoteAddress right
+            // after construction.
+            if ((e == null)) {
+                string o = ToolboxLoader.ProcessFunction(40632);
+                throw new System.Exception(o);
+            }
+            this.RemoteAddress = e;
+        }
+        
+        public AddinScope RemoteAddress {
+            get {
+                return this.RemoteAddressField;
+            }
+            set {
+                this.RemoteAddressField = value;
+            }
+        }
+        
+        public QueueLayout<DriveList> OnSuccess {
+            get {
+                return this.OnSuccessField;
+            }
+            set {
+                this.OnSuccessField = value;
+            }
+        }
+        
+        public QueueLayout<ImageLoader> OnFailure {
+            get {
+                return this.OnFailureField;
+            }
+            set {
+                this.OnFailureField = value;
+            }
+        }
+        
+        public QueueLayout<ToolboxSite> OnComplete {
+            get {
+                return this.OnCompleteField;
+            }
+            set {
+                this.OnCompleteField = value;
+            }
+        }
+    }
+}

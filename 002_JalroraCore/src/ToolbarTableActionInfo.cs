@@ -1,0 +1,14 @@
+using System.Reflection;
+namespace Jalrora.Core
+{
+	internal sealed class ToolbarTableActionInfo
+	{
+		/// <summary>
+		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
+		/// </summary>
+		internal static QueueLayout<Assembly> ProcessFunction(object value)
+		{
+			return (QueueLayout<Assembly>)value;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class TreeNodeAttributeActionInfo
+	{
+		/// <summary>
+		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
+		/// </summary>
+		internal static QueueLayout<AssistantLayout> ProcessFunction(object value)
+		{
+			return (QueueLayout<AssistantLayout>)value;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class TreeNodeSerializerActionInfo
+	{
+		/// <summary>
+		/// Direct cast: both generic arguments must match exactly, or it throws.
+		/// </summary>
+		internal static IconHelper<PathOptions, DialogService> ProcessFunction(object value)
+		{
+			return (IconHelper<PathOptions, DialogService>)value;
+		}
+	}
+}

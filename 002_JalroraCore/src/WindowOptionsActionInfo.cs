@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class WindowOptionsActionInfo
+	{
+		/// <summary>
+		/// Direct cast: both generic arguments must match exactly, or it throws.
+		/// </summary>
+		internal static IconHelper<PathOptions, PathType> ProcessFunction(object value)
+		{
+			return (IconHelper<PathOptions, PathType>)value;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class WindowStreamActionInfo
+	{
+		/// <summary>
+		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
+		/// </summary>
+		internal static QueueLayout<DockingPaneLoader> ProcessFunction(object value)
+		{
+			return (QueueLayout<DockingPaneLoader>)value;
+		}
+	}
+}

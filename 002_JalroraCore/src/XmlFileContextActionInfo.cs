@@ -1,0 +1,13 @@
+namespace Jalrora.Core
+{
+	internal sealed class XmlFileContextActionInfo
+	{
+		/// <summary>
+		/// Returns null, rather than throwing, when the generic argument differs.
+		/// </summary>
+		internal static QueueLayout<ClientQueue> ProcessFunction(object value)
+		{
+			return value as QueueLayout<ClientQueue>;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+namespace Jalrora.Core
+{
+	internal sealed class XmlFileServiceActionInfo
+	{
+		/// <summary>
+		/// Length is never negative, so widening to nuint cannot wrap; null throws.
+		/// </summary>
+		internal static nuint ProcessFunction(Device[] items)
+		{
+			return (nuint)items.Length;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Media stream and message with their channel position.
+    /// </summary>
+    internal sealed class XmlFileSet
+    {
+        public RegistryContext MediaStream { get; set; }
+
+        public DiskLayout Message { get; set; }
+
+        public int ChannelIndex { get; set; }
+    }
+}
