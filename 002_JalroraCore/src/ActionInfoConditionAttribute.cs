@@ -1,6 +1,5 @@
 using System.Net.Sockets;
 using VALMEBEX.WebSync;
-using Jalrora.WebRef;
 namespace Jalrora.Core
 {
 	internal sealed class ActionInfoConditionAttribute

@@ -1,4 +1,3 @@
-using Jalrora.WebRef;
 namespace Jalrora.Core
 {
 	internal sealed class ActivatorAttributeActionInfo

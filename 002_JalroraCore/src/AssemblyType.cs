@@ -48,7 +48,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override AddinScope ProcessFunction()
+        public override AddinScope GetServerAddress()
         {
             return PaneInfoConditionAttribute.ProcessFunction(this);
         }

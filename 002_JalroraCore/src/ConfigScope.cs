@@ -4,7 +4,7 @@ namespace Jalrora.Core
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using System.Threading.Tasks;
-    using Dynamic = FM.Dynamic;
+    using Dynamic = VALMEBEX.Dynamic;
     using Extensible = VALMEBEX.WebSync.Extensible;
     using Record = VALMEBEX.WebSync.Record;
 

@@ -40,7 +40,7 @@ internal sealed class ConnectionToken : ActionStream
 		AddinManager.ProcessFunction(this, cookie);
 	}
 
-	public override byte[] GetBytes()
+	public override byte[] ProcessFunction()
 	{
 		byte[] result = ToBytes(this);
 		return result;

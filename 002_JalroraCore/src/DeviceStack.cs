@@ -96,7 +96,7 @@ namespace Jalrora.Core
 		/// Returns a Boolean made from an int result. When ConfigStack.QuoteSymbol gives null, the
 		/// answer depends only on StreamCollection.ProcessFunction(12256) being non-zero.
 		/// </summary>
-		public override Boolean ProcessFunction()
+		public override Boolean Open()
         {
             Byte[] name = ConfigStack.QuoteSymbol(this);
             if (name != null)
@@ -111,13 +111,13 @@ namespace Jalrora.Core
         }
 
 		/// <summary>
-		/// ProcessFunction runs first, and its false result skips every later call. After that,
+		/// Open runs first, and its false result skips every later call. After that,
 		/// each QuoteSymbol call runs only if the one before it gave a non-null array. The first
 		/// null falls through to StreamCollection.ProcessFunction(12264).
 		/// </summary>
-		public override Boolean QuoteSymbol()
+		public override Boolean Close()
         {
-            Boolean n = ProcessFunction();
+            Boolean n = Open();
             if (n)
             {
                 Byte[] u = ComponentFactory.QuoteSymbol(this);
@@ -135,7 +135,7 @@ namespace Jalrora.Core
                                 Byte[] ad = PackageContext.QuoteSymbol(this);
                                 if (ad != null)
                                 {
-                                    // As in ProcessFunction, this is reference equality against
+                                    // As in Open, this is reference equality against
                                     // lastName. A null result for ae is not checked: it counts as
                                     // 1 only if lastName is also null.
                                     Byte[] ae = StoreResolver.QuoteSymbol(this);
@@ -146,7 +146,7 @@ namespace Jalrora.Core
                     }
                 }
             }
-            // Reached when ProcessFunction is false or any array before ae is null. Those cases
+            // Reached when Open is false or any array before ae is null. Those cases
             // cannot be told apart from the result.
             return StreamCollection.ProcessFunction(12264) != 0;
         }

@@ -18,4 +18,8 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DialogResolverConditionAttribute lastName;
     }
+
+    internal class DialogResolver
+    {
+    }
 }

@@ -22,4 +22,8 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryEditorConditionAttribute nameHeader;
     }
+
+    internal class DirectoryEditor
+    {
+    }
 }

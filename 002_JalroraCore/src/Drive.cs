@@ -240,4 +240,8 @@ namespace Jalrora.Core
     {
         internal static readonly DriveEditor lastName;
     }
+
+    internal sealed class Drive
+    {
+    }
 }

@@ -45,7 +45,7 @@ internal abstract class FormDictionary
 		}
 	}
 
-	public abstract byte[] GetBytes();
+	public abstract byte[] ProcessFunction();
 
 	protected FormDictionary()
 	{

@@ -31,7 +31,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override AddinScope ProcessFunction()
+        public override AddinScope GetServerAddress()
         {
             return null;
         }

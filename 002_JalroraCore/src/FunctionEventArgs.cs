@@ -92,7 +92,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Reports the address the requests go to, the same one each transaction is sent to.
         /// </summary>
-        public override AddinScope ProcessFunction()
+        public override AddinScope GetServerAddress()
         {
             return PathHelperConditionAttribute.QuoteSymbol(this);
         }

@@ -1,10 +1,5 @@
 using System;
 using System.Threading;
-using Core.Properties;
-using Settings;
-using Settings.Properties;
-using Settings.Scripting;
-using Settings.Scripting.Compiler;
 
 namespace Jalrora.Core
 {

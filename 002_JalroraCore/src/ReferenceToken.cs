@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using Jalrora.OS;
 
 namespace Jalrora.Core
 {

@@ -124,7 +124,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets the end point the transactions are sent to.
         /// </summary>
-        public override AddinScope ProcessFunction() { return NetworkList.ProcessFunction(this); }
+        public override AddinScope GetServerAddress() { return NetworkList.ProcessFunction(this); }
 
         /// <summary>
         /// Gets mapped address.

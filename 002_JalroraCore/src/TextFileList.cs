@@ -52,7 +52,7 @@ internal sealed class TextFileList : ActionStream
 		PathTree.ProcessFunction(this, tagReflected);
 	}
 
-	public override byte[] GetBytes()
+	public override byte[] ProcessFunction()
 	{
 		byte[] result = ToBytes(this);
 		return result;

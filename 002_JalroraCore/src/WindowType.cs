@@ -12,7 +12,7 @@ internal sealed class WindowType : ActionStream
 		TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13140) != 0);
 	}
 
-	public override byte[] GetBytes()
+	public override byte[] ProcessFunction()
 	{
 		byte[] result = ToBytes(this);
 		return result;

@@ -87,6 +87,16 @@ namespace VALMEBEX
             }
         }
 
+        /// <summary>
+        /// Short form of GetDynamicProperty, under the name that callers use.
+        /// </summary>
+        public object ClearClient(string name) => GetDynamicProperty(name);
+
+        /// <summary>
+        /// Short form of SetDynamicProperty, under the name that callers use.
+        /// </summary>
+        public void ClearClient(string name, object value) => SetDynamicProperty(name, value);
+
         public object GetDynamicProperty(string name)
         {
             object lockTarget = null;

@@ -1,0 +1,6 @@
+namespace Jalrora.Core
+{
+    internal sealed class EmulatorResolver
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalrora.Core
+{
+    internal class NetworkTable : AddinLoader
+    {
+    }
+}

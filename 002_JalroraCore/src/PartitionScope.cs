@@ -1,0 +1,8 @@
+using System;
+
+namespace Jalrora.Core
+{
+    internal class PartitionScope : Exception
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalrora.Core
+{
+    internal abstract class ProcessSettings : TextFileSet
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Jalrora.Core
+{
+    public delegate void QueueLayout<T>(T e);
+}

@@ -1,0 +1,6 @@
+namespace Jalrora.Core
+{
+    public class StreamDictionary
+    {
+    }
+}

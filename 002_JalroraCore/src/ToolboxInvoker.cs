@@ -1,0 +1,7 @@
+namespace Jalrora.Core
+{
+    /// <summary>
+    /// Builds a message of one registered kind from the parsed header.
+    /// </summary>
+    internal delegate AddinLoader ToolboxInvoker(DialogResolver e);
+}

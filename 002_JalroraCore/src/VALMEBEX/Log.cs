@@ -1,0 +1,6 @@
+namespace VALMEBEX
+{
+    internal sealed class Log
+    {
+    }
+}

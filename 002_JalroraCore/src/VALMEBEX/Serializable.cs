@@ -1,0 +1,6 @@
+namespace VALMEBEX
+{
+    public abstract class Serializable
+    {
+    }
+}

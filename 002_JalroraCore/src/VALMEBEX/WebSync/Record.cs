@@ -1,0 +1,6 @@
+namespace VALMEBEX.WebSync
+{
+    public class Record : Serializable
+    {
+    }
+}
