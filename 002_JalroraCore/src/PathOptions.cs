@@ -10,75 +10,75 @@ namespace Jalrora.Core
 	{
 		private string endpoint;
 
-		private int mode;
+		private int bbw;
 
 		private int nameHeader;
 
 		private int captionLength;
 
-		private PaneType messageManager;
+		private PaneType bbx;
 
-		private object log;
+		private object bby;
 
 		private int queryInitialized;
 
-		private WindowLoader? settings;
+		private WindowLoader? bbz;
 
-		private DeploymentContext context;
+		private DeploymentContext bca;
 
-		private RegistryLoader registryLoader;
+		private RegistryLoader bcb;
 
-		private object methodLog;
+		private object bcc;
 
-		private List<Extensible> initializeTimerCallback;
+		private List<Extensible> bcd;
 
-		private Dictionary<string, TreeNodeSite> objectHash;
+		private Dictionary<string, TreeNodeSite> bce;
 
-		private Dictionary<string, OptionsOptions> bindFunctionHierarchy;
+		private Dictionary<string, OptionsOptions> bcf;
 
-		private object logMessage;
+		private object bcg;
 
-		private Dictionary<string, Record> writeLog;
+		private Dictionary<string, Record> bch;
 
-		private object logMethod;
+		private object bci;
 
-		private Dictionary<string, Dictionary<string, object>> binaryMessage;
+		private Dictionary<string, Dictionary<string, object>> bcj;
 
 		private object nodeCache;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> executeAction;
+		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> bck;
 
-		private Dictionary<string, Dictionary<string, object>> processActionMethod;
+		private Dictionary<string, Dictionary<string, object>> bcl;
 
-		private Dictionary<string, List<Message>> methodListenerHandler;
+		private Dictionary<string, List<Message>> bcm;
 
-		private object listenerHandler;
+		private object windowEnabled;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> textLayoutFunctionals;
+		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> bcn;
 
-		private object attributeCondition;
+		private object nameDisposed;
 
-		private object callback;
+		private object sessionCollection;
 
-		private bool storeMessage;
+		private bool bco;
 
-		private Dictionary<string, List<NodeEditor>> cubicCurveFunction;
+		private Dictionary<string, List<NodeEditor>> bcp;
 
 		private static string sessionToken;
 
 		private static string syncDelegate;
 
-		private BitmapStack[] bitmaps;
+		private BitmapStack[] bcs;
 
-		private BitmapStack destroyingStack;
+		private BitmapStack bct;
 
-		private int imageLoad;
+		private int bcu;
 
-		private object queryTimer;
+		private object timerSet;
 
-		private ViewSerializer viewSerializer;
+		private ViewSerializer bcv;
 
-		private ViewSerializer viewProvider;
+		private ViewSerializer bcw;
 
 		/// <summary>
 		/// Read and written only while holding timerMethod, as RegisterPath shows.
@@ -90,135 +90,135 @@ namespace Jalrora.Core
 		/// </summary>
 		private object timerMethod;
 
-		public event QueueLayout<DockingPaneSerializer> OnDockingPaneSerializer;
+		public event QueueLayout<DockingPaneSerializer> bcy;
 
-		public event QueueLayout<PackageTable> OnPackageTable;
+		public event QueueLayout<PackageTable> bcz;
 
-		public event QueueLayout<XmlFileCollection> OnXmlFileCollection;
+		public event QueueLayout<XmlFileCollection> bda;
 
-		public event ControlContext<FunctionDictionary, QueueLayout<EditorFactory>> OnFunctionDictionary;
+		public event ControlContext<FunctionDictionary, QueueLayout<EditorFactory>> bdb;
 
-		public event QueueLayout<ConditionLoader> OnConditionLoader;
+		public event QueueLayout<ConditionLoader> bdc;
 
-		public event QueueLayout<BuilderSettings> OnBuilderSettings;
+		public event QueueLayout<BuilderSettings> bdd;
 
-		public event QueueLayout<DeploymentFactory> OnDeploymentFactory;
+		public event QueueLayout<DeploymentFactory> bde;
 
-		public event QueueLayout<MemoryHelper> OnMemoryHelper;
+		public event QueueLayout<MemoryHelper> bdf;
 
-		public event QueueLayout<ImageScope> OnImageScope;
+		public event QueueLayout<ImageScope> bdg;
 
-		public event QueueLayout<MenuLayout> OnMenuLayout;
+		public event QueueLayout<MenuLayout> bdh;
 
-		public event QueueLayout<ActionInvoker> OnActionInvoker;
+		public event QueueLayout<ActionInvoker> bdi;
 
-		public event QueueLayout<StoreStack> OnStoreStack;
+		public event QueueLayout<StoreStack> bdj;
 
-		public event QueueLayout<FileInfo> OnFileInfo;
+		private QueueLayout<FileInfo> bdk;
 
-		private QueueLayout<ProjectFactory> projectFactoryHandler;
+		private QueueLayout<ProjectFactory> bdl;
 
-		private QueueLayout<PartitionCollection> partitionCollectionHandler;
+		private QueueLayout<PartitionCollection> bdm;
 
-		private QueueLayout<RegistryDesigner> registryDesignerHandler;
+		private QueueLayout<RegistryDesigner> bdn;
 
-		private QueueLayout<ContextTree> contextTreeHandler;
+		private QueueLayout<ContextTree> bdo;
 
-		private QueueLayout<DriveScope> driveScopeHandler;
+		private QueueLayout<DriveScope> bdp;
 
-		private QueueLayout<DiskDictionary> diskDictionaryHandler;
+		private QueueLayout<DiskDictionary> bdq;
 
-		private QueueLayout<IconType> iconTypeHandler;
+		private QueueLayout<IconType> bdr;
 
-		private QueueLayout<PluginDictionary> pluginDictionaryHandler;
+		private QueueLayout<PluginDictionary> bds;
 
-		private QueueLayout<CommandManager> commandManagerHandler;
+		private QueueLayout<CommandManager> bdt;
 
-		private QueueLayout<SolutionInfo> solutionInfoHandler;
+		private QueueLayout<SolutionInfo> bdu;
 
-		private QueueLayout<ActivatorDictionary> activatorDictionaryHandler;
+		private QueueLayout<ActivatorDictionary> bdv;
 
-		private QueueLayout<ProcessType> processTypeHandler;
+		private QueueLayout<ProcessType> bdw;
 
-		private QueueLayout<DockingPaneLoader> dockingPaneLoaderHandler;
+		private QueueLayout<DockingPaneLoader> bdx;
 
-		private QueueLayout<EditorTree> editorTreeHandler;
+		private QueueLayout<EditorTree> bdy;
 
-		private QueueLayout<PartitionLayout> partitionLayoutHandler;
+		private QueueLayout<PartitionLayout> bdz;
 
-		private QueueLayout<ProcessProvider> processProviderHandler;
+		private QueueLayout<ProcessProvider> bea;
 
-		private QueueLayout<RegistryScope> registryScopeHandler;
+		private QueueLayout<RegistryScope> beb;
 
-		private QueueLayout<FunctionScope> functionScopeHandler;
+		private QueueLayout<FunctionScope> bec;
 
-		private QueueLayout<BuilderType> builderTypeHandler;
+		private QueueLayout<BuilderType> bed;
 
-		private static IconHelper<PathOptions, ConnectionTable> connectionTable;
+		private static IconHelper<PathOptions, ConnectionTable> bee;
 
-		private static IconHelper<PathOptions, CommandService> cachedType;
+		private static IconHelper<PathOptions, CommandService> bef;
 
-		private static IconHelper<PathOptions, Store> format;
+		private static IconHelper<PathOptions, Store> beg;
 
-		private static IconHelper<PathOptions, DeploymentConverter> integer;
+		private static IconHelper<PathOptions, DeploymentConverter> beh;
 
-		private static IconHelper<PathOptions, VectorLoader> valueBase;
+		private static IconHelper<PathOptions, VectorLoader> bei;
 
-		private static IconHelper<PathOptions, DialogService> configService;
+		private static IconHelper<PathOptions, DialogService> bej;
 
-		private static IconHelper<PathOptions, ClientTable> clientTable;
+		private static IconHelper<PathOptions, ClientTable> bek;
 
-		private static IconHelper<PathOptions, MenuItemConverter> menuItem;
+		private static IconHelper<PathOptions, MenuItemConverter> bel;
 
-		private static IconHelper<PathOptions, LineHelper> lineHelper;
+		private static IconHelper<PathOptions, LineHelper> bem;
 
-		private static IconHelper<PathOptions, ConditionService> connectionEventArgs;
+		private static IconHelper<PathOptions, ConditionService> ben;
 
-		private static IconHelper<PathOptions, CommandDictionary> commandDictionary;
+		private static IconHelper<PathOptions, CommandDictionary> beo;
 
-		private static IconHelper<PathOptions, PartitionToken> argument;
+		private static IconHelper<PathOptions, PartitionToken> bep;
 
-		private static IconHelper<PathOptions, ProcessTree> pathTree;
+		private static IconHelper<PathOptions, ProcessTree> beq;
 
-		private static IconHelper<PathOptions, ViewSet> viewCollection;
+		private static IconHelper<PathOptions, ViewSet> ber;
 
-		private static IconHelper<PathOptions, SelectionResolver> selectionResolver;
+		private static IconHelper<PathOptions, SelectionResolver> bes;
 
-		private static IconHelper<PathOptions, ConfigLoader> configLoader;
+		private static IconHelper<PathOptions, ConfigLoader> bet;
 
-		private static IconHelper<PathOptions, ConditionQueue> conditionQueue;
+		private static IconHelper<PathOptions, ConditionQueue> beu;
 
-		private static IconHelper<PathOptions, PathType> expressionToken;
+		private static IconHelper<PathOptions, PathType> bev;
 
-		private static IconHelper<PathOptions, ViewList> viewList;
+		private static IconHelper<PathOptions, ViewList> bew;
 
-		private static IconHelper<PathOptions, NodeQueue> nodeQueue;
+		private static IconHelper<PathOptions, NodeQueue> bex;
 
-		private static IconHelper<PathOptions, WindowSite> integerBase;
+		private static IconHelper<PathOptions, WindowSite> bey;
 
-		private static IconHelper<PathOptions, AssemblyStack> collisionDetector;
+		private static IconHelper<PathOptions, AssemblyStack> bez;
 
-		private static IconHelper<PathOptions, ProjectLoader> projectLoader;
+		private static IconHelper<PathOptions, ProjectLoader> bfa;
 
-		private static IconHelper<PathOptions, ActivatorConverter> lineLayout;
+		private static IconHelper<PathOptions, ActivatorConverter> bfb;
 
-		private static IconHelper<PathOptions, ControlType> controlType;
+		private static IconHelper<PathOptions, ControlType> bfc;
 
-		private static IconHelper<PathOptions, MenuItemProvider> menuItemProvider;
+		private static IconHelper<PathOptions, MenuItemProvider> bfd;
 
-		private static IconHelper<PathOptions, AspectSettings> conditionLoader;
+		private static IconHelper<PathOptions, AspectSettings> bfe;
 
-		private static string propertyAccessor;
+		private static string bff;
 
-		private bool textLayout;
+		private bool bfg;
 
-		private static string highresolution;
+		private static string bfh;
 
-		private object developerTool;
+		private object uri;
 
-		private static Dictionary<string, string> lookups;
+		private static Dictionary<string, string> bfi;
 
-		private static object lookup;
+		private static object idCache;
 
 		/// <summary>
 		/// The single-argument form passes the same string both to the base client setting and to
@@ -246,32 +246,32 @@ namespace Jalrora.Core
 		private PathOptions()
 		{
 			this.captionLength = StreamCollection.ProcessFunction(35408);
-			this.messageManager = new PaneType();
-			this.log = new object();
-			ControlResolverActionInfo.ProcessFunction(ref this.settings);
-			this.methodLog = new object();
-			this.initializeTimerCallback = new List<Extensible>();
-			this.objectHash = new Dictionary<string, TreeNodeSite>();
-			this.bindFunctionHierarchy = new Dictionary<string, OptionsOptions>();
-			this.logMessage = new object();
-			this.writeLog = new Dictionary<string, Record>();
-			this.logMethod = new object();
-			this.binaryMessage = new Dictionary<string, Dictionary<string, object>>();
+			this.bbx = new PaneType();
+			this.bby = new object();
+			ControlResolverActionInfo.ProcessFunction(ref this.bbz);
+			this.bcc = new object();
+			this.bcd = new List<Extensible>();
+			this.bce = new Dictionary<string, TreeNodeSite>();
+			this.bcf = new Dictionary<string, OptionsOptions>();
+			this.bcg = new object();
+			this.bch = new Dictionary<string, Record>();
+			this.bci = new object();
+			this.bcj = new Dictionary<string, Dictionary<string, object>>();
 			this.nodeCache = new object();
-			this.executeAction = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
-			this.processActionMethod = new Dictionary<string, Dictionary<string, object>>();
-			this.methodListenerHandler = new Dictionary<string, List<Message>>();
-			this.listenerHandler = new object();
-			this.textLayoutFunctionals = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
-			this.attributeCondition = new object();
-			this.callback = new object();
-			this.cubicCurveFunction = new Dictionary<string, List<NodeEditor>>();
+			this.bck = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
+			this.bcl = new Dictionary<string, Dictionary<string, object>>();
+			this.bcm = new Dictionary<string, List<Message>>();
+			this.windowEnabled = new object();
+			this.bcn = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
+			this.nameDisposed = new object();
+			this.sessionCollection = new object();
+			this.bcp = new Dictionary<string, List<NodeEditor>>();
 			BitmapStack[] destinationArray = ConfigInfoActionInfo.ProcessFunction(StreamCollection.ProcessFunction(35412));
-			this.bitmaps = destinationArray;
-			this.destroyingStack = (BitmapStack)StreamCollection.ProcessFunction(35416);
-			this.queryTimer = new object();
+			this.bcs = destinationArray;
+			this.bct = (BitmapStack)StreamCollection.ProcessFunction(35416);
+			this.timerSet = new object();
 			this.timerMethod = new object();
-			this.developerTool = new object();
+			this.uri = new object();
 			VectorFactoryConditionAttribute.ProcessFunction(this, new bool?(StreamCollection.ProcessFunction(35420) != 0));
 			string name = this.bvs();
 			ReferenceServiceConditionAttribute.ProcessFunction(this, name);
@@ -282,7 +282,7 @@ namespace Jalrora.Core
 			// The serializer is stored only in viewSerializer; viewProvider is not set by this
 			// constructor.
 			ViewSerializer serializer = TemplateType.ProcessFunction();
-			this.viewSerializer = serializer;
+			this.bcv = serializer;
 			// Any exception from this check or the call it guards is swallowed, so construction
 			// succeeds even when that step fails.
 			try
@@ -306,15 +306,15 @@ namespace Jalrora.Core
 			string original2 = ToolboxLoader.ProcessFunction(89177);
 			PathOptions.syncDelegate = original2;
 			string original3 = ToolboxLoader.ProcessFunction(89184);
-			PathOptions.propertyAccessor = original3;
+			PathOptions.bff = original3;
 			string original4 = ToolboxLoader.ProcessFunction(89199);
-			PathOptions.highresolution = original4;
+			PathOptions.bfh = original4;
 			// These static values are set once per AppDomain, before first use of the type, and
 			// are shared by all instances.
 			Dictionary<string, string> value = OptionsInfo.ProcessFunction();
-			PathOptions.lookups = value;
+			PathOptions.bfi = value;
 			object value2 = FileToken.ProcessFunction();
-			PathOptions.lookup = value2;
+			PathOptions.idCache = value2;
 		}
 
 		public Guid ClientId { get; private set; }
@@ -382,7 +382,7 @@ namespace Jalrora.Core
 			{
 				// The field is copied to a local before the null check, so the check and the call
 				// use the same reference even if the field is reassigned meanwhile.
-				DeploymentContext outputService = this.context;
+				DeploymentContext outputService = this.bca;
 				if (outputService != null)
 				{
 					this.RegisterPath(outputService);
