@@ -231,6 +231,8 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandEditorConditionAttribute {
 		 protected internal static readonly CommandEditorConditionAttribute lastName;
+
+		 internal static void ProcessFunction(FunctionScope e, DeploymentContext o) { e.ConnectArgs = o; }
 	}
 	
 	/// <summary>
@@ -558,6 +560,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentManagerConditionAttribute {
 		 protected internal static readonly ComponentManagerConditionAttribute lastName;
+
+		 internal static bool ProcessFunction(TreeNodeSite e) { return e.IsRebind; }
 	}
 	
 	internal sealed class ComponentOptions {
@@ -588,6 +592,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentResolverConditionAttribute {
 		 internal static readonly ComponentResolverConditionAttribute lastName;
+
+		 internal static void ProcessFunction(PathOptions e, int o) { e.ServerTimeout = o; }
 	}
 	
 	internal sealed class ComponentScopeConditionAttribute {
@@ -613,6 +619,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentSet {
 		 internal static readonly ComponentSet lastName;
+
+		 internal static System.Delegate ProcessFunction(System.Delegate e, System.Delegate o) { return System.Delegate.Remove(e, o); }
 	}
 	
 	internal sealed class ComponentSetConditionAttribute {
@@ -752,6 +760,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionFactoryConditionAttribute {
 		 internal static readonly ConditionFactoryConditionAttribute lastName;
+
+		 internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection.Enumerator e) { return e.MoveNext(); }
 	}
 	
 	internal sealed class ConditionHelper {
@@ -802,6 +812,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionManagerConditionAttribute {
 		 protected internal static readonly ConditionManagerConditionAttribute lastName;
+
+		 internal static ToolboxCollection ProcessFunction(PcitureSet e) { return e.RequestArgs; }
 	}
 	
 	internal sealed class ConditionOptions {
@@ -920,6 +932,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigAttributeConditionAttribute {
 		 protected internal static readonly ConfigAttributeConditionAttribute lastName;
+
+		 internal static StoreEventArgs ProcessFunction(DeploymentContext e) { return e.RetryBackoff; }
 	}
 	
 	internal sealed class ConfigCollection {
@@ -950,6 +964,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigDesignerConditionAttribute {
 		 protected internal static readonly ConfigDesignerConditionAttribute lastName;
+
+		 internal static bool ProcessFunction(OptionsOptions e) { return e.IsResubscribe; }
 	}
 	
 	/// <summary>
@@ -1030,6 +1046,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigLayoutConditionAttribute {
 		 protected internal static readonly ConfigLayoutConditionAttribute lastName;
+
+		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e, string o) { return e.Remove(o); }
 	}
 	
 	internal sealed class ConfigList {
@@ -1058,6 +1076,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigProviderConditionAttribute {
 		 protected internal static readonly ConfigProviderConditionAttribute lastName;
+
+		 internal static void ProcessFunction(StubManager e, bool o) { e.IsRetry = o; }
 	}
 	
 	internal sealed class ConfigQueue {
@@ -1066,6 +1086,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigQueueConditionAttribute {
 		 protected internal static readonly ConfigQueueConditionAttribute lastName;
+
+		 internal static QueueLayout<ActionInvoker> ProcessFunction(OptionsOptions e) { return e.OnComplete; }
 	}
 	
 	internal sealed class ConfigResolverConditionAttribute {
@@ -1177,6 +1199,8 @@ namespace Jalrora.Core
 	
 	internal sealed class ConnectionAttributeConditionAttribute {
 		 protected internal static readonly ConnectionAttributeConditionAttribute lastName;
+
+		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o, System.Collections.Generic.List<NodeEditor> p) { e.Add(o, p); }
 	}
 	
 	/// <summary>

@@ -7,5 +7,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionManagerConditionAttribute lastName;
+
+		internal static void ProcessFunction(RegistryLoader e, System.Exception o) { e.Exception = o; }
 	}
 }

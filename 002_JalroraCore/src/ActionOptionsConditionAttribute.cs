@@ -6,5 +6,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionOptionsConditionAttribute lastName;
+
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e) { e.Clear(); }
 	}
 }

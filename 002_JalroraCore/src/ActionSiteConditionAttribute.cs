@@ -6,5 +6,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionSiteConditionAttribute lastName;
+
+		internal static NodeEditor[] ProcessFunction(System.Collections.Generic.List<NodeEditor> e) { return e.ToArray(); }
 	}
 }

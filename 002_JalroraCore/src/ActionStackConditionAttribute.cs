@@ -7,5 +7,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionStackConditionAttribute lastName;
+
+		internal static void ProcessFunction(DatabaseStream e, DeploymentContext o) { e.ConnectArgs = o; }
 	}
 }

@@ -6,5 +6,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionTreeConditionAttribute lastName;
+
+		internal static bool ProcessFunction(ref System.Collections.Generic.List<ConnectionSite>.Enumerator e) { return e.MoveNext(); }
 	}
 }

@@ -92,6 +92,8 @@ namespace Jalrora.Core
     internal sealed class ActivityEventArgsConditionAttribute
     {
         internal static readonly ActivityEventArgsConditionAttribute lastName;
+
+        internal static void ProcessFunction(PathOptions e, bool o) { e.IsConnecting = o; }
     }
 
     internal sealed class ActivityFactory
@@ -102,6 +104,8 @@ namespace Jalrora.Core
     internal sealed class ActivityFactoryConditionAttribute
     {
         internal static readonly ActivityFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(PathOptions e, bool o) { e.IsConnected = o; }
     }
 
     /// <summary>
@@ -217,6 +221,8 @@ namespace Jalrora.Core
     internal sealed class ActivityResolverConditionAttribute
     {
         protected internal static readonly ActivityResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(PartitionToken e, PartitionOptions o) { e.MethodArgs = o; }
     }
 
     internal sealed class ActivityScope
@@ -278,6 +284,8 @@ namespace Jalrora.Core
     internal sealed class ActivityStackConditionAttribute
     {
         protected internal static readonly ActivityStackConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistrySerializer e) { return e.IsStream; }
     }
 
     internal sealed class ActivityStreamConditionAttribute
@@ -303,6 +311,8 @@ namespace Jalrora.Core
     internal sealed class ActivityTokenConditionAttribute
     {
         protected internal static readonly ActivityTokenConditionAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Record> e) { return e.Count; }
     }
 
     /// <summary>

@@ -14,6 +14,8 @@ namespace Jalrora.Core
     internal sealed class AddinAttributeConditionAttribute
     {
         protected internal static readonly AddinAttributeConditionAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Extensible> e) { return e.Count; }
     }
 
     internal sealed class AddinCollection
@@ -74,6 +76,8 @@ namespace Jalrora.Core
     internal sealed class AddinDictionaryConditionAttribute
     {
         protected internal static readonly AddinDictionaryConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e, TreeNodeSite o) { return e.ContainsValue(o); }
     }
 
     internal sealed class AddinEditorConditionAttribute

@@ -79,6 +79,8 @@ namespace Jalrora.Core
     internal sealed class AspectEventArgsConditionAttribute
     {
         protected internal static readonly AspectEventArgsConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>> e) { e.Clear(); }
     }
 
     internal sealed class AspectFactory
@@ -181,6 +183,8 @@ namespace Jalrora.Core
     internal sealed class AspectProviderConditionAttribute
     {
         protected internal static readonly AspectProviderConditionAttribute lastName;
+
+        internal static DeploymentContext ProcessFunction(DatabaseStream e) { return e.ConnectArgs; }
     }
 
     internal sealed class AspectQueue

@@ -9,6 +9,8 @@ namespace Jalrora.Core
     internal sealed class AssemblyAttributeConditionAttribute
     {
         protected internal static readonly AssemblyAttributeConditionAttribute lastName;
+
+        internal static PackageToken ProcessFunction(DeploymentContext e) { return e.RetryMode; }
     }
 
     internal sealed class AssemblyCollection
@@ -122,6 +124,8 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyListConditionAttribute lastName;
         internal static readonly AssemblyListConditionAttribute nameHeader;
+
+        internal static string ProcessFunction(VALMEBEX.WebSync.Record e) { return e.Key; }
     }
 
     /// <summary>

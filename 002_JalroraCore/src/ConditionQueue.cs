@@ -12,5 +12,14 @@ namespace Jalrora.Core
         public ConditionQueue()
         {
         }
+
+        /// <summary>
+        /// Sets the request arguments and returns this, for use in one expression.
+        /// </summary>
+        internal ConditionQueue ComplexCast(ConnectionSite e)
+        {
+            MethodArgs = e;
+            return this;
+        }
     }
 }

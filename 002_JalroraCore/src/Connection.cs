@@ -32,6 +32,8 @@ namespace Jalrora.Core
         /// Because the class is sealed, protected internal here means the same as internal.
         /// </summary>
         protected static internal readonly ConnectionEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeploymentFactory e, bool o) { e.IsReconnect = o; }
     }
 
     internal sealed class ConnectionEventArgsActionInfo
@@ -244,6 +246,8 @@ namespace Jalrora.Core
     internal sealed class ConnectionTreeConditionAttribute
     {
         protected static internal readonly ConnectionTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Extensible> e, System.Collections.Generic.List<VALMEBEX.WebSync.Extensible> o) { e.AddRange(o); }
     }
 
     internal sealed class ConnectionTypeConditionAttribute
@@ -279,6 +283,8 @@ namespace Jalrora.Core
     internal sealed class ContextCollectionConditionAttribute
     {
         protected static internal readonly ContextCollectionConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<EditorFactory> o) { e.OnReceive = o; }
     }
 
     internal sealed class ContextConditionAttribute
@@ -295,6 +301,8 @@ namespace Jalrora.Core
     internal sealed class ContextContextConditionAttribute
     {
         protected static internal readonly ContextContextConditionAttribute lastName;
+
+        internal static VALMEBEX.WebSync.Record ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Record> e, int o) { return e[o]; }
     }
 
     internal sealed class ContextConverterConditionAttribute
@@ -311,6 +319,8 @@ namespace Jalrora.Core
     internal sealed class ContextDesignerConditionAttribute
     {
         protected static internal readonly ContextDesignerConditionAttribute lastName;
+
+        internal static void ProcessFunction(MemoryHelper e, bool o) { e.IsReconnect = o; }
     }
 
     internal sealed class ContextDictionary
@@ -448,6 +458,8 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextOptionsConditionAttribute lastName;
         static internal readonly ContextOptionsConditionAttribute nameHeader;
+
+        internal static string[] ProcessFunction(VALMEBEX.WebSync.Message e) { return e.Channels; }
     }
 
     internal sealed class ContextProvider
@@ -490,6 +502,8 @@ namespace Jalrora.Core
     internal sealed class ContextScopeConditionAttribute
     {
         static internal readonly ContextScopeConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<VALMEBEX.WebSync.Extensible> ProcessFunction() { return new System.Collections.Generic.List<VALMEBEX.WebSync.Extensible>(); }
     }
 
     internal sealed class ContextSerializerConditionAttribute
@@ -789,6 +803,8 @@ namespace Jalrora.Core
     internal sealed class ControlServiceConditionAttribute
     {
         protected static internal readonly ControlServiceConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o) { return e.Remove(o); }
     }
 
     internal sealed class ControlSet
@@ -860,6 +876,8 @@ namespace Jalrora.Core
     internal sealed class ControlTokenConditionAttribute
     {
         protected static internal readonly ControlTokenConditionAttribute lastName;
+
+        internal static void ProcessFunction(Store e, DeploymentContext o) { e.MethodArgs = o; }
     }
 
     internal sealed class ControlTreeConditionAttribute
@@ -1030,6 +1048,8 @@ namespace Jalrora.Core
     internal sealed class DatabaseListConditionAttribute
     {
         static internal readonly DatabaseListConditionAttribute lastName;
+
+        internal static int ProcessFunction(PathOptions e) { return e.RequestTimeout; }
     }
 
     internal sealed class DatabaseLoader
@@ -1090,6 +1110,8 @@ namespace Jalrora.Core
     internal sealed class DatabaseScopeConditionAttribute
     {
         protected static internal readonly DatabaseScopeConditionAttribute lastName;
+
+        internal static QueueLayout<ActivatorDictionary> ProcessFunction(DeviceDictionary e) { return e.OnComplete; }
     }
 
     internal sealed class DatabaseSerializer
@@ -1110,6 +1132,8 @@ namespace Jalrora.Core
     internal sealed class DatabaseServiceConditionAttribute
     {
         protected static internal readonly DatabaseServiceConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o) { return e.ContainsKey(o); }
     }
 
     internal sealed class DatabaseSet
@@ -1318,6 +1342,8 @@ namespace Jalrora.Core
     internal sealed class DeploymentListConditionAttribute
     {
         protected static internal readonly DeploymentListConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e) { e.Clear(); }
     }
 
     internal sealed class DeploymentLoader

@@ -19,5 +19,14 @@ namespace Jalrora.Core
         public NodeQueue()
         {
         }
+
+        /// <summary>
+        /// Sets the request arguments and returns this, for use in one expression.
+        /// </summary>
+        internal NodeQueue ComplexCast(DeviceDictionary e)
+        {
+            MethodArgs = e;
+            return this;
+        }
     }
 }

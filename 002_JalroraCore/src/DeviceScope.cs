@@ -20,5 +20,7 @@ namespace Jalrora.Core
         /// Readonly static, so it can be set only from this class's initialization.
         /// </summary>
         protected internal static readonly DeviceScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(BuilderSettings e, BitmapStack o) { e.ConnectionType = o; }
     }
 }

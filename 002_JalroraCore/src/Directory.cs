@@ -17,5 +17,7 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         protected internal static readonly DirectoryConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o) { return e.ContainsKey(o); }
     }
 }

@@ -16,5 +16,7 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         protected internal static readonly DirectoryEventArgsConditionAttribute lastName;
+
+        internal static System.Guid? ProcessFunction(VALMEBEX.WebSync.Message e) { return e.SessionId; }
     }
 }

@@ -16,5 +16,7 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>
         internal static readonly DirectoryListConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<NodeEditor> ProcessFunction() { return new System.Collections.Generic.List<NodeEditor>(); }
     }
 }

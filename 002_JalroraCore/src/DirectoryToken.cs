@@ -16,5 +16,7 @@ namespace Jalrora.Core
         /// Readonly static, so only static initialization of this class sets it.
         /// </summary>
         protected internal static readonly DirectoryTokenConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o) { return e.Remove(o); }
     }
 }

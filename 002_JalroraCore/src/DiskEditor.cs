@@ -16,5 +16,7 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization can set it.
         /// </summary>
         protected internal static readonly DiskEditorConditionAttribute lastName;
+
+        internal static VALMEBEX.WebSync.Message[] ProcessFunction(VALMEBEX.WebSync.Message e) { return e.Messages; }
     }
 }

@@ -16,5 +16,7 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization can assign it.
         /// </summary>
         protected internal static readonly DiskResolverConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, string> e, string o, ref string p) { return e.TryGetValue(o, out p); }
     }
 }

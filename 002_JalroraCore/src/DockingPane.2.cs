@@ -49,6 +49,8 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTreeConditionAttribute
     {
         protected internal static readonly DockingPaneTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(DialogService e, BookmarkStack o) { e.MethodArgs = o; }
     }
     internal sealed class DockingPaneService
     {
@@ -107,6 +109,8 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSiteConditionAttribute
     {
         protected internal static readonly DockingPaneSiteConditionAttribute lastName;
+
+        internal static QueueLayout<ImageScope> ProcessFunction(OptionsOptions e) { return e.OnSuccess; }
     }
     internal sealed class DockingPaneScopeConditionAttribute
     {

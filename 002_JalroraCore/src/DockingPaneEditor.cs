@@ -17,5 +17,7 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization can assign it.
         /// </summary>
         protected internal static readonly DockingPaneEditorConditionAttribute lastName;
+
+        internal static QueueLayout<DeploymentFactory> ProcessFunction(DeploymentContext e) { return e.OnFailure; }
     }
 }

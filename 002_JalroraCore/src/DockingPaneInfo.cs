@@ -22,5 +22,7 @@ namespace Jalrora.Core
         /// assume they are the same object.
         /// </summary>
         internal static readonly DockingPaneInfoConditionAttribute nameHeader;
+
+        internal static VALMEBEX.WebSync.Record[] ProcessFunction(VALMEBEX.WebSync.Message e) { return e.Records; }
     }
 }

@@ -71,6 +71,8 @@ namespace Jalrora.Core
     internal sealed class DriveCollectionConditionAttribute
     {
         protected internal static readonly DriveCollectionConditionAttribute lastName;
+
+        internal static VALMEBEX.WebSync.Message[] ProcessFunction(PcitureSet e) { return e.Messages; }
     }
     internal sealed class DriveSetConditionAttribute
     {
@@ -87,6 +89,8 @@ namespace Jalrora.Core
     internal sealed class DriveTableConditionAttribute
     {
         protected internal static readonly DriveTableConditionAttribute lastName;
+
+        internal static QueueLayout<ProcessProvider> ProcessFunction(AspectManager e) { return e.OnFailure; }
     }
     internal sealed class DriveConditionAttribute
     {
@@ -186,6 +190,8 @@ namespace Jalrora.Core
     internal sealed class DriveSettings
     {
         internal static readonly DriveSettings lastName;
+
+        internal static System.Delegate ProcessFunction(System.Delegate e, System.Delegate o) { return System.Delegate.Combine(e, o); }
     }
     internal sealed class DriveSettingsConditionAttribute
     {
@@ -231,6 +237,8 @@ namespace Jalrora.Core
     internal sealed class DriveDesignerConditionAttribute
     {
         protected internal static readonly DriveDesignerConditionAttribute lastName;
+
+        internal static QueueLayout<CommandManager> ProcessFunction(DeviceDictionary e) { return e.OnSuccess; }
     }
     internal sealed class DriveEditorConditionAttribute
     {

@@ -131,6 +131,8 @@ namespace Jalrora.Core
     internal sealed class EditorDesignerConditionAttribute
     {
         protected internal static readonly EditorDesignerConditionAttribute lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e) { return e.Keys; }
     }
     internal sealed class EditorDesigner
     {
@@ -148,6 +150,8 @@ namespace Jalrora.Core
     internal sealed class EditorScopeConditionAttribute
     {
         protected internal static readonly EditorScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(ConnectionStream e, PathOptions o) { e.Client = o; }
     }
     internal sealed class EditorScope
     {
@@ -180,6 +184,8 @@ namespace Jalrora.Core
     internal sealed class EditorSettingsConditionAttribute
     {
         protected internal static readonly EditorSettingsConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<ConnectionSite>.Enumerator ProcessFunction(System.Collections.Generic.List<ConnectionSite> e) { return e.GetEnumerator(); }
     }
     internal sealed class EditorSettings
     {

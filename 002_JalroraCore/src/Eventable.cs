@@ -230,6 +230,14 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public sealed class ProjectLoader : NodeEventArgs<LineManager>
 	{
+		/// <summary>
+		/// Sets the request arguments and returns this, for use in one expression.
+		/// </summary>
+		internal ProjectLoader ComplexCast(LineManager e)
+		{
+		    MethodArgs = e;
+		    return this;
+		}
 	}
 
 	#region SymbolCollection
@@ -479,6 +487,14 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public sealed class ActivatorConverter : PcitureEditor<LineManager>
 	{
+		/// <summary>
+		/// Sets the request arguments and returns this, for use in one expression.
+		/// </summary>
+		internal ActivatorConverter ComplexCast(LineManager e)
+		{
+		    MethodArgs = e;
+		    return this;
+		}
 	}
 
 	#endregion
@@ -488,6 +504,14 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public sealed class WindowSite : PcitureEditor<DeviceDictionary>
 	{
+		/// <summary>
+		/// Sets the request arguments and returns this, for use in one expression.
+		/// </summary>
+		internal WindowSite ComplexCast(DeviceDictionary e)
+		{
+		    MethodArgs = e;
+		    return this;
+		}
 	}
 
 	#endregion
@@ -497,6 +521,14 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public sealed class AspectSettings : PcitureEditor<AspectManager>
 	{
+		/// <summary>
+		/// Sets the request arguments and returns this, for use in one expression.
+		/// </summary>
+		internal AspectSettings ComplexCast(AspectManager e)
+		{
+		    MethodArgs = e;
+		    return this;
+		}
 	}
 
 	#endregion
@@ -515,6 +547,14 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public sealed class PathType : PcitureEditor<ConnectionSite>
 	{
+		/// <summary>
+		/// Sets the request arguments and returns this, for use in one expression.
+		/// </summary>
+		internal PathType ComplexCast(ConnectionSite e)
+		{
+		    MethodArgs = e;
+		    return this;
+		}
 	}
 
 	#endregion

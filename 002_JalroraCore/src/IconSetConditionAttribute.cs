@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class IconSetConditionAttribute
     {
+        internal static void ProcessFunction(ImageScope e, bool o) { e.IsResubscribe = o; }
     }
 }

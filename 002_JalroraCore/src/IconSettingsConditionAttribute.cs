@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class IconSettingsConditionAttribute
     {
+        internal static int ProcessFunction() { return System.Net.ServicePointManager.DefaultConnectionLimit; }
     }
 }

@@ -98,6 +98,8 @@ namespace Jalrora.Core
     internal sealed class ImageManagerConditionAttribute
     {
         protected internal static readonly ImageManagerConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>> e, string o, System.Collections.Generic.Dictionary<string, object> p) { e.Add(o, p); }
     }
     internal sealed class ImageOptionsConditionAttribute
     {
@@ -234,6 +236,8 @@ namespace Jalrora.Core
     internal sealed class ImageTokenConditionAttribute
     {
         protected internal static readonly ImageTokenConditionAttribute lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, NodeEditor> ProcessFunction(RegistrySerializer e) { return e.RequestMapping; }
     }
     internal sealed class ImageTreeConditionAttribute
     {

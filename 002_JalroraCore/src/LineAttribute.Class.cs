@@ -19,6 +19,8 @@ namespace Jalrora.Core
     internal sealed class LineAttributeConditionAttribute
     {
         protected internal static readonly LineAttributeConditionAttribute lastName;
+
+        internal static void ProcessFunction(MenuLayout e, bool o) { e.IsResubscribe = o; }
     }
     internal sealed class LineCollectionConditionAttribute
     {
@@ -56,6 +58,8 @@ namespace Jalrora.Core
     internal sealed class LineDictionaryConditionAttribute
     {
         internal static readonly LineDictionaryConditionAttribute lastName;
+
+        internal static int ProcessFunction(PathOptions e) { return e.ServerTimeout; }
     }
     internal sealed class LineEditorActionInfo
     {
@@ -143,6 +147,8 @@ namespace Jalrora.Core
     {
         internal static readonly LineQueueConditionAttribute lastName;
         protected internal static readonly LineQueueConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(RegistryLoader e, VALMEBEX.WebSync.Message[] o) { e.Responses = o; }
     }
     internal sealed class LineResolver
     {
@@ -191,6 +197,8 @@ namespace Jalrora.Core
     internal sealed class LineSettingsConditionAttribute
     {
         protected internal static readonly LineSettingsConditionAttribute lastName;
+
+        internal static QueueLayout<DiskDictionary> ProcessFunction(PartitionOptions e) { return e.OnFailure; }
     }
     internal sealed class LineSite
     {
@@ -236,6 +244,8 @@ namespace Jalrora.Core
     {
         internal static readonly LineTokenConditionAttribute lastName;
         protected internal static readonly LineTokenConditionAttribute nameHeader;
+
+        internal static System.Exception QuoteSymbol(RegistryLoader e) { return e.Exception; }
     }
     internal sealed class LineTreeActionInfo
     {

@@ -29,6 +29,8 @@ namespace Jalrora.Core
     internal sealed class MemoryCollectionConditionAttribute
     {
         protected internal static readonly MemoryCollectionConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Message> e, VALMEBEX.WebSync.Message o) { e.Add(o); }
     }
     internal sealed class MemoryConditionAttribute
     {
@@ -79,6 +81,8 @@ namespace Jalrora.Core
     internal sealed class MemoryEditorConditionAttribute
     {
         protected internal static readonly MemoryEditorConditionAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Message> e) { return e.Count; }
     }
     internal sealed class MemoryEventArgs
     {

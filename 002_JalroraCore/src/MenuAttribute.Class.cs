@@ -178,6 +178,8 @@ namespace Jalrora.Core
     internal sealed class MenuItemFactoryConditionAttribute
     {
         protected internal static readonly MenuItemFactoryConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<NodeEditor> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o) { return e[o]; }
     }
     internal sealed class MenuItemHelper
     {
@@ -233,6 +235,8 @@ namespace Jalrora.Core
     internal sealed class MenuItemLoaderConditionAttribute
     {
         protected internal static readonly MenuItemLoaderConditionAttribute lastName;
+
+        internal static QueueLayout<FunctionScope> ProcessFunction(DeploymentContext e) { return e.OnStreamFailure; }
     }
     internal sealed class MenuItemManager
     {
@@ -249,6 +253,8 @@ namespace Jalrora.Core
     internal sealed class MenuItemOptionsConditionAttribute
     {
         protected internal static readonly MenuItemOptionsConditionAttribute lastName;
+
+        internal static int? ProcessFunction(VALMEBEX.WebSync.BaseAdvice e) { return e.Interval; }
     }
     internal sealed class MenuItemProviderConditionAttribute
     {
@@ -297,6 +303,8 @@ namespace Jalrora.Core
     internal sealed class MenuItemServiceConditionAttribute
     {
         protected internal static readonly MenuItemServiceConditionAttribute lastName;
+
+        internal static QueueLayout<EditorTree> ProcessFunction(LineManager e) { return e.OnComplete; }
     }
     internal sealed class MenuItemSet
     {
@@ -343,6 +351,8 @@ namespace Jalrora.Core
     internal sealed class MenuItemStreamConditionAttribute
     {
         internal static readonly MenuItemStreamConditionAttribute lastName;
+
+        internal static void ProcessFunction(PathOptions e, bool o) { e.IsDisconnecting = o; }
     }
     internal sealed class MenuItemTableConditionAttribute
     {

@@ -12,5 +12,14 @@ namespace Jalrora.Core
         public MenuItemProvider()
         {
         }
+
+        /// <summary>
+        /// Sets the request arguments and returns this, for use in one expression.
+        /// </summary>
+        internal MenuItemProvider ComplexCast(AspectManager e)
+        {
+            MethodArgs = e;
+            return this;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSerializerConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<RegistryLoader> e, RegistryLoader o) { e(o); }
     }
 }

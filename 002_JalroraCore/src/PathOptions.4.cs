@@ -25,12 +25,12 @@ namespace Jalrora.Core
             // check, so exactly one of the two branches applies.
             if (LineTokenConditionAttribute.QuoteSymbol(e) == null)
             {
-                Guid? firstId = BitmapLayoutConditionAttribute.ProcessFunction(e.get_ClearClient());
+                Guid? firstId = BitmapLayoutConditionAttribute.ProcessFunction(e.Response);
                 SymbolEditorConditionAttribute.ProcessFunction(this, BuilderTable.ProcessFunction(ref firstId));
-                Guid? secondId = DirectoryEventArgsConditionAttribute.ProcessFunction(e.get_ClearClient());
+                Guid? secondId = DirectoryEventArgsConditionAttribute.ProcessFunction(e.Response);
                 if (NetworkInfo.ProcessFunction(ref secondId))
                     ProjectSiteConditionAttribute.ProcessFunction(this, BuilderTable.ProcessFunction(ref secondId));
-                int? clientBox = StubLoaderConditionAttribute.ProcessFunction(e.get_ClearClient());
+                int? clientBox = StubLoaderConditionAttribute.ProcessFunction(e.Response);
                 if (PathStream.ProcessFunction(ref clientBox))
                     ComponentResolverConditionAttribute.ProcessFunction(this, SelectionContext.ProcessFunction(ref clientBox));
                 else
@@ -39,7 +39,7 @@ namespace Jalrora.Core
                 // matches an offered entry, so the earliest entry in bcs wins, not the first one
                 // offered.
                 int num1 = StreamCollection.ProcessFunction(34540);
-                BitmapStack[] bitmapStackArray = LineEventArgsConditionAttribute.ProcessFunction(e.get_ClearClient());
+                BitmapStack[] bitmapStackArray = LineEventArgsConditionAttribute.ProcessFunction(e.Response);
                 int index1 = StreamCollection.ProcessFunction(34544);
 
                 BitmapStack bitmapStack;
@@ -103,13 +103,13 @@ namespace Jalrora.Core
                         retry = StreamCollection.ProcessFunction(34580) != 0;
                         break;
                     case 1:
-                        int attempts = e.get_ClearClient();
+                        int attempts = e.ErrorCode;
                         // For the second reason, retry depends on a count read from the event and
                         // a limit compared with it, so repeated failures of this kind can stop
                         // reconnecting.
                         if (attempts >= StreamCollection.ProcessFunction(34584))
                         {
-                            int limit = e.get_ClearClient();
+                            int limit = e.ErrorCode;
                             retry = limit > StreamCollection.ProcessFunction(34588);
                         }
                         else
@@ -188,7 +188,7 @@ namespace Jalrora.Core
 
             // The count of pending restores is kept in bcx, set before any request is sent, so the
             // completion handling can tell when every restore has finished.
-            this.bcx = AddinAttributeConditionAttribute.ProcessFunction(pending);
+            this.pendingRequests = AddinAttributeConditionAttribute.ProcessFunction(pending);
             List<VALMEBEX.WebSync.Extensible>.Enumerator enumerator = PaneConverterConditionAttribute.ProcessFunction(pending);
             try
             {
@@ -344,15 +344,15 @@ namespace Jalrora.Core
             bool flag;
             try
             {
-                controlEventArgs = TemplateType.ProcessFunction(bvy(get_ClearClient()));
-                controlEventArgs.set_GenerateFile(DatabaseListConditionAttribute.ProcessFunction(this));
-                controlEventArgs.set_RemoveServer(get_ClearClient());
-                controlEventArgs.set_GenerateFile(new QueueLayout<Options>(base.ClearClient));
-                controlEventArgs.set_GenerateFile(new QueueLayout<PathLayout>(base.ClearClient));
-                controlEventArgs.set_GenerateFile(new QueueLayout<ConnectionLoader>(this.ClearClient));
-                controlEventArgs.set_GenerateFile(new QueueLayout<MethodProvider>(this.ClearClient));
-                controlEventArgs.set_GenerateFile(new QueueLayout<FormContext>(this.ClearClient));
-                controlEventArgs.set_GenerateFile((object) this);
+                controlEventArgs = TemplateType.ProcessFunction(bvy(Endpoint));
+                controlEventArgs.HandshakeTimeout = DatabaseListConditionAttribute.ProcessFunction(this);
+                controlEventArgs.StreamTimeout = PendingCount;
+                controlEventArgs.OnRequestCreated = new QueueLayout<Options>(base.ClearClient);
+                controlEventArgs.OnResponseReceived = new QueueLayout<PathLayout>(base.ClearClient);
+                controlEventArgs.OnOpenSuccess = new QueueLayout<ConnectionLoader>(this.ClearClient);
+                controlEventArgs.OnOpenFailure = new QueueLayout<MethodProvider>(this.ClearClient);
+                controlEventArgs.OnStreamFailure = new QueueLayout<FormContext>(this.ClearClient);
+                controlEventArgs.Sender = this;
                 // bct and bcw are set before GenerateFile runs, so a callback raised during the
                 // open already sees the new stream.
                 this.bct = (BitmapStack) StreamCollection.ProcessFunction(34668);
@@ -475,9 +475,9 @@ namespace Jalrora.Core
         /// </summary>
         public PathOptions ClearClient(TreeNodeSite route)
         {
-            if (route.get_ClearClient() == null || (int) DriveLayoutActionInfo.ProcessFunction(route.get_ClearClient()) == 0)
+            if (route.Records == null || (int) DriveLayoutActionInfo.ProcessFunction(route.Records) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84149));
-            VALMEBEX.WebSync.Record[] records = route.get_ClearClient();
+            VALMEBEX.WebSync.Record[] records = route.Records;
             int index = StreamCollection.ProcessFunction(34732);
             while (index < (int) DriveLayoutActionInfo.ProcessFunction(records))
             {
@@ -548,9 +548,9 @@ namespace Jalrora.Core
         /// </summary>
         public PathOptions ClearClient(PartitionOptions domain)
         {
-            if (domain.get_ClearClient() == null || (int) DriveLayoutActionInfo.ProcessFunction(domain.get_ClearClient()) == 0)
+            if (domain.Records == null || (int) DriveLayoutActionInfo.ProcessFunction(domain.Records) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84149));
-            VALMEBEX.WebSync.Record[] records = domain.get_ClearClient();
+            VALMEBEX.WebSync.Record[] records = domain.Records;
             int index = StreamCollection.ProcessFunction(34796);
             while (index < (int) DriveLayoutActionInfo.ProcessFunction(records))
             {
@@ -600,7 +600,7 @@ namespace Jalrora.Core
 
                 // Removes each unsubscribed key from the saved subscriptions so it is not restored
                 // after a reconnect.
-                VALMEBEX.WebSync.Record[] records = DockingPaneInfoConditionAttribute.ProcessFunction(e.get_ClearClient());
+                VALMEBEX.WebSync.Record[] records = DockingPaneInfoConditionAttribute.ProcessFunction(e.Response);
                 int recordIndex = StreamCollection.ProcessFunction(34832);
                 while (recordIndex < (int) DriveLayoutActionInfo.ProcessFunction(records))
                 {
@@ -613,7 +613,7 @@ namespace Jalrora.Core
 
                     if (_category != null)
                     {
-                        List<VALMEBEX.WebSync.Record> formSerializerGenerics = PartitionInfoConditionAttribute.ProcessFunction(_category.get_ClearClient());
+                        List<VALMEBEX.WebSync.Record> formSerializerGenerics = PartitionInfoConditionAttribute.ProcessFunction(_category.Records);
                         int index = StreamCollection.ProcessFunction(34836);
 
                         while (index < ActivityTokenConditionAttribute.ProcessFunction(formSerializerGenerics))
@@ -628,7 +628,7 @@ namespace Jalrora.Core
                             }
                             index += StreamCollection.ProcessFunction(34844);
                         }
-                        _category.set_ClearClient(FunctionQueueConditionAttribute.ProcessFunction(formSerializerGenerics));
+                        _category.Records = FunctionQueueConditionAttribute.ProcessFunction(formSerializerGenerics);
 
                         ConfigLayoutConditionAttribute.ProcessFunction(this.bce, AssemblyListConditionAttribute.ProcessFunction(record));
                         // A saved request whose last record was removed is dropped from the
@@ -648,7 +648,7 @@ namespace Jalrora.Core
             }
             // Local record state is dropped only after the saved subscriptions have been updated,
             // both for the same records.
-            this.RegisterPath(DockingPaneInfoConditionAttribute.ProcessFunction(e.get_ClearClient()));
+            this.RegisterPath(DockingPaneInfoConditionAttribute.ProcessFunction(e.Response));
             bxa(domain, e, StreamCollection.ProcessFunction(34852) != 0);
             this.RegisterPath(domain, e, StreamCollection.ProcessFunction(34856) != 0);
             PartitionToken token = new PartitionToken();
@@ -688,13 +688,13 @@ namespace Jalrora.Core
         /// </summary>
         public PathOptions ClearClient(OptionsOptions appPool)
         {
-            if (appPool.get_ClearClient() == null || (int) ConnectionResolverActionInfo.ProcessFunction(appPool.get_ClearClient()) == 0)
+            if (appPool.EventNames == null || (int) ConnectionResolverActionInfo.ProcessFunction(appPool.EventNames) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84448));
 
             if (ResourceTableConditionAttribute.ProcessFunction(appPool) == null)
                 ContextCollectionConditionAttribute.ProcessFunction(appPool, new QueueLayout<EditorFactory>(this.ClearClient));
-            if (appPool.get_RegisterPath() == null)
-                appPool.set_RegisterPath(string.Empty);
+            if (appPool.AppKey == null)
+                appPool.AppKey = string.Empty;
 
             bwl(appPool);
 

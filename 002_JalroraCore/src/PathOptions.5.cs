@@ -68,11 +68,11 @@ namespace Jalrora.Core
         {
             // At least one channel is required. A null RegisterPath is normalised to an empty
             // string, so later key building never sees null.
-            if (site.ClearClient == null || site.ClearClient.Length <= 0)
+            if (site.EventNames == null || site.EventNames.Length <= 0)
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(84448));
 
-            if (site.RegisterPath == null)
-                site.RegisterPath = string.Empty;
+            if (site.AppKey == null)
+                site.AppKey = string.Empty;
 
             this.bwq(site);
 
@@ -113,11 +113,11 @@ namespace Jalrora.Core
             // callback bindings are cleared.
             lock (this.bcc)
             {
-                foreach (var channel in args.ClearClient().ClearClient<String[]>())
+                foreach (var channel in args.Response.Channels)
                 {
                     OptionsOptions options;
 
-                    var key = this.ProcessPciture(channel, site.RegisterPath);
+                    var key = this.ProcessPciture(channel, site.AppKey);
 
                     if (!this.bcf.TryGetValue(key, out options))
                         options = null;
@@ -128,11 +128,11 @@ namespace Jalrora.Core
 
                         // The channel is taken out of a copy, and the array is then replaced as a
                         // whole rather than changed in place.
-                        var remaining = options.ClearClient.ToList<string>();
+                        var remaining = options.EventNames.ToList<string>();
 
                         remaining.Remove(channel);
 
-                        options.ClearClient = remaining.ToArray();
+                        options.EventNames = remaining.ToArray();
 
                         this.bcf.Remove(key);
 
@@ -147,10 +147,10 @@ namespace Jalrora.Core
 
             // Properties and callbacks are unbound for the same tag and channels whose bindings
             // were created on subscribe.
-            this.RegisterPath(args.ClearClient().PcitureHelper(), args.ClearClient().ClearClient<String[]>());
-            this.ProcessPciture(args.ClearClient().PcitureHelper(), args.ClearClient().ClearClient<String[]>());
+            this.RegisterPath(args.Response.Tag, args.Response.Channels);
+            this.ProcessPciture(args.Response.Tag, args.Response.Channels);
 
-            this.bxb(site, args, false);
+            this.PublishPartitionCollection(site, args, false);
             this.RegisterPath(site, args, false);
 
             var completed = new PathType().ComplexCast(site);
@@ -203,10 +203,10 @@ namespace Jalrora.Core
         public PathOptions ClearClient(DeviceDictionary dictionary)
         {
             // Both names are required, and empty strings are rejected as well as null.
-            if (String.IsNullOrEmpty(dictionary.ClearClient))
+            if (String.IsNullOrEmpty(dictionary.Name))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(80701));
 
-            if (String.IsNullOrEmpty(dictionary.RegisterPath))
+            if (String.IsNullOrEmpty(dictionary.Key))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(84824));
 
             this.bws(dictionary);
@@ -250,7 +250,7 @@ namespace Jalrora.Core
         }
         public PathOptions ClearClient(LineManager manager)
         {
-            if (String.IsNullOrEmpty(manager.ClearClient))
+            if (String.IsNullOrEmpty(manager.DataJson))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(84824));
 
             this.bwu(manager);
@@ -296,7 +296,7 @@ namespace Jalrora.Core
         }
         public PathOptions ClearClient(AspectManager manager)
         {
-            if (String.IsNullOrEmpty(manager.ClearClient))
+            if (String.IsNullOrEmpty(manager.Name))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(80701));
 
             this.bww(manager);
@@ -372,7 +372,7 @@ namespace Jalrora.Core
             // Only a batch of exactly one editor can be a meta request. Larger batches always use
             // the non-meta serializer and timeout.
             if (editors.Length == 1)
-                isMeta = editors[0].ClearClient().RegisterPath.QueryComponent(ToolboxLoader.ProcessFunction(83128));
+                isMeta = editors[0].Message.Channel.StartsWith(ToolboxLoader.ProcessFunction(83128), StringComparison.Ordinal);
 
             var editorsById = new Dictionary<string, NodeEditor>();
             var messages = new List<VALMEBEX.WebSync.Message>();
@@ -380,15 +380,15 @@ namespace Jalrora.Core
             foreach (var editor in editors)
             {
 
-                if (this.ClearClient() != Guid.Empty)
-                    if (editor.ClearClient().ClearClient() == false)
+                if (this.ClientId != Guid.Empty)
+                    if (editor.Message.ClientId.HasValue == false)
                     {
-                        editor.ClearClient().ClearClient(this.ClearClient());
-                        editor.ClearClient().PooledBind(this.DateBinding());
+                        editor.Message.ClientId = this.ClientId;
+                        editor.Message.SessionId = this.DateBinding();
                     }
 
                 if (this.Shutdown())
-                    editor.ClearClient().ClearClient(this.Shutdown());
+                    editor.Message.DisableBinary = this.Shutdown();
 
 
 
@@ -399,14 +399,14 @@ namespace Jalrora.Core
                     // The counter goes up under the uri lock, so each message in every batch gets
                     // its own id string. For example, if bbw is 41, the next message gets "42".
                     this.bbw++;
-                    editor.ClearClient().ClearClient(this.bbw.ToString());
+                    editor.Message.Id = this.bbw.ToString();
                 }
 
-                messages.Add(editor.ClearClient());
+                messages.Add(editor.Message);
 
                 // Replies are matched back to editors by this id. If two messages share an id, the
                 // later editor replaces the earlier one.
-                editorsById[editor.ClearClient().PreviewDocument()] = editor;
+                editorsById[editor.Message.Id] = editor;
             }
 
             // Both values come from the target as passed in, because target is only reassigned on
@@ -418,7 +418,7 @@ namespace Jalrora.Core
             // Meta requests always use their own timeout. For other requests a timeout of 0 means
             // the default from Bedded().
             if (isMeta)
-                timeout = this.ClearClient();
+                timeout = this.PendingCount;
             else
                 if (timeout == 0)
                     timeout = this.Bedded();
@@ -428,21 +428,21 @@ namespace Jalrora.Core
 
             var request = new ToolboxCollection(base.ClearClient());
 
-            request.Add(messages.ToArray());
-            request.ClearClient(new QueueLayout<QueueEventArgs>(base.ClearClient));
-            request.ClearClient(new QueueLayout<ProcessManager>(base.ClearClient));
-            request.ClearClient(new QueueLayout<Options>(base.ClearClient));
-            request.ClearClient(new QueueLayout<PathLayout>(base.ClearClient));
-            request.ClearClient(this);
-            request.RegisterPath(timeout);
-            request.ClearClient(target);
+            request.Messages = messages.ToArray();
+            request.OnRequestCreated = new QueueLayout<QueueEventArgs>(base.ClearClient);
+            request.OnResponseReceived = new QueueLayout<ProcessManager>(base.ClearClient);
+            request.OnHttpRequestCreated = new QueueLayout<Options>(base.ClearClient);
+            request.OnHttpResponseReceived = new QueueLayout<PathLayout>(base.ClearClient);
+            request.Sender = this;
+            request.Timeout = timeout;
+            request.Url = target;
 
             request.ClearClient(ToolboxLoader.ProcessFunction(85146), extension);
 
             var state = new RegistrySerializer();
-            state.ClearClient(editors);
-            state.RegisterPath(editorsById);
-            state.ClearClient(isMeta);
+            state.Requests = editors;
+            state.RequestMapping = editorsById;
+            state.IsStream = isMeta;
 
             request.ClearClient(bfh, state);
 
@@ -464,10 +464,10 @@ namespace Jalrora.Core
         void ClearClient(RegistrySerializer state, Exception exception)
         {
 
-            foreach (var editor in state.ClearClient())
+            foreach (var editor in state.Requests)
             {
 
-                QueueLayout<RegistryLoader> callback = editor.ClearClient<QueueLayout<RegistryLoader>>();
+                QueueLayout<RegistryLoader> callback = editor.Callback;
 
                 RegistryLoader args = new RegistryLoader()
                     .As<RegistryLoader>(editor.PooledBind())

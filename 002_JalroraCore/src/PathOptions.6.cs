@@ -89,7 +89,7 @@ namespace Jalrora.Core
                 var callback = XmlFileStreamConditionAttribute.ProcessFunction(handler);
                 var args = new RegistryLoader();
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(handler));
-                args.ClearClient = message;
+                args.Response = message;
                 // The error stays null for a successful message. Otherwise it is built from the
                 // message's error text.
                 ActionManagerConditionAttribute.ProcessFunction(
@@ -189,7 +189,7 @@ namespace Jalrora.Core
         {
             // An empty name falls back to the base value before lookup, so the cache never holds
             // an empty key.
-            if (BuilderLayout.ProcessFunction(name)) name = base.ClearClient;
+            if (BuilderLayout.ProcessFunction(name)) name = base.RequestUrl;
             var found = StreamCollection.ProcessFunction(35184) != 0;
             var result = StreamQueueConditionAttribute.lastName;
             if ((int)ToolboxContextConditionAttribute.ProcessFunction(this) == StreamCollection.ProcessFunction(35188))
@@ -331,7 +331,7 @@ namespace Jalrora.Core
         /// </summary>
         private void ClearClient(NodeEditor request, String suffix, Boolean flag, Int32 count)
         {
-            suffix = suffix ?? base.ClearClient;
+            suffix = suffix ?? base.RequestUrl;
             // The key layout must stay in step with the parsing in the flush below, which splits
             // it at the separator and reads it back in the same positions.
             var key = WindowProvider.ProcessFunction(
@@ -411,7 +411,7 @@ namespace Jalrora.Core
 
         private String bwo()
         {
-            var key = SymbolDictionary.bju();
+            var key = SymbolDictionary.CurrentThreadId();
             return key;
         }
 
@@ -615,7 +615,7 @@ namespace Jalrora.Core
                 var args = new PackageTable();
                 args.lastName = DockingPaneInfoConditionAttribute.ProcessFunction(message);
                 TemplateDesignerConditionAttribute.ProcessFunction(args, DialogContextConditionAttribute.QuoteSymbol(message));
-                args.ClearClient = ToolboxTypeConditionAttribute.ProcessFunction(message);
+                args.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
                 EditorScopeConditionAttribute.ProcessFunction(args, this);
                 this.ClearClient<PackageTable>(handler, args, ToolboxLoader.ProcessFunction(85682));
             }
@@ -629,7 +629,7 @@ namespace Jalrora.Core
                 var args = new XmlFileCollection();
                 args.lastName = DockingPaneInfoConditionAttribute.ProcessFunction(message);
                 TemplateDesignerConditionAttribute.ProcessFunction(args, DialogContextConditionAttribute.QuoteSymbol(message));
-                args.ClearClient = ToolboxTypeConditionAttribute.ProcessFunction(message);
+                args.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
                 EditorScopeConditionAttribute.ProcessFunction(args, this);
                 this.ClearClient<XmlFileCollection>(handler, args, ToolboxLoader.ProcessFunction(85727));
             }
@@ -643,7 +643,7 @@ namespace Jalrora.Core
                 var args = new FunctionDictionary();
                 args.lastName = ContextOptionsConditionAttribute.ProcessFunction(message);
                 TemplateDesignerConditionAttribute.ProcessFunction(args, DialogContextConditionAttribute.QuoteSymbol(message));
-                args.ClearClient = ToolboxTypeConditionAttribute.ProcessFunction(message);
+                args.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
                 EditorScopeConditionAttribute.ProcessFunction(args, this);
                 return this.ClearClient<FunctionDictionary, QueueLayout<EditorFactory>>(handler, args, ToolboxLoader.ProcessFunction(85776));
             }

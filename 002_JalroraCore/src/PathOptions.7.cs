@@ -18,7 +18,7 @@ if(bdc != null)
 	var loader = new ConditionLoader();
 	loader.lastName = ContextOptionsConditionAttribute.ProcessFunction(message);
 	TemplateDesignerConditionAttribute.ProcessFunction(loader, DialogContextConditionAttribute.QuoteSymbol(message));
-	loader.ClearClient = ToolboxTypeConditionAttribute.ProcessFunction(message);
+	loader.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
 	EditorScopeConditionAttribute.ProcessFunction(loader, this);
 	ClearClient<ConditionLoader>(bdc, loader, ToolboxLoader.ProcessFunction(85831));
 }
@@ -31,7 +31,7 @@ if(bdc != null)
 {
 var factory = new EditorFactory(TemplateTreeConditionAttribute.ProcessFunction(message), message._DataJson, message._DataBytes, bct, index);
 TemplateDesignerConditionAttribute.ProcessFunction(factory, DialogContextConditionAttribute.QuoteSymbol(message));
-factory.ClearClient = bwz(message);
+factory.Date = bwz(message);
 EditorScopeConditionAttribute.ProcessFunction(factory, this);
 // The caller's dictionary is attached here, after the record has been filled in from the message
 // and this client.
@@ -54,7 +54,7 @@ return IconConditionAttribute.ProcessFunction(factory);
 {
 var serializer = new DockingPaneSerializer(message._DataJson, message._DataBytes, bct, index);
 TemplateDesignerConditionAttribute.ProcessFunction(serializer, DialogContextConditionAttribute.QuoteSymbol(message));
-serializer.ClearClient = bwz(message);
+serializer.Date = bwz(message);
 EditorScopeConditionAttribute.ProcessFunction(serializer, this);
 if(queue != null)
 {
@@ -72,8 +72,8 @@ var scope = new FunctionScope();
 PcitureStackConditionAttribute.ProcessFunction(scope, LineTokenConditionAttribute.QuoteSymbol(loader));
 // Extension data comes from the loader's message merged with the context, which is cast to
 // FM.WebSync.Extensible, so context must be of that type or the cast throws.
-TemplateDesignerConditionAttribute.ProcessFunction(scope, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)context));
-scope.ClearClient = bwz(loader.ClearClient);
+TemplateDesignerConditionAttribute.ProcessFunction(scope, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
+scope.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(scope, this);
 CommandEditorConditionAttribute.ProcessFunction(scope, context);
 PackageSite.ProcessFunction(scope, DeviceContext.ProcessFunction(context));
@@ -121,9 +121,9 @@ if (NodeTreeConditionAttribute.ProcessFunction(context) != null)
 {
 var factory = new DeploymentFactory();
 PcitureStackConditionAttribute.ProcessFunction(factory, LineTokenConditionAttribute.QuoteSymbol(loader));
-TemplateDesignerConditionAttribute.ProcessFunction(factory, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)context));
+TemplateDesignerConditionAttribute.ProcessFunction(factory, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
 ConnectionEditorConditionAttribute.ProcessFunction(factory, ServerScopeConditionAttribute.ProcessFunction(context));
-factory.ClearClient = bwz(loader.ClearClient);
+factory.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(factory, this);
 PackageSite.ProcessFunction(factory, DeviceContext.ProcessFunction(context));
 if(bde != null)
@@ -143,10 +143,10 @@ return handled;
 		private void ProcessPciture(DeploymentContext context, RegistryLoader loader)
 {
 var settings = new BuilderSettings();
-TemplateDesignerConditionAttribute.ProcessFunction(settings, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)context));
+TemplateDesignerConditionAttribute.ProcessFunction(settings, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
 DeviceScopeConditionAttribute.ProcessFunction(settings, bct);
 QueueStackConditionAttribute.ProcessFunction(settings, ServerScopeConditionAttribute.ProcessFunction(context));
-settings.ClearClient = bwz(loader.ClearClient);
+settings.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(settings, this);
 PackageSite.ProcessFunction(settings, DeviceContext.ProcessFunction(context));
 if(bdd != null)
@@ -161,9 +161,9 @@ if(SelectionTableConditionAttribute.ProcessFunction(context) != null)
 		private void EnableEmulator(DeploymentContext context, RegistryLoader loader)
 {
 var helper = new MemoryHelper();
-TemplateDesignerConditionAttribute.ProcessFunction(helper, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)context));
+TemplateDesignerConditionAttribute.ProcessFunction(helper, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
 ContextDesignerConditionAttribute.ProcessFunction(helper, ServerScopeConditionAttribute.ProcessFunction(context));
-helper.ClearClient = bwz(loader.ClearClient);
+helper.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(helper, this);
 PackageSite.ProcessFunction(helper, DeviceContext.ProcessFunction(context));
 if(bdf != null)
@@ -183,8 +183,8 @@ if (ProcessSetConditionAttribute.ProcessFunction(context) != null)
 {
 var plugins = new PluginDictionary();
 ResourceDictionaryConditionAttribute.ProcessFunction(plugins, LineTokenConditionAttribute.QuoteSymbol(loader));
-TemplateDesignerConditionAttribute.ProcessFunction(plugins, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)stack));
-plugins.ClearClient = bwz(loader.ClearClient);
+TemplateDesignerConditionAttribute.ProcessFunction(plugins, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)stack));
+plugins.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(plugins, this);
 PackageSite.ProcessFunction(plugins, DeviceContext.ProcessFunction(stack));
 if(bds != null)
@@ -203,11 +203,11 @@ if (ServerContextConditionAttribute.ProcessFunction(stack) != null)
 		private bool ClearClient(TreeNodeSite site, RegistryLoader loader, bool handled)
 {
 var info = new FileInfo();
-info.lastName = ClearClient(loader.ClearClient, site);
+info.lastName = ClearClient(loader.Response, site);
 PcitureStackConditionAttribute.ProcessFunction(info, LineTokenConditionAttribute.QuoteSymbol(loader));
-TemplateDesignerConditionAttribute.ProcessFunction(info, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)site));
+TemplateDesignerConditionAttribute.ProcessFunction(info, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
 MethodEventArgsConditionAttribute.ProcessFunction(info, ComponentManagerConditionAttribute.ProcessFunction(site));
-info.ClearClient = bwz(loader.ClearClient);
+info.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(info, this);
 PackageSite.ProcessFunction(info, DeviceContext.ProcessFunction(site));
 if(bdk != null)
@@ -225,10 +225,10 @@ return handled;
 		private void ClearClient(TreeNodeSite site, RegistryLoader loader)
 {
 var store = new StoreStack();
-store.lastName = ClearClient(loader.ClearClient, site);
-TemplateDesignerConditionAttribute.ProcessFunction(store, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)site));
+store.lastName = ClearClient(loader.Response, site);
+TemplateDesignerConditionAttribute.ProcessFunction(store, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
 TreeNodeServiceConditionAttribute.ProcessFunction(store, ComponentManagerConditionAttribute.ProcessFunction(site));
-store.ClearClient = bwz(loader.ClearClient);
+store.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(store, this);
 PackageSite.ProcessFunction(store, DeviceContext.ProcessFunction(site));
 if(bdj != null)
@@ -243,9 +243,9 @@ if(FunctionTableConditionAttribute.ProcessFunction(site) != null)
 		private void RegisterPath(TreeNodeSite site, RegistryLoader loader)
 {
 var project = new ProjectFactory();
-TemplateDesignerConditionAttribute.ProcessFunction(project, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)site));
+TemplateDesignerConditionAttribute.ProcessFunction(project, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
 ToolbarQueueConditionAttribute.ProcessFunction(project, ComponentManagerConditionAttribute.ProcessFunction(site));
-project.ClearClient = bwz(loader.ClearClient);
+project.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(project, this);
 PackageSite.ProcessFunction(project, DeviceContext.ProcessFunction(site));
 if(bdl != null)
@@ -260,10 +260,10 @@ if (StoreDictionaryConditionAttribute.ProcessFunction(site) != null)
 		private bool ClearClient(PartitionOptions partition, RegistryLoader loader, bool handled)
 {
 var disk = new DiskDictionary();
-disk.lastName = ClearClient(loader.ClearClient, partition);
+disk.lastName = ClearClient(loader.Response, partition);
 PcitureStackConditionAttribute.ProcessFunction(disk, LineTokenConditionAttribute.QuoteSymbol(loader));
-TemplateDesignerConditionAttribute.ProcessFunction(disk, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)partition));
-disk.ClearClient = bwz(loader.ClearClient);
+TemplateDesignerConditionAttribute.ProcessFunction(disk, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
+disk.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(disk, this);
 PackageSite.ProcessFunction(disk, DeviceContext.ProcessFunction(partition));
 if(bdq != null)
@@ -280,12 +280,12 @@ return handled;
 		/// flag is stored on the record after the shared fields are filled, so it is in place
 		/// before either queue sees the record.
 		/// </summary>
-		private void RegisterDrive(PartitionOptions partition, RegistryLoader loader, bool flag)
+		private void bxa(PartitionOptions partition, RegistryLoader loader, bool flag)
 {
 var drive = new DriveScope();
-drive.bav = ClearClient(loader.ClearClient, partition);
-TemplateDesignerConditionAttribute.ProcessFunction(drive, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)partition));
-drive.ClearClient = bwz(loader.ClearClient);
+drive.bav = ClearClient(loader.Response, partition);
+TemplateDesignerConditionAttribute.ProcessFunction(drive, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
+drive.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(drive, this);
 PackageSite.ProcessFunction(drive, DeviceContext.ProcessFunction(partition));
 drive.lastName = flag;
@@ -301,8 +301,8 @@ if(ReferenceDesignerConditionAttribute.ProcessFunction(partition) != null)
 		private void RegisterPath(PartitionOptions partition, RegistryLoader loader, bool flag)
 {
 var icon = new IconType();
-TemplateDesignerConditionAttribute.ProcessFunction(icon, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)partition));
-icon.ClearClient = bwz(loader.ClearClient);
+TemplateDesignerConditionAttribute.ProcessFunction(icon, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
+icon.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(icon, this);
 PackageSite.ProcessFunction(icon, DeviceContext.ProcessFunction(partition));
 icon.lastName = flag;
@@ -322,11 +322,11 @@ if(StubInfoConditionAttribute.ProcessFunction(partition) != null)
 		private bool ClearClient(OptionsOptions options, RegistryLoader loader, bool handled)
 {
 var menu = new MenuLayout();
-menu.lastName = ClearClient(loader.ClearClient, options);
+menu.lastName = ClearClient(loader.Response, options);
 PcitureStackConditionAttribute.ProcessFunction(menu, LineTokenConditionAttribute.QuoteSymbol(loader));
-TemplateDesignerConditionAttribute.ProcessFunction(menu, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)options));
+TemplateDesignerConditionAttribute.ProcessFunction(menu, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)options));
 LineAttributeConditionAttribute.ProcessFunction(menu, ConfigDesignerConditionAttribute.ProcessFunction(options));
-menu.ClearClient = bwz(loader.ClearClient);
+menu.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(menu, this);
 PackageSite.ProcessFunction(menu, DeviceContext.ProcessFunction(options));
 if(bdh != null)
@@ -342,10 +342,10 @@ return handled;
 		private void ClearClient(OptionsOptions options, RegistryLoader loader)
 {
 var image = new ImageScope();
-image.lastName = ClearClient(loader.ClearClient, options);
-TemplateDesignerConditionAttribute.ProcessFunction(image, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)options));
+image.lastName = ClearClient(loader.Response, options);
+TemplateDesignerConditionAttribute.ProcessFunction(image, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)options));
 IconSetConditionAttribute.ProcessFunction(image, ConfigDesignerConditionAttribute.ProcessFunction(options));
-image.ClearClient = bwz(loader.ClearClient);
+image.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(image, this);
 PackageSite.ProcessFunction(image, DeviceContext.ProcessFunction(options));
 if(bdg != null)

@@ -14,9 +14,9 @@ namespace Jalrora.Core
             ActionInvoker item = new ActionInvoker();
             // The sender details are read from source and the loader's value before the record is
             // handed to any queue, so every handler sees a fully populated record.
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             MethodOptionsConditionAttribute.ProcessFunction(item, ConfigDesignerConditionAttribute.ProcessFunction(source));
-            item.ClearClient = bwz(loader.ClearClient);
+            item.Date = bwz(loader.Response);
             // Passes this instance to the record, so handlers can reach the hub that raised the
             // event.
             EditorScopeConditionAttribute.ProcessFunction(item, this);
@@ -49,10 +49,10 @@ namespace Jalrora.Core
         bool ClearClient(ConnectionSite source, RegistryLoader loader, bool allowed)
         {
             RegistryDesigner item = new RegistryDesigner();
-            item.lastName = ClearClient(loader.ClearClient, source);
+            item.lastName = ClearClient(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             // Handlers on the shared queue always run before the handlers attached to source, so
@@ -82,9 +82,9 @@ namespace Jalrora.Core
         void PublishPartitionCollection(ConnectionSite source, RegistryLoader loader, bool flag)
         {
             PartitionCollection item = new PartitionCollection();
-            item.bay = ClearClient(loader.ClearClient, source);
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            item.bay = ClearClient(loader.Response, source);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             item.lastName = flag;
@@ -110,8 +110,8 @@ namespace Jalrora.Core
         void RegisterPath(ConnectionSite source, RegistryLoader loader, bool flag)
         {
             ContextTree item = new ContextTree();
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             item.lastName = flag;
@@ -139,12 +139,12 @@ namespace Jalrora.Core
             SolutionInfo item = new SolutionInfo();
             // The first three fields are all taken from the same loader value and source, so they
             // describe the same request.
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.nameHeader = RegisterPath(loader.ClearClient, source);
-            item.baq = bxc(loader.ClearClient, source);
+            item.lastName = ClearClient(loader.Response, source);
+            item.nameHeader = RegisterPath(loader.Response, source);
+            item.baq = bxc(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<SolutionInfo> sharedQueue = bdu;
@@ -172,11 +172,11 @@ namespace Jalrora.Core
         void ClearClient(DeviceDictionary source, RegistryLoader loader)
         {
             CommandManager item = new CommandManager();
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.nameHeader = RegisterPath(loader.ClearClient, source);
-            item.baw = bxc(loader.ClearClient, source);
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            item.lastName = ClearClient(loader.Response, source);
+            item.nameHeader = RegisterPath(loader.Response, source);
+            item.baw = bxc(loader.Response, source);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<CommandManager> sharedQueue = bdt;
@@ -201,8 +201,8 @@ namespace Jalrora.Core
         void RegisterPath(DeviceDictionary source, RegistryLoader loader)
         {
             ActivatorDictionary item = new ActivatorDictionary();
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<ActivatorDictionary> sharedQueue = bdv;
@@ -227,11 +227,11 @@ namespace Jalrora.Core
         bool ClearClient(LineManager source, RegistryLoader loader, bool allowed)
         {
             DockingPaneLoader item = new DockingPaneLoader();
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.azc = bxe(loader.ClearClient, source);
+            item.lastName = ClearClient(loader.Response, source);
+            item.azc = bxe(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<DockingPaneLoader> sharedQueue = bdx;
@@ -257,10 +257,10 @@ namespace Jalrora.Core
         void ClearClient(LineManager source, RegistryLoader loader)
         {
             ProcessType item = new ProcessType();
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.azd = bxe(loader.ClearClient, source);
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            item.lastName = ClearClient(loader.Response, source);
+            item.azd = bxe(loader.Response, source);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<ProcessType> sharedQueue = bdw;
@@ -284,8 +284,8 @@ namespace Jalrora.Core
         void RegisterPath(LineManager source, RegistryLoader loader)
         {
             EditorTree item = new EditorTree();
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<EditorTree> sharedQueue = bdy;
@@ -310,12 +310,12 @@ namespace Jalrora.Core
         bool ClearClient(AspectManager source, RegistryLoader loader, bool allowed)
         {
             ProcessProvider item = new ProcessProvider();
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.nameHeader = RegisterPath(loader.ClearClient, source);
-            item.bap = bxd(loader.ClearClient, source);
+            item.lastName = ClearClient(loader.Response, source);
+            item.nameHeader = RegisterPath(loader.Response, source);
+            item.bap = bxd(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<ProcessProvider> sharedQueue = bea;
@@ -342,11 +342,11 @@ namespace Jalrora.Core
         void ClearClient(AspectManager source, RegistryLoader loader)
         {
             PartitionLayout item = new PartitionLayout();
-            item.lastName = ClearClient(loader.ClearClient, source);
-            item.nameHeader = RegisterPath(loader.ClearClient, source);
-            item.bau = bxd(loader.ClearClient, source);
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            item.lastName = ClearClient(loader.Response, source);
+            item.nameHeader = RegisterPath(loader.Response, source);
+            item.bau = bxd(loader.Response, source);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<PartitionLayout> sharedQueue = bdz;
@@ -370,8 +370,8 @@ namespace Jalrora.Core
         void RegisterPath(AspectManager source, RegistryLoader loader)
         {
             RegistryScope item = new RegistryScope();
-            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
-            item.ClearClient = bwz(loader.ClearClient);
+            TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
+            item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             QueueLayout<RegistryScope> sharedQueue = beb;
@@ -437,7 +437,7 @@ namespace Jalrora.Core
                                 ViewResolverConditionAttribute.ProcessFunction(site, FileSerializerConditionAttribute.ProcessFunction(source));
                                 StoreSetConditionAttribute.ProcessFunction(site, MenuItemListConditionAttribute.ProcessFunction(source));
                                 ConfigProviderConditionAttribute.ProcessFunction(site, NetworkSerializerConditionAttribute.ProcessFunction(source));
-                                TemplateDesignerConditionAttribute.ProcessFunction(site, ClearClient(loader.ClearClient, (VALMEBEX.WebSync.Extensible)source));
+                                TemplateDesignerConditionAttribute.ProcessFunction(site, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
                                 PackageSite.ProcessFunction(site, DeviceContext.ProcessFunction(source));
                                 ClientCollectionConditionAttribute.ProcessFunction(sites, site);
                             }

@@ -235,7 +235,7 @@ namespace Jalrora.Core
 		/// </summary>
 		public PathOptions(string syncDelegate, string delegates) : this()
 		{
-			base.set_ClearClient(syncDelegate);
+			base.RequestUrl = syncDelegate;
 			this.Endpoint = delegates;
 		}
 
@@ -317,19 +317,19 @@ namespace Jalrora.Core
 			PathOptions.idCache = value2;
 		}
 
-		public Guid ClientId { get; private set; }
+		public Guid ClientId { get; internal set; }
 
-		public Guid SessionId { get; private set; }
+		public Guid SessionId { get; internal set; }
 
 		public Guid InstanceId { get; set; }
 
-		public int ServerTimeout { get; private set; }
+		public int ServerTimeout { get; internal set; }
 
-		public bool IsConnected { get; private set; }
+		public bool IsConnected { get; internal set; }
 
-		public bool IsConnecting { get; private set; }
+		public bool IsConnecting { get; internal set; }
 
-		public bool IsDisconnecting { get; private set; }
+		public bool IsDisconnecting { get; internal set; }
 
 		public string Endpoint
 		{
@@ -372,6 +372,33 @@ namespace Jalrora.Core
 		}
 
 		public bool DisableWebSockets { get; set; }
+
+		/// <summary>
+		/// When set, every request asks the server to send binary data as base64 text.
+		/// </summary>
+		public bool DisableBinary { get; set; }
+
+		/// <summary>
+		/// How the client schedules its work; in one mode connect polls may be delayed on a timer
+		/// and URL and callback bookkeeping is cached per key.
+		/// </summary>
+		internal NodeDesigner ConcurrencyMode { get; set; }
+
+		/// <summary>
+		/// A fresh random token for this client instance.
+		/// </summary>
+		private string bvs() => ToMethodString();
+
+		/// <summary>
+		/// Default timeout of a request that gives none.
+		/// </summary>
+		private int Bedded() => RequestTimeout;
+
+		private Guid DateBinding() => SessionId;
+
+		private bool Shutdown() => DisableBinary;
+
+		private bool? Synchronize() => Synchronous;
 
 		private void ReleaseRequest()
 		{
@@ -417,6 +444,246 @@ namespace Jalrora.Core
 				}
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Raises a static response event: the reply and exception of the request go onto args
+		/// before the handlers run.
+		/// </summary>
+		private void ClearClient<TArgs>(IconHelper<PathOptions, TArgs> handler, TArgs args, string eventName, RegistryLoader e) where TArgs : PaneProvider
+		{
+			args.Response = e.Response;
+			args.Exception = e.Exception;
+			this.ClearClient<TArgs>(handler, args, eventName);
+		}
+
+		/// <summary>
+		/// Raises a static end event, filled like the response event.
+		/// </summary>
+		private void RegisterPath<TArgs>(IconHelper<PathOptions, TArgs> handler, TArgs args, string eventName, RegistryLoader e) where TArgs : IconStream
+		{
+			args.Response = e.Response;
+			args.Exception = e.Exception;
+			this.ClearClient<TArgs>(handler, args, eventName);
+		}
+
+		/// <summary>
+		/// Builds the request for one call: the message carries the extensions of the arguments,
+		/// the arguments travel with the request under bff for the reply handler.
+		/// </summary>
+		private NodeEditor CreateRequest(Message message, StubManager args, QueueLayout<RegistryLoader> callback)
+		{
+			message.ClearClient(args);
+			var editor = new NodeEditor { Message = message, Callback = callback };
+			editor.ClearClient(bff, (object)args);
+			return editor;
+		}
+
+		/// <summary>
+		/// Queues the request under its url, synchronous mode and timeout, then sends the queue if
+		/// the client is connected and not suspended.
+		/// </summary>
+		private void QueueRequest(NodeEditor editor, StubManager args)
+		{
+			this.ClearClient(editor, args.RequestUrl, this.ClearClient(args.Synchronous), args.RequestTimeout ?? 0);
+			this.ClearClient(false);
+		}
+
+		/// <summary>
+		/// Sends the disconnect request at once; the reply is handled by the disconnect handler.
+		/// </summary>
+		private void bwd(BookmarkStack e)
+		{
+			var request = new DeploymentConverter { MethodArgs = e };
+			this.ClearClient<DeploymentConverter>(beh, request, "OnDisconnectRequest");
+			if (request.Cancel)
+				return;
+			lock (this.nameDisposed)
+				this.IsDisconnecting = true;
+			var editor = CreateRequest(new Message(Message.DisconnectChannel), e, new QueueLayout<RegistryLoader>(this.ProcessPciture));
+			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
+		}
+
+		/// <summary>
+		/// Queues a bind request carrying the records.
+		/// </summary>
+		private void bwf(TreeNodeSite e)
+		{
+			var request = new ClientTable { MethodArgs = e };
+			this.ClearClient<ClientTable>(bek, request, "OnBindRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.BindChannel) { Records = e.Records };
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReceiveBind)), e);
+		}
+
+		/// <summary>
+		/// Queues an unbind request carrying the records.
+		/// </summary>
+		private void bwj(PartitionOptions e)
+		{
+			var request = new ConditionService { MethodArgs = e };
+			this.ClearClient<ConditionService>(ben, request, "OnUnbindRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.UnbindChannel) { Records = e.Records };
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.UncheckNode)), e);
+		}
+
+		/// <summary>
+		/// Queues a subscribe request carrying the channels; the tag travels in the extensions.
+		/// </summary>
+		private void bwl(OptionsOptions e)
+		{
+			var request = new ProcessTree { MethodArgs = e };
+			this.ClearClient<ProcessTree>(beq, request, "OnSubscribeRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.SubscribeChannel) { Channels = e.EventNames };
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReceiveSubscribe)), e);
+		}
+
+		/// <summary>
+		/// Queues an unsubscribe request carrying the channels.
+		/// </summary>
+		private void bwq(ConnectionSite e)
+		{
+			var request = new ConfigLoader { MethodArgs = e };
+			this.ClearClient<ConfigLoader>(bet, request, "OnUnsubscribeRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.UnsubscribeChannel) { Channels = e.EventNames };
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.RegisterQueue)), e);
+		}
+
+		/// <summary>
+		/// Queues a publish: the message goes out on the channel itself, with the data.
+		/// </summary>
+		private void bws(DeviceDictionary e)
+		{
+			var request = new ViewList { MethodArgs = e };
+			this.ClearClient<ViewList>(bew, request, "OnPublishRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(e.Name, e.Key);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.DeleteSymbol)), e);
+		}
+
+		/// <summary>
+		/// Queues a notify: the data goes to one client, named in NotifyClientId.
+		/// </summary>
+		private void bwu(LineManager e)
+		{
+			var request = new AssemblyStack { MethodArgs = e };
+			this.ClearClient<AssemblyStack>(bez, request, "OnNotifyRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.NotifyChannel) { NotifyClientId = e.ClientId };
+			if (e.IsBinary)
+				message.DataBytes = e.DataBytes;
+			else
+				message.DataJson = e.DataJson;
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.BuildStore)), e);
+		}
+
+		/// <summary>
+		/// Queues a service request: the data goes to the server only, on the service form of the
+		/// channel.
+		/// </summary>
+		private void bww(AspectManager e)
+		{
+			var request = new ControlType { MethodArgs = e };
+			this.ClearClient<ControlType>(bfc, request, "OnServiceRequest");
+			if (request.Cancel)
+				return;
+			var message = new Message(Message.ServicePrefix + e.Name, e.Key);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReduceView)), e);
+		}
+
+		/// <summary>
+		/// Bind reply: on success the records are kept (and, unless auto-rebind is off, the
+		/// request is saved for rebinding after a reconnect); on failure the failure handlers
+		/// decide whether to send again.
+		/// </summary>
+		private void ReceiveBind(RegistryLoader e)
+		{
+			var route = (TreeNodeSite)e.ClearClient(bff);
+			this.ClearClient<MenuItemConverter>(bel, new MenuItemConverter { MethodArgs = route }, "OnBindResponse", e);
+			if (e.Exception != null)
+			{
+				var retry = this.ClearClient(route, e, false);
+				this.RegisterPath(route, e);
+				this.RegisterPath<LineHelper>(bem, new LineHelper { MethodArgs = route }, "OnBindEnd", e);
+				if (route.IsRebind)
+					this.ReleaseRequest();
+				if (retry)
+				{
+					route.IsRetry = true;
+					this.ClearClient(route);
+				}
+				return;
+			}
+			var records = ClearClient(e.Response, route);
+			this.ClearClient(records);
+			if (route.AutoRebind ?? true)
+			{
+				lock (this.bcc)
+				{
+					foreach (var record in records)
+						this.bce[record.Key] = route;
+					if (!this.bcd.Contains(route))
+						this.bcd.Add(route);
+				}
+			}
+			this.ClearClient(route, e);
+			this.RegisterPath(route, e);
+			this.RegisterPath<LineHelper>(bem, new LineHelper { MethodArgs = route }, "OnBindEnd", e);
+			if (route.IsRebind)
+				this.ReleaseRequest();
+		}
+
+		/// <summary>
+		/// Subscribe reply: on success the channels and their receive callback are kept (and,
+		/// unless auto-resubscribe is off, the request is saved for resubscribing after a
+		/// reconnect); on failure the failure handlers decide whether to send again.
+		/// </summary>
+		private void ReceiveSubscribe(RegistryLoader e)
+		{
+			var options = (OptionsOptions)e.ClearClient(bff);
+			this.ClearClient<ViewSet>(ber, new ViewSet { MethodArgs = options }, "OnSubscribeResponse", e);
+			if (e.Exception != null)
+			{
+				var retry = this.ClearClient(options, e, false);
+				this.RegisterPath(options, e);
+				this.RegisterPath<SelectionResolver>(bes, new SelectionResolver { MethodArgs = options }, "OnSubscribeEnd", e);
+				if (options.IsResubscribe)
+					this.ReleaseRequest();
+				if (retry)
+				{
+					options.IsRetry = true;
+					this.ClearClient(options);
+				}
+				return;
+			}
+			var channels = ClearClient(e.Response, options);
+			var tag = options.AppKey;
+			if (options.AutoResubscribe ?? true)
+			{
+				lock (this.bcc)
+				{
+					foreach (var channel in channels)
+						this.bcf[ProcessPciture(channel, tag)] = options;
+					if (!this.bcd.Contains(options))
+						this.bcd.Add(options);
+				}
+			}
+			this.ClearClient(tag, channels);
+			this.ClearClient(tag, channels, options.OnReceive, options.DynamicProperties, this.queryInitialized);
+			this.ClearClient(options, e);
+			this.RegisterPath(options, e);
+			this.RegisterPath<SelectionResolver>(bes, new SelectionResolver { MethodArgs = options }, "OnSubscribeEnd", e);
+			if (options.IsResubscribe)
+				this.ReleaseRequest();
 		}
 	}
 }

@@ -52,5 +52,26 @@ namespace Jalrora.Core
         /// </summary>
         public int ErrorCode => (VectorList.ParseErrorCode(LineTokenConditionAttribute.ProcessFunction(this)));
         public string ErrorMessage => (VectorList.ParseErrorMessage(LineTokenConditionAttribute.ProcessFunction(this)));
+
+        /// <summary>
+        /// The exception of the request, or null when it succeeded.
+        /// </summary>
+        internal System.Exception QuoteSymbol() => Exception;
+        /// <summary>
+        /// Replaces the named state with a copy of e and returns this as T.
+        /// </summary>
+        internal T As<T>(System.Collections.Generic.Dictionary<string, object> e) where T : class
+        {
+            DynamicProperties = e;
+            return this as T;
+        }
+        /// <summary>
+        /// Sets the exception and returns this as T.
+        /// </summary>
+        internal T As<T>(System.Exception e) where T : class
+        {
+            Exception = e;
+            return this as T;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionDictionaryConditionAttribute
     {
+        internal static int ProcessFunction(DatabaseStream e) { return e.BackoffTimeout; }
     }
 }

@@ -47,5 +47,14 @@ namespace Jalrora.Core
 		private bool? synchronous;
 
 		#endregion
+
+		/// <summary>
+		/// Prepares the arguments for sending again: e tells whether the send counts as a fresh call,
+		/// so false marks it as a retry.
+		/// </summary>
+		internal void ParseFolder(bool e)
+		{
+			IsRetry = !e;
+		}
 	}
 }

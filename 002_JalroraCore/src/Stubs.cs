@@ -54,6 +54,8 @@ namespace Jalrora.Core
 	internal sealed class StubLoaderConditionAttribute
 	{
 		protected internal static readonly StubLoaderConditionAttribute lastName;
+
+		internal static int? ProcessFunction(VALMEBEX.WebSync.Message e) { return e.ServerTimeout; }
 	}
 
 	internal sealed class StubManagerConditionAttribute
@@ -291,6 +293,8 @@ namespace Jalrora.Core
 	internal sealed class SymbolEditorConditionAttribute
 	{
 		internal static readonly SymbolEditorConditionAttribute lastName;
+
+		internal static void ProcessFunction(PathOptions e, System.Guid o) { e.ClientId = o; }
 	}
 
 	internal sealed class SymbolEventArgs
@@ -362,6 +366,8 @@ namespace Jalrora.Core
 	internal sealed class SymbolLayoutConditionAttribute
 	{
 		protected internal static readonly SymbolLayoutConditionAttribute lastName;
+
+		internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>> e) { return e.Keys; }
 	}
 
 	internal sealed class SymbolList
@@ -607,6 +613,8 @@ namespace Jalrora.Core
 	internal sealed class TemplateDesignerConditionAttribute
 	{
 		protected internal static readonly TemplateDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(VALMEBEX.WebSync.Extensible e, VALMEBEX.WebSync.Extensions o) { e.Extensions = o; }
 	}
 
 	internal sealed class TemplateDictionary
@@ -627,6 +635,8 @@ namespace Jalrora.Core
 	internal sealed class TemplateEditorConditionAttribute
 	{
 		protected internal static readonly TemplateEditorConditionAttribute lastName;
+
+		internal static QueueLayout<SolutionInfo> ProcessFunction(DeviceDictionary e) { return e.OnFailure; }
 	}
 
 	internal sealed class TemplateEventArgs
@@ -873,6 +883,8 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateTreeConditionAttribute lastName;
 
 		internal static readonly TemplateTreeConditionAttribute nameHeader;
+
+		internal static string ProcessFunction(VALMEBEX.WebSync.Message e) { return e.Channel; }
 	}
 
 	internal sealed class TemplateTypeConditionAttribute
@@ -1159,6 +1171,8 @@ namespace Jalrora.Core
 	internal sealed class TextFileSiteConditionAttribute
 	{
 		protected internal static readonly TextFileSiteConditionAttribute lastName;
+
+		internal static QueueLayout<DockingPaneLoader> ProcessFunction(LineManager e) { return e.OnFailure; }
 	}
 
 	internal sealed class TextFileStackActionInfo
@@ -1214,6 +1228,8 @@ namespace Jalrora.Core
 	internal sealed class TextFileTokenConditionAttribute
 	{
 		internal static readonly TextFileTokenConditionAttribute lastName;
+
+		internal static void ProcessFunction(PathOptions e, bool o) { e.DisableWebSockets = o; }
 	}
 
 	internal sealed class TextFileTree
@@ -1444,6 +1460,8 @@ namespace Jalrora.Core
 	internal sealed class ToolbarOptionsConditionAttribute
 	{
 		protected internal static readonly ToolbarOptionsConditionAttribute lastName;
+
+		internal static QueueLayout<ProcessType> ProcessFunction(LineManager e) { return e.OnSuccess; }
 	}
 
 	internal sealed class ToolbarProviderActionInfo
@@ -1467,6 +1485,8 @@ namespace Jalrora.Core
 	internal sealed class ToolbarQueueConditionAttribute
 	{
 		protected internal static readonly ToolbarQueueConditionAttribute lastName;
+
+		internal static void ProcessFunction(ProjectFactory e, bool o) { e.IsRebind = o; }
 	}
 
 	internal sealed class ToolbarResolverConditionAttribute

@@ -85,4 +85,8 @@ public sealed class TemplateType
 	{
 		return new ControlEventArgs(url);
 	}
+
+	internal static ViewSerializer ProcessFunction() => GetHttpMessageTransfer();
+
+	internal static ControlEventArgs ProcessFunction(string e) => GetWebSocketMessageTransfer(e);
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ViewEventArgsConditionAttribute
     {
+        internal static System.Collections.Generic.List<ConnectionSite> ProcessFunction() { return new System.Collections.Generic.List<ConnectionSite>(); }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class WindowStackConditionAttribute
     {
+        internal static System.Exception ProcessFunction(PcitureSet e) { return e.Exception; }
     }
 }

@@ -84,6 +84,8 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineSiteConditionAttribute lastName;
+
+        internal static QueueLayout<PartitionLayout> ProcessFunction(AspectManager e) { return e.OnSuccess; }
     }
     
     internal sealed class OutlineStack
@@ -701,6 +703,8 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageDictionaryConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o, int p) { e[o] = p; }
     }
     
     internal sealed class PageEditorActionInfo
@@ -774,6 +778,8 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageInfoConditionAttribute lastName;
+
+        internal static bool ProcessFunction(PathOptions e) { return e.DisableWebSockets; }
     }
     
     internal sealed class PageInvokerConditionAttribute
@@ -971,6 +977,8 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(VectorLoader e, BookmarkStack o) { e.MethodArgs = o; }
     }
     
     internal sealed class PageStream
@@ -1100,6 +1108,8 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneConverterConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<VALMEBEX.WebSync.Extensible>.Enumerator ProcessFunction(System.Collections.Generic.List<VALMEBEX.WebSync.Extensible> e) { return e.GetEnumerator(); }
     }
     
     internal sealed class PaneDesignerConditionAttribute
@@ -1443,6 +1453,8 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionContextConditionAttribute lastName;
+
+        internal static ConnectionSite ProcessFunction(ref System.Collections.Generic.List<ConnectionSite>.Enumerator e) { return e.Current; }
     }
     
     internal sealed class PartitionConverterConditionAttribute
@@ -1527,6 +1539,8 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionInfoConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<VALMEBEX.WebSync.Record> ProcessFunction(VALMEBEX.WebSync.Record[] e) { return new System.Collections.Generic.List<VALMEBEX.WebSync.Record>(e); }
     }
     
     internal sealed class PartitionInvokerConditionAttribute
@@ -1771,6 +1785,8 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathCollectionConditionAttribute lastName;
+
+        internal static void ProcessFunction(CommandService e, DeploymentContext o) { e.MethodArgs = o; }
     }
     
     internal sealed class PathConditionAttribute
@@ -1807,6 +1823,8 @@ namespace Jalrora.Core
     {
         
         internal static readonly PathDesignerConditionAttribute lastName;
+
+        internal static void ProcessFunction(int e) { System.Net.ServicePointManager.DefaultConnectionLimit = e; }
     }
     
     internal sealed class PathDictionary
@@ -1897,5 +1915,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathInfoConditionAttribute lastName;
+
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, NodeEditor> e, string o, ref NodeEditor p) { return e.TryGetValue(o, out p); }
     }
 }

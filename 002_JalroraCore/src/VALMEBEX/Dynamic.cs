@@ -163,5 +163,16 @@ namespace VALMEBEX
                 }
             }
         }
+
+        /// <summary>
+        /// Removes a named value and tells whether it was there.
+        /// </summary>
+        public bool bgj(string name)
+        {
+            lock (this._DynamicPropertiesLock)
+            {
+                return this._DynamicProperties.Remove(name);
+            }
+        }
     }
 }
