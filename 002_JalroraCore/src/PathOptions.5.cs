@@ -26,7 +26,7 @@ namespace Jalrora.Core
                 {
                     callbacks[channel] = callback;
 
-                    this.bcl[this.ProcessPciture(channel, tag)] = properties;
+                    this.bcl[ProcessPciture(channel, tag)] = properties;
                 }
 
                 // Callbacks and properties are bound before the queued messages are replayed, so
@@ -117,7 +117,7 @@ namespace Jalrora.Core
                 {
                     OptionsOptions options;
 
-                    var key = this.ProcessPciture(channel, site.AppKey);
+                    var key = ProcessPciture(channel, site.AppKey);
 
                     if (!this.bcf.TryGetValue(key, out options))
                         options = null;
@@ -191,7 +191,7 @@ namespace Jalrora.Core
                     foreach (var channel in channels)
                     {
                         callbacks.Remove(channel);
-                        this.bcl.Remove(this.ProcessPciture(channel, tag));
+                        this.bcl.Remove(ProcessPciture(channel, tag));
                     }
 
                     // The tag entry is dropped once its last channel callback is removed.

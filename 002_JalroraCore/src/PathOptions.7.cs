@@ -203,7 +203,7 @@ if (ServerContextConditionAttribute.ProcessFunction(stack) != null)
 		private bool ClearClient(TreeNodeSite site, RegistryLoader loader, bool handled)
 {
 var info = new FileInfo();
-info.lastName = ClearClient(loader.Response, site);
+info.records = ClearClient(loader.Response, site);
 PcitureStackConditionAttribute.ProcessFunction(info, LineTokenConditionAttribute.QuoteSymbol(loader));
 TemplateDesignerConditionAttribute.ProcessFunction(info, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
 MethodEventArgsConditionAttribute.ProcessFunction(info, ComponentManagerConditionAttribute.ProcessFunction(site));
@@ -225,7 +225,7 @@ return handled;
 		private void ClearClient(TreeNodeSite site, RegistryLoader loader)
 {
 var store = new StoreStack();
-store.lastName = ClearClient(loader.Response, site);
+store.records = ClearClient(loader.Response, site);
 TemplateDesignerConditionAttribute.ProcessFunction(store, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
 TreeNodeServiceConditionAttribute.ProcessFunction(store, ComponentManagerConditionAttribute.ProcessFunction(site));
 store.Date = bwz(loader.Response);
@@ -260,7 +260,7 @@ if (StoreDictionaryConditionAttribute.ProcessFunction(site) != null)
 		private bool ClearClient(PartitionOptions partition, RegistryLoader loader, bool handled)
 {
 var disk = new DiskDictionary();
-disk.lastName = ClearClient(loader.Response, partition);
+disk.records = ClearClient(loader.Response, partition);
 PcitureStackConditionAttribute.ProcessFunction(disk, LineTokenConditionAttribute.QuoteSymbol(loader));
 TemplateDesignerConditionAttribute.ProcessFunction(disk, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
 disk.Date = bwz(loader.Response);
@@ -283,12 +283,12 @@ return handled;
 		private void bxa(PartitionOptions partition, RegistryLoader loader, bool flag)
 {
 var drive = new DriveScope();
-drive.bav = ClearClient(loader.Response, partition);
+drive.records = ClearClient(loader.Response, partition);
 TemplateDesignerConditionAttribute.ProcessFunction(drive, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
 drive.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(drive, this);
 PackageSite.ProcessFunction(drive, DeviceContext.ProcessFunction(partition));
-drive.lastName = flag;
+drive.forced = flag;
 if(bdp != null)
 {
 	ClearClient<DriveScope>(bdp, drive, ToolboxLoader.ProcessFunction(87136));
@@ -305,7 +305,7 @@ TemplateDesignerConditionAttribute.ProcessFunction(icon, ClearClient(loader.Resp
 icon.Date = bwz(loader.Response);
 EditorScopeConditionAttribute.ProcessFunction(icon, this);
 PackageSite.ProcessFunction(icon, DeviceContext.ProcessFunction(partition));
-icon.lastName = flag;
+icon.isPublishSuccess = flag;
 if(bdr != null)
 {
 	ClearClient<IconType>(bdr, icon, ToolboxLoader.ProcessFunction(87246));
@@ -322,7 +322,7 @@ if(StubInfoConditionAttribute.ProcessFunction(partition) != null)
 		private bool ClearClient(OptionsOptions options, RegistryLoader loader, bool handled)
 {
 var menu = new MenuLayout();
-menu.lastName = ClearClient(loader.Response, options);
+menu.channels = ClearClient(loader.Response, options);
 PcitureStackConditionAttribute.ProcessFunction(menu, LineTokenConditionAttribute.QuoteSymbol(loader));
 TemplateDesignerConditionAttribute.ProcessFunction(menu, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)options));
 LineAttributeConditionAttribute.ProcessFunction(menu, ConfigDesignerConditionAttribute.ProcessFunction(options));
@@ -342,7 +342,7 @@ return handled;
 		private void ClearClient(OptionsOptions options, RegistryLoader loader)
 {
 var image = new ImageScope();
-image.lastName = ClearClient(loader.Response, options);
+image.channels = ClearClient(loader.Response, options);
 TemplateDesignerConditionAttribute.ProcessFunction(image, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)options));
 IconSetConditionAttribute.ProcessFunction(image, ConfigDesignerConditionAttribute.ProcessFunction(options));
 image.Date = bwz(loader.Response);

@@ -49,7 +49,7 @@ namespace Jalrora.Core
         bool ClearClient(ConnectionSite source, RegistryLoader loader, bool allowed)
         {
             RegistryDesigner item = new RegistryDesigner();
-            item.lastName = ClearClient(loader.Response, source);
+            item.channels = ClearClient(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
@@ -82,12 +82,12 @@ namespace Jalrora.Core
         void PublishPartitionCollection(ConnectionSite source, RegistryLoader loader, bool flag)
         {
             PartitionCollection item = new PartitionCollection();
-            item.bay = ClearClient(loader.Response, source);
+            item.channels = ClearClient(loader.Response, source);
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            item.lastName = flag;
+            item.forced = flag;
             QueueLayout<PartitionCollection> sharedQueue = bdm;
             if (sharedQueue != null)
             {
@@ -114,7 +114,7 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            item.lastName = flag;
+            item.isSubscribeSuccess = flag;
             QueueLayout<ContextTree> sharedQueue = bdo;
             if (sharedQueue != null)
             {
@@ -139,9 +139,9 @@ namespace Jalrora.Core
             SolutionInfo item = new SolutionInfo();
             // The first three fields are all taken from the same loader value and source, so they
             // describe the same request.
-            item.lastName = ClearClient(loader.Response, source);
-            item.nameHeader = RegisterPath(loader.Response, source);
-            item.baq = bxc(loader.Response, source);
+            item.channel = ClearClient(loader.Response, source);
+            item.dataJson = RegisterPath(loader.Response, source);
+            item.dataBytes = bxc(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
@@ -172,9 +172,9 @@ namespace Jalrora.Core
         void ClearClient(DeviceDictionary source, RegistryLoader loader)
         {
             CommandManager item = new CommandManager();
-            item.lastName = ClearClient(loader.Response, source);
-            item.nameHeader = RegisterPath(loader.Response, source);
-            item.baw = bxc(loader.Response, source);
+            item.channel = ClearClient(loader.Response, source);
+            item.dataJson = RegisterPath(loader.Response, source);
+            item.dataBytes = bxc(loader.Response, source);
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
@@ -310,9 +310,9 @@ namespace Jalrora.Core
         bool ClearClient(AspectManager source, RegistryLoader loader, bool allowed)
         {
             ProcessProvider item = new ProcessProvider();
-            item.lastName = ClearClient(loader.Response, source);
-            item.nameHeader = RegisterPath(loader.Response, source);
-            item.bap = bxd(loader.Response, source);
+            item.channel = ClearClient(loader.Response, source);
+            item.dataJson = RegisterPath(loader.Response, source);
+            item.dataBytes = bxd(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
@@ -342,9 +342,9 @@ namespace Jalrora.Core
         void ClearClient(AspectManager source, RegistryLoader loader)
         {
             PartitionLayout item = new PartitionLayout();
-            item.lastName = ClearClient(loader.Response, source);
-            item.nameHeader = RegisterPath(loader.Response, source);
-            item.bau = bxd(loader.Response, source);
+            item.channel = ClearClient(loader.Response, source);
+            item.dataJson = RegisterPath(loader.Response, source);
+            item.dataBytes = bxd(loader.Response, source);
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
