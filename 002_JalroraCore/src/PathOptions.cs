@@ -267,6 +267,10 @@ namespace Jalrora.Core
 			this.sessionCollection = new object();
 			this.bcp = new Dictionary<string, List<NodeEditor>>();
 			BitmapStack[] destinationArray = ConfigInfoActionInfo.ProcessFunction(StreamCollection.ProcessFunction(35412));
+			// The supported connection types, in order of preference; the handshake picks the first
+			// one the server also offers.
+			destinationArray[0] = BitmapStack.WebSocket;
+			destinationArray[1] = BitmapStack.LongPolling;
 			this.bcs = destinationArray;
 			this.bct = (BitmapStack)StreamCollection.ProcessFunction(35416);
 			this.timerSet = new object();
