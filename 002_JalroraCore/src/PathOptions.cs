@@ -472,12 +472,14 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
-		/// Builds the request for one call: the message carries the extensions of the arguments,
-		/// the arguments travel with the request under bff for the reply handler.
+		/// Builds the request for one call: the message carries the extensions of the arguments
+		/// (already checked when they were set), and the arguments travel with the request under
+		/// bff for the reply handler.
 		/// </summary>
 		private NodeEditor CreateRequest(Message message, StubManager args, QueueLayout<RegistryLoader> callback)
 		{
-			message.ClearClient(args);
+			foreach (var name in args.ExtensionNames)
+				message.ClearClient(name, args.ClearClient(name), false);
 			var editor = new NodeEditor { Message = message, Callback = callback };
 			editor.ClearClient(bff, (object)args);
 			return editor;
