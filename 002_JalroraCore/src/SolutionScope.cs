@@ -1,6 +1,29 @@
 namespace Jalrora.Core
 {
-    internal class SolutionScope
+    /// <summary>
+    /// Message transfer over HTTP: each batch is POSTed as a JSON array through the HTTP transfer
+    /// from AssistantType, and the reply body is read as a JSON array of messages.
+    /// </summary>
+    internal class SolutionScope : ViewSerializer
     {
+        private readonly DeviceEventArgs sender = AssistantType.ProcessFunction();
+
+        protected override PcitureSet SendMessages(ToolboxCollection requestArgs)
+        {
+            return CreateResponse(requestArgs, sender.QuoteDockingPane(CreateRequest(requestArgs)));
+        }
+
+        protected override void SendMessagesAsync(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback)
+        {
+            sender.QuoteDockingPane(CreateRequest(requestArgs), response => callback(CreateResponse(requestArgs, response)));
+        }
+
+        /// <summary>
+        /// Aborts the HTTP requests still running.
+        /// </summary>
+        public override void HideForm()
+        {
+            sender.RemoveServer();
+        }
     }
 }
