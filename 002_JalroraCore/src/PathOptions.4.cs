@@ -186,7 +186,7 @@ namespace Jalrora.Core
                 }
             }
 
-            // The count of pending restores is kept in bcx, set before any request is sent, so the
+            // The count of pending restores is kept in pendingRequests, set before any request is sent, so the
             // completion handling can tell when every restore has finished.
             this.pendingRequests = AddinAttributeConditionAttribute.ProcessFunction(pending);
             List<VALMEBEX.WebSync.Extensible>.Enumerator enumerator = PaneConverterConditionAttribute.ProcessFunction(pending);
