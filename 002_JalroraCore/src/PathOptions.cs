@@ -362,8 +362,8 @@ namespace Jalrora.Core
 		public string Token { get; set; }
 
 		/// <summary>
-		/// This is the sum of two separate counts read one after the other, not under one lock.
-		/// Under concurrent changes the total may match neither count's state at a single moment.
+		/// The request timeout plus the server timeout: how long a connect request may take, since
+		/// the server holds it open for up to the server timeout before it replies.
 		/// </summary>
 		public int PendingCount
 		{
