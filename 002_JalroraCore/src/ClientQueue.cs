@@ -1,6 +1,30 @@
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    public class ClientQueue
+    /// <summary>
+    /// Notice that another client subscribed to a channel this client is subscribed to.
+    /// </summary>
+    [ComVisible(true)]
+    public class ClientQueue : MenuHelper
     {
+        private string channel;
+        private ClientFactory subscribedClient;
+
+        public ClientQueue(string channel, ClientFactory subscribedClient)
+        {
+            this.channel = channel;
+            this.subscribedClient = subscribedClient;
+        }
+
+        public string Channel
+        {
+            get { return channel; }
+        }
+
+        public ClientFactory SubscribedClient
+        {
+            get { return subscribedClient; }
+        }
     }
 }

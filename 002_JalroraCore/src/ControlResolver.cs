@@ -1,6 +1,45 @@
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    public class ControlResolver : VALMEBEX.WebSync.Extensible
+    /// <summary>
+    /// Arguments for joining a conference over a channel: the conference, the channel and the
+    /// callbacks raised for the join, for data received on the channel and for remote clients.
+    /// </summary>
+    [ComVisible(true)]
+    public class ControlResolver : StubManager
     {
+        public ControlResolver(string conferenceChannel, GroupEventArgs conference)
+        {
+            ConferenceChannel = conferenceChannel;
+            Conference = conference;
+        }
+
+        public string ConferenceChannel { get; set; }
+
+        public GroupEventArgs Conference { get; set; }
+
+        public QueueLayout<EditorService> OnSuccess { get; set; }
+
+        public QueueLayout<OutlineList> OnFailure { get; set; }
+
+        public QueueLayout<AssistantInvoker> OnComplete { get; set; }
+
+        public QueueLayout<TextFileType> OnReceive { get; set; }
+
+        /// <summary>
+        /// Asked before a link to a remote client is made or changed; false stops it.
+        /// </summary>
+        public SymbolAttribute OnRemoteClient { get; set; }
+
+        /// <summary>
+        /// When a user joins and a link to it already exists, the old link is closed first.
+        /// </summary>
+        public bool UnlinkExistingOnUserJoin { get; set; }
+
+        /// <summary>
+        /// A user leaving the channel closes the link to it.
+        /// </summary>
+        public bool UnlinkOnUserLeave { get; set; }
     }
 }

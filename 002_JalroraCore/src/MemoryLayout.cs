@@ -1,6 +1,29 @@
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    public class MemoryLayout : VALMEBEX.WebSync.Extensible
+    /// <summary>
+    /// Arguments for leaving a conference joined on a channel.
+    /// </summary>
+    [ComVisible(true)]
+    public class MemoryLayout : StubManager
     {
+        public MemoryLayout(string conferenceChannel)
+        {
+            ConferenceChannel = conferenceChannel;
+        }
+
+        public string ConferenceChannel { get; set; }
+
+        public QueueLayout<StoreManager> OnSuccess { get; set; }
+
+        public QueueLayout<ConfigInfo> OnFailure { get; set; }
+
+        public QueueLayout<LineCollection> OnComplete { get; set; }
+
+        /// <summary>
+        /// Closes every link of the conference once the leave succeeds.
+        /// </summary>
+        public bool UnlinkAllOnSuccess { get; set; }
     }
 }

@@ -1,6 +1,82 @@
+using System;
+
 namespace Jalrora.Core
 {
+    /// <summary>
+    /// State of one conference joined over the signalling client: the client, the conference,
+    /// the conference channel and the callbacks of the join and leave calls. The stack also owns a
+    /// peer id and, from it, a private channel on which the other peers send it offers, answers
+    /// and candidates.
+    /// </summary>
     internal class NetworkStack
     {
+        /// <summary>
+        /// Dynamic-property key under which the conference holds this stack.
+        /// </summary>
+        internal static readonly string HideForm = "fm.conference.stack";
+
+        /// <summary>
+        /// Tag of a message that carries an offer or answer table.
+        /// </summary>
+        internal static readonly string GenerateFile = "fm.conference.offeranswer";
+
+        /// <summary>
+        /// Tag of a message that carries a candidate.
+        /// </summary>
+        internal static readonly string RemoveServer = "fm.conference.candidate";
+
+        private readonly string peerId = Guid.NewGuid().ToString();
+
+        internal PathOptions Client;
+        internal GroupEventArgs Conference;
+        internal string Channel;
+        internal QueueLayout<EditorService> OnSuccess;
+        internal QueueLayout<OutlineList> OnFailure;
+        internal QueueLayout<AssistantInvoker> OnComplete;
+        internal QueueLayout<TextFileType> OnReceive;
+        internal SymbolAttribute OnRemoteClient;
+        internal bool UnlinkExistingOnUserJoin;
+        internal bool UnlinkOnUserLeave;
+        internal bool UnlinkAllOnLeave;
+        internal QueueLayout<StoreManager> OnLeaveSuccess;
+        internal QueueLayout<ConfigInfo> OnLeaveFailure;
+        internal QueueLayout<LineCollection> OnLeaveComplete;
+
+        /// <summary>
+        /// Id under which this client joins the conference channel.
+        /// </summary>
+        internal string PeerId
+        {
+            get { return peerId; }
+        }
+
+        /// <summary>
+        /// Private channel of this client: the conference channel followed by the peer id.
+        /// </summary>
+        internal string QuoteSymbol
+        {
+            get { return PeerChannel(peerId); }
+        }
+
+        private string PeerChannel(string e)
+        {
+            return Channel + "/" + e;
+        }
+
+        /// <summary>
+        /// Sends an offer or answer table to the peer with id e on that peer's private channel.
+        /// </summary>
+        internal void ProcessFunction(string e, AddinTable o)
+        {
+            Client.ClearClient(new AspectManager(PeerChannel(e), AddinTable.ProcessFunction(o), GenerateFile));
+        }
+
+        /// <summary>
+        /// Sends a candidate to the peer with id e on that peer's private channel.
+        /// </summary>
+        internal void ProcessFunction(string e, BuilderCollection o)
+        {
+            Client.ClearClient(new AspectManager(PeerChannel(e), BuilderCollection.ProcessFunction(o), RemoveServer));
+        }
     }
 }

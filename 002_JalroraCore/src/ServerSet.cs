@@ -1,6 +1,30 @@
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    public class ServerSet
+    /// <summary>
+    /// Notice that another client unsubscribed from a channel this client is subscribed to.
+    /// </summary>
+    [ComVisible(true)]
+    public class ServerSet : MenuHelper
     {
+        private string channel;
+        private ClientFactory unsubscribedClient;
+
+        public ServerSet(string channel, ClientFactory unsubscribedClient)
+        {
+            this.channel = channel;
+            this.unsubscribedClient = unsubscribedClient;
+        }
+
+        public string Channel
+        {
+            get { return channel; }
+        }
+
+        public ClientFactory UnsubscribedClient
+        {
+            get { return unsubscribedClient; }
+        }
     }
 }
