@@ -49,6 +49,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientProviderConditionAttribute {
+		internal static bool ProcessFunction(ClientLayout e)
+		{
+			return e.UnsubscribeSuccess;
+		}
 		 protected internal static readonly ClientProviderConditionAttribute lastName;
 	}
 	
@@ -67,6 +71,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
+		internal static void ProcessFunction(AspectManager e, QueueLayout<RegistryScope> o)
+		{
+			e.OnComplete = o;
+		}
 		 protected internal static readonly ClientResolverConditionAttribute lastName;
 	}
 	
@@ -85,6 +93,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSerializerConditionAttribute {
+		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e)
+		{
+			return e.Values;
+		}
 		 protected internal static readonly ClientSerializerConditionAttribute lastName;
 	}
 	
@@ -143,6 +155,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTreeConditionAttribute {
+		internal static QueueLayout<TextFileType> ProcessFunction(NetworkStack e)
+		{
+			return e.OnReceive;
+		}
 		 protected internal static readonly ClientTreeConditionAttribute lastName;
 	}
 	
@@ -167,6 +183,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandConditionAttribute {
+		internal static string ProcessFunction(MemoryLayout e)
+		{
+			return e.ConferenceChannel;
+		}
 		 protected internal static readonly CommandConditionAttribute lastName;
 	}
 	
@@ -250,6 +270,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandFactoryConditionAttribute {
+		internal static QueueLayout<LineCollection> ProcessFunction(NetworkStack e)
+		{
+			return e.OnLeaveComplete;
+		}
 		 protected internal static readonly CommandFactoryConditionAttribute lastName;
 	}
 	
@@ -268,6 +292,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
+		internal static void ProcessFunction(LineManager e, QueueLayout<ProcessType> o)
+		{
+			e.OnSuccess = o;
+		}
 		 protected internal static readonly CommandInfoConditionAttribute lastName;
 	}
 	
@@ -370,6 +398,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSiteConditionAttribute {
+		internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection.Enumerator e)
+		{
+			return e.Current;
+		}
 		 internal static readonly CommandSiteConditionAttribute lastName;
 	}
 	
@@ -474,6 +506,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentEventArgsConditionAttribute {
+		internal static System.Collections.Generic.Dictionary<string, object> ProcessFunction(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> e, int o)
+		{
+			return e[o];
+		}
 		 protected internal static readonly ComponentEventArgsConditionAttribute lastName;
 	}
 	
@@ -644,6 +680,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentStreamConditionAttribute {
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<AssemblyProvider> e, AssemblyProvider o)
+		{
+			e.SetResult(o);
+		}
 		 protected internal static readonly ComponentStreamConditionAttribute lastName;
 	}
 	
@@ -652,6 +692,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentTableConditionAttribute {
+		internal static System.Threading.Tasks.Task<BuilderSettings> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e)
+		{
+			return e.Task;
+		}
 		 protected internal static readonly ComponentTableConditionAttribute lastName;
 	}
 	
@@ -660,6 +704,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentTokenConditionAttribute {
+		internal static bool ProcessFunction(ImageScope e)
+		{
+			return e.IsResubscribe;
+		}
 		 protected internal static readonly ComponentTokenConditionAttribute lastName;
 	}
 	
@@ -861,6 +909,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionSetConditionAttribute {
+		internal static System.Threading.Tasks.TaskCompletionSource<DriveScope> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<DriveScope>();
+		}
 		 internal static readonly ConditionSetConditionAttribute lastName;
 	}
 	
@@ -877,6 +929,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionStackConditionAttribute {
+		internal static QueueLayout<OutlineList> ProcessFunction(NetworkStack e)
+		{
+			return e.OnFailure;
+		}
 		 protected internal static readonly ConditionStackConditionAttribute lastName;
 	}
 	
@@ -899,6 +955,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {
+		internal static void ProcessFunction(AspectManager e, QueueLayout<ProcessProvider> o)
+		{
+			e.OnFailure = o;
+		}
 		 protected internal static readonly ConditionTokenConditionAttribute lastName;
 	}
 	
@@ -1089,6 +1149,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigServiceConditionAttribute {
+		internal static QueueLayout<StoreManager> ProcessFunction(NetworkStack e)
+		{
+			return e.OnLeaveSuccess;
+		}
 		 protected internal static readonly ConfigServiceConditionAttribute lastName;
 	}
 	
@@ -1200,6 +1264,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionConditionAttribute {
+		internal static int? ProcessFunction(StubManager e)
+		{
+			return e.RequestTimeout;
+		}
 		 protected internal static readonly ConnectionConditionAttribute lastName;
 	}
 	

@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionDictionaryConditionAttribute
 	{
+		internal static void ProcessFunction(NetworkStack e, QueueLayout<ConfigInfo> o)
+		{
+			e.OnLeaveFailure = o;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

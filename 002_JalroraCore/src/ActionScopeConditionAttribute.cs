@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionScopeConditionAttribute
 	{
+		internal static PartitionOptions ProcessFunction(ref System.Collections.Generic.List<PartitionOptions>.Enumerator e)
+		{
+			return e.Current;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

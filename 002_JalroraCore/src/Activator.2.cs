@@ -108,6 +108,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorLoaderConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<AssemblyProvider> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<AssemblyProvider>();
+        }
         internal static readonly ActivatorLoaderConditionAttribute lastName;
     }
 
@@ -118,6 +122,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorOptionsConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, string o)
+        {
+            e.UserNickname = o;
+        }
         protected internal static readonly ActivatorOptionsConditionAttribute lastName;
     }
 
@@ -147,6 +155,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorScopeConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Record ProcessFunction(string e)
+        {
+            return new VALMEBEX.WebSync.Record(e);
+        }
         internal static readonly ActivatorScopeConditionAttribute lastName;
     }
 
@@ -197,6 +209,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorStackConditionAttribute
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> e)
+        {
+            return e.Count;
+        }
         protected internal static readonly ActivatorStackConditionAttribute lastName;
     }
 

@@ -3,6 +3,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActivatorContextConditionAttribute
 	{
+		internal static GroupEventArgs ProcessFunction(ControlResolver e)
+		{
+			return e.Conference;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

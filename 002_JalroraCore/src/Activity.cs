@@ -22,6 +22,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityCollectionConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e, BuilderSettings o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly ActivityCollectionConditionAttribute lastName;
     }
 
@@ -221,6 +225,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityScope
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.List<string>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
         internal static readonly ActivityScope lastName;
     }
 
@@ -266,6 +274,13 @@ namespace Jalrora.Core
 
     internal sealed class ActivitySiteConditionAttribute
     {
+        /// <summary>
+        /// The exception that a failure carries.
+        /// </summary>
+        internal static System.Exception ProcessFunction(VectorList e)
+        {
+            return e.Exception;
+        }
         protected internal static readonly ActivitySiteConditionAttribute lastName;
         internal static readonly ActivitySiteConditionAttribute nameHeader;
     }

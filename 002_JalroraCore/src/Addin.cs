@@ -98,6 +98,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinFactoryConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<PartitionOptions> e, PartitionOptions o)
+        {
+            e.Add(o);
+        }
         protected internal static readonly AddinFactoryConditionAttribute lastName;
     }
 

@@ -242,6 +242,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectSetConditionAttribute
     {
+        internal static QueueLayout<ConfigInfo> ProcessFunction(NetworkStack e)
+        {
+            return e.OnLeaveFailure;
+        }
         protected internal static readonly AspectSetConditionAttribute lastName;
     }
 
@@ -267,6 +271,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectStackConditionAttribute
     {
+        internal static QueueLayout<DialogEditor> ProcessFunction(AssistantSet e)
+        {
+            return e.OnFailure;
+        }
         protected internal static readonly AspectStackConditionAttribute lastName;
     }
 
@@ -312,6 +320,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectTypeConditionAttribute
     {
+        internal static QueueLayout<AddinHelper> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserClientJoin;
+        }
         protected internal static readonly AspectTypeConditionAttribute lastName;
     }
 }

@@ -143,6 +143,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyManagerConditionAttribute
     {
+        internal static bool ProcessFunction(ControlResolver e)
+        {
+            return e.UnlinkOnUserLeave;
+        }
         protected internal static readonly AssemblyManagerConditionAttribute lastName;
     }
 
@@ -234,6 +238,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblySettingsConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<StubType> e, StubType o)
+        {
+            e(o);
+        }
         protected internal static readonly AssemblySettingsConditionAttribute lastName;
     }
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyTokenConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<AddinHelper> e, AddinHelper o)
+        {
+            e(o);
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantOptionsConditionAttribute
     {
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection.Enumerator e)
+        {
+            return e.Current;
+        }
     }
 }

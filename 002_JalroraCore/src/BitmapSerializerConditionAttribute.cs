@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapSerializerConditionAttribute
     {
+        internal static void ProcessFunction(DeviceDictionary e, QueueLayout<ActivatorDictionary> o)
+        {
+            e.OnComplete = o;
+        }
     }
 }

@@ -66,6 +66,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionHelperConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<PluginDictionary> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<PluginDictionary>();
+        }
         static internal readonly ConnectionHelperConditionAttribute lastName;
     }
 
@@ -168,6 +172,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionServiceConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<OutlineList> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ConnectionServiceConditionAttribute lastName;
     }
 
@@ -178,6 +186,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o)
+        {
+            return e[o];
+        }
         protected static internal readonly ConnectionSetConditionAttribute lastName;
     }
 
@@ -436,6 +448,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextManagerConditionAttribute
     {
+        internal static QueueLayout<ServerConverter> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserLeave;
+        }
         protected static internal readonly ContextManagerConditionAttribute lastName;
     }
 
@@ -504,6 +520,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextServiceConditionAttribute
     {
+        internal static QueueLayout<AssistantInvoker> ProcessFunction(ControlResolver e)
+        {
+            return e.OnComplete;
+        }
         protected static internal readonly ContextServiceConditionAttribute lastName;
     }
 
@@ -550,6 +570,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextStreamConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, QueueLayout<TemplateSettings> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ContextStreamConditionAttribute lastName;
     }
 
@@ -560,6 +584,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTableConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<EditorService> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ContextTableConditionAttribute lastName;
     }
 
@@ -659,6 +687,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlFactoryConditionAttribute
     {
+        internal static bool ProcessFunction(ControlResolver e)
+        {
+            return e.UnlinkExistingOnUserJoin;
+        }
         protected static internal readonly ControlFactoryConditionAttribute lastName;
     }
 
@@ -732,6 +764,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<VALMEBEX.WebSync.Message>> e, string o, System.Collections.Generic.List<VALMEBEX.WebSync.Message> p)
+        {
+            e[o] = p;
+        }
         protected static internal readonly ControlOptionsConditionAttribute lastName;
     }
 
@@ -753,6 +789,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlQueueConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected static internal readonly ControlQueueConditionAttribute lastName;
     }
 
@@ -778,6 +818,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlSerializerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ProcessType> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected static internal readonly ControlSerializerConditionAttribute lastName;
     }
 
@@ -843,6 +887,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlTable
     {
+        internal static System.Collections.Generic.Dictionary<string, object>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, object>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected static internal readonly ControlTable lastName;
     }
 
@@ -943,6 +991,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseDesignerConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, QueueLayout<OptionsTree> o)
+        {
+            e.OnReceive = o;
+        }
         protected static internal readonly DatabaseDesignerConditionAttribute lastName;
     }
 
@@ -1004,6 +1056,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseInfoConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<FileInfo> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly DatabaseInfoConditionAttribute lastName;
     }
 
@@ -1019,6 +1075,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseLayoutConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.DateTime? e)
+        {
+            return e.HasValue;
+        }
         static internal readonly DatabaseLayoutConditionAttribute lastName;
     }
 
@@ -1257,6 +1317,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentEditorConditionAttribute
     {
+        internal static bool ProcessFunction(NetworkStack e)
+        {
+            return e.UnlinkAllOnLeave;
+        }
         protected static internal readonly DeploymentEditorConditionAttribute lastName;
     }
 

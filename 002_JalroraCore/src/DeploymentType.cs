@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The deployment type condition attribute.</summary>
     internal sealed class DeploymentTypeConditionAttribute
     {
+        internal static bool ProcessFunction(NetworkStack e)
+        {
+            return e.UnlinkOnUserLeave;
+        }
         /// <summary>
         /// Readonly static. Any value must come from this class's own static initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The device attribute condition attribute.</summary>
     internal sealed class DeviceAttributeConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<AssistantInvoker> o)
+        {
+            e.OnComplete = o;
+        }
         /// <summary>
         /// Readonly static, so only static initialization of this class sets it.
         /// </summary>

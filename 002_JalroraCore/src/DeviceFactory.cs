@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The device factory condition attribute.</summary>
     internal sealed class DeviceFactoryConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, QueueLayout<ServerConverter> o)
+        {
+            e.OnUserLeave = o;
+        }
         /// <summary>
         /// Readonly static, so it cannot change after type initialization.
         /// </summary>

@@ -16,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The device set condition attribute.</summary>
     internal sealed class DeviceSetConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> e, System.Collections.Generic.Dictionary<string, object> o)
+        {
+            e.Add(o);
+        }
         /// <summary>
         /// Readonly static, so it can be set only during this class's initialization.
         /// </summary>

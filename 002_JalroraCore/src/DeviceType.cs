@@ -16,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The device type condition attribute.</summary>
     internal sealed class DeviceTypeConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, bool o)
+        {
+            e.UnlinkExistingOnUserJoin = o;
+        }
         /// <summary>
         /// Readonly static, so only static initialization of this class sets it.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog list condition attribute.</summary>
     internal sealed class DialogListConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e, QueueLayout<EditorFactory> o)
+        {
+            e.Add(o);
+        }
         /// <summary>
         /// Readonly static, so it can be set only during static initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog provider condition attribute.</summary>
     internal sealed class DialogProviderConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ImageScope> e, ImageScope o)
+        {
+            e.SetResult(o);
+        }
         /// <summary>
         /// Readonly static, so only static initialization of this class sets it.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog queue condition attribute.</summary>
     internal sealed class DialogQueueConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection.Enumerator e)
+        {
+            return e.MoveNext();
+        }
         /// <summary>
         /// Readonly, so it can be set only during static initialization.
         /// </summary>

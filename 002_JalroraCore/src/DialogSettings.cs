@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog settings condition attribute.</summary>
     internal sealed class DialogSettingsConditionAttribute
     {
+        internal static void ProcessFunction(VectorDesigner e, QueueLayout<StubType> o)
+        {
+            e.OnComplete = o;
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog site condition attribute.</summary>
     internal sealed class DialogSiteConditionAttribute
     {
+        internal static QueueLayout<AssistantInvoker> ProcessFunction(NetworkStack e)
+        {
+            return e.OnComplete;
+        }
         /// <summary>
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The directory options condition attribute.</summary>
     internal sealed class DirectoryOptionsConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<TextFileType> e, TextFileType o)
+        {
+            e(o);
+        }
         /// <summary>
         /// Readonly, so only this class's initialization can set it.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The directory site condition attribute.</summary>
     internal sealed class DirectorySiteConditionAttribute
     {
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator e)
+        {
+            return e.Current;
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The disk helper condition attribute.</summary>
     internal sealed class DiskHelperConditionAttribute
     {
+        internal static System.Threading.Tasks.Task<ImageScope> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ImageScope> e)
+        {
+            return e.Task;
+        }
         /// <summary>
         /// Readonly, so only this class's static initialization sets it.
         /// </summary>

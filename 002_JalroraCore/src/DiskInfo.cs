@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The disk information condition attribute.</summary>
     internal sealed class DiskInfoConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<XmlFileContext> e, XmlFileContext o)
+        {
+            e.Add(o);
+        }
         /// <summary>
         /// Readonly static, so it can be set only during static initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The disk manager condition attribute.</summary>
     internal sealed class DiskManagerConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<VALMEBEX.WebSync.Message>> e, string o, ref System.Collections.Generic.List<VALMEBEX.WebSync.Message> p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         /// <summary>
         /// Readonly, so it can be set only during static initialization.
         /// </summary>

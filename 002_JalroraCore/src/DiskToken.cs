@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The disk token condition attribute.</summary>
     internal sealed class DiskTokenConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<MemoryConverter> e, MemoryConverter o)
+        {
+            e(o);
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>

@@ -73,6 +73,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>();
+        }
         internal static readonly DockingPaneSetConditionAttribute lastName;
     }
     internal sealed class DockingPaneSerializerConditionAttribute
@@ -85,6 +89,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneResolverConditionAttribute
     {
+        internal static string ProcessFunction(AssistantSet e)
+        {
+            return e.UserId;
+        }
         protected internal static readonly DockingPaneResolverConditionAttribute lastName;
     }
     internal sealed class DockingPaneProvider

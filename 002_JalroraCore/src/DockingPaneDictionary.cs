@@ -13,6 +13,10 @@ namespace Jalrora.Core
     /// <summary>The docking pane dictionary condition attribute.</summary>
     internal sealed class DockingPaneDictionaryConditionAttribute
     {
+        internal static SymbolAttribute ProcessFunction(ControlResolver e)
+        {
+            return e.OnRemoteClient;
+        }
         /// <summary>
         /// Readonly static, so it can be set only during this class's initialization.
         /// </summary>

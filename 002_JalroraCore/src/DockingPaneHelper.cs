@@ -4,6 +4,13 @@ namespace Jalrora.Core
     internal sealed class DockingPaneHelper
     {
         /// <summary>
+        /// Marks the object as changed (or not), so its cached text is rebuilt on the next write.
+        /// </summary>
+        internal static void ProcessFunction(VALMEBEX.Serializable e, bool o)
+        {
+            e.IsDirty = o;
+        }
+        /// <summary>
         /// Shared helper instance. Readonly, so it stays fixed once the type is initialized.
         /// </summary>
         internal static readonly DockingPaneHelper lastName;

@@ -31,6 +31,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainOptionsConditionAttribute
     {
+        internal static System.Threading.Tasks.Task<AssemblyProvider> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<AssemblyProvider> e)
+        {
+            return e.Task;
+        }
         protected internal static readonly DomainOptionsConditionAttribute lastName;
     }
     internal sealed class DomainList

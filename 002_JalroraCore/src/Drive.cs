@@ -112,6 +112,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveConverter
     {
+        internal static string[] ProcessFunction(System.Collections.Generic.List<string> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly DriveConverter lastName;
     }
     internal sealed class DriveResolverConditionAttribute
@@ -121,6 +125,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveFactoryConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e, PartitionCollection o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly DriveFactoryConditionAttribute lastName;
     }
     internal sealed class DriveFactory
@@ -197,6 +205,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PluginDictionary> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected internal static readonly DriveOptionsConditionAttribute lastName;
     }
     internal sealed class DriveStreamActionInfo

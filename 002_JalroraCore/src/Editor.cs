@@ -66,6 +66,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorTableConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<OutlineList> e, OutlineList o)
+        {
+            e(o);
+        }
         protected internal static readonly EditorTableConditionAttribute lastName;
     }
     internal sealed class EditorEditorConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorStackConditionAttribute
     {
+        internal static PartitionCollection ProcessFunction(ClientLayout e)
+        {
+            return e.UnsubscribeSuccessArgs;
+        }
     }
 }

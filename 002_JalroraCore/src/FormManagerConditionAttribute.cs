@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormManagerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<CommandManager> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionDesignerConditionAttribute
     {
+        internal static bool ProcessFunction(TextFileResolver e)
+        {
+            return e.BindSuccess;
+        }
     }
 }

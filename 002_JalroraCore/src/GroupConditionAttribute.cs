@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, PathOptions o)
+        {
+            e.Client = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupHelperConditionAttribute
     {
+        internal static QueueLayout<StubType> ProcessFunction(VectorDesigner e)
+        {
+            return e.OnComplete;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class IconDictionaryConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, bool o)
+        {
+            e.UnlinkAllOnLeave = o;
+        }
     }
 }

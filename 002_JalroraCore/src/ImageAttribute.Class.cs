@@ -6,6 +6,10 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ImageDictionaryConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>>();
+        }
         /// <summary>
         /// Readonly and never given a value here, so this stays null. A static readonly field can
         /// be set only by a field initializer or a static constructor of this class, so a value
@@ -31,6 +35,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageEventArgsConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<GroupProvider> e, GroupProvider o)
+        {
+            e(o);
+        }
         protected internal static readonly ImageEventArgsConditionAttribute lastName;
     }
     internal sealed class ImageFactory
@@ -225,6 +233,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageTableConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> e, string o, QueueLayout<EditorFactory> p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly ImageTableConditionAttribute lastName;
     }
     internal sealed class ImageToken

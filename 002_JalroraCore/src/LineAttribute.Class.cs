@@ -150,6 +150,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineResolverConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>>> e, string o, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>> p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         protected internal static readonly LineResolverConditionAttribute lastName;
     }
     internal sealed class LineScope
@@ -158,6 +162,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineScopeConditionAttribute
     {
+        internal static void ProcessFunction(DeploymentContext e, QueueLayout<MemoryHelper> o)
+        {
+            e.OnComplete = o;
+        }
         protected internal static readonly LineScopeConditionAttribute lastName;
     }
     internal sealed class LineSerializer
@@ -214,6 +222,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineStreamConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e, string o, XmlFileContext p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly LineStreamConditionAttribute lastName;
     }
     internal sealed class LineTableActionInfo

@@ -272,6 +272,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryTreeConditionAttribute
     {
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ActionInvoker> o)
+        {
+            e.OnComplete = o;
+        }
         protected internal static readonly MemoryTreeConditionAttribute lastName;
     }
     internal sealed class MemoryTypeConditionAttribute

@@ -6,6 +6,10 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class Menu
     {
+        internal static System.Collections.Generic.Dictionary<string, object> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, object>();
+        }
         internal static readonly Menu lastName;
     }
     internal sealed class MenuAttribute
@@ -49,6 +53,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuDesignerConditionAttribute
     {
+        internal static System.Threading.Tasks.Task<PartitionLayout> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionLayout> e)
+        {
+            return e.Task;
+        }
         protected internal static readonly MenuDesignerConditionAttribute lastName;
     }
     internal sealed class MenuDictionary
@@ -57,6 +65,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuDictionaryConditionAttribute
     {
+        internal static DeploymentContext ProcessFunction(NetworkLayout e)
+        {
+            return e.ConnectArgs;
+        }
         protected internal static readonly MenuDictionaryConditionAttribute lastName;
     }
     internal sealed class MenuEditor
@@ -65,6 +77,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuEditorConditionAttribute
     {
+        internal static System.Collections.Generic.List<PartitionOptions>.Enumerator ProcessFunction(System.Collections.Generic.List<PartitionOptions> e)
+        {
+            return e.GetEnumerator();
+        }
         protected internal static readonly MenuEditorConditionAttribute lastName;
     }
     internal sealed class MenuEventArgs
@@ -161,6 +177,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemEditorConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<TextFileType> o)
+        {
+            e.OnReceive = o;
+        }
         protected internal static readonly MenuItemEditorConditionAttribute lastName;
     }
     internal sealed class MenuItemEventArgs
@@ -169,6 +189,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemEventArgsConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<TemplateSettings> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<TemplateSettings>();
+        }
         internal static readonly MenuItemEventArgsConditionAttribute lastName;
     }
     internal sealed class MenuItemFactory
@@ -219,6 +243,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemListConditionAttribute
     {
+        internal static bool? ProcessFunction(StubManager e)
+        {
+            return e.Synchronous;
+        }
         protected internal static readonly MenuItemListConditionAttribute lastName;
     }
     internal sealed class MenuItemLoader
@@ -240,6 +268,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemManagerConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected internal static readonly MenuItemManagerConditionAttribute lastName;
     }
     internal sealed class MenuItemOptions
@@ -334,6 +366,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemStackConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly MenuItemStackConditionAttribute lastName;
     }
     internal sealed class MenuItemStream
@@ -358,6 +394,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemTreeConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<CommandManager> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<CommandManager>();
+        }
         internal static readonly MenuItemTreeConditionAttribute lastName;
     }
     /// <summary>

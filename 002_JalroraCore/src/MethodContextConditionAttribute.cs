@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodContextConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.List<PartitionOptions>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 }

@@ -64,6 +64,24 @@ namespace Jalrora.Core
         }
 
         /// <summary>
+        /// Raised when another client subscribes to one of the channels.
+        /// </summary>
+        public QueueLayout<ClientQueue> OnClientSubscribe
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Raised when another client unsubscribes from one of the channels.
+        /// </summary>
+        public QueueLayout<ServerSet> OnClientUnsubscribe
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
         /// Reading EventName after setting several names returns whatever Extensible.ClearClient
         /// picks from the array.
         /// </summary>

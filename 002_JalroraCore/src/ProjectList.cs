@@ -2,5 +2,14 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectList
     {
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ClientQueue> o)
+        {
+            e.OnClientSubscribe = o;
+        }
+
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ServerSet> o)
+        {
+            e.OnClientUnsubscribe = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectProviderConditionAttribute
     {
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> e)
+        {
+            return e.Count;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceHelperConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 }

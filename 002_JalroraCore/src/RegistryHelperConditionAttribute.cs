@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryHelperConditionAttribute
     {
+        internal static RegistryDesigner ProcessFunction(ClientLayout e)
+        {
+            return e.UnsubscribeFailureArgs;
+        }
     }
 }

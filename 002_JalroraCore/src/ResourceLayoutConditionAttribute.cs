@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceLayoutConditionAttribute
     {
+        internal static void ProcessFunction(DeviceDictionary e, QueueLayout<SolutionInfo> o)
+        {
+            e.OnFailure = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSettingsConditionAttribute
     {
+        internal static System.Collections.Generic.List<QueueLayout<EditorFactory>> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<QueueLayout<EditorFactory>>();
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerTableConditionAttribute
     {
+        internal static System.Collections.Generic.List<PartitionOptions> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<PartitionOptions>();
+        }
     }
 }

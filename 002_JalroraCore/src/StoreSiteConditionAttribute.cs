@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StoreSiteConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
     }
 }

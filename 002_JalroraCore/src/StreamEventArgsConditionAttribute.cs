@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamEventArgsConditionAttribute
     {
+        internal static QueueLayout<OptionsTree> ProcessFunction(AssistantSet e)
+        {
+            return e.OnReceive;
+        }
     }
 }

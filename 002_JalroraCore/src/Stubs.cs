@@ -109,6 +109,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubSerializerConditionAttribute
 	{
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o, VALMEBEX.WebSync.Record p)
+		{
+			e[o] = p;
+		}
 		protected internal static readonly StubSerializerConditionAttribute lastName;
 	}
 
@@ -153,6 +157,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubSettingsConditionAttribute
 	{
+		internal static QueueLayout<TemplateSettings> ProcessFunction(AssistantSet e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly StubSettingsConditionAttribute lastName;
 	}
 
@@ -173,6 +181,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubStackConditionAttribute
 	{
+		internal static QueueLayout<EditorService> ProcessFunction(NetworkStack e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly StubStackConditionAttribute lastName;
 	}
 
@@ -255,6 +267,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolConditionAttribute
 	{
+		internal static string ProcessFunction(AssistantSet e)
+		{
+			return e.UserNickname;
+		}
 		protected internal static readonly SymbolConditionAttribute lastName;
 	}
 
@@ -265,6 +281,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolContextConditionAttribute
 	{
+		internal static void ProcessFunction(StubManager e, int? o)
+		{
+			e.RequestTimeout = o;
+		}
 		protected internal static readonly SymbolContextConditionAttribute lastName;
 	}
 
@@ -325,6 +345,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelperConditionAttribute
 	{
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>> e, string o, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> p)
+		{
+			e[o] = p;
+		}
 		protected internal static readonly SymbolHelperConditionAttribute lastName;
 	}
 
@@ -371,6 +395,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolListConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<StoreStack> e, System.Exception o)
+		{
+			e.SetException(o);
+		}
 		protected internal static readonly SymbolListConditionAttribute lastName;
 	}
 
@@ -440,11 +468,19 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSerializerConditionAttribute
 	{
+		internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator e)
+		{
+			return e.MoveNext();
+		}
 		internal static readonly SymbolSerializerConditionAttribute lastName;
 	}
 
 	internal sealed class SymbolService
 	{
+		internal static string ProcessFunction(ref System.Collections.Generic.List<string>.Enumerator e)
+		{
+			return e.Current;
+		}
 		internal static readonly SymbolService lastName;
 	}
 
@@ -474,6 +510,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSettingsConditionAttribute
 	{
+		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection e)
+		{
+			return e.GetEnumerator();
+		}
 		protected internal static readonly SymbolSettingsConditionAttribute lastName;
 	}
 
@@ -636,6 +676,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateEventArgsConditionAttribute
 	{
+		internal static bool ProcessFunction(NetworkLayout e)
+		{
+			return e.ReceivedMessages;
+		}
 		protected internal static readonly TemplateEventArgsConditionAttribute lastName;
 	}
 
@@ -735,6 +779,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateQueueConditionAttribute
 	{
+		internal static QueueLayout<StoreManager> ProcessFunction(MemoryLayout e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly TemplateQueueConditionAttribute lastName;
 	}
 
@@ -780,11 +828,19 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSerializerConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<ImageScope> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<ImageScope>();
+		}
 		internal static readonly TemplateSerializerConditionAttribute lastName;
 	}
 
 	internal sealed class TemplateService
 	{
+		internal static VALMEBEX.WebSync.Record ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o)
+		{
+			return e[o];
+		}
 		protected internal static readonly TemplateService lastName;
 	}
 
@@ -802,6 +858,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSetConditionAttribute
 	{
+		internal static void ProcessFunction(AssistantSet e, QueueLayout<DialogEditor> o)
+		{
+			e.OnFailure = o;
+		}
 		protected internal static readonly TemplateSetConditionAttribute lastName;
 	}
 
@@ -823,6 +883,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSiteConditionAttribute
 	{
+		internal static void ProcessFunction(LineManager e, QueueLayout<DockingPaneLoader> o)
+		{
+			e.OnFailure = o;
+		}
 		protected internal static readonly TemplateSiteConditionAttribute lastName;
 	}
 
@@ -860,6 +924,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTokenConditionAttribute
 	{
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 		protected internal static readonly TemplateTokenConditionAttribute lastName;
 	}
 
@@ -898,6 +966,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileAttributeConditionAttribute
 	{
+		internal static QueueLayout<LineCollection> ProcessFunction(MemoryLayout e)
+		{
+			return e.OnComplete;
+		}
 		protected internal static readonly TextFileAttributeConditionAttribute lastName;
 	}
 
@@ -908,6 +980,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileConditionAttribute
 	{
+		internal static void ProcessFunction(ClientFactory e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
+		{
+			e.BoundRecords = o;
+		}
 		protected internal static readonly TextFileConditionAttribute lastName;
 
 		internal static readonly TextFileConditionAttribute nameHeader;
@@ -950,6 +1026,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileDictionaryConditionAttribute
 	{
+		internal static System.Threading.Tasks.Task<PartitionCollection> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e)
+		{
+			return e.Task;
+		}
 		protected internal static readonly TextFileDictionaryConditionAttribute lastName;
 	}
 
@@ -1004,6 +1084,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInfoConditionAttribute
 	{
+		internal static void ProcessFunction(LineManager e, QueueLayout<EditorTree> o)
+		{
+			e.OnComplete = o;
+		}
 		protected internal static readonly TextFileInfoConditionAttribute lastName;
 	}
 
@@ -1014,6 +1098,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInvokerConditionAttribute
 	{
+		internal static void ProcessFunction(NetworkStack e, bool o)
+		{
+			e.UnlinkOnUserLeave = o;
+		}
 		protected internal static readonly TextFileInvokerConditionAttribute lastName;
 	}
 
@@ -1038,6 +1126,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileLoaderConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<DriveScope> e, System.Exception o)
+		{
+			e.SetException(o);
+		}
 		protected internal static readonly TextFileLoaderConditionAttribute lastName;
 	}
 
@@ -1187,6 +1279,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileStreamConditionAttribute
 	{
+		internal static int ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e)
+		{
+			return e.Count;
+		}
 		protected internal static readonly TextFileStreamConditionAttribute lastName;
 	}
 
@@ -1247,6 +1343,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarAttributeConditionAttribute
 	{
+		internal static void ProcessFunction(QueueLayout<DialogEditor> e, DialogEditor o)
+		{
+			e(o);
+		}
 		protected internal static readonly ToolbarAttributeConditionAttribute lastName;
 	}
 
@@ -1368,6 +1468,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarLayoutConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<BuilderSettings> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<BuilderSettings>();
+		}
 		internal static readonly ToolbarLayoutConditionAttribute lastName;
 	}
 
@@ -1481,6 +1585,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarScopeConditionAttribute
 	{
+		internal static void ProcessFunction(QueueLayout<EditorService> e, EditorService o)
+		{
+			e(o);
+		}
 		protected internal static readonly ToolbarScopeConditionAttribute lastName;
 	}
 
@@ -1496,6 +1604,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarService
 	{
+		internal static System.Collections.Generic.List<string>.Enumerator ProcessFunction(System.Collections.Generic.List<string> e)
+		{
+			return e.GetEnumerator();
+		}
 		protected internal static readonly ToolbarService lastName;
 	}
 
@@ -1516,6 +1628,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarSettingsConditionAttribute
 	{
+		internal static QueueLayout<GroupProvider> ProcessFunction(VectorDesigner e)
+		{
+			return e.OnFailure;
+		}
 		protected internal static readonly ToolbarSettingsConditionAttribute lastName;
 	}
 

@@ -2,5 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class WindowProviderConditionAttribute
     {
+        /// <summary>
+        /// The client the stack was joined on.
+        /// </summary>
+        internal static PathOptions QuoteSymbol(NetworkStack e)
+        {
+            return e.Client;
+        }
     }
 }

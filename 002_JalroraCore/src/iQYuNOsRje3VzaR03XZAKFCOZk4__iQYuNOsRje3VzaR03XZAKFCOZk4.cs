@@ -34,6 +34,10 @@ namespace Jalrora.Core
     
     internal sealed class OutlineServiceConditionAttribute
     {
+        internal static void ProcessFunction(BookmarkStack e, QueueLayout<PluginDictionary> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly OutlineServiceConditionAttribute lastName;
     }
@@ -275,6 +279,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgsConditionAttribute
     {
+        internal static QueueLayout<ActionProvider> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserJoin;
+        }
         
         protected internal static readonly PackageEventArgsConditionAttribute lastName;
     }
@@ -391,6 +399,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageLoaderConditionAttribute
     {
+        internal static QueueLayout<ConfigInfo> ProcessFunction(MemoryLayout e)
+        {
+            return e.OnFailure;
+        }
         
         protected internal static readonly PackageLoaderConditionAttribute lastName;
     }
@@ -427,6 +439,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageProviderConditionAttribute
     {
+        internal static QueueLayout<TextFileType> ProcessFunction(ControlResolver e)
+        {
+            return e.OnReceive;
+        }
         
         protected internal static readonly PackageProviderConditionAttribute lastName;
     }
@@ -480,6 +496,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageServiceConditionAttribute
     {
+        internal static void ProcessFunction(AspectManager e, QueueLayout<PartitionLayout> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PackageServiceConditionAttribute lastName;
     }
@@ -550,6 +570,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageStreamConditionAttribute
     {
+        internal static SymbolAttribute ProcessFunction(NetworkStack e)
+        {
+            return e.OnRemoteClient;
+        }
         
         protected internal static readonly PackageStreamConditionAttribute lastName;
     }
@@ -614,6 +638,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageTypeConditionAttribute
     {
+        internal static QueueLayout<StreamAttribute> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserClientLeave;
+        }
         
         protected internal static readonly PackageTypeConditionAttribute lastName;
     }
@@ -646,6 +674,10 @@ namespace Jalrora.Core
     
     internal sealed class PageCollectionConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<ProcessType> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<ProcessType>();
+        }
         
         internal static readonly PageCollectionConditionAttribute lastName;
     }
@@ -814,6 +846,10 @@ namespace Jalrora.Core
     
     internal sealed class PageLoaderConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<ProjectFactory> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly PageLoaderConditionAttribute lastName;
     }
@@ -826,6 +862,10 @@ namespace Jalrora.Core
     
     internal sealed class PageManagerConditionAttribute
     {
+        internal static bool ProcessFunction(SymbolAttribute e, EditorEventArgs o)
+        {
+            return e(o);
+        }
         
         protected internal static readonly PageManagerConditionAttribute lastName;
     }
@@ -911,6 +951,10 @@ namespace Jalrora.Core
     
     internal sealed class PageServiceConditionAttribute
     {
+        internal static bool ProcessFunction(ref WindowLoader? e)
+        {
+            return e.HasValue;
+        }
         
         internal static readonly PageServiceConditionAttribute lastName;
     }
@@ -993,6 +1037,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTableConditionAttribute
     {
+        internal static BitmapStack ProcessFunction(ref BitmapStack? e)
+        {
+            return e.Value;
+        }
         
         internal static readonly PageTableConditionAttribute lastName;
     }
@@ -1067,6 +1115,13 @@ namespace Jalrora.Core
     
     internal sealed class PaneConditionAttribute
     {
+        /// <summary>
+        /// The client that raised the arguments.
+        /// </summary>
+        internal static PathOptions ProcessFunction(ConnectionStream e)
+        {
+            return e.Client;
+        }
         
         protected internal static readonly PaneConditionAttribute lastName;
         
@@ -1081,6 +1136,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneContextConditionAttribute
     {
+        internal static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>>();
+        }
         
         internal static readonly PaneContextConditionAttribute lastName;
     }
@@ -1146,6 +1205,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneFactoryConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         
         protected internal static readonly PaneFactoryConditionAttribute lastName;
     }
@@ -1247,6 +1310,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         
         protected internal static readonly PaneOptionsConditionAttribute lastName;
     }
@@ -1390,6 +1457,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneTreeConditionAttribute
     {
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ImageScope> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PaneTreeConditionAttribute lastName;
     }
@@ -1684,6 +1755,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSettingsConditionAttribute
     {
+        internal static void ProcessFunction(VectorDesigner e, QueueLayout<AssemblyProvider> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PartitionSettingsConditionAttribute lastName;
     }
@@ -1710,6 +1785,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionStreamConditionAttribute
     {
+        internal static FileInfo ProcessFunction(TextFileResolver e)
+        {
+            return e.BindFailureArgs;
+        }
         
         protected internal static readonly PartitionStreamConditionAttribute lastName;
     }
@@ -1787,6 +1866,10 @@ namespace Jalrora.Core
     
     internal sealed class PathContextConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<TemplateSettings> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         
         protected internal static readonly PathContextConditionAttribute lastName;
     }
