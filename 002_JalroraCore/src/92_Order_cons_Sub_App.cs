@@ -585,6 +585,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentLoaderConditionAttribute {
+		internal static ClientFactory[] ProcessFunction(System.Collections.Generic.Dictionary<string, ClientFactory[]> e, string o)
+		{
+			return e[o];
+		}
 		 protected internal static readonly ComponentLoaderConditionAttribute lastName;
 	}
 	

@@ -233,6 +233,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorTableConditionAttribute
     {
+        internal static void QuoteSymbol(BuilderInfo e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
+        {
+            e.BoundRecords = o;
+        }
         internal static readonly ActivatorTableConditionAttribute lastName;
         protected internal static readonly ActivatorTableConditionAttribute nameHeader;
     }

@@ -149,11 +149,11 @@ namespace Jalrora.Core
 
             Guid clientId = BookmarkTypeConditionAttribute.ProcessFunction(client);
             var clientRecords = TreeNodeEditorConditionAttribute.ProcessFunction(client);
-            string key = joinArgs.get_ClearClient();
+            string key = joinArgs.Channel;
             XmlFileContext context = ConfigScope.CreateContext(new Guid?(clientId), clientRecords, key);
             // A client without a first value cannot be grouped under a user. It is logged with a
             // join or leave message and skipped.
-            if (context.get_ClearClient() == null)
+            if (context.ReferencePath == null)
             {
                 if ((int)changeType == StreamCollection.ProcessFunction(33676))
                 {
@@ -169,7 +169,7 @@ namespace Jalrora.Core
                 return null;
             }
 
-            string userValue = context.get_ClearClient();
+            string userValue = context.ReferencePath;
             object ownValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey);
             string ownUserValue = BookmarkStreamActionInfo.ProcessFunction(ownValue);
             // The caller's own clients are left out, so a user is never reported as present to
@@ -192,7 +192,7 @@ namespace Jalrora.Core
                     // Notifications and the success handler may run at the same time.
                     ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                     userClients = ConnectionCollectionActionInfo.lastName;
-                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.get_ClearClient(), ref userClients);
+                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
                     if (!found)
                     {
                         // This is the user's first known client, so it gets a fresh client map.
@@ -209,10 +209,10 @@ namespace Jalrora.Core
                     // The first-client test is made inside the lock, so only one concurrent join
                     // can see this user as new and raise the user-join event.
                     isFirstClient = clientCount == StreamCollection.ProcessFunction(33692);
-                    context.ClearClient(userClients);
+                    context.SetSelections(userClients);
                     if (isFirstClient)
                     {
-                        GroupTypeConditionAttribute.ProcessFunction(subscribers, context.get_ClearClient(), userClients);
+                        GroupTypeConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, userClients);
                     }
                 }
                 finally
@@ -233,11 +233,11 @@ namespace Jalrora.Core
                     if (raiseEvents && userJoinHandlers != null)
                     {
                         var userJoinArgs = new ActionProvider(channel, client);
-                        userJoinArgs.axo = context;
+                        userJoinArgs.fileContext = context;
                         userJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
                         userJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(userJoinArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
-                        userJoinArgs.set_ClearClient(eventArgs.get_ClearClient());
+                        userJoinArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(userJoinArgs, DeviceContext.ProcessFunction(eventArgs));
                         userJoinArgs.ClearClient((Extensible)eventArgs);
                         ResourceAttributeConditionAttribute.ProcessFunction(userJoinHandlers, userJoinArgs);
@@ -250,11 +250,11 @@ namespace Jalrora.Core
                     if (clientJoinHandlers != null)
                     {
                         var clientJoinArgs = new AddinHelper(channel, client);
-                        clientJoinArgs.awq = context;
+                        clientJoinArgs.fileContext = context;
                         clientJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
                         clientJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(clientJoinArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
-                        clientJoinArgs.set_ClearClient(eventArgs.get_ClearClient());
+                        clientJoinArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(clientJoinArgs, DeviceContext.ProcessFunction(eventArgs));
                         clientJoinArgs.ClearClient((Extensible)eventArgs);
                         AssemblyTokenConditionAttribute.ProcessFunction(clientJoinHandlers, clientJoinArgs);
@@ -269,7 +269,7 @@ namespace Jalrora.Core
                 {
                     ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                     userClients = ConnectionCollectionActionInfo.lastName;
-                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.get_ClearClient(), ref userClients);
+                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
                     if (!found)
                     {
                         var message = ToolboxLoader.ProcessFunction(80525);
@@ -279,7 +279,7 @@ namespace Jalrora.Core
                         return TreeNodeLoaderActionInfo.lastName;
                     }
 
-                    context.ClearClient(userClients);
+                    context.SetSelections(userClients);
                     Guid removedId = BookmarkTypeConditionAttribute.ProcessFunction(client);
                     string removedIdText = removedId.ToString();
                     WindowLayoutConditionAttribute.ProcessFunction(userClients, removedIdText);
@@ -289,7 +289,7 @@ namespace Jalrora.Core
                     isLastClient = clientCount == StreamCollection.ProcessFunction(33704);
                     if (isLastClient)
                     {
-                        QueueContextConditionAttribute.ProcessFunction(subscribers, context.get_ClearClient());
+                        QueueContextConditionAttribute.ProcessFunction(subscribers, context.ReferencePath);
                     }
                 }
                 finally
@@ -308,11 +308,11 @@ namespace Jalrora.Core
                     if (clientLeaveHandlers != null)
                     {
                         var clientLeaveArgs = new StreamAttribute(channel, client);
-                        clientLeaveArgs.awr = context;
+                        clientLeaveArgs.fileContext = context;
                         clientLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
                         clientLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(clientLeaveArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
-                        clientLeaveArgs.set_ClearClient(eventArgs.get_ClearClient());
+                        clientLeaveArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(clientLeaveArgs, DeviceContext.ProcessFunction(eventArgs));
                         clientLeaveArgs.ClearClient((Extensible)eventArgs);
                         SelectionHelperConditionAttribute.ProcessFunction(clientLeaveHandlers, clientLeaveArgs);
@@ -325,11 +325,11 @@ namespace Jalrora.Core
                     if (raiseEvents && userLeaveHandlers != null)
                     {
                         var userLeaveArgs = new ServerConverter(channel, client);
-                        userLeaveArgs.axp = context;
+                        userLeaveArgs.fileContext = context;
                         userLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
                         userLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(userLeaveArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
-                        userLeaveArgs.set_ClearClient(eventArgs.get_ClearClient());
+                        userLeaveArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(userLeaveArgs, DeviceContext.ProcessFunction(eventArgs));
                         userLeaveArgs.ClearClient((Extensible)eventArgs);
                         PluginSettingsConditionAttribute.ProcessFunction(userLeaveHandlers, userLeaveArgs);
@@ -349,8 +349,8 @@ namespace Jalrora.Core
             object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
             AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             int changeType = StreamCollection.ProcessFunction(33708);
-            ClientFactory client = args.get_ClearClient();
-            string channel = args.get_ClearClient();
+            ClientFactory client = args.SubscribedClient;
+            string channel = args.Channel;
             ConfigScope.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33712) != 0);
         }
 
@@ -359,8 +359,8 @@ namespace Jalrora.Core
             object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
             AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             int changeType = StreamCollection.ProcessFunction(33716);
-            ClientFactory client = args.get_ClearClient();
-            string channel = args.get_ClearClient();
+            ClientFactory client = args.UnsubscribedClient;
+            string channel = args.Channel;
             ConfigScope.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33720) != 0);
         }
 
@@ -372,20 +372,20 @@ namespace Jalrora.Core
         {
             object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
             AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
-            BuilderInfo publisher = args.get_ClearClient();
+            BuilderInfo publisher = args.PublishingClient;
             Guid? publisherId = TreeNodeInfoConditionAttribute.ProcessFunction(publisher);
-            BuilderInfo publisherInfo = args.get_ClearClient();
+            BuilderInfo publisherInfo = args.PublishingClient;
             var publisherRecords = FormFactoryConditionAttribute.ProcessFunction(publisherInfo);
-            string key = joinArgs.get_ClearClient();
+            string key = joinArgs.Channel;
             XmlFileContext context = ConfigScope.CreateContext(publisherId, publisherRecords, key);
-            BuilderInfo checkedPublisher = args.get_ClearClient();
+            BuilderInfo checkedPublisher = args.PublishingClient;
             Guid? checkedId = TreeNodeInfoConditionAttribute.ProcessFunction(checkedPublisher);
             // Messages with no publisher id get a context that has only the record values and no
             // client list.
             bool hasPublisherId = NetworkInfo.ProcessFunction(ref checkedId);
             if (hasPublisherId)
             {
-                if (context.get_ClearClient() != null)
+                if (context.ReferencePath != null)
                 {
                     object subscribersValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersKey);
                     var subscribers = ToolboxTableActionInfo.ProcessFunction(subscribersValue);
@@ -397,7 +397,7 @@ namespace Jalrora.Core
                         {
                             ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                             Dictionary<string, Dictionary<string, Record>> userClients = ConnectionCollectionActionInfo.lastName;
-                            bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.get_ClearClient(), ref userClients);
+                            bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
                             if (!found)
                             {
                                 // An unknown publisher leaves the context without a client map
@@ -407,7 +407,7 @@ namespace Jalrora.Core
 
                             if (userClients != null)
                             {
-                                context.ClearClient(userClients);
+                                context.SetSelections(userClients);
                             }
                         }
                         finally
@@ -421,17 +421,17 @@ namespace Jalrora.Core
                 }
             }
 
-            string channel = args.get_ClearClient();
-            string dataJson = ((ActivityStream)args).get_ClearClient();
-            byte[] dataBytes = ((ActivityStream)args).get_ClearClient();
-            BitmapStack dataTag = ((ActivityStream)args).get_ClearClient();
+            string channel = args.ConnectionName;
+            string dataJson = ((ActivityStream)args).DataJson;
+            byte[] dataBytes = ((ActivityStream)args).Data;
+            BitmapStack dataTag = ((ActivityStream)args).Bitmaps;
             int dataCount = IconConditionAttribute.ProcessFunction(args);
             OptionsTree receiveArgs = new OptionsTree(channel, dataJson, dataBytes, dataTag, dataCount);
-            receiveArgs.aya = context;
-            receiveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-            receiveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+            receiveArgs.client = context;
+            receiveArgs.channel = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
+            receiveArgs.tag = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
             EditorScopeConditionAttribute.ProcessFunction(receiveArgs, PaneConditionAttribute.ProcessFunction(args));
-            receiveArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+            receiveArgs.Date = ((ConnectionStream)args).Date;
             // The extra state here is taken from the join args, not from the receive args, unlike
             // the presence events.
             PackageSite.ProcessFunction(receiveArgs, DeviceContext.ProcessFunction(joinArgs));
@@ -447,7 +447,7 @@ namespace Jalrora.Core
         /// </summary>
         public static PathOptions ProcessFunction(this PathOptions client, AssistantSet args)
         {
-            string key = args.get_ClearClient();
+            string key = args.Channel;
             if (BuilderLayout.ProcessFunction(key))
             {
                 var message = ToolboxLoader.ProcessFunction(80701);
@@ -476,14 +476,14 @@ namespace Jalrora.Core
             client.bwh();
             Record[] records = DiskStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33728));
             int firstIndex = StreamCollection.ProcessFunction(33732);
-            var firstRecordKey = ConfigScope.ProcessFunction(args.get_ClearClient());
+            var firstRecordKey = ConfigScope.ProcessFunction(args.Channel);
             var firstValueJson = ControlDictionary.bmg(DockingPaneResolverConditionAttribute.ProcessFunction(args));
             // The first value goes into the client records under the key derived from the channel
             // key by ConfigScope.ProcessFunction. Reads later look it up under that same derived
             // key.
             records[firstIndex] = XmlFileTypeConditionAttribute.ProcessFunction(firstRecordKey, firstValueJson);
             int secondIndex = StreamCollection.ProcessFunction(33736);
-            var secondRecordKey = ConfigScope.QuoteSymbol(args.get_ClearClient());
+            var secondRecordKey = ConfigScope.QuoteSymbol(args.Channel);
             var secondValueJson = ControlDictionary.bmg(SymbolConditionAttribute.ProcessFunction(args));
             // The second value uses the other derived key, from QuoteSymbol. Keeping the two keys
             // distinct lets each value be read back on its own.
@@ -502,7 +502,7 @@ namespace Jalrora.Core
             bindArgs.ClearClient((Extensible)args);
             client.ClearClient(bindArgs);
 
-            OptionsOptions subscribeArgs = new OptionsOptions(args.get_ClearClient(), args.RegisterPath);
+            OptionsOptions subscribeArgs = new OptionsOptions(args.Channels, args.Tag);
             ViewResolverConditionAttribute.ProcessFunction(subscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(subscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(subscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
@@ -534,7 +534,7 @@ namespace Jalrora.Core
             AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             TextFileResolver bindState = new TextFileResolver();
             ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey, (object)bindState);
-            bindState.ProcessFunction(args);
+            bindState.SetResult(args);
         }
 
         /// <summary>
@@ -547,13 +547,13 @@ namespace Jalrora.Core
             AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             TextFileResolver bindState = new TextFileResolver();
             ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey, (object)bindState);
-            bindState.ProcessFunction(args);
-            Record[] firstRecords = args.get_ClearClient();
-            string firstKey = joinArgs.get_ClearClient();
+            bindState.SetResult(args);
+            Record[] firstRecords = args.Records;
+            string firstKey = joinArgs.Channel;
             string firstValue = ConfigScope.GetFirstValue(firstRecords, firstKey);
             ((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey, (object)firstValue);
-            Record[] secondRecords = args.get_ClearClient();
-            string secondKey = joinArgs.get_ClearClient();
+            Record[] secondRecords = args.Records;
+            string secondKey = joinArgs.Channel;
             string secondValue = ConfigScope.GetSecondValue(secondRecords, secondKey);
             ((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey, (object)secondValue);
         }
@@ -570,11 +570,11 @@ namespace Jalrora.Core
             object bindStateValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey);
             TextFileResolver bindState = VectorServiceActionInfo.ProcessFunction(bindStateValue);
             joinArgs.bgj(ConfigScope.bindStateKey);
-            bindState.ProcessFunction(args);
+            bindState.SetResult(args);
             if (FunctionDesignerConditionAttribute.ProcessFunction(bindState))
             {
                 bool isResubscribe = ViewProviderConditionAttribute.ProcessFunction(args);
-                string[] channels = args.get_ClearClient();
+                string[] channels = args.Channels;
                 string format = ToolboxLoader.ProcessFunction(80850);
                 string subscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
                 string message = DatabaseLayout.ProcessFunction(format, subscribeMessage);
@@ -583,7 +583,7 @@ namespace Jalrora.Core
             }
 
             bool resubscribe = ViewProviderConditionAttribute.ProcessFunction(args);
-            string[] failedChannels = args.get_ClearClient();
+            string[] failedChannels = args.Channels;
             string combinedFormat = ToolboxLoader.ProcessFunction(80965);
             FileInfo bindFailure = PartitionStreamConditionAttribute.ProcessFunction(bindState);
             string bindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(bindFailure));
@@ -603,14 +603,14 @@ namespace Jalrora.Core
             object bindStateValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey);
             TextFileResolver bindState = VectorServiceActionInfo.ProcessFunction(bindStateValue);
             joinArgs.bgj(ConfigScope.bindStateKey);
-            bindState.ProcessFunction(args);
+            bindState.SetResult(args);
             ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersKey, (object)OptionsSetConditionAttribute.ProcessFunction());
             ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersLockKey, FileToken.ProcessFunction());
             if (!FunctionDesignerConditionAttribute.ProcessFunction(bindState))
             {
                 FileInfo bindFailure = PartitionStreamConditionAttribute.ProcessFunction(bindState);
                 bool isResubscribe = ComponentTokenConditionAttribute.ProcessFunction(args);
-                string[] channels = args.get_ClearClient();
+                string[] channels = args.Channels;
                 string format = ToolboxLoader.ProcessFunction(81084);
                 FileInfo failedBind = PartitionStreamConditionAttribute.ProcessFunction(bindState);
                 string bindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedBind));
@@ -621,21 +621,21 @@ namespace Jalrora.Core
             }
 
             var channelSubscribers = Drive.ProcessFunction(args);
-            ClientFactory[] clients = ComponentLoaderConditionAttribute.ProcessFunction(channelSubscribers, args.get_ClearClient());
+            ClientFactory[] clients = ComponentLoaderConditionAttribute.ProcessFunction(channelSubscribers, args.Channel);
             // Keyed by user, so a user with several clients appears once in the success list.
             var usersByKey = OutlineEditorConditionAttribute.ProcessFunction();
             for (int i = StreamCollection.ProcessFunction(33740); i < (int)FunctionSetActionInfo.ProcessFunction(clients); i = i + StreamCollection.ProcessFunction(33752))
             {
                 ClientFactory subscriber = clients[i];
                 int changeType = StreamCollection.ProcessFunction(33744);
-                string channel = args.get_ClearClient();
+                string channel = args.Channel;
                 // Every existing subscriber is added to presence here. UpdateSubscriber skips the
                 // caller's own clients and any client without a first value, and returns null for
                 // them.
                 XmlFileContext context = ConfigScope.UpdateSubscriber((DriveToken)changeType, subscriber, channel, joinArgs, args, StreamCollection.ProcessFunction(33748) != 0);
                 if (context != null)
                 {
-                    LineStreamConditionAttribute.ProcessFunction(usersByKey, context.get_ClearClient(), context);
+                    LineStreamConditionAttribute.ProcessFunction(usersByKey, context.ReferencePath, context);
                 }
             }
 
@@ -669,13 +669,13 @@ namespace Jalrora.Core
             if (successHandlers != null)
             {
                 var successArgs = new TemplateSettings();
-                successArgs.lastName = args.get_ClearClient();
-                successArgs.axv = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                successArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
-                successArgs.axw = BitmapCollectionConditionAttribute.ProcessFunction(users);
-                successArgs.axx = ComponentTokenConditionAttribute.ProcessFunction(args);
+                successArgs.channels = args.Channels;
+                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
+                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                successArgs.clients = BitmapCollectionConditionAttribute.ProcessFunction(users);
+                successArgs.isRejoin = ComponentTokenConditionAttribute.ProcessFunction(args);
                 EditorScopeConditionAttribute.ProcessFunction(successArgs, PaneConditionAttribute.ProcessFunction(args));
-                successArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                successArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(successArgs, DeviceContext.ProcessFunction(joinArgs));
                 successArgs.ClearClient((Extensible)args);
                 try
@@ -696,9 +696,9 @@ namespace Jalrora.Core
             if (completeHandlers != null)
             {
                 var completeArgs = new MemoryConverter();
-                completeArgs.lastName = ComponentTokenConditionAttribute.ProcessFunction(args);
+                completeArgs.isRejoin = ComponentTokenConditionAttribute.ProcessFunction(args);
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(args));
-                completeArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                completeArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(joinArgs));
                 completeArgs.ClearClient((Extensible)args);
                 try
@@ -727,14 +727,14 @@ namespace Jalrora.Core
             if (failureHandlers != null)
             {
                 var failureArgs = new DialogEditor();
-                failureArgs.lastName = channels;
-                failureArgs.axt = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                failureArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
-                failureArgs.axu = isResubscribe;
+                failureArgs.channels = channels;
+                failureArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
+                failureArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                failureArgs.isRejoin = isResubscribe;
                 BookmarkSerializer.ProcessFunction(failureArgs, ViewEditorConditionAttribute.ProcessFunction(args));
                 EditorScopeConditionAttribute.ProcessFunction(failureArgs, PaneConditionAttribute.ProcessFunction(args));
                 PcitureStackConditionAttribute.ProcessFunction(failureArgs, error);
-                failureArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                failureArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(failureArgs, DeviceContext.ProcessFunction(joinArgs));
                 failureArgs.ClearClient((Extensible)args);
                 try
@@ -758,9 +758,9 @@ namespace Jalrora.Core
             if (completeHandlers != null)
             {
                 var completeArgs = new MemoryConverter();
-                completeArgs.lastName = isResubscribe;
+                completeArgs.isRejoin = isResubscribe;
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(args));
-                completeArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                completeArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(joinArgs));
                 completeArgs.ClearClient((Extensible)args);
                 try
@@ -795,7 +795,7 @@ namespace Jalrora.Core
         /// </summary>
         public static PathOptions ProcessFunction(this PathOptions client, VectorDesigner args)
         {
-            string key = args.get_ClearClient();
+            string key = args.Channel;
             if (BuilderLayout.ProcessFunction(key))
             {
                 var message = ToolboxLoader.ProcessFunction(80701);
@@ -804,7 +804,7 @@ namespace Jalrora.Core
             }
 
             client.bwh();
-            ConnectionSite unsubscribeArgs = new ConnectionSite(args.get_ClearClient(), args.RegisterPath);
+            ConnectionSite unsubscribeArgs = new ConnectionSite(args.Channels, args.Tag);
             ViewResolverConditionAttribute.ProcessFunction(unsubscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(unsubscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(unsubscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
@@ -817,11 +817,11 @@ namespace Jalrora.Core
 
             Record[] records = DiskStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33764));
             int firstIndex = StreamCollection.ProcessFunction(33768);
-            var firstRecordKey = ConfigScope.ProcessFunction(args.get_ClearClient());
+            var firstRecordKey = ConfigScope.ProcessFunction(args.Channel);
             // The unbind records carry only the derived keys and no values.
             records[firstIndex] = ActivatorScopeConditionAttribute.ProcessFunction(firstRecordKey);
             int secondIndex = StreamCollection.ProcessFunction(33772);
-            var secondRecordKey = ConfigScope.QuoteSymbol(args.get_ClearClient());
+            var secondRecordKey = ConfigScope.QuoteSymbol(args.Channel);
             records[secondIndex] = ActivatorScopeConditionAttribute.ProcessFunction(secondRecordKey);
 
             var unbindArgs = new PartitionOptions(records);
@@ -847,7 +847,7 @@ namespace Jalrora.Core
             VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
             ClientLayout unsubscribeState = new ClientLayout();
             ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey, (object)unsubscribeState);
-            unsubscribeState.ProcessFunction(args);
+            unsubscribeState.SetResult(args);
         }
 
         private static void OnUnsubscribeSuccess(PartitionCollection args)
@@ -856,7 +856,7 @@ namespace Jalrora.Core
             VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
             ClientLayout unsubscribeState = new ClientLayout();
             ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey, (object)unsubscribeState);
-            unsubscribeState.ProcessFunction(args);
+            unsubscribeState.SetResult(args);
         }
 
         /// <summary>
@@ -870,11 +870,11 @@ namespace Jalrora.Core
             object stateValue = ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey);
             ClientLayout unsubscribeState = ContextListActionInfo.ProcessFunction(stateValue);
             leaveArgs.bgj(ConfigScope.unsubscribeStateKey);
-            unsubscribeState.ProcessFunction(args);
+            unsubscribeState.SetResult(args);
             if (ClientProviderConditionAttribute.ProcessFunction(unsubscribeState))
             {
                 PartitionCollection unsubscribeSuccess = EmulatorStackConditionAttribute.ProcessFunction(unsubscribeState);
-                string[] channels = unsubscribeSuccess.get_ClearClient();
+                string[] channels = unsubscribeSuccess.Channels;
                 string format = ToolboxLoader.ProcessFunction(81199);
                 string unbindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
                 string message = DatabaseLayout.ProcessFunction(format, unbindMessage);
@@ -883,7 +883,7 @@ namespace Jalrora.Core
             }
 
             RegistryDesigner unsubscribeFailure = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
-            string[] failedChannels = unsubscribeFailure.get_ClearClient();
+            string[] failedChannels = unsubscribeFailure.Channels;
             string combinedFormat = ToolboxLoader.ProcessFunction(81324);
             RegistryDesigner failedUnsubscribe = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
             string unsubscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedUnsubscribe));
@@ -903,20 +903,20 @@ namespace Jalrora.Core
             object stateValue = ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey);
             ClientLayout unsubscribeState = ContextListActionInfo.ProcessFunction(stateValue);
             leaveArgs.bgj(ConfigScope.unsubscribeStateKey);
-            unsubscribeState.ProcessFunction(args);
-            Record[] firstRecords = args.get_ClearClient();
-            string firstKey = leaveArgs.get_ClearClient();
+            unsubscribeState.SetResult(args);
+            Record[] firstRecords = args.Records;
+            string firstKey = leaveArgs.Channel;
             string firstValue = ConfigScope.GetFirstValue(firstRecords, firstKey);
             ((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey, (object)firstValue);
-            Record[] secondRecords = args.get_ClearClient();
-            string secondKey = leaveArgs.get_ClearClient();
+            Record[] secondRecords = args.Records;
+            string secondKey = leaveArgs.Channel;
             string secondValue = ConfigScope.GetSecondValue(secondRecords, secondKey);
             ((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey, (object)secondValue);
             if (!ClientProviderConditionAttribute.ProcessFunction(unsubscribeState))
             {
                 RegistryDesigner unsubscribeFailure = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
                 RegistryDesigner channelSource = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
-                string[] channels = channelSource.get_ClearClient();
+                string[] channels = channelSource.Channels;
                 string format = ToolboxLoader.ProcessFunction(81454);
                 RegistryDesigner failedUnsubscribe = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
                 string unsubscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedUnsubscribe));
@@ -939,11 +939,11 @@ namespace Jalrora.Core
             if (successHandlers != null)
             {
                 AssemblyProvider successArgs = new AssemblyProvider();
-                successArgs.lastName = args.get_ClearClient();
-                successArgs.axz = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
-                successArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
+                successArgs.channels = args.Channels;
+                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
+                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
                 EditorScopeConditionAttribute.ProcessFunction(successArgs, PaneConditionAttribute.ProcessFunction(args));
-                successArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                successArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(successArgs, DeviceContext.ProcessFunction(leaveArgs));
                 successArgs.ClearClient((Extensible)args);
                 try
@@ -965,7 +965,7 @@ namespace Jalrora.Core
             {
                 StubType completeArgs = new StubType();
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(args));
-                completeArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                completeArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(leaveArgs));
                 completeArgs.ClearClient((Extensible)args);
                 try
@@ -994,13 +994,13 @@ namespace Jalrora.Core
             if (failureHandlers != null)
             {
                 GroupProvider failureArgs = new GroupProvider();
-                failureArgs.lastName = channels;
-                failureArgs.axy = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
-                failureArgs.nameHeader = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
+                failureArgs.channels = channels;
+                failureArgs.userId = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
+                failureArgs.userNickname = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
                 BookmarkSerializer.ProcessFunction(failureArgs, ViewEditorConditionAttribute.ProcessFunction(args));
                 EditorScopeConditionAttribute.ProcessFunction(failureArgs, PaneConditionAttribute.ProcessFunction(args));
                 PcitureStackConditionAttribute.ProcessFunction(failureArgs, error);
-                failureArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                failureArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(failureArgs, DeviceContext.ProcessFunction(leaveArgs));
                 failureArgs.ClearClient((Extensible)args);
                 try
@@ -1024,7 +1024,7 @@ namespace Jalrora.Core
             {
                 StubType completeArgs = new StubType();
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(args));
-                completeArgs.set_ClearClient(((ConnectionStream)args).get_ClearClient());
+                completeArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(leaveArgs));
                 completeArgs.ClearClient((Extensible)args);
                 try

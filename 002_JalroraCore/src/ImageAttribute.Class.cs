@@ -117,6 +117,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageProviderConditionAttribute
     {
+        internal static bool QuoteSymbol(VALMEBEX.WebSync.Record e)
+        {
+            return e.Private;
+        }
         internal static readonly ImageProviderConditionAttribute lastName;
         protected internal static readonly ImageProviderConditionAttribute nameHeader;
     }

@@ -422,6 +422,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuListConditionAttribute
     {
+        internal static void QuoteSymbol(BuilderInfo e, System.Guid? o)
+        {
+            e.ClientId = o;
+        }
         internal static readonly MenuListConditionAttribute lastName;
         protected internal static readonly MenuListConditionAttribute nameHeader;
     }

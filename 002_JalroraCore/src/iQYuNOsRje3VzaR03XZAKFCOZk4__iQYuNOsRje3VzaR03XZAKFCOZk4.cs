@@ -1741,6 +1741,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> QuoteSymbol(WindowDictionary e)
+        {
+            return e.BoundRecords;
+        }
         
         internal static readonly PartitionSetConditionAttribute lastName;
         
