@@ -368,6 +368,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSerializer {
+		internal static byte[] ProcessFunction(PackageResolver e)
+		{
+			return e.BinaryContent;
+		}
 		 protected internal static readonly CommandSerializer lastName;
 	}
 	
@@ -380,6 +384,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSet {
+		internal static System.Net.WebException ProcessFunction(string e, System.Net.WebException o, System.Net.WebExceptionStatus p, System.Net.WebResponse q)
+		{
+			return new System.Net.WebException(e, o, p, q);
+		}
 		 internal static readonly CommandSet lastName;
 	}
 	

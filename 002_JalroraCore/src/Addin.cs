@@ -304,6 +304,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinType
     {
+        internal static System.IO.StreamReader ProcessFunction(System.IO.Stream e)
+        {
+            return new System.IO.StreamReader(e);
+        }
         internal static readonly AddinType lastName;
     }
 

@@ -10,6 +10,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectAttribute
     {
+        internal static System.Exception ProcessFunction(MenuItemLayout e)
+        {
+            return e.Exception;
+        }
         protected internal static readonly AspectAttribute lastName;
     }
 

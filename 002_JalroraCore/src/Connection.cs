@@ -413,6 +413,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextLayout
     {
+        internal static PackageResolver ProcessFunction(MenuItemLayout e)
+        {
+            return e.RequestArgs;
+        }
         protected static internal readonly ContextLayout lastName;
     }
 

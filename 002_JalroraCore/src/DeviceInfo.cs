@@ -4,6 +4,13 @@ namespace Jalrora.Core
     internal sealed class DeviceInfo
     {
         /// <summary>
+        /// Escapes the text so it can stand as a value in a URL query.
+        /// </summary>
+        internal static string ProcessFunction(string e)
+        {
+            return System.Uri.EscapeDataString(e);
+        }
+        /// <summary>
         /// Shared info instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         internal static readonly DeviceInfo lastName;

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory factory.</summary>
     internal sealed class DirectoryFactory
     {
+        internal static void ProcessFunction(ConfigToken<DeviceEventArgs> e)
+        {
+            AssistantType.CreateHttpTransfer = e;
+        }
         /// <summary>
         /// Shared factory instance. Readonly, so it cannot change after type initialization.
         /// </summary>

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The docking pane attribute.</summary>
     internal sealed class DockingPaneAttribute
     {
+        internal static byte[] ProcessFunction(MenuItemLayout e)
+        {
+            return e.BinaryContent;
+        }
         /// <summary>
         /// Shared instance. Readonly, so it is fixed once the type is initialized, whatever its
         /// name suggests.

@@ -169,6 +169,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveEventArgs
     {
+        internal static void ProcessFunction(FunctionFactory e, string o)
+        {
+            e.ResponseTextContent = o;
+        }
         protected internal static readonly DriveEventArgs lastName;
     }
     internal sealed class DriveContextConditionAttribute

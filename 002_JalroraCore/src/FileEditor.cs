@@ -70,7 +70,7 @@ namespace Jalrora.Core
             channels[StreamCollection.ProcessFunction(33612)] = stack.QuoteSymbol;
 
             AssistantSet args = new AssistantSet(channels, ToolboxLoader.ProcessFunction(76076));
-            VectorHelperConditionAttribute.ProcessFunction(args, stack.ProcessFunction);
+            VectorHelperConditionAttribute.ProcessFunction(args, stack.PeerId);
             ActivatorOptionsConditionAttribute.ProcessFunction(args, ToolboxLoader.ProcessFunction(76076));
             ViewResolverConditionAttribute.ProcessFunction(args, FileSerializerConditionAttribute.ProcessFunction(o));
             StoreSetConditionAttribute.ProcessFunction(args, MenuItemListConditionAttribute.ProcessFunction(o));
@@ -122,7 +122,7 @@ namespace Jalrora.Core
         static void HandleDialogEditor(DialogEditor e)
         {
             PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.ClearClient));
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
                 // These three removals undo the three ClearClient registrations made when the
@@ -147,17 +147,17 @@ namespace Jalrora.Core
         static void HandleTemplateSettings(TemplateSettings e)
         {
             PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.ClearClient));
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
                 // The handlers are removed before they are added so a repeated success for the
                 // same stack leaves exactly one subscription of each. Without this, every rejoin
                 // would add another copy and each arrival or departure would be reported once more
                 // per rejoin.
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient -= serverServiceCallback;
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient -= methodSiteCallback;
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient += serverServiceCallback;
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient += methodSiteCallback;
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).remove_ClearClient(serverServiceCallback);
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).remove_ClearClient(methodSiteCallback);
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).add_ClearClient(serverServiceCallback);
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).add_ClearClient(methodSiteCallback);
                 RaiseTemplateSettings(stack, e);
                 return;
             }
@@ -168,27 +168,27 @@ namespace Jalrora.Core
         static void HandleOptionsTree(OptionsTree e)
         {
             PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((EditorFactory)e).ClearClient));
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((EditorFactory)e).ConnectionName));
             if (stack != null)
             {
                 // A message on the stack's own primary channel is passed straight to the user's
                 // receive callback. The member-tracking branches below are only for the other
                 // subscribed channel.
-                if (StubLayout.ProcessFunction(((EditorFactory)e).ClearClient, AssistantStreamConditionAttribute.QuoteSymbol(stack)))
+                if (StubLayout.ProcessFunction(((EditorFactory)e).ConnectionName, AssistantStreamConditionAttribute.QuoteSymbol(stack)))
                 {
                     RaiseOptionsTree(stack, e);
                     return;
                 }
 
-                if (StubLayout.ProcessFunction(e.ClearClient.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+                if (StubLayout.ProcessFunction(e.Client.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
                 {
                     // Two kinds of member events are told apart by RegisterPath; anything else on
                     // this channel still reaches the user callback below.
-                    if (StubLayout.ProcessFunction(((ActivityStream)e).RegisterPath, NetworkStack.GenerateFile))
+                    if (StubLayout.ProcessFunction(((ActivityStream)e).ExtensionValue, NetworkStack.GenerateFile))
                     {
-                        string channel = e.ClearClient.ClearClient;
-                        Dictionary<string, VALMEBEX.WebSync.Record> records = e.ClearClient.ClearClient;
-                        AddinTable table = AddinTable.QuoteSymbol(((ActivityStream)e).ClearClient);
+                        string channel = e.Client.ReferencePath;
+                        Dictionary<string, VALMEBEX.WebSync.Record> records = e.Client.BoundRecords;
+                        AddinTable table = AddinTable.QuoteSymbol(((ActivityStream)e).DataJson);
                         // Only when the table passes this check is the user handler asked first.
                         // When the handler declines, the records are not applied and the event is
                         // only reported. Otherwise the records are applied unconditionally.
@@ -210,9 +210,9 @@ namespace Jalrora.Core
 
                     // The second event kind carries a different payload, converted through
                     // BuilderCollection, and is applied without consulting any handler.
-                    if (StubLayout.ProcessFunction(((ActivityStream)e).RegisterPath, NetworkStack.RemoveServer))
+                    if (StubLayout.ProcessFunction(((ActivityStream)e).ExtensionValue, NetworkStack.RemoveServer))
                     {
-                        NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(BuilderCollection.QuoteSymbol(((ActivityStream)e).ClearClient), e.ClearClient.ClearClient);
+                        NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(BuilderCollection.QuoteSymbol(((ActivityStream)e).DataJson), e.Client.ReferencePath);
                         return;
                     }
 
@@ -231,14 +231,14 @@ namespace Jalrora.Core
         {
             // Only messages whose RegisterPath matches the value used when the request was built
             // are handled. All others are reported and otherwise ignored.
-            if (StubLayout.ProcessFunction(e.ClearClient.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+            if (StubLayout.ProcessFunction(e.FileContext.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
             {
                 PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-                NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ClientQueue)e).ClearClient));
+                NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ClientQueue)e).Channel));
                 if (stack != null)
                 {
-                    string channel = e.ClearClient.ClearClient;
-                    ClientFactory factory = ((ClientQueue)e).ClearClient;
+                    string channel = e.FileContext.ReferencePath;
+                    ClientFactory factory = ((ClientQueue)e).SubscribedClient;
                     Dictionary<string, VALMEBEX.WebSync.Record> records = TreeNodeEditorConditionAttribute.ProcessFunction(factory);
                     // The members are applied only when TryNotify returns true; a declining
                     // handler leaves the stack's member state unchanged.
@@ -259,15 +259,15 @@ namespace Jalrora.Core
 
         static void HandleServerConverter(ServerConverter e)
         {
-            if (StubLayout.ProcessFunction(e.ClearClient.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+            if (StubLayout.ProcessFunction(e.FileContext.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
             {
                 PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-                NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ServerSet)e).ClearClient));
+                NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ServerSet)e).Channel));
                 // The stack must both exist and pass this check before anything is forwarded.
                 // Every other case returns silently, with nothing reported.
                 if (stack != null && DeploymentTypeConditionAttribute.ProcessFunction(stack))
                 {
-                    NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(e.ClearClient.ClearClient, ToolboxLoader.ProcessFunction(78465));
+                    NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(e.FileContext.ReferencePath, ToolboxLoader.ProcessFunction(78465));
                 }
 
                 return;
@@ -337,7 +337,7 @@ namespace Jalrora.Core
         static void HandleGroupProvider(GroupProvider e)
         {
             PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.ClearClient));
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
                 RaiseGroupProvider(stack, e);
@@ -350,14 +350,14 @@ namespace Jalrora.Core
         static void HandleAssemblyProvider(AssemblyProvider e)
         {
             PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.ClearClient));
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
                 // Leaving detaches the same cached delegates that the success path attached.
                 // Removing a delegate that was never attached does nothing, so this is harmless
                 // when the join never succeeded.
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient -= methodSiteCallback;
-                NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient -= serverServiceCallback;
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).remove_ClearClient(methodSiteCallback);
+                NetworkSettingsConditionAttribute.ProcessFunction(stack).remove_ClearClient(serverServiceCallback);
                 WindowProviderConditionAttribute.QuoteSymbol(stack).bgj(AssistantStreamConditionAttribute.QuoteSymbol(stack));
                 WindowProviderConditionAttribute.QuoteSymbol(stack).bgj(stack.QuoteSymbol);
                 NetworkSettingsConditionAttribute.ProcessFunction(stack).bgj(NetworkStack.HideForm);
@@ -390,7 +390,7 @@ namespace Jalrora.Core
                 args.lastName = new DialogType(channel, records);
                 args.avn = flag;
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(message));
-                args.ClearClient = message.ClearClient;
+                args.Date = message.Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(message));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)message);
                 // The handler's return value decides whether the caller applies the records, so a
@@ -411,16 +411,16 @@ namespace Jalrora.Core
             QueueLayout<TextFileType> callback = ClientTreeConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
-                string name = ((EditorFactory)tree).ClearClient;
-                string text = ((ActivityStream)tree).ClearClient;
-                byte[] data = ((ActivityStream)tree).ClearClient;
-                BitmapStack bitmap = ((ActivityStream)tree).ClearClient;
+                string name = ((EditorFactory)tree).ConnectionName;
+                string text = ((ActivityStream)tree).DataJson;
+                byte[] data = ((ActivityStream)tree).Data;
+                BitmapStack bitmap = ((ActivityStream)tree).Bitmaps;
                 TextFileType args = new TextFileType(name, text, data, bitmap, IconConditionAttribute.ProcessFunction(tree));
-                string channel = tree.ClearClient.ClearClient;
-                BuilderInfo info = ((EditorFactory)tree).ClearClient;
+                string channel = tree.Client.ReferencePath;
+                BuilderInfo info = ((EditorFactory)tree).PublishingClient;
                 args.lastName = new DialogType(channel, FormFactoryConditionAttribute.ProcessFunction(info));
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(tree));
-                args.ClearClient = ((ConnectionStream)tree).ClearClient;
+                args.Date = ((ConnectionStream)tree).Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(tree));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)tree);
                 DirectoryOptionsConditionAttribute.ProcessFunction(callback, args);
@@ -438,10 +438,10 @@ namespace Jalrora.Core
             {
                 EditorService args = new EditorService();
                 args.lastName = AssistantStreamConditionAttribute.QuoteSymbol(stack);
-                args.avp = settings.ClearClient;
-                args.avq = settings.ClearClient;
+                args.avp = settings.Clients;
+                args.avq = settings.IsRejoin;
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(settings));
-                args.ClearClient = ((ConnectionStream)settings).ClearClient;
+                args.Date = ((ConnectionStream)settings).Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(settings));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)settings);
                 // Exceptions from user callbacks are first offered to the client's error hook.
@@ -464,9 +464,9 @@ namespace Jalrora.Core
             if (invokerCallback != null)
             {
                 AssistantInvoker invokerArgs = new AssistantInvoker();
-                invokerArgs.lastName = settings.ClearClient;
+                invokerArgs.lastName = settings.IsRejoin;
                 EditorScopeConditionAttribute.ProcessFunction(invokerArgs, PaneConditionAttribute.ProcessFunction(settings));
-                invokerArgs.ClearClient = ((ConnectionStream)settings).ClearClient;
+                invokerArgs.Date = ((ConnectionStream)settings).Date;
                 PackageSite.ProcessFunction(invokerArgs, DeviceContext.ProcessFunction(settings));
                 invokerArgs.ClearClient((VALMEBEX.WebSync.Extensible)settings);
                 try
@@ -490,11 +490,11 @@ namespace Jalrora.Core
             {
                 OutlineList args = new OutlineList();
                 args.lastName = AssistantStreamConditionAttribute.QuoteSymbol(stack);
-                args.avo = editor.ClearClient;
+                args.avo = editor.IsRejoin;
                 BookmarkSerializer.ProcessFunction(args, ViewEditorConditionAttribute.ProcessFunction(editor));
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(editor));
                 PcitureStackConditionAttribute.ProcessFunction(args, ActivitySiteConditionAttribute.ProcessFunction(editor));
-                args.ClearClient = ((ConnectionStream)editor).ClearClient;
+                args.Date = ((ConnectionStream)editor).Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(editor));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)editor);
                 try
@@ -518,9 +518,9 @@ namespace Jalrora.Core
             if (invokerCallback != null)
             {
                 AssistantInvoker invokerArgs = new AssistantInvoker();
-                invokerArgs.lastName = editor.ClearClient;
+                invokerArgs.lastName = editor.IsRejoin;
                 EditorScopeConditionAttribute.ProcessFunction(invokerArgs, PaneConditionAttribute.ProcessFunction(editor));
-                invokerArgs.ClearClient = ((ConnectionStream)editor).ClearClient;
+                invokerArgs.Date = ((ConnectionStream)editor).Date;
                 PackageSite.ProcessFunction(invokerArgs, DeviceContext.ProcessFunction(editor));
                 invokerArgs.ClearClient((VALMEBEX.WebSync.Extensible)editor);
                 try
@@ -545,7 +545,7 @@ namespace Jalrora.Core
                 StoreManager args = new StoreManager();
                 args.lastName = AssistantStreamConditionAttribute.QuoteSymbol(stack);
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(provider));
-                args.ClearClient = ((ConnectionStream)provider).ClearClient;
+                args.Date = ((ConnectionStream)provider).Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(provider));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)provider);
                 try
@@ -568,7 +568,7 @@ namespace Jalrora.Core
             {
                 LineCollection completeArgs = new LineCollection();
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(provider));
-                completeArgs.ClearClient = ((ConnectionStream)provider).ClearClient;
+                completeArgs.Date = ((ConnectionStream)provider).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(provider));
                 completeArgs.ClearClient((VALMEBEX.WebSync.Extensible)provider);
                 try
@@ -595,7 +595,7 @@ namespace Jalrora.Core
                 BookmarkSerializer.ProcessFunction(args, ViewEditorConditionAttribute.ProcessFunction(provider));
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(provider));
                 PcitureStackConditionAttribute.ProcessFunction(args, ActivitySiteConditionAttribute.ProcessFunction(provider));
-                args.ClearClient = ((ConnectionStream)provider).ClearClient;
+                args.Date = ((ConnectionStream)provider).Date;
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(provider));
                 args.ClearClient((VALMEBEX.WebSync.Extensible)provider);
                 try
@@ -620,7 +620,7 @@ namespace Jalrora.Core
             {
                 LineCollection completeArgs = new LineCollection();
                 EditorScopeConditionAttribute.ProcessFunction(completeArgs, PaneConditionAttribute.ProcessFunction(provider));
-                completeArgs.ClearClient = ((ConnectionStream)provider).ClearClient;
+                completeArgs.Date = ((ConnectionStream)provider).Date;
                 PackageSite.ProcessFunction(completeArgs, DeviceContext.ProcessFunction(provider));
                 completeArgs.ClearClient((VALMEBEX.WebSync.Extensible)provider);
                 try

@@ -100,10 +100,10 @@ namespace Jalrora.Core
         /// </summary>
         private static string ClearClient(VALMEBEX.WebSync.Message message, DeviceDictionary source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.name; }
             string value = SelectionDictionaryConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.name;
             }
 
             string result = SelectionDictionaryConditionAttribute.ProcessFunction(message);
@@ -111,11 +111,11 @@ namespace Jalrora.Core
         }
         private static string ClearClient(VALMEBEX.WebSync.Message message, AspectManager source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.name; }
 
             string value = SelectionDictionaryConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.name;
             }
 
             string result = SelectionDictionaryConditionAttribute.ProcessFunction(message);
@@ -123,11 +123,11 @@ namespace Jalrora.Core
         }
         private static string RegisterPath(VALMEBEX.WebSync.Message message, DeviceDictionary source)
         {
-            if (message == null) { return source.nameHeader; }
+            if (message == null) { return source.keyText; }
 
             string value = DialogTokenConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.nameHeader;
+                return source.keyText;
             }
 
             string result = DialogTokenConditionAttribute.ProcessFunction(message);
@@ -139,11 +139,11 @@ namespace Jalrora.Core
         /// </summary>
         private static byte[] bxc(VALMEBEX.WebSync.Message message, DeviceDictionary source)
         {
-            if (message == null) { return source.bab; }
+            if (message == null) { return source.keyBytes; }
 
             byte[] value = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
             if (value == null) {
-                return source.bab;
+                return source.keyBytes;
             }
 
             byte[] result = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
@@ -175,11 +175,11 @@ namespace Jalrora.Core
         }
         private static string RegisterPath(VALMEBEX.WebSync.Message message, AspectManager source)
         {
-            if (message == null) { return source.nameHeader; }
+            if (message == null) { return source.keyText; }
 
             string value = DialogTokenConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.nameHeader;
+                return source.keyText;
             }
 
             string result = DialogTokenConditionAttribute.ProcessFunction(message);
@@ -187,11 +187,11 @@ namespace Jalrora.Core
         }
         private static byte[] bxd(VALMEBEX.WebSync.Message message, AspectManager source)
         {
-            if (message == null) { return source.azu; }
+            if (message == null) { return source.keyBytes; }
 
             byte[] value = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
             if (value == null) {
-                return source.azu;
+                return source.keyBytes;
             }
 
             byte[] result = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
@@ -199,11 +199,11 @@ namespace Jalrora.Core
         }
         private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, TreeNodeSite source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.records; }
 
             VALMEBEX.WebSync.Record[] value = DockingPaneInfoConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.records;
             }
 
             VALMEBEX.WebSync.Record[] result = DockingPaneInfoConditionAttribute.ProcessFunction(message);
@@ -211,11 +211,11 @@ namespace Jalrora.Core
         }
         private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, PartitionOptions source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.records; }
 
             VALMEBEX.WebSync.Record[] value = DockingPaneInfoConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.records;
             }
 
             VALMEBEX.WebSync.Record[] result = DockingPaneInfoConditionAttribute.ProcessFunction(message);
@@ -223,11 +223,11 @@ namespace Jalrora.Core
         }
         private static string[] ClearClient(VALMEBEX.WebSync.Message message, OptionsOptions source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.eventNames; }
 
             string[] value = ContextOptionsConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.eventNames;
             }
 
             string[] result = ContextOptionsConditionAttribute.ProcessFunction(message);
@@ -235,11 +235,11 @@ namespace Jalrora.Core
         }
         private static string[] ClearClient(VALMEBEX.WebSync.Message message, ConnectionSite source)
         {
-            if (message == null) { return source.lastName; }
+            if (message == null) { return source.eventNames; }
 
             string[] value = ContextOptionsConditionAttribute.ProcessFunction(message);
             if (value == null) {
-                return source.lastName;
+                return source.eventNames;
             }
 
             string[] result = ContextOptionsConditionAttribute.ProcessFunction(message);

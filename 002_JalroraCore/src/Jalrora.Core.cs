@@ -477,7 +477,7 @@ namespace Jalrora.Core {
 		/// </summary>
 		private void ClearClient(RegistryLoader response)
 		{
-			object state = response.ClearClient(bff);
+			object state = ((VALMEBEX.Dynamic)response).ClearClient(bff);
 			DeploymentContext context = ContextActionInfo.ProcessFunction(state);
 			bool proceed = AssemblyCollectionConditionAttribute.ProcessFunction(this)
 				&& !DiskQueueConditionAttribute.ProcessFunction(this)

@@ -141,6 +141,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineQueueConditionAttribute
     {
+        internal static void ProcessFunction(RegistryLoader e, VALMEBEX.WebSync.Message[] o)
+        {
+            e.Responses = o;
+        }
         internal static readonly LineQueueConditionAttribute lastName;
         protected internal static readonly LineQueueConditionAttribute nameHeader;
     }
@@ -246,6 +250,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineTokenConditionAttribute
     {
+        internal static System.Exception ProcessFunction(RegistryLoader e)
+        {
+            return e.Exception;
+        }
         internal static readonly LineTokenConditionAttribute lastName;
         protected internal static readonly LineTokenConditionAttribute nameHeader;
     }

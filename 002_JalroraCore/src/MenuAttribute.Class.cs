@@ -439,6 +439,15 @@ namespace Jalrora.Core
     }
     internal sealed class MenuManagerConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Message[] ProcessFunction(RegistryLoader e)
+        {
+            return e.Responses;
+        }
+
+        internal static VALMEBEX.WebSync.Message[] QuoteSymbol(RegistryLoader e)
+        {
+            return e.Responses;
+        }
         internal static readonly MenuManagerConditionAttribute lastName;
         /// <summary>
         /// Second slot, independent of lastName. Both are readonly and unassigned, so both read as
@@ -497,6 +506,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuSet
     {
+        internal static void ProcessFunction(FunctionFactory e, System.Collections.Specialized.NameValueCollection o)
+        {
+            e.ResponseHeaders = o;
+        }
         protected internal static readonly MenuSet lastName;
     }
     internal sealed class MenuSetConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessStream
     {
+        internal static void ProcessFunction(FunctionFactory e, byte[] o)
+        {
+            e.ResponseBinaryContent = o;
+        }
     }
 }

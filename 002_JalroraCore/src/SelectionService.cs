@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionService
     {
+        internal static object ProcessFunction(PackageResolver e)
+        {
+            return e.Sender;
+        }
     }
 }

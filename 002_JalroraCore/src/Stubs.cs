@@ -166,6 +166,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubSite
 	{
+		internal static System.Net.WebExceptionStatus ProcessFunction(System.Net.WebException e)
+		{
+			return e.Status;
+		}
 		protected internal static readonly StubSite lastName;
 	}
 
@@ -600,6 +604,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateCollection
 	{
+		internal static void ProcessFunction(PluginOptions e, byte[] o)
+		{
+			e.RequestBinaryContent = o;
+		}
 		protected internal static readonly TemplateCollection lastName;
 	}
 
@@ -1035,6 +1043,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileEditor
 	{
+		internal static int ProcessFunction(ref System.DateTime e)
+		{
+			return e.Year;
+		}
 		internal static readonly TextFileEditor lastName;
 	}
 
@@ -1453,6 +1465,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarInvoker
 	{
+		internal static void ProcessFunction(PluginOptions e, string o)
+		{
+			e.RequestTextContent = o;
+		}
 		protected internal static readonly ToolbarInvoker lastName;
 	}
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewTable
     {
+        internal static string ProcessFunction(PackageResolver e)
+        {
+            return e.TextContent;
+        }
     }
 }

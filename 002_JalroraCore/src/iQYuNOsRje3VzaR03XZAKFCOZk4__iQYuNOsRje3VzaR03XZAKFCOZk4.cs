@@ -900,6 +900,10 @@ namespace Jalrora.Core
     
     internal sealed class PageQueue
     {
+        internal static System.Collections.Specialized.NameValueCollection ProcessFunction(MenuItemLayout e)
+        {
+            return e.Headers;
+        }
         
         protected internal static readonly PageQueue lastName;
     }
