@@ -167,6 +167,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTypeConditionAttribute {
+		internal static string ProcessFunction(VALMEBEX.WebSync.Message e)
+		{
+			return e.MinimumVersion;
+		}
 		 protected internal static readonly ClientTypeConditionAttribute lastName;
 	}
 	
@@ -304,6 +308,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInvokerConditionAttribute {
+		internal static VALMEBEX.WebSync.Message ProcessFunction()
+		{
+			return new VALMEBEX.WebSync.Message();
+		}
 		 internal static readonly CommandInvokerConditionAttribute lastName;
 	}
 	
@@ -418,6 +426,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandStackConditionAttribute {
+		internal static VALMEBEX.WebSync.BaseAdvice ProcessFunction(VALMEBEX.WebSync.Advice e)
+		{
+			return e.LongPolling;
+		}
 		 protected internal static readonly CommandStackConditionAttribute lastName;
 	}
 	
@@ -827,6 +839,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionInfoConditionAttribute {
+		internal static VALMEBEX.WebSync.MessageType QuoteSymbol(VALMEBEX.WebSync.Message e)
+		{
+			return e.Type;
+		}
 		 internal static readonly ConditionInfoConditionAttribute lastName;
 		
 		 protected internal static readonly ConditionInfoConditionAttribute nameHeader;
@@ -849,6 +865,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionListConditionAttribute {
+		internal static void ProcessFunction(VALMEBEX.WebSync.BaseAdvice e, WindowLoader? o)
+		{
+			e.Reconnect = o;
+		}
 		 protected internal static readonly ConditionListConditionAttribute lastName;
 	}
 	

@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionQueueConditionAttribute
 	{
+		internal static BitmapStack? ProcessFunction(VALMEBEX.WebSync.Message e)
+		{
+			return e.ConnectionType;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

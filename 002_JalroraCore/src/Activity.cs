@@ -185,6 +185,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityManagerConditionAttribute
     {
+        internal static void ProcessFunction(NodeEditor e, VALMEBEX.WebSync.Message o)
+        {
+            e.Message = o;
+        }
         protected internal static readonly ActivityManagerConditionAttribute lastName;
     }
 

@@ -299,6 +299,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectTableConditionAttribute
     {
+        internal static int ProcessFunction(VALMEBEX.WebSync.Extensions e)
+        {
+            return e.ExtensionCount;
+        }
         protected internal static readonly AspectTableConditionAttribute lastName;
     }
 

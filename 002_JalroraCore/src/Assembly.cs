@@ -18,6 +18,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyCollectionConditionAttribute
     {
+        internal static bool ProcessFunction(PathOptions e)
+        {
+            return e.IsConnected;
+        }
         internal static readonly AssemblyCollectionConditionAttribute lastName;
     }
 
@@ -173,6 +177,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyQueueConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.Advice e, VALMEBEX.WebSync.BaseAdvice o)
+        {
+            e.WebSocket = o;
+        }
         protected internal static readonly AssemblyQueueConditionAttribute lastName;
     }
 

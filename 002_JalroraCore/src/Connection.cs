@@ -953,6 +953,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseAttributeConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Advice ProcessFunction()
+        {
+            return new VALMEBEX.WebSync.Advice();
+        }
         static internal readonly DatabaseAttributeConditionAttribute lastName;
     }
 
@@ -1286,6 +1290,20 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentConditionAttribute
     {
+        internal static string ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.Error;
+        }
+
+        internal static string ProcessFunction(ResourceEditor e)
+        {
+            return e.Error;
+        }
+
+        internal static string ProcessFunction(CommandQueue e)
+        {
+            return e.Error;
+        }
         protected static internal readonly DeploymentConditionAttribute lastName;
     }
 

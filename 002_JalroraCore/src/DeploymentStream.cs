@@ -13,6 +13,10 @@ namespace Jalrora.Core
     /// <summary>The deployment stream condition attribute.</summary>
     internal sealed class DeploymentStreamConditionAttribute
     {
+        internal static WindowLoader? ProcessFunction(VALMEBEX.WebSync.BaseAdvice e)
+        {
+            return e.Reconnect;
+        }
         /// <summary>
         /// Readonly static, so the reference stays the same for the life of the application domain.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The device table condition attribute.</summary>
     internal sealed class DeviceTableConditionAttribute
     {
+        internal static VALMEBEX.WebSync.BaseAdvice ProcessFunction(VALMEBEX.WebSync.Advice e)
+        {
+            return e.WebSocket;
+        }
         /// <summary>
         /// Readonly, so it can be set only during static initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog context condition attribute.</summary>
     internal sealed class DialogContextConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Extensions QuoteSymbol(VALMEBEX.WebSync.Extensible e)
+        {
+            return e.Extensions;
+        }
         /// <summary>
         /// First of two shared instances. Readonly, so it is set only during initialization.
         /// </summary>

@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The dialog loader condition attribute.</summary>
     internal sealed class DialogLoaderConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Subscription ProcessFunction(string e)
+        {
+            return new VALMEBEX.WebSync.Subscription(e);
+        }
         /// <summary>
         /// Readonly, so only this class's static initialization can set it.
         /// </summary>

@@ -16,6 +16,20 @@ namespace Jalrora.Core
     /// <summary>The dialog token condition attribute.</summary>
     internal sealed class DialogTokenConditionAttribute
     {
+        internal static string ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.DataJson;
+        }
+
+        internal static string ProcessFunction(ResourceEditor e)
+        {
+            return e.DataJson;
+        }
+
+        internal static string ProcessFunction(CommandQueue e)
+        {
+            return e.DataJson;
+        }
         /// <summary>
         /// First of two shared instances. Readonly, so it is set only at type initialization.
         /// </summary>

@@ -16,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The directory loader condition attribute.</summary>
     internal sealed class DirectoryLoaderConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.Message e, bool? o)
+        {
+            e.Reconnect = o;
+        }
         /// <summary>
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>

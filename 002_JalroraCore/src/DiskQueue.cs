@@ -12,6 +12,10 @@ namespace Jalrora.Core
     /// <summary>The disk queue condition attribute.</summary>
     internal sealed class DiskQueueConditionAttribute
     {
+        internal static bool ProcessFunction(PathOptions e)
+        {
+            return e.IsDisconnecting;
+        }
         /// <summary>
         /// Readonly static, so it can be set only from this class's initialization.
         /// </summary>

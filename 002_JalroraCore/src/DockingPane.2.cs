@@ -10,6 +10,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneSettingsConditionAttribute
     {
+        internal static byte[] QuoteSymbol(VALMEBEX.WebSync.Message e)
+        {
+            return e.DataBytes;
+        }
         internal static readonly DockingPaneSettingsConditionAttribute lastName;
         protected internal static readonly DockingPaneSettingsConditionAttribute nameHeader;
     }

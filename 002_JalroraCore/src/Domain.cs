@@ -43,6 +43,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainListConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.Subscription e, string o)
+        {
+            e.Channel = o;
+        }
         protected internal static readonly DomainListConditionAttribute lastName;
         internal static readonly DomainListConditionAttribute nameHeader;
     }

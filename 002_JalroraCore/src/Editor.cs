@@ -82,6 +82,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorResolverConditionAttribute
     {
+        internal static System.Guid ProcessFunction(PathOptions e)
+        {
+            return e.SessionId;
+        }
         internal static readonly EditorResolverConditionAttribute lastName;
     }
     internal sealed class EditorResolver

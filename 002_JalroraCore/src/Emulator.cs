@@ -53,6 +53,20 @@ namespace Jalrora.Core
     }
     internal sealed class EmulatorConditionAttribute
     {
+        internal static bool ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.Successful;
+        }
+
+        internal static bool ProcessFunction(ResourceEditor e)
+        {
+            return e.Successful;
+        }
+
+        internal static bool ProcessFunction(CommandQueue e)
+        {
+            return e.Successful;
+        }
         protected internal static readonly EmulatorConditionAttribute lastName;
     }
     internal sealed class EmulatorContextConditionAttribute

@@ -5,6 +5,22 @@ namespace Jalrora.Core
 {
     internal sealed partial class ViewConverter
     {
+        /// <summary>
+        /// Reads a record map written by the first ProcessFunction overload.
+        /// </summary>
+        internal static Dictionary<string, VALMEBEX.WebSync.Record> QuoteSymbol(string value)
+        {
+            return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(value, ProcessFunction, ProcessFunction);
+        }
+
+        /// <summary>
+        /// Reads one base advice, as nested inside an advice.
+        /// </summary>
+        internal static VALMEBEX.WebSync.BaseAdvice byf(string value)
+        {
+            return ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.BaseAdvice>(value, byv, ProcessFunction);
+        }
+
         public static string ProcessFunction(Dictionary<string, VALMEBEX.WebSync.Record> records)
         {
             return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(records, new ComponentContext<Dictionary<string, VALMEBEX.WebSync.Record>>(ProcessFunction));

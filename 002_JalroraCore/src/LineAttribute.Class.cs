@@ -75,6 +75,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineEventArgsConditionAttribute
     {
+        internal static BitmapStack[] ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.SupportedConnectionTypes;
+        }
         protected internal static readonly LineEventArgsConditionAttribute lastName;
     }
     internal sealed class LineFactoryConditionAttribute

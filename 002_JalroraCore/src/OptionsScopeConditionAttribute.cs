@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsScopeConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.BaseAdvice e, string[] o)
+        {
+            e.Hosts = o;
+        }
     }
 }

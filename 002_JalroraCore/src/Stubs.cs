@@ -714,6 +714,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateHelperConditionAttribute
 	{
+		internal static VALMEBEX.WebSync.BaseAdvice ProcessFunction(VALMEBEX.WebSync.Advice e)
+		{
+			return e.CallbackPolling;
+		}
 		protected internal static readonly TemplateHelperConditionAttribute lastName;
 	}
 
@@ -1331,6 +1335,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileTreeConditionAttribute
 	{
+		internal static VALMEBEX.WebSync.Advice ProcessFunction(VALMEBEX.WebSync.Message e)
+		{
+			return e.Advice;
+		}
 		protected internal static readonly TextFileTreeConditionAttribute lastName;
 	}
 
@@ -1417,6 +1425,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class ToolbarEditorConditionAttribute
 	{
+		internal static void ProcessFunction(VALMEBEX.WebSync.Subscription e, string o)
+		{
+			e.Tag = o;
+		}
 		protected internal static readonly ToolbarEditorConditionAttribute lastName;
 
 		internal static readonly ToolbarEditorConditionAttribute nameHeader;
@@ -1460,6 +1472,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarInfoConditionAttribute
 	{
+		internal static void ProcessFunction(DeploymentContext e, System.Guid? o)
+		{
+			e.LastClientId = o;
+		}
 		protected internal static readonly ToolbarInfoConditionAttribute lastName;
 	}
 

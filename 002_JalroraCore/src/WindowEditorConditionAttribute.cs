@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowEditorConditionAttribute
     {
+        internal static string ProcessFunction(VALMEBEX.WebSync.Subscription e)
+        {
+            return e.Channel;
+        }
     }
 }

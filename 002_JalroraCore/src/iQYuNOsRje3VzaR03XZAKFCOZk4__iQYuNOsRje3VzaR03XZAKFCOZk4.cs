@@ -255,6 +255,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageDictionaryConditionAttribute
     {
+        internal static string[] ProcessFunction(VALMEBEX.WebSync.BaseAdvice e)
+        {
+            return e.Hosts;
+        }
         
         protected internal static readonly PackageDictionaryConditionAttribute lastName;
     }
@@ -922,6 +926,10 @@ namespace Jalrora.Core
     
     internal sealed class PageResolverConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Extensions ProcessFunction()
+        {
+            return new VALMEBEX.WebSync.Extensions();
+        }
         
         internal static readonly PageResolverConditionAttribute lastName;
     }
