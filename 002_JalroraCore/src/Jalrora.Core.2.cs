@@ -47,7 +47,7 @@ namespace Jalrora.Core
                         ViewResolverConditionAttribute.ProcessFunction(partition, FileSerializerConditionAttribute.ProcessFunction(stub));
                         StoreSetConditionAttribute.ProcessFunction(partition, MenuItemListConditionAttribute.ProcessFunction(stub));
                         ConfigProviderConditionAttribute.ProcessFunction(partition, NetworkSerializerConditionAttribute.ProcessFunction(stub));
-                        VALMEBEX.WebSync.Message message = loader.ClearClient;
+                        VALMEBEX.WebSync.Message message = loader.Response;
                         // The message comes from the loader. When it is null, the stub's own
                         // extensions are used instead.
                         VALMEBEX.WebSync.Extensions extensions = ClearClient(message, (VALMEBEX.WebSync.Extensible)stub);

@@ -11,59 +11,11 @@ namespace Jalrora.Core {
 
 	public sealed partial class PathOptions : DomainManager {
 		/// <summary>
-		/// Handler lists of the four client-wide events raised through add_ClearClient and
-		/// remove_ClearClient below; they are views of the static fields declared with the others.
-		/// </summary>
-		private static ref IconHelper<PathOptions, ActivatorConverter> bfb => ref lineLayout;
-
-		private static ref IconHelper<PathOptions, ControlType> bfc => ref controlType;
-
-		private static ref IconHelper<PathOptions, MenuItemProvider> bfd => ref menuItemProvider;
-
-		private static ref IconHelper<PathOptions, AspectSettings> bfe => ref conditionLoader;
-
-		/// <summary>
-		/// Dynamic-property key under which a request carries the arguments it was made for.
-		/// </summary>
-		private static string bff => propertyAccessor;
-
-		/// <summary>
-		/// Reconnect advice last received from the server; empty until advice arrives.
-		/// </summary>
-		private ref WindowLoader? bbz => ref settings;
-
-		/// <summary>
-		/// Per-channel message handlers, guarded by windowEnabled.
-		/// </summary>
-		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> bcn => textLayoutFunctionals;
-
-		private object windowEnabled => listenerHandler;
-
-		/// <summary>
-		/// Guards the queued requests and the sending flag.
-		/// </summary>
-		private object sessionCollection => callback;
-
-		/// <summary>
-		/// Handler for service messages that no channel handler takes.
-		/// </summary>
-		private QueueLayout<DockingPaneSerializer> bcy => OnDockingPaneSerializer;
-
-		/// <summary>
 		/// Address the connect requests and the stream go to.
 		/// </summary>
 		private string get_ClearClient()
 		{
 			return this.Endpoint;
-		}
-
-		/// <summary>
-		/// Raises the unbind success for a partition; forced tells that the records went with the
-		/// session rather than through an unbind request.
-		/// </summary>
-		private void bxa(PartitionOptions partition, RegistryLoader loader, bool forced)
-		{
-			this.RegisterDrive(partition, loader, forced);
 		}
 
 		/// <summary>
@@ -477,7 +429,7 @@ namespace Jalrora.Core {
 		/// </summary>
 		private void ClearClient(RegistryLoader response)
 		{
-			object state = ((VALMEBEX.Dynamic)response).ClearClient(bff);
+			object state = response.ClearClient(bff);
 			DeploymentContext context = ContextActionInfo.ProcessFunction(state);
 			bool proceed = AssemblyCollectionConditionAttribute.ProcessFunction(this)
 				&& !DiskQueueConditionAttribute.ProcessFunction(this)

@@ -30,15 +30,6 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Short form of Response, under the name that callers use.
-        /// </summary>
-        public VALMEBEX.WebSync.Message ClearClient
-        {
-          get { return Response; }
-          set { Response = value; }
-        }
-
-        /// <summary>
         /// Get/set the response messages.
         /// </summary>
         public VALMEBEX.WebSync.Message[] Responses

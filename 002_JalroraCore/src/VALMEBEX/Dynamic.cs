@@ -145,17 +145,6 @@ namespace VALMEBEX
             }
         }
 
-        /// <summary>
-        /// Removes the named value; true when it was there.
-        /// </summary>
-        public bool bgj(string name)
-        {
-            lock (this._DynamicPropertiesLock)
-            {
-                return this._DynamicProperties.Remove(name);
-            }
-        }
-
         public bool HasDynamicProperty(string name)
         {
             object lockTarget = null;
