@@ -714,9 +714,9 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(ResourceEditor resource, Dictionary<string, string> values)
         {
-            if (resource.ClearClient != null)
+            if (resource.Channel != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(resource.ClearClient));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(resource.Channel));
             }
             if (DeploymentConditionAttribute.ProcessFunction(resource) != null)
             {

@@ -640,6 +640,32 @@ namespace Jalrora.Core {
 			return delay;
 		}
 
+		/// <summary>
+		/// Sends the handshake that opens a session; the reply goes to the connect handler, which
+		/// retries on failure and otherwise restores the saved state and starts the connect loop.
+		/// The context is kept for the reconnects that follow, and the ids of an earlier session
+		/// are offered again so the server can keep them.
+		/// </summary>
+		private void bwb(DeploymentContext e)
+		{
+			var request = new ConnectionTable { MethodArgs = e };
+			this.ClearClient<ConnectionTable>(bee, request, "OnConnectRequest");
+			if (request.Cancel) {
+				return;
+			}
+			lock (this.nameDisposed) {
+				this.IsConnecting = true;
+			}
+			this.bca = e;
+			var message = new VALMEBEX.WebSync.Message(VALMEBEX.WebSync.Message.HandshakeChannel) { SupportedConnectionTypes = this.bcs };
+			if (e.LastClientId.HasValue) {
+				message.ClientId = e.LastClientId;
+				message.SessionId = e.LastSessionId;
+			}
+			var editor = this.CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.RegisterPath));
+			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
+		}
+
 		public PathOptions bvo()
 		{
 			PathOptions result = this.ClearClient(new DeploymentContext());
