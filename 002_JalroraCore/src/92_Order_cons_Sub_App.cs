@@ -49,6 +49,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientProviderConditionAttribute {
+		internal static bool ProcessFunction(ClientLayout e)
+		{
+			return e.UnsubscribeSuccess;
+		}
 		 protected internal static readonly ClientProviderConditionAttribute lastName;
 	}
 	
@@ -67,6 +71,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
+		internal static void ProcessFunction(AspectManager e, QueueLayout<RegistryScope> o)
+		{
+			e.OnComplete = o;
+		}
 		 protected internal static readonly ClientResolverConditionAttribute lastName;
 	}
 	
@@ -85,6 +93,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSerializerConditionAttribute {
+		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e)
+		{
+			return e.Values;
+		}
 		 protected internal static readonly ClientSerializerConditionAttribute lastName;
 	}
 	
@@ -143,6 +155,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTreeConditionAttribute {
+		internal static QueueLayout<TextFileType> ProcessFunction(NetworkStack e)
+		{
+			return e.OnReceive;
+		}
 		 protected internal static readonly ClientTreeConditionAttribute lastName;
 	}
 	
@@ -151,6 +167,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTypeConditionAttribute {
+		internal static string ProcessFunction(VALMEBEX.WebSync.Message e)
+		{
+			return e.MinimumVersion;
+		}
 		 protected internal static readonly ClientTypeConditionAttribute lastName;
 	}
 	
@@ -167,6 +187,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandConditionAttribute {
+		internal static string ProcessFunction(MemoryLayout e)
+		{
+			return e.ConferenceChannel;
+		}
 		 protected internal static readonly CommandConditionAttribute lastName;
 	}
 	
@@ -252,6 +276,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandFactoryConditionAttribute {
+		internal static QueueLayout<LineCollection> ProcessFunction(NetworkStack e)
+		{
+			return e.OnLeaveComplete;
+		}
 		 protected internal static readonly CommandFactoryConditionAttribute lastName;
 	}
 	
@@ -270,6 +298,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
+		internal static void ProcessFunction(LineManager e, QueueLayout<ProcessType> o)
+		{
+			e.OnSuccess = o;
+		}
 		 protected internal static readonly CommandInfoConditionAttribute lastName;
 	}
 	
@@ -278,6 +310,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInvokerConditionAttribute {
+		internal static VALMEBEX.WebSync.Message ProcessFunction()
+		{
+			return new VALMEBEX.WebSync.Message();
+		}
 		 internal static readonly CommandInvokerConditionAttribute lastName;
 	}
 	
@@ -342,6 +378,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSerializer {
+		internal static byte[] ProcessFunction(PackageResolver e)
+		{
+			return e.BinaryContent;
+		}
 		 protected internal static readonly CommandSerializer lastName;
 	}
 	
@@ -354,6 +394,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSet {
+		internal static System.Net.WebException ProcessFunction(string e, System.Net.WebException o, System.Net.WebExceptionStatus p, System.Net.WebResponse q)
+		{
+			return new System.Net.WebException(e, o, p, q);
+		}
 		 internal static readonly CommandSet lastName;
 	}
 	
@@ -372,6 +416,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandSiteConditionAttribute {
+		internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection.Enumerator e)
+		{
+			return e.Current;
+		}
 		 internal static readonly CommandSiteConditionAttribute lastName;
 	}
 	
@@ -380,6 +428,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandStackConditionAttribute {
+		internal static VALMEBEX.WebSync.BaseAdvice ProcessFunction(VALMEBEX.WebSync.Advice e)
+		{
+			return e.LongPolling;
+		}
 		 protected internal static readonly CommandStackConditionAttribute lastName;
 	}
 	
@@ -476,6 +528,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentEventArgsConditionAttribute {
+		internal static System.Collections.Generic.Dictionary<string, object> ProcessFunction(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> e, int o)
+		{
+			return e[o];
+		}
 		 protected internal static readonly ComponentEventArgsConditionAttribute lastName;
 	}
 	
@@ -551,6 +607,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentLoaderConditionAttribute {
+		internal static ClientFactory[] ProcessFunction(System.Collections.Generic.Dictionary<string, ClientFactory[]> e, string o)
+		{
+			return e[o];
+		}
 		 protected internal static readonly ComponentLoaderConditionAttribute lastName;
 	}
 	
@@ -652,6 +712,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentStreamConditionAttribute {
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<AssemblyProvider> e, AssemblyProvider o)
+		{
+			e.SetResult(o);
+		}
 		 protected internal static readonly ComponentStreamConditionAttribute lastName;
 	}
 	
@@ -660,6 +724,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentTableConditionAttribute {
+		internal static System.Threading.Tasks.Task<BuilderSettings> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e)
+		{
+			return e.Task;
+		}
 		 protected internal static readonly ComponentTableConditionAttribute lastName;
 	}
 	
@@ -668,6 +736,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentTokenConditionAttribute {
+		internal static bool ProcessFunction(ImageScope e)
+		{
+			return e.IsResubscribe;
+		}
 		 protected internal static readonly ComponentTokenConditionAttribute lastName;
 	}
 	
@@ -777,6 +849,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionInfoConditionAttribute {
+		internal static VALMEBEX.WebSync.MessageType QuoteSymbol(VALMEBEX.WebSync.Message e)
+		{
+			return e.Type;
+		}
 		 internal static readonly ConditionInfoConditionAttribute lastName;
 		
 		 protected internal static readonly ConditionInfoConditionAttribute nameHeader;
@@ -799,6 +875,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionListConditionAttribute {
+		internal static void ProcessFunction(VALMEBEX.WebSync.BaseAdvice e, WindowLoader? o)
+		{
+			e.Reconnect = o;
+		}
 		 protected internal static readonly ConditionListConditionAttribute lastName;
 	}
 	
@@ -873,6 +953,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionSetConditionAttribute {
+		internal static System.Threading.Tasks.TaskCompletionSource<DriveScope> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<DriveScope>();
+		}
 		 internal static readonly ConditionSetConditionAttribute lastName;
 	}
 	
@@ -889,6 +973,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionStackConditionAttribute {
+		internal static QueueLayout<OutlineList> ProcessFunction(NetworkStack e)
+		{
+			return e.OnFailure;
+		}
 		 protected internal static readonly ConditionStackConditionAttribute lastName;
 	}
 	
@@ -911,6 +999,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {
+		internal static void ProcessFunction(AspectManager e, QueueLayout<ProcessProvider> o)
+		{
+			e.OnFailure = o;
+		}
 		 protected internal static readonly ConditionTokenConditionAttribute lastName;
 	}
 	
@@ -1111,6 +1203,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigServiceConditionAttribute {
+		internal static QueueLayout<StoreManager> ProcessFunction(NetworkStack e)
+		{
+			return e.OnLeaveSuccess;
+		}
 		 protected internal static readonly ConfigServiceConditionAttribute lastName;
 	}
 	
@@ -1224,6 +1320,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionConditionAttribute {
+		internal static int? ProcessFunction(StubManager e)
+		{
+			return e.RequestTimeout;
+		}
 		 protected internal static readonly ConnectionConditionAttribute lastName;
 	}
 	

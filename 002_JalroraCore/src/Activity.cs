@@ -22,6 +22,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityCollectionConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e, BuilderSettings o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly ActivityCollectionConditionAttribute lastName;
     }
 
@@ -185,6 +189,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityManagerConditionAttribute
     {
+        internal static void ProcessFunction(NodeEditor e, VALMEBEX.WebSync.Message o)
+        {
+            e.Message = o;
+        }
         protected internal static readonly ActivityManagerConditionAttribute lastName;
     }
 
@@ -227,6 +235,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityScope
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.List<string>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
         internal static readonly ActivityScope lastName;
     }
 
@@ -272,6 +284,13 @@ namespace Jalrora.Core
 
     internal sealed class ActivitySiteConditionAttribute
     {
+        /// <summary>
+        /// The exception that a failure carries.
+        /// </summary>
+        internal static System.Exception ProcessFunction(VectorList e)
+        {
+            return e.Exception;
+        }
         protected internal static readonly ActivitySiteConditionAttribute lastName;
         internal static readonly ActivitySiteConditionAttribute nameHeader;
     }

@@ -102,6 +102,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinFactoryConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<PartitionOptions> e, PartitionOptions o)
+        {
+            e.Add(o);
+        }
         protected internal static readonly AddinFactoryConditionAttribute lastName;
     }
 
@@ -304,6 +308,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinType
     {
+        internal static System.IO.StreamReader ProcessFunction(System.IO.Stream e)
+        {
+            return new System.IO.StreamReader(e);
+        }
         internal static readonly AddinType lastName;
     }
 

@@ -10,6 +10,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectAttribute
     {
+        internal static System.Exception ProcessFunction(MenuItemLayout e)
+        {
+            return e.Exception;
+        }
         protected internal static readonly AspectAttribute lastName;
     }
 
@@ -246,6 +250,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectSetConditionAttribute
     {
+        internal static QueueLayout<ConfigInfo> ProcessFunction(NetworkStack e)
+        {
+            return e.OnLeaveFailure;
+        }
         protected internal static readonly AspectSetConditionAttribute lastName;
     }
 
@@ -271,6 +279,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectStackConditionAttribute
     {
+        internal static QueueLayout<DialogEditor> ProcessFunction(AssistantSet e)
+        {
+            return e.OnFailure;
+        }
         protected internal static readonly AspectStackConditionAttribute lastName;
     }
 
@@ -291,6 +303,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectTableConditionAttribute
     {
+        internal static int ProcessFunction(VALMEBEX.WebSync.Extensions e)
+        {
+            return e.ExtensionCount;
+        }
         protected internal static readonly AspectTableConditionAttribute lastName;
     }
 
@@ -316,6 +332,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectTypeConditionAttribute
     {
+        internal static QueueLayout<AddinHelper> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserClientJoin;
+        }
         protected internal static readonly AspectTypeConditionAttribute lastName;
     }
 }

@@ -20,6 +20,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyCollectionConditionAttribute
     {
+        internal static bool ProcessFunction(PathOptions e)
+        {
+            return e.IsConnected;
+        }
         internal static readonly AssemblyCollectionConditionAttribute lastName;
     }
 
@@ -147,6 +151,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyManagerConditionAttribute
     {
+        internal static bool ProcessFunction(ControlResolver e)
+        {
+            return e.UnlinkOnUserLeave;
+        }
         protected internal static readonly AssemblyManagerConditionAttribute lastName;
     }
 
@@ -173,6 +181,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyQueueConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.Advice e, VALMEBEX.WebSync.BaseAdvice o)
+        {
+            e.WebSocket = o;
+        }
         protected internal static readonly AssemblyQueueConditionAttribute lastName;
     }
 
@@ -238,6 +250,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblySettingsConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<StubType> e, StubType o)
+        {
+            e(o);
+        }
         protected internal static readonly AssemblySettingsConditionAttribute lastName;
     }
 

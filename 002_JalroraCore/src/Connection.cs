@@ -68,6 +68,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionHelperConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<PluginDictionary> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<PluginDictionary>();
+        }
         static internal readonly ConnectionHelperConditionAttribute lastName;
     }
 
@@ -170,6 +174,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionServiceConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<OutlineList> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ConnectionServiceConditionAttribute lastName;
     }
 
@@ -180,6 +188,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o)
+        {
+            return e[o];
+        }
         protected static internal readonly ConnectionSetConditionAttribute lastName;
     }
 
@@ -411,6 +423,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextLayout
     {
+        internal static PackageResolver ProcessFunction(MenuItemLayout e)
+        {
+            return e.RequestArgs;
+        }
         protected static internal readonly ContextLayout lastName;
     }
 
@@ -446,6 +462,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextManagerConditionAttribute
     {
+        internal static QueueLayout<ServerConverter> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserLeave;
+        }
         protected static internal readonly ContextManagerConditionAttribute lastName;
     }
 
@@ -518,6 +538,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextServiceConditionAttribute
     {
+        internal static QueueLayout<AssistantInvoker> ProcessFunction(ControlResolver e)
+        {
+            return e.OnComplete;
+        }
         protected static internal readonly ContextServiceConditionAttribute lastName;
     }
 
@@ -564,6 +588,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextStreamConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, QueueLayout<TemplateSettings> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ContextStreamConditionAttribute lastName;
     }
 
@@ -574,6 +602,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTableConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<EditorService> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ContextTableConditionAttribute lastName;
     }
 
@@ -673,6 +705,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlFactoryConditionAttribute
     {
+        internal static bool ProcessFunction(ControlResolver e)
+        {
+            return e.UnlinkExistingOnUserJoin;
+        }
         protected static internal readonly ControlFactoryConditionAttribute lastName;
     }
 
@@ -746,6 +782,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<VALMEBEX.WebSync.Message>> e, string o, System.Collections.Generic.List<VALMEBEX.WebSync.Message> p)
+        {
+            e[o] = p;
+        }
         protected static internal readonly ControlOptionsConditionAttribute lastName;
     }
 
@@ -767,6 +807,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlQueueConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected static internal readonly ControlQueueConditionAttribute lastName;
     }
 
@@ -792,6 +836,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlSerializerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ProcessType> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected static internal readonly ControlSerializerConditionAttribute lastName;
     }
 
@@ -859,6 +907,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlTable
     {
+        internal static System.Collections.Generic.Dictionary<string, object>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, object>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected static internal readonly ControlTable lastName;
     }
 
@@ -919,6 +971,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseAttributeConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Advice ProcessFunction()
+        {
+            return new VALMEBEX.WebSync.Advice();
+        }
         static internal readonly DatabaseAttributeConditionAttribute lastName;
     }
 
@@ -961,6 +1017,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseDesignerConditionAttribute
     {
+        internal static void ProcessFunction(AssistantSet e, QueueLayout<OptionsTree> o)
+        {
+            e.OnReceive = o;
+        }
         protected static internal readonly DatabaseDesignerConditionAttribute lastName;
     }
 
@@ -1022,6 +1082,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseInfoConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<FileInfo> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly DatabaseInfoConditionAttribute lastName;
     }
 
@@ -1037,6 +1101,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseLayoutConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.DateTime? e)
+        {
+            return e.HasValue;
+        }
         static internal readonly DatabaseLayoutConditionAttribute lastName;
     }
 
@@ -1246,6 +1314,20 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentConditionAttribute
     {
+        internal static string ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.Error;
+        }
+
+        internal static string ProcessFunction(ResourceEditor e)
+        {
+            return e.Error;
+        }
+
+        internal static string ProcessFunction(CommandQueue e)
+        {
+            return e.Error;
+        }
         protected static internal readonly DeploymentConditionAttribute lastName;
     }
 
@@ -1281,6 +1363,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentEditorConditionAttribute
     {
+        internal static bool ProcessFunction(NetworkStack e)
+        {
+            return e.UnlinkAllOnLeave;
+        }
         protected static internal readonly DeploymentEditorConditionAttribute lastName;
     }
 

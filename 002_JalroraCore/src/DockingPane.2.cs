@@ -10,6 +10,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneSettingsConditionAttribute
     {
+        internal static byte[] QuoteSymbol(VALMEBEX.WebSync.Message e)
+        {
+            return e.DataBytes;
+        }
         internal static readonly DockingPaneSettingsConditionAttribute lastName;
         protected internal static readonly DockingPaneSettingsConditionAttribute nameHeader;
     }
@@ -75,6 +79,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>();
+        }
         internal static readonly DockingPaneSetConditionAttribute lastName;
     }
     internal sealed class DockingPaneSerializerConditionAttribute
@@ -87,6 +95,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneResolverConditionAttribute
     {
+        internal static string ProcessFunction(AssistantSet e)
+        {
+            return e.UserId;
+        }
         protected internal static readonly DockingPaneResolverConditionAttribute lastName;
     }
     internal sealed class DockingPaneProvider

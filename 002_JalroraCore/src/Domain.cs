@@ -31,6 +31,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainOptionsConditionAttribute
     {
+        internal static System.Threading.Tasks.Task<AssemblyProvider> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<AssemblyProvider> e)
+        {
+            return e.Task;
+        }
         protected internal static readonly DomainOptionsConditionAttribute lastName;
     }
     internal sealed class DomainList
@@ -39,6 +43,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainListConditionAttribute
     {
+        internal static void ProcessFunction(VALMEBEX.WebSync.Subscription e, string o)
+        {
+            e.Channel = o;
+        }
         protected internal static readonly DomainListConditionAttribute lastName;
         internal static readonly DomainListConditionAttribute nameHeader;
     }

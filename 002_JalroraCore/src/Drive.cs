@@ -116,6 +116,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveConverter
     {
+        internal static string[] ProcessFunction(System.Collections.Generic.List<string> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly DriveConverter lastName;
     }
     internal sealed class DriveResolverConditionAttribute
@@ -125,6 +129,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveFactoryConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e, PartitionCollection o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly DriveFactoryConditionAttribute lastName;
     }
     internal sealed class DriveFactory
@@ -165,6 +173,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveEventArgs
     {
+        internal static void ProcessFunction(FunctionFactory e, string o)
+        {
+            e.ResponseTextContent = o;
+        }
         protected internal static readonly DriveEventArgs lastName;
     }
     internal sealed class DriveContextConditionAttribute
@@ -203,6 +215,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PluginDictionary> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected internal static readonly DriveOptionsConditionAttribute lastName;
     }
     internal sealed class DriveStreamActionInfo
@@ -251,5 +267,15 @@ namespace Jalrora.Core
 
     internal sealed class Drive
     {
+        /// <summary>
+        /// The clients already subscribed, per channel, as the server lists them in the
+        /// "fm.subscribedClients" extension of the subscribe response.
+        /// </summary>
+        internal static System.Collections.Generic.Dictionary<string, ClientFactory[]> ProcessFunction(ImageScope e)
+        {
+            return ControlDictionary.QuoteSymbol<System.Collections.Generic.Dictionary<string, ClientFactory[]>>(e.ClearClient("fm.subscribedClients"),
+                () => new System.Collections.Generic.Dictionary<string, ClientFactory[]>(),
+                (d, k, v) => d[k] = (ControlDictionary.ProcessFunction(v) ?? new System.Collections.Generic.List<string>()).ConvertAll(c => ControlDictionary.QuoteSymbol<ClientFactory>(c, ViewConverter.byn, ViewConverter.ProcessFunction)).ToArray());
+        }
     }
 }

@@ -66,6 +66,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorTableConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<OutlineList> e, OutlineList o)
+        {
+            e(o);
+        }
         protected internal static readonly EditorTableConditionAttribute lastName;
     }
     internal sealed class EditorEditorConditionAttribute
@@ -78,6 +82,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorResolverConditionAttribute
     {
+        internal static System.Guid ProcessFunction(PathOptions e)
+        {
+            return e.SessionId;
+        }
         internal static readonly EditorResolverConditionAttribute lastName;
     }
     internal sealed class EditorResolver

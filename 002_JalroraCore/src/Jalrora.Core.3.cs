@@ -5,6 +5,22 @@ namespace Jalrora.Core
 {
     internal sealed partial class ViewConverter
     {
+        /// <summary>
+        /// Reads a record map written by the first ProcessFunction overload.
+        /// </summary>
+        internal static Dictionary<string, VALMEBEX.WebSync.Record> QuoteSymbol(string value)
+        {
+            return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(value, ProcessFunction, ProcessFunction);
+        }
+
+        /// <summary>
+        /// Reads one base advice, as nested inside an advice.
+        /// </summary>
+        internal static VALMEBEX.WebSync.BaseAdvice byf(string value)
+        {
+            return ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.BaseAdvice>(value, byv, ProcessFunction);
+        }
+
         public static string ProcessFunction(Dictionary<string, VALMEBEX.WebSync.Record> records)
         {
             return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(records, new ComponentContext<Dictionary<string, VALMEBEX.WebSync.Record>>(ProcessFunction));
@@ -698,9 +714,9 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(ResourceEditor resource, Dictionary<string, string> values)
         {
-            if (resource.ClearClient != null)
+            if (resource.Channel != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(resource.ClearClient));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(resource.Channel));
             }
             if (DeploymentConditionAttribute.ProcessFunction(resource) != null)
             {

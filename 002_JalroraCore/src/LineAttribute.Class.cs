@@ -79,6 +79,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineEventArgsConditionAttribute
     {
+        internal static BitmapStack[] ProcessFunction(VALMEBEX.WebSync.Message e)
+        {
+            return e.SupportedConnectionTypes;
+        }
         protected internal static readonly LineEventArgsConditionAttribute lastName;
     }
     internal sealed class LineFactoryConditionAttribute
@@ -145,6 +149,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineQueueConditionAttribute
     {
+        internal static void ProcessFunction(RegistryLoader e, VALMEBEX.WebSync.Message[] o)
+        {
+            e.Responses = o;
+        }
         internal static readonly LineQueueConditionAttribute lastName;
         protected internal static readonly LineQueueConditionAttribute nameHeader;
 
@@ -156,6 +164,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineResolverConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>>> e, string o, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>> p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         protected internal static readonly LineResolverConditionAttribute lastName;
     }
     internal sealed class LineScope
@@ -164,6 +176,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineScopeConditionAttribute
     {
+        internal static void ProcessFunction(DeploymentContext e, QueueLayout<MemoryHelper> o)
+        {
+            e.OnComplete = o;
+        }
         protected internal static readonly LineScopeConditionAttribute lastName;
     }
     internal sealed class LineSerializer
@@ -222,6 +238,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineStreamConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e, string o, XmlFileContext p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly LineStreamConditionAttribute lastName;
     }
     internal sealed class LineTableActionInfo
@@ -242,6 +262,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineTokenConditionAttribute
     {
+        internal static System.Exception ProcessFunction(RegistryLoader e)
+        {
+            return e.Exception;
+        }
         internal static readonly LineTokenConditionAttribute lastName;
         protected internal static readonly LineTokenConditionAttribute nameHeader;
 

@@ -6,6 +6,10 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class Menu
     {
+        internal static System.Collections.Generic.Dictionary<string, object> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, object>();
+        }
         internal static readonly Menu lastName;
     }
     internal sealed class MenuAttribute
@@ -49,6 +53,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuDesignerConditionAttribute
     {
+        internal static System.Threading.Tasks.Task<PartitionLayout> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionLayout> e)
+        {
+            return e.Task;
+        }
         protected internal static readonly MenuDesignerConditionAttribute lastName;
     }
     internal sealed class MenuDictionary
@@ -57,6 +65,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuDictionaryConditionAttribute
     {
+        internal static DeploymentContext ProcessFunction(NetworkLayout e)
+        {
+            return e.ConnectArgs;
+        }
         protected internal static readonly MenuDictionaryConditionAttribute lastName;
     }
     internal sealed class MenuEditor
@@ -65,6 +77,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuEditorConditionAttribute
     {
+        internal static System.Collections.Generic.List<PartitionOptions>.Enumerator ProcessFunction(System.Collections.Generic.List<PartitionOptions> e)
+        {
+            return e.GetEnumerator();
+        }
         protected internal static readonly MenuEditorConditionAttribute lastName;
     }
     internal sealed class MenuEventArgs
@@ -161,6 +177,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemEditorConditionAttribute
     {
+        internal static void ProcessFunction(NetworkStack e, QueueLayout<TextFileType> o)
+        {
+            e.OnReceive = o;
+        }
         protected internal static readonly MenuItemEditorConditionAttribute lastName;
     }
     internal sealed class MenuItemEventArgs
@@ -169,6 +189,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemEventArgsConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<TemplateSettings> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<TemplateSettings>();
+        }
         internal static readonly MenuItemEventArgsConditionAttribute lastName;
     }
     internal sealed class MenuItemFactory
@@ -221,6 +245,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemListConditionAttribute
     {
+        internal static bool? ProcessFunction(StubManager e)
+        {
+            return e.Synchronous;
+        }
         protected internal static readonly MenuItemListConditionAttribute lastName;
     }
     internal sealed class MenuItemLoader
@@ -244,6 +272,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemManagerConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         protected internal static readonly MenuItemManagerConditionAttribute lastName;
     }
     internal sealed class MenuItemOptions
@@ -342,6 +374,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemStackConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly MenuItemStackConditionAttribute lastName;
     }
     internal sealed class MenuItemStream
@@ -368,6 +404,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemTreeConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<CommandManager> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<CommandManager>();
+        }
         internal static readonly MenuItemTreeConditionAttribute lastName;
     }
     /// <summary>
@@ -392,6 +432,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuListConditionAttribute
     {
+        internal static void QuoteSymbol(BuilderInfo e, System.Guid? o)
+        {
+            e.ClientId = o;
+        }
         internal static readonly MenuListConditionAttribute lastName;
         protected internal static readonly MenuListConditionAttribute nameHeader;
     }
@@ -405,6 +449,15 @@ namespace Jalrora.Core
     }
     internal sealed class MenuManagerConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Message[] ProcessFunction(RegistryLoader e)
+        {
+            return e.Responses;
+        }
+
+        internal static VALMEBEX.WebSync.Message[] QuoteSymbol(RegistryLoader e)
+        {
+            return e.Responses;
+        }
         internal static readonly MenuManagerConditionAttribute lastName;
         /// <summary>
         /// Second slot, independent of lastName. Both are readonly and unassigned, so both read as
@@ -463,6 +516,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuSet
     {
+        internal static void ProcessFunction(FunctionFactory e, System.Collections.Specialized.NameValueCollection o)
+        {
+            e.ResponseHeaders = o;
+        }
         protected internal static readonly MenuSet lastName;
     }
     internal sealed class MenuSetConditionAttribute

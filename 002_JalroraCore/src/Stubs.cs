@@ -111,6 +111,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubSerializerConditionAttribute
 	{
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o, VALMEBEX.WebSync.Record p)
+		{
+			e[o] = p;
+		}
 		protected internal static readonly StubSerializerConditionAttribute lastName;
 	}
 
@@ -155,11 +159,19 @@ namespace Jalrora.Core
 
 	internal sealed class StubSettingsConditionAttribute
 	{
+		internal static QueueLayout<TemplateSettings> ProcessFunction(AssistantSet e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly StubSettingsConditionAttribute lastName;
 	}
 
 	internal sealed class StubSite
 	{
+		internal static System.Net.WebExceptionStatus ProcessFunction(System.Net.WebException e)
+		{
+			return e.Status;
+		}
 		protected internal static readonly StubSite lastName;
 	}
 
@@ -175,6 +187,10 @@ namespace Jalrora.Core
 
 	internal sealed class StubStackConditionAttribute
 	{
+		internal static QueueLayout<EditorService> ProcessFunction(NetworkStack e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly StubStackConditionAttribute lastName;
 	}
 
@@ -257,6 +273,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolConditionAttribute
 	{
+		internal static string ProcessFunction(AssistantSet e)
+		{
+			return e.UserNickname;
+		}
 		protected internal static readonly SymbolConditionAttribute lastName;
 	}
 
@@ -267,6 +287,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolContextConditionAttribute
 	{
+		internal static void ProcessFunction(StubManager e, int? o)
+		{
+			e.RequestTimeout = o;
+		}
 		protected internal static readonly SymbolContextConditionAttribute lastName;
 	}
 
@@ -329,6 +353,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelperConditionAttribute
 	{
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record>> e, string o, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> p)
+		{
+			e[o] = p;
+		}
 		protected internal static readonly SymbolHelperConditionAttribute lastName;
 	}
 
@@ -377,6 +405,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolListConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<StoreStack> e, System.Exception o)
+		{
+			e.SetException(o);
+		}
 		protected internal static readonly SymbolListConditionAttribute lastName;
 	}
 
@@ -446,11 +478,19 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSerializerConditionAttribute
 	{
+		internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator e)
+		{
+			return e.MoveNext();
+		}
 		internal static readonly SymbolSerializerConditionAttribute lastName;
 	}
 
 	internal sealed class SymbolService
 	{
+		internal static string ProcessFunction(ref System.Collections.Generic.List<string>.Enumerator e)
+		{
+			return e.Current;
+		}
 		internal static readonly SymbolService lastName;
 	}
 
@@ -480,6 +520,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSettingsConditionAttribute
 	{
+		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection e)
+		{
+			return e.GetEnumerator();
+		}
 		protected internal static readonly SymbolSettingsConditionAttribute lastName;
 	}
 
@@ -566,6 +610,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateCollection
 	{
+		internal static void ProcessFunction(PluginOptions e, byte[] o)
+		{
+			e.RequestBinaryContent = o;
+		}
 		protected internal static readonly TemplateCollection lastName;
 	}
 
@@ -646,6 +694,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateEventArgsConditionAttribute
 	{
+		internal static bool ProcessFunction(NetworkLayout e)
+		{
+			return e.ReceivedMessages;
+		}
 		protected internal static readonly TemplateEventArgsConditionAttribute lastName;
 	}
 
@@ -672,6 +724,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateHelperConditionAttribute
 	{
+		internal static VALMEBEX.WebSync.BaseAdvice ProcessFunction(VALMEBEX.WebSync.Advice e)
+		{
+			return e.CallbackPolling;
+		}
 		protected internal static readonly TemplateHelperConditionAttribute lastName;
 	}
 
@@ -745,6 +801,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateQueueConditionAttribute
 	{
+		internal static QueueLayout<StoreManager> ProcessFunction(MemoryLayout e)
+		{
+			return e.OnSuccess;
+		}
 		protected internal static readonly TemplateQueueConditionAttribute lastName;
 	}
 
@@ -790,11 +850,19 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSerializerConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<ImageScope> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<ImageScope>();
+		}
 		internal static readonly TemplateSerializerConditionAttribute lastName;
 	}
 
 	internal sealed class TemplateService
 	{
+		internal static VALMEBEX.WebSync.Record ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o)
+		{
+			return e[o];
+		}
 		protected internal static readonly TemplateService lastName;
 	}
 
@@ -812,6 +880,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSetConditionAttribute
 	{
+		internal static void ProcessFunction(AssistantSet e, QueueLayout<DialogEditor> o)
+		{
+			e.OnFailure = o;
+		}
 		protected internal static readonly TemplateSetConditionAttribute lastName;
 	}
 
@@ -833,6 +905,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSiteConditionAttribute
 	{
+		internal static void ProcessFunction(LineManager e, QueueLayout<DockingPaneLoader> o)
+		{
+			e.OnFailure = o;
+		}
 		protected internal static readonly TemplateSiteConditionAttribute lastName;
 	}
 
@@ -870,6 +946,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTokenConditionAttribute
 	{
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 		protected internal static readonly TemplateTokenConditionAttribute lastName;
 	}
 
@@ -910,6 +990,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileAttributeConditionAttribute
 	{
+		internal static QueueLayout<LineCollection> ProcessFunction(MemoryLayout e)
+		{
+			return e.OnComplete;
+		}
 		protected internal static readonly TextFileAttributeConditionAttribute lastName;
 	}
 
@@ -920,6 +1004,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileConditionAttribute
 	{
+		internal static void ProcessFunction(ClientFactory e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
+		{
+			e.BoundRecords = o;
+		}
 		protected internal static readonly TextFileConditionAttribute lastName;
 
 		internal static readonly TextFileConditionAttribute nameHeader;
@@ -962,11 +1050,19 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileDictionaryConditionAttribute
 	{
+		internal static System.Threading.Tasks.Task<PartitionCollection> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e)
+		{
+			return e.Task;
+		}
 		protected internal static readonly TextFileDictionaryConditionAttribute lastName;
 	}
 
 	internal sealed class TextFileEditor
 	{
+		internal static int ProcessFunction(ref System.DateTime e)
+		{
+			return e.Year;
+		}
 		internal static readonly TextFileEditor lastName;
 	}
 
@@ -1016,6 +1112,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInfoConditionAttribute
 	{
+		internal static void ProcessFunction(LineManager e, QueueLayout<EditorTree> o)
+		{
+			e.OnComplete = o;
+		}
 		protected internal static readonly TextFileInfoConditionAttribute lastName;
 	}
 
@@ -1026,6 +1126,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInvokerConditionAttribute
 	{
+		internal static void ProcessFunction(NetworkStack e, bool o)
+		{
+			e.UnlinkOnUserLeave = o;
+		}
 		protected internal static readonly TextFileInvokerConditionAttribute lastName;
 	}
 
@@ -1050,6 +1154,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileLoaderConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<DriveScope> e, System.Exception o)
+		{
+			e.SetException(o);
+		}
 		protected internal static readonly TextFileLoaderConditionAttribute lastName;
 	}
 
@@ -1201,6 +1309,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileStreamConditionAttribute
 	{
+		internal static int ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e)
+		{
+			return e.Count;
+		}
 		protected internal static readonly TextFileStreamConditionAttribute lastName;
 	}
 
@@ -1239,6 +1351,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileTreeConditionAttribute
 	{
+		internal static VALMEBEX.WebSync.Advice ProcessFunction(VALMEBEX.WebSync.Message e)
+		{
+			return e.Advice;
+		}
 		protected internal static readonly TextFileTreeConditionAttribute lastName;
 	}
 
@@ -1263,6 +1379,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarAttributeConditionAttribute
 	{
+		internal static void ProcessFunction(QueueLayout<DialogEditor> e, DialogEditor o)
+		{
+			e(o);
+		}
 		protected internal static readonly ToolbarAttributeConditionAttribute lastName;
 	}
 
@@ -1321,6 +1441,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class ToolbarEditorConditionAttribute
 	{
+		internal static void ProcessFunction(VALMEBEX.WebSync.Subscription e, string o)
+		{
+			e.Tag = o;
+		}
 		protected internal static readonly ToolbarEditorConditionAttribute lastName;
 
 		internal static readonly ToolbarEditorConditionAttribute nameHeader;
@@ -1364,11 +1488,19 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarInfoConditionAttribute
 	{
+		internal static void ProcessFunction(DeploymentContext e, System.Guid? o)
+		{
+			e.LastClientId = o;
+		}
 		protected internal static readonly ToolbarInfoConditionAttribute lastName;
 	}
 
 	internal sealed class ToolbarInvoker
 	{
+		internal static void ProcessFunction(PluginOptions e, string o)
+		{
+			e.RequestTextContent = o;
+		}
 		protected internal static readonly ToolbarInvoker lastName;
 	}
 
@@ -1384,6 +1516,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarLayoutConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<BuilderSettings> ProcessFunction()
+		{
+			return new System.Threading.Tasks.TaskCompletionSource<BuilderSettings>();
+		}
 		internal static readonly ToolbarLayoutConditionAttribute lastName;
 	}
 
@@ -1501,6 +1637,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarScopeConditionAttribute
 	{
+		internal static void ProcessFunction(QueueLayout<EditorService> e, EditorService o)
+		{
+			e(o);
+		}
 		protected internal static readonly ToolbarScopeConditionAttribute lastName;
 	}
 
@@ -1516,6 +1656,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarService
 	{
+		internal static System.Collections.Generic.List<string>.Enumerator ProcessFunction(System.Collections.Generic.List<string> e)
+		{
+			return e.GetEnumerator();
+		}
 		protected internal static readonly ToolbarService lastName;
 	}
 
@@ -1536,6 +1680,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarSettingsConditionAttribute
 	{
+		internal static QueueLayout<GroupProvider> ProcessFunction(VectorDesigner e)
+		{
+			return e.OnFailure;
+		}
 		protected internal static readonly ToolbarSettingsConditionAttribute lastName;
 	}
 

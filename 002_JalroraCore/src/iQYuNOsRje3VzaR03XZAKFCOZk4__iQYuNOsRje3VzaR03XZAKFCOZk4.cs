@@ -34,6 +34,10 @@ namespace Jalrora.Core
     
     internal sealed class OutlineServiceConditionAttribute
     {
+        internal static void ProcessFunction(BookmarkStack e, QueueLayout<PluginDictionary> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly OutlineServiceConditionAttribute lastName;
     }
@@ -253,6 +257,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageDictionaryConditionAttribute
     {
+        internal static string[] ProcessFunction(VALMEBEX.WebSync.BaseAdvice e)
+        {
+            return e.Hosts;
+        }
         
         protected internal static readonly PackageDictionaryConditionAttribute lastName;
     }
@@ -277,6 +285,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgsConditionAttribute
     {
+        internal static QueueLayout<ActionProvider> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserJoin;
+        }
         
         protected internal static readonly PackageEventArgsConditionAttribute lastName;
     }
@@ -393,6 +405,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageLoaderConditionAttribute
     {
+        internal static QueueLayout<ConfigInfo> ProcessFunction(MemoryLayout e)
+        {
+            return e.OnFailure;
+        }
         
         protected internal static readonly PackageLoaderConditionAttribute lastName;
     }
@@ -429,6 +445,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageProviderConditionAttribute
     {
+        internal static QueueLayout<TextFileType> ProcessFunction(ControlResolver e)
+        {
+            return e.OnReceive;
+        }
         
         protected internal static readonly PackageProviderConditionAttribute lastName;
     }
@@ -482,6 +502,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageServiceConditionAttribute
     {
+        internal static void ProcessFunction(AspectManager e, QueueLayout<PartitionLayout> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PackageServiceConditionAttribute lastName;
     }
@@ -552,6 +576,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageStreamConditionAttribute
     {
+        internal static SymbolAttribute ProcessFunction(NetworkStack e)
+        {
+            return e.OnRemoteClient;
+        }
         
         protected internal static readonly PackageStreamConditionAttribute lastName;
     }
@@ -616,6 +644,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageTypeConditionAttribute
     {
+        internal static QueueLayout<StreamAttribute> ProcessFunction(AssistantSet e)
+        {
+            return e.OnUserClientLeave;
+        }
         
         protected internal static readonly PackageTypeConditionAttribute lastName;
     }
@@ -648,6 +680,10 @@ namespace Jalrora.Core
     
     internal sealed class PageCollectionConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<ProcessType> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<ProcessType>();
+        }
         
         internal static readonly PageCollectionConditionAttribute lastName;
     }
@@ -820,6 +856,10 @@ namespace Jalrora.Core
     
     internal sealed class PageLoaderConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<ProjectFactory> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly PageLoaderConditionAttribute lastName;
     }
@@ -832,6 +872,10 @@ namespace Jalrora.Core
     
     internal sealed class PageManagerConditionAttribute
     {
+        internal static bool ProcessFunction(SymbolAttribute e, EditorEventArgs o)
+        {
+            return e(o);
+        }
         
         protected internal static readonly PageManagerConditionAttribute lastName;
     }
@@ -866,6 +910,10 @@ namespace Jalrora.Core
     
     internal sealed class PageQueue
     {
+        internal static System.Collections.Specialized.NameValueCollection ProcessFunction(MenuItemLayout e)
+        {
+            return e.Headers;
+        }
         
         protected internal static readonly PageQueue lastName;
     }
@@ -884,6 +932,10 @@ namespace Jalrora.Core
     
     internal sealed class PageResolverConditionAttribute
     {
+        internal static VALMEBEX.WebSync.Extensions ProcessFunction()
+        {
+            return new VALMEBEX.WebSync.Extensions();
+        }
         
         internal static readonly PageResolverConditionAttribute lastName;
     }
@@ -917,6 +969,10 @@ namespace Jalrora.Core
     
     internal sealed class PageServiceConditionAttribute
     {
+        internal static bool ProcessFunction(ref WindowLoader? e)
+        {
+            return e.HasValue;
+        }
         
         internal static readonly PageServiceConditionAttribute lastName;
     }
@@ -1001,6 +1057,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTableConditionAttribute
     {
+        internal static BitmapStack ProcessFunction(ref BitmapStack? e)
+        {
+            return e.Value;
+        }
         
         internal static readonly PageTableConditionAttribute lastName;
     }
@@ -1075,6 +1135,13 @@ namespace Jalrora.Core
     
     internal sealed class PaneConditionAttribute
     {
+        /// <summary>
+        /// The client that raised the arguments.
+        /// </summary>
+        internal static PathOptions ProcessFunction(ConnectionStream e)
+        {
+            return e.Client;
+        }
         
         protected internal static readonly PaneConditionAttribute lastName;
         
@@ -1089,6 +1156,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneContextConditionAttribute
     {
+        internal static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>>();
+        }
         
         internal static readonly PaneContextConditionAttribute lastName;
     }
@@ -1156,6 +1227,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneFactoryConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, object>>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
         
         protected internal static readonly PaneFactoryConditionAttribute lastName;
     }
@@ -1257,6 +1332,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneOptionsConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PartitionCollection> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         
         protected internal static readonly PaneOptionsConditionAttribute lastName;
     }
@@ -1400,6 +1479,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneTreeConditionAttribute
     {
+        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ImageScope> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PaneTreeConditionAttribute lastName;
     }
@@ -1684,6 +1767,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSetConditionAttribute
     {
+        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> QuoteSymbol(WindowDictionary e)
+        {
+            return e.BoundRecords;
+        }
         
         internal static readonly PartitionSetConditionAttribute lastName;
         
@@ -1698,6 +1785,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSettingsConditionAttribute
     {
+        internal static void ProcessFunction(VectorDesigner e, QueueLayout<AssemblyProvider> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PartitionSettingsConditionAttribute lastName;
     }
@@ -1724,6 +1815,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionStreamConditionAttribute
     {
+        internal static FileInfo ProcessFunction(TextFileResolver e)
+        {
+            return e.BindFailureArgs;
+        }
         
         protected internal static readonly PartitionStreamConditionAttribute lastName;
     }
@@ -1803,6 +1898,10 @@ namespace Jalrora.Core
     
     internal sealed class PathContextConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<TemplateSettings> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         
         protected internal static readonly PathContextConditionAttribute lastName;
     }
