@@ -974,6 +974,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigEventArgs {
 		 internal static readonly ConfigEventArgs lastName;
+
+		internal static string ProcessFunction(ref char e)
+		{
+			return e.ToString();
+		}
 	}
 	
 	internal sealed class ConfigEventArgsConditionAttribute {

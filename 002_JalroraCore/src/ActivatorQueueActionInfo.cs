@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivatorQueueActionInfo
     {
+        internal static long[] ProcessFunction(int e)
+        {
+            return new long[e];
+        }
     }
 }

@@ -124,6 +124,11 @@ namespace Jalrora.Core
     internal sealed class AddinLayout
     {
         protected internal static readonly AddinLayout lastName;
+
+        internal static string[] ProcessFunction(string e, char[] o)
+        {
+            return e.Split(o);
+        }
     }
 
     internal sealed class AddinLayoutConditionAttribute

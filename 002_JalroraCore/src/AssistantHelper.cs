@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantHelper
     {
+        internal static string ProcessFunction(string e)
+        {
+            return e.Trim();
+        }
     }
 }

@@ -184,6 +184,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionSettings
     {
         static internal readonly ConnectionSettings lastName;
+
+        internal static bool ProcessFunction(ref decimal? e)
+        {
+            return e.HasValue;
+        }
     }
 
     internal sealed class ConnectionSettingsConditionAttribute
@@ -679,6 +684,11 @@ namespace Jalrora.Core
     internal sealed class ControlInfo
     {
         protected static internal readonly ControlInfo lastName;
+
+        internal static string ProcessFunction(string e, int o, int p)
+        {
+            return e.Substring(o, p);
+        }
     }
 
     internal sealed class ControlInfoConditionAttribute

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared event-arguments instance. Readonly, so it is fixed once initialized.
         /// </summary>
         internal static readonly DialogEventArgs lastName;
+
+        internal static string ProcessFunction(ref decimal e)
+        {
+            return e.ToString();
+        }
     }
 
     /// <summary>The dialog event arguments condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared layout instance. Readonly, so it can never be reassigned later.
         /// </summary>
         internal static readonly DialogLayout lastName;
+
+        internal static bool ProcessFunction(ref double? e)
+        {
+            return e.HasValue;
+        }
     }
 
     /// <summary>The dialog layout condition attribute.</summary>

@@ -7,6 +7,14 @@ namespace Jalrora.Core
         /// Shared instance. Readonly, so it cannot change after type initialization.
         /// </summary>
         internal static readonly DirectoryAttribute lastName;
+
+        /// <summary>
+        /// Unwraps the value; an empty nullable throws InvalidOperationException.
+        /// </summary>
+        internal static double ProcessFunction(ref double? e)
+        {
+            return e.Value;
+        }
     }
 
     /// <summary>The directory attribute condition attribute.</summary>

@@ -90,6 +90,11 @@ namespace Jalrora.Core
     internal sealed class DomainTable
     {
         internal static readonly DomainTable lastName;
+
+        internal static bool ProcessFunction(ref float? e)
+        {
+            return e.HasValue;
+        }
     }
     internal sealed class DomainTableConditionAttribute
     {
@@ -147,6 +152,11 @@ namespace Jalrora.Core
     internal sealed class DomainInfo
     {
         internal static readonly DomainInfo lastName;
+
+        internal static string ProcessFunction(string e, string o, string p)
+        {
+            return string.Concat(e, o, p);
+        }
     }
     internal sealed class DomainInfoConditionAttribute
     {

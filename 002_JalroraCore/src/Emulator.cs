@@ -122,6 +122,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorConverter
     {
         protected internal static readonly EmulatorConverter lastName;
+
+        internal static string ProcessFunction(string e, int o)
+        {
+            return e.Substring(o);
+        }
     }
     internal sealed class EmulatorDesignerConditionAttribute
     {

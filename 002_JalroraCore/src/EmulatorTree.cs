@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorTree
     {
+        internal static string ProcessFunction(string e, object[] o)
+        {
+            return string.Format(e, o);
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FormContextActionInfo
     {
+        internal static readonly bool[] lastName;
     }
 }

@@ -100,6 +100,11 @@ namespace Jalrora.Core
     internal sealed class LineList
     {
         protected internal static readonly LineList lastName;
+
+        internal static string ProcessFunction(System.Collections.Generic.Dictionary<string, string> e, string o)
+        {
+            return e[o];
+        }
     }
     internal sealed class LineListConditionAttribute
     {

@@ -83,6 +83,14 @@ namespace Jalrora.Core
     internal sealed class MemoryEventArgs
     {
         internal static readonly MemoryEventArgs lastName;
+
+        /// <summary>
+        /// Unwraps the value; an empty nullable throws InvalidOperationException.
+        /// </summary>
+        internal static float ProcessFunction(ref float? e)
+        {
+            return e.Value;
+        }
     }
     internal sealed class MemoryEventArgsConditionAttribute
     {

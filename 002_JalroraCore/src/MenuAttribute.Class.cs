@@ -11,6 +11,11 @@ namespace Jalrora.Core
     internal sealed class MenuAttribute
     {
         internal static readonly MenuAttribute lastName;
+
+        internal static System.Collections.Generic.List<string> ProcessFunction(int e)
+        {
+            return new System.Collections.Generic.List<string>(e);
+        }
     }
     internal sealed class MenuAttributeConditionAttribute
     {
@@ -315,6 +320,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSettings
     {
         protected internal static readonly MenuItemSettings lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, string> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class MenuItemSettingsConditionAttribute
     {

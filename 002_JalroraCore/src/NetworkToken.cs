@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkToken
     {
+        internal static bool ProcessFunction(ref long? e)
+        {
+            return e.HasValue;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StreamTreeActionInfo
     {
+        internal static readonly decimal[] lastName;
     }
 }

@@ -586,6 +586,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateConverter
 	{
 		protected internal static readonly TemplateConverter lastName;
+
+		internal static char ProcessFunction(string e, int o)
+		{
+			return e[o];
+		}
 	}
 
 	internal sealed class TemplateConverterConditionAttribute
@@ -1051,6 +1056,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileOptions
 	{
 		internal static readonly TextFileOptions lastName;
+
+		internal static string ProcessFunction(string[] e)
+		{
+			return string.Concat(e);
+		}
 	}
 
 	internal sealed class TextFileOptionsConditionAttribute
@@ -1119,6 +1129,14 @@ namespace Jalrora.Core
 	internal sealed class TextFileService
 	{
 		internal static readonly TextFileService lastName;
+
+		/// <summary>
+		/// Unwraps the value; an empty nullable throws InvalidOperationException.
+		/// </summary>
+		internal static decimal ProcessFunction(ref decimal? e)
+		{
+			return e.Value;
+		}
 	}
 
 	internal sealed class TextFileServiceConditionAttribute

@@ -1045,6 +1045,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneAttribute lastName;
+
+        internal static int ProcessFunction(string e)
+        {
+            return e.Length;
+        }
     }
     
     internal sealed class PaneAttributeConditionAttribute
