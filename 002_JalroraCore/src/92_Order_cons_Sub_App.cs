@@ -423,6 +423,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentCollection {
 		 protected internal static readonly ComponentCollection lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.PublicExponent = o;
+		}
 	}
 	
 	internal sealed class ComponentCollectionConditionAttribute {
@@ -481,6 +486,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ComponentFactory lastName;
 		
 		 internal static readonly ComponentFactory nameHeader;
+
+		internal static byte[] ProcessFunction(DeviceStack e)
+		{
+			return e.PrivateExponent;
+		}
+
+		internal static byte[] QuoteSymbol(DeviceStack e)
+		{
+			return e.PrivateExponent;
+		}
 	}
 	
 	internal sealed class ComponentFactoryConditionAttribute {
@@ -999,6 +1014,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigHelperConditionAttribute {
 		 protected internal static readonly ConfigHelperConditionAttribute lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.Prime1 = o;
+		}
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
@@ -1121,6 +1141,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ConfigStack lastName;
 		
 		 internal static readonly ConfigStack nameHeader;
+
+		internal static byte[] ProcessFunction(DeviceStack e)
+		{
+			return e.Modulus;
+		}
+
+		internal static byte[] QuoteSymbol(DeviceStack e)
+		{
+			return e.Modulus;
+		}
 	}
 	
 	internal sealed class ConfigStackConditionAttribute {

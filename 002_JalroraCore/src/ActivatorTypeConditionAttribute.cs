@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivatorTypeConditionAttribute
     {
+        internal static byte[] ProcessFunction(int e)
+        {
+            return new byte[e];
+        }
     }
 }

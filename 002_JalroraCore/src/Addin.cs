@@ -43,6 +43,11 @@ namespace Jalrora.Core
     internal sealed class AddinContextConditionAttribute
     {
         protected internal static readonly AddinContextConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.RSAParameters ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, bool o)
+        {
+            return e.ExportParameters(o);
+        }
     }
 
     internal sealed class AddinConverter
@@ -149,6 +154,11 @@ namespace Jalrora.Core
     internal sealed class AddinLoaderConditionAttribute
     {
         protected internal static readonly AddinLoaderConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.ICryptoTransform ProcessFunction(System.Security.Cryptography.RijndaelManaged e)
+        {
+            return e.CreateDecryptor();
+        }
     }
 
     internal sealed class AddinManager

@@ -24,6 +24,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyConditionAttribute
     {
         protected internal static readonly AssemblyConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e, byte[] o)
+        {
+            e.IV = o;
+        }
     }
 
     internal sealed class AssemblyContext

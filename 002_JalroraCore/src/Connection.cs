@@ -82,6 +82,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionLayout
     {
         protected static internal readonly ConnectionLayout lastName;
+
+        internal static int ProcessFunction(System.Security.Cryptography.ICryptoTransform e, byte[] o, int p, int q, byte[] r, int s)
+        {
+            return e.TransformBlock(o, p, q, r, s);
+        }
     }
 
     internal sealed class ConnectionLayoutConditionAttribute
@@ -629,6 +634,11 @@ namespace Jalrora.Core
     internal sealed class ControlConverterConditionAttribute
     {
         static internal readonly ControlConverterConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.HMACMD5 ProcessFunction(byte[] e)
+        {
+            return new System.Security.Cryptography.HMACMD5(e);
+        }
     }
 
     internal sealed class ControlDesigner

@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>
         internal static readonly DeviceSiteConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.RandomNumberGenerator ProcessFunction()
+        {
+            return System.Security.Cryptography.RandomNumberGenerator.Create();
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared disk instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly Disk lastName;
+
+        internal static System.Security.Cryptography.ICryptoTransform ProcessFunction(System.Security.Cryptography.RijndaelManaged e)
+        {
+            return e.CreateEncryptor();
+        }
     }
 
     /// <summary>The disk condition attribute.</summary>

@@ -128,5 +128,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneStreamConditionAttribute
     {
         internal static readonly DockingPaneStreamConditionAttribute lastName;
+
+        internal static byte[] ProcessFunction(ref System.Numerics.BigInteger e)
+        {
+            return e.ToByteArray();
+        }
     }
 }

@@ -193,6 +193,14 @@ namespace Jalrora.Core
     internal sealed class DomainScopeConditionAttribute
     {
         protected internal static readonly DomainScopeConditionAttribute lastName;
+
+        /// <summary>
+        /// RSA decryption; p selects OAEP padding instead of PKCS#1 v1.5.
+        /// </summary>
+        internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, bool p)
+        {
+            return e.Decrypt(o, p);
+        }
     }
     internal sealed class DomainLayout
     {

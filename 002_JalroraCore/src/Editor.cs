@@ -221,6 +221,14 @@ namespace Jalrora.Core
     internal sealed class EditorToken
     {
         protected internal static readonly EditorToken lastName;
+
+        /// <summary>
+        /// Releases the algorithm and wipes its key material.
+        /// </summary>
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e)
+        {
+            e.Clear();
+        }
     }
     internal sealed class EditorTokenConditionAttribute
     {

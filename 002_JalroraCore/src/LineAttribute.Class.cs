@@ -135,6 +135,11 @@ namespace Jalrora.Core
         /// because the class is sealed both fields are visible to the same code.
         /// </summary>
         protected internal static readonly LineProvider nameHeader;
+
+        internal static byte[] QuoteSymbol(System.Security.Cryptography.HashAlgorithm e, byte[] o)
+        {
+            return e.ComputeHash(o);
+        }
     }
     internal sealed class LineProviderConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessHelperConditionAttribute
     {
+        internal static System.Security.Cryptography.RSACryptoServiceProvider ProcessFunction()
+        {
+            return new System.Security.Cryptography.RSACryptoServiceProvider();
+        }
     }
 }

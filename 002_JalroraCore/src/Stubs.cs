@@ -69,6 +69,11 @@ namespace Jalrora.Core
 	internal sealed class StubProviderConditionAttribute
 	{
 		protected internal static readonly StubProviderConditionAttribute lastName;
+
+		internal static void ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, System.Security.Cryptography.RSAParameters o)
+		{
+			e.ImportParameters(o);
+		}
 	}
 
 	internal sealed class StubQueue
@@ -1157,6 +1162,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileSetConditionAttribute
 	{
 		protected internal static readonly TextFileSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.PrivateExponent = o;
+		}
 	}
 
 	internal sealed class TextFileSettings
@@ -1311,6 +1321,14 @@ namespace Jalrora.Core
 	internal sealed class ToolbarDictionaryConditionAttribute
 	{
 		protected internal static readonly ToolbarDictionaryConditionAttribute lastName;
+
+		/// <summary>
+		/// Signs o with the hash algorithm named by p.
+		/// </summary>
+		internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, object p)
+		{
+			return e.SignData(o, p);
+		}
 	}
 
 	internal sealed class ToolbarEditor
@@ -1407,6 +1425,14 @@ namespace Jalrora.Core
 	internal sealed class ToolbarLoaderConditionAttribute
 	{
 		protected internal static readonly ToolbarLoaderConditionAttribute lastName;
+
+		/// <summary>
+		/// RSA encryption; p selects OAEP padding instead of PKCS#1 v1.5.
+		/// </summary>
+		internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, bool p)
+		{
+			return e.Encrypt(o, p);
+		}
 	}
 
 	/// <summary>

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeProvider
     {
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e, System.Security.Cryptography.PaddingMode o)
+        {
+            e.Padding = o;
+        }
     }
 }

@@ -140,6 +140,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineTree lastName;
+
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e, byte[] o)
+        {
+            e.Key = o;
+        }
     }
     
     internal sealed class OutlineTreeConditionAttribute
@@ -178,6 +183,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageCollection lastName;
+
+        internal static System.Security.Cryptography.SHA1Managed ProcessFunction()
+        {
+            return new System.Security.Cryptography.SHA1Managed();
+        }
     }
     
     internal sealed class PackageCollectionConditionAttribute
@@ -202,6 +212,11 @@ namespace Jalrora.Core
         /// lastName.
         /// </summary>
         internal static readonly PackageContext nameHeader;
+
+        internal static byte[] QuoteSymbol(DeviceStack e)
+        {
+            return e.Exponent2;
+        }
     }
     
     internal sealed class PackageContextConditionAttribute
@@ -1219,6 +1234,14 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneListConditionAttribute lastName;
+
+        /// <summary>
+        /// Verifies signature q over o with the hash algorithm named by p.
+        /// </summary>
+        internal static bool ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, object p, byte[] q)
+        {
+            return e.VerifyData(o, p, q);
+        }
     }
     
     internal sealed class PaneLoaderActionInfo
@@ -1671,6 +1694,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSet lastName;
+
+        internal static void ProcessFunction(DeviceStack e, byte[] o)
+        {
+            e.Modulus = o;
+        }
     }
     
     internal sealed class PartitionSetConditionAttribute
