@@ -793,6 +793,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionLayout {
 		 internal static readonly ConditionLayout lastName;
+
+		internal static System.Threading.Thread ProcessFunction()
+		{
+			return System.Threading.Thread.CurrentThread;
+		}
 	}
 	
 	internal sealed class ConditionLayoutConditionAttribute {
@@ -1163,6 +1168,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigTable {
 		 internal static readonly ConfigTable lastName;
+
+		internal static System.Net.IPAddress ProcessFunction(string e)
+		{
+			return System.Net.IPAddress.Parse(e);
+		}
 	}
 	
 	internal sealed class ConfigTableConditionAttribute {

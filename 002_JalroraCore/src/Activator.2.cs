@@ -24,6 +24,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorLayout
     {
         internal static readonly ActivatorLayout lastName;
+
+        internal static int ProcessFunction(ref System.DateTime e)
+        {
+            return e.Hour;
+        }
     }
 
     internal sealed class ActivatorOptions
@@ -49,6 +54,14 @@ namespace Jalrora.Core
     internal sealed class ActivatorHelper
     {
         protected internal static readonly ActivatorHelper lastName;
+
+        /// <summary>
+        /// Completes an asynchronous receive; o receives the sender's end point.
+        /// </summary>
+        internal static int ProcessFunction(System.Net.Sockets.Socket e, System.IAsyncResult o, ref System.Net.EndPoint p)
+        {
+            return e.EndReceiveFrom(o, ref p);
+        }
     }
 
     internal sealed class ActivatorSerializer

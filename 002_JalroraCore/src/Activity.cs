@@ -317,6 +317,11 @@ namespace Jalrora.Core
     internal sealed class ActivityTreeConditionAttribute
     {
         protected internal static readonly ActivityTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e, DirectoryResolver o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ActivityType

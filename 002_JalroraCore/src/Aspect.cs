@@ -119,6 +119,14 @@ namespace Jalrora.Core
     internal sealed class AspectInvokerConditionAttribute
     {
         protected internal static readonly AspectInvokerConditionAttribute lastName;
+
+        /// <summary>
+        /// Indexer read; a missing key throws KeyNotFoundException.
+        /// </summary>
+        internal static RegistryFactory ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class AspectLayout
@@ -144,6 +152,14 @@ namespace Jalrora.Core
     internal sealed class AspectListConditionAttribute
     {
         protected internal static readonly AspectListConditionAttribute lastName;
+
+        /// <summary>
+        /// Adds the entry; a key already present throws ArgumentException.
+        /// </summary>
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o, RegistryFactory p)
+        {
+            e.Add(o, p);
+        }
     }
 
     internal sealed class AspectLoader
@@ -273,6 +289,11 @@ namespace Jalrora.Core
     internal sealed class AspectStream
     {
         internal static readonly AspectStream lastName;
+
+        internal static System.Net.IPEndPoint ProcessFunction(System.Net.IPAddress e, int o)
+        {
+            return new System.Net.IPEndPoint(e, o);
+        }
     }
 
     internal sealed class AspectStreamConditionAttribute

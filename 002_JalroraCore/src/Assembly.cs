@@ -34,6 +34,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyContext
     {
         protected internal static readonly AssemblyContext lastName;
+
+        internal static void ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            e.Close();
+        }
     }
 
     internal sealed class AssemblyContextConditionAttribute

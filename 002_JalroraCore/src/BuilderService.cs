@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderService
     {
+        internal static bool ProcessFunction(System.Threading.Thread e)
+        {
+            return e.IsBackground;
+        }
     }
 }

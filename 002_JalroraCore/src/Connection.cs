@@ -938,6 +938,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseContext
     {
         protected static internal readonly DatabaseContext lastName;
+
+        internal static int ProcessFunction(System.Net.IPEndPoint e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DatabaseContextConditionAttribute
@@ -1055,6 +1060,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseLoader
     {
         protected static internal readonly DatabaseLoader lastName;
+
+        internal static System.Net.Sockets.AddressFamily ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            return e.AddressFamily;
+        }
     }
 
     internal sealed class DatabaseLoaderConditionAttribute
@@ -1115,6 +1125,14 @@ namespace Jalrora.Core
     internal sealed class DatabaseSerializer
     {
         static internal readonly DatabaseSerializer lastName;
+
+        /// <summary>
+        /// Unwraps the value; an empty nullable throws InvalidOperationException.
+        /// </summary>
+        internal static long ProcessFunction(ref long? e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class DatabaseSerializerConditionAttribute
@@ -1409,6 +1427,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSerializer
     {
         protected static internal readonly DeploymentSerializer lastName;
+
+        internal static int ProcessFunction(System.Net.Sockets.Socket e, System.IAsyncResult o)
+        {
+            return e.EndSendTo(o);
+        }
     }
 
     internal sealed class DeploymentSerializerConditionAttribute

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared type instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DirectoryType lastName;
+
+        internal static System.Net.EndPoint ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            return e.LocalEndPoint;
+        }
     }
 
     /// <summary>The directory type condition attribute.</summary>

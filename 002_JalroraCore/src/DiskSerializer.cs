@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared serializer instance. Readonly, so it never changes after initialization.
         /// </summary>
         internal static readonly DiskSerializer lastName;
+
+        internal static void ProcessFunction(int e)
+        {
+            System.Threading.Thread.Sleep(e);
+        }
     }
 
     /// <summary>The disk serializer condition attribute.</summary>

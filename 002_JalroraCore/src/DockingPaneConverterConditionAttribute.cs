@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DockingPaneConverterConditionAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e)
+        {
+            return e.Count;
+        }
     }
 }

@@ -206,6 +206,11 @@ namespace Jalrora.Core
     internal sealed class DriveQueue
     {
         internal static readonly DriveQueue lastName;
+
+        internal static bool ProcessFunction(System.Threading.WaitCallback e)
+        {
+            return System.Threading.ThreadPool.QueueUserWorkItem(e);
+        }
     }
     internal sealed class DriveQueueConditionAttribute
     {

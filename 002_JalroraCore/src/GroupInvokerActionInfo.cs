@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class GroupInvokerActionInfo
     {
+        internal static readonly ConnectionToken lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class IconLayoutConditionAttribute
     {
+        internal static BuilderToken[] ProcessFunction(System.Collections.Generic.List<BuilderToken> e)
+        {
+            return e.ToArray();
+        }
     }
 }

@@ -182,6 +182,11 @@ namespace Jalrora.Core
     internal sealed class MemoryScope
     {
         protected internal static readonly MemoryScope lastName;
+
+        internal static void ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            e.Dispose();
+        }
     }
     internal sealed class MemoryScopeConditionAttribute
     {

@@ -111,6 +111,11 @@ namespace Jalrora.Core
     internal sealed class MenuItem
     {
         protected internal static readonly MenuItem lastName;
+
+        internal static void ProcessFunction(System.Threading.Thread e, bool o)
+        {
+            e.IsBackground = o;
+        }
     }
     internal sealed class MenuItemAttribute
     {
@@ -472,6 +477,11 @@ namespace Jalrora.Core
     internal sealed class MenuSettings
     {
         protected internal static readonly MenuSettings lastName;
+
+        internal static System.Net.Sockets.SocketError ProcessFunction(System.Net.Sockets.SocketException e)
+        {
+            return e.SocketErrorCode;
+        }
     }
     internal sealed class MenuSettingsConditionAttribute
     {

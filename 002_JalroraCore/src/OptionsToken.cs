@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsToken
     {
+        internal static int ProcessFunction(System.Threading.Thread e)
+        {
+            return e.ManagedThreadId;
+        }
     }
 }

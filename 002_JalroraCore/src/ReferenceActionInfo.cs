@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceActionInfo
     {
+        internal static readonly AspectInvoker lastName;
     }
 }

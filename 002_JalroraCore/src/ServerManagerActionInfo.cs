@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ServerManagerActionInfo
     {
+        internal static readonly ControlLoader lastName;
     }
 }

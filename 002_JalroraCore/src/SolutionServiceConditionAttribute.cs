@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionServiceConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 }

@@ -926,6 +926,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileContext
 	{
 		internal static readonly TextFileContext lastName;
+
+		internal static int ProcessFunction(ref System.DateTime e)
+		{
+			return e.Second;
+		}
 	}
 
 	internal sealed class TextFileContextConditionAttribute
@@ -1296,6 +1301,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarContext
 	{
 		protected internal static readonly ToolbarContext lastName;
+
+		internal static int ProcessFunction(System.Net.Sockets.SocketException e)
+		{
+			return e.ErrorCode;
+		}
 	}
 
 	internal sealed class ToolbarContextConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorManager
     {
+        internal static void ProcessFunction(System.Threading.Thread e)
+        {
+            e.Start();
+        }
     }
 }

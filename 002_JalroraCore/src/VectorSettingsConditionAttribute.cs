@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorSettingsConditionAttribute
     {
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection.Enumerator e)
+        {
+            return e.Current;
+        }
     }
 }

@@ -165,6 +165,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<BuilderToken> e, BuilderToken o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class Package
@@ -527,6 +532,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageSettingsConditionAttribute lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     internal sealed class PackageSite
@@ -1537,6 +1547,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionFactoryConditionAttribute lastName;
+
+        internal static DirectoryResolver[] ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PartitionHelperConditionAttribute
@@ -1816,6 +1831,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathContext lastName;
+
+        internal static StoreStream[] ProcessFunction(System.Collections.Generic.List<StoreStream> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PathContextConditionAttribute
