@@ -185,6 +185,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinProvider lastName;
         internal static readonly AddinProvider nameHeader;
+
+        internal static AssistantFactory QuoteSymbol(ConfigTree e)
+        {
+            return e.Validity;
+        }
     }
 
     internal sealed class AddinProviderConditionAttribute

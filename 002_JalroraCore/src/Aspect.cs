@@ -6,6 +6,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly Aspect lastName;
         internal static readonly Aspect nameHeader;
+
+        internal static WindowStream QuoteSymbol(ConfigTree e)
+        {
+            return e.SubjectPublicKeyInfo;
+        }
     }
 
     internal sealed class AspectAttribute
@@ -89,6 +94,11 @@ namespace Jalrora.Core
     internal sealed class AspectFactoryConditionAttribute
     {
         protected internal static readonly AspectFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(ConfigTree e, bool o)
+        {
+            e.MissingVersion = o;
+        }
     }
 
     internal sealed class AspectHelperConditionAttribute

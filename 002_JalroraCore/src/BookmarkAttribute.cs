@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkAttribute
     {
+        internal static void ProcessFunction(ConfigTree e, ControlLoader o)
+        {
+            e.SignatureAlgorithm = o;
+        }
     }
 }

@@ -176,7 +176,7 @@ namespace Jalrora.Core
 			{
 				return this.sourceAsn;
 			}
-			private set
+			internal set
 			{
 				this.sourceAsn = value;
 			}
@@ -264,7 +264,7 @@ namespace Jalrora.Core
 			ActivityTreeConditionAttribute.ProcessFunction(bzp, bzr);
 			List<DirectoryResolver> bzs = e;
 			PluginToken bzt = ImageStream.QuoteSymbol(this);
-			DirectoryResolver bzu = bzt.ProcessFunction();
+			DirectoryResolver bzu = bzt.Encode();
 			ActivityTreeConditionAttribute.ProcessFunction(bzs, bzu);
 			List<DirectoryResolver> bzv = e;
 			AssistantFactory bzw = AddinProvider.QuoteSymbol(this);
@@ -272,7 +272,7 @@ namespace Jalrora.Core
 			ActivityTreeConditionAttribute.ProcessFunction(bzv, bzx);
 			List<DirectoryResolver> bzy = e;
 			PluginToken bzz = ProcessOptions.QuoteSymbol(this);
-			DirectoryResolver caa = bzz.ProcessFunction();
+			DirectoryResolver caa = bzz.Encode();
 			ActivityTreeConditionAttribute.ProcessFunction(bzy, caa);
 			List<DirectoryResolver> cab = e;
 			WindowStream cac = Aspect.QuoteSymbol(this);
@@ -368,7 +368,7 @@ namespace Jalrora.Core
 					@as = @and + StreamCollection.ProcessFunction(33480);
 					DirectoryResolver buf = ConfigTree.Unwrap(@add[@and]);
 					DialogStack bzl = PluginSetActionInfo.ProcessFunction(buf);
-					long bzm = bzl.get_HideForm();
+					long bzm = bzl.Value;
 					PaneSet.ProcessFunction(@or, (int)bzm);
 				}
 				else
@@ -386,7 +386,7 @@ namespace Jalrora.Core
 			int bzp = @as;
 			@as = bzp + StreamCollection.ProcessFunction(33488);
 			DialogStack bzq = PluginSetActionInfo.ProcessFunction(bzo[bzp]);
-			byte[] bzr = bzq.get_HideForm();
+			byte[] bzr = bzq.Bytes;
 			PartitionSerializer.ProcessFunction(bzn, bzr);
 			ConfigTree bzs = p;
 			DirectoryResolver[] bzt = ProjectConditionAttribute.QuoteSymbol(o);
@@ -398,7 +398,7 @@ namespace Jalrora.Core
 			DirectoryResolver[] bzx = ProjectConditionAttribute.QuoteSymbol(o);
 			int bzy = @as;
 			@as = bzy + StreamCollection.ProcessFunction(33496);
-			PluginToken bzz = PluginToken.ProcessFunction(bzx[bzy]);
+			PluginToken bzz = PluginToken.Decode(bzx[bzy]);
 			OutlineStack.ProcessFunction(bzw, bzz);
 			ConfigTree caa = p;
 			DirectoryResolver[] cab = ProjectConditionAttribute.QuoteSymbol(o);
@@ -410,7 +410,7 @@ namespace Jalrora.Core
 			DirectoryResolver[] caf = ProjectConditionAttribute.QuoteSymbol(o);
 			int cag = @as;
 			@as = cag + StreamCollection.ProcessFunction(33504);
-			PluginToken cah = PluginToken.ProcessFunction(caf[cag]);
+			PluginToken cah = PluginToken.Decode(caf[cag]);
 			Jalrora.Core.Image.ProcessFunction(cae, cah);
 			ConfigTree cai = p;
 			DirectoryResolver[] caj = ProjectConditionAttribute.QuoteSymbol(o);
@@ -434,7 +434,7 @@ namespace Jalrora.Core
 					DirectoryResolver[] car = ProjectConditionAttribute.QuoteSymbol(o);
 					DirectoryResolver cas = ConfigTree.Unwrap(car[@as]);
 					MenuLoader cat = RegistryListActionInfo.ProcessFunction(cas);
-					byte[] cau = cat.get_HideForm();
+					byte[] cau = cat.Bytes;
 					ViewTokenConditionAttribute.ProcessFunction(caq, cau);
 				}
 				else
@@ -463,7 +463,7 @@ namespace Jalrora.Core
 					DirectoryResolver[] cbe = ProjectConditionAttribute.QuoteSymbol(o);
 					DirectoryResolver cbf = ConfigTree.Unwrap(cbe[@as]);
 					MenuLoader cbg = RegistryListActionInfo.ProcessFunction(cbf);
-					byte[] cbh = cbg.get_HideForm();
+					byte[] cbh = cbg.Bytes;
 					WindowManagerConditionAttribute.ProcessFunction(cbd, cbh);
 				}
 				else
@@ -540,6 +540,38 @@ namespace Jalrora.Core
 			byte[] @as = TextFileListConditionAttribute.QuoteSymbol(o);
 			DirectoryResolver bi = DirectoryResolver.GenerateFile(@as);
 			return bi;
+		}
+
+		/// <summary>
+		/// Explicit context tag [0] around the version number.
+		/// </summary>
+		private static DockingPaneScope<DialogStack> ProcessFunction(DialogStack e)
+		{
+			return WrapScope(0, e);
+		}
+
+		/// <summary>
+		/// Implicit context tag [1]: the issuer unique identifier.
+		/// </summary>
+		private static BitmapContext<MenuLoader> ProcessFunction(MenuLoader e)
+		{
+			return WrapContext(1, e);
+		}
+
+		/// <summary>
+		/// Implicit context tag [2]: the subject unique identifier.
+		/// </summary>
+		private static BitmapContext<MenuLoader> QuoteSymbol(MenuLoader e)
+		{
+			return WrapContext(2, e);
+		}
+
+		/// <summary>
+		/// Explicit context tag [3] around the extensions sequence.
+		/// </summary>
+		private static DockingPaneScope<ContextSettings> ProcessFunction(ContextSettings e)
+		{
+			return WrapScope(3, e);
 		}
 	}
 }

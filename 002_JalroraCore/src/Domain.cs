@@ -24,6 +24,11 @@ namespace Jalrora.Core
     internal sealed class DomainSettingsConditionAttribute
     {
         internal static readonly DomainSettingsConditionAttribute lastName;
+
+        internal static byte[] ProcessFunction(ConfigTree e)
+        {
+            return e.IssuerUniqueId;
+        }
     }
     internal sealed class DomainOptions
     {

@@ -214,6 +214,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageStream lastName;
         internal static readonly ImageStream nameHeader;
+
+        internal static PluginToken QuoteSymbol(ConfigTree e)
+        {
+            return e.Issuer;
+        }
     }
     internal sealed class ImageStreamConditionAttribute
     {

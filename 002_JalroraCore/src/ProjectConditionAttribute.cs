@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectConditionAttribute
     {
+        internal static DirectoryResolver[] QuoteSymbol(ControlTree e)
+        {
+            return e.Values;
+        }
     }
 }

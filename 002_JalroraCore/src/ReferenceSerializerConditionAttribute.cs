@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceSerializerConditionAttribute
     {
+        internal static void ProcessFunction(ConfigTree e, ProjectDesigner o)
+        {
+            e.Extensions = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionStreamConditionAttribute
     {
+        internal static int ProcessFunction(ConfigTree e)
+        {
+            return e.Version;
+        }
     }
 }

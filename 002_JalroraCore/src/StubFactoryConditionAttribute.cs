@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StubFactoryConditionAttribute
     {
+        internal static bool ProcessFunction(ConfigTree e)
+        {
+            return e.MissingVersion;
+        }
     }
 }

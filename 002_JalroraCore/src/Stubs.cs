@@ -1044,6 +1044,11 @@ namespace Jalrora.Core
 		internal static readonly TextFileListConditionAttribute lastName;
 
 		protected internal static readonly TextFileListConditionAttribute nameHeader;
+
+		internal static byte[] QuoteSymbol(ActivatorList e)
+		{
+			return e.Value;
+		}
 	}
 
 	internal sealed class TextFileLoader

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowManagerConditionAttribute
     {
+        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        {
+            e.SubjectUniqueId = o;
+        }
     }
 }

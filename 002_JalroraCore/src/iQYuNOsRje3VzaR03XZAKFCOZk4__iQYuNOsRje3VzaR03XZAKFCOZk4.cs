@@ -1353,6 +1353,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneSet lastName;
+
+        internal static void ProcessFunction(ConfigTree e, int o)
+        {
+            e.Version = o;
+        }
     }
     
     internal sealed class PaneSetConditionAttribute
