@@ -46,6 +46,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientProvider {
 		 protected internal static readonly ClientProvider lastName;
+
+		internal static void ProcessFunction(FunctionHelper e, bool o)
+		{
+			e.RefreshPreference = o;
+		}
 	}
 	
 	internal sealed class ClientProviderConditionAttribute {
@@ -82,6 +87,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientSerializer {
 		 protected internal static readonly ClientSerializer lastName;
+
+		internal static void ProcessFunction(DomainResolver e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 	
 	internal sealed class ClientSerializerConditionAttribute {
@@ -313,6 +323,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandOptionsConditionAttribute {
 		 internal static readonly CommandOptionsConditionAttribute lastName;
+
+		internal static TemplateResolver ProcessFunction(CommandLayout e)
+		{
+			return e.TimeType;
+		}
 	}
 	
 	internal sealed class CommandProvider {
@@ -561,6 +576,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentLoader {
 		 protected internal static readonly ComponentLoader lastName;
+
+		internal static void ProcessFunction(SolutionSite e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 	
 	internal sealed class ComponentLoaderConditionAttribute {
@@ -672,6 +692,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentToken {
 		 protected internal static readonly ComponentToken lastName;
+
+		internal static void ProcessFunction(SolutionSite e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 	
 	internal sealed class ComponentTokenConditionAttribute {
@@ -1045,7 +1070,17 @@ namespace Jalrora.Core
 		
 		queryInitialized = 4,
 		
-		nodeCache = 5
+		nodeCache = 5,
+
+		ProcessPciture = lastName,
+
+		ClearClient = nameHeader,
+
+		EnableEmulator = captionLength,
+
+		RegisterPath = queryInitialized,
+
+		CopyPackage = nodeCache
 	}
 	
 	internal sealed class ConfigInvokerConditionAttribute {
@@ -1108,6 +1143,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSerializer {
 		 internal static readonly ConfigSerializer lastName;
+
+		internal static void ProcessFunction(ComponentQueue e, object o)
+		{
+			e.State = o;
+		}
 	}
 	
 	internal sealed class ConfigSerializerConditionAttribute {
@@ -1195,6 +1235,11 @@ namespace Jalrora.Core
 		 internal static readonly ConfigTreeConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;
+
+		internal static string ProcessFunction(CommandSettings e)
+		{
+			return e.ServerIPAddress;
+		}
 	}
 	
 	/// <summary>

@@ -7,5 +7,10 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionLoader lastName;
 		protected internal static readonly ActionLoader nameHeader;
+
+		internal static void ProcessFunction(ComponentQueue e, int o)
+		{
+			e.Timeout = o;
+		}
 	}
 }

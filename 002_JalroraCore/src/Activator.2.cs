@@ -67,11 +67,21 @@ namespace Jalrora.Core
     internal sealed class ActivatorSerializer
     {
         protected internal static readonly ActivatorSerializer lastName;
+
+        internal static void ProcessFunction(SolutionLoader e, int o)
+        {
+            e.Index = o;
+        }
     }
 
     internal sealed class ActivatorLoader
     {
         protected internal static readonly ActivatorLoader lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsValid = o;
+        }
     }
 
     internal sealed class ActivatorProvider

@@ -12,6 +12,8 @@ namespace Jalrora.Core
 		nameHeader = 2,
 		captionLength = 4,
 		[System.Obsolete]
-		queryInitialized = 4
+		queryInitialized = 4,
+		ClearClient = lastName,
+		CopyPackage = nameHeader
 	}
 }

@@ -187,6 +187,11 @@ namespace Jalrora.Core
     internal sealed class ActivityOptions
     {
         protected internal static readonly ActivityOptions lastName;
+
+        internal static void ProcessFunction(DriveService e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
 
     internal sealed class ActivityOptionsConditionAttribute
@@ -262,6 +267,11 @@ namespace Jalrora.Core
     internal sealed class ActivitySite
     {
         internal static readonly ActivitySite lastName;
+
+        internal static void ProcessFunction(ConfigDictionary e, string[] o)
+        {
+            e.RelayPasswords = o;
+        }
     }
 
     internal sealed class ActivitySiteConditionAttribute

@@ -9,6 +9,11 @@ namespace Jalrora.Core
     internal sealed class AddinAttribute
     {
         protected internal static readonly AddinAttribute lastName;
+
+        internal static byte[] ProcessFunction(ConnectionToken e)
+        {
+            return e.CookieBytes;
+        }
     }
 
     internal sealed class AddinAttributeConditionAttribute
@@ -164,6 +169,11 @@ namespace Jalrora.Core
     internal sealed class AddinManager
     {
         internal static readonly AddinManager lastName;
+
+        internal static void ProcessFunction(ConnectionToken e, byte[] o)
+        {
+            e.CookieBytes = o;
+        }
     }
 
     internal sealed class AddinManagerConditionAttribute

@@ -191,6 +191,11 @@ namespace Jalrora.Core
     internal sealed class AspectOptions
     {
         internal static readonly AspectOptions lastName;
+
+        internal static void ProcessFunction(ComponentQueue e, int o)
+        {
+            e.Port = o;
+        }
     }
 
     internal sealed class AspectOptionsConditionAttribute
@@ -289,6 +294,11 @@ namespace Jalrora.Core
     internal sealed class AspectStack
     {
         protected internal static readonly AspectStack lastName;
+
+        internal static QueueLayout<DriveContext> ProcessFunction(PluginManager e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class AspectStackConditionAttribute
@@ -314,6 +324,11 @@ namespace Jalrora.Core
     internal sealed class AspectTable
     {
         protected internal static readonly AspectTable lastName;
+
+        internal static void ProcessFunction(Resource e, int o)
+        {
+            e.Index = o;
+        }
     }
 
     internal sealed class AspectTableConditionAttribute

@@ -229,6 +229,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyServiceConditionAttribute lastName;
         internal static readonly AssemblyServiceConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(DeploymentTable e)
+        {
+            return e.Address;
+        }
     }
 
     internal sealed class AssemblySetConditionAttribute

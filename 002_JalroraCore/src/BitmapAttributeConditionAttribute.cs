@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapAttributeConditionAttribute
     {
+        internal static int ProcessFunction(OptionsTable e)
+        {
+            return e.Index;
+        }
     }
 }

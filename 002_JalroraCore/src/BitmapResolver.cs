@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapResolver
     {
+        internal static PaneDesigner[] ProcessFunction(DatabaseInvoker e)
+        {
+            return e.Panes;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapSet
     {
+        internal static void ProcessFunction(ConditionContext e, byte[] o)
+        {
+            e.UpperLayerAbortReason = o;
+        }
     }
 }

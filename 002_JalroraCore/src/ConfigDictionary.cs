@@ -205,10 +205,10 @@ namespace Jalrora.Core {
         public Activator[] LocalEntryKinds {
             get {
                 // Built from a snapshot of LocalEntries, so the lock is not held while
-                // ProcessFunction is read for each entry.
+                // Type is read for each entry.
                 List<Activator> handledTypes = new List<Activator>();
                 foreach (BuilderCollection context in LocalEntries) {
-                    handledTypes.Add(context.ProcessFunction);
+                    handledTypes.Add(context.Type);
                 }
                 return handledTypes.ToArray();
             }
@@ -218,7 +218,7 @@ namespace Jalrora.Core {
                 // Same as LocalEntryKinds, but over a snapshot of RemoteEntries.
                 List<Activator> handledTypes = new List<Activator>();
                 foreach (BuilderCollection context in RemoteEntries) {
-                    handledTypes.Add(context.ProcessFunction);
+                    handledTypes.Add(context.Type);
                 }
                 return handledTypes.ToArray();
             }
@@ -601,9 +601,9 @@ namespace Jalrora.Core {
                     }
                 }
                 // The remote table is recorded before any callback can fire.
-                remoteTable = target.ClearClient;
+                remoteTable = target.OfferAnswer;
                 if (ActivatorAttribute.ProcessFunction) {
-                    ClearClient(target.ClearClient, StreamCollection.ProcessFunction(8828) != 0);
+                    ClearClient(target.OfferAnswer, StreamCollection.ProcessFunction(8828) != 0);
                 }
                 CloneMenuItem(target, ClearClient, RegisterPath);
             } catch (Exception exc) {
@@ -967,7 +967,7 @@ ViewInfo[] locations) {
                 QueueLayout<SolutionSite> handler = OptionsSet.ProcessFunction(target);
                 SolutionSite args = new SolutionSite();
                 ComponentToken.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                ComponentLoader.ProcessFunction(args, target.ClearClient);
+                ComponentLoader.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 OutlineEditor.ProcessFunction(args, clientSerializer);
                 LineStream.ProcessFunction(handler, args);
@@ -978,7 +978,7 @@ ViewInfo[] locations) {
                 QueueLayout<IconResolver> handler = BitmapCollection.ProcessFunction(target);
                 IconResolver args = new IconResolver();
                 ReferenceFactory.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                FunctionResolver.ProcessFunction(args, target.ClearClient);
+                FunctionResolver.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 DiskToken.ProcessFunction(handler, args);
             }
@@ -988,7 +988,7 @@ ViewInfo[] locations) {
                 QueueLayout<DriveContext> handler = AspectStack.ProcessFunction(target);
                 DriveContext args = new DriveContext();
                 ToolbarAttribute.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                ConfigProvider.ProcessFunction(args, target.ClearClient);
+                ConfigProvider.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 StubSettings.ProcessFunction(handler, args);
             }
@@ -1378,7 +1378,7 @@ ViewInfo[] locations) {
                     }
                 }
             }
-            string[] supportName = args.ClearClient;
+            string[] supportName = args.Names;
             return supportName;
         }
         /// <summary>
@@ -1439,9 +1439,9 @@ ViewInfo[] locations) {
         private void ClearClient(BuilderCollection conceptionProvider, bool attributeCloneProvider) {
             string rule = "";
             // Entries whose kind is neither of the two compared values share the third label.
-            if (conceptionProvider.ProcessFunction == Activator.ClearClient) {
+            if (conceptionProvider.Type == Activator.ClearClient) {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12066);
-            } else if (conceptionProvider.ProcessFunction == Activator.CopyPackage) {
+            } else if (conceptionProvider.Type == Activator.CopyPackage) {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12087);
             } else {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12104);
@@ -1457,7 +1457,7 @@ ViewInfo[] locations) {
                     StreamConverter.ProcessFunction(ref number));
             }
 
-            string template = conceptionProvider.ProcessFunction;
+            string template = conceptionProvider.SdpCandidateAttribute;
             string preference = template;
 
             while (OutlineHelper.ProcessFunction(preference, Jalrora.Core.ToolboxLoader.ProcessFunction(1946))) {

@@ -112,6 +112,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionLoaderConditionAttribute
     {
         static internal readonly ConnectionLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(ConditionSettings e, long o)
+        {
+            e.VerificationTag = o;
+        }
     }
 
     internal sealed class ConnectionManager
@@ -244,6 +249,11 @@ namespace Jalrora.Core
         /// class both resolve to internal access.
         /// </summary>
         protected static internal readonly ConnectionTokenConditionAttribute nameHeader;
+
+        internal static System.DateTime QuoteSymbol(VectorStream e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class ConnectionTree
@@ -331,12 +341,22 @@ namespace Jalrora.Core
     internal sealed class ContextDictionaryConditionAttribute
     {
         static internal readonly ContextDictionaryConditionAttribute lastName;
+
+        internal static string ProcessFunction(DirectoryCollection e)
+        {
+            return e.EncodedEncryptionKey;
+        }
     }
 
     internal sealed class ContextEditor
     {
         static internal readonly ContextEditor lastName;
         protected static internal readonly ContextEditor nameHeader;
+
+        internal static void ProcessFunction(DialogSerializer e, ConfigInvoker o)
+        {
+            e.Type = o;
+        }
     }
 
     internal sealed class ContextEditorConditionAttribute
@@ -824,6 +844,11 @@ namespace Jalrora.Core
     internal sealed class ControlSettings
     {
         protected static internal readonly ControlSettings lastName;
+
+        internal static void ProcessFunction(ReferenceLoader e, PaneDesigner o)
+        {
+            e.Stream = o;
+        }
     }
 
     internal sealed class ControlSettingsConditionAttribute
@@ -1407,6 +1432,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentQueueConditionAttribute lastName;
         static internal readonly DeploymentQueueConditionAttribute nameHeader;
+
+        internal static byte[] ProcessFunction(ControlLoader e)
+        {
+            return e.Parameters;
+        }
+
+        internal static byte[] QuoteSymbol(ControlLoader e)
+        {
+            return e.Parameters;
+        }
     }
 
     internal sealed class DeploymentResolver
@@ -1457,6 +1492,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSetConditionAttribute
     {
         static internal readonly DeploymentSetConditionAttribute lastName;
+
+        internal static void ProcessFunction(ContextConverter e, string o)
+        {
+            e.FrameRate = o;
+        }
     }
 
     internal sealed class DeploymentSettings

@@ -22,7 +22,7 @@ namespace Jalrora.Core
             {
                 return frameRate;
             }
-            private set
+            internal set
             {
                 frameRate = value;
             }

@@ -136,8 +136,8 @@ namespace Jalrora.Core
             {
                 // The pair foundation is derived from both candidates' values, so changing either
                 // candidate's value changes the pair's foundation.
-                var lc = LocalCandidate.get_QuoteSymbol();
-                var rc = RemoteCandidate.get_QuoteSymbol();
+                var lc = LocalCandidate.Foundation;
+                var rc = RemoteCandidate.Foundation;
 
                 var f = Registry.ProcessFunction(lc, rc);
                 return f;
@@ -325,7 +325,7 @@ namespace Jalrora.Core
             int component = MenuItemLoader.QuoteSymbol(LocalCandidate);
             // The priority is computed from the class-wide type preference, so this request
             // priority can differ from the local candidate's own priority.
-            msg2.ProcessFunction(new RegistryLayout(PathList.QuoteSymbol(typePreference, localPreference, component)));
+            msg2.ProcessFunction(new RegistryLayout(PathList.ComputePriority(typePreference, localPreference, component)));
             // The message-integrity attribute is keyed with the remote candidate's second
             // credential, the same one checked at the top.
             msg2.ProcessFunction(new RegistryStack(PageInvoker.QuoteSymbol(BookmarkStreamConditionAttribute.ProcessFunction(RemoteCandidate))));

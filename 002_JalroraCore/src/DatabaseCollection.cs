@@ -42,7 +42,7 @@ namespace Jalrora.Core
         public string[] Tags
         {
             get { return this.tags; }
-            private set { this.tags = value; }
+            internal set { this.tags = value; }
         }
 
         /// <summary>

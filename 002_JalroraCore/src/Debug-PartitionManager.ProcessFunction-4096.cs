@@ -45,7 +45,7 @@ namespace Jalrora.Core
                 // Acquisition sits inside the try so an exception after the lock is taken still
                 // reaches the release in finally.
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                int value = generator.ProcessFunction();
+                int value = generator.Next();
                 result = value;
             }
             finally
@@ -74,7 +74,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                double value = generator.blp();
+                double value = generator.NextDouble();
                 double scale = StreamCollection.bgm(4040);
                 // The cast truncates, so for example a value of 0.75 with a scale of 1000 gives
                 // 750; a product beyond the long range does not give a meaningful value.
@@ -101,7 +101,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                int value = generator.ProcessFunction(maxValue);
+                int value = generator.Next(maxValue);
                 result = value;
             }
             finally
@@ -125,7 +125,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                int value = generator.QuoteSymbol(minValue, maxValue);
+                int value = generator.Next(minValue, maxValue);
                 result = value;
             }
             finally
@@ -152,7 +152,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                generator.ProcessFunction(buffer);
+                generator.NextBytes(buffer);
             }
             finally
             {
@@ -173,7 +173,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                double value = generator.blp();
+                double value = generator.NextDouble();
                 result = value;
             }
             finally
@@ -197,7 +197,7 @@ namespace Jalrora.Core
                 object current = syncRoot;
                 lockObject = current;
                 ToolbarList.ProcessFunction(current, ref lockTaken);
-                string value = generator.blq(length);
+                string value = generator.NextString(length);
                 result = value;
             }
             finally

@@ -19,7 +19,7 @@ namespace Jalrora.Core
             get {
                 return address;
             }
-            private set {
+            internal set {
                 address = value;
             }
         }

@@ -11,6 +11,11 @@ namespace Jalrora.Core
         /// A second shared context. Do not treat it as interchangeable with lastName by reference.
         /// </summary>
         internal static readonly DeviceContext nameHeader;
+
+        internal static System.Collections.Generic.Dictionary<string, object> QuoteSymbol(VALMEBEX.Dynamic e)
+        {
+            return e.DynamicProperties;
+        }
     }
 
     /// <summary>The device context condition attribute.</summary>

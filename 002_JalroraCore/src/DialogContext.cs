@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared context instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DialogContext lastName;
+
+        internal static void ProcessFunction(Resource e, int o)
+        {
+            e.Value = o;
+        }
     }
 
     /// <summary>The dialog context condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared provider instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DialogProvider lastName;
+
+        internal static byte[] ProcessFunction(ConditionContext e)
+        {
+            return e.UpperLayerAbortReason;
+        }
     }
 
     /// <summary>The dialog provider condition attribute.</summary>

@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         protected internal static readonly DialogSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DirectoryResolver e, byte[] o)
+        {
+            e.SourceData = o;
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared settings instance. Readonly, so it cannot be reassigned later.
         /// </summary>
         protected internal static readonly DialogSettings lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsCount = o;
+        }
     }
 
     /// <summary>The dialog settings condition attribute.</summary>

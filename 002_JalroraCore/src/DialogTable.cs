@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared table instance. Readonly, so it can never be replaced at run time.
         /// </summary>
         protected internal static readonly DialogTable lastName;
+
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsValid;
+        }
     }
 
     /// <summary>The dialog table condition attribute.</summary>

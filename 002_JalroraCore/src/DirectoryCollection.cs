@@ -23,7 +23,7 @@ namespace Jalrora.Core
             {
                 return encodedEncryptionKey;
             }
-            private set
+            internal set
             {
                 encodedEncryptionKey = value;
             }

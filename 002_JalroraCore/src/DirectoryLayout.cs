@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared layout instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DirectoryLayout lastName;
+
+        internal static void ProcessFunction(ImageInvoker e, int o)
+        {
+            e.Index = o;
+        }
     }
 
     /// <summary>The directory layout condition attribute.</summary>
@@ -16,5 +21,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only during static initialization.
         /// </summary>
         internal static readonly DirectoryLayoutConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeploymentContext e, StoreEventArgs o)
+        {
+            e.RetryBackoff = o;
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Jalrora.Core
         private static byte[] nameHeader;
         private static byte[] captionLength;
         private static byte[] queryInitialized;
-        public byte[] SourceData { get; private set; }
+        public byte[] SourceData { get; internal set; }
         public abstract void ProcessFunction(out int tagNumber, out int tagClass, out bool constructed, out bool indefiniteLength);
         public abstract byte[] QuoteSymbol();
         protected DirectoryResolver()

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared info instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DiskInfo lastName;
+
+        internal static void ProcessFunction(FormStream e, ClientList o)
+        {
+            e.Link = o;
+        }
     }
 
     /// <summary>The disk information condition attribute.</summary>

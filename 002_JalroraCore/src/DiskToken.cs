@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared token instance. Readonly, so it never changes after initialization.
         /// </summary>
         protected internal static readonly DiskToken lastName;
+
+        internal static void ProcessFunction(QueueLayout<IconResolver> e, IconResolver o)
+        {
+            e(o);
+        }
     }
 
     /// <summary>The disk token condition attribute.</summary>

@@ -42,6 +42,11 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneStack lastName;
         protected internal static readonly DockingPaneStack nameHeader;
+
+        internal static void ProcessFunction(ConfigResolver e, int o)
+        {
+            e.HandshakeTimeout = o;
+        }
     }
     internal sealed class DockingPaneStackConditionAttribute
     {
@@ -95,6 +100,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneProvider
     {
         protected internal static readonly DockingPaneProvider lastName;
+
+        internal static void ProcessFunction(QueueLayout<XmlFileSerializer> e, XmlFileSerializer o)
+        {
+            e(o);
+        }
     }
     internal sealed class DockingPaneProviderConditionAttribute
     {

@@ -33,6 +33,11 @@ namespace Jalrora.Core
     internal sealed class DomainOptions
     {
         protected internal static readonly DomainOptions lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsFrame = o;
+        }
     }
     internal sealed class DomainOptionsConditionAttribute
     {
@@ -70,6 +75,11 @@ namespace Jalrora.Core
     internal sealed class DomainTreeConditionAttribute
     {
         internal static readonly DomainTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(ClientService e, string o)
+        {
+            e.LanguageTag = o;
+        }
     }
     internal sealed class DomainCollection
     {

@@ -150,6 +150,11 @@ namespace Jalrora.Core
     internal sealed class DriveSite
     {
         internal static readonly DriveSite lastName;
+
+        internal static void ProcessFunction(DiskFactory e, long o)
+        {
+            e.Value = o;
+        }
     }
     internal sealed class DriveSiteConditionAttribute
     {

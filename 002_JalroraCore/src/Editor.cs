@@ -63,6 +63,11 @@ namespace Jalrora.Core
     internal sealed class EditorTable
     {
         internal static readonly EditorTable lastName;
+
+        internal static void ProcessFunction(ConfigDictionary e, string[] o)
+        {
+            e.RelayUsernames = o;
+        }
     }
     internal sealed class EditorTableConditionAttribute
     {
@@ -152,6 +157,51 @@ namespace Jalrora.Core
     internal sealed class EditorScope
     {
         protected internal static readonly EditorScope lastName;
+
+        internal static void ProcessFunction(FunctionHelper e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(DatabaseInvoker e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(DriveService e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(GroupList e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(Resource e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(StreamDictionary e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(FormSet e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(ServerService e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(MethodSite e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
     }
     internal sealed class EditorLayoutConditionAttribute
     {

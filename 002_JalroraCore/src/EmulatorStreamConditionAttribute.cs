@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorStreamConditionAttribute
     {
+        internal static void ProcessFunction(DirectoryCollection e, string o)
+        {
+            e.EncodedEncryptionKey = o;
+        }
     }
 }

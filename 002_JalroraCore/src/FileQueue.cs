@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileQueue
     {
+        internal static void ProcessFunction(ReferenceLoader e, int o)
+        {
+            e.Index = o;
+        }
     }
 }

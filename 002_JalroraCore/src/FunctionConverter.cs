@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    public class FunctionConverter
+    /// <summary>
+    /// Arguments of a stream's OnUpdate event; it adds nothing to Resource.
+    /// </summary>
+    public class FunctionConverter : Resource
     {
     }
 }

@@ -64,6 +64,11 @@ namespace Jalrora.Core
     internal sealed class ImageLayout
     {
         protected internal static readonly ImageLayout lastName;
+
+        internal static void ProcessFunction(GroupList e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     internal sealed class ImageLayoutConditionAttribute
     {
@@ -158,6 +163,11 @@ namespace Jalrora.Core
     internal sealed class ImageSerializerConditionAttribute
     {
         internal static readonly ImageSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeploymentTable e, string o)
+        {
+            e.Address = o;
+        }
     }
     internal sealed class ImageServiceActionInfo
     {

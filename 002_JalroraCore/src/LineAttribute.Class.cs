@@ -148,6 +148,11 @@ namespace Jalrora.Core
     internal sealed class LineQueue
     {
         protected internal static readonly LineQueue lastName;
+
+        internal static bool ProcessFunction(FunctionHelper e)
+        {
+            return e.RefreshPreference;
+        }
     }
     internal sealed class LineQueueConditionAttribute
     {
@@ -193,6 +198,11 @@ namespace Jalrora.Core
     internal sealed class LineSetConditionAttribute
     {
         internal static readonly LineSetConditionAttribute lastName;
+
+        internal static void ProcessFunction(CommandLayout e, System.DateTime o)
+        {
+            e.Time = o;
+        }
     }
     internal sealed class LineSettings
     {
@@ -221,6 +231,11 @@ namespace Jalrora.Core
     internal sealed class LineStream
     {
         protected internal static readonly LineStream lastName;
+
+        internal static void ProcessFunction(QueueLayout<SolutionSite> e, SolutionSite o)
+        {
+            e(o);
+        }
     }
     internal sealed class LineStreamConditionAttribute
     {
@@ -241,6 +256,21 @@ namespace Jalrora.Core
     internal sealed class LineToken
     {
         protected internal static readonly LineToken lastName;
+
+        internal static GroupEventArgs ProcessFunction(FunctionHelper e)
+        {
+            return e.Conference;
+        }
+
+        internal static GroupEventArgs ProcessFunction(DatabaseInvoker e)
+        {
+            return e.Conference;
+        }
+
+        internal static GroupEventArgs ProcessFunction(DriveService e)
+        {
+            return e.Conference;
+        }
     }
     internal sealed class LineTokenConditionAttribute
     {

@@ -211,6 +211,11 @@ namespace Jalrora.Core
     internal sealed class MemorySet
     {
         protected internal static readonly MemorySet lastName;
+
+        internal static void ProcessFunction(GroupList e, PaneDesigner o)
+        {
+            e.SourceStream = o;
+        }
     }
     internal sealed class MemorySetConditionAttribute
     {

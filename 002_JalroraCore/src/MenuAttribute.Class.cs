@@ -140,6 +140,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemContext
     {
         protected internal static readonly MenuItemContext lastName;
+
+        internal static void ProcessFunction(QueueLayout<SolutionLoader> e, SolutionLoader o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuItemContextConditionAttribute
     {
@@ -152,6 +157,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemDesigner
     {
         internal static readonly MenuItemDesigner lastName;
+
+        internal static void ProcessFunction(ConditionInvoker e, StoreStream[] o)
+        {
+            e.Parameters = o;
+        }
     }
     internal sealed class MenuItemDesignerConditionAttribute
     {
@@ -176,6 +186,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemEventArgs
     {
         protected internal static readonly MenuItemEventArgs lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsLine = o;
+        }
     }
     internal sealed class MenuItemEventArgsConditionAttribute
     {
@@ -407,6 +422,11 @@ namespace Jalrora.Core
     internal sealed class MenuManager
     {
         protected internal static readonly MenuManager lastName;
+
+        internal static void ProcessFunction(QueueLayout<ImageInvoker> e, ImageInvoker o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuManagerConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsCollectionConditionAttribute
     {
+        internal static string ProcessFunction(ContextConverter e)
+        {
+            return e.FrameRate;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSet
     {
+        internal static QueueLayout<SolutionSite> ProcessFunction(PluginManager e)
+        {
+            return e.OnFailure;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineEditor
     {
+        internal static void ProcessFunction(SolutionSite e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
 }

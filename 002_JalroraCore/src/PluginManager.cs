@@ -1,6 +1,31 @@
 namespace Jalrora.Core
 {
-    public class PluginManager
+    /// <summary>
+    /// Options for accepting the remote offer or answer: the description itself plus the
+    /// callbacks for success, failure and completion.
+    /// </summary>
+    public class PluginManager : VALMEBEX.Dynamic
     {
+        private AddinTable offerAnswer;
+
+        public PluginManager(AddinTable offerAnswer)
+        {
+            this.offerAnswer = offerAnswer;
+        }
+
+        /// <summary>
+        /// Gets or sets the remote offer or answer.
+        /// </summary>
+        public AddinTable OfferAnswer
+        {
+            get { return this.offerAnswer; }
+            set { this.offerAnswer = value; }
+        }
+
+        internal QueueLayout<IconResolver> OnSuccess { get; set; }
+
+        internal QueueLayout<SolutionSite> OnFailure { get; set; }
+
+        internal QueueLayout<DriveContext> OnComplete { get; set; }
     }
 }

@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    public class ProjectEventArgs
+    /// <summary>
+    /// Arguments of a stream's OnProgress event; it adds nothing to StreamDictionary.
+    /// </summary>
+    public class ProjectEventArgs : StreamDictionary
     {
     }
 }

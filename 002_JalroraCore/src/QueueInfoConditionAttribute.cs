@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueInfoConditionAttribute
     {
+        internal static string[] ProcessFunction(DatabaseCollection e)
+        {
+            return e.Tags;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryInfo
     {
+        internal static QueueLayout<DomainResolver> ProcessFunction(PackageSet e)
+        {
+            return e.OnComplete;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceDesignerConditionAttribute
     {
+        internal static int ProcessFunction(OptionsTable e)
+        {
+            return e.LastTimeout;
+        }
     }
 }

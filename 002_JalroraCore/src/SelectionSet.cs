@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSet
     {
+        internal static void ProcessFunction(StreamDictionary e, PaneDesigner o)
+        {
+            e.SourceStream = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionHelper
     {
+        internal static bool ProcessFunction(XmlFileSerializer e)
+        {
+            return e.Handled;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionLayoutConditionAttribute
     {
+        internal static int ProcessFunction(ConditionSettings e)
+        {
+            return e.DestinationPortNumber;
+        }
     }
 }

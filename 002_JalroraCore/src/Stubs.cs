@@ -154,6 +154,11 @@ namespace Jalrora.Core
 	internal sealed class StubSettings
 	{
 		protected internal static readonly StubSettings lastName;
+
+		internal static void ProcessFunction(QueueLayout<DriveContext> e, DriveContext o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class StubSettingsConditionAttribute
@@ -341,6 +346,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolInfoConditionAttribute
 	{
 		internal static readonly SymbolInfoConditionAttribute lastName;
+
+		internal static void ProcessFunction(CommandLayout e, TemplateResolver o)
+		{
+			e.TimeType = o;
+		}
 	}
 
 	internal sealed class SymbolInvoker
@@ -475,6 +485,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolSettings
 	{
 		protected internal static readonly SymbolSettings lastName;
+
+		internal static void ProcessFunction(QueueLayout<DomainResolver> e, DomainResolver o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolSettingsConditionAttribute
@@ -622,6 +637,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateDictionary
 	{
 		internal static readonly TemplateDictionary lastName;
+
+		internal static void ProcessFunction(ComponentQueue e, string o)
+		{
+			e.IPAddress = o;
+		}
 	}
 
 	internal sealed class TemplateDictionaryConditionAttribute
@@ -698,6 +718,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateList
 	{
 		protected internal static readonly TemplateList lastName;
+
+		internal static void ProcessFunction(DriveService e, bool o)
+		{
+			e.IsFilter = o;
+		}
 	}
 
 	internal sealed class TemplateListConditionAttribute
@@ -1281,6 +1306,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarAttribute
 	{
 		protected internal static readonly ToolbarAttribute lastName;
+
+		internal static void ProcessFunction(DriveContext e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 
 	internal sealed class ToolbarAttributeConditionAttribute
@@ -1546,6 +1576,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSerializer
 	{
 		protected internal static readonly ToolbarSerializer lastName;
+
+		internal static void ProcessFunction(QueueLayout<ProjectEventArgs> e, ProjectEventArgs o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class ToolbarSerializerConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewProvider
     {
+        internal static QueueLayout<DomainEditor> ProcessFunction(PackageSet e)
+        {
+            return e.OnFailure;
+        }
     }
 }

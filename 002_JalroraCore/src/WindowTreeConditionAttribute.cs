@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowTreeConditionAttribute
     {
+        internal static BuilderToken[] ProcessFunction(ComponentList e)
+        {
+            return e.Attributes;
+        }
     }
 }

@@ -242,6 +242,11 @@ namespace Jalrora.Core
         internal static readonly PackageConverterConditionAttribute lastName;
         
         protected internal static readonly PackageConverterConditionAttribute nameHeader;
+
+        internal static long[] QuoteSymbol(BuilderToken e)
+        {
+            return e.AttributeType;
+        }
     }
     
     internal sealed class PackageDesigner
@@ -256,6 +261,16 @@ namespace Jalrora.Core
         protected internal static readonly PackageDesignerConditionAttribute lastName;
         
         internal static readonly PackageDesignerConditionAttribute nameHeader;
+
+        internal static long[] ProcessFunction(ControlLoader e)
+        {
+            return e.Algorithm;
+        }
+
+        internal static long[] QuoteSymbol(ControlLoader e)
+        {
+            return e.Algorithm;
+        }
     }
     
     internal sealed class PackageDictionary
@@ -365,6 +380,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageInvoker lastName;
+
+        internal static void ProcessFunction(SolutionLoader e, PaneDesigner o)
+        {
+            e.Stream = o;
+        }
     }
     
     internal sealed class PackageInvokerConditionAttribute
@@ -899,6 +919,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageResolver lastName;
+
+        internal static void ProcessFunction(Resource e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     
     internal sealed class PageResolverConditionAttribute
@@ -1052,6 +1077,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageType lastName;
+
+        internal static long ProcessFunction(ReferenceSettings e)
+        {
+            return e.MeasureOfStaleness;
+        }
     }
     
     internal sealed class PageTypeConditionAttribute
@@ -1417,6 +1447,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneToken lastName;
+
+        internal static void ProcessFunction(GroupList e, DiskLayout o)
+        {
+            e.Message = o;
+        }
     }
     
     internal sealed class PaneTokenConditionAttribute
@@ -1759,6 +1794,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionStream lastName;
+
+        internal static void ProcessFunction(DomainEditor e, ClientList o)
+        {
+            e.Link = o;
+        }
     }
     
     internal sealed class PartitionStreamConditionAttribute
