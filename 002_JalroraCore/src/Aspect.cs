@@ -269,6 +269,11 @@ namespace Jalrora.Core
     internal sealed class AspectSet
     {
         protected internal static readonly AspectSet lastName;
+
+        internal static ConfigInvoker ProcessFunction(DialogSerializer e)
+        {
+            return e.Type;
+        }
     }
 
     internal sealed class AspectSetConditionAttribute

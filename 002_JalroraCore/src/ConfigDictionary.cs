@@ -540,6 +540,34 @@ namespace Jalrora.Core {
             }
         }
         /// <summary>
+        /// Records the offer or answer created here as the local description, logs it when logging
+        /// is on, and raises ServerServiceRaised with it. Handler failures go through
+        /// RaiseUnhandledException.
+        /// </summary>
+        private void EnableEmulator(AddinTable action) {
+            localTable = action;
+            if (ActivatorAttribute.ProcessFunction) {
+                // true marks the description as the local one; the remote one is logged with the
+                // other label.
+                ClearClient(action, true);
+            }
+            QueueLayout<ServerService> handler = serverServiceRaised;
+            if (handler != null) {
+                try {
+                    ServerService args = new ServerService();
+                    AssistantResolver.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
+                    EditorScope.ProcessFunction(args, ContextCollection.ProcessFunction(this));
+                    BuilderTree.ProcessFunction(args, action);
+                    PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
+                    AssistantInfo.ProcessFunction(handler, args);
+                } catch (Exception e) {
+                    if (!RaiseUnhandledException(e)) {
+                        QueueCollection.ProcessFunction(e, nameof(EnableEmulator));
+                    }
+                }
+            }
+        }
+        /// <summary>
         /// Error completion for the PackageSet request. It resets the in-flight flags first so a
         /// new request is accepted, then notifies the target.
         /// </summary>

@@ -294,6 +294,11 @@ namespace Jalrora.Core
         /// </summary>
         static internal readonly ContextCollection lastName;
         protected static internal readonly ContextCollection nameHeader;
+
+        internal static GroupEventArgs ProcessFunction(ConfigDictionary e)
+        {
+            return e.Conference;
+        }
     }
 
     internal sealed class ContextCollectionConditionAttribute
@@ -1050,6 +1055,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseInfo
     {
         protected static internal readonly DatabaseInfo lastName;
+
+        internal static System.Exception ProcessFunction(IconStack e)
+        {
+            return e.Exception;
+        }
     }
 
     internal sealed class DatabaseInfoConditionAttribute

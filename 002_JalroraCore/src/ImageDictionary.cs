@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ImageDictionary
     {
+        internal static void ProcessFunction(AddinTable e, string o)
+        {
+            e.TieBreaker = o;
+        }
     }
 }

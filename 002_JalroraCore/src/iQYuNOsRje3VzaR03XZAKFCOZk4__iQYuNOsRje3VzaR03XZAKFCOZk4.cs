@@ -1464,6 +1464,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneTree lastName;
+
+        internal static void ProcessFunction(TemplateProvider e, QueueLayout<EmulatorSettings> o)
+        {
+            e.OnSuccess = o;
+        }
     }
     
     internal sealed class PaneTreeConditionAttribute
