@@ -237,6 +237,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandEditor {
 		 protected internal static readonly CommandEditor lastName;
+
+		internal static long ProcessFunction(PathList e)
+		{
+			return e.Priority;
+		}
 	}
 	
 	internal sealed class CommandEditorConditionAttribute {
@@ -1263,6 +1268,15 @@ namespace Jalrora.Core
 		 protected internal static readonly ConnectionAttribute lastName;
 		
 		 internal static readonly ConnectionAttribute nameHeader;
+
+		/// <summary>
+		/// Hash of a candidate pair, consistent with its Equals: it combines the hashes of both
+		/// candidates.
+		/// </summary>
+		internal static int QuoteSymbol(ContextList e)
+		{
+			return e.LocalCandidate.GetHashCode() ^ e.RemoteCandidate.GetHashCode();
+		}
 	}
 	
 	internal sealed class ConnectionAttributeConditionAttribute {

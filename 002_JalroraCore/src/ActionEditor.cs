@@ -7,5 +7,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionEditor lastName;
+
+		internal static void ProcessFunction(AddinEditor e, string o)
+		{
+			e.IPAddress = o;
+		}
 	}
 }

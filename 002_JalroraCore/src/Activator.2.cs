@@ -111,6 +111,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorHelperConditionAttribute
     {
         protected internal static readonly ActivatorHelperConditionAttribute lastName;
+
+        internal static long ProcessFunction(PathList e)
+        {
+            return e.TieBreaker;
+        }
     }
 
     internal sealed class ActivatorInvokerConditionAttribute

@@ -44,6 +44,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyContextConditionAttribute
     {
         protected internal static readonly AssemblyContextConditionAttribute lastName;
+
+        internal static bool ProcessFunction(PathList e)
+        {
+            return e.DisableKeepAliveThread;
+        }
     }
 
     internal sealed class AssemblyConverter

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantEventArgs
     {
+        internal static object ProcessFunction(TextFileSerializer e)
+        {
+            return e.State;
+        }
     }
 }

@@ -1105,6 +1105,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseLoaderConditionAttribute
     {
         protected static internal readonly DatabaseLoaderConditionAttribute lastName;
+
+        internal static int ProcessFunction(RegistryType e)
+        {
+            return e.LocalPreference;
+        }
     }
 
     internal sealed class DatabaseManager
@@ -1425,6 +1430,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentProvider
     {
         protected static internal readonly DeploymentProvider lastName;
+
+        internal static QueueLayout<AssistantLoader> ProcessFunction(CommandLoader e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class DeploymentProviderConditionAttribute
@@ -1457,6 +1467,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentResolver
     {
         protected static internal readonly DeploymentResolver lastName;
+
+        internal static int ProcessFunction(TextFileSerializer e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DeploymentResolverConditionAttribute

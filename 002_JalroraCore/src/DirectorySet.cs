@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared set instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DirectorySet lastName;
+
+        internal static QueueLayout<GroupManager> ProcessFunction(TextFileSerializer e)
+        {
+            return e.OnSuccess;
+        }
     }
 
     /// <summary>The directory set condition attribute.</summary>

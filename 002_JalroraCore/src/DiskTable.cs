@@ -7,6 +7,36 @@ namespace Jalrora.Core
         /// Shared table instance. Readonly, so it cannot be replaced at run time.
         /// </summary>
         protected internal static readonly DiskTable lastName;
+
+        internal static void ProcessFunction(GroupManager e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
+
+        internal static void ProcessFunction(ViewStream e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
+
+        internal static void ProcessFunction(AspectTree e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
+
+        internal static void ProcessFunction(AddinEditor e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
+
+        internal static void ProcessFunction(AssistantLoader e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
+
+        internal static void ProcessFunction(CommandCollection e, ContextHelper o)
+        {
+            e.Socket = o;
+        }
     }
 
     /// <summary>The disk table condition attribute.</summary>

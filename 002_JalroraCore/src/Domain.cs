@@ -246,6 +246,36 @@ namespace Jalrora.Core
     internal sealed class DomainStream
     {
         protected internal static readonly DomainStream lastName;
+
+        internal static void ProcessFunction(GroupManager e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(ViewStream e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AspectTree e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AddinEditor e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AssistantLoader e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(CommandCollection e, object o)
+        {
+            e.State = o;
+        }
     }
     internal sealed class DomainQueueConditionAttribute
     {

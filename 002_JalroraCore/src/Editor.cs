@@ -55,6 +55,11 @@ namespace Jalrora.Core
     internal sealed class EditorHelper
     {
         protected internal static readonly EditorHelper lastName;
+
+        internal static void ProcessFunction(QueueLayout<CommandCollection> e, CommandCollection o)
+        {
+            e(o);
+        }
     }
     internal sealed class EditorHelperConditionAttribute
     {

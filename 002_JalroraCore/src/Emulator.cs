@@ -34,6 +34,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorHelper
     {
         protected internal static readonly EmulatorHelper lastName;
+
+        internal static void ProcessFunction(QueueLayout<GroupManager> e, GroupManager o)
+        {
+            e(o);
+        }
     }
     internal sealed class EmulatorListConditionAttribute
     {

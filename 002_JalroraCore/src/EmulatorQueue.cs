@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorQueue
     {
+        internal static byte[] ProcessFunction(TextFileSerializer e)
+        {
+            return e.Buffer;
+        }
     }
 }

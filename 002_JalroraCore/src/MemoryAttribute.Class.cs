@@ -191,6 +191,11 @@ namespace Jalrora.Core
     internal sealed class MemoryScopeConditionAttribute
     {
         protected internal static readonly MemoryScopeConditionAttribute lastName;
+
+        internal static AssemblyResolver ProcessFunction(PathList e)
+        {
+            return e.Role;
+        }
     }
     internal sealed class MemorySerializer
     {
@@ -244,6 +249,11 @@ namespace Jalrora.Core
     internal sealed class MemoryStack
     {
         protected internal static readonly MemoryStack lastName;
+
+        internal static QueueLayout<CommandCollection> ProcessFunction(CommandLoader e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryStackConditionAttribute
     {

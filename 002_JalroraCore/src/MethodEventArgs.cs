@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodEventArgs
     {
+        internal static int QuoteSymbol(PathList e)
+        {
+            return e.MediaStreamIndex;
+        }
     }
 }

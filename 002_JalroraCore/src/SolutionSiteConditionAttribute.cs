@@ -2,5 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionSiteConditionAttribute
     {
+        /// <summary>
+        /// Invokes the handler; a null handler throws NullReferenceException.
+        /// </summary>
+        internal static void ProcessFunction(QueueLayout<ContextList> e, ContextList o)
+        {
+            e(o);
+        }
     }
 }

@@ -520,6 +520,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolStream
 	{
 		protected internal static readonly SymbolStream lastName;
+
+		internal static string ProcessFunction(TextFileSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class SymbolStreamConditionAttribute
@@ -1356,11 +1361,21 @@ namespace Jalrora.Core
 	internal sealed class ToolbarDesigner
 	{
 		protected internal static readonly ToolbarDesigner lastName;
+
+		internal static void ProcessFunction(GroupManager e, string o)
+		{
+			e.IPAddress = o;
+		}
 	}
 
 	internal sealed class ToolbarDesignerConditionAttribute
 	{
 		protected internal static readonly ToolbarDesignerConditionAttribute lastName;
+
+		internal static bool ProcessFunction(PathList e)
+		{
+			return e.Closing;
+		}
 	}
 
 	internal sealed class ToolbarDictionaryConditionAttribute
@@ -1621,6 +1636,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSiteConditionAttribute
 	{
 		protected internal static readonly ToolbarSiteConditionAttribute lastName;
+
+		internal static QueueLayout<ContextList> ProcessFunction(PathList e)
+		{
+			return e.OnRelayFailure;
+		}
 	}
 
 	internal sealed class ToolbarStackConditionAttribute

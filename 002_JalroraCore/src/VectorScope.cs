@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorScope
     {
+        internal static void ProcessFunction(AddinEditor e, int o)
+        {
+            e.Port = o;
+        }
     }
 }

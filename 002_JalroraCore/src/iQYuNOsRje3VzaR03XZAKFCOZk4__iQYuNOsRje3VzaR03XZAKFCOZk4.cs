@@ -740,6 +740,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageDesignerConditionAttribute lastName;
+
+        internal static System.Exception ProcessFunction(TextFileStack e)
+        {
+            return e.Exception;
+        }
     }
     
     internal sealed class PageDictionaryConditionAttribute
@@ -843,6 +848,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageList lastName;
+
+        internal static void ProcessFunction(AspectTree e, int o)
+        {
+            e.Port = o;
+        }
     }
     
     internal sealed class PageListConditionAttribute
@@ -1117,6 +1127,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneCollection lastName;
+
+        internal static void ProcessFunction(ViewStream e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
     
     internal sealed class PaneCollectionConditionAttribute
