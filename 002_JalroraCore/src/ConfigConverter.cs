@@ -5,7 +5,7 @@ namespace Jalrora.Core
 {
     /// <summary>
     /// A DTLS client protocol that logs a message on entering each handshake stage and then passes
-    /// the work to a helper. The standard processing order of the base class is kept.
+    /// the work to the base class, so its standard processing order is kept.
     /// </summary>
     internal sealed class ConfigConverter : DtlsClientProtocol
     {
@@ -21,20 +21,20 @@ namespace Jalrora.Core
         protected override void ProcessCertificateRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6131));
-            PackageConverter.ProcessFunction(this, state, body);
+            base.ProcessCertificateRequest(state, body);
         }
         
 
         protected override void ProcessCertificateStatus(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6224));
-            StubService.ProcessFunction(this, state, body);
+            base.ProcessCertificateStatus(state, body);
         }
 
         protected override void ProcessFinished(byte[] body, byte[] expected_verify_data)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6315));
-            IconOptions.ProcessFunction(this, body, expected_verify_data);
+            base.ProcessFinished(body, expected_verify_data);
         }
 
         /// <summary>
@@ -44,13 +44,13 @@ namespace Jalrora.Core
         protected override byte[] ProcessHelloVerifyRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6386));
-            return ActionLayout.ProcessFunction(this, state, body);
+            return base.ProcessHelloVerifyRequest(state, body);
         }
 
         protected override void ProcessNewSessionTicket(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6481));
-            TreeNodeCollection.ProcessFunction(this, state, body);
+            base.ProcessNewSessionTicket(state, body);
         }
 
         /// <summary>
@@ -60,19 +60,19 @@ namespace Jalrora.Core
         protected override Org.BouncyCastle.Crypto.Tls.Certificate ProcessServerCertificate(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6572));
-            return ReferenceLayout.ProcessFunction(this, state, body);
+            return base.ProcessServerCertificate(state, body);
         }
 
         protected override void ProcessServerHello(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6663));
-            ImageEditor.ProcessFunction(this, state, body);
+            base.ProcessServerHello(state, body);
         }
 
         protected override void ProcessServerKeyExchange(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6742));
-            PathProvider.ProcessFunction(this, state, body);
+            base.ProcessServerKeyExchange(state, body);
         }
 
         /// <summary>
@@ -82,19 +82,19 @@ namespace Jalrora.Core
         protected override byte[] GenerateCertificateVerify(DtlsClientProtocol.ClientHandshakeState state, DigitallySigned certificateVerify)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6835));
-            return WindowTree.ProcessFunction(this, state, certificateVerify);
+            return base.GenerateCertificateVerify(state, certificateVerify);
         }
 
         protected override byte[] GenerateClientHello(DtlsClientProtocol.ClientHandshakeState state, TlsClient client)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6926));
-            return IconLayout.ProcessFunction(this, state, client);
+            return base.GenerateClientHello(state, client);
         }
 
         protected override byte[] GenerateClientKeyExchange(DtlsClientProtocol.ClientHandshakeState state)
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(7005));
-            return OutlineType.ProcessFunction(this, state);
+            return base.GenerateClientKeyExchange(state);
         }
     }
 }

@@ -271,6 +271,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolContext
 	{
 		protected internal static readonly SymbolContext lastName;
+
+		internal static long ProcessFunction(DiskLayout e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class SymbolContextConditionAttribute
