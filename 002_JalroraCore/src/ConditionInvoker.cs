@@ -42,7 +42,7 @@ namespace Jalrora.Core
             byte[] buffer = PathEditor.bjl(the.qu);
             resolver2.ProcessFunction(buffer);
             // Parameters are written in array order, so decoding returns them in the same order.
-            for (int i = StreamCollection.ProcessFunction(13600); i < DialogSerializerActionInfo.ProcessFunction(VectorOptions.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13604))
+            for (int i = StreamCollection.ProcessFunction(13600); i < (int)DialogSerializerActionInfo.ProcessFunction(VectorOptions.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13604))
             {
                 OptionsResolver resolver3 = resolver;
                 byte[] buffer2 = VectorOptions.ProcessFunction(the)[i].ProcessFunction();

@@ -546,7 +546,7 @@ namespace Jalrora.Core {
         /// </summary>
         private void EnableEmulator(AddinTable action) {
             localTable = action;
-            if (ActivatorAttribute.ProcessFunction) {
+            if (ActivatorAttribute.ProcessFunctionEnabled) {
                 // true marks the description as the local one; the remote one is logged with the
                 // other label.
                 ClearClient(action, true);
@@ -630,7 +630,7 @@ namespace Jalrora.Core {
                 }
                 // The remote table is recorded before any callback can fire.
                 remoteTable = target.OfferAnswer;
-                if (ActivatorAttribute.ProcessFunction) {
+                if (ActivatorAttribute.ProcessFunctionEnabled) {
                     ClearClient(target.OfferAnswer, StreamCollection.ProcessFunction(8828) != 0);
                 }
                 CloneMenuItem(target, ClearClient, RegisterPath);
@@ -705,7 +705,7 @@ namespace Jalrora.Core {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10698));
             }
             RegisterPath(feature);
-            if (ActivatorAttribute.ProcessFunction) {
+            if (ActivatorAttribute.ProcessFunctionEnabled) {
                 ClearClient(feature, StreamCollection.ProcessFunction(8856) != 0);
             }
             bool searchNow = false;

@@ -57,7 +57,7 @@ internal sealed class ConnectionToken : ActionStream
 		optionsResolver.ProcessFunction((byte)StreamCollection.ProcessFunction(13144));
 		byte[] cookie = AddinAttribute.ProcessFunction(token);
 		optionsResolver.ProcessFunction(cookie);
-		int length = optionsResolver.ProcessFunction;
+		int length = optionsResolver.get_ProcessFunction();
 		optionsResolver.ProcessFunction(StreamCollection.ProcessFunction(13148), PathEditor.bjl(length + StreamCollection.ProcessFunction(13152)));
 		ReferenceResolver.AppendPadding(optionsResolver);
 		byte[] result = optionsResolver.QuoteSymbol();

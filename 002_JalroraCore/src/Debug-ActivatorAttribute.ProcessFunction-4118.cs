@@ -66,7 +66,7 @@ namespace Jalrora.Core
                 // Each property reads Current again, so the answer tracks any editor swapped in
                 // after earlier calls.
                 ClientEditor editor = Current;
-                bool enabled = editor.HideForm;
+                bool enabled = editor.get_HideForm();
                 return enabled;
             }
         }
@@ -76,7 +76,7 @@ namespace Jalrora.Core
             get
             {
                 ClientEditor editor = Current;
-                bool enabled = editor.GenerateFile;
+                bool enabled = editor.get_GenerateFile();
                 return enabled;
             }
         }
@@ -86,7 +86,7 @@ namespace Jalrora.Core
             get
             {
                 ClientEditor editor = Current;
-                bool enabled = editor.RemoveServer;
+                bool enabled = editor.get_RemoveServer();
                 return enabled;
             }
         }
@@ -96,7 +96,7 @@ namespace Jalrora.Core
             get
             {
                 ClientEditor editor = Current;
-                bool enabled = editor.QuoteDockingPane;
+                bool enabled = editor.get_QuoteDockingPane();
                 return enabled;
             }
         }
@@ -106,7 +106,7 @@ namespace Jalrora.Core
             get
             {
                 ClientEditor editor = Current;
-                bool enabled = editor.ExitIcon;
+                bool enabled = editor.get_ExitIcon();
                 return enabled;
             }
         }
