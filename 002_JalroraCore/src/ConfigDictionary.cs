@@ -458,10 +458,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9822));
             }
-            if (((RegistryDictionary)this).EnableEmulator > ((RegistryDictionary)this).UncheckNode) {
+            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).RegisterPath > ((RegistryDictionary)this).ProcessPciture) {
+            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
@@ -598,10 +598,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10314));
             }
-            if (((RegistryDictionary)this).EnableEmulator > ((RegistryDictionary)this).UncheckNode) {
+            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).RegisterPath > ((RegistryDictionary)this).ProcessPciture) {
+            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
