@@ -1102,7 +1102,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9052);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseRequest(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9064);
             }
@@ -1191,7 +1191,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9152);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseResponse(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9164);
             }
@@ -1290,7 +1290,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9284);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseStateChange(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9296);
             }
