@@ -366,7 +366,7 @@ namespace Jalrora.Core
                             // The worker runs this class's ProcessFunction overload that takes the
                             // worker.
                             worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ProcessFunction));
-                            worker.set_ProcessFunction(StreamCollection.ProcessFunction(28808) != 0);
+                            worker.IsBackground = StreamCollection.ProcessFunction(28808) != 0;
                             worker.QuoteSymbol();
                             // Only the branch that creates the worker returns this value. Every
                             // other path falls through to the result below.
@@ -457,6 +457,53 @@ namespace Jalrora.Core
                 if (qJ)
                 {
                     TemplateStack.ProcessFunction(syncRoot);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Keep-alive worker of the pair. While the pair is started and carries data through a
+        /// relayed local candidate, it refreshes the allocation when the relay reports that it is
+        /// close to expiry, and renews the permission for the remote candidate when the keep-alive
+        /// is out of date. When the pair is stopped it marks itself stopped and runs the stop
+        /// callback.
+        /// </summary>
+        private void ProcessFunction(SymbolDictionary thread)
+        {
+            try
+            {
+                while (started)
+                {
+                    thread.HideForm();
+                    FunctionEventArgs relay = LocalCandidate as FunctionEventArgs;
+                    if (relay != null && queryInitialized)
+                    {
+                        if (relay.QuoteSymbol())
+                        {
+                            ConditionConverter refresh = new ConditionConverter();
+                            refresh.OnSuccess = new QueueLayout<MenuItemScope>(ProcessFunction);
+                            refresh.OnFailure = new QueueLayout<TextFileStack>(ProcessFunction);
+                            relay.QuoteSymbol(refresh);
+                        }
+                        if (btu())
+                        {
+                            ToolbarStack permission = new ToolbarStack(RemoteCandidate);
+                            permission.OnSuccess = new QueueLayout<DriveList>(ProcessFunction);
+                            permission.OnFailure = new QueueLayout<ImageLoader>(ProcessFunction);
+                            relay.QuoteSymbol(permission);
+                        }
+                    }
+                    SymbolDictionary.ProcessFunction(KeepAliveInterval > 0 ? KeepAliveInterval : 1000);
+                    thread.GenerateFile();
+                }
+            }
+            finally
+            {
+                workerStopped = true;
+                AspectInvoker callback = stopCallback;
+                if (callback != null)
+                {
+                    callback.ProcessFunction();
                 }
             }
         }

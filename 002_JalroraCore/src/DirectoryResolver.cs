@@ -13,6 +13,18 @@ namespace Jalrora.Core
         public byte[] SourceData { get; internal set; }
         public abstract void ProcessFunction(out int tagNumber, out int tagClass, out bool constructed, out bool indefiniteLength);
         public abstract byte[] QuoteSymbol();
+        /// <summary>
+        /// The indefinite-length marker byte and the bit masks that split bytes into 7-bit groups
+        /// and join them back, indexed by the bit offset within the byte or group.
+        /// </summary>
+        static DirectoryResolver()
+        {
+            lastName = 0x80;
+            currentByteMasks = new byte[] { 0x80, 0xC0, 0xE0, 0xF0, 0xF8, 0xFC, 0xFE, 0xFF };
+            nameHeader = new byte[] { 0x3F, 0x1F, 0x0F, 0x07, 0x03, 0x01, 0x00, 0x00 };
+            captionLength = new byte[] { 0x40, 0x60, 0x70, 0x78, 0x7C, 0x7E, 0x7F };
+            queryInitialized = new byte[] { 0x7F, 0x3F, 0x1F, 0x0F, 0x07, 0x03, 0x01 };
+        }
         protected DirectoryResolver()
         {
         }
