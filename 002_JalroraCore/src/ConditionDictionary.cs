@@ -126,14 +126,14 @@ namespace Jalrora.Core
 			ConditionDictionary @do = p;
 			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
 			DialogStack @in = PluginSetActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33420)]);
-			byte[] @is = @in.get_HideForm();
+			byte[] @is = @in.Bytes;
 			// Assigning through the property pads the decoded modulus again, so a value that was
 			// encoded padded keeps its form.
 			@do.Modulus = @is;
 			ConditionDictionary on = p;
 			DirectoryResolver[] @or = ProjectConditionAttribute.QuoteSymbol(o);
 			DialogStack @add = PluginSetActionInfo.ProcessFunction(@or[StreamCollection.ProcessFunction(33424)]);
-			byte[] @and = @add.get_HideForm();
+			byte[] @and = @add.Bytes;
 			on.Exponent = @and;
 			return p;
 		}

@@ -51,6 +51,26 @@ namespace Jalrora.Core
             return DeploymentOptions.ProcessFunction(data, StreamCollection.ProcessFunction(7660), (int)FileAttributeConditionAttribute.ProcessFunction(data));
         }
 
+        /// <summary>
+        /// CRC-32C (Castagnoli, reflected polynomial 0x82F63B78) as SCTP uses it (RFC 4960
+        /// appendix B): a 256-entry table, 32-bit register mask and 8-bit index mask.
+        /// </summary>
+        static DeploymentOptions()
+        {
+            crcMask = 0xFFFFFFFFL;
+            indexMask = 0xFFL;
+            crcTable = new long[256];
+            for (int i = 0; i < 256; i++)
+            {
+                long entry = i;
+                for (int bit = 0; bit < 8; bit++)
+                {
+                    entry = (entry & 1) != 0 ? (entry >> 1) ^ 0x82F63B78L : entry >> 1;
+                }
+                crcTable[i] = entry;
+            }
+        }
+
         private static long[] crcTable;
 
         private static long crcMask;
