@@ -72,7 +72,7 @@ namespace Jalrora.Core
                 {
                     StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
                     string[] paameters = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13624));
-                    int symbol = local.get_QuoteSymbol();
+                    int symbol = local.TypeValue;
                     paameters[StreamCollection.ProcessFunction(13628)] = StreamConverter.ProcessFunction(ref symbol);
                     // Each parsed parameter's type is logged as it is read.
                     ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27701), paameters);

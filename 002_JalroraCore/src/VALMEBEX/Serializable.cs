@@ -1,38 +1,37 @@
+using System.Runtime.InteropServices;
+
 namespace VALMEBEX
 {
     /// <summary>
-    /// Base of the types the JSON serializer writes. The last text written is cached in Serialized
-    /// and reused until IsDirty marks it stale.
+    /// Base of every object that can be written as JSON. The last serialized text is cached in
+    /// Serialized; IsDirty tells the writer that the cache is stale.
     /// </summary>
+    [ComVisible(true)]
     public abstract class Serializable
     {
-        private bool isDirty;
         private string serialized;
 
         /// <summary>
-        /// Set by a change that the cached text does not reflect yet; storing new text clears it.
+        /// True once a serialized text has been stored.
         /// </summary>
-        public bool IsDirty
-        {
-            get { return this.isDirty; }
-            set { this.isDirty = value; }
-        }
+        public bool IsSerialized { get; set; }
 
         /// <summary>
-        /// True once text has been cached for this object.
+        /// True when the object changed after its text was cached.
         /// </summary>
-        public bool IsSerialized
-        {
-            get { return this.serialized != null; }
-        }
+        public bool IsDirty { get; set; }
 
+        /// <summary>
+        /// Storing a text marks the object as serialized and clean; storing null drops the cache.
+        /// </summary>
         public string Serialized
         {
-            get { return this.serialized; }
+            get { return serialized; }
             set
             {
-                this.serialized = value;
-                this.isDirty = false;
+                serialized = value;
+                IsSerialized = value != null;
+                IsDirty = false;
             }
         }
     }
