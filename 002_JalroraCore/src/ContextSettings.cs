@@ -12,10 +12,11 @@ namespace Jalrora.Core
 
 		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
 		{
-			at = 32;
-			tag = 16;
-			explicitVal = false;
-			c = true;
+			// SEQUENCE: universal tag 16, constructed, definite length.
+			at = 16;
+			tag = 0;
+			explicitVal = true;
+			c = false;
 		}
 
 		public override byte[] QuoteSymbol()
