@@ -46,6 +46,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientProvider {
 		 protected internal static readonly ClientProvider lastName;
+
+		internal static void ProcessFunction(FunctionHelper e, bool o)
+		{
+			e.RefreshPreference = o;
+		}
 	}
 	
 	internal sealed class ClientProviderConditionAttribute {
@@ -90,6 +95,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientSerializer {
 		 protected internal static readonly ClientSerializer lastName;
+
+		internal static void ProcessFunction(DomainResolver e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 	
 	internal sealed class ClientSerializerConditionAttribute {
@@ -251,6 +261,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandEditor {
 		 protected internal static readonly CommandEditor lastName;
+
+		internal static long ProcessFunction(PathList e)
+		{
+			return e.Priority;
+		}
 	}
 	
 	internal sealed class CommandEditorConditionAttribute {
@@ -351,6 +366,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandOptionsConditionAttribute {
 		 internal static readonly CommandOptionsConditionAttribute lastName;
+
+		internal static TemplateResolver ProcessFunction(CommandLayout e)
+		{
+			return e.TimeType;
+		}
 	}
 	
 	internal sealed class CommandProvider {
@@ -477,6 +497,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentCollection {
 		 protected internal static readonly ComponentCollection lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.PublicExponent = o;
+		}
 	}
 	
 	internal sealed class ComponentCollectionConditionAttribute {
@@ -539,6 +564,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ComponentFactory lastName;
 		
 		 internal static readonly ComponentFactory nameHeader;
+
+		internal static byte[] ProcessFunction(DeviceStack e)
+		{
+			return e.PrivateExponent;
+		}
+
+		internal static byte[] QuoteSymbol(DeviceStack e)
+		{
+			return e.PrivateExponent;
+		}
 	}
 	
 	internal sealed class ComponentFactoryConditionAttribute {
@@ -604,6 +639,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentLoader {
 		 protected internal static readonly ComponentLoader lastName;
+
+		internal static void ProcessFunction(SolutionSite e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 	
 	internal sealed class ComponentLoaderConditionAttribute {
@@ -733,6 +773,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentToken {
 		 protected internal static readonly ComponentToken lastName;
+
+		internal static void ProcessFunction(SolutionSite e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 	
 	internal sealed class ComponentTokenConditionAttribute {
@@ -864,6 +909,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionLayout {
 		 internal static readonly ConditionLayout lastName;
+
+		internal static System.Threading.Thread ProcessFunction()
+		{
+			return System.Threading.Thread.CurrentThread;
+		}
 	}
 	
 	internal sealed class ConditionLayoutConditionAttribute {
@@ -1082,6 +1132,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigEventArgs {
 		 internal static readonly ConfigEventArgs lastName;
+
+		internal static string ProcessFunction(ref char e)
+		{
+			return e.ToString();
+		}
 	}
 	
 	internal sealed class ConfigEventArgsConditionAttribute {
@@ -1102,6 +1157,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigHelperConditionAttribute {
 		 protected internal static readonly ConfigHelperConditionAttribute lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.Prime1 = o;
+		}
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
@@ -1123,7 +1183,17 @@ namespace Jalrora.Core
 		
 		queryInitialized = 4,
 		
-		nodeCache = 5
+		nodeCache = 5,
+
+		ProcessPciture = lastName,
+
+		ClearClient = nameHeader,
+
+		EnableEmulator = captionLength,
+
+		RegisterPath = queryInitialized,
+
+		CopyPackage = nodeCache
 	}
 	
 	internal sealed class ConfigInvokerConditionAttribute {
@@ -1192,6 +1262,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSerializer {
 		 internal static readonly ConfigSerializer lastName;
+
+		internal static void ProcessFunction(ComponentQueue e, object o)
+		{
+			e.State = o;
+		}
 	}
 	
 	internal sealed class ConfigSerializerConditionAttribute {
@@ -1234,6 +1309,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ConfigStack lastName;
 		
 		 internal static readonly ConfigStack nameHeader;
+
+		internal static byte[] ProcessFunction(DeviceStack e)
+		{
+			return e.Modulus;
+		}
+
+		internal static byte[] QuoteSymbol(DeviceStack e)
+		{
+			return e.Modulus;
+		}
 	}
 	
 	internal sealed class ConfigStackConditionAttribute {
@@ -1246,6 +1331,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigTable {
 		 internal static readonly ConfigTable lastName;
+
+		internal static System.Net.IPAddress ProcessFunction(string e)
+		{
+			return System.Net.IPAddress.Parse(e);
+		}
 	}
 	
 	internal sealed class ConfigTableConditionAttribute {
@@ -1268,6 +1358,11 @@ namespace Jalrora.Core
 		 internal static readonly ConfigTreeConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;
+
+		internal static string ProcessFunction(CommandSettings e)
+		{
+			return e.ServerIPAddress;
+		}
 	}
 	
 	/// <summary>
@@ -1291,6 +1386,15 @@ namespace Jalrora.Core
 		 protected internal static readonly ConnectionAttribute lastName;
 		
 		 internal static readonly ConnectionAttribute nameHeader;
+
+		/// <summary>
+		/// Hash of a candidate pair, consistent with its Equals: it combines the hashes of both
+		/// candidates.
+		/// </summary>
+		internal static int QuoteSymbol(ContextList e)
+		{
+			return e.LocalCandidate.GetHashCode() ^ e.RemoteCandidate.GetHashCode();
+		}
 	}
 	
 	internal sealed class ConnectionAttributeConditionAttribute {

@@ -24,6 +24,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorLayout
     {
         internal static readonly ActivatorLayout lastName;
+
+        internal static int ProcessFunction(ref System.DateTime e)
+        {
+            return e.Hour;
+        }
     }
 
     internal sealed class ActivatorOptions
@@ -49,16 +54,34 @@ namespace Jalrora.Core
     internal sealed class ActivatorHelper
     {
         protected internal static readonly ActivatorHelper lastName;
+
+        /// <summary>
+        /// Completes an asynchronous receive; o receives the sender's end point.
+        /// </summary>
+        internal static int ProcessFunction(System.Net.Sockets.Socket e, System.IAsyncResult o, ref System.Net.EndPoint p)
+        {
+            return e.EndReceiveFrom(o, ref p);
+        }
     }
 
     internal sealed class ActivatorSerializer
     {
         protected internal static readonly ActivatorSerializer lastName;
+
+        internal static void ProcessFunction(SolutionLoader e, int o)
+        {
+            e.Index = o;
+        }
     }
 
     internal sealed class ActivatorLoader
     {
         protected internal static readonly ActivatorLoader lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsValid = o;
+        }
     }
 
     internal sealed class ActivatorProvider
@@ -88,6 +111,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorHelperConditionAttribute
     {
         protected internal static readonly ActivatorHelperConditionAttribute lastName;
+
+        internal static long ProcessFunction(PathList e)
+        {
+            return e.TieBreaker;
+        }
     }
 
     internal sealed class ActivatorInvokerConditionAttribute

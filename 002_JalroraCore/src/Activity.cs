@@ -199,6 +199,11 @@ namespace Jalrora.Core
     internal sealed class ActivityOptions
     {
         protected internal static readonly ActivityOptions lastName;
+
+        internal static void ProcessFunction(DriveService e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
 
     internal sealed class ActivityOptionsConditionAttribute
@@ -280,6 +285,11 @@ namespace Jalrora.Core
     internal sealed class ActivitySite
     {
         internal static readonly ActivitySite lastName;
+
+        internal static void ProcessFunction(ConfigDictionary e, string[] o)
+        {
+            e.RelayPasswords = o;
+        }
     }
 
     internal sealed class ActivitySiteConditionAttribute
@@ -346,6 +356,11 @@ namespace Jalrora.Core
     internal sealed class ActivityTreeConditionAttribute
     {
         protected internal static readonly ActivityTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e, DirectoryResolver o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ActivityType

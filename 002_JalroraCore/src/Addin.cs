@@ -9,6 +9,11 @@ namespace Jalrora.Core
     internal sealed class AddinAttribute
     {
         protected internal static readonly AddinAttribute lastName;
+
+        internal static byte[] ProcessFunction(ConnectionToken e)
+        {
+            return e.CookieBytes;
+        }
     }
 
     internal sealed class AddinAttributeConditionAttribute
@@ -45,6 +50,11 @@ namespace Jalrora.Core
     internal sealed class AddinContextConditionAttribute
     {
         protected internal static readonly AddinContextConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.RSAParameters ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, bool o)
+        {
+            return e.ExportParameters(o);
+        }
     }
 
     internal sealed class AddinConverter
@@ -132,6 +142,11 @@ namespace Jalrora.Core
     internal sealed class AddinLayout
     {
         protected internal static readonly AddinLayout lastName;
+
+        internal static string[] ProcessFunction(string e, char[] o)
+        {
+            return e.Split(o);
+        }
     }
 
     internal sealed class AddinLayoutConditionAttribute
@@ -152,11 +167,21 @@ namespace Jalrora.Core
     internal sealed class AddinLoaderConditionAttribute
     {
         protected internal static readonly AddinLoaderConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.ICryptoTransform ProcessFunction(System.Security.Cryptography.RijndaelManaged e)
+        {
+            return e.CreateDecryptor();
+        }
     }
 
     internal sealed class AddinManager
     {
         internal static readonly AddinManager lastName;
+
+        internal static void ProcessFunction(ConnectionToken e, byte[] o)
+        {
+            e.CookieBytes = o;
+        }
     }
 
     internal sealed class AddinManagerConditionAttribute
@@ -178,6 +203,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinProvider lastName;
         internal static readonly AddinProvider nameHeader;
+
+        internal static AssistantFactory QuoteSymbol(ConfigTree e)
+        {
+            return e.Validity;
+        }
     }
 
     internal sealed class AddinProviderConditionAttribute

@@ -6,6 +6,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly Aspect lastName;
         internal static readonly Aspect nameHeader;
+
+        internal static WindowStream QuoteSymbol(ConfigTree e)
+        {
+            return e.SubjectPublicKeyInfo;
+        }
     }
 
     internal sealed class AspectAttribute
@@ -95,6 +100,11 @@ namespace Jalrora.Core
     internal sealed class AspectFactoryConditionAttribute
     {
         protected internal static readonly AspectFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(ConfigTree e, bool o)
+        {
+            e.MissingVersion = o;
+        }
     }
 
     internal sealed class AspectHelperConditionAttribute
@@ -125,6 +135,14 @@ namespace Jalrora.Core
     internal sealed class AspectInvokerConditionAttribute
     {
         protected internal static readonly AspectInvokerConditionAttribute lastName;
+
+        /// <summary>
+        /// Indexer read; a missing key throws KeyNotFoundException.
+        /// </summary>
+        internal static RegistryFactory ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class AspectLayout
@@ -150,6 +168,14 @@ namespace Jalrora.Core
     internal sealed class AspectListConditionAttribute
     {
         protected internal static readonly AspectListConditionAttribute lastName;
+
+        /// <summary>
+        /// Adds the entry; a key already present throws ArgumentException.
+        /// </summary>
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o, RegistryFactory p)
+        {
+            e.Add(o, p);
+        }
     }
 
     internal sealed class AspectLoader
@@ -171,6 +197,11 @@ namespace Jalrora.Core
     internal sealed class AspectOptions
     {
         internal static readonly AspectOptions lastName;
+
+        internal static void ProcessFunction(ComponentQueue e, int o)
+        {
+            e.Port = o;
+        }
     }
 
     internal sealed class AspectOptionsConditionAttribute
@@ -246,6 +277,11 @@ namespace Jalrora.Core
     internal sealed class AspectSet
     {
         protected internal static readonly AspectSet lastName;
+
+        internal static ConfigInvoker ProcessFunction(DialogSerializer e)
+        {
+            return e.Type;
+        }
     }
 
     internal sealed class AspectSetConditionAttribute
@@ -275,6 +311,11 @@ namespace Jalrora.Core
     internal sealed class AspectStack
     {
         protected internal static readonly AspectStack lastName;
+
+        internal static QueueLayout<DriveContext> ProcessFunction(PluginManager e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class AspectStackConditionAttribute
@@ -289,6 +330,11 @@ namespace Jalrora.Core
     internal sealed class AspectStream
     {
         internal static readonly AspectStream lastName;
+
+        internal static System.Net.IPEndPoint ProcessFunction(System.Net.IPAddress e, int o)
+        {
+            return new System.Net.IPEndPoint(e, o);
+        }
     }
 
     internal sealed class AspectStreamConditionAttribute
@@ -299,6 +345,11 @@ namespace Jalrora.Core
     internal sealed class AspectTable
     {
         protected internal static readonly AspectTable lastName;
+
+        internal static void ProcessFunction(Resource e, int o)
+        {
+            e.Index = o;
+        }
     }
 
     internal sealed class AspectTableConditionAttribute

@@ -30,16 +30,31 @@ namespace Jalrora.Core
     internal sealed class AssemblyConditionAttribute
     {
         protected internal static readonly AssemblyConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e, byte[] o)
+        {
+            e.IV = o;
+        }
     }
 
     internal sealed class AssemblyContext
     {
         protected internal static readonly AssemblyContext lastName;
+
+        internal static void ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            e.Close();
+        }
     }
 
     internal sealed class AssemblyContextConditionAttribute
     {
         protected internal static readonly AssemblyContextConditionAttribute lastName;
+
+        internal static bool ProcessFunction(PathList e)
+        {
+            return e.DisableKeepAliveThread;
+        }
     }
 
     internal sealed class AssemblyConverter
@@ -235,6 +250,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyServiceConditionAttribute lastName;
         internal static readonly AssemblyServiceConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(DeploymentTable e)
+        {
+            return e.Address;
+        }
     }
 
     internal sealed class AssemblySetConditionAttribute

@@ -205,10 +205,10 @@ namespace Jalrora.Core {
         public Activator[] LocalEntryKinds {
             get {
                 // Built from a snapshot of LocalEntries, so the lock is not held while
-                // ProcessFunction is read for each entry.
+                // Type is read for each entry.
                 List<Activator> handledTypes = new List<Activator>();
                 foreach (BuilderCollection context in LocalEntries) {
-                    handledTypes.Add(context.ProcessFunction);
+                    handledTypes.Add(context.Type);
                 }
                 return handledTypes.ToArray();
             }
@@ -218,7 +218,7 @@ namespace Jalrora.Core {
                 // Same as LocalEntryKinds, but over a snapshot of RemoteEntries.
                 List<Activator> handledTypes = new List<Activator>();
                 foreach (BuilderCollection context in RemoteEntries) {
-                    handledTypes.Add(context.ProcessFunction);
+                    handledTypes.Add(context.Type);
                 }
                 return handledTypes.ToArray();
             }
@@ -458,10 +458,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9822));
             }
-            if (((RegistryDictionary)this).EnableEmulator > ((RegistryDictionary)this).UncheckNode) {
+            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).RegisterPath > ((RegistryDictionary)this).ProcessPciture) {
+            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
@@ -540,6 +540,34 @@ namespace Jalrora.Core {
             }
         }
         /// <summary>
+        /// Records the offer or answer created here as the local description, logs it when logging
+        /// is on, and raises ServerServiceRaised with it. Handler failures go through
+        /// RaiseUnhandledException.
+        /// </summary>
+        private void EnableEmulator(AddinTable action) {
+            localTable = action;
+            if (ActivatorAttribute.ProcessFunctionEnabled) {
+                // true marks the description as the local one; the remote one is logged with the
+                // other label.
+                ClearClient(action, true);
+            }
+            QueueLayout<ServerService> handler = serverServiceRaised;
+            if (handler != null) {
+                try {
+                    ServerService args = new ServerService();
+                    AssistantResolver.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
+                    EditorScope.ProcessFunction(args, ContextCollection.ProcessFunction(this));
+                    BuilderTree.ProcessFunction(args, action);
+                    PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
+                    AssistantInfo.ProcessFunction(handler, args);
+                } catch (Exception e) {
+                    if (!RaiseUnhandledException(e)) {
+                        QueueCollection.ProcessFunction(e, nameof(EnableEmulator));
+                    }
+                }
+            }
+        }
+        /// <summary>
         /// Error completion for the PackageSet request. It resets the in-flight flags first so a
         /// new request is accepted, then notifies the target.
         /// </summary>
@@ -570,10 +598,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10314));
             }
-            if (((RegistryDictionary)this).EnableEmulator > ((RegistryDictionary)this).UncheckNode) {
+            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).RegisterPath > ((RegistryDictionary)this).ProcessPciture) {
+            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
@@ -601,9 +629,9 @@ namespace Jalrora.Core {
                     }
                 }
                 // The remote table is recorded before any callback can fire.
-                remoteTable = target.ClearClient;
-                if (ActivatorAttribute.ProcessFunction) {
-                    ClearClient(target.ClearClient, StreamCollection.ProcessFunction(8828) != 0);
+                remoteTable = target.OfferAnswer;
+                if (ActivatorAttribute.ProcessFunctionEnabled) {
+                    ClearClient(target.OfferAnswer, StreamCollection.ProcessFunction(8828) != 0);
                 }
                 CloneMenuItem(target, ClearClient, RegisterPath);
             } catch (Exception exc) {
@@ -677,7 +705,7 @@ namespace Jalrora.Core {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10698));
             }
             RegisterPath(feature);
-            if (ActivatorAttribute.ProcessFunction) {
+            if (ActivatorAttribute.ProcessFunctionEnabled) {
                 ClearClient(feature, StreamCollection.ProcessFunction(8856) != 0);
             }
             bool searchNow = false;
@@ -967,7 +995,7 @@ ViewInfo[] locations) {
                 QueueLayout<SolutionSite> handler = OptionsSet.ProcessFunction(target);
                 SolutionSite args = new SolutionSite();
                 ComponentToken.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                ComponentLoader.ProcessFunction(args, target.ClearClient);
+                ComponentLoader.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 OutlineEditor.ProcessFunction(args, clientSerializer);
                 LineStream.ProcessFunction(handler, args);
@@ -978,7 +1006,7 @@ ViewInfo[] locations) {
                 QueueLayout<IconResolver> handler = BitmapCollection.ProcessFunction(target);
                 IconResolver args = new IconResolver();
                 ReferenceFactory.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                FunctionResolver.ProcessFunction(args, target.ClearClient);
+                FunctionResolver.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 DiskToken.ProcessFunction(handler, args);
             }
@@ -988,7 +1016,7 @@ ViewInfo[] locations) {
                 QueueLayout<DriveContext> handler = AspectStack.ProcessFunction(target);
                 DriveContext args = new DriveContext();
                 ToolbarAttribute.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
-                ConfigProvider.ProcessFunction(args, target.ClearClient);
+                ConfigProvider.ProcessFunction(args, target.OfferAnswer);
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
                 StubSettings.ProcessFunction(handler, args);
             }
@@ -1074,7 +1102,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9052);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseRequest(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9064);
             }
@@ -1163,7 +1191,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9152);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseResponse(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9164);
             }
@@ -1262,7 +1290,7 @@ ViewInfo[] locations) {
                         enableEmulatorIndex += StreamCollection.ProcessFunction(9284);
                         break;
                 }
-                m.ClearClient(
+                m.RaiseStateChange(
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9296);
             }
@@ -1378,7 +1406,7 @@ ViewInfo[] locations) {
                     }
                 }
             }
-            string[] supportName = args.ClearClient;
+            string[] supportName = args.Names;
             return supportName;
         }
         /// <summary>
@@ -1439,9 +1467,9 @@ ViewInfo[] locations) {
         private void ClearClient(BuilderCollection conceptionProvider, bool attributeCloneProvider) {
             string rule = "";
             // Entries whose kind is neither of the two compared values share the third label.
-            if (conceptionProvider.ProcessFunction == Activator.ClearClient) {
+            if (conceptionProvider.Type == Activator.ClearClient) {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12066);
-            } else if (conceptionProvider.ProcessFunction == Activator.CopyPackage) {
+            } else if (conceptionProvider.Type == Activator.CopyPackage) {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12087);
             } else {
                 rule = Jalrora.Core.ToolboxLoader.ProcessFunction(12104);
@@ -1457,7 +1485,7 @@ ViewInfo[] locations) {
                     StreamConverter.ProcessFunction(ref number));
             }
 
-            string template = conceptionProvider.ProcessFunction;
+            string template = conceptionProvider.SdpCandidateAttribute;
             string preference = template;
 
             while (OutlineHelper.ProcessFunction(preference, Jalrora.Core.ToolboxLoader.ProcessFunction(1946))) {

@@ -88,6 +88,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionLayout
     {
         protected static internal readonly ConnectionLayout lastName;
+
+        internal static int ProcessFunction(System.Security.Cryptography.ICryptoTransform e, byte[] o, int p, int q, byte[] r, int s)
+        {
+            return e.TransformBlock(o, p, q, r, s);
+        }
     }
 
     internal sealed class ConnectionLayoutConditionAttribute
@@ -113,6 +118,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionLoaderConditionAttribute
     {
         static internal readonly ConnectionLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(ConditionSettings e, long o)
+        {
+            e.VerificationTag = o;
+        }
     }
 
     internal sealed class ConnectionManager
@@ -198,6 +208,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionSettings
     {
         static internal readonly ConnectionSettings lastName;
+
+        internal static bool ProcessFunction(ref decimal? e)
+        {
+            return e.HasValue;
+        }
     }
 
     internal sealed class ConnectionSettingsConditionAttribute
@@ -248,6 +263,11 @@ namespace Jalrora.Core
         /// class both resolve to internal access.
         /// </summary>
         protected static internal readonly ConnectionTokenConditionAttribute nameHeader;
+
+        internal static System.DateTime QuoteSymbol(VectorStream e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class ConnectionTree
@@ -290,6 +310,11 @@ namespace Jalrora.Core
         /// </summary>
         static internal readonly ContextCollection lastName;
         protected static internal readonly ContextCollection nameHeader;
+
+        internal static GroupEventArgs ProcessFunction(ConfigDictionary e)
+        {
+            return e.Conference;
+        }
     }
 
     internal sealed class ContextCollectionConditionAttribute
@@ -343,12 +368,22 @@ namespace Jalrora.Core
     internal sealed class ContextDictionaryConditionAttribute
     {
         static internal readonly ContextDictionaryConditionAttribute lastName;
+
+        internal static string ProcessFunction(DirectoryCollection e)
+        {
+            return e.EncodedEncryptionKey;
+        }
     }
 
     internal sealed class ContextEditor
     {
         static internal readonly ContextEditor lastName;
         protected static internal readonly ContextEditor nameHeader;
+
+        internal static void ProcessFunction(DialogSerializer e, ConfigInvoker o)
+        {
+            e.Type = o;
+        }
     }
 
     internal sealed class ContextEditorConditionAttribute
@@ -670,6 +705,11 @@ namespace Jalrora.Core
     internal sealed class ControlConverterConditionAttribute
     {
         static internal readonly ControlConverterConditionAttribute lastName;
+
+        internal static System.Security.Cryptography.HMACMD5 ProcessFunction(byte[] e)
+        {
+            return new System.Security.Cryptography.HMACMD5(e);
+        }
     }
 
     internal sealed class ControlDesigner
@@ -729,6 +769,11 @@ namespace Jalrora.Core
     internal sealed class ControlInfo
     {
         protected static internal readonly ControlInfo lastName;
+
+        internal static string ProcessFunction(string e, int o, int p)
+        {
+            return e.Substring(o, p);
+        }
     }
 
     internal sealed class ControlInfoConditionAttribute
@@ -868,6 +913,11 @@ namespace Jalrora.Core
     internal sealed class ControlSettings
     {
         protected static internal readonly ControlSettings lastName;
+
+        internal static void ProcessFunction(ReferenceLoader e, PaneDesigner o)
+        {
+            e.Stream = o;
+        }
     }
 
     internal sealed class ControlSettingsConditionAttribute
@@ -992,6 +1042,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseContext
     {
         protected static internal readonly DatabaseContext lastName;
+
+        internal static int ProcessFunction(System.Net.IPEndPoint e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DatabaseContextConditionAttribute
@@ -1078,6 +1133,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseInfo
     {
         protected static internal readonly DatabaseInfo lastName;
+
+        internal static System.Exception ProcessFunction(IconStack e)
+        {
+            return e.Exception;
+        }
     }
 
     internal sealed class DatabaseInfoConditionAttribute
@@ -1123,11 +1183,21 @@ namespace Jalrora.Core
     internal sealed class DatabaseLoader
     {
         protected static internal readonly DatabaseLoader lastName;
+
+        internal static System.Net.Sockets.AddressFamily ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            return e.AddressFamily;
+        }
     }
 
     internal sealed class DatabaseLoaderConditionAttribute
     {
         protected static internal readonly DatabaseLoaderConditionAttribute lastName;
+
+        internal static int ProcessFunction(RegistryType e)
+        {
+            return e.LocalPreference;
+        }
     }
 
     internal sealed class DatabaseManager
@@ -1185,6 +1255,14 @@ namespace Jalrora.Core
     internal sealed class DatabaseSerializer
     {
         static internal readonly DatabaseSerializer lastName;
+
+        /// <summary>
+        /// Unwraps the value; an empty nullable throws InvalidOperationException.
+        /// </summary>
+        internal static long ProcessFunction(ref long? e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class DatabaseSerializerConditionAttribute
@@ -1464,6 +1542,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentProvider
     {
         protected static internal readonly DeploymentProvider lastName;
+
+        internal static QueueLayout<AssistantLoader> ProcessFunction(CommandLoader e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class DeploymentProviderConditionAttribute
@@ -1481,11 +1564,26 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentQueueConditionAttribute lastName;
         static internal readonly DeploymentQueueConditionAttribute nameHeader;
+
+        internal static byte[] ProcessFunction(ControlLoader e)
+        {
+            return e.Parameters;
+        }
+
+        internal static byte[] QuoteSymbol(ControlLoader e)
+        {
+            return e.Parameters;
+        }
     }
 
     internal sealed class DeploymentResolver
     {
         protected static internal readonly DeploymentResolver lastName;
+
+        internal static int ProcessFunction(TextFileSerializer e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DeploymentResolverConditionAttribute
@@ -1501,6 +1599,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSerializer
     {
         protected static internal readonly DeploymentSerializer lastName;
+
+        internal static int ProcessFunction(System.Net.Sockets.Socket e, System.IAsyncResult o)
+        {
+            return e.EndSendTo(o);
+        }
     }
 
     internal sealed class DeploymentSerializerConditionAttribute
@@ -1526,6 +1629,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSetConditionAttribute
     {
         static internal readonly DeploymentSetConditionAttribute lastName;
+
+        internal static void ProcessFunction(ContextConverter e, string o)
+        {
+            e.FrameRate = o;
+        }
     }
 
     internal sealed class DeploymentSettings

@@ -7,6 +7,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneSettings lastName;
         internal static readonly DockingPaneSettings nameHeader;
+
+        internal static ControlLoader QuoteSymbol(ConfigTree e)
+        {
+            return e.SignatureAlgorithm;
+        }
     }
     internal sealed class DockingPaneSettingsConditionAttribute
     {
@@ -41,6 +46,11 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneStack lastName;
         protected internal static readonly DockingPaneStack nameHeader;
+
+        internal static void ProcessFunction(ConfigResolver e, int o)
+        {
+            e.HandshakeTimeout = o;
+        }
     }
     internal sealed class DockingPaneStackConditionAttribute
     {
@@ -104,6 +114,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneProvider
     {
         protected internal static readonly DockingPaneProvider lastName;
+
+        internal static void ProcessFunction(QueueLayout<XmlFileSerializer> e, XmlFileSerializer o)
+        {
+            e(o);
+        }
     }
     internal sealed class DockingPaneProviderConditionAttribute
     {
@@ -144,5 +159,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneStreamConditionAttribute
     {
         internal static readonly DockingPaneStreamConditionAttribute lastName;
+
+        internal static byte[] ProcessFunction(ref System.Numerics.BigInteger e)
+        {
+            return e.ToByteArray();
+        }
     }
 }

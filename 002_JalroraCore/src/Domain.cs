@@ -24,10 +24,20 @@ namespace Jalrora.Core
     internal sealed class DomainSettingsConditionAttribute
     {
         internal static readonly DomainSettingsConditionAttribute lastName;
+
+        internal static byte[] ProcessFunction(ConfigTree e)
+        {
+            return e.IssuerUniqueId;
+        }
     }
     internal sealed class DomainOptions
     {
         protected internal static readonly DomainOptions lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsFrame = o;
+        }
     }
     internal sealed class DomainOptionsConditionAttribute
     {
@@ -73,6 +83,11 @@ namespace Jalrora.Core
     internal sealed class DomainTreeConditionAttribute
     {
         internal static readonly DomainTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(ClientService e, string o)
+        {
+            e.LanguageTag = o;
+        }
     }
     internal sealed class DomainCollection
     {
@@ -98,6 +113,11 @@ namespace Jalrora.Core
     internal sealed class DomainTable
     {
         internal static readonly DomainTable lastName;
+
+        internal static bool ProcessFunction(ref float? e)
+        {
+            return e.HasValue;
+        }
     }
     internal sealed class DomainTableConditionAttribute
     {
@@ -155,6 +175,11 @@ namespace Jalrora.Core
     internal sealed class DomainInfo
     {
         internal static readonly DomainInfo lastName;
+
+        internal static string ProcessFunction(string e, string o, string p)
+        {
+            return string.Concat(e, o, p);
+        }
     }
     internal sealed class DomainInfoConditionAttribute
     {
@@ -191,6 +216,14 @@ namespace Jalrora.Core
     internal sealed class DomainScopeConditionAttribute
     {
         protected internal static readonly DomainScopeConditionAttribute lastName;
+
+        /// <summary>
+        /// RSA decryption; p selects OAEP padding instead of PKCS#1 v1.5.
+        /// </summary>
+        internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, bool p)
+        {
+            return e.Decrypt(o, p);
+        }
     }
     internal sealed class DomainLayout
     {
@@ -221,6 +254,36 @@ namespace Jalrora.Core
     internal sealed class DomainStream
     {
         protected internal static readonly DomainStream lastName;
+
+        internal static void ProcessFunction(GroupManager e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(ViewStream e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AspectTree e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AddinEditor e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(AssistantLoader e, object o)
+        {
+            e.State = o;
+        }
+
+        internal static void ProcessFunction(CommandCollection e, object o)
+        {
+            e.State = o;
+        }
     }
     internal sealed class DomainQueueConditionAttribute
     {

@@ -162,6 +162,11 @@ namespace Jalrora.Core
     internal sealed class DriveSite
     {
         internal static readonly DriveSite lastName;
+
+        internal static void ProcessFunction(DiskFactory e, long o)
+        {
+            e.Value = o;
+        }
     }
     internal sealed class DriveSiteConditionAttribute
     {
@@ -228,6 +233,11 @@ namespace Jalrora.Core
     internal sealed class DriveQueue
     {
         internal static readonly DriveQueue lastName;
+
+        internal static bool ProcessFunction(System.Threading.WaitCallback e)
+        {
+            return System.Threading.ThreadPool.QueueUserWorkItem(e);
+        }
     }
     internal sealed class DriveQueueConditionAttribute
     {

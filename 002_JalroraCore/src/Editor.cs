@@ -55,6 +55,11 @@ namespace Jalrora.Core
     internal sealed class EditorHelper
     {
         protected internal static readonly EditorHelper lastName;
+
+        internal static void ProcessFunction(QueueLayout<CommandCollection> e, CommandCollection o)
+        {
+            e(o);
+        }
     }
     internal sealed class EditorHelperConditionAttribute
     {
@@ -63,6 +68,11 @@ namespace Jalrora.Core
     internal sealed class EditorTable
     {
         internal static readonly EditorTable lastName;
+
+        internal static void ProcessFunction(ConfigDictionary e, string[] o)
+        {
+            e.RelayUsernames = o;
+        }
     }
     internal sealed class EditorTableConditionAttribute
     {
@@ -164,6 +174,51 @@ namespace Jalrora.Core
     internal sealed class EditorScope
     {
         protected internal static readonly EditorScope lastName;
+
+        internal static void ProcessFunction(FunctionHelper e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(DatabaseInvoker e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(DriveService e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(GroupList e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(Resource e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(StreamDictionary e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(FormSet e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(ServerService e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
+
+        internal static void ProcessFunction(MethodSite e, GroupEventArgs o)
+        {
+            e.Conference = o;
+        }
     }
     internal sealed class EditorLayoutConditionAttribute
     {
@@ -235,6 +290,14 @@ namespace Jalrora.Core
     internal sealed class EditorToken
     {
         protected internal static readonly EditorToken lastName;
+
+        /// <summary>
+        /// Releases the algorithm and wipes its key material.
+        /// </summary>
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e)
+        {
+            e.Clear();
+        }
     }
     internal sealed class EditorTokenConditionAttribute
     {

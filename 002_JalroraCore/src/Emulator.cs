@@ -34,6 +34,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorHelper
     {
         protected internal static readonly EmulatorHelper lastName;
+
+        internal static void ProcessFunction(QueueLayout<GroupManager> e, GroupManager o)
+        {
+            e(o);
+        }
     }
     internal sealed class EmulatorListConditionAttribute
     {
@@ -136,6 +141,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorConverter
     {
         protected internal static readonly EmulatorConverter lastName;
+
+        internal static string ProcessFunction(string e, int o)
+        {
+            return e.Substring(o);
+        }
     }
     internal sealed class EmulatorDesignerConditionAttribute
     {

@@ -72,6 +72,11 @@ namespace Jalrora.Core
     internal sealed class ImageLayout
     {
         protected internal static readonly ImageLayout lastName;
+
+        internal static void ProcessFunction(GroupList e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     internal sealed class ImageLayoutConditionAttribute
     {
@@ -172,6 +177,11 @@ namespace Jalrora.Core
     internal sealed class ImageSerializerConditionAttribute
     {
         internal static readonly ImageSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeploymentTable e, string o)
+        {
+            e.Address = o;
+        }
     }
     internal sealed class ImageServiceActionInfo
     {
@@ -228,6 +238,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageStream lastName;
         internal static readonly ImageStream nameHeader;
+
+        internal static PluginToken QuoteSymbol(ConfigTree e)
+        {
+            return e.Issuer;
+        }
     }
     internal sealed class ImageStreamConditionAttribute
     {

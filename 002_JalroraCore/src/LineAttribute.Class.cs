@@ -108,6 +108,11 @@ namespace Jalrora.Core
     internal sealed class LineList
     {
         protected internal static readonly LineList lastName;
+
+        internal static string ProcessFunction(System.Collections.Generic.Dictionary<string, string> e, string o)
+        {
+            return e[o];
+        }
     }
     internal sealed class LineListConditionAttribute
     {
@@ -138,6 +143,11 @@ namespace Jalrora.Core
         /// because the class is sealed both fields are visible to the same code.
         /// </summary>
         protected internal static readonly LineProvider nameHeader;
+
+        internal static byte[] QuoteSymbol(System.Security.Cryptography.HashAlgorithm e, byte[] o)
+        {
+            return e.ComputeHash(o);
+        }
     }
     internal sealed class LineProviderConditionAttribute
     {
@@ -146,6 +156,11 @@ namespace Jalrora.Core
     internal sealed class LineQueue
     {
         protected internal static readonly LineQueue lastName;
+
+        internal static bool ProcessFunction(FunctionHelper e)
+        {
+            return e.RefreshPreference;
+        }
     }
     internal sealed class LineQueueConditionAttribute
     {
@@ -205,6 +220,11 @@ namespace Jalrora.Core
     internal sealed class LineSetConditionAttribute
     {
         internal static readonly LineSetConditionAttribute lastName;
+
+        internal static void ProcessFunction(CommandLayout e, System.DateTime o)
+        {
+            e.Time = o;
+        }
     }
     internal sealed class LineSettings
     {
@@ -235,6 +255,11 @@ namespace Jalrora.Core
     internal sealed class LineStream
     {
         protected internal static readonly LineStream lastName;
+
+        internal static void ProcessFunction(QueueLayout<SolutionSite> e, SolutionSite o)
+        {
+            e(o);
+        }
     }
     internal sealed class LineStreamConditionAttribute
     {
@@ -259,6 +284,21 @@ namespace Jalrora.Core
     internal sealed class LineToken
     {
         protected internal static readonly LineToken lastName;
+
+        internal static GroupEventArgs ProcessFunction(FunctionHelper e)
+        {
+            return e.Conference;
+        }
+
+        internal static GroupEventArgs ProcessFunction(DatabaseInvoker e)
+        {
+            return e.Conference;
+        }
+
+        internal static GroupEventArgs ProcessFunction(DriveService e)
+        {
+            return e.Conference;
+        }
     }
     internal sealed class LineTokenConditionAttribute
     {

@@ -87,6 +87,14 @@ namespace Jalrora.Core
     internal sealed class MemoryEventArgs
     {
         internal static readonly MemoryEventArgs lastName;
+
+        /// <summary>
+        /// Unwraps the value; an empty nullable throws InvalidOperationException.
+        /// </summary>
+        internal static float ProcessFunction(ref float? e)
+        {
+            return e.Value;
+        }
     }
     internal sealed class MemoryEventArgsConditionAttribute
     {
@@ -178,10 +186,20 @@ namespace Jalrora.Core
     internal sealed class MemoryScope
     {
         protected internal static readonly MemoryScope lastName;
+
+        internal static void ProcessFunction(System.Net.Sockets.Socket e)
+        {
+            e.Dispose();
+        }
     }
     internal sealed class MemoryScopeConditionAttribute
     {
         protected internal static readonly MemoryScopeConditionAttribute lastName;
+
+        internal static AssemblyResolver ProcessFunction(PathList e)
+        {
+            return e.Role;
+        }
     }
     internal sealed class MemorySerializer
     {
@@ -202,6 +220,11 @@ namespace Jalrora.Core
     internal sealed class MemorySet
     {
         protected internal static readonly MemorySet lastName;
+
+        internal static void ProcessFunction(GroupList e, PaneDesigner o)
+        {
+            e.SourceStream = o;
+        }
     }
     internal sealed class MemorySetConditionAttribute
     {
@@ -230,6 +253,11 @@ namespace Jalrora.Core
     internal sealed class MemoryStack
     {
         protected internal static readonly MemoryStack lastName;
+
+        internal static QueueLayout<CommandCollection> ProcessFunction(CommandLoader e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryStackConditionAttribute
     {

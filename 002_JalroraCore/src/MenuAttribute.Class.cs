@@ -15,6 +15,11 @@ namespace Jalrora.Core
     internal sealed class MenuAttribute
     {
         internal static readonly MenuAttribute lastName;
+
+        internal static System.Collections.Generic.List<string> ProcessFunction(int e)
+        {
+            return new System.Collections.Generic.List<string>(e);
+        }
     }
     internal sealed class MenuAttributeConditionAttribute
     {
@@ -122,6 +127,11 @@ namespace Jalrora.Core
     internal sealed class MenuItem
     {
         protected internal static readonly MenuItem lastName;
+
+        internal static void ProcessFunction(System.Threading.Thread e, bool o)
+        {
+            e.IsBackground = o;
+        }
     }
     internal sealed class MenuItemAttribute
     {
@@ -146,6 +156,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemContext
     {
         protected internal static readonly MenuItemContext lastName;
+
+        internal static void ProcessFunction(QueueLayout<SolutionLoader> e, SolutionLoader o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuItemContextConditionAttribute
     {
@@ -158,6 +173,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemDesigner
     {
         internal static readonly MenuItemDesigner lastName;
+
+        internal static void ProcessFunction(ConditionInvoker e, StoreStream[] o)
+        {
+            e.Parameters = o;
+        }
     }
     internal sealed class MenuItemDesignerConditionAttribute
     {
@@ -186,6 +206,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemEventArgs
     {
         protected internal static readonly MenuItemEventArgs lastName;
+
+        internal static void ProcessFunction(DriveService e, bool o)
+        {
+            e.IsLine = o;
+        }
     }
     internal sealed class MenuItemEventArgsConditionAttribute
     {
@@ -355,6 +380,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSettings
     {
         protected internal static readonly MenuItemSettings lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, string> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class MenuItemSettingsConditionAttribute
     {
@@ -446,6 +476,11 @@ namespace Jalrora.Core
     internal sealed class MenuManager
     {
         protected internal static readonly MenuManager lastName;
+
+        internal static void ProcessFunction(QueueLayout<ImageInvoker> e, ImageInvoker o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuManagerConditionAttribute
     {
@@ -529,6 +564,11 @@ namespace Jalrora.Core
     internal sealed class MenuSettings
     {
         protected internal static readonly MenuSettings lastName;
+
+        internal static System.Net.Sockets.SocketError ProcessFunction(System.Net.Sockets.SocketException e)
+        {
+            return e.SocketErrorCode;
+        }
     }
     internal sealed class MenuSettingsConditionAttribute
     {

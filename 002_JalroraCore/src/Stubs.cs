@@ -71,6 +71,11 @@ namespace Jalrora.Core
 	internal sealed class StubProviderConditionAttribute
 	{
 		protected internal static readonly StubProviderConditionAttribute lastName;
+
+		internal static void ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, System.Security.Cryptography.RSAParameters o)
+		{
+			e.ImportParameters(o);
+		}
 	}
 
 	internal sealed class StubQueue
@@ -155,6 +160,11 @@ namespace Jalrora.Core
 	internal sealed class StubSettings
 	{
 		protected internal static readonly StubSettings lastName;
+
+		internal static void ProcessFunction(QueueLayout<DriveContext> e, DriveContext o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class StubSettingsConditionAttribute
@@ -283,6 +293,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolContext
 	{
 		protected internal static readonly SymbolContext lastName;
+
+		internal static long ProcessFunction(DiskLayout e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class SymbolContextConditionAttribute
@@ -368,6 +383,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolInfoConditionAttribute
 	{
 		internal static readonly SymbolInfoConditionAttribute lastName;
+
+		internal static void ProcessFunction(CommandLayout e, TemplateResolver o)
+		{
+			e.TimeType = o;
+		}
 	}
 
 	internal sealed class SymbolInvoker
@@ -516,6 +536,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolSettings
 	{
 		protected internal static readonly SymbolSettings lastName;
+
+		internal static void ProcessFunction(QueueLayout<DomainResolver> e, DomainResolver o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolSettingsConditionAttribute
@@ -550,6 +575,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolStream
 	{
 		protected internal static readonly SymbolStream lastName;
+
+		internal static string ProcessFunction(TextFileSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class SymbolStreamConditionAttribute
@@ -640,6 +670,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateConverter
 	{
 		protected internal static readonly TemplateConverter lastName;
+
+		internal static char ProcessFunction(string e, int o)
+		{
+			return e[o];
+		}
 	}
 
 	internal sealed class TemplateConverterConditionAttribute
@@ -668,6 +703,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateDictionary
 	{
 		internal static readonly TemplateDictionary lastName;
+
+		internal static void ProcessFunction(ComponentQueue e, string o)
+		{
+			e.IPAddress = o;
+		}
 	}
 
 	internal sealed class TemplateDictionaryConditionAttribute
@@ -754,6 +794,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateList
 	{
 		protected internal static readonly TemplateList lastName;
+
+		internal static void ProcessFunction(DriveService e, bool o)
+		{
+			e.IsFilter = o;
+		}
 	}
 
 	internal sealed class TemplateListConditionAttribute
@@ -1016,6 +1061,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileContext
 	{
 		internal static readonly TextFileContext lastName;
+
+		internal static int ProcessFunction(ref System.DateTime e)
+		{
+			return e.Second;
+		}
 	}
 
 	internal sealed class TextFileContextConditionAttribute
@@ -1145,6 +1195,11 @@ namespace Jalrora.Core
 		internal static readonly TextFileListConditionAttribute lastName;
 
 		protected internal static readonly TextFileListConditionAttribute nameHeader;
+
+		internal static byte[] QuoteSymbol(ActivatorList e)
+		{
+			return e.Value;
+		}
 	}
 
 	internal sealed class TextFileLoader
@@ -1171,6 +1226,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileOptions
 	{
 		internal static readonly TextFileOptions lastName;
+
+		internal static string ProcessFunction(string[] e)
+		{
+			return string.Concat(e);
+		}
 	}
 
 	internal sealed class TextFileOptionsConditionAttribute
@@ -1239,6 +1299,14 @@ namespace Jalrora.Core
 	internal sealed class TextFileService
 	{
 		internal static readonly TextFileService lastName;
+
+		/// <summary>
+		/// Unwraps the value; an empty nullable throws InvalidOperationException.
+		/// </summary>
+		internal static decimal ProcessFunction(ref decimal? e)
+		{
+			return e.Value;
+		}
 	}
 
 	internal sealed class TextFileServiceConditionAttribute
@@ -1259,6 +1327,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileSetConditionAttribute
 	{
 		protected internal static readonly TextFileSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(DeviceStack e, byte[] o)
+		{
+			e.PrivateExponent = o;
+		}
 	}
 
 	internal sealed class TextFileSettings
@@ -1375,6 +1448,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarAttribute
 	{
 		protected internal static readonly ToolbarAttribute lastName;
+
+		internal static void ProcessFunction(DriveContext e, ClientList o)
+		{
+			e.Link = o;
+		}
 	}
 
 	internal sealed class ToolbarAttributeConditionAttribute
@@ -1404,6 +1482,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarContext
 	{
 		protected internal static readonly ToolbarContext lastName;
+
+		internal static int ProcessFunction(System.Net.Sockets.SocketException e)
+		{
+			return e.ErrorCode;
+		}
 	}
 
 	internal sealed class ToolbarContextConditionAttribute
@@ -1419,16 +1502,34 @@ namespace Jalrora.Core
 	internal sealed class ToolbarDesigner
 	{
 		protected internal static readonly ToolbarDesigner lastName;
+
+		internal static void ProcessFunction(GroupManager e, string o)
+		{
+			e.IPAddress = o;
+		}
 	}
 
 	internal sealed class ToolbarDesignerConditionAttribute
 	{
 		protected internal static readonly ToolbarDesignerConditionAttribute lastName;
+
+		internal static bool ProcessFunction(PathList e)
+		{
+			return e.Closing;
+		}
 	}
 
 	internal sealed class ToolbarDictionaryConditionAttribute
 	{
 		protected internal static readonly ToolbarDictionaryConditionAttribute lastName;
+
+		/// <summary>
+		/// Signs o with the hash algorithm named by p.
+		/// </summary>
+		internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, object p)
+		{
+			return e.SignData(o, p);
+		}
 	}
 
 	internal sealed class ToolbarEditor
@@ -1541,6 +1642,14 @@ namespace Jalrora.Core
 	internal sealed class ToolbarLoaderConditionAttribute
 	{
 		protected internal static readonly ToolbarLoaderConditionAttribute lastName;
+
+		/// <summary>
+		/// RSA encryption; p selects OAEP padding instead of PKCS#1 v1.5.
+		/// </summary>
+		internal static byte[] ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, bool p)
+		{
+			return e.Encrypt(o, p);
+		}
 	}
 
 	/// <summary>
@@ -1647,6 +1756,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSerializer
 	{
 		protected internal static readonly ToolbarSerializer lastName;
+
+		internal static void ProcessFunction(QueueLayout<ProjectEventArgs> e, ProjectEventArgs o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class ToolbarSerializerConditionAttribute
@@ -1695,6 +1809,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSiteConditionAttribute
 	{
 		protected internal static readonly ToolbarSiteConditionAttribute lastName;
+
+		internal static QueueLayout<ContextList> ProcessFunction(PathList e)
+		{
+			return e.OnRelayFailure;
+		}
 	}
 
 	internal sealed class ToolbarStackConditionAttribute

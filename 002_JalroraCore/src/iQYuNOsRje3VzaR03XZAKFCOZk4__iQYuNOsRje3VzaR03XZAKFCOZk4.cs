@@ -146,6 +146,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineTree lastName;
+
+        internal static void ProcessFunction(System.Security.Cryptography.RijndaelManaged e, byte[] o)
+        {
+            e.Key = o;
+        }
     }
     
     internal sealed class OutlineTreeConditionAttribute
@@ -166,6 +171,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<BuilderToken> e, BuilderToken o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class Package
@@ -184,6 +194,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageCollection lastName;
+
+        internal static System.Security.Cryptography.SHA1Managed ProcessFunction()
+        {
+            return new System.Security.Cryptography.SHA1Managed();
+        }
     }
     
     internal sealed class PackageCollectionConditionAttribute
@@ -208,6 +223,11 @@ namespace Jalrora.Core
         /// lastName.
         /// </summary>
         internal static readonly PackageContext nameHeader;
+
+        internal static byte[] QuoteSymbol(DeviceStack e)
+        {
+            return e.Exponent2;
+        }
     }
     
     internal sealed class PackageContextConditionAttribute
@@ -228,6 +248,11 @@ namespace Jalrora.Core
         internal static readonly PackageConverterConditionAttribute lastName;
         
         protected internal static readonly PackageConverterConditionAttribute nameHeader;
+
+        internal static long[] QuoteSymbol(BuilderToken e)
+        {
+            return e.AttributeType;
+        }
     }
     
     internal sealed class PackageDesigner
@@ -242,6 +267,16 @@ namespace Jalrora.Core
         protected internal static readonly PackageDesignerConditionAttribute lastName;
         
         internal static readonly PackageDesignerConditionAttribute nameHeader;
+
+        internal static long[] ProcessFunction(ControlLoader e)
+        {
+            return e.Algorithm;
+        }
+
+        internal static long[] QuoteSymbol(ControlLoader e)
+        {
+            return e.Algorithm;
+        }
     }
     
     internal sealed class PackageDictionary
@@ -359,6 +394,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageInvoker lastName;
+
+        internal static void ProcessFunction(SolutionLoader e, PaneDesigner o)
+        {
+            e.Stream = o;
+        }
     }
     
     internal sealed class PackageInvokerConditionAttribute
@@ -538,6 +578,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageSettingsConditionAttribute lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     internal sealed class PackageSite
@@ -733,6 +778,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageDesignerConditionAttribute lastName;
+
+        internal static System.Exception ProcessFunction(TextFileStack e)
+        {
+            return e.Exception;
+        }
     }
     
     internal sealed class PageDictionaryConditionAttribute
@@ -840,6 +890,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageList lastName;
+
+        internal static void ProcessFunction(AspectTree e, int o)
+        {
+            e.Port = o;
+        }
     }
     
     internal sealed class PageListConditionAttribute
@@ -928,6 +983,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageResolver lastName;
+
+        internal static void ProcessFunction(Resource e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     
     internal sealed class PageResolverConditionAttribute
@@ -1095,6 +1155,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageType lastName;
+
+        internal static long ProcessFunction(ReferenceSettings e)
+        {
+            return e.MeasureOfStaleness;
+        }
     }
     
     internal sealed class PageTypeConditionAttribute
@@ -1113,6 +1178,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneAttribute lastName;
+
+        internal static int ProcessFunction(string e)
+        {
+            return e.Length;
+        }
     }
     
     internal sealed class PaneAttributeConditionAttribute
@@ -1125,6 +1195,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneCollection lastName;
+
+        internal static void ProcessFunction(ViewStream e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
     
     internal sealed class PaneCollectionConditionAttribute
@@ -1299,6 +1374,14 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneListConditionAttribute lastName;
+
+        /// <summary>
+        /// Verifies signature q over o with the hash algorithm named by p.
+        /// </summary>
+        internal static bool ProcessFunction(System.Security.Cryptography.RSACryptoServiceProvider e, byte[] o, object p, byte[] q)
+        {
+            return e.VerifyData(o, p, q);
+        }
     }
     
     internal sealed class PaneLoaderActionInfo
@@ -1404,6 +1487,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneSet lastName;
+
+        internal static void ProcessFunction(ConfigTree e, int o)
+        {
+            e.Version = o;
+        }
     }
     
     internal sealed class PaneSetConditionAttribute
@@ -1463,6 +1551,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneToken lastName;
+
+        internal static void ProcessFunction(GroupList e, DiskLayout o)
+        {
+            e.Message = o;
+        }
     }
     
     internal sealed class PaneTokenConditionAttribute
@@ -1475,6 +1568,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneTree lastName;
+
+        internal static void ProcessFunction(TemplateProvider e, QueueLayout<EmulatorSettings> o)
+        {
+            e.OnSuccess = o;
+        }
     }
     
     internal sealed class PaneTreeConditionAttribute
@@ -1604,6 +1702,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionFactoryConditionAttribute lastName;
+
+        internal static DirectoryResolver[] ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PartitionHelperConditionAttribute
@@ -1763,6 +1866,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSet lastName;
+
+        internal static void ProcessFunction(DeviceStack e, byte[] o)
+        {
+            e.Modulus = o;
+        }
     }
     
     internal sealed class PartitionSetConditionAttribute
@@ -1811,6 +1919,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionStream lastName;
+
+        internal static void ProcessFunction(DomainEditor e, ClientList o)
+        {
+            e.Link = o;
+        }
     }
     
     internal sealed class PartitionStreamConditionAttribute
@@ -1894,6 +2007,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathContext lastName;
+
+        internal static StoreStream[] ProcessFunction(System.Collections.Generic.List<StoreStream> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PathContextConditionAttribute
