@@ -98,6 +98,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientSetConditionAttribute {
 		 protected internal static readonly ClientSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(PaneLoader e, string o)
+		{
+			e.Realm = o;
+		}
 	}
 	
 	internal sealed class ClientSettings {
@@ -136,6 +141,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientTokenConditionAttribute {
 		 protected internal static readonly ClientTokenConditionAttribute lastName;
+
+		internal static void ProcessFunction(DiskStream e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+		{
+			e.OnSTUNRequest = o;
+		}
 	}
 	
 	internal sealed class ClientTree {
@@ -160,6 +170,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandAttributeConditionAttribute {
 		 protected internal static readonly CommandAttributeConditionAttribute lastName;
+
+		internal static byte ProcessFunction(AssemblyEditor e)
+		{
+			return e.Type;
+		}
 	}
 	
 	internal sealed class CommandCollectionConditionAttribute {
@@ -265,6 +280,11 @@ namespace Jalrora.Core
 		 internal static readonly CommandInfo lastName;
 		
 		 protected internal static readonly CommandInfo nameHeader;
+
+		internal static void QuoteSymbol(SelectionSite e, ControlInvoker[] o)
+		{
+			e.ReportBlocks = o;
+		}
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
@@ -363,6 +383,11 @@ namespace Jalrora.Core
 		 internal static readonly CommandSettingsConditionAttribute lastName;
 		
 		 protected internal static readonly CommandSettingsConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(ControlInvoker e, long o)
+		{
+			e.ExtendedHighestSequenceNumberReceived = o;
+		}
 	}
 	
 	internal sealed class CommandSite {
@@ -459,6 +484,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentDesignerConditionAttribute {
 		 protected internal static readonly ComponentDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(List<SolutionInvoker> e, SolutionInvoker o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ComponentDictionaryConditionAttribute {
@@ -493,6 +523,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentHelperConditionAttribute {
 		 protected internal static readonly ComponentHelperConditionAttribute lastName;
+
+		internal static void ProcessFunction(BitmapList e, AssemblyType o)
+		{
+			e.ServerReflexiveCandidate = o;
+		}
 	}
 	
 	internal sealed class ComponentInfo {
@@ -566,6 +601,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentOptionsConditionAttribute {
 		 protected internal static readonly ComponentOptionsConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<FormResolver> e, FormResolver o)
+		{
+			e(o);
+		}
 	}
 	
 	internal sealed class ComponentProvider {
@@ -605,6 +645,11 @@ namespace Jalrora.Core
 		 internal static readonly ComponentSerializerConditionAttribute lastName;
 		
 		 protected internal static readonly ComponentSerializerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(ComponentDictionary e)
+		{
+			return e.Fingerprint;
+		}
 	}
 	
 	internal sealed class ComponentServiceConditionAttribute {
@@ -704,6 +749,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionCollectionConditionAttribute {
 		 protected internal static readonly ConditionCollectionConditionAttribute lastName;
+
+		internal static void ProcessFunction(PaneLoader e, string o)
+		{
+			e.Username = o;
+		}
 	}
 	
 	internal sealed class ConditionConditionAttribute {
@@ -722,6 +772,11 @@ namespace Jalrora.Core
 		 internal static readonly ConditionDesignerConditionAttribute lastName;
 		
 		 protected internal static readonly ConditionDesignerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(StubResolver e)
+		{
+			return e.CryptoSuite;
+		}
 	}
 	
 	internal sealed class ConditionDictionaryConditionAttribute {
@@ -892,6 +947,11 @@ namespace Jalrora.Core
 		 protected internal static readonly ConditionTableConditionAttribute lastName;
 		
 		 internal static readonly ConditionTableConditionAttribute nameHeader;
+
+		internal static ContextEventArgs QuoteSymbol(RegistryContext e)
+		{
+			return e.Direction;
+		}
 	}
 	
 	internal sealed class ConditionToken {
@@ -1022,6 +1082,11 @@ namespace Jalrora.Core
 		 protected internal static readonly ConfigInvokerConditionAttribute lastName;
 		
 		 internal static readonly ConfigInvokerConditionAttribute nameHeader;
+
+		internal static long ProcessFunction(ControlInvoker e)
+		{
+			return e.InterarrivalJitter;
+		}
 	}
 	
 	internal sealed class ConfigLayout {
@@ -1231,6 +1296,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConnectionDesignerConditionAttribute {
 		 internal static readonly ConnectionDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(RegistryContext e, ContextEventArgs o)
+		{
+			e.Direction = o;
+		}
 	}
 	
 	/// <summary>

@@ -7,5 +7,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionHelperConditionAttribute lastName;
+
+		internal static void ProcessFunction(NetworkStream e, string o)
+		{
+			e.Password = o;
+		}
 	}
 }

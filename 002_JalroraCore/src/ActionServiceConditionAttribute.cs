@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionServiceConditionAttribute lastName;
+
+		internal static void ProcessFunction(DiskStream e, bool o)
+		{
+			e.SuppressPrivateCandidates = o;
+		}
 	}
 }

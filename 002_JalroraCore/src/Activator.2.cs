@@ -208,6 +208,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorStreamConditionAttribute
     {
         internal static readonly ActivatorStreamConditionAttribute lastName;
+
+        internal static void ProcessFunction(RegistryContext e, BitmapSettings o)
+        {
+            e.EncryptionRole = o;
+        }
     }
 
     internal sealed class ActivatorTable

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class Activity
@@ -28,6 +29,11 @@ namespace Jalrora.Core
     internal sealed class ActivityConditionAttribute
     {
         protected internal static readonly ActivityConditionAttribute lastName;
+
+        internal static QueueLayout<OptionsInvoker> ProcessFunction(QueueTable e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class ActivityContext
@@ -72,6 +78,11 @@ namespace Jalrora.Core
     internal sealed class ActivityDictionaryConditionAttribute
     {
         protected internal static readonly ActivityDictionaryConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsInvoker e, string o)
+        {
+            e.Realm = o;
+        }
     }
 
     internal sealed class ActivityEditor
@@ -122,6 +133,11 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityInfoConditionAttribute lastName;
         protected internal static readonly ActivityInfoConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(ComponentDictionary e)
+        {
+            return e.HashFunction;
+        }
     }
 
     internal sealed class ActivityInvoker
@@ -202,6 +218,11 @@ namespace Jalrora.Core
     internal sealed class ActivityProviderConditionAttribute
     {
         protected internal static readonly ActivityProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, bool o)
+        {
+            e.UseDtls = o;
+        }
     }
 
     internal sealed class ActivityQueueConditionAttribute
@@ -227,6 +248,11 @@ namespace Jalrora.Core
     internal sealed class ActivityScopeConditionAttribute
     {
         protected internal static readonly ActivityScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<DockingPaneType> e, DockingPaneType o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ActivitySerializerConditionAttribute

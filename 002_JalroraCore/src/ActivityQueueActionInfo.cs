@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivityQueueActionInfo
     {
+        internal static DockingPaneType ProcessFunction(BookmarkLoader e)
+        {
+            return (DockingPaneType)e;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class Addin
@@ -53,6 +54,11 @@ namespace Jalrora.Core
     internal sealed class AddinConverterConditionAttribute
     {
         protected internal static readonly AddinConverterConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, string o)
+        {
+            e.Username = o;
+        }
     }
 
     internal sealed class AddinDesigner
@@ -129,6 +135,11 @@ namespace Jalrora.Core
     internal sealed class AddinLayoutConditionAttribute
     {
         protected internal static readonly AddinLayoutConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<PathSettings> e, PathSettings[] o)
+        {
+            e.AddRange(o);
+        }
     }
 
     internal sealed class AddinList
@@ -296,6 +307,17 @@ namespace Jalrora.Core
     internal sealed class AddinTreeConditionAttribute
     {
         protected internal static readonly AddinTreeConditionAttribute lastName;
+
+        /// <summary>
+        /// Raises a stream event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(QueueLayout<RegistryContext> e, RegistryContext o)
+        {
+            if (e != null)
+            {
+                e(o);
+            }
+        }
     }
 
     internal sealed class AddinType

@@ -26,6 +26,11 @@ namespace Jalrora.Core
     internal sealed class AspectCollectionConditionAttribute
     {
         protected internal static readonly AspectCollectionConditionAttribute lastName;
+
+        internal static QueueLayout<PaneLoader> ProcessFunction(QueueTable e)
+        {
+            return e.OnSuccess;
+        }
     }
 
     internal sealed class AspectConditionAttribute
@@ -48,6 +53,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectConverterConditionAttribute lastName;
         protected internal static readonly AspectConverterConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.SynchronizationSource = o;
+        }
     }
 
     internal sealed class AspectDesignerConditionAttribute
@@ -59,6 +69,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectDictionaryConditionAttribute lastName;
         protected internal static readonly AspectDictionaryConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(AssemblyTree e)
+        {
+            return e.Setup;
+        }
     }
 
     internal sealed class AspectEditor
@@ -95,6 +110,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectHelperConditionAttribute lastName;
         protected internal static readonly AspectHelperConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, int o)
+        {
+            e.LastSenderReportTimestamp = o;
+        }
     }
 
     internal sealed class AspectInfo
@@ -218,6 +238,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectScopeConditionAttribute lastName;
         protected internal static readonly AspectScopeConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(LineInvoker e, ViewOptions[] o)
+        {
+            e.SourceDescriptionChunks = o;
+        }
     }
 
     internal sealed class AspectSerializerConditionAttribute
@@ -233,6 +258,11 @@ namespace Jalrora.Core
     internal sealed class AspectServiceConditionAttribute
     {
         protected internal static readonly AspectServiceConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, string o)
+        {
+            e.DtlsRemoteFingerprintAlgorithm = o;
+        }
     }
 
     internal sealed class AspectSet

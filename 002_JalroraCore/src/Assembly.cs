@@ -188,6 +188,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyResolverConditionAttribute
     {
         protected internal static readonly AssemblyResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(ViewOptions e, AssemblyEditor[] o)
+        {
+            e.SourceDescriptionItems = o;
+        }
     }
 
     internal sealed class AssemblyScope
@@ -208,6 +213,11 @@ namespace Jalrora.Core
     internal sealed class AssemblySerializerConditionAttribute
     {
         protected internal static readonly AssemblySerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, QueueLayout<SolutionInvoker> o)
+        {
+            e.OnDTLSEncryptionMode = o;
+        }
     }
 
     internal sealed class AssemblyService
@@ -225,6 +235,11 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblySetConditionAttribute lastName;
         protected internal static readonly AssemblySetConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.InterarrivalJitter = o;
+        }
     }
 
     internal sealed class AssemblySettings

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyEditorActionInfo
     {
+        internal static ActivityInfo ProcessFunction(BookmarkLoader e)
+        {
+            return e as ActivityInfo;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantEditorActionInfo
     {
+        internal static AssemblyTree ProcessFunction(BookmarkLoader e)
+        {
+            return (AssemblyTree)e;
+        }
     }
 }

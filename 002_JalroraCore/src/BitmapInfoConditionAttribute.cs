@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapInfoConditionAttribute
     {
+        internal static AddinScope[] ProcessFunction(RegistryContext e)
+        {
+            return e.ServerAddresses;
+        }
     }
 }

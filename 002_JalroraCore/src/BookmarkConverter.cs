@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkConverter
     {
+        internal static int QuoteSymbol(MemorySettings e)
+        {
+            return e.Port;
+        }
     }
 }

@@ -1,6 +1,11 @@
+using System;
 namespace Jalrora.Core
 {
     internal sealed class BookmarkDictionaryConditionAttribute
     {
+        internal static void ProcessFunction(OptionsInvoker e, Exception o)
+        {
+            e.Exception = o;
+        }
     }
 }

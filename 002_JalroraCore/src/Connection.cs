@@ -189,6 +189,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionSettingsConditionAttribute
     {
         protected static internal readonly ConnectionSettingsConditionAttribute lastName;
+
+        internal static AssemblyType ProcessFunction(PaneLoader e)
+        {
+            return e.ServerReflexiveCandidate;
+        }
     }
 
     internal sealed class ConnectionSiteConditionAttribute
@@ -479,6 +484,11 @@ namespace Jalrora.Core
     internal sealed class ContextResolverConditionAttribute
     {
         protected static internal readonly ContextResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<StubResolver> e, StubResolver o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ContextScope
@@ -650,6 +660,11 @@ namespace Jalrora.Core
     {
         static internal readonly ControlEventArgsConditionAttribute lastName;
         protected static internal readonly ControlEventArgsConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(RegistryResolver e)
+        {
+            return e.Password;
+        }
     }
 
     internal sealed class ControlFactory
@@ -713,6 +728,11 @@ namespace Jalrora.Core
     internal sealed class ControlListConditionAttribute
     {
         protected static internal readonly ControlListConditionAttribute lastName;
+
+        internal static QueueLayout<FormResolver> ProcessFunction(StreamDesigner e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class ControlLoaderConditionAttribute
@@ -850,6 +870,11 @@ namespace Jalrora.Core
     {
         static internal readonly ControlTableConditionAttribute lastName;
         protected static internal readonly ControlTableConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DockingPaneType e)
+        {
+            return e.ClockRate;
+        }
     }
 
     internal sealed class ControlToken
@@ -908,6 +933,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseCollectionConditionAttribute lastName;
         protected static internal readonly DatabaseCollectionConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        {
+            e.OctetCount = o;
+        }
     }
 
     internal sealed class DatabaseConditionAttribute
@@ -995,6 +1025,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseHelperConditionAttribute
     {
         protected static internal readonly DatabaseHelperConditionAttribute lastName;
+
+        internal static SolutionInvoker[] ProcessFunction(List<SolutionInvoker> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class DatabaseInfo
@@ -1050,6 +1085,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseManagerConditionAttribute
     {
         static internal readonly DatabaseManagerConditionAttribute lastName;
+
+        internal static void ProcessFunction(RegistryContext e, ServerInfo o)
+        {
+            e.RtpMode = o;
+        }
     }
 
     internal sealed class DatabaseOptionsConditionAttribute
@@ -1168,6 +1208,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseTokenConditionAttribute lastName;
         protected static internal readonly DatabaseTokenConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DeploymentDictionary e)
+        {
+            return e.OctetCount;
+        }
     }
 
     internal sealed class DatabaseTree
@@ -1208,6 +1253,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentAttributeConditionAttribute
     {
         protected static internal readonly DeploymentAttributeConditionAttribute lastName;
+
+        internal static QueueLayout<NetworkStream> ProcessFunction(QueueTable e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class DeploymentCollection

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>
         internal static readonly DeploymentTreeConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.DisableAutomaticReports;
+        }
     }
 }

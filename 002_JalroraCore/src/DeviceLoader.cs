@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The device loader.</summary>
@@ -16,5 +17,10 @@ namespace Jalrora.Core
         /// Readonly static, so it can be set only from this class's initialization.
         /// </summary>
         protected internal static readonly DeviceLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<OptionsService> e, OptionsService o)
+        {
+            e.Add(o);
+        }
     }
 }

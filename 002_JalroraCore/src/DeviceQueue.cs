@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>
         protected internal static readonly DeviceQueueConditionAttribute lastName;
+
+        internal static void ProcessFunction(FormResolver e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         protected internal static readonly DialogConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskAttribute e, AddinScope o)
+        {
+            e.ServerAddress = o;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>
         protected internal static readonly DialogEventArgsConditionAttribute lastName;
+
+        internal static FunctionEventArgs ProcessFunction(PaneLoader e)
+        {
+            return e.RelayedCandidate;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so only this class's initialization can assign it.
         /// </summary>
         protected internal static readonly DialogLayoutConditionAttribute lastName;
+
+        internal static PathSettings ProcessFunction(BitmapList e)
+        {
+            return e.HostCandidate;
+        }
     }
 }

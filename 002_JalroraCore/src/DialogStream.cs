@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization can set it.
         /// </summary>
         internal static readonly DialogStreamConditionAttribute lastName;
+
+        internal static BookmarkSet<DiskLayout, int, RegistryContext> ProcessFunction(RegistryContext e)
+        {
+            return e.OnSCTPMessage;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         protected internal static readonly DirectoryAttributeConditionAttribute lastName;
+
+        internal static PathSettings ProcessFunction(PaneLoader e)
+        {
+            return e.HostCandidate;
+        }
     }
 }

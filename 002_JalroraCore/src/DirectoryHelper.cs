@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         protected internal static readonly DirectoryHelperConditionAttribute lastName;
+
+        internal static PathSettings ProcessFunction(StreamDesigner e)
+        {
+            return e.HostCandidate;
+        }
     }
 }

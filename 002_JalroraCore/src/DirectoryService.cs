@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The directory service.</summary>
@@ -16,5 +17,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         internal static readonly DirectoryServiceConditionAttribute lastName;
+
+        internal static List<PathSettings> ProcessFunction()
+        {
+            return new List<PathSettings>();
+        }
     }
 }

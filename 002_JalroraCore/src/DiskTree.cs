@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The disk tree.</summary>
@@ -16,5 +17,10 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization sets it.
         /// </summary>
         protected internal static readonly DiskTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<PackageHelper> e, PackageHelper[] o)
+        {
+            e.AddRange(o);
+        }
     }
 }

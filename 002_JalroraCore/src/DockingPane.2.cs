@@ -112,6 +112,11 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneScopeConditionAttribute lastName;
         protected internal static readonly DockingPaneScopeConditionAttribute nameHeader;
+
+        internal static int QuoteSymbol(StreamDesigner e)
+        {
+            return e.Index;
+        }
     }
     internal sealed class DockingPaneLoaderConditionAttribute
     {

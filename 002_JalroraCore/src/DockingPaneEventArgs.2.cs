@@ -22,5 +22,10 @@ namespace Jalrora.Core
         /// they were one object.
         /// </summary>
         protected internal static readonly DockingPaneEventArgsConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        {
+            e.RtpTimestamp = o;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>The docking pane invoker.</summary>
@@ -17,5 +18,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's own static initialization can assign it.
         /// </summary>
         protected internal static readonly DockingPaneInvokerConditionAttribute lastName;
+
+        internal static void ProcessFunction(FormResolver e, Exception o)
+        {
+            e.Exception = o;
+        }
     }
 }

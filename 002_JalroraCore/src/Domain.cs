@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.Security;
 
@@ -16,6 +17,11 @@ namespace Jalrora.Core
     internal sealed class DomainAttributeConditionAttribute
     {
         protected internal static readonly DomainAttributeConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        {
+            e.OnDeadComponent = o;
+        }
     }
     internal sealed class DomainSettings
     {
@@ -49,6 +55,11 @@ namespace Jalrora.Core
     internal sealed class DomainTokenConditionAttribute
     {
         internal static readonly DomainTokenConditionAttribute lastName;
+
+        internal static QueueLayout<RegistryContext> ProcessFunction(RegistryContext e)
+        {
+            return e.OnDeadStream;
+        }
     }
     internal sealed class DomainStack
     {
@@ -73,11 +84,21 @@ namespace Jalrora.Core
     internal sealed class DomainCollectionConditionAttribute
     {
         internal static readonly DomainCollectionConditionAttribute lastName;
+
+        internal static List<SolutionInvoker> ProcessFunction()
+        {
+            return new List<SolutionInvoker>();
+        }
     }
     internal sealed class DomainConditionAttribute
     {
         internal static readonly DomainConditionAttribute lastName;
         protected internal static readonly DomainConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.DelaySinceLastSenderReport = o;
+        }
     }
     internal sealed class DomainServiceConditionAttribute
     {
@@ -94,6 +115,11 @@ namespace Jalrora.Core
     internal sealed class DomainTableConditionAttribute
     {
         protected internal static readonly DomainTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueTable e, int o)
+        {
+            e.Index = o;
+        }
     }
     internal sealed class DomainSet
     {
@@ -110,6 +136,11 @@ namespace Jalrora.Core
     internal sealed class DomainHelperConditionAttribute
     {
         protected internal static readonly DomainHelperConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, string o)
+        {
+            e.DtlsLocalFingerprint = o;
+        }
     }
     internal sealed class DomainSerializerActionInfo
     {
@@ -143,6 +174,11 @@ namespace Jalrora.Core
     {
         internal static readonly DomainManagerConditionAttribute lastName;
         protected internal static readonly DomainManagerConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(OutlineSerializer e)
+        {
+            return e.AdapterSpeed;
+        }
     }
     internal sealed class DomainInfo
     {

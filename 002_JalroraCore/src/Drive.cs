@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -215,10 +216,20 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveStreamConditionAttribute lastName;
         internal static readonly DriveStreamConditionAttribute nameHeader;
+
+        internal static long ProcessFunction(ControlInvoker e)
+        {
+            return e.DelaySinceLastSenderReport;
+        }
     }
     internal sealed class DriveDictionaryConditionAttribute
     {
         protected internal static readonly DriveDictionaryConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<StubResolver> e, StubResolver[] o)
+        {
+            e.AddRange(o);
+        }
     }
     internal sealed class DriveDictionary
     {

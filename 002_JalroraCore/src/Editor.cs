@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.ComponentModel;
 using System.Security;
@@ -39,6 +40,11 @@ namespace Jalrora.Core
     internal sealed class EditorTypeConditionAttribute
     {
         internal static readonly EditorTypeConditionAttribute lastName;
+
+        internal static List<StubResolver> ProcessFunction()
+        {
+            return new List<StubResolver>();
+        }
     }
     internal sealed class EditorType
     {
@@ -172,6 +178,11 @@ namespace Jalrora.Core
     internal sealed class EditorInvokerConditionAttribute
     {
         protected internal static readonly EditorInvokerConditionAttribute lastName;
+
+        internal static int ProcessFunction(List<SolutionInvoker> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class EditorInvoker
     {
@@ -196,6 +207,11 @@ namespace Jalrora.Core
     internal sealed class EditorQueueConditionAttribute
     {
         protected internal static readonly EditorQueueConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsService e, BookmarkQueue o)
+        {
+            e.ConnectionData = o;
+        }
     }
     internal sealed class EditorQueue
     {

@@ -102,6 +102,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorProviderConditionAttribute
     {
         protected internal static readonly EmulatorProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(StreamDesigner e, int o)
+        {
+            e.Index = o;
+        }
     }
     internal sealed class EmulatorProvider
     {

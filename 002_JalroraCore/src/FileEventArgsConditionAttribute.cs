@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileEventArgsConditionAttribute
     {
+        internal static AddinScope[] QuoteSymbol(StreamDesigner e)
+        {
+            return e.ServerAddresses;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormTreeConditionAttribute
     {
+        internal static int QuoteSymbol(ControlInvoker e)
+        {
+            return e.FractionLost;
+        }
     }
 }

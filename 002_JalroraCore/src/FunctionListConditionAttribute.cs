@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionListConditionAttribute
     {
+        internal static void QuoteSymbol(Reference e, long[] o)
+        {
+            e.SynchronizationAndContributingSources = o;
+        }
     }
 }

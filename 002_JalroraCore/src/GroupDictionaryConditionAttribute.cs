@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupDictionaryConditionAttribute
     {
+        internal static string QuoteSymbol(PartitionService e)
+        {
+            return e.AttributeValue;
+        }
     }
 }

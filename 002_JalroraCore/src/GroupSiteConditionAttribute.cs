@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupSiteConditionAttribute
     {
+        internal static void ProcessFunction(RegistryContext e, bool o)
+        {
+            e.Completed = o;
+        }
     }
 }

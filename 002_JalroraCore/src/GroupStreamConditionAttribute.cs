@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupStreamConditionAttribute
     {
+        internal static int QuoteSymbol(QueueTable e)
+        {
+            return e.Index;
+        }
     }
 }

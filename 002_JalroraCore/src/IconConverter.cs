@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class IconConverter
     {
+        internal static List<ViewInfo> ProcessFunction()
+        {
+            return new List<ViewInfo>();
+        }
     }
 }

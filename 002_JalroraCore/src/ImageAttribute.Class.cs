@@ -85,6 +85,11 @@ namespace Jalrora.Core
         /// they compare equal until one of them is given a value.
         /// </summary>
         protected internal static readonly ImageListConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(PartitionService e)
+        {
+            return e.SynchronizationSource;
+        }
     }
     internal sealed class ImageLoaderConditionAttribute
     {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class LineActionInfo
@@ -104,6 +105,11 @@ namespace Jalrora.Core
     internal sealed class LineListConditionAttribute
     {
         protected internal static readonly LineListConditionAttribute lastName;
+
+        internal static bool ProcessFunction(List<PackageHelper> e, PackageHelper o)
+        {
+            return e.Remove(o);
+        }
     }
     internal sealed class LineLoader
     {

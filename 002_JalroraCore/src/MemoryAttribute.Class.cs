@@ -87,6 +87,11 @@ namespace Jalrora.Core
     internal sealed class MemoryEventArgsConditionAttribute
     {
         internal static readonly MemoryEventArgsConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.Completed;
+        }
     }
     internal sealed class MemoryFactory
     {
@@ -104,6 +109,11 @@ namespace Jalrora.Core
     {
         internal static readonly MemoryInfoConditionAttribute lastName;
         protected internal static readonly MemoryInfoConditionAttribute nameHeader;
+
+        internal static AddinScope[] QuoteSymbol(QueueTable e)
+        {
+            return e.ServerAddresses;
+        }
     }
     internal sealed class MemoryInvoker
     {
@@ -128,6 +138,11 @@ namespace Jalrora.Core
     internal sealed class MemoryLoaderConditionAttribute
     {
         protected internal static readonly MemoryLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(BitmapList e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
     internal sealed class MemoryManager
     {

@@ -186,6 +186,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemHelperConditionAttribute
     {
         internal static readonly MenuItemHelperConditionAttribute lastName;
+
+        internal static ConfigType ProcessFunction(RegistryContext e)
+        {
+            return e.DtlsServerMaxVersion;
+        }
     }
     internal sealed class MenuItemInfo
     {
@@ -327,6 +332,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSiteConditionAttribute
     {
         protected internal static readonly MenuItemSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
     internal sealed class MenuItemStack
     {
@@ -438,6 +448,11 @@ namespace Jalrora.Core
     internal sealed class MenuScopeConditionAttribute
     {
         internal static readonly MenuScopeConditionAttribute lastName;
+
+        internal static MenuConverter ProcessFunction(RegistryContext e)
+        {
+            return e.OnDTLSFinished;
+        }
     }
     internal sealed class MenuSerializerConditionAttribute
     {
@@ -450,6 +465,17 @@ namespace Jalrora.Core
     internal sealed class MenuServiceConditionAttribute
     {
         protected internal static readonly MenuServiceConditionAttribute lastName;
+
+        /// <summary>
+        /// Raises the RTP packet event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext> e, StoreTree o, PathList p, AddinScope q, PackageHelper r, RegistryContext s)
+        {
+            if (e != null)
+            {
+                e(o, p, q, r, s);
+            }
+        }
     }
     internal sealed class MenuSet
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsQueueConditionAttribute
     {
+        internal static QueueLayout<PathList> ProcessFunction(RegistryContext e)
+        {
+            return e.OnLocalCandidate;
+        }
     }
 }

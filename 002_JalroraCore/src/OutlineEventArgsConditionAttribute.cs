@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineEventArgsConditionAttribute
     {
+        internal static long ProcessFunction(ControlInvoker e)
+        {
+            return e.LastSenderReportTimestamp;
+        }
     }
 }

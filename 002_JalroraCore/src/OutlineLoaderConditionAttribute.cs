@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineLoaderConditionAttribute
     {
+        internal static string QuoteSymbol(GroupQueue e)
+        {
+            return e.MediaType;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineProviderConditionAttribute
     {
+        internal static QueueLayout<RegistryContext> ProcessFunction(RegistryContext e)
+        {
+            return e.OnRelayFailure;
+        }
     }
 }

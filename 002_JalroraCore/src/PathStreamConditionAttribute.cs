@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathStreamConditionAttribute
     {
+        internal static string ProcessFunction(OutlineSerializer e)
+        {
+            return e.IPAddress;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PluginContextConditionAttribute
     {
+        internal static MenuConverter ProcessFunction(RegistryContext e)
+        {
+            return e.OnSCTPFinished;
+        }
     }
 }

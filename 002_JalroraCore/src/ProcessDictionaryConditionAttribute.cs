@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessDictionaryConditionAttribute
     {
+        internal static string QuoteSymbol(PartitionService e)
+        {
+            return e.AttributeName;
+        }
     }
 }

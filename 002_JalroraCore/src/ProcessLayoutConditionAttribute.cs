@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessLayoutConditionAttribute
     {
+        internal static long QuoteSymbol(DeploymentDictionary e)
+        {
+            return e.NtpTimestamp;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueHelperConditionAttribute
     {
+        internal static QueueLayout<BitmapList> ProcessFunction(StreamDesigner e)
+        {
+            return e.OnSuccess;
+        }
     }
 }

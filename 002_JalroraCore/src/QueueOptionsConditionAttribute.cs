@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueOptionsConditionAttribute
     {
+        internal static string QuoteSymbol(DockingPaneType e)
+        {
+            return e.EncodingName;
+        }
     }
 }

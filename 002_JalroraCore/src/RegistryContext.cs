@@ -222,7 +222,7 @@ namespace Jalrora.Core
 			{
 				return useDtls;
 			}
-			private set
+			internal set
 			{
 				useDtls = value;
 				UpdateComponents();
@@ -654,7 +654,7 @@ namespace Jalrora.Core
 			{
 				return serverAddresses;
 			}
-			private set
+			internal set
 			{
 				serverAddresses = value;
 			}
@@ -665,7 +665,7 @@ namespace Jalrora.Core
 			{
 				return rtpMode;
 			}
-			private set
+			internal set
 			{
 				rtpMode = value;
 			}
@@ -676,7 +676,7 @@ namespace Jalrora.Core
 			{
 				return direction;
 			}
-			private set
+			internal set
 			{
 				direction = value;
 			}
@@ -687,7 +687,7 @@ namespace Jalrora.Core
 			{
 				return components;
 			}
-			private set
+			internal set
 			{
 				components = value;
 			}
@@ -758,7 +758,7 @@ namespace Jalrora.Core
 			{
 				return encryptionRole;
 			}
-			private set
+			internal set
 			{
 				encryptionRole = value;
 			}
@@ -778,7 +778,7 @@ namespace Jalrora.Core
 			{
 				return completed;
 			}
-			private set
+			internal set
 			{
 				completed = value;
 			}
@@ -800,7 +800,7 @@ namespace Jalrora.Core
 			{
 				return multiplexRtpRtcp;
 			}
-			private set
+			internal set
 			{
 				multiplexRtpRtcp = value;
 			}
@@ -846,7 +846,7 @@ namespace Jalrora.Core
 			MethodQueueConditionAttribute.ProcessFunction(component, SecondOption);
 			QueueScopeConditionAttribute.ProcessFunction(component, ThirdOption);
 			VectorEditorConditionAttribute.ProcessFunction(component, OptionValue);
-			component.ProcessFunction();
+			component.ApplyDirectorySettings();
 		}
 
 		public void AttachComponents()
@@ -984,13 +984,13 @@ namespace Jalrora.Core
 				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				for (int i = StreamCollection.ProcessFunction(30136); i < all.Length; i += StreamCollection.ProcessFunction(30140))
 				{
-					LineEditor certificate = NetworkProviderConditionAttribute.ProcessFunction(this).ProcessFunction();
+					LineEditor certificate = NetworkProviderConditionAttribute.ProcessFunction(this).Clone();
 					all[i].ProcessFunction(XmlFileConverterConditionAttribute.QuoteSymbol(this), Resolver, CryptoSuites, certificate,
 						ViewManagerConditionAttribute.ProcessFunction(this), ToolboxDesignerConditionAttribute.ProcessFunction(this),
 						MenuItemHelperConditionAttribute.ProcessFunction(this), GroupConverterConditionAttribute.ProcessFunction(this));
 				}
 				FingerprintAlgorithm = ToolboxLoader.ProcessFunction(5998);
-				Fingerprint = NetworkProviderConditionAttribute.ProcessFunction(this).bnc().buu();
+				Fingerprint = NetworkProviderConditionAttribute.ProcessFunction(this).BuildCertificate().buu();
 			}
 			List<StubResolver> attributes = EditorTypeConditionAttribute.ProcessFunction();
 			SolutionInvoker[] suites = CryptoSuites;
@@ -1083,7 +1083,7 @@ namespace Jalrora.Core
 			GroupQueue media;
 			if ((int)context.Transport == StreamCollection.ProcessFunction(30196))
 			{
-				string address = ActionSet.HideForm;
+				string address = ActionSet.get_HideForm();
 				string type = context.MediaType;
 				int protocol = ConnectionTableConditionAttribute.ProcessFunction(context)
 					? StreamCollection.ProcessFunction(30204)
@@ -1152,15 +1152,15 @@ namespace Jalrora.Core
 				BitmapSettings role = XmlFileConverterConditionAttribute.ProcessFunction(context);
 				if ((int)role == StreamCollection.ProcessFunction(30260))
 				{
-					description.ProcessFunction(new AssemblyTree(ClientInvoker.ProcessFunction));
+					description.ProcessFunction(new AssemblyTree(ClientInvoker.get_ProcessFunction()));
 				}
 				else if ((int)role == StreamCollection.ProcessFunction(30264))
 				{
-					description.ProcessFunction(new AssemblyTree(ClientInvoker.QuoteSymbol));
+					description.ProcessFunction(new AssemblyTree(ClientInvoker.get_QuoteSymbol()));
 				}
 				else if ((int)role == StreamCollection.ProcessFunction(30268))
 				{
-					description.ProcessFunction(new AssemblyTree(ClientInvoker.HideForm));
+					description.ProcessFunction(new AssemblyTree(ClientInvoker.get_HideForm()));
 				}
 			}
 			else if ((int)context.Transport == StreamCollection.ProcessFunction(30272))
@@ -1255,7 +1255,7 @@ namespace Jalrora.Core
 				}
 			}
 
-			BookmarkLoader[] mediaAttributes = description.ProcessFunction;
+			BookmarkLoader[] mediaAttributes = description.Attributes;
 			for (int i = StreamCollection.ProcessFunction(30328); i < mediaAttributes.Length; i += StreamCollection.ProcessFunction(30348))
 			{
 				BookmarkLoader attribute = mediaAttributes[i];
@@ -1362,19 +1362,19 @@ namespace Jalrora.Core
 			foreach (StubResolver attribute in cryptoAttributes)
 			{
 				string suiteName = ConditionDesignerConditionAttribute.QuoteSymbol(attribute);
-				if (StubLayout.ProcessFunction(suiteName, FunctionList.ProcessFunction))
+				if (StubLayout.ProcessFunction(suiteName, FunctionList.RetransmitName))
 				{
 					ComponentDesignerConditionAttribute.ProcessFunction(cryptoSuites, (SolutionInvoker)StreamCollection.ProcessFunction(30388));
 				}
-				else if (StubLayout.ProcessFunction(suiteName, FunctionList.QuoteSymbol))
+				else if (StubLayout.ProcessFunction(suiteName, FunctionList.RetransmitConnectName))
 				{
 					ComponentDesignerConditionAttribute.ProcessFunction(cryptoSuites, (SolutionInvoker)StreamCollection.ProcessFunction(30392));
 				}
-				else if (StubLayout.ProcessFunction(suiteName, FunctionList.HideForm))
+				else if (StubLayout.ProcessFunction(suiteName, FunctionList.ConnectName))
 				{
 					ComponentDesignerConditionAttribute.ProcessFunction(cryptoSuites, (SolutionInvoker)StreamCollection.ProcessFunction(30396));
 				}
-				else if (StubLayout.ProcessFunction(suiteName, FunctionList.GenerateFile))
+				else if (StubLayout.ProcessFunction(suiteName, FunctionList.SidName))
 				{
 					ComponentDesignerConditionAttribute.ProcessFunction(cryptoSuites, (SolutionInvoker)StreamCollection.ProcessFunction(30400));
 				}
@@ -1387,11 +1387,11 @@ namespace Jalrora.Core
 			BitmapSettings role = (BitmapSettings)StreamCollection.ProcessFunction(30408);
 			if (setupAttribute != null)
 			{
-				if (StubLayout.ProcessFunction(AspectDictionaryConditionAttribute.QuoteSymbol(setupAttribute), ClientInvoker.QuoteSymbol))
+				if (StubLayout.ProcessFunction(AspectDictionaryConditionAttribute.QuoteSymbol(setupAttribute), ClientInvoker.get_QuoteSymbol()))
 				{
 					role = (BitmapSettings)StreamCollection.ProcessFunction(30412);
 				}
-				else if (StubLayout.ProcessFunction(AspectDictionaryConditionAttribute.QuoteSymbol(setupAttribute), ClientInvoker.HideForm))
+				else if (StubLayout.ProcessFunction(AspectDictionaryConditionAttribute.QuoteSymbol(setupAttribute), ClientInvoker.get_HideForm()))
 				{
 					role = (BitmapSettings)StreamCollection.ProcessFunction(30416);
 				}
@@ -1747,12 +1747,12 @@ namespace Jalrora.Core
 			{
 				return;
 			}
-			SendAllocateRequest(request, StreamCollection.ProcessFunction(30688), null, request.ProcessPciture);
+			SendAllocateRequest(request, StreamCollection.ProcessFunction(30688), null, request.get_ProcessPciture());
 		}
 
 		private void SendAllocateRequest(QueueTable request, int attempt, string nonce, string realm)
 		{
-			if (BuilderLayout.ProcessFunction(request.ClearClient) && BuilderLayout.ProcessFunction(request.RegisterPath))
+			if (BuilderLayout.ProcessFunction(request.get_ClearClientString()) && BuilderLayout.ProcessFunction(request.get_RegisterPath()))
 			{
 				TryNextRelayServer(request);
 				return;
@@ -1760,7 +1760,7 @@ namespace Jalrora.Core
 			AssistantManager message = new AssistantManager();
 			message.ProcessFunction(new DialogManager(DialogManager.QuoteSymbol));
 			message.ProcessFunction(new DatabaseSite(StreamCollection.ProcessFunction(30692) != 0));
-			message.ProcessFunction(new ComponentEditor(request.ClearClient));
+			message.ProcessFunction(new ComponentEditor(request.get_ClearClientString()));
 			bool hasRealm = (byte)StreamCollection.ProcessFunction(30696) != 0;
 			if (!BuilderLayout.ProcessFunction(realm))
 			{
@@ -1775,9 +1775,9 @@ namespace Jalrora.Core
 			}
 			if (hasRealm && hasNonce)
 			{
-				message.ProcessFunction(new RegistryStack(PageInvoker.ProcessFunction(request.ClearClient, realm, request.RegisterPath)));
+				message.ProcessFunction(new RegistryStack(PageInvoker.ProcessFunction(request.get_ClearClientString(), realm, request.get_RegisterPath())));
 			}
-			NetworkCollection transaction = new NetworkCollection(message, request.ClearClient);
+			NetworkCollection transaction = new NetworkCollection(message, request.get_ClearClient());
 			ViewEventArgs.ProcessFunction(transaction, attempt);
 			SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(30712));
 			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleAllocateResponse));
@@ -1810,11 +1810,11 @@ namespace Jalrora.Core
 				args[StreamCollection.ProcessFunction(30808)] = MediaType;
 				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(69619), args);
 			}
-			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.ClearClient))
+			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.get_ClearClient()))
 			{
 				string message = WindowProvider.ProcessFunction(ToolboxLoader.ProcessFunction(69728),
 					MethodTree.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response)),
-					MethodTree.ProcessFunction(request.ClearClient), MediaType);
+					MethodTree.ProcessFunction(request.get_ClearClient()), MediaType);
 				ActivatorAttribute.ProcessFunction(message);
 				if (!TryNextRelayServer(request))
 				{
@@ -1831,19 +1831,19 @@ namespace Jalrora.Core
 			ReferenceOptions mappedAddress = QueueInvoker.ProcessFunction(response).bos();
 			if (AddinScope.ExitIcon(GroupAttribute.ProcessFunction(mappedAddress)))
 			{
-				DiskScopeConditionAttribute.ProcessFunction(mappedAddress, Addin.ProcessFunction(request.ClearClient));
+				DiskScopeConditionAttribute.ProcessFunction(mappedAddress, Addin.ProcessFunction(request.get_ClearClient()));
 			}
 			AssemblyType relayCandidate = new AssemblyType(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
 				FileStackConditionAttribute.ProcessFunction(relayedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
-				baseCandidate, request.ClearClient);
+				baseCandidate, request.get_ClearClient());
 			AddinScope relayAddress = new AddinScope(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
 				FileStackConditionAttribute.ProcessFunction(relayedAddress));
 			FunctionEventArgs reflexiveCandidate = new FunctionEventArgs(GroupAttribute.ProcessFunction(mappedAddress),
 				PluginQueue.ProcessFunction(mappedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
-				baseCandidate, relayAddress, request.ClearClient, DeploymentToken.ProcessFunction(lifetime), request.ClearClient,
-				realm != null ? realm.QuoteSymbol : request.ProcessPciture, request.RegisterPath,
+				baseCandidate, relayAddress, request.get_ClearClient(), DeploymentToken.ProcessFunction(lifetime), request.get_ClearClientString(),
+				realm != null ? realm.QuoteSymbol : request.get_ProcessPciture(), request.get_RegisterPath(),
 				nonce != null ? nonce.QuoteSymbol : string.Empty);
 			RaiseAllocateSuccess(request, relayCandidate, reflexiveCandidate);
 			RaiseAllocateFinished(request);
@@ -1865,7 +1865,7 @@ namespace Jalrora.Core
 			{
 				message.ProcessFunction(new DriveLayout(nonce));
 			}
-			NetworkCollection transaction = new NetworkCollection(message, request.ClearClient);
+			NetworkCollection transaction = new NetworkCollection(message, request.get_ClearClient());
 			ViewEventArgs.ProcessFunction(transaction, attempt);
 			SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(30816));
 			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleBindingResponse));
@@ -1898,11 +1898,11 @@ namespace Jalrora.Core
 				args[StreamCollection.ProcessFunction(30892)] = MediaType;
 				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(70191), args);
 			}
-			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.ClearClient))
+			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.get_ClearClient()))
 			{
 				string message = WindowProvider.ProcessFunction(ToolboxLoader.ProcessFunction(70294),
 					MethodTree.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response)),
-					MethodTree.ProcessFunction(request.ClearClient), MediaType);
+					MethodTree.ProcessFunction(request.get_ClearClient()), MediaType);
 				ActivatorAttribute.ProcessFunction(message);
 				if (!TryNextStunServer(request))
 				{
@@ -1931,7 +1931,7 @@ namespace Jalrora.Core
 			}
 			AssemblyType reflexiveCandidate = new AssemblyType(address, port, MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
-				baseCandidate, request.ClearClient);
+				baseCandidate, request.get_ClearClient());
 			RaiseBindingSuccess(request, reflexiveCandidate);
 			RaiseBindingFinished(request);
 		}
@@ -2760,11 +2760,11 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				OptionsInvoker args = new OptionsInvoker();
-				PluginEditorConditionAttribute.ProcessFunction(args, request.ClearClient);
+				PluginEditorConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				MethodTableConditionAttribute.ProcessFunction(args, NetworkTreeConditionAttribute.ProcessFunction(request));
-				GroupLayoutConditionAttribute.ProcessFunction(args, request.ClearClient);
-				ActivityDictionaryConditionAttribute.ProcessFunction(args, request.ProcessPciture);
-				PackageEditorConditionAttribute.ProcessFunction(args, request.RegisterPath);
+				GroupLayoutConditionAttribute.ProcessFunction(args, request.get_ClearClientString());
+				ActivityDictionaryConditionAttribute.ProcessFunction(args, request.get_ProcessPciture());
+				PackageEditorConditionAttribute.ProcessFunction(args, request.get_RegisterPath());
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
 				BookmarkDictionaryConditionAttribute.ProcessFunction(args, error);
@@ -2778,11 +2778,11 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				PaneLoader args = new PaneLoader();
-				ViewLayoutConditionAttribute.ProcessFunction(args, request.ClearClient);
+				ViewLayoutConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				IconInvokerConditionAttribute.ProcessFunction(args, NetworkTreeConditionAttribute.ProcessFunction(request));
-				ConditionCollectionConditionAttribute.ProcessFunction(args, request.ClearClient);
-				ClientSetConditionAttribute.ProcessFunction(args, request.ProcessPciture);
-				ToolboxDictionaryConditionAttribute.ProcessFunction(args, request.RegisterPath);
+				ConditionCollectionConditionAttribute.ProcessFunction(args, request.get_ClearClientString());
+				ClientSetConditionAttribute.ProcessFunction(args, request.get_ProcessPciture());
+				ToolboxDictionaryConditionAttribute.ProcessFunction(args, request.get_RegisterPath());
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
 				OutlineDictionaryConditionAttribute.ProcessFunction(args, relayCandidate);
@@ -2797,11 +2797,11 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				NetworkStream args = new NetworkStream();
-				WindowSettingsConditionAttribute.ProcessFunction(args, request.ClearClient);
+				WindowSettingsConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				MenuItemSiteConditionAttribute.ProcessFunction(args, NetworkTreeConditionAttribute.ProcessFunction(request));
-				AddinConverterConditionAttribute.ProcessFunction(args, request.ClearClient);
-				PartitionEventArgsConditionAttribute.ProcessFunction(args, request.ProcessPciture);
-				ActionHelperConditionAttribute.ProcessFunction(args, request.RegisterPath);
+				AddinConverterConditionAttribute.ProcessFunction(args, request.get_ClearClientString());
+				PartitionEventArgsConditionAttribute.ProcessFunction(args, request.get_ProcessPciture());
+				ActionHelperConditionAttribute.ProcessFunction(args, request.get_RegisterPath());
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
 				AssistantTreeConditionAttribute.ProcessFunction(handler, args);
@@ -2814,7 +2814,7 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				FormResolver args = new FormResolver();
-				OutlineLayoutConditionAttribute.ProcessFunction(args, request.ClearClient);
+				OutlineLayoutConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				DeviceQueueConditionAttribute.ProcessFunction(args, DirectoryHelperConditionAttribute.ProcessFunction(request));
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
@@ -2829,7 +2829,7 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				BitmapList args = new BitmapList();
-				SymbolTableConditionAttribute.ProcessFunction(args, request.ClearClient);
+				SymbolTableConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				MemoryLoaderConditionAttribute.ProcessFunction(args, DirectoryHelperConditionAttribute.ProcessFunction(request));
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
@@ -2844,7 +2844,7 @@ namespace Jalrora.Core
 			if (handler != null)
 			{
 				DiskAttribute args = new DiskAttribute();
-				DialogConditionAttribute.ProcessFunction(args, request.ClearClient);
+				DialogConditionAttribute.ProcessFunction(args, request.get_ClearClient());
 				RegistryCollectionConditionAttribute.ProcessFunction(args, DirectoryHelperConditionAttribute.ProcessFunction(request));
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
@@ -2874,6 +2874,20 @@ namespace Jalrora.Core
 				}
 				return null;
 			}
+		}
+
+		/// <summary>
+		/// Maximum number of queued packets, carried over from the stream settings.
+		/// </summary>
+		internal int lastName;
+
+		/// <summary>
+		/// Binds this stream to another one by sharing its components, so both send and receive over
+		/// the same transport.
+		/// </summary>
+		private void RegisterPath(RegistryContext other)
+		{
+			Components = other.Components;
 		}
 	}
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryProviderConditionAttribute
     {
+        internal static ViewOptions[] QuoteSymbol(LineInvoker e)
+        {
+            return e.SourceDescriptionChunks;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionInfoConditionAttribute
     {
+        internal static NodeAttribute<AddinLoader, PathList, AddinScope, bool> ProcessFunction(RegistryContext e)
+        {
+            return e.OnSTUNRequest;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerOptionsConditionAttribute
     {
+        internal static AssemblyEditor[] ProcessFunction(ViewOptions e)
+        {
+            return e.SourceDescriptionItems;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StoreEditorConditionAttribute
     {
+        internal static QueueLayout<DiskAttribute> ProcessFunction(StreamDesigner e)
+        {
+            return e.OnComplete;
+        }
     }
 }

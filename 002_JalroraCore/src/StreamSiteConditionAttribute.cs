@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamSiteConditionAttribute
     {
+        internal static GroupQueue QuoteSymbol(OptionsService e)
+        {
+            return e.Media;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StubEventArgsConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<BitmapList> e, BitmapList o)
+        {
+            e(o);
+        }
     }
 }

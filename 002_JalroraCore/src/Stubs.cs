@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;
 using Org.BouncyCastle.Crypto.Tls;
@@ -21,6 +22,11 @@ namespace Jalrora.Core
 		/// internal.
 		/// </summary>
 		protected internal static readonly StubInvokerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(DockingPaneType e)
+		{
+			return e.EncodingParameters;
+		}
 	}
 
 	/// <summary>
@@ -59,6 +65,11 @@ namespace Jalrora.Core
 	internal sealed class StubManagerConditionAttribute
 	{
 		protected internal static readonly StubManagerConditionAttribute lastName;
+
+		internal static void ProcessFunction(List<PackageHelper> e, PackageHelper o)
+		{
+			e.Add(o);
+		}
 	}
 
 	internal sealed class StubOptionsConditionAttribute
@@ -90,6 +101,11 @@ namespace Jalrora.Core
 		internal static readonly StubResolverConditionAttribute lastName;
 
 		protected internal static readonly StubResolverConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(Reference e, string o)
+		{
+			e.ReasonForLeaving = o;
+		}
 	}
 
 	internal sealed class StubScope
@@ -100,6 +116,11 @@ namespace Jalrora.Core
 	internal sealed class StubScopeConditionAttribute
 	{
 		protected internal static readonly StubScopeConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<OptionsInvoker> e, OptionsInvoker o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class StubSerializer
@@ -451,6 +472,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolServiceConditionAttribute
 	{
 		internal static readonly SymbolServiceConditionAttribute lastName;
+
+		internal static List<DockingPaneType> ProcessFunction()
+		{
+			return new List<DockingPaneType>();
+		}
 	}
 
 	internal sealed class SymbolSetActionInfo
@@ -515,6 +541,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolTableConditionAttribute
 	{
 		protected internal static readonly SymbolTableConditionAttribute lastName;
+
+		internal static void ProcessFunction(BitmapList e, AddinScope o)
+		{
+			e.ServerAddress = o;
+		}
 	}
 
 	internal sealed class SymbolTokenConditionAttribute
@@ -819,6 +850,11 @@ namespace Jalrora.Core
 		internal static readonly TemplateSite lastName;
 
 		protected internal static readonly TemplateSite nameHeader;
+
+		internal static ControlInvoker[] QuoteSymbol(SelectionSite e)
+		{
+			return e.ReportBlocks;
+		}
 	}
 
 	internal sealed class TemplateSiteConditionAttribute
@@ -941,6 +977,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileDesignerConditionAttribute
 	{
 		protected internal static readonly TextFileDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<DiskAttribute> e, DiskAttribute o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class TextFileDictionary
@@ -1124,6 +1165,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileServiceConditionAttribute
 	{
 		protected internal static readonly TextFileServiceConditionAttribute lastName;
+
+		internal static long ProcessFunction(PathSettings e)
+		{
+			return e.AdapterSpeed;
+		}
 	}
 
 	internal sealed class TextFileSetActionInfo
@@ -1384,6 +1430,11 @@ namespace Jalrora.Core
 		internal static readonly ToolbarListConditionAttribute lastName;
 
 		protected internal static readonly ToolbarListConditionAttribute nameHeader;
+
+		internal static int QuoteSymbol(DockingPaneType e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class ToolbarLoaderConditionAttribute
@@ -1502,6 +1553,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarServiceConditionAttribute
 	{
 		internal static readonly ToolbarServiceConditionAttribute lastName;
+
+		internal static List<OptionsService> ProcessFunction()
+		{
+			return new List<OptionsService>();
+		}
 	}
 
 	internal sealed class ToolbarSetConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxDictionaryConditionAttribute
     {
+        internal static void ProcessFunction(PaneLoader e, string o)
+        {
+            e.Password = o;
+        }
     }
 }

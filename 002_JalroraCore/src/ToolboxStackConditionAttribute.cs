@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxStackConditionAttribute
     {
+        internal static void ProcessFunction(AssemblyEditor e, byte o)
+        {
+            e.Type = o;
+        }
     }
 }

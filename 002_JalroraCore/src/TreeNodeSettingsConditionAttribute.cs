@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeSettingsConditionAttribute
     {
+        internal static void ProcessFunction(RegistryContext e, bool o)
+        {
+            e.UseDtls = o;
+        }
     }
 }

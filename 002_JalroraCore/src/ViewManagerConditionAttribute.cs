@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewManagerConditionAttribute
     {
+        internal static StoreAttribute[] ProcessFunction(RegistryContext e)
+        {
+            return e.DtlsCipherSuites;
+        }
     }
 }

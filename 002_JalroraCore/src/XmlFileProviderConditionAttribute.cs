@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileProviderConditionAttribute
     {
+        internal static string QuoteSymbol(Reference e)
+        {
+            return e.ReasonForLeaving;
+        }
     }
 }

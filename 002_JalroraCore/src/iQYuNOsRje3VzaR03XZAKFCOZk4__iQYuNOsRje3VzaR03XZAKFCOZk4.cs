@@ -108,6 +108,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineStreamConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        {
+            e.OnDTLSFinished = o;
+        }
     }
     
     internal sealed class OutlineTableConditionAttribute
@@ -265,6 +270,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsInvoker e, string o)
+        {
+            e.Password = o;
+        }
     }
     
     internal sealed class PackageEventArgs
@@ -359,6 +369,11 @@ namespace Jalrora.Core
         internal static readonly PackageLayoutConditionAttribute lastName;
         
         protected internal static readonly PackageLayoutConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        {
+            e.NtpTimestamp = o;
+        }
     }
     
     internal sealed class PackageList
@@ -506,6 +521,11 @@ namespace Jalrora.Core
         internal static readonly PackageSetConditionAttribute lastName;
         
         protected internal static readonly PackageSetConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DeploymentDictionary e)
+        {
+            return e.RtpTimestamp;
+        }
     }
     
     internal sealed class PackageSettingsConditionAttribute
@@ -540,6 +560,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(AssemblyEditor e, string o)
+        {
+            e.Text = o;
+        }
     }
     
     internal sealed class PackageStream
@@ -666,6 +691,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageContextConditionAttribute lastName;
+
+        internal static DatabaseStack[] ProcessFunction(RegistryContext e)
+        {
+            return e.VirtualAdapters;
+        }
     }
     
     internal sealed class PageConverter
@@ -810,6 +840,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageLoader lastName;
+
+        internal static void ProcessFunction(List<ViewInfo> e, ViewInfo o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class PageLoaderConditionAttribute
@@ -856,6 +891,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, BookmarkSet<ViewInfo[], PathList, AddinScope> o)
+        {
+            e.OnRTCPPackets = o;
+        }
     }
     
     internal sealed class PageQueue
@@ -1007,6 +1047,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageTokenConditionAttribute lastName;
+
+        internal static StubResolver[] ProcessFunction(List<StubResolver> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PageTree
@@ -1108,6 +1153,11 @@ namespace Jalrora.Core
         protected internal static readonly PaneDesignerConditionAttribute lastName;
         
         internal static readonly PaneDesignerConditionAttribute nameHeader;
+
+        internal static long ProcessFunction(ControlInvoker e)
+        {
+            return e.ExtendedHighestSequenceNumberReceived;
+        }
     }
     
     internal sealed class PaneDictionaryConditionAttribute
@@ -1279,6 +1329,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<ViewInfo> e, int o, ViewInfo p)
+        {
+            e.Insert(o, p);
+        }
     }
     
     internal sealed class PaneScope
@@ -1451,6 +1506,11 @@ namespace Jalrora.Core
         internal static readonly PartitionConverterConditionAttribute lastName;
         
         protected internal static readonly PartitionConverterConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(PaneDictionary e)
+        {
+            return e.MaxMessageSize;
+        }
     }
     
     internal sealed class PartitionDesignerConditionAttribute
@@ -1493,6 +1553,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEventArgsConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, string o)
+        {
+            e.Realm = o;
+        }
     }
     
     internal sealed class PartitionFactoryActionInfo
@@ -1660,6 +1725,11 @@ namespace Jalrora.Core
         internal static readonly PartitionServiceConditionAttribute lastName;
         
         protected internal static readonly PartitionServiceConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(Template e, long o)
+        {
+            e.SynchronizationSource = o;
+        }
     }
     
     internal sealed class PartitionSet
