@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionSite lastName;
+
+		internal static void ProcessFunction(PathList e, string o)
+		{
+			e.BaseCandidateString = o;
+		}
 	}
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTypeActionInfo
     {
+        internal static readonly PathList lastName;
     }
 }

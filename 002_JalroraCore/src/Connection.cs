@@ -24,6 +24,11 @@ namespace Jalrora.Core
         /// AppDomain.
         /// </summary>
         static internal readonly ConnectionEditor nameHeader;
+
+        internal static long ProcessFunction(DatabaseToken e)
+        {
+            return e.Priority;
+        }
     }
 
     internal sealed class ConnectionEditorConditionAttribute
@@ -311,6 +316,11 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextDesigner lastName;
         static internal readonly ContextDesigner nameHeader;
+
+        internal static int ProcessFunction(DatabaseToken e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class ContextDesignerConditionAttribute
@@ -1145,6 +1155,17 @@ namespace Jalrora.Core
     internal sealed class DatabaseService
     {
         protected static internal readonly DatabaseService lastName;
+
+        /// <summary>
+        /// Raises a candidate event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(QueueLayout<PathList> e, PathList o)
+        {
+            if (e != null)
+            {
+                e(o);
+            }
+        }
     }
 
     internal sealed class DatabaseServiceConditionAttribute

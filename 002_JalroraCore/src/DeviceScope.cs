@@ -11,6 +11,11 @@ namespace Jalrora.Core
         /// A distinct second shared scope. Do not assume it is the same reference as lastName.
         /// </summary>
         internal static readonly DeviceScope nameHeader;
+
+        internal static string ProcessFunction(DiskStream e)
+        {
+            return e.SdpMediaType;
+        }
     }
 
     /// <summary>The device scope condition attribute.</summary>

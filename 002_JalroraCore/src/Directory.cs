@@ -8,6 +8,11 @@ namespace Jalrora.Core
         /// namespaces are in scope. The field is readonly, so it is fixed after initialization.
         /// </summary>
         internal static readonly Directory lastName;
+
+        internal static void ProcessFunction(PathList e, string o)
+        {
+            e.SdpMediaType = o;
+        }
     }
 
     /// <summary>The directory condition attribute.</summary>

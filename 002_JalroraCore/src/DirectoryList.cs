@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared list instance. Readonly, so it never changes after initialization.
         /// </summary>
         internal static readonly DirectoryList lastName;
+
+        internal static void ProcessFunction(PathList e, int o)
+        {
+            e.MediaStreamIndex = o;
+        }
     }
 
     /// <summary>The directory list condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared token instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         internal static readonly DirectoryToken lastName;
+
+        internal static QueueLayout<PathList> ProcessFunction(PathList e)
+        {
+            return e.OnLearnedCandidate;
+        }
     }
 
     /// <summary>The directory token condition attribute.</summary>

@@ -1725,5 +1725,84 @@ namespace Jalrora.Core
             }
             return StreamCollection.ProcessFunction(29568);
         }
+
+        internal void ProcessFunction(AssemblyResolver e)
+        {
+            this.Resolver = e;
+        }
+
+        internal void ProcessFunction(string e)
+        {
+            this.RemoteUsername = e;
+        }
+
+        internal void ProcessFunction(long e)
+        {
+            this.TieBreaker = e;
+        }
+
+        internal void ProcessFunction(bool e)
+        {
+            this.IsControlling = e;
+        }
+
+        internal void ProcessFunction(BitmapSettings e)
+        {
+            this.SetRole(e);
+        }
+
+        internal void ProcessFunction(TemplateProvider e)
+        {
+            this.SendMessage(e);
+        }
+
+        internal int ProcessFunction(byte[] e)
+        {
+            return this.Send(e);
+        }
+
+        internal bool ProcessFunction(PathList e, AssemblyResolver o)
+        {
+            return this.AddDirectory(e, o);
+        }
+
+        internal void ProcessFunction(string e, bool o, AspectInvoker p)
+        {
+            this.Close(e, o, p);
+        }
+
+        internal void ProcessFunction(BitmapSettings e, AssemblyResolver o, SolutionInvoker[] p, LineEditor q, StoreAttribute[] r,
+            ConfigType s, ConfigType t, ConfigType u)
+        {
+            this.Configure(e, o, p, q, r, s, t, u);
+        }
+
+        internal PathList[] ProcessFunction()
+        {
+            return this.Directories;
+        }
+
+        internal void QuoteSymbol()
+        {
+            this.AttachDirectoryHandlers();
+        }
+
+        internal void QuoteSymbol(string e)
+        {
+            this.LocalUsername = e;
+        }
+
+        internal void HideForm(string e)
+        {
+            this.LocalPassword = e;
+        }
+
+        /// <summary>
+        /// Stops error reporting for this component once its stream is closed.
+        /// </summary>
+        internal void GenerateFile()
+        {
+            this.SuppressErrors();
+        }
     }
 }

@@ -8,6 +8,11 @@ namespace Jalrora.Core
         /// initialized.
         /// </summary>
         protected internal static readonly DockingPaneEditor lastName;
+
+        internal static int ProcessFunction(PathList e)
+        {
+            return e.BaseCandidatePort;
+        }
     }
 
     /// <summary>The docking pane editor condition attribute.</summary>

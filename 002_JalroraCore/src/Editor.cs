@@ -142,6 +142,15 @@ namespace Jalrora.Core
     {
         internal static readonly EditorDesigner lastName;
         protected internal static readonly EditorDesigner nameHeader;
+
+        internal static string ProcessFunction(PathList e)
+        {
+            return e.BaseCandidateIPAddress;
+        }
+        internal static string QuoteSymbol(PathList e)
+        {
+            return e.BaseCandidateIPAddress;
+        }
     }
     internal sealed class EditorContextConditionAttribute
     {

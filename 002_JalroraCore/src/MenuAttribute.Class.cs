@@ -234,6 +234,11 @@ namespace Jalrora.Core
         /// gets true until one is initialized.
         /// </summary>
         protected internal static readonly MenuItemLoader nameHeader;
+
+        internal static int QuoteSymbol(PathList e)
+        {
+            return e.ComponentId;
+        }
     }
     internal sealed class MenuItemLoaderConditionAttribute
     {

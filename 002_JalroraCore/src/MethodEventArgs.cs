@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodEventArgs
     {
+        internal static int ProcessFunction(PathList e)
+        {
+            return e.ComponentId;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTree
     {
+        internal static AddinScope ProcessFunction(FunctionEventArgs e)
+        {
+            return e.ServerAddress;
+        }
     }
 }

@@ -43,8 +43,8 @@ namespace Jalrora.Core
 		public abstract AddinScope GetServerAddress();
 
 		/// <summary>
-		/// Component, media type and stream index are written through helper calls rather than the
-		/// private setters; they are fixed once construction ends.
+		/// Component, media type and stream index are written through helper calls; they are fixed once
+		/// construction ends.
 		/// </summary>
 		public PathList(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
 			:base(ipAddress, port)
@@ -60,7 +60,7 @@ namespace Jalrora.Core
 			{
 				return this.componentId;
 			}
-			private set
+			set
 			{
 				this.componentId = value;
 			}
@@ -72,7 +72,7 @@ namespace Jalrora.Core
 			{
 				return this.sdpMediaType;
 			}
-			private set
+			set
 			{
 				this.sdpMediaType = value;
 			}
@@ -84,7 +84,7 @@ namespace Jalrora.Core
 			{
 				return this.mediaStreamIndex;
 			}
-			private set
+			set
 			{
 				this.mediaStreamIndex = value;
 			}
@@ -324,7 +324,7 @@ namespace Jalrora.Core
 			{
 				return this.baseCandidateIPAddress;
 			}
-			private set
+			internal set
 			{
 				this.baseCandidateIPAddress = value;
 			}
@@ -336,7 +336,7 @@ namespace Jalrora.Core
 			{
 				return this.baseCandidatePort;
 			}
-			private set
+			internal set
 			{
 				this.baseCandidatePort = value;
 			}
@@ -348,7 +348,7 @@ namespace Jalrora.Core
 			{
 				return this.baseCandidateString;
 			}
-			private set
+			internal set
 			{
 				this.baseCandidateString = value;
 			}
@@ -506,12 +506,12 @@ namespace Jalrora.Core
 			string candidateType = DialogHelper.ProcessFunction(candidate);
 			string relatedAddress = StreamQueueConditionAttribute.lastName;
 			int relatedPort = StreamCollection.ProcessFunction(11556);
-			if (StubLayout.ProcessFunction(candidateType, DialogHelper.QuoteSymbol) || StubLayout.ProcessFunction(candidateType, DialogHelper.HideForm))
+			if (StubLayout.ProcessFunction(candidateType, DialogHelper.get_QuoteSymbol()) || StubLayout.ProcessFunction(candidateType, DialogHelper.get_HideForm()))
 			{
 				relatedAddress = EditorDesigner.QuoteSymbol(candidate);
 				relatedPort = DockingPaneEditor.ProcessFunction(candidate);
 			}
-			else if (StubLayout.ProcessFunction(candidateType, DialogHelper.GenerateFile))
+			else if (StubLayout.ProcessFunction(candidateType, DialogHelper.get_GenerateFile()))
 			{
 				FunctionEventArgs relayedCandidate = OutlineActionInfo.ProcessFunction(candidate);
 				AddinScope relayBase = NodeTree.ProcessFunction(relayedCandidate);
@@ -534,7 +534,7 @@ namespace Jalrora.Core
 		public static PathList FromCandidateAttribute(DatabaseToken attribute, DiskStream media)
 		{
 			PathList candidate = AssistantTypeActionInfo.lastName;
-			if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.ProcessFunction))
+			if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_ProcessFunction()))
 			{
 				string address = ServerContext.ProcessFunction(attribute);
 				int port = ContextDesigner.ProcessFunction(attribute);
@@ -543,7 +543,7 @@ namespace Jalrora.Core
 				int mediaIndex = QueueStack.ProcessFunction(media);
 				candidate = new PathSettings(address, port, componentId, mediaType, mediaIndex);
 			}
-			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.QuoteSymbol))
+			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_QuoteSymbol()))
 			{
 				string address = ServerContext.ProcessFunction(attribute);
 				int port = ContextDesigner.ProcessFunction(attribute);
@@ -563,7 +563,7 @@ namespace Jalrora.Core
 				string serverAddress = ToolboxLoader.ProcessFunction(4096);
 				candidate = new AssemblyType(address, port, componentId, mediaType, mediaIndex, baseCandidate, new AddinScope(serverAddress, StreamCollection.ProcessFunction(11560)));
 			}
-			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.HideForm))
+			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_HideForm()))
 			{
 				string address = ServerContext.ProcessFunction(attribute);
 				int port = ContextDesigner.ProcessFunction(attribute);
@@ -577,7 +577,7 @@ namespace Jalrora.Core
 				int baseMediaIndex = QueueStack.ProcessFunction(media);
 				candidate = new FormToken(address, port, componentId, mediaType, mediaIndex, new PathSettings(relatedAddress, relatedPort, baseComponentId, baseMediaType, baseMediaIndex));
 			}
-			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.GenerateFile))
+			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_GenerateFile()))
 			{
 				string address = ServerContext.ProcessFunction(attribute);
 				int port = ContextDesigner.ProcessFunction(attribute);
@@ -616,5 +616,13 @@ namespace Jalrora.Core
 			return line;
 		}
 
+
+		/// <summary>
+		/// The candidate's key (address, port and transport), used to spot duplicate candidates.
+		/// </summary>
+		internal string HideForm()
+		{
+			return this.Key;
+		}
 	}
 }

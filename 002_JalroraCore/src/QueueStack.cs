@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueStack
     {
+        internal static int ProcessFunction(DiskStream e)
+        {
+            return e.MediaStreamIndex;
+        }
     }
 }

@@ -222,7 +222,7 @@ namespace Jalrora.Core
 			{
 				return useDtls;
 			}
-			internal set
+			set
 			{
 				useDtls = value;
 				UpdateComponents();
@@ -654,7 +654,7 @@ namespace Jalrora.Core
 			{
 				return serverAddresses;
 			}
-			internal set
+			set
 			{
 				serverAddresses = value;
 			}
@@ -665,7 +665,7 @@ namespace Jalrora.Core
 			{
 				return rtpMode;
 			}
-			internal set
+			set
 			{
 				rtpMode = value;
 			}
@@ -676,7 +676,7 @@ namespace Jalrora.Core
 			{
 				return direction;
 			}
-			internal set
+			set
 			{
 				direction = value;
 			}
@@ -687,7 +687,7 @@ namespace Jalrora.Core
 			{
 				return components;
 			}
-			internal set
+			set
 			{
 				components = value;
 			}
@@ -800,7 +800,7 @@ namespace Jalrora.Core
 			{
 				return multiplexRtpRtcp;
 			}
-			internal set
+			set
 			{
 				multiplexRtpRtcp = value;
 			}

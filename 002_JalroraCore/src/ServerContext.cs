@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerContext
     {
+        internal static string ProcessFunction(DatabaseToken e)
+        {
+            return e.ConnectionAddress;
+        }
     }
 }

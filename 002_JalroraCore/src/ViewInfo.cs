@@ -298,5 +298,31 @@ namespace Jalrora.Core
             }
             return p;
         }
+
+        /// <summary>
+        /// The packet as one block: the 4-byte header (version 2, the count or subtype, the packet
+        /// type and the length in 32-bit words minus one) followed by the payload, so that fields are
+        /// read at their wire offsets. Assigning stores the payload only; the header is built from the
+        /// packet's own fields.
+        /// </summary>
+        protected byte[] LegacyPacket
+        {
+            get
+            {
+                byte[] payload = Payload ?? new byte[0];
+                byte[] packet = new byte[4 + payload.Length];
+                int words = payload.Length / 4;
+                packet[0] = (byte)(0x80 | (FirstByte & 0x1F));
+                packet[1] = (byte)PayloadType;
+                packet[2] = (byte)(words >> 8);
+                packet[3] = (byte)words;
+                Buffer.BlockCopy(payload, 0, packet, 4, payload.Length);
+                return packet;
+            }
+            set
+            {
+                Payload = value;
+            }
+        }
     }
 }
