@@ -952,6 +952,11 @@ namespace Jalrora.Core
 		{
 			return e.Direction;
 		}
+
+		internal static ContextEventArgs ProcessFunction(RegistryContext e)
+		{
+			return e.Direction;
+		}
 	}
 	
 	internal sealed class ConditionToken {

@@ -7,5 +7,15 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionProviderConditionAttribute lastName;
 		protected internal static readonly ActionProviderConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PaneDesigner e, int o)
+		{
+			e.SctpPort = o;
+		}
+
+		internal static void QuoteSymbol(PaneDesigner e, int o)
+		{
+			e.SctpPort = o;
+		}
 	}
 }

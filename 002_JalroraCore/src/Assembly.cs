@@ -159,6 +159,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyProviderConditionAttribute
     {
         protected internal static readonly AssemblyProviderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PaneDesigner e)
+        {
+            return e.SctpChannelCount;
+        }
     }
 
     internal sealed class AssemblyQueue

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantLayoutActionInfo
     {
+        internal static nuint ProcessFunction(PackageHelper[] e)
+        {
+            return (nuint)e.Length;
+        }
     }
 }

@@ -1344,6 +1344,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentEventArgsConditionAttribute lastName;
         static internal readonly DeploymentEventArgsConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDesigner e, int o)
+        {
+            e.MaxQueuedPackets = o;
+        }
+
+        internal static void QuoteSymbol(PaneDesigner e, int o)
+        {
+            e.MaxQueuedPackets = o;
+        }
     }
 
     internal sealed class DeploymentFactoryConditionAttribute

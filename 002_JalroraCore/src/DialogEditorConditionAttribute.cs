@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>
         protected internal static readonly DialogEditorConditionAttribute lastName;
+
+        internal static bool ProcessFunction(PaneDesigner e)
+        {
+            return e.DisableKeepAliveThread;
+        }
     }
 }

@@ -617,6 +617,30 @@ namespace Jalrora.Core
 			// handler can decide through it whether the original exception counts as handled.
 			return SolutionHelper.ProcessFunction(error);
 		}
+
+		/// <summary>
+		/// Hands a finished request to the OnUpdate subscribers.
+		/// </summary>
+		internal void ClearClient(FunctionConverter request)
+		{
+			RaiseUpdate(request);
+		}
+
+		/// <summary>
+		/// Hands a finished request to the OnProgress subscribers.
+		/// </summary>
+		internal void ClearClient(ProjectEventArgs request)
+		{
+			RaiseProgress(request);
+		}
+
+		/// <summary>
+		/// Hands a finished request to the OnComplete subscribers.
+		/// </summary>
+		internal void ClearClient(DeviceCollection request)
+		{
+			RaiseComplete(request);
+		}
 	}
 
 	internal sealed class ClientHelper

@@ -21,6 +21,11 @@ namespace Jalrora.Core
         /// A second shared instance, kept as a distinct field from lastName.
         /// </summary>
         internal static readonly DirectoryEditorConditionAttribute nameHeader;
+
+        internal static string ProcessFunction(PluginScope e)
+        {
+            return e.EncodingName;
+        }
     }
 
     internal class DirectoryEditor

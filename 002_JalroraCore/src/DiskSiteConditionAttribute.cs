@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so it cannot change after type initialization.
         /// </summary>
         protected internal static readonly DiskSiteConditionAttribute lastName;
+
+        internal static ResourceScope ProcessFunction(PaneDesigner e)
+        {
+            return e.Protocol;
+        }
     }
 }

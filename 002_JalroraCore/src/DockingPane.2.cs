@@ -66,6 +66,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTableConditionAttribute
     {
         protected internal static readonly DockingPaneTableConditionAttribute lastName;
+
+        internal static ServerInfo ProcessFunction(RegistryContext e)
+        {
+            return e.RtpMode;
+        }
     }
     internal sealed class DockingPaneSet
     {

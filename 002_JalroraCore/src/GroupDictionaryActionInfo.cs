@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class GroupDictionaryActionInfo
     {
+        internal static readonly OutlineTable lastName;
     }
 }

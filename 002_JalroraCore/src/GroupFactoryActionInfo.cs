@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class GroupFactoryActionInfo
     {
+        internal static readonly PartitionService lastName;
     }
 }

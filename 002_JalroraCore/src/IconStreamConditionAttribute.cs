@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class IconStreamConditionAttribute
     {
+        internal static long ProcessFunction(PackageHelper e)
+        {
+            return e.ClockRate;
+        }
     }
 }

@@ -55,6 +55,16 @@ namespace Jalrora.Core
     {
         internal static readonly MemoryConverterConditionAttribute lastName;
         protected internal static readonly MemoryConverterConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDesigner e, ContextEventArgs o)
+        {
+            e.Direction = o;
+        }
+
+        internal static void QuoteSymbol(PaneDesigner e, ContextEventArgs o)
+        {
+            e.Direction = o;
+        }
     }
     internal sealed class MemoryDesigner
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsTreeConditionAttribute
     {
+        internal static string ProcessFunction(PaneDesigner e)
+        {
+            return e.SctpProtocol;
+        }
     }
 }

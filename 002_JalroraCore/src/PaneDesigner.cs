@@ -65,6 +65,35 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
+		/// Role-taking forms of the constructors above; each wraps its single values into arrays and
+		/// leaves missing arrays null for the main constructor to replace.
+		/// </summary>
+		public PaneDesigner(ConfigInvoker mode, ResourceScope clientRole, PluginScope client)
+			: this(mode, clientRole, new PluginScope[] { client }, (SolutionInvoker[])null)
+		{
+		}
+
+		public PaneDesigner(ConfigInvoker mode, ResourceScope clientRole, PluginScope[] clients)
+			: this(mode, clientRole, clients, (SolutionInvoker[])null)
+		{
+		}
+
+		public PaneDesigner(ConfigInvoker mode, ResourceScope clientRole, PluginScope client, SolutionInvoker clientCert)
+			: this(mode, clientRole, new PluginScope[] { client }, new SolutionInvoker[] { clientCert })
+		{
+		}
+
+		public PaneDesigner(ConfigInvoker mode, ResourceScope clientRole, PluginScope[] clients, SolutionInvoker clientCert)
+			: this(mode, clientRole, clients, new SolutionInvoker[] { clientCert })
+		{
+		}
+
+		public PaneDesigner(ConfigInvoker mode, ResourceScope clientRole, PluginScope client, SolutionInvoker[] clientCerts)
+			: this(mode, clientRole, new PluginScope[] { client }, clientCerts)
+		{
+		}
+
+		/// <summary>
 		/// Every other public constructor funnels into this one, so all defaulting and validation
 		/// happens here. Null arrays are replaced before the role check, so the count checks below
 		/// never see null.
@@ -499,13 +528,13 @@ namespace Jalrora.Core
 		{
 			var currentRetry = StreamCollection.ProcessFunction(25384);
 			var context = ClearClient(mode, StreamCollection.ProcessFunction(25388), out currentRetry, (AddinScope[])null, StreamCollection.ProcessFunction(25392));
-			var result = context.buc();
+			var result = context.CreateDescription();
 			return result;
 		}
 
 		internal static PaneDesigner ClearClient(OptionsService value, TemplateContext parent)
 		{
-			var map = RegistryContext.ClearClient(value, parent, (AddinScope[])null, StreamCollection.ProcessFunction(25396));
+			var map = RegistryContext.FromDescription(value, parent, (AddinScope[])null, StreamCollection.ProcessFunction(25396));
 			var result = ClearClient(map);
 			return result;
 		}
@@ -583,7 +612,7 @@ namespace Jalrora.Core
 
 			var result = new RegistryContext(securityContext, list.ToArray(), transportProtocolForCandidateType, DiskSiteConditionAttribute.ProcessFunction(mode), DeviceDesignerConditionAttribute.ProcessFunction(mode), BookmarkManager.ProcessFunction(mode), mode.ClientCertificates, mode.TcpSettings, DriveLoaderConditionAttribute.ProcessFunction(mode), PathSetConditionAttribute.ProcessFunction(mode), OptionsTreeConditionAttribute.ProcessFunction(mode), AssemblyProviderConditionAttribute.ProcessFunction(mode), GroupProviderConditionAttribute.ProcessFunction(mode), StubTypeConditionAttribute.ProcessFunction(mode), TemplateSettingsConditionAttribute.ProcessFunction(mode), securityContextRefreshSec);
 			result.lastName = ActionCollectionConditionAttribute.ProcessFunction(mode);
-			result.RegisterPath = DialogEditorConditionAttribute.ProcessFunction(mode);
+			result.DisableAutomaticReports = DialogEditorConditionAttribute.ProcessFunction(mode);
 			return result;
 		}
 
@@ -595,7 +624,7 @@ namespace Jalrora.Core
 		internal static PaneDesigner ClearClient(RegistryContext data)
 		{
 			var list = new List<PluginScope>();
-			PackageHelper[] candidates = data.ClearClient;
+			PackageHelper[] candidates = data.Codecs;
 			for (var i = StreamCollection.ProcessFunction(25436); i < (int)AssistantLayoutActionInfo.ProcessFunction(candidates); i = i + StreamCollection.ProcessFunction(25440))
 			{
 				var rC = candidates[i];
@@ -603,23 +632,23 @@ namespace Jalrora.Core
 			}
 
 			ConfigInvoker mode;
-			if (StubLayout.ProcessFunction(data.RegisterQueue, ConnectionSerializer.ProcessFunction))
+			if (StubLayout.ProcessFunction(data.MediaType, ConnectionSerializer.ProcessFunction))
 			{
 				mode = (ConfigInvoker)StreamCollection.ProcessFunction(25444);
 			}
-			else if (StubLayout.ProcessFunction(data.RegisterQueue, ConnectionSerializer.QuoteSymbol))
+			else if (StubLayout.ProcessFunction(data.MediaType, ConnectionSerializer.QuoteSymbol))
 			{
 				mode = (ConfigInvoker)StreamCollection.ProcessFunction(25448);
 			}
-			else if (StubLayout.ProcessFunction(data.RegisterQueue, ConnectionSerializer.HideForm))
+			else if (StubLayout.ProcessFunction(data.MediaType, ConnectionSerializer.HideForm))
 			{
 				mode = (ConfigInvoker)StreamCollection.ProcessFunction(25452);
 			}
-			else if (StubLayout.ProcessFunction(data.RegisterQueue, ConnectionSerializer.GenerateFile))
+			else if (StubLayout.ProcessFunction(data.MediaType, ConnectionSerializer.GenerateFile))
 			{
 				mode = (ConfigInvoker)StreamCollection.ProcessFunction(25456);
 			}
-			else if (StubLayout.ProcessFunction(data.RegisterQueue, ConnectionSerializer.RemoveServer))
+			else if (StubLayout.ProcessFunction(data.MediaType, ConnectionSerializer.RemoveServer))
 			{
 				mode = (ConfigInvoker)StreamCollection.ProcessFunction(25460);
 			}
@@ -631,17 +660,17 @@ namespace Jalrora.Core
 			// The constructor applies its defaults and validation first. The values from the
 			// context are then written over them, so these assignments must come after
 			// construction.
-			var result = new PaneDesigner(mode, data.ClearClient, list.ToArray(), data.ClearClient);
+			var result = new PaneDesigner(mode, data.Transport, list.ToArray(), data.CryptoSuites);
 			result.TcpSettings = XmlFileConverterConditionAttribute.ProcessFunction(data);
 			TemplateContextConditionAttribute.ProcessFunction(result, DockingPaneTableConditionAttribute.ProcessFunction(data));
 			MemoryConverterConditionAttribute.QuoteSymbol(result, ConditionTableConditionAttribute.ProcessFunction(data));
 			BookmarkQueueConditionAttribute.ProcessFunction(result, ViewConditionAttribute.ProcessFunction(data));
-			VectorDesignerConditionAttribute.QuoteSymbol(result, data.DisableXmlFile);
-			ServerConverterConditionAttribute.QuoteSymbol(result, data.RegisterPath);
-			ActionProviderConditionAttribute.QuoteSymbol(result, data.ProcessPciture);
-			StreamConditionAttribute.QuoteSymbol(result, data.RegisterPath);
+			VectorDesignerConditionAttribute.QuoteSymbol(result, data.SctpProtocol);
+			ServerConverterConditionAttribute.QuoteSymbol(result, data.SctpStreamCount);
+			ActionProviderConditionAttribute.QuoteSymbol(result, data.SctpPort);
+			StreamConditionAttribute.QuoteSymbol(result, data.SctpMaxMessageSize);
 			DeploymentEventArgsConditionAttribute.ProcessFunction(result, data.lastName);
-			TextFileResolverConditionAttribute.QuoteSymbol(result, data.RegisterPath);
+			TextFileResolverConditionAttribute.QuoteSymbol(result, data.DisableAutomaticReports);
 
 			return result;
 		}

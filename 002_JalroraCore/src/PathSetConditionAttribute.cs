@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathSetConditionAttribute
     {
+        internal static bool ProcessFunction(PaneDesigner e)
+        {
+            return e.MultiplexRtpRtcp;
+        }
     }
 }

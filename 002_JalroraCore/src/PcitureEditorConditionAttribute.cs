@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureEditorConditionAttribute
     {
+        internal static string ProcessFunction(PackageHelper e)
+        {
+            return e.EncodingName;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessDictionaryActionInfo
     {
+        internal static readonly MemorySettings lastName;
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceEditorActionInfo
     {
+        internal static readonly RegistryResolver lastName;
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryLayoutActionInfo
     {
+        internal static readonly DatabaseStack lastName;
     }
 }

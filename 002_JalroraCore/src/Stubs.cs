@@ -247,6 +247,11 @@ namespace Jalrora.Core
 	internal sealed class StubTypeConditionAttribute
 	{
 		protected internal static readonly StubTypeConditionAttribute lastName;
+
+		internal static long ProcessFunction(PaneDesigner e)
+		{
+			return e.SctpMaxMessageSize;
+		}
 	}
 
 	/// <summary>
@@ -612,6 +617,11 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateContextConditionAttribute lastName;
 
 		internal static readonly TemplateContextConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(PaneDesigner e, ServerInfo o)
+		{
+			e.RtpMode = o;
+		}
 	}
 
 	internal sealed class TemplateConverter
@@ -839,6 +849,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateSettingsConditionAttribute
 	{
 		protected internal static readonly TemplateSettingsConditionAttribute lastName;
+
+		internal static long ProcessFunction(PaneDesigner e)
+		{
+			return e.SynchronizationSource;
+		}
 	}
 
 	/// <summary>
@@ -1129,6 +1144,16 @@ namespace Jalrora.Core
 		internal static readonly TextFileResolverConditionAttribute lastName;
 
 		protected internal static readonly TextFileResolverConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PaneDesigner e, bool o)
+		{
+			e.DisableKeepAliveThread = o;
+		}
+
+		internal static void QuoteSymbol(PaneDesigner e, bool o)
+		{
+			e.DisableKeepAliveThread = o;
+		}
 	}
 
 	internal sealed class TextFileScope

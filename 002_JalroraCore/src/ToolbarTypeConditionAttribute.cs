@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolbarTypeConditionAttribute
     {
+        internal static string ProcessFunction(PackageHelper e)
+        {
+            return e.EncodingParameters;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxConditionAttribute
     {
+        internal static int ProcessFunction(PluginScope e)
+        {
+            return e.ClockRate;
+        }
     }
 }

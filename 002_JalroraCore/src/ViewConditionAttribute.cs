@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.MultiplexRtpRtcp;
         }
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.MultiplexRtpRtcp;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.EncryptionRole;
         }
+
+        internal static BitmapSettings ProcessFunction(RegistryContext e)
+        {
+            return e.EncryptionRole;
+        }
     }
 }

@@ -1631,5 +1631,31 @@ namespace Jalrora.Core
           }
           throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(44999));
         }
+
+	    /// <summary>
+	    /// Reads one PaneDesigner from its object text; the counterpart of ProcessFunction(PaneDesigner).
+	    /// </summary>
+	    public static PaneDesigner brd(string value)
+	    {
+	        return ControlDictionary.QuoteSymbol<PaneDesigner>(value, new ConfigToken<PaneDesigner>(bse), new ActivatorEditor<PaneDesigner>(ProcessFunction));
+	    }
+
+	    /// <summary>
+	    /// Reads an array text of PaneDesigner objects; null or unreadable text gives null.
+	    /// </summary>
+	    public static PaneDesigner[] bre(string value)
+	    {
+	        List<string> items = ControlDictionary.ProcessFunction(value);
+	        if (items == null)
+	        {
+	            return null;
+	        }
+	        PaneDesigner[] result = new PaneDesigner[items.Count];
+	        for (int i = 0; i < items.Count; i++)
+	        {
+	            result[i] = brd(items[i]);
+	        }
+	        return result;
+	    }
     }
 }

@@ -1305,6 +1305,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneProviderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PackageHelper e)
+        {
+            return e.RtpPayloadType;
+        }
     }
     
     internal sealed class PaneQueue
