@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
 	using System.Collections.Generic;
@@ -400,6 +401,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandStack {
 		 protected internal static readonly CommandStack lastName;
+
+		internal static QueueLayout<TemplateStream> ProcessFunction(ActivityHelper e)
+		{
+			return e.OnSuccess;
+		}
 	}
 	
 	internal sealed class CommandStackConditionAttribute {
@@ -472,6 +478,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentConverter {
 		 protected internal static readonly ComponentConverter lastName;
+
+		internal static void ProcessFunction(FormService e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 	
 	internal sealed class ComponentConverterConditionAttribute {
@@ -841,6 +852,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionList {
 		 internal static readonly ConditionList lastName;
+
+		internal static double ProcessFunction(ref TimeSpan e)
+		{
+			return e.TotalMilliseconds;
+		}
 	}
 	
 	internal sealed class ConditionListConditionAttribute {
@@ -849,6 +865,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionLoaderConditionAttribute {
 		 protected internal static readonly ConditionLoaderConditionAttribute lastName;
+
+		internal static NetworkCollection ProcessFunction(Dictionary<string, NetworkCollection> e, string o)
+		{
+			return e[o];
+		}
 	}
 	
 	internal sealed class ConditionManager {
@@ -861,6 +882,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionOptions {
 		 protected internal static readonly ConditionOptions lastName;
+
+		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		{
+			e.TurnRelay = o;
+		}
 	}
 	
 	internal sealed class ConditionOptionsConditionAttribute {
@@ -901,6 +927,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSerializer {
 		 protected internal static readonly ConditionSerializer lastName;
+
+		internal static void ProcessFunction(ToolboxSerializer e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 	
 	internal sealed class ConditionSerializerConditionAttribute {
@@ -1011,6 +1042,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigDesigner {
 		 protected internal static readonly ConfigDesigner lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, NetworkCollection> e, string o, ref NetworkCollection p)
+		{
+			return e.TryGetValue(o, out p);
+		}
 	}
 	
 	internal sealed class ConfigDesignerConditionAttribute {

@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionDesigner lastName;
+
+		internal static QueueLayout<ActivitySerializer> ProcessFunction(NetworkCollection e)
+		{
+			return e.OnFailure;
+		}
 	}
 }

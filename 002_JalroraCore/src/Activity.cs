@@ -233,6 +233,11 @@ namespace Jalrora.Core
     internal sealed class ActivityResolver
     {
         protected internal static readonly ActivityResolver lastName;
+
+        internal static AddinScope ProcessFunction(NetworkCollection e)
+        {
+            return e.Address;
+        }
     }
 
     internal sealed class ActivityResolverConditionAttribute
@@ -299,6 +304,11 @@ namespace Jalrora.Core
     internal sealed class ActivityStack
     {
         protected internal static readonly ActivityStack lastName;
+
+        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        {
+            e.Address = o;
+        }
     }
 
     internal sealed class ActivityStackConditionAttribute

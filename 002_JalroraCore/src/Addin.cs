@@ -75,6 +75,11 @@ namespace Jalrora.Core
     internal sealed class AddinDictionary
     {
         protected internal static readonly AddinDictionary lastName;
+
+        internal static void ProcessFunction(Dictionary<string, NetworkCollection> e, string o, NetworkCollection p)
+        {
+            e[o] = p;
+        }
     }
 
     internal sealed class AddinDictionaryConditionAttribute
@@ -201,6 +206,11 @@ namespace Jalrora.Core
     internal sealed class AddinResolver
     {
         protected internal static readonly AddinResolver lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        {
+            e.RemoteAddress = o;
+        }
     }
 
     internal sealed class AddinResolverConditionAttribute
@@ -216,6 +226,11 @@ namespace Jalrora.Core
     internal sealed class AddinSerializer
     {
         protected internal static readonly AddinSerializer lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinLoader o)
+        {
+            e.Response = o;
+        }
     }
 
     internal sealed class AddinSerializerConditionAttribute

@@ -89,6 +89,11 @@ namespace Jalrora.Core
     internal sealed class AspectEventArgs
     {
         protected internal static readonly AspectEventArgs lastName;
+
+        internal static bool ProcessFunction(FormService e)
+        {
+            return e.Cancel;
+        }
     }
 
     internal sealed class AspectEventArgsConditionAttribute
@@ -278,6 +283,11 @@ namespace Jalrora.Core
     internal sealed class AspectSettingsConditionAttribute
     {
         protected internal static readonly AspectSettingsConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkCollection e, long o)
+        {
+            e.EarliestTimeToSend = o;
+        }
     }
 
     internal sealed class AspectSite

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderStreamActionInfo
     {
+        internal static readonly NetworkCollection lastName;
     }
 }

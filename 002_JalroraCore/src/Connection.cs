@@ -300,6 +300,11 @@ namespace Jalrora.Core
     internal sealed class ContextContext
     {
         protected static internal readonly ContextContext lastName;
+
+        internal static AddinScope ProcessFunction(ActivityHelper e)
+        {
+            return e.TurnRelay;
+        }
     }
 
     internal sealed class ContextContextConditionAttribute
@@ -1223,6 +1228,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseTableConditionAttribute
     {
         protected static internal readonly DatabaseTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(Dictionary<string, NetworkCollection> e)
+        {
+            e.Clear();
+        }
     }
 
     internal sealed class DatabaseTokenConditionAttribute

@@ -223,5 +223,13 @@ namespace Jalrora.Core
             ClientEditor editor = Current;
             editor.UpdateControl(format, args);
         }
+
+        /// <summary>
+        /// Accessor form of ProcessFunctionEnabled: whether messages at this level are written.
+        /// </summary>
+        public static bool get_ProcessFunction()
+        {
+            return ProcessFunctionEnabled;
+        }
     }
 }

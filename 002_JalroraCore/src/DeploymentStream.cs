@@ -8,6 +8,11 @@ namespace Jalrora.Core
         /// initialized.
         /// </summary>
         protected internal static readonly DeploymentStream lastName;
+
+        internal static QueueLayout<StreamToken> ProcessFunction(ActivityHelper e)
+        {
+            return e.OnComplete;
+        }
     }
 
     /// <summary>The deployment stream condition attribute.</summary>

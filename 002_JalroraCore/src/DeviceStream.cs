@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared stream instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DeviceStream lastName;
+
+        internal static void ProcessFunction(QueueLayout<FormService> e, FormService o)
+        {
+            e(o);
+        }
     }
 
     /// <summary>The device stream implementation.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared table instance. Readonly, so it cannot be reassigned later.
         /// </summary>
         protected internal static readonly DeviceTable lastName;
+
+        internal static void ProcessFunction(QueueLayout<StreamToken> e, StreamToken o)
+        {
+            e(o);
+        }
     }
 
     /// <summary>The device table condition attribute.</summary>

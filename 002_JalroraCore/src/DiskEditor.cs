@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared editor instance. Readonly, so it cannot be reassigned at run time.
         /// </summary>
         protected internal static readonly DiskEditor lastName;
+
+        internal static void ProcessFunction(TemplateOptions e, AddinLoader o)
+        {
+            e.Response = o;
+        }
     }
 
     /// <summary>The disk editor condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared resolver instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DiskResolver lastName;
+
+        internal static void ProcessFunction(StreamToken e, AddinLoader o)
+        {
+            e.Response = o;
+        }
     }
 
     /// <summary>The disk resolver condition attribute.</summary>

@@ -83,6 +83,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSerializerConditionAttribute
     {
         protected internal static readonly DockingPaneSerializerConditionAttribute lastName;
+
+        internal static long ProcessFunction(NetworkCollection e)
+        {
+            return e.EarliestTimeToSend;
+        }
     }
     internal sealed class DockingPaneResolver
     {
@@ -126,6 +131,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneLoaderConditionAttribute
     {
         internal static readonly DockingPaneLoaderConditionAttribute lastName;
+
+        internal static NodeAttribute<AddinLoader, AddinScope, bool, int> ProcessFunction(PageSettings e)
+        {
+            return e.OnSTUNResponse;
+        }
     }
     internal sealed class DockingPaneStreamActionInfo
     {

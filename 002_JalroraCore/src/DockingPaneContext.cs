@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared context instance. Readonly, so it cannot be replaced after type initialization.
         /// </summary>
         protected internal static readonly DockingPaneContext lastName;
+
+        internal static void ProcessFunction(ControlCollection e, bool o)
+        {
+            e.Relayed = o;
+        }
     }
 
     /// <summary>The docking pane context condition attribute.</summary>

@@ -241,6 +241,11 @@ namespace Jalrora.Core
     internal sealed class DomainInvoker
     {
         protected internal static readonly DomainInvoker lastName;
+
+        internal static void ProcessFunction(ActivitySerializer e, int o)
+        {
+            e.Attempt = o;
+        }
     }
     internal sealed class DomainInvokerConditionAttribute
     {

@@ -17,6 +17,11 @@ namespace Jalrora.Core
     internal sealed class DriveAttribute
     {
         protected internal static readonly DriveAttribute lastName;
+
+        internal static void ProcessFunction(ControlCollection e, PageSettings o)
+        {
+            e.MessageBroker = o;
+        }
     }
     internal sealed class DriveAttributeConditionAttribute
     {

@@ -175,6 +175,11 @@ namespace Jalrora.Core
     internal sealed class EditorLayout
     {
         protected internal static readonly EditorLayout lastName;
+
+        internal static void ProcessFunction(ActivitySerializer e, int o)
+        {
+            e.MaxAttempts = o;
+        }
     }
     internal sealed class EditorLoaderConditionAttribute
     {

@@ -78,6 +78,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorLayout
     {
         protected internal static readonly EmulatorLayout lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        {
+            e.Address = o;
+        }
     }
     internal sealed class EmulatorLoaderConditionAttribute
     {

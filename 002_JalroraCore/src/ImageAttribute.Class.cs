@@ -193,6 +193,11 @@ namespace Jalrora.Core
     internal sealed class ImageSettings
     {
         protected internal static readonly ImageSettings lastName;
+
+        internal static void ProcessFunction(ToolboxSerializer e, AddinLoader o)
+        {
+            e.Request = o;
+        }
     }
     internal sealed class ImageSettingsConditionAttribute
     {
@@ -201,6 +206,11 @@ namespace Jalrora.Core
     internal sealed class ImageSite
     {
         protected internal static readonly ImageSite lastName;
+
+        internal static void ProcessFunction(ControlCollection e, int o)
+        {
+            e.Attempt = o;
+        }
     }
     internal sealed class ImageSiteConditionAttribute
     {
@@ -235,6 +245,11 @@ namespace Jalrora.Core
     internal sealed class ImageToken
     {
         protected internal static readonly ImageToken lastName;
+
+        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
     }
     internal sealed class ImageTokenConditionAttribute
     {

@@ -122,6 +122,11 @@ namespace Jalrora.Core
     internal sealed class LineManagerConditionAttribute
     {
         internal static readonly LineManagerConditionAttribute lastName;
+
+        internal static QueueLayout<ActivityHelper> ProcessFunction(PageSettings e)
+        {
+            return e.OnSendResponse;
+        }
     }
     internal sealed class LineOptionsConditionAttribute
     {
@@ -209,6 +214,11 @@ namespace Jalrora.Core
     internal sealed class LineStack
     {
         protected internal static readonly LineStack lastName;
+
+        internal static QueueLayout<ToolboxSerializer> ProcessFunction(NetworkCollection e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class LineStackConditionAttribute
     {

@@ -85,6 +85,11 @@ namespace Jalrora.Core
     internal sealed class MemoryEditor
     {
         protected internal static readonly MemoryEditor lastName;
+
+        internal static QueueLayout<TemplateOptions> ProcessFunction(ActivityHelper e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class MemoryEditorConditionAttribute
     {
@@ -178,6 +183,11 @@ namespace Jalrora.Core
     internal sealed class MemoryProvider
     {
         protected internal static readonly MemoryProvider lastName;
+
+        internal static void ProcessFunction(FormService e, PageSettings o)
+        {
+            e.MessageBroker = o;
+        }
     }
     internal sealed class MemoryProviderConditionAttribute
     {
@@ -276,6 +286,14 @@ namespace Jalrora.Core
     internal sealed class MemoryTable
     {
         internal static readonly MemoryTable lastName;
+
+        /// <summary>
+        /// The current time, in UTC.
+        /// </summary>
+        internal static DateTime ProcessFunction()
+        {
+            return DateTime.UtcNow;
+        }
     }
     internal sealed class MemoryTableConditionAttribute
     {

@@ -366,6 +366,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemTokenConditionAttribute
     {
         internal static readonly MenuItemTokenConditionAttribute lastName;
+
+        internal static NodeAttribute<byte[], AddinScope, bool, int> ProcessFunction(PageSettings e)
+        {
+            return e.OnData;
+        }
     }
     internal sealed class MenuItemTree
     {
@@ -382,6 +387,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemType
     {
         protected internal static readonly MenuItemType lastName;
+
+        internal static QueueLayout<ControlCollection> ProcessFunction(NetworkCollection e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class MenuItemTypeConditionAttribute
     {
@@ -522,5 +532,10 @@ namespace Jalrora.Core
     internal sealed class MenuTableConditionAttribute
     {
         internal static readonly MenuTableConditionAttribute lastName;
+
+        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(PageSettings e)
+        {
+            return e.OnSendData;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class MethodAttributeActionInfo
     {
+        internal static readonly AssistantLoader lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodScope
     {
+        internal static QueueLayout<FormService> ProcessFunction(NetworkCollection e)
+        {
+            return e.OnBeforeSend;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeInfo
     {
+        internal static void ProcessFunction(FormService e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
     }
 }

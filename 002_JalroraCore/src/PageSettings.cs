@@ -206,14 +206,14 @@ namespace Jalrora.Core
         public bool get_ProcessFunction()
         {
             ContextHelper currentSocket = this.Socket;
-            if (currentSocket != null && currentSocket.get_ProcessFunction())
+            if (currentSocket != null && currentSocket.IsClosed)
             {
                 return StreamCollection.ProcessFunction(25768) != 0;
             }
             TreeNodeSerializer currentVirtualSocket = this.VirtualSocket;
             if (currentVirtualSocket != null)
             {
-                return currentVirtualSocket.get_ProcessFunction();
+                return currentVirtualSocket.IsStopRequested;
             }
             return StreamCollection.ProcessFunction(25764) != 0;
         }
@@ -750,8 +750,8 @@ namespace Jalrora.Core
                 message = AddinLoader.ProcessFunction(data);
                 if (ImageOptionsActionInfo.ProcessFunction(message) != null)
                 {
-                    ViewDictionary payload = message.bol();
-                    Form peer = message.bor();
+                    ViewDictionary payload = message.GetViewDictionary();
+                    Form peer = message.GetForm();
                     outData = ResourceTable.ProcessFunction(payload);
                     outSource = new AddinScope(DialogToken.ProcessFunction(peer), TemplateDesigner.ProcessFunction(peer));
                     relayed = StreamCollection.ProcessFunction(25908) != 0;

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureResolver
     {
+        internal static void ProcessFunction(ControlCollection e, AddinLoader o)
+        {
+            e.Request = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureScope
     {
+        internal static void ProcessFunction(ControlCollection e, int o)
+        {
+            e.MaxAttempts = o;
+        }
     }
 }

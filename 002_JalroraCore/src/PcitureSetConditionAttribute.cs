@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureSetConditionAttribute
     {
+        internal static QueueLayout<NetworkCollection> ProcessFunction(PageSettings e)
+        {
+            return e.OnSendRequest;
+        }
     }
 }

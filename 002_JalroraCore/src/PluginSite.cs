@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PluginSite
     {
+        internal static AddinScope ProcessFunction(NetworkCollection e)
+        {
+            return e.TurnRelay;
+        }
     }
 }

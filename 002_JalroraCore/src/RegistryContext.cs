@@ -2476,7 +2476,7 @@ namespace Jalrora.Core
 			ComponentEditor username = request.bod();
 			if (username == null)
 			{
-				if (ActivatorAttribute.ProcessFunction)
+				if (ActivatorAttribute.ProcessFunctionEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31392));
 					args[StreamCollection.ProcessFunction(31396)] = MethodTree.ProcessFunction(remoteAddress);
@@ -2488,7 +2488,7 @@ namespace Jalrora.Core
 			string expectedUsername = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(9760), IceUser, RemoteIceUser);
 			if (ClientConverter.ProcessFunction(username.QuoteSymbol, expectedUsername))
 			{
-				if (ActivatorAttribute.ProcessFunction)
+				if (ActivatorAttribute.ProcessFunctionEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31404));
 					args[StreamCollection.ProcessFunction(31408)] = MethodTree.ProcessFunction(remoteAddress);
@@ -2500,7 +2500,7 @@ namespace Jalrora.Core
 			RegistryStack integrity = request.bny();
 			if (!integrity.QuoteSymbol(PageInvoker.QuoteSymbol(IcePassword)))
 			{
-				if (ActivatorAttribute.ProcessFunction)
+				if (ActivatorAttribute.ProcessFunctionEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31416));
 					args[StreamCollection.ProcessFunction(31420)] = MethodTree.ProcessFunction(remoteAddress);

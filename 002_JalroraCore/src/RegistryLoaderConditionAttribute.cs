@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryLoaderConditionAttribute
     {
+        internal static void ProcessFunction(ControlCollection e, int o)
+        {
+            e.DiscardedPacketCount = o;
+        }
     }
 }

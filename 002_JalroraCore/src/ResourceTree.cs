@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceTree
     {
+        internal static void ProcessFunction(QueueLayout<ControlCollection> e, ControlCollection o)
+        {
+            e(o);
+        }
     }
 }

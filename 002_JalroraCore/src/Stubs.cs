@@ -699,6 +699,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateHelper
 	{
 		protected internal static readonly TemplateHelper lastName;
+
+		internal static void ProcessFunction(TemplateStream e, AddinLoader o)
+		{
+			e.Response = o;
+		}
 	}
 
 	internal sealed class TemplateHelperConditionAttribute
@@ -801,6 +806,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateScope
 	{
 		protected internal static readonly TemplateScope lastName;
+
+		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 
 	internal sealed class TemplateScopeConditionAttribute
@@ -977,6 +987,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileConverter
 	{
 		protected internal static readonly TextFileConverter lastName;
+
+		internal static void ProcessFunction(QueueLayout<TemplateOptions> e, TemplateOptions o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class TextFileConverterConditionAttribute
@@ -1290,6 +1305,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileTree
 	{
 		protected internal static readonly TextFileTree lastName;
+
+		internal static void ProcessFunction(StreamToken e, AddinScope o)
+		{
+			e.TurnRelay = o;
+		}
 	}
 
 	internal sealed class TextFileTreeConditionAttribute

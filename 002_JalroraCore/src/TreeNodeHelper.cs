@@ -1,6 +1,15 @@
+using System;
+
 namespace Jalrora.Core
 {
-    internal class TreeNodeHelper
+    /// <summary>
+    /// A request that expects a response was answered by a message that is not a response.
+    /// </summary>
+    internal class TreeNodeHelper : Exception
     {
+        public TreeNodeHelper(string message)
+            : base(message)
+        {
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowList
     {
+        internal static int ProcessFunction(NetworkCollection e)
+        {
+            return e.Attempt;
+        }
     }
 }

@@ -583,6 +583,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageTableConditionAttribute lastName;
+
+        internal static Dictionary<string, NetworkCollection>.KeyCollection.Enumerator ProcessFunction(Dictionary<string, NetworkCollection>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
@@ -1591,6 +1596,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionInfo lastName;
+
+        internal static AddinScope ProcessFunction(ActivityHelper e)
+        {
+            return e.Address;
+        }
     }
     
     internal sealed class PartitionInfoConditionAttribute
@@ -1662,6 +1672,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionProvider lastName;
+
+        internal static int ProcessFunction(NetworkCollection e)
+        {
+            return e.MaxAttempts;
+        }
     }
     
     internal sealed class PartitionProviderConditionAttribute
@@ -1805,6 +1820,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionTokenConditionAttribute lastName;
+
+        internal static bool ProcessFunction(ref List<NetworkCollection>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
     
     internal sealed class PartitionTreeActionInfo
@@ -1966,6 +1986,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathInfo lastName;
+
+        internal static void ProcessFunction(QueueLayout<TemplateStream> e, TemplateStream o)
+        {
+            e(o);
+        }
     }
     
     internal sealed class PathInfoConditionAttribute
