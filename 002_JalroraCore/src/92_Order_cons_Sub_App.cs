@@ -530,6 +530,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentHelper {
 		 protected internal static readonly ComponentHelper lastName;
+
+		internal static void ProcessFunction(Condition e, byte[] o)
+		{
+			e.Buffer = o;
+		}
 	}
 	
 	internal sealed class ComponentHelperConditionAttribute {
@@ -608,6 +613,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentOptions {
 		 protected internal static readonly ComponentOptions lastName;
+
+		internal static void ProcessFunction(StreamHelper e, Exception o)
+		{
+			e.Exception = o;
+		}
 	}
 	
 	internal sealed class ComponentOptionsConditionAttribute {
@@ -756,6 +766,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionCollection {
 		 protected internal static readonly ConditionCollection lastName;
+
+		internal static QueueLayout<StreamTree> ProcessFunction(ComponentQueue e)
+		{
+			return e.OnFailure;
+		}
 	}
 	
 	internal sealed class ConditionCollectionConditionAttribute {

@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionHelper lastName;
+
+		internal static void ProcessFunction(ConnectionInfo e, int o)
+		{
+			e.Timeout = o;
+		}
 	}
 }

@@ -4,6 +4,11 @@ namespace Jalrora.Core
     internal sealed class Activity
     {
         protected internal static readonly Activity lastName;
+
+        internal static object ProcessFunction(ComponentQueue e)
+        {
+            return e.State;
+        }
     }
 
     internal sealed class ActivityAttribute
@@ -73,6 +78,11 @@ namespace Jalrora.Core
     internal sealed class ActivityDictionary
     {
         protected internal static readonly ActivityDictionary lastName;
+
+        internal static void ProcessFunction(QueueLayout<FormStack> e, FormStack o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ActivityDictionaryConditionAttribute
@@ -183,6 +193,11 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityLoader lastName;
         protected internal static readonly ActivityLoader nameHeader;
+
+        internal static int QuoteSymbol(OptionsAttribute e)
+        {
+            return e.Timeout;
+        }
     }
 
     internal sealed class ActivityLoaderConditionAttribute

@@ -49,6 +49,11 @@ namespace Jalrora.Core
     internal sealed class AddinConverter
     {
         protected internal static readonly AddinConverter lastName;
+
+        internal static object ProcessFunction(OptionsAttribute e)
+        {
+            return e.State;
+        }
     }
 
     internal sealed class AddinConverterConditionAttribute

@@ -901,13 +901,5 @@ namespace Jalrora.Core
             }
             return message;
         }
-
-        /// <summary>
-        /// The ERROR-CODE attribute, or null when the message has none.
-        /// </summary>
-        internal XmlFileDictionary bnv()
-        {
-            return this.GetXmlFileDictionary();
-        }
     }
 }

@@ -21,6 +21,11 @@ namespace Jalrora.Core
     internal sealed class AspectCollection
     {
         protected internal static readonly AspectCollection lastName;
+
+        internal static QueueLayout<ActionResolver> ProcessFunction(ComponentQueue e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class AspectCollectionConditionAttribute

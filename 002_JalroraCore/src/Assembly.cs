@@ -39,6 +39,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyConverter
     {
         protected internal static readonly AssemblyConverter lastName;
+
+        internal static void ProcessFunction(QueueLayout<PageEditor> e, PageEditor o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class AssemblyConverterConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkQueueActionInfo
     {
+        internal static TreeNodeSerializer ProcessFunction(object e)
+        {
+            return (TreeNodeSerializer)e;
+        }
     }
 }

@@ -738,6 +738,11 @@ namespace Jalrora.Core
     internal sealed class ControlList
     {
         protected static internal readonly ControlList lastName;
+
+        internal static void ProcessFunction(QueueLayout<Condition> e, Condition o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ControlListConditionAttribute
@@ -864,6 +869,11 @@ namespace Jalrora.Core
     internal sealed class ControlStackConditionAttribute
     {
         static internal readonly ControlStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageSet e, string o)
+        {
+            e.RemoteIPAddress = o;
+        }
     }
 
     internal sealed class ControlStream
@@ -1279,6 +1289,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentAttribute
     {
         protected static internal readonly DeploymentAttribute lastName;
+
+        internal static void ProcessFunction(StreamHelper e, bool o)
+        {
+            e.TimedOut = o;
+        }
     }
 
     internal sealed class DeploymentAttributeConditionAttribute
@@ -1525,6 +1540,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSiteConditionAttribute
     {
         static internal readonly DeploymentSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageSet e, int o)
+        {
+            e.LocalPort = o;
+        }
     }
 
     internal sealed class DeploymentStack

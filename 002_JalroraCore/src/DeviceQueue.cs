@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>The device queue.</summary>
@@ -7,6 +8,11 @@ namespace Jalrora.Core
         /// Shared queue instance. Readonly, so it cannot be reassigned later.
         /// </summary>
         protected internal static readonly DeviceQueue lastName;
+
+        internal static void ProcessFunction(StreamHelper e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
 
     /// <summary>The device queue condition attribute.</summary>

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization can set it.
         /// </summary>
         internal static readonly DockingPaneConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageSet e, string o)
+        {
+            e.LocalIPAddress = o;
+        }
     }
 }

@@ -9,6 +9,11 @@ namespace Jalrora.Core
         /// initialized.
         /// </summary>
         protected internal static readonly DockingPaneInvoker lastName;
+
+        internal static void ProcessFunction(StreamHelper e, int o)
+        {
+            e.Timeout = o;
+        }
     }
 
     /// <summary>The docking pane invoker condition attribute.</summary>

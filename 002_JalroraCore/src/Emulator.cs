@@ -116,6 +116,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorProvider
     {
         protected internal static readonly EmulatorProvider lastName;
+
+        internal static int ProcessFunction(ComponentQueue e)
+        {
+            return e.Port;
+        }
     }
     internal sealed class EmulatorDictionaryConditionAttribute
     {

@@ -99,6 +99,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageManager lastName;
         internal static readonly ImageManager nameHeader;
+
+        internal static int QuoteSymbol(PageSet e)
+        {
+            return e.RemotePort;
+        }
     }
     internal sealed class ImageManagerConditionAttribute
     {

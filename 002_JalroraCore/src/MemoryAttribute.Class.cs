@@ -149,6 +149,11 @@ namespace Jalrora.Core
     internal sealed class MemoryLoader
     {
         protected internal static readonly MemoryLoader lastName;
+
+        internal static QueueLayout<Condition> ProcessFunction(OptionsAttribute e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryLoaderConditionAttribute
     {

@@ -333,6 +333,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSite
     {
         protected internal static readonly MenuItemSite lastName;
+
+        internal static QueueLayout<ConnectionInfo> ProcessFunction(OptionsAttribute e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class MenuItemSiteConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodOptions
     {
+        internal static int QuoteSymbol(PageSet e)
+        {
+            return e.LocalPort;
+        }
     }
 }

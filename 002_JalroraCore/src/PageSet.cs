@@ -44,25 +44,25 @@ namespace Jalrora.Core
         public int LocalPort
         {
             get { return localPort; }
-            private set { localPort = value; }
+            internal set { localPort = value; }
         }
 
         public string LocalIPAddress
         {
             get { return localIPAddress; }
-            private set { localIPAddress = value; }
+            internal set { localIPAddress = value; }
         }
 
         public int RemotePort
         {
             get { return remotePort; }
-            private set { remotePort = value; }
+            internal set { remotePort = value; }
         }
 
         public string RemoteIPAddress
         {
             get { return remoteIPAddress; }
-            private set { remoteIPAddress = value; }
+            internal set { remoteIPAddress = value; }
         }
 
         /// <summary>

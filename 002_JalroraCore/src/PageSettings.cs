@@ -750,8 +750,8 @@ namespace Jalrora.Core
                 message = AddinLoader.ProcessFunction(data);
                 if (ImageOptionsActionInfo.ProcessFunction(message) != null)
                 {
-                    ViewDictionary payload = message.GetViewDictionary();
-                    Form peer = message.GetForm();
+                    ViewDictionary payload = message.bol();
+                    Form peer = message.bor();
                     outData = ResourceTable.ProcessFunction(payload);
                     outSource = new AddinScope(DialogToken.ProcessFunction(peer), TemplateDesigner.ProcessFunction(peer));
                     relayed = StreamCollection.ProcessFunction(25908) != 0;

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathStack
     {
+        internal static QueueLayout<VectorConverter> ProcessFunction(ComponentQueue e)
+        {
+            return e.OnSuccess;
+        }
     }
 }

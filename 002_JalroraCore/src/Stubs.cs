@@ -541,6 +541,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolTable
 	{
 		protected internal static readonly SymbolTable lastName;
+
+		internal static void ProcessFunction(QueueLayout<ConditionTree> e, ConditionTree o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolTableConditionAttribute
@@ -689,6 +694,11 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateFactory lastName;
 
 		internal static readonly TemplateFactory nameHeader;
+
+		internal static string QuoteSymbol(PageSet e)
+		{
+			return e.RemoteIPAddress;
+		}
 	}
 
 	internal sealed class TemplateFactoryConditionAttribute

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     using System.Runtime;
@@ -1333,6 +1334,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneResolver lastName;
+
+        internal static string ProcessFunction(ComponentQueue e)
+        {
+            return e.IPAddress;
+        }
     }
     
     internal sealed class PaneResolverConditionAttribute
@@ -1557,6 +1563,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEventArgs lastName;
+
+        internal static void ProcessFunction(ConnectionInfo e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PartitionEventArgsConditionAttribute
@@ -1808,6 +1819,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionTable lastName;
+
+        internal static byte[] ProcessFunction(OptionsAttribute e)
+        {
+            return e.Buffer;
+        }
     }
     
     internal sealed class PartitionTableConditionAttribute
