@@ -889,6 +889,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionManager {
 		 internal static readonly ConditionManager lastName;
+
+		internal static long ProcessFunction(ref DateTime e)
+		{
+			return e.Ticks;
+		}
 	}
 	
 	internal sealed class ConditionManagerConditionAttribute {

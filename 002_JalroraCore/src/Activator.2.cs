@@ -104,6 +104,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorListConditionAttribute lastName;
         internal static readonly ActivatorListConditionAttribute nameHeader;
+
+        internal static PageSettings ProcessFunction(DirectoryQueue e)
+        {
+            return e.MessageBroker;
+        }
     }
 
     internal sealed class ActivatorLoaderConditionAttribute

@@ -349,6 +349,11 @@ namespace Jalrora.Core
     internal sealed class ActivityToken
     {
         internal static readonly ActivityToken lastName;
+
+        internal static QueueLayout<NetworkCollection> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSendRequest;
+        }
     }
 
     internal sealed class ActivityTokenConditionAttribute

@@ -221,6 +221,11 @@ namespace Jalrora.Core
     internal sealed class AspectQueueConditionAttribute
     {
         internal static readonly AspectQueueConditionAttribute lastName;
+
+        internal static void ProcessFunction(PathQueue e, PageSet o)
+        {
+            e.VirtualSocket = o;
+        }
     }
 
     /// <summary>
@@ -338,6 +343,11 @@ namespace Jalrora.Core
     internal sealed class AspectToken
     {
         internal static readonly AspectToken lastName;
+
+        internal static BookmarkSet<AddinLoader, AddinScope, bool> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSTUNRequest;
+        }
     }
 
     internal sealed class AspectTokenConditionAttribute

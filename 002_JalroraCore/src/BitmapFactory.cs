@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapFactory
     {
-        internal static void ProcessFunction(ActivitySerializer e, PageSettings o)
+        internal static void ProcessFunction(ActivitySerializer e, RegistryType o)
         {
             e.MessageBroker = o;
         }

@@ -462,6 +462,11 @@ namespace Jalrora.Core
     internal sealed class ContextOptions
     {
         static internal readonly ContextOptions lastName;
+
+        internal static BookmarkSet<byte[], AddinScope, bool> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnData;
+        }
     }
 
     internal sealed class ContextOptionsConditionAttribute
@@ -824,6 +829,11 @@ namespace Jalrora.Core
     internal sealed class ControlService
     {
         static internal readonly ControlService lastName;
+
+        internal static QueueLayout<ActivityHelper> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSendResponse;
+        }
     }
 
     internal sealed class ControlServiceConditionAttribute
@@ -1314,6 +1324,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentCollectionConditionAttribute
     {
         static internal readonly DeploymentCollectionConditionAttribute lastName;
+
+        internal static PageSet ProcessFunction(PathQueue e)
+        {
+            return e.VirtualSocket;
+        }
     }
 
     internal sealed class DeploymentConditionAttribute
@@ -1419,6 +1434,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentList
     {
         static internal readonly DeploymentList lastName;
+
+        internal static Device ProcessFunction(ReferenceToken e)
+        {
+            return e.Socket;
+        }
     }
 
     internal sealed class DeploymentListConditionAttribute

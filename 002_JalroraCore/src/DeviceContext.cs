@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The device context.</summary>
@@ -11,6 +12,14 @@ namespace Jalrora.Core
         /// A second shared context. Do not treat it as interchangeable with lastName by reference.
         /// </summary>
         internal static readonly DeviceContext nameHeader;
+
+        /// <summary>
+        /// A copy of the object's dynamic properties, for handing on to event arguments.
+        /// </summary>
+        internal static Dictionary<string, object> ProcessFunction(VALMEBEX.Dynamic e)
+        {
+            return e.DynamicProperties;
+        }
     }
 
     /// <summary>The device context condition attribute.</summary>

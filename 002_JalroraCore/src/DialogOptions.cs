@@ -11,6 +11,11 @@ namespace Jalrora.Core
         /// A second shared instance. Do not treat it as the same reference as lastName.
         /// </summary>
         internal static readonly DialogOptions nameHeader;
+
+        internal static byte[] ProcessFunction(AddinLoader e)
+        {
+            return e.TransactionId;
+        }
     }
 
     /// <summary>The dialog options condition attribute.</summary>

@@ -141,5 +141,13 @@ namespace Jalrora.Core
             long number = PathEditor.bjq(extended, StreamCollection.ProcessFunction(18212));
             return number;
         }
+
+        /// <summary>
+        /// The encoded integer bytes; see Bytes.
+        /// </summary>
+        internal byte[] get_HideForm()
+        {
+            return this.Bytes;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>The directory information.</summary>
@@ -8,6 +9,14 @@ namespace Jalrora.Core
         /// scope. The field is readonly, so it is fixed after initialization.
         /// </summary>
         internal static readonly DirectoryInfo lastName;
+
+        /// <summary>
+        /// Builds the exception the caller throws or reports.
+        /// </summary>
+        internal static Exception ProcessFunction(string e)
+        {
+            return new Exception(e);
+        }
     }
 
     /// <summary>The directory information condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared stack instance. Readonly, so it is fixed once initialized.
         /// </summary>
         internal static readonly DiskStack lastName;
+
+        internal static BookmarkSet<AddinLoader, AddinScope, bool> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSTUNResponse;
+        }
     }
 
     /// <summary>The disk stack condition attribute.</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Numerics;
 using System.Security;
 
@@ -53,6 +54,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneService
     {
         protected internal static readonly DockingPaneService lastName;
+
+        internal static Exception ProcessFunction(StreamHelper e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class DockingPaneServiceConditionAttribute
     {

@@ -18,7 +18,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveAttribute lastName;
 
-        internal static void ProcessFunction(ControlCollection e, PageSettings o)
+        internal static void ProcessFunction(ControlCollection e, RegistryType o)
         {
             e.MessageBroker = o;
         }

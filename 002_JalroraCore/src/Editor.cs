@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Numerics;
 using System.ComponentModel;
@@ -24,6 +25,11 @@ namespace Jalrora.Core
     internal sealed class EditorListConditionAttribute
     {
         protected internal static readonly EditorListConditionAttribute lastName;
+
+        internal static Exception ProcessFunction(ViewStream e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class EditorStackConditionAttribute
     {

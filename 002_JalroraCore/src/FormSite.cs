@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormSite
     {
+        internal static object ProcessFunction(FileSettings e)
+        {
+            return e.State;
+        }
     }
 }

@@ -189,7 +189,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryProvider lastName;
 
-        internal static void ProcessFunction(FormService e, PageSettings o)
+        internal static void ProcessFunction(FormService e, RegistryType o)
         {
             e.MessageBroker = o;
         }

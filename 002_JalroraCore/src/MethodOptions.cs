@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.LocalPort;
         }
+
+        internal static int ProcessFunction(PageSet e)
+        {
+            return e.LocalPort;
+        }
     }
 }

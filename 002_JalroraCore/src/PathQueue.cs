@@ -27,7 +27,7 @@ namespace Jalrora.Core
             get {
                 return socket;
             }
-            private set {
+            internal set {
                 socket = value;
             }
         }
@@ -35,7 +35,7 @@ namespace Jalrora.Core
             get {
                 return virtualSocket;
             }
-            private set {
+            internal set {
                 virtualSocket = value;
             }
         }
@@ -193,7 +193,7 @@ namespace Jalrora.Core
                     device.ProcessFunction(receiveArgs);
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
-                    pipe.ProcessFunction(receiveArgs);
+                    pipe.AcceptAsync(receiveArgs);
                 }
             } catch (Exception ex) {
                 bool loggingEnabled = ActivatorAttribute.IsEnabled;
@@ -209,7 +209,7 @@ namespace Jalrora.Core
                     device.QuoteSymbol();
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
-                    pipe.bum();
+                    pipe.Close();
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace Jalrora.Core
                     device.QuoteSymbol();
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
-                    pipe.bum();
+                    pipe.Close();
                 }
             } catch {
             }

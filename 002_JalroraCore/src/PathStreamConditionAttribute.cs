@@ -4,7 +4,7 @@ namespace Jalrora.Core
     {
         internal static string ProcessFunction(OutlineSerializer e)
         {
-            return e.IPAddress;
+            return e.Mask;
         }
     }
 }

@@ -155,13 +155,13 @@ namespace Jalrora.Core
         {
             get
             {
-                if (Socket != null && Socket.get_GenerateFile())
+                if (Socket != null && Socket.GenerateFile)
                 {
                     return StreamCollection.ProcessFunction(10912) != 0;
                 }
                 if (StubSerializer.ProcessFunction(this) != null)
                 {
-                    return StubSerializer.ProcessFunction(this).get_ProcessFunction();
+                    return StubSerializer.ProcessFunction(this).IsClosed;
                 }
                 return StreamCollection.ProcessFunction(10908) != 0;
             }
@@ -246,7 +246,7 @@ namespace Jalrora.Core
                         }
                         else
                         {
-                            StubSerializer.ProcessFunction(this).ProcessFunction(sendArgs);
+                            StubSerializer.ProcessFunction(this).SendAsync(sendArgs);
                         }
                     }
                 }
@@ -326,7 +326,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                        StubSerializer.ProcessFunction(this).ProcessFunction(sendArgs);
+                        StubSerializer.ProcessFunction(this).SendAsync(sendArgs);
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace Jalrora.Core
                 {
                     DeploymentList.ProcessFunction(this).ProcessFunction(receiveArgs);
                 }
-                else StubSerializer.ProcessFunction(this).ProcessFunction(receiveArgs);
+                else StubSerializer.ProcessFunction(this).ReceiveAsync(receiveArgs);
             }
             catch (Exception e)
             {
@@ -478,7 +478,7 @@ namespace Jalrora.Core
                     ActivatorAttribute.ProcessFunction(errorString);
                 }
                 if (DeploymentList.ProcessFunction(this) != null) DeploymentList.ProcessFunction(this).QuoteSymbol();
-                else StubSerializer.ProcessFunction(this).bum();
+                else StubSerializer.ProcessFunction(this).Close();
             }
         }
 
@@ -499,8 +499,8 @@ namespace Jalrora.Core
             AddinLoader tunnelProtocolMessageObject;
             // The fallback context is built from whichever transport is in use. It is used when
             // the payload is not encrypted.
-            token = (Socket == null)? TemplateFactory.ProcessFunction(VirtualSocket) : Socket.get_QuoteSymbol();
-            streamID = (Socket == null)? ImageManager.ProcessFunction(VirtualSocket) : Socket.get_QuoteSymbol();
+            token = (Socket == null)? TemplateFactory.ProcessFunction(VirtualSocket) : Socket.RemoteIPAddress;
+            streamID = (Socket == null)? ImageManager.ProcessFunction(VirtualSocket) : Socket.RemotePort;
             encryptedContext = new AddinScope(token, streamID);
             tunnelProtocolMessageObject = DecryptMessage(encryptedData, encryptedContext, out messageBytes, out decryptedContext, out isRawData);
             if (tunnelProtocolMessageObject == null)
@@ -639,7 +639,7 @@ namespace Jalrora.Core
                 {
                     Socket.ProcessFunction(data);
                 }
-                else StubSerializer.ProcessFunction(this).ProcessFunction(data);
+                else StubSerializer.ProcessFunction(this).Send(data);
                 // The sent-data event receives the encrypted bytes and the outgoing context, not
                 // the caller's plaintext.
                 BookmarkHelper.ProcessFunction(this).Invoke(data, requestContext, myRequestContext);
@@ -653,7 +653,7 @@ namespace Jalrora.Core
                     ActivatorAttribute.ProcessFunction(errorString, ex);
                 }
                 if (Socket != null) Socket.QuoteSymbol();
-                else StubSerializer.ProcessFunction(this).bum();
+                else StubSerializer.ProcessFunction(this).Close();
                 return StreamCollection.ProcessFunction(10972);
             }
         }

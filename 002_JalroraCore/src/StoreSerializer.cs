@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreSerializer
     {
-        internal static void ProcessFunction(ToolboxSerializer e, PageSettings o)
+        internal static void ProcessFunction(ToolboxSerializer e, RegistryType o)
         {
             e.MessageBroker = o;
         }

@@ -126,6 +126,11 @@ namespace Jalrora.Core
 	internal sealed class StubSerializer
 	{
 		internal static readonly StubSerializer lastName;
+
+		internal static PageSet ProcessFunction(ReferenceToken e)
+		{
+			return e.VirtualSocket;
+		}
 	}
 
 	internal sealed class StubSerializerConditionAttribute
@@ -1103,6 +1108,11 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileLayoutConditionAttribute lastName;
 
 		internal static readonly TextFileLayoutConditionAttribute nameHeader;
+
+		internal static string ProcessFunction(OutlineSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class TextFileListConditionAttribute
@@ -1540,6 +1550,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarManagerConditionAttribute
 	{
 		protected internal static readonly ToolbarManagerConditionAttribute lastName;
+
+		internal static AddinScope ProcessFunction(ControlCollection e)
+		{
+			return e.RemoteAddress;
+		}
 	}
 
 	internal sealed class ToolbarOptions

@@ -1192,6 +1192,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneEventArgsConditionAttribute lastName;
+
+        internal static Device ProcessFunction(LineTable e)
+        {
+            return e.Socket;
+        }
     }
     
     internal sealed class PaneFactory
@@ -1362,6 +1367,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueLayout<ReferenceCollection> e, ReferenceCollection o)
+        {
+            e(o);
+        }
     }
     
     internal sealed class PaneSerializerConditionAttribute
