@@ -65,6 +65,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientResolver {
 		 internal static readonly ClientResolver lastName;
+
+		internal static int ProcessFunction(PartitionResolver e)
+		{
+			return e.MaxDepth;
+		}
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
@@ -126,6 +131,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientStream {
 		 internal static readonly ClientStream lastName;
+
+		internal static void ProcessFunction(ImageTree e, int o)
+		{
+			e.Value = o;
+		}
 	}
 	
 	internal sealed class ClientStreamConditionAttribute {
@@ -271,6 +281,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandHelper {
 		 protected internal static readonly CommandHelper lastName;
+
+		internal static void ProcessFunction(System.Threading.Timer e)
+		{
+			e.Dispose();
+		}
 	}
 	
 	internal sealed class CommandHelperConditionAttribute {
@@ -821,6 +836,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionEventArgs {
 		 protected internal static readonly ConditionEventArgs lastName;
+
+		internal static void ProcessFunction(List<int> e, int o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ConditionEventArgsConditionAttribute {
@@ -927,6 +947,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionResolver {
 		 internal static readonly ConditionResolver lastName;
+
+		internal static byte ProcessFunction(string e, int o)
+		{
+			return Convert.ToByte(e, o);
+		}
 	}
 	
 	internal sealed class ConditionResolverConditionAttribute {
@@ -1012,6 +1037,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionToken {
 		 internal static readonly ConditionToken lastName;
+
+		internal static string ProcessFunction(PartitionResolver e)
+		{
+			return e.Name;
+		}
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {

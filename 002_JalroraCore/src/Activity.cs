@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 namespace Jalrora.Core
 {
@@ -283,6 +284,11 @@ namespace Jalrora.Core
     internal sealed class ActivityService
     {
         protected internal static readonly ActivityService lastName;
+
+        internal static short ProcessFunction(List<short> e, int o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class ActivityServiceConditionAttribute
@@ -378,6 +384,11 @@ namespace Jalrora.Core
     internal sealed class ActivityType
     {
         internal static readonly ActivityType lastName;
+
+        internal static string ProcessFunction(byte e, int o)
+        {
+            return Convert.ToString(e, o);
+        }
     }
 
     internal sealed class ActivityTypeConditionAttribute

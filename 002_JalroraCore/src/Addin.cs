@@ -276,6 +276,11 @@ namespace Jalrora.Core
     internal sealed class AddinSettings
     {
         protected internal static readonly AddinSettings lastName;
+
+        internal static int[] ProcessFunction(List<int> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class AddinSettingsConditionAttribute

@@ -84,6 +84,11 @@ namespace Jalrora.Core
     internal sealed class AspectEditor
     {
         internal static readonly AspectEditor lastName;
+
+        internal static void ProcessFunction(MenuItemLayout e, System.Collections.Specialized.NameValueCollection o)
+        {
+            e.Headers = o;
+        }
     }
 
     internal sealed class AspectEditorConditionAttribute

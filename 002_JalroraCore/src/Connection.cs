@@ -57,6 +57,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionFactory
     {
         protected static internal readonly ConnectionFactory lastName;
+
+        internal static List<int> ProcessFunction(List<int> e, int o, int p)
+        {
+            return e.GetRange(o, p);
+        }
     }
 
     internal sealed class ConnectionFactoryConditionAttribute
@@ -1035,6 +1040,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseEventArgs lastName;
         protected static internal readonly DatabaseEventArgs nameHeader;
+
+        internal static void ProcessFunction(PackageResolver e, int o)
+        {
+            e.Timeout = o;
+        }
     }
 
     internal sealed class DatabaseEventArgsConditionAttribute

@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly static, so it cannot change after type initialization.
         /// </summary>
         internal static readonly DialogStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueTable e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
 }

@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         internal static readonly DiskEventArgsConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueTable e, string[] o)
+        {
+            e.Passwords = o;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The docking pane collection.</summary>
@@ -7,6 +8,11 @@ namespace Jalrora.Core
         /// Shared collection instance. Readonly, so the reference stays fixed after initialization.
         /// </summary>
         protected internal static readonly DockingPaneCollection lastName;
+
+        internal static void ProcessFunction(List<short> e, short o)
+        {
+            e.Add(o);
+        }
     }
 
     /// <summary>The docking pane collection condition attribute.</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The docking pane designer.</summary>
@@ -7,6 +8,11 @@ namespace Jalrora.Core
         /// Shared designer instance. Readonly, so the reference cannot change after initialization.
         /// </summary>
         protected internal static readonly DockingPaneDesigner lastName;
+
+        internal static void ProcessFunction(List<int> e, int o, int p)
+        {
+            e.RemoveRange(o, p);
+        }
     }
 
     /// <summary>The docking pane designer condition attribute.</summary>

@@ -153,6 +153,11 @@ namespace Jalrora.Core
     internal sealed class DomainConverter
     {
         protected internal static readonly DomainConverter lastName;
+
+        internal static int ProcessFunction(ViewCollection e)
+        {
+            return e.ID;
+        }
     }
     internal sealed class DomainConverterConditionAttribute
     {

@@ -119,6 +119,11 @@ namespace Jalrora.Core
     internal sealed class EditorInfo
     {
         internal static readonly EditorInfo lastName;
+
+        internal static void ProcessFunction(byte[] e)
+        {
+            Array.Reverse(e);
+        }
     }
     internal sealed class EditorSiteConditionAttribute
     {

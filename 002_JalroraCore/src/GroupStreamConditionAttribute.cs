@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Index;
         }
+
+        internal static int ProcessFunction(QueueTable e)
+        {
+            return e.Index;
+        }
     }
 }

@@ -180,6 +180,11 @@ namespace Jalrora.Core
     internal sealed class ImageServiceConditionAttribute
     {
         internal static readonly ImageServiceConditionAttribute lastName;
+
+        internal static string[] ProcessFunction(QueueTable e)
+        {
+            return e.Usernames;
+        }
     }
     internal sealed class ImageSet
     {

@@ -129,6 +129,11 @@ namespace Jalrora.Core
         {
             return e.ServerAddresses;
         }
+
+        internal static AddinScope[] ProcessFunction(QueueTable e)
+        {
+            return e.ServerAddresses;
+        }
     }
     internal sealed class MemoryInvoker
     {

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -46,6 +47,11 @@ namespace Jalrora.Core
     internal sealed class MenuDesigner
     {
         internal static readonly MenuDesigner lastName;
+
+        internal static void ProcessFunction(PartitionResolver e, int o)
+        {
+            e.MaxDepth = o;
+        }
     }
     internal sealed class MenuDesignerConditionAttribute
     {
@@ -295,6 +301,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSerializer
     {
         internal static readonly MenuItemSerializer lastName;
+
+        internal static void ProcessFunction(byte[] e, int o, byte[] p, int q, int r)
+        {
+            Buffer.BlockCopy(e, o, p, q, r);
+        }
     }
     internal sealed class MenuItemSerializerConditionAttribute
     {

@@ -1,6 +1,11 @@
 namespace Jalrora.Core
 {
-    public class NodeInvoker
+    /// <summary>
+    /// HTTP method of a web request.
+    /// </summary>
+    public enum NodeInvoker
     {
+        Get = 0,
+        Post = 1
     }
 }

@@ -1036,5 +1036,13 @@ namespace Jalrora.Core
                 throw p;
             }
         }
+
+        /// <summary>
+        /// Reads a 4-byte unsigned integer; see ReadInt32.
+        /// </summary>
+        public static long bgr(byte[] e, int o, bool p)
+        {
+            return ReadInt32(e, o, p);
+        }
     }
 }

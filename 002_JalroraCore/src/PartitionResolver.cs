@@ -62,7 +62,7 @@ namespace Jalrora.Core
         	{
             return this._internal_capacity;                
 			}
-			private set
+			internal set
 			{
          this._internal_capacity = value;                
 			}
@@ -81,7 +81,7 @@ namespace Jalrora.Core
             if (this._lseq >= StreamCollection.ProcessFunction(12136))
             {
                 var ssn = PackageService.ProcessFunction(Pkt);
-                var remote = ssn.ProcessFunction;
+                var remote = ssn.SequenceNumber;
                 var diff = PartitionResolver.SequenceDifference(remote, this._lseq);
                 if (diff <= StreamCollection.ProcessFunction(12140))
                 {
@@ -145,7 +145,7 @@ namespace Jalrora.Core
             var max_seq = (this._lseq + StreamCollection.ProcessFunction(12184)) & StreamCollection.ProcessFunction(12188);
 
             var g = PackageService.ProcessFunction(pkt);
-            var seq = g.ProcessFunction;
+            var seq = g.SequenceNumber;
             var rseq = seq;
 
             // Check for overflow.
@@ -193,11 +193,11 @@ namespace Jalrora.Core
                 return (FormTree)StreamCollection.ProcessFunction(12216);
 
             var g = PackageService.ProcessFunction(a);
-            var seq1 = g.ProcessFunction;
+            var seq1 = g.SequenceNumber;
             var seq_a = seq1;
 
             var c = PackageService.ProcessFunction(b);
-            var seq2 = c.ProcessFunction;
+            var seq2 = c.SequenceNumber;
             var seq_b = seq2;
 
             // The comparison is plain numeric and ignores wrap-around, so a number just after the

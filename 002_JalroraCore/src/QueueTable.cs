@@ -148,7 +148,7 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
-		/// Returns the realm for the current Index, with the same empty-array and last-element
+		/// Returns the password for the current Index, with the same empty-array and last-element
 		/// rules as the username.
 		/// </summary>
 		public String get_RegisterPath()
@@ -174,7 +174,7 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
-		/// Returns the password for the current Index, with the same empty-array and last-element
+		/// Returns the realm for the current Index, with the same empty-array and last-element
 		/// rules as the username.
 		/// </summary>
 		public String get_ProcessPciture()

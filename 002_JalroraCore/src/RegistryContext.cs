@@ -1961,26 +1961,26 @@ namespace Jalrora.Core
 			{
 				return StreamCollection.ProcessFunction(31072);
 			}
-			int packetSequence = packet.ProcessFunction();
+			int packetSequence = packet.SequenceNumber;
 			if (packetSequence < StreamCollection.ProcessFunction(30972))
 			{
-				packet.ProcessFunction(sequenceNumber);
+				packet.SequenceNumber = sequenceNumber;
 				sequenceNumber = sequenceNumber + StreamCollection.ProcessFunction(30976);
 				if (sequenceNumber == StreamCollection.ProcessFunction(30980))
 				{
 					sequenceNumber = StreamCollection.ProcessFunction(30984);
 				}
 			}
-			long packetSsrc = packet.QuoteSymbol();
+			long packetSsrc = packet.Ssrc;
 			if (packetSsrc == StreamCollection.ProcessFunction(30988))
 			{
-				packet.QuoteSymbol(ProjectHelperConditionAttribute.QuoteSymbol(this));
+				packet.Ssrc = ProjectHelperConditionAttribute.QuoteSymbol(this);
 			}
 			if (firstRtpTimestamp == StreamCollection.ProcessFunction(30992))
 			{
-				byte payloadType = packet.ProcessFunction();
+				byte payloadType = packet.PayloadType;
 				PackageHelper codec = FindCodec(payloadType);
-				long timestamp = packet.ProcessFunction();
+				long timestamp = packet.Timestamp;
 				firstRtpTimestamp = timestamp;
 				DateTime now = MemoryTable.ProcessFunction();
 				firstRtpTime = ConditionManager.ProcessFunction(ref now);
@@ -1988,7 +1988,7 @@ namespace Jalrora.Core
 				timestampRate = clockRate / StreamCollection.bgm(30996);
 			}
 			int packetCount = StreamCollection.ProcessFunction(31004);
-			byte[] payload = packet.ProcessFunction();
+			byte[] payload = packet.Payload;
 			int payloadLength = payload.Length;
 			byte[] data = IconScopeConditionAttribute.QuoteSymbol(RtpComponent).ProcessFunction(packet);
 			if (data == null)
@@ -2531,9 +2531,9 @@ namespace Jalrora.Core
 
 		public void HandleRtpPacket(StoreTree packet, PathList candidate, AddinScope remoteAddress)
 		{
-			int packetSequence = packet.ProcessFunction();
+			int packetSequence = packet.SequenceNumber;
 			long extendedSequence = ExtendSequenceNumber(packetSequence);
-			byte payloadType = packet.ProcessFunction();
+			byte payloadType = packet.PayloadType;
 			PackageHelper codec = FindCodec(payloadType);
 			if (codec == null)
 			{
@@ -2549,8 +2549,8 @@ namespace Jalrora.Core
 				long now = ConditionManager.ProcessFunction(ref current);
 				if (remoteSsrc == StreamCollection.ProcessFunction(31432))
 				{
-					remoteSsrc = packet.QuoteSymbol();
-					long firstTimestamp = packet.ProcessFunction();
+					remoteSsrc = packet.Ssrc;
+					long firstTimestamp = packet.Timestamp;
 					referenceTimestamp = firstTimestamp;
 					referenceTime = now;
 					baseSequenceNumber = extendedSequence;
@@ -2558,7 +2558,7 @@ namespace Jalrora.Core
 					double clockRate = IconStreamConditionAttribute.ProcessFunction(codec);
 					clockScale = clockRate / StreamCollection.bgm(31436);
 				}
-				long timestamp = packet.ProcessFunction();
+				long timestamp = packet.Timestamp;
 				referenceTimestamp = AspectResolver.QuoteSymbol(timestamp, referenceTimestamp);
 				referenceTime = AspectResolver.QuoteSymbol(now, referenceTime);
 				baseSequenceNumber = AspectResolver.QuoteSymbol(extendedSequence, baseSequenceNumber);
@@ -2888,6 +2888,36 @@ namespace Jalrora.Core
 		private void RegisterPath(RegistryContext other)
 		{
 			Components = other.Components;
+		}
+
+		/// <summary>
+		/// An allocate request failed (timeout or send error): the next relay server is tried, and only
+		/// when none is left are failure and completion raised.
+		/// </summary>
+		private void ClearClient(ActivitySerializer failure)
+		{
+			QueueTable request = DatabaseCollectionActionInfo.ProcessFunction(failure.ClearClient(relayKey));
+			failure.bgj(relayKey);
+			if (!TryNextRelayServer(request))
+			{
+				RaiseAllocateFailure(request, failure.Exception);
+				RaiseAllocateFinished(request);
+			}
+		}
+
+		/// <summary>
+		/// A binding request failed (timeout or send error): the next STUN server is tried, and only
+		/// when none is left are failure and completion raised.
+		/// </summary>
+		private void RegisterPath(ActivitySerializer failure)
+		{
+			StreamDesigner request = VectorAttributeActionInfo.ProcessFunction(failure.ClearClient(stunKey));
+			failure.bgj(stunKey);
+			if (!TryNextStunServer(request))
+			{
+				RaiseBindingFailure(request, failure.Exception);
+				RaiseBindingFinished(request);
+			}
 		}
 	}
 }

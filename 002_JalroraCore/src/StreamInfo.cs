@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamInfo
     {
+        internal static string ProcessFunction(ref byte e, string o)
+        {
+            return e.ToString(o);
+        }
     }
 }

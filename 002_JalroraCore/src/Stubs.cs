@@ -420,6 +420,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolManager
 	{
 		internal static readonly SymbolManager lastName;
+
+		internal static void ProcessFunction(byte[] e, int o, int p)
+		{
+			Array.Clear(e, o, p);
+		}
 	}
 
 	internal sealed class SymbolManagerConditionAttribute
@@ -1299,6 +1304,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileTable
 	{
 		internal static readonly TextFileTable lastName;
+
+		internal static void ProcessFunction(XmlFileList e, float o)
+		{
+			e.Value = o;
+		}
 	}
 
 	internal sealed class TextFileTableConditionAttribute

@@ -492,6 +492,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageService lastName;
+
+        internal static StoreTree ProcessFunction(ToolbarHelper e)
+        {
+            return e.Packet;
+        }
     }
     
     internal sealed class PackageServiceConditionAttribute
@@ -673,6 +678,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageCollection lastName;
+
+        internal static void ProcessFunction(PartitionResolver e, string o)
+        {
+            e.Name = o;
+        }
     }
     
     internal sealed class PageCollectionConditionAttribute
