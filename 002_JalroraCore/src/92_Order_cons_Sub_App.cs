@@ -169,6 +169,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientType {
 		 protected internal static readonly ClientType lastName;
+
+		internal static long ProcessFunction(PcitureLayout e)
+		{
+			return e.MyVerificationTag;
+		}
 	}
 	
 	internal sealed class ClientTypeConditionAttribute {
@@ -714,6 +719,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentStack {
 		 internal static readonly ComponentStack lastName;
+
+		internal static void ProcessFunction(XmlFileTree e, XmlFileStack[] o)
+		{
+			e.ErrorCauses = o;
+		}
 	}
 	
 	internal sealed class ComponentStackConditionAttribute {
@@ -722,6 +732,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentStream {
 		 protected internal static readonly ComponentStream lastName;
+
+		internal static void ProcessFunction(List<StoreStream> e, StoreStream o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ComponentStreamConditionAttribute {
@@ -1206,6 +1221,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigOptionsConditionAttribute {
 		 internal static readonly ConfigOptionsConditionAttribute lastName;
+
+		internal static void ProcessFunction(PcitureLayout e, long o)
+		{
+			e.PeerRWND = o;
+		}
 	}
 	
 	internal sealed class ConfigProvider {

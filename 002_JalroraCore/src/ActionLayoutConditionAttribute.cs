@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionLayoutConditionAttribute lastName;
+
+		internal static ComponentList[] ProcessFunction(PluginToken e)
+		{
+			return e.RdnSequence;
+		}
 	}
 }

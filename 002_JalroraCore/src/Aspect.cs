@@ -190,6 +190,16 @@ namespace Jalrora.Core
     {
         internal static readonly AspectLoaderConditionAttribute lastName;
         protected internal static readonly AspectLoaderConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(ProjectDesigner e, SelectionToken[] o)
+        {
+            e.Extensions = o;
+        }
+
+        internal static void QuoteSymbol(ProjectDesigner e, SelectionToken[] o)
+        {
+            e.Extensions = o;
+        }
     }
 
     internal sealed class AspectManagerConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantAttributeActionInfo
     {
+        internal static nuint ProcessFunction(ComponentList[] e)
+        {
+            return (nuint)e.Length;
+        }
     }
 }

@@ -451,6 +451,11 @@ namespace Jalrora.Core
     internal sealed class ContextLoaderConditionAttribute
     {
         static internal readonly ContextLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, int o)
+        {
+            e.NumberOfOutboundChannels = o;
+        }
     }
 
     internal sealed class ContextManager
@@ -899,6 +904,11 @@ namespace Jalrora.Core
     internal sealed class ControlStreamConditionAttribute
     {
         static internal readonly ControlStreamConditionAttribute lastName;
+
+        internal static List<SelectionToken> ProcessFunction()
+        {
+            return new List<SelectionToken>();
+        }
     }
 
     internal sealed class ControlTable

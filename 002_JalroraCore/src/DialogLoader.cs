@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared loader instance. Readonly, so it cannot be replaced at run time.
         /// </summary>
         protected internal static readonly DialogLoader lastName;
+
+        internal static long ProcessFunction(PcitureLayout e)
+        {
+            return e.LastReceivedTSNFromPeer;
+        }
     }
 
     /// <summary>The dialog loader condition attribute.</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The directory converter condition attribute.</summary>
@@ -7,5 +8,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>
         protected internal static readonly DirectoryConverterConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<VectorAttribute> e, VectorAttribute o)
+        {
+            e.Add(o);
+        }
     }
 }

@@ -42,6 +42,11 @@ namespace Jalrora.Core
     internal sealed class DomainList
     {
         protected internal static readonly DomainList lastName;
+
+        internal static int ProcessFunction(PcitureLayout e)
+        {
+            return e.NumberOfOutboundChannels;
+        }
     }
     internal sealed class DomainListConditionAttribute
     {
@@ -149,6 +154,11 @@ namespace Jalrora.Core
     internal sealed class DomainSerializerConditionAttribute
     {
         internal static readonly DomainSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.Timestamp = o;
+        }
     }
     internal sealed class DomainConverter
     {

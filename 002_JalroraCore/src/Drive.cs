@@ -200,6 +200,11 @@ namespace Jalrora.Core
     internal sealed class DriveOptions
     {
         internal static readonly DriveOptions lastName;
+
+        internal static void ProcessFunction(PathAttribute e, StoreStream[] o)
+        {
+            e.Addresses = o;
+        }
     }
     internal sealed class DriveOptionsConditionAttribute
     {

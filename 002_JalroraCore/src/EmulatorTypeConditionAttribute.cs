@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorTypeConditionAttribute
     {
+        internal static int ProcessFunction(ReferenceEditor e)
+        {
+            return e.Port;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionFactoryActionInfo
     {
+        internal static readonly XmlFileTree lastName;
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -20,6 +21,11 @@ namespace Jalrora.Core
     internal sealed class ImageEditorConditionAttribute
     {
         internal static readonly ImageEditorConditionAttribute lastName;
+
+        internal static List<ComponentList> ProcessFunction()
+        {
+            return new List<ComponentList>();
+        }
     }
     internal sealed class ImageEventArgs
     {

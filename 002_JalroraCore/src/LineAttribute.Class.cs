@@ -81,6 +81,11 @@ namespace Jalrora.Core
     internal sealed class LineFactoryConditionAttribute
     {
         internal static readonly LineFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.LastReceivedTSNFromPeer = o;
+        }
     }
     internal sealed class LineHelperConditionAttribute
     {
@@ -118,6 +123,11 @@ namespace Jalrora.Core
     internal sealed class LineLoaderConditionAttribute
     {
         internal static readonly LineLoaderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PartitionInvoker e)
+        {
+            return e.Version;
+        }
     }
     internal sealed class LineManagerConditionAttribute
     {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     using System;
@@ -115,6 +116,11 @@ namespace Jalrora.Core
     internal sealed class MemoryFactoryConditionAttribute
     {
         protected internal static readonly MemoryFactoryConditionAttribute lastName;
+
+        internal static SelectionToken[] ProcessFunction(List<SelectionToken> e)
+        {
+            return e.ToArray();
+        }
     }
     internal sealed class MemoryHelperConditionAttribute
     {
@@ -239,6 +245,11 @@ namespace Jalrora.Core
     internal sealed class MemoryServiceConditionAttribute
     {
         internal static readonly MemoryServiceConditionAttribute lastName;
+
+        internal static SelectionToken[] ProcessFunction(ProjectDesigner e)
+        {
+            return e.Extensions;
+        }
     }
     internal sealed class MemorySet
     {

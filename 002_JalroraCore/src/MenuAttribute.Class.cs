@@ -120,6 +120,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemAttributeConditionAttribute
     {
         internal static readonly MenuItemAttributeConditionAttribute lastName;
+
+        internal static string ProcessFunction(ReferenceEditor e)
+        {
+            return e.NetworkType;
+        }
     }
     internal sealed class MenuItemCollection
     {
@@ -471,6 +476,16 @@ namespace Jalrora.Core
     {
         internal static readonly MenuResolverConditionAttribute lastName;
         protected internal static readonly MenuResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(ReferenceEditor e, string o)
+        {
+            e.NetworkType = o;
+        }
+
+        internal static void QuoteSymbol(ReferenceEditor e, string o)
+        {
+            e.NetworkType = o;
+        }
     }
     internal sealed class MenuScope
     {
@@ -532,6 +547,16 @@ namespace Jalrora.Core
     {
         internal static readonly MenuStackConditionAttribute lastName;
         protected internal static readonly MenuStackConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDictionary e, long o)
+        {
+            e.MaxMessageSize = o;
+        }
+
+        internal static void QuoteSymbol(PaneDictionary e, long o)
+        {
+            e.MaxMessageSize = o;
+        }
     }
     /// <summary>
     /// Menu-side marker with an internal slot. Unlike MemoryStream, its name does not clash with a

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSettingsConditionAttribute
     {
+        internal static byte[] ProcessFunction(PcitureLayout e)
+        {
+            return e.SecretKey;
+        }
     }
 }

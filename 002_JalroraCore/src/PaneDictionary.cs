@@ -26,7 +26,7 @@ namespace Jalrora.Core
 			{
 				return this.maxMessageSize;
 			}
-			private set
+			internal set
 			{
 				this.maxMessageSize = value;
 			}

@@ -16,7 +16,7 @@ namespace Jalrora.Core
         public XmlFileTree(XmlFileStack[] errorCauses)
         {
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13344) != 0);
-            qj = NodeProvider.get_SearchRegistry();
+            qj = NodeProvider.XmlFileTreeCode;
             ComponentStack.ProcessFunction(this, errorCauses);
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13348) != 0);
         }
@@ -36,7 +36,7 @@ namespace Jalrora.Core
         public static byte[] ProcessFunction(XmlFileTree chunk)
         {
             OptionsResolver writer = new OptionsResolver();
-            writer.ProcessFunction((byte)((FormDictionary)chunk).get_QuoteSymbol());
+            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(13308));
             int index = StreamCollection.ProcessFunction(13312);
             // The count is re-read on every pass, so changes to the array during serialisation
@@ -96,6 +96,15 @@ namespace Jalrora.Core
                 ActivatorAttribute.HideForm(message);
                 return FunctionFactoryActionInfo.lastName;
             }
+        }
+
+        /// <summary>
+        /// The chunk type byte.
+        /// </summary>
+        private int qj
+        {
+            get { return chunkType; }
+            set { chunkType = value; }
         }
     }
 }

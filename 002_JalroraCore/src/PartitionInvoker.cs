@@ -238,7 +238,7 @@ namespace Jalrora.Core
 			}
 			PartitionInvoker result = new PartitionInvoker();
 			DialogStack versionNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33324)]);
-			long versionValue = versionNode.get_HideForm();
+			long versionValue = versionNode.Value;
 			XmlFileEditorConditionAttribute.QuoteSymbol(result, (int)versionValue);
 			DialogStack modulusNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33328)]);
 			byte[] modulusValue = modulusNode.get_HideForm();

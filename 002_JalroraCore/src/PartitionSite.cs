@@ -12,7 +12,7 @@ namespace Jalrora.Core
 
         public PartitionSite(StoreStream e)
         {
-            byte num = NodeProvider.get_QuoteDockingPane();
+            byte num = NodeProvider.PartitionSiteCode;
             qj = num;
             SolutionTable.ProcessFunction(this, e);
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13864) != 0);
@@ -40,7 +40,7 @@ namespace Jalrora.Core
         public static byte[] ProcessFunction(PartitionSite the)
         {
             OptionsResolver resolver = new OptionsResolver();
-            resolver.ProcessFunction((byte) the.get_QuoteSymbol());
+            resolver.ProcessFunction((byte) the.TypeValue);
             resolver.ProcessFunction((byte) StreamCollection.ProcessFunction(13836));
             StoreStream stream = SymbolList.ProcessFunction(the);
             StoreStream stream2 = stream;
@@ -92,6 +92,15 @@ namespace Jalrora.Core
                 site = ActionTokenActionInfo.lastName;
             }
             return site;
+        }
+
+        /// <summary>
+        /// The chunk type byte.
+        /// </summary>
+        private int qj
+        {
+            get { return chunkType; }
+            set { chunkType = value; }
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Jalrora.Core
         public VectorAttribute[] Candidates
         {
             get { return this.candidates; }
-            private set { this.candidates = value; }
+            internal set { this.candidates = value; }
         }
 
         /// <summary>

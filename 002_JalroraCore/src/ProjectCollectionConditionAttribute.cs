@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectCollectionConditionAttribute
     {
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.MyVerificationTag = o;
+        }
     }
 }

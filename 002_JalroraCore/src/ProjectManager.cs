@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectManager
     {
+        internal static StoreStream[] ProcessFunction(PathAttribute e)
+        {
+            return e.Addresses;
+        }
     }
 }

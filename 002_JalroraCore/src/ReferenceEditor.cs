@@ -38,7 +38,7 @@ namespace Jalrora.Core
             {
                 return port;
             }
-            private set
+            internal set
             {
                 port = value;
             }
@@ -50,7 +50,7 @@ namespace Jalrora.Core
             {
                 return networkType;
             }
-            private set
+            internal set
             {
                 networkType = value;
             }
@@ -62,7 +62,7 @@ namespace Jalrora.Core
             {
                 return addressType;
             }
-            private set
+            internal set
             {
                 addressType = value;
             }
@@ -74,7 +74,7 @@ namespace Jalrora.Core
             {
                 return connectionAddress;
             }
-            private set
+            internal set
             {
                 connectionAddress = value;
             }

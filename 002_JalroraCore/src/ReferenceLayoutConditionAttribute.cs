@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class ReferenceLayoutConditionAttribute
     {
+        internal static void ProcessFunction(List<ComponentList> e, ComponentList o)
+        {
+            e.Add(o);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace Jalrora.Core
@@ -44,6 +45,18 @@ namespace Jalrora.Core
 				index = index + StreamCollection.ProcessFunction(4940);
 			}
 			return strArrays1;
+		}
+
+		internal static string[] ProcessFunction(string[] e, int o, int p)
+		{
+			string[] result = new string[p];
+			Array.Copy(e, o, result, 0, p);
+			return result;
+		}
+
+		internal static string[] ProcessFunction(string[] e, int o)
+		{
+			return ProcessFunction(e, o, e.Length - o);
 		}
 	}
 }

@@ -210,6 +210,11 @@ namespace Jalrora.Core
 	internal sealed class StubStreamConditionAttribute
 	{
 		internal static readonly StubStreamConditionAttribute lastName;
+
+		internal static string ProcessFunction(ReferenceEditor e)
+		{
+			return e.AddressType;
+		}
 	}
 
 	internal sealed class StubTable
@@ -398,6 +403,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolList
 	{
 		protected internal static readonly SymbolList lastName;
+
+		internal static StoreStream ProcessFunction(PartitionSite e)
+		{
+			return e.HeartbeatInfo;
+		}
 	}
 
 	internal sealed class SymbolListConditionAttribute

@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class ToolboxProvider
     {
+        internal static List<StoreStream> ProcessFunction()
+        {
+            return new List<StoreStream>();
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorStackConditionAttribute
     {
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.PeerVerificationTag = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileQueue
     {
+        internal static XmlFileStack[] ProcessFunction(XmlFileTree e)
+        {
+            return e.ErrorCauses;
+        }
     }
 }
