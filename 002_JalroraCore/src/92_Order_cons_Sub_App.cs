@@ -1395,6 +1395,11 @@ namespace Jalrora.Core
 		 internal static readonly ConnectionConverter lastName;
 		
 		 protected internal static readonly ConnectionConverter nameHeader;
+
+		internal static int QuoteSymbol(BitmapConverter e)
+		{
+			return e.Timeout;
+		}
 	}
 	
 	internal sealed class ConnectionConverterConditionAttribute {

@@ -239,6 +239,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionTableConditionAttribute
     {
         protected static internal readonly ConnectionTableConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.Disabled;
+        }
     }
 
     internal sealed class ConnectionTokenConditionAttribute

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -79,17 +78,5 @@ namespace Jalrora.Core
             internal set { discardedPacketCount = value; }
         }
         #endregion
-
-        /// <summary>
-        /// Removes one dynamic property; a missing key changes nothing.
-        /// </summary>
-        internal void bgj(string key)
-        {
-            Dictionary<string, object> properties = DynamicProperties;
-            if (properties.Remove(key))
-            {
-                DynamicProperties = properties;
-            }
-        }
     }
 }

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared dialog instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly Dialog lastName;
+
+        internal static QueueLayout<ConditionTree> ProcessFunction(BitmapConverter e)
+        {
+            return e.OnSuccess;
+        }
     }
 
     /// <summary>The dialog condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared list instance. Readonly, so it never changes after initialization.
         /// </summary>
         protected internal static readonly DiskList lastName;
+
+        internal static void ProcessFunction(EmulatorLoader e, int o)
+        {
+            e.Timeout = o;
+        }
     }
 
     /// <summary>The disk list condition attribute.</summary>

@@ -20,5 +20,10 @@ namespace Jalrora.Core
         /// A second shared instance. Do not assume it is the same reference as lastName.
         /// </summary>
         internal static readonly DiskScopeConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(ReferenceOptions e, string o)
+        {
+            e.IPAddress = o;
+        }
     }
 }

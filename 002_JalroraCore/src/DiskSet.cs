@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         internal static readonly DiskSetConditionAttribute lastName;
+
+        internal static void ProcessFunction(PaneSerializer e, string o)
+        {
+            e.Orientation = o;
+        }
     }
 }

@@ -226,6 +226,11 @@ namespace Jalrora.Core
     internal sealed class DomainContext
     {
         protected internal static readonly DomainContext lastName;
+
+        internal static QueueLayout<EmulatorLoader> ProcessFunction(BitmapConverter e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class DomainContextConditionAttribute
     {

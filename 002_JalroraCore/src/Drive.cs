@@ -140,6 +140,11 @@ namespace Jalrora.Core
     internal sealed class DriveProviderConditionAttribute
     {
         internal static readonly DriveProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(PluginHelper e, string o)
+        {
+            e.LanguageTag = o;
+        }
     }
     internal sealed class DriveManager
     {

@@ -21,6 +21,11 @@ namespace Jalrora.Core
     internal sealed class EditorTreeConditionAttribute
     {
         protected internal static readonly EditorTreeConditionAttribute lastName;
+
+        internal static int ProcessFunction(AddinEditor e)
+        {
+            return e.DiscardedPacketCount;
+        }
     }
     internal sealed class EditorListConditionAttribute
     {

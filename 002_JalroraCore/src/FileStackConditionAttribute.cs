@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileStackConditionAttribute
     {
+        internal static int ProcessFunction(ResourceContext e)
+        {
+            return e.Port;
+        }
     }
 }

@@ -583,6 +583,14 @@ namespace Jalrora.Core
 			get { return peerId; }
 			set { peerId = value; }
 		}
+
+		/// <summary>
+		/// The assembly of this library; forwards to System.Reflection.Assembly, which this type hides.
+		/// </summary>
+		public static System.Reflection.Assembly GetExecutingAssembly()
+		{
+			return System.Reflection.Assembly.GetExecutingAssembly();
+		}
 	}
 	[System.Runtime.InteropServices.ComVisible(true)]
 	public abstract class ToolboxTree : VALMEBEX.Dynamic

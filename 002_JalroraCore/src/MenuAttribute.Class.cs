@@ -459,6 +459,11 @@ namespace Jalrora.Core
     internal sealed class MenuProvider
     {
         protected internal static readonly MenuProvider lastName;
+
+        internal static void ProcessFunction(PageEditor e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     internal sealed class MenuProviderConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodInfoConditionAttribute
     {
+        internal static string ProcessFunction(PluginHelper e)
+        {
+            return e.LanguageTag;
+        }
     }
 }

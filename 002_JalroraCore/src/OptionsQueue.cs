@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsQueue
     {
+        internal static object ProcessFunction(ClientLoader e)
+        {
+            return e.State;
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalrora.Core
             {
                 return orientation;
             }
-            private set
+            internal set
             {
                 orientation = value;
             }

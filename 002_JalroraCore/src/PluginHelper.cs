@@ -22,7 +22,7 @@ namespace Jalrora.Core
             {
                 return languageTag;
             }
-            private set
+            internal set
             {
                 languageTag = value;
             }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PluginManagerConditionAttribute
     {
+        internal static AddinLoader ProcessFunction(ControlCollection e)
+        {
+            return e.Request;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PluginQueue
     {
+        internal static int ProcessFunction(ReferenceOptions e)
+        {
+            return e.Port;
+        }
     }
 }

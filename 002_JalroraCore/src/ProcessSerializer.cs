@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSerializer
     {
+        internal static void QuoteSymbol(PathList e, long o)
+        {
+            e.Priority = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryCollection
     {
+        internal static object ProcessFunction(BitmapConverter e)
+        {
+            return e.State;
+        }
     }
 }

@@ -1843,8 +1843,8 @@ namespace Jalrora.Core
 				PluginQueue.ProcessFunction(mappedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
 				baseCandidate, relayAddress, request.get_ClearClient(), DeploymentToken.ProcessFunction(lifetime), request.get_ClearClientString(),
-				realm != null ? realm.QuoteSymbol : request.get_ProcessPciture(), request.get_RegisterPath(),
-				nonce != null ? nonce.QuoteSymbol : string.Empty);
+				realm != null ? realm.get_QuoteSymbol() : request.get_ProcessPciture(), request.get_RegisterPath(),
+				nonce != null ? nonce.get_QuoteSymbol() : string.Empty);
 			RaiseAllocateSuccess(request, relayCandidate, reflexiveCandidate);
 			RaiseAllocateFinished(request);
 		}
@@ -2486,7 +2486,7 @@ namespace Jalrora.Core
 				return;
 			}
 			string expectedUsername = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(9760), IceUser, RemoteIceUser);
-			if (ClientConverter.ProcessFunction(username.QuoteSymbol, expectedUsername))
+			if (ClientConverter.ProcessFunction(username.get_QuoteSymbol(), expectedUsername))
 			{
 				if (ActivatorAttribute.ProcessFunctionEnabled)
 				{

@@ -111,6 +111,11 @@ namespace Jalrora.Core
 	internal sealed class StubScope
 	{
 		protected internal static readonly StubScope lastName;
+
+		internal static QueueLayout<LineTable> ProcessFunction(ClientLoader e)
+		{
+			return e.OnSuccess;
+		}
 	}
 
 	internal sealed class StubScopeConditionAttribute
@@ -332,6 +337,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolEventArgs
 	{
 		protected internal static readonly SymbolEventArgs lastName;
+
+		internal static void ProcessFunction(EmulatorLoader e, bool o)
+		{
+			e.TimedOut = o;
+		}
 	}
 
 	internal sealed class SymbolEventArgsConditionAttribute
@@ -1032,6 +1042,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileDesigner
 	{
 		protected internal static readonly TextFileDesigner lastName;
+
+		internal static void ProcessFunction(ConditionTree e, byte[] o)
+		{
+			e.Buffer = o;
+		}
 	}
 
 	internal sealed class TextFileDesignerConditionAttribute

@@ -265,6 +265,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageEditor lastName;
+
+        internal static QueueLayout<ConnectionEventArgs> ProcessFunction(ClientLoader e)
+        {
+            return e.OnFailure;
+        }
     }
     
     internal sealed class PackageEditorConditionAttribute
@@ -1424,6 +1429,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneSettingsConditionAttribute lastName;
+
+        internal static string ProcessFunction(PaneSerializer e)
+        {
+            return e.Orientation;
+        }
     }
     
     internal sealed class PaneSiteConditionAttribute
@@ -1544,6 +1554,11 @@ namespace Jalrora.Core
         protected internal static readonly PartitionConverterConditionAttribute nameHeader;
 
         internal static long QuoteSymbol(PaneDictionary e)
+        {
+            return e.MaxMessageSize;
+        }
+
+        internal static long ProcessFunction(PaneDictionary e)
         {
             return e.MaxMessageSize;
         }
