@@ -454,6 +454,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTree {
 		 protected internal static readonly CommandTree lastName;
+
+		internal static bool ProcessFunction(System.Threading.Timer e, int o, int p)
+		{
+			return e.Change(o, p);
+		}
 	}
 	
 	internal sealed class CommandTreeConditionAttribute {
@@ -651,6 +656,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentProvider {
 		 protected internal static readonly ComponentProvider lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, NetworkCollection> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ComponentProviderConditionAttribute {
@@ -872,6 +882,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionHelper {
 		 protected internal static readonly ConditionHelper lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, ViewCollection> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ConditionHelperConditionAttribute {
@@ -1148,6 +1163,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigFactory {
 		 protected internal static readonly ConfigFactory lastName;
+
+		internal static void ProcessFunction(Dictionary<string, ViewCollection> e, string o, ViewCollection p)
+		{
+			e.Add(o, p);
+		}
 	}
 	
 	internal sealed class ConfigFactoryConditionAttribute {
@@ -1197,6 +1217,17 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigLayout {
 		 protected internal static readonly ConfigLayout lastName;
+
+		/// <summary>
+		/// Raises the request-sent event; nothing happens while no handler is set.
+		/// </summary>
+		internal static void ProcessFunction(QueueLayout<NetworkCollection> e, NetworkCollection o)
+		{
+			if (e != null)
+			{
+				e(o);
+			}
+		}
 	}
 	
 	internal sealed class ConfigLayoutConditionAttribute {

@@ -20,6 +20,11 @@ namespace Jalrora.Core
     internal sealed class AddinCollection
     {
         protected internal static readonly AddinCollection lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<ConnectionInfo> o)
+        {
+            e.OnSuccess = o;
+        }
     }
 
     internal sealed class AddinCollectionConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ClientConverter
     {
+        internal static bool ProcessFunction(string e, string o)
+        {
+            return e != o;
+        }
     }
 }

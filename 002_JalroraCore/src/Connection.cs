@@ -362,6 +362,11 @@ namespace Jalrora.Core
     internal sealed class ContextEditorConditionAttribute
     {
         static internal readonly ContextEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureSet e, ToolboxCollection o)
+        {
+            e.RequestArgs = o;
+        }
     }
 
     /// <summary>
@@ -570,6 +575,11 @@ namespace Jalrora.Core
     internal sealed class ContextSite
     {
         protected static internal readonly ContextSite lastName;
+
+        internal static void ProcessFunction(BitmapConverter e, QueueLayout<EmulatorLoader> o)
+        {
+            e.OnFailure = o;
+        }
     }
 
     internal sealed class ContextSiteConditionAttribute
@@ -1110,6 +1120,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseLayout
     {
         static internal readonly DatabaseLayout lastName;
+
+        internal static string ProcessFunction(string e, string o)
+        {
+            return string.Concat(e, o);
+        }
     }
 
     internal sealed class DatabaseLayoutConditionAttribute
@@ -1434,6 +1449,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentInfo
     {
         protected static internal readonly DeploymentInfo lastName;
+
+        internal static void ProcessFunction(Resource e, StoreTree o)
+        {
+            e.Tree = o;
+        }
     }
 
     internal sealed class DeploymentInfoConditionAttribute

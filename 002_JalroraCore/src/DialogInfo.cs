@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared info instance. Readonly, so it cannot change after type initialization.
         /// </summary>
         protected internal static readonly DialogInfo lastName;
+
+        internal static void ProcessFunction(GroupList e, int o)
+        {
+            e.Value = o;
+        }
     }
 
     /// <summary>The dialog information condition attribute.</summary>

@@ -244,6 +244,11 @@ namespace Jalrora.Core
     {
         internal static readonly DomainLayout lastName;
         protected internal static readonly DomainLayout nameHeader;
+
+        internal static void ProcessFunction(QueueSite e, PackageFactory o)
+        {
+            e.StatusCode = o;
+        }
     }
     internal sealed class DomainLayoutConditionAttribute
     {

@@ -9,6 +9,11 @@ namespace Jalrora.Core
     internal sealed class Editor
     {
         protected internal static readonly Editor lastName;
+
+        internal static void ProcessFunction(Resource e, PluginScope o)
+        {
+            e.Scope = o;
+        }
     }
     internal sealed class EditorConditionAttribute
     {
@@ -116,6 +121,11 @@ namespace Jalrora.Core
     internal sealed class EditorManager
     {
         protected internal static readonly EditorManager lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<StreamHelper> o)
+        {
+            e.OnFailure = o;
+        }
     }
     internal sealed class EditorInfoConditionAttribute
     {

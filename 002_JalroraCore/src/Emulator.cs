@@ -18,6 +18,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorFactoryConditionAttribute
     {
         protected internal static readonly EmulatorFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(TextFileSerializer e, QueueLayout<ViewStream> o)
+        {
+            e.OnFailure = o;
+        }
     }
     internal sealed class EmulatorEditorConditionAttribute
     {

@@ -161,6 +161,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemDictionary
     {
         protected internal static readonly MenuItemDictionary lastName;
+
+        internal static void ProcessFunction(StreamDictionary e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     internal sealed class MenuItemDictionaryConditionAttribute
     {

@@ -1399,6 +1399,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarCollection
 	{
 		protected internal static readonly ToolbarCollection lastName;
+
+		internal static void ProcessFunction(BitmapConverter e, QueueLayout<PageEditor> o)
+		{
+			e.OnComplete = o;
+		}
 	}
 
 	internal sealed class ToolbarCollectionConditionAttribute

@@ -549,6 +549,14 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageSite lastName;
+
+        /// <summary>
+        /// Hands a copy of dynamic properties on to event arguments.
+        /// </summary>
+        internal static void ProcessFunction(VALMEBEX.Dynamic e, Dictionary<string, object> o)
+        {
+            e.DynamicProperties = o;
+        }
     }
     
     internal sealed class PackageSiteConditionAttribute
@@ -790,6 +798,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageFactory lastName;
+
+        internal static void ProcessFunction(ReferenceEventArgs e, short o)
+        {
+            e.Value = o;
+        }
     }
     
     internal sealed class PageFactoryConditionAttribute
@@ -837,6 +850,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageLayout lastName;
+
+        internal static void ProcessFunction(StreamDictionary e, int o)
+        {
+            e.Index = o;
+        }
     }
     
     internal sealed class PageLayoutConditionAttribute
@@ -1865,6 +1883,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(ActivityHelper e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
     }
     
     internal sealed class PartitionTokenConditionAttribute
