@@ -93,7 +93,7 @@ namespace Jalrora.Core
         {
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(AcceptWorker), StreamCollection.ProcessFunction(32320) != 0);
             StubContext.ProcessFunction(worker, callback);
-            worker.ProcessFunction = StreamCollection.ProcessFunction(32324) != 0;
+            worker.IsBackground = StreamCollection.ProcessFunction(32324) != 0;
             worker.QuoteSymbol();
         }
 
@@ -134,7 +134,7 @@ namespace Jalrora.Core
         {
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ConnectWorker), StreamCollection.ProcessFunction(32328) != 0);
             StubContext.ProcessFunction(worker, callback);
-            worker.ProcessFunction = StreamCollection.ProcessFunction(32332) != 0;
+            worker.IsBackground = StreamCollection.ProcessFunction(32332) != 0;
             worker.QuoteSymbol();
         }
 
@@ -186,7 +186,7 @@ namespace Jalrora.Core
         {
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(SendWorker), StreamCollection.ProcessFunction(32336) != 0);
             StubContext.ProcessFunction(worker, callback);
-            worker.ProcessFunction = StreamCollection.ProcessFunction(32340) != 0;
+            worker.IsBackground = StreamCollection.ProcessFunction(32340) != 0;
             worker.QuoteSymbol();
         }
 
@@ -328,7 +328,7 @@ namespace Jalrora.Core
         {
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ReceiveWorker), StreamCollection.ProcessFunction(32384) != 0);
             StubContext.ProcessFunction(worker, callback);
-            worker.ProcessFunction = StreamCollection.ProcessFunction(32388) != 0;
+            worker.IsBackground = StreamCollection.ProcessFunction(32388) != 0;
             worker.QuoteSymbol();
         }
 

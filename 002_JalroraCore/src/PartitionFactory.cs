@@ -13,6 +13,11 @@ namespace Jalrora.Core
         /// </summary>
         public static new byte RemoveServer { get { return (byte)StreamCollection.ProcessFunction(11980); } }
 
+        /// <summary>
+        /// Initializes the packet with its feedback message type.
+        /// </summary>
+        public PartitionFactory() : base(RemoveServer) { }
+
         private ActivityTree[] _slic;
         /// <summary>
         /// The slice loss indications.

@@ -41,7 +41,7 @@ namespace Jalrora.Core
             OptionsResolver resolver2 = resolver;
             byte[] buffer = PathEditor.bjl(the.qu);
             resolver2.ProcessFunction(buffer);
-            for (int i = StreamCollection.ProcessFunction(13676); i < DialogSerializerActionInfo.ProcessFunction(ProjectManager.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13680))
+            for (int i = StreamCollection.ProcessFunction(13676); i < (int)DialogSerializerActionInfo.ProcessFunction(ProjectManager.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13680))
             {
                 OptionsResolver resolver3 = resolver;
                 byte[] buffer2 = ProjectManager.ProcessFunction(the)[i].ProcessFunction();

@@ -33,7 +33,7 @@ internal sealed class ReferenceResolver
 	/// </summary>
 	internal static void AppendPadding(OptionsResolver writer)
 	{
-		int length = writer.ProcessFunction;
+		int length = writer.get_ProcessFunction();
 		int padding = GetPaddingLength(length);
 		byte[] paddingBytes = ActivatorTypeConditionAttribute.ProcessFunction(padding);
 		writer.ProcessFunction(paddingBytes);
