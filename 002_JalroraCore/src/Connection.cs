@@ -294,6 +294,11 @@ namespace Jalrora.Core
         /// </summary>
         static internal readonly ContextCollection lastName;
         protected static internal readonly ContextCollection nameHeader;
+
+        internal static GroupEventArgs QuoteSymbol(ClientList e)
+        {
+            return e.Conference;
+        }
     }
 
     internal sealed class ContextCollectionConditionAttribute
