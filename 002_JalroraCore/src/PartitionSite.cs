@@ -81,7 +81,7 @@ namespace Jalrora.Core
                     // Here o is made a total before the value is processed further; the other
                     // heartbeat type does these two steps in the reverse order.
                     o += n;
-                    StoreStream local2 = ContextEventArgsActionInfo.ProcessFunction(local);
+                    StoreStream local2 = local;
                     site = new PartitionSite(local2);
                 }
             }

@@ -1420,7 +1420,7 @@ namespace Jalrora.Core
 			else
 			{
 				multiplex = (ReferenceEquals(rtcpMuxAttribute, GroupDictionaryActionInfo.lastName) ? 1 : 0) == StreamCollection.ProcessFunction(30440);
-				PageHelper.ProcessFunction(PluginTableConditionAttribute.QuoteSymbol(StreamSiteConditionAttribute.QuoteSymbol(description)));
+				mode = PageHelper.ProcessFunction(PluginTableConditionAttribute.QuoteSymbol(StreamSiteConditionAttribute.QuoteSymbol(description)));
 			}
 			long ssrc = StreamCollection.ProcessFunction(30444);
 			if (ssrcAttribute != null)
@@ -2174,7 +2174,7 @@ namespace Jalrora.Core
 				if (packets != StreamCollection.ProcessFunction(31184))
 				{
 					long time = ConditionManager.ProcessFunction(ref now);
-					rtpTimestamp = (long)((time - firstRtpTime) * timestampRate) - firstRtpTimestamp;
+					rtpTimestamp = (long)((time - firstRtpTime) * timestampRate) + firstRtpTimestamp;
 				}
 				else
 				{
