@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
 	using System.Collections.Generic;
@@ -73,6 +74,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientResolver {
 		 internal static readonly ClientResolver lastName;
+
+		internal static int ProcessFunction(PartitionResolver e)
+		{
+			return e.MaxDepth;
+		}
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
@@ -120,6 +126,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientSetConditionAttribute {
 		 protected internal static readonly ClientSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(PaneLoader e, string o)
+		{
+			e.Realm = o;
+		}
 	}
 	
 	internal sealed class ClientSettings {
@@ -142,6 +153,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientStream {
 		 internal static readonly ClientStream lastName;
+
+		internal static void ProcessFunction(ImageTree e, int o)
+		{
+			e.Value = o;
+		}
 	}
 	
 	internal sealed class ClientStreamConditionAttribute {
@@ -158,6 +174,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientTokenConditionAttribute {
 		 protected internal static readonly ClientTokenConditionAttribute lastName;
+
+		internal static void ProcessFunction(DiskStream e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+		{
+			e.OnSTUNRequest = o;
+		}
 	}
 	
 	internal sealed class ClientTree {
@@ -174,6 +195,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientType {
 		 protected internal static readonly ClientType lastName;
+
+		internal static long ProcessFunction(PcitureLayout e)
+		{
+			return e.MyVerificationTag;
+		}
 	}
 	
 	internal sealed class ClientTypeConditionAttribute {
@@ -190,6 +216,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandAttributeConditionAttribute {
 		 protected internal static readonly CommandAttributeConditionAttribute lastName;
+
+		internal static byte ProcessFunction(AssemblyEditor e)
+		{
+			return e.Type;
+		}
 	}
 	
 	internal sealed class CommandCollectionConditionAttribute {
@@ -300,6 +331,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandHelper {
 		 protected internal static readonly CommandHelper lastName;
+
+		internal static void ProcessFunction(System.Threading.Timer e)
+		{
+			e.Dispose();
+		}
 	}
 	
 	internal sealed class CommandHelperConditionAttribute {
@@ -310,6 +346,11 @@ namespace Jalrora.Core
 		 internal static readonly CommandInfo lastName;
 		
 		 protected internal static readonly CommandInfo nameHeader;
+
+		internal static void QuoteSymbol(SelectionSite e, ControlInvoker[] o)
+		{
+			e.ReportBlocks = o;
+		}
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
@@ -429,6 +470,11 @@ namespace Jalrora.Core
 		 internal static readonly CommandSettingsConditionAttribute lastName;
 		
 		 protected internal static readonly CommandSettingsConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(ControlInvoker e, long o)
+		{
+			e.ExtendedHighestSequenceNumberReceived = o;
+		}
 	}
 	
 	internal sealed class CommandSite {
@@ -445,6 +491,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandStack {
 		 protected internal static readonly CommandStack lastName;
+
+		internal static QueueLayout<TemplateStream> ProcessFunction(ActivityHelper e)
+		{
+			return e.OnSuccess;
+		}
 	}
 	
 	internal sealed class CommandStackConditionAttribute {
@@ -477,6 +528,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTree {
 		 protected internal static readonly CommandTree lastName;
+
+		internal static bool ProcessFunction(System.Threading.Timer e, int o, int p)
+		{
+			return e.Change(o, p);
+		}
 	}
 	
 	internal sealed class CommandTreeConditionAttribute {
@@ -526,6 +582,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentConverter {
 		 protected internal static readonly ComponentConverter lastName;
+
+		internal static void ProcessFunction(FormService e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 	
 	internal sealed class ComponentConverterConditionAttribute {
@@ -538,6 +599,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentDesignerConditionAttribute {
 		 protected internal static readonly ComponentDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(List<SolutionInvoker> e, SolutionInvoker o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ComponentDictionaryConditionAttribute {
@@ -582,10 +648,20 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentHelper {
 		 protected internal static readonly ComponentHelper lastName;
+
+		internal static void ProcessFunction(Condition e, byte[] o)
+		{
+			e.Buffer = o;
+		}
 	}
 	
 	internal sealed class ComponentHelperConditionAttribute {
 		 protected internal static readonly ComponentHelperConditionAttribute lastName;
+
+		internal static void ProcessFunction(BitmapList e, AssemblyType o)
+		{
+			e.ServerReflexiveCandidate = o;
+		}
 	}
 	
 	internal sealed class ComponentInfo {
@@ -666,14 +742,29 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentOptions {
 		 protected internal static readonly ComponentOptions lastName;
+
+		internal static void ProcessFunction(StreamHelper e, Exception o)
+		{
+			e.Exception = o;
+		}
 	}
 	
 	internal sealed class ComponentOptionsConditionAttribute {
 		 protected internal static readonly ComponentOptionsConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<FormResolver> e, FormResolver o)
+		{
+			e(o);
+		}
 	}
 	
 	internal sealed class ComponentProvider {
 		 protected internal static readonly ComponentProvider lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, NetworkCollection> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ComponentProviderConditionAttribute {
@@ -711,6 +802,11 @@ namespace Jalrora.Core
 		 internal static readonly ComponentSerializerConditionAttribute lastName;
 		
 		 protected internal static readonly ComponentSerializerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(ComponentDictionary e)
+		{
+			return e.Fingerprint;
+		}
 	}
 	
 	internal sealed class ComponentServiceConditionAttribute {
@@ -741,6 +837,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentStack {
 		 internal static readonly ComponentStack lastName;
+
+		internal static void ProcessFunction(XmlFileTree e, XmlFileStack[] o)
+		{
+			e.ErrorCauses = o;
+		}
 	}
 	
 	internal sealed class ComponentStackConditionAttribute {
@@ -749,6 +850,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentStream {
 		 protected internal static readonly ComponentStream lastName;
+
+		internal static void ProcessFunction(List<StoreStream> e, StoreStream o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ComponentStreamConditionAttribute {
@@ -825,10 +931,20 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionCollection {
 		 protected internal static readonly ConditionCollection lastName;
+
+		internal static QueueLayout<StreamTree> ProcessFunction(ComponentQueue e)
+		{
+			return e.OnFailure;
+		}
 	}
 	
 	internal sealed class ConditionCollectionConditionAttribute {
 		 protected internal static readonly ConditionCollectionConditionAttribute lastName;
+
+		internal static void ProcessFunction(PaneLoader e, string o)
+		{
+			e.Username = o;
+		}
 	}
 	
 	internal sealed class ConditionConditionAttribute {
@@ -847,6 +963,11 @@ namespace Jalrora.Core
 		 internal static readonly ConditionDesignerConditionAttribute lastName;
 		
 		 protected internal static readonly ConditionDesignerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(StubResolver e)
+		{
+			return e.CryptoSuite;
+		}
 	}
 	
 	internal sealed class ConditionDictionaryConditionAttribute {
@@ -865,6 +986,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionEventArgs {
 		 protected internal static readonly ConditionEventArgs lastName;
+
+		internal static void ProcessFunction(List<int> e, int o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class ConditionEventArgsConditionAttribute {
@@ -883,6 +1009,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionHelper {
 		 protected internal static readonly ConditionHelper lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, ViewCollection> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ConditionHelperConditionAttribute {
@@ -922,6 +1053,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionList {
 		 internal static readonly ConditionList lastName;
+
+		internal static double ProcessFunction(ref TimeSpan e)
+		{
+			return e.TotalMilliseconds;
+		}
 	}
 	
 	internal sealed class ConditionListConditionAttribute {
@@ -934,10 +1070,20 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionLoaderConditionAttribute {
 		 protected internal static readonly ConditionLoaderConditionAttribute lastName;
+
+		internal static NetworkCollection ProcessFunction(Dictionary<string, NetworkCollection> e, string o)
+		{
+			return e[o];
+		}
 	}
 	
 	internal sealed class ConditionManager {
 		 internal static readonly ConditionManager lastName;
+
+		internal static long ProcessFunction(ref DateTime e)
+		{
+			return e.Ticks;
+		}
 	}
 	
 	internal sealed class ConditionManagerConditionAttribute {
@@ -948,6 +1094,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionOptions {
 		 protected internal static readonly ConditionOptions lastName;
+
+		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		{
+			e.TurnRelay = o;
+		}
 	}
 	
 	internal sealed class ConditionOptionsConditionAttribute {
@@ -968,6 +1119,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionResolver {
 		 internal static readonly ConditionResolver lastName;
+
+		internal static byte ProcessFunction(string e, int o)
+		{
+			return Convert.ToByte(e, o);
+		}
 	}
 	
 	internal sealed class ConditionResolverConditionAttribute {
@@ -988,6 +1144,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSerializer {
 		 protected internal static readonly ConditionSerializer lastName;
+
+		internal static void ProcessFunction(ToolboxSerializer e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 	
 	internal sealed class ConditionSerializerConditionAttribute {
@@ -1042,10 +1203,25 @@ namespace Jalrora.Core
 		 protected internal static readonly ConditionTableConditionAttribute lastName;
 		
 		 internal static readonly ConditionTableConditionAttribute nameHeader;
+
+		internal static ContextEventArgs QuoteSymbol(RegistryContext e)
+		{
+			return e.Direction;
+		}
+
+		internal static ContextEventArgs ProcessFunction(RegistryContext e)
+		{
+			return e.Direction;
+		}
 	}
 	
 	internal sealed class ConditionToken {
 		 internal static readonly ConditionToken lastName;
+
+		internal static string ProcessFunction(PartitionResolver e)
+		{
+			return e.Name;
+		}
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {
@@ -1102,6 +1278,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigDesigner {
 		 protected internal static readonly ConfigDesigner lastName;
+
+		internal static bool ProcessFunction(Dictionary<string, NetworkCollection> e, string o, ref NetworkCollection p)
+		{
+			return e.TryGetValue(o, out p);
+		}
 	}
 	
 	internal sealed class ConfigDesignerConditionAttribute {
@@ -1145,6 +1326,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigFactory {
 		 protected internal static readonly ConfigFactory lastName;
+
+		internal static void ProcessFunction(Dictionary<string, ViewCollection> e, string o, ViewCollection p)
+		{
+			e.Add(o, p);
+		}
 	}
 	
 	internal sealed class ConfigFactoryConditionAttribute {
@@ -1200,10 +1386,26 @@ namespace Jalrora.Core
 		 protected internal static readonly ConfigInvokerConditionAttribute lastName;
 		
 		 internal static readonly ConfigInvokerConditionAttribute nameHeader;
+
+		internal static long ProcessFunction(ControlInvoker e)
+		{
+			return e.InterarrivalJitter;
+		}
 	}
 	
 	internal sealed class ConfigLayout {
 		 protected internal static readonly ConfigLayout lastName;
+
+		/// <summary>
+		/// Raises the request-sent event; nothing happens while no handler is set.
+		/// </summary>
+		internal static void ProcessFunction(QueueLayout<NetworkCollection> e, NetworkCollection o)
+		{
+			if (e != null)
+			{
+				e(o);
+			}
+		}
 	}
 	
 	internal sealed class ConfigLayoutConditionAttribute {
@@ -1230,6 +1432,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigOptionsConditionAttribute {
 		 internal static readonly ConfigOptionsConditionAttribute lastName;
+
+		internal static void ProcessFunction(PcitureLayout e, long o)
+		{
+			e.PeerRWND = o;
+		}
 	}
 	
 	internal sealed class ConfigProvider {
@@ -1447,6 +1654,11 @@ namespace Jalrora.Core
 		 internal static readonly ConnectionConverter lastName;
 		
 		 protected internal static readonly ConnectionConverter nameHeader;
+
+		internal static int QuoteSymbol(BitmapConverter e)
+		{
+			return e.Timeout;
+		}
 	}
 	
 	internal sealed class ConnectionConverterConditionAttribute {
@@ -1459,6 +1671,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConnectionDesignerConditionAttribute {
 		 internal static readonly ConnectionDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(RegistryContext e, ContextEventArgs o)
+		{
+			e.Direction = o;
+		}
 	}
 	
 	/// <summary>

@@ -132,6 +132,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorListConditionAttribute lastName;
         internal static readonly ActivatorListConditionAttribute nameHeader;
+
+        internal static PageSettings ProcessFunction(DirectoryQueue e)
+        {
+            return e.MessageBroker;
+        }
     }
 
     internal sealed class ActivatorLoaderConditionAttribute
@@ -252,6 +257,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorStreamConditionAttribute
     {
         internal static readonly ActivatorStreamConditionAttribute lastName;
+
+        internal static void ProcessFunction(RegistryContext e, BitmapSettings o)
+        {
+            e.EncryptionRole = o;
+        }
     }
 
     internal sealed class ActivatorTable

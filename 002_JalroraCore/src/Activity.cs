@@ -1,8 +1,15 @@
+using System;
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class Activity
     {
         protected internal static readonly Activity lastName;
+
+        internal static object ProcessFunction(ComponentQueue e)
+        {
+            return e.State;
+        }
     }
 
     internal sealed class ActivityAttribute
@@ -32,6 +39,11 @@ namespace Jalrora.Core
     internal sealed class ActivityConditionAttribute
     {
         protected internal static readonly ActivityConditionAttribute lastName;
+
+        internal static QueueLayout<OptionsInvoker> ProcessFunction(QueueTable e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class ActivityContext
@@ -71,11 +83,21 @@ namespace Jalrora.Core
     internal sealed class ActivityDictionary
     {
         protected internal static readonly ActivityDictionary lastName;
+
+        internal static void ProcessFunction(QueueLayout<FormStack> e, FormStack o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ActivityDictionaryConditionAttribute
     {
         protected internal static readonly ActivityDictionaryConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsInvoker e, string o)
+        {
+            e.Realm = o;
+        }
     }
 
     internal sealed class ActivityEditor
@@ -130,6 +152,11 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityInfoConditionAttribute lastName;
         protected internal static readonly ActivityInfoConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(ComponentDictionary e)
+        {
+            return e.HashFunction;
+        }
     }
 
     internal sealed class ActivityInvoker
@@ -175,6 +202,11 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityLoader lastName;
         protected internal static readonly ActivityLoader nameHeader;
+
+        internal static int QuoteSymbol(OptionsAttribute e)
+        {
+            return e.Timeout;
+        }
     }
 
     internal sealed class ActivityLoaderConditionAttribute
@@ -219,6 +251,11 @@ namespace Jalrora.Core
     internal sealed class ActivityProviderConditionAttribute
     {
         protected internal static readonly ActivityProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, bool o)
+        {
+            e.UseDtls = o;
+        }
     }
 
     internal sealed class ActivityQueueConditionAttribute
@@ -229,6 +266,11 @@ namespace Jalrora.Core
     internal sealed class ActivityResolver
     {
         protected internal static readonly ActivityResolver lastName;
+
+        internal static AddinScope ProcessFunction(NetworkCollection e)
+        {
+            return e.Address;
+        }
     }
 
     internal sealed class ActivityResolverConditionAttribute
@@ -250,6 +292,11 @@ namespace Jalrora.Core
     internal sealed class ActivityScopeConditionAttribute
     {
         protected internal static readonly ActivityScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<DockingPaneType> e, DockingPaneType o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ActivitySerializerConditionAttribute
@@ -260,6 +307,11 @@ namespace Jalrora.Core
     internal sealed class ActivityService
     {
         protected internal static readonly ActivityService lastName;
+
+        internal static short ProcessFunction(List<short> e, int o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class ActivityServiceConditionAttribute
@@ -308,6 +360,11 @@ namespace Jalrora.Core
     internal sealed class ActivityStack
     {
         protected internal static readonly ActivityStack lastName;
+
+        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        {
+            e.Address = o;
+        }
     }
 
     internal sealed class ActivityStackConditionAttribute
@@ -335,6 +392,11 @@ namespace Jalrora.Core
     internal sealed class ActivityToken
     {
         internal static readonly ActivityToken lastName;
+
+        internal static QueueLayout<NetworkCollection> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSendRequest;
+        }
     }
 
     internal sealed class ActivityTokenConditionAttribute
@@ -366,6 +428,11 @@ namespace Jalrora.Core
     internal sealed class ActivityType
     {
         internal static readonly ActivityType lastName;
+
+        internal static string ProcessFunction(byte e, int o)
+        {
+            return Convert.ToString(e, o);
+        }
     }
 
     internal sealed class ActivityTypeConditionAttribute

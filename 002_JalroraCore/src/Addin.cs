@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class Addin
@@ -26,6 +27,11 @@ namespace Jalrora.Core
     internal sealed class AddinCollection
     {
         protected internal static readonly AddinCollection lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<ConnectionInfo> o)
+        {
+            e.OnSuccess = o;
+        }
     }
 
     internal sealed class AddinCollectionConditionAttribute
@@ -60,11 +66,21 @@ namespace Jalrora.Core
     internal sealed class AddinConverter
     {
         protected internal static readonly AddinConverter lastName;
+
+        internal static object ProcessFunction(OptionsAttribute e)
+        {
+            return e.State;
+        }
     }
 
     internal sealed class AddinConverterConditionAttribute
     {
         protected internal static readonly AddinConverterConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, string o)
+        {
+            e.Username = o;
+        }
     }
 
     internal sealed class AddinDesigner
@@ -81,6 +97,11 @@ namespace Jalrora.Core
     internal sealed class AddinDictionary
     {
         protected internal static readonly AddinDictionary lastName;
+
+        internal static void ProcessFunction(Dictionary<string, NetworkCollection> e, string o, NetworkCollection p)
+        {
+            e[o] = p;
+        }
     }
 
     internal sealed class AddinDictionaryConditionAttribute
@@ -152,6 +173,11 @@ namespace Jalrora.Core
     internal sealed class AddinLayoutConditionAttribute
     {
         protected internal static readonly AddinLayoutConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<PathSettings> e, PathSettings[] o)
+        {
+            e.AddRange(o);
+        }
     }
 
     internal sealed class AddinList
@@ -228,6 +254,11 @@ namespace Jalrora.Core
     internal sealed class AddinResolver
     {
         protected internal static readonly AddinResolver lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        {
+            e.RemoteAddress = o;
+        }
     }
 
     internal sealed class AddinResolverConditionAttribute
@@ -243,6 +274,11 @@ namespace Jalrora.Core
     internal sealed class AddinSerializer
     {
         protected internal static readonly AddinSerializer lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinLoader o)
+        {
+            e.Response = o;
+        }
     }
 
     internal sealed class AddinSerializerConditionAttribute
@@ -283,6 +319,11 @@ namespace Jalrora.Core
     internal sealed class AddinSettings
     {
         protected internal static readonly AddinSettings lastName;
+
+        internal static int[] ProcessFunction(List<int> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class AddinSettingsConditionAttribute
@@ -334,6 +375,17 @@ namespace Jalrora.Core
     internal sealed class AddinTreeConditionAttribute
     {
         protected internal static readonly AddinTreeConditionAttribute lastName;
+
+        /// <summary>
+        /// Raises a stream event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(QueueLayout<RegistryContext> e, RegistryContext o)
+        {
+            if (e != null)
+            {
+                e(o);
+            }
+        }
     }
 
     internal sealed class AddinType

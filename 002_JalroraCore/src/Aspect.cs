@@ -30,11 +30,21 @@ namespace Jalrora.Core
     internal sealed class AspectCollection
     {
         protected internal static readonly AspectCollection lastName;
+
+        internal static QueueLayout<ActionResolver> ProcessFunction(ComponentQueue e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class AspectCollectionConditionAttribute
     {
         protected internal static readonly AspectCollectionConditionAttribute lastName;
+
+        internal static QueueLayout<PaneLoader> ProcessFunction(QueueTable e)
+        {
+            return e.OnSuccess;
+        }
     }
 
     internal sealed class AspectConditionAttribute
@@ -57,6 +67,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectConverterConditionAttribute lastName;
         protected internal static readonly AspectConverterConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.SynchronizationSource = o;
+        }
     }
 
     internal sealed class AspectDesignerConditionAttribute
@@ -68,11 +83,21 @@ namespace Jalrora.Core
     {
         internal static readonly AspectDictionaryConditionAttribute lastName;
         protected internal static readonly AspectDictionaryConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(AssemblyTree e)
+        {
+            return e.Setup;
+        }
     }
 
     internal sealed class AspectEditor
     {
         internal static readonly AspectEditor lastName;
+
+        internal static void ProcessFunction(MenuItemLayout e, System.Collections.Specialized.NameValueCollection o)
+        {
+            e.Headers = o;
+        }
     }
 
     internal sealed class AspectEditorConditionAttribute
@@ -83,6 +108,11 @@ namespace Jalrora.Core
     internal sealed class AspectEventArgs
     {
         protected internal static readonly AspectEventArgs lastName;
+
+        internal static bool ProcessFunction(FormService e)
+        {
+            return e.Cancel;
+        }
     }
 
     internal sealed class AspectEventArgsConditionAttribute
@@ -111,6 +141,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectHelperConditionAttribute lastName;
         protected internal static readonly AspectHelperConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, int o)
+        {
+            e.LastSenderReportTimestamp = o;
+        }
     }
 
     internal sealed class AspectInfo
@@ -187,6 +222,16 @@ namespace Jalrora.Core
     {
         internal static readonly AspectLoaderConditionAttribute lastName;
         protected internal static readonly AspectLoaderConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(ProjectDesigner e, SelectionToken[] o)
+        {
+            e.Extensions = o;
+        }
+
+        internal static void QuoteSymbol(ProjectDesigner e, SelectionToken[] o)
+        {
+            e.Extensions = o;
+        }
     }
 
     internal sealed class AspectManagerConditionAttribute
@@ -230,6 +275,11 @@ namespace Jalrora.Core
     internal sealed class AspectQueueConditionAttribute
     {
         internal static readonly AspectQueueConditionAttribute lastName;
+
+        internal static void ProcessFunction(PathQueue e, PageSet o)
+        {
+            e.VirtualSocket = o;
+        }
     }
 
     /// <summary>
@@ -257,6 +307,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectScopeConditionAttribute lastName;
         protected internal static readonly AspectScopeConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(LineInvoker e, ViewOptions[] o)
+        {
+            e.SourceDescriptionChunks = o;
+        }
     }
 
     internal sealed class AspectSerializerConditionAttribute
@@ -272,6 +327,11 @@ namespace Jalrora.Core
     internal sealed class AspectServiceConditionAttribute
     {
         protected internal static readonly AspectServiceConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, string o)
+        {
+            e.DtlsRemoteFingerprintAlgorithm = o;
+        }
     }
 
     internal sealed class AspectSet
@@ -296,6 +356,11 @@ namespace Jalrora.Core
     internal sealed class AspectSettingsConditionAttribute
     {
         protected internal static readonly AspectSettingsConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkCollection e, long o)
+        {
+            e.EarliestTimeToSend = o;
+        }
     }
 
     internal sealed class AspectSite
@@ -364,6 +429,11 @@ namespace Jalrora.Core
     internal sealed class AspectToken
     {
         internal static readonly AspectToken lastName;
+
+        internal static BookmarkSet<AddinLoader, AddinScope, bool> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSTUNRequest;
+        }
     }
 
     internal sealed class AspectTokenConditionAttribute

@@ -60,6 +60,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyConverter
     {
         protected internal static readonly AssemblyConverter lastName;
+
+        internal static void ProcessFunction(QueueLayout<PageEditor> e, PageEditor o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class AssemblyConverterConditionAttribute
@@ -186,6 +191,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyProviderConditionAttribute
     {
         protected internal static readonly AssemblyProviderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PaneDesigner e)
+        {
+            return e.SctpChannelCount;
+        }
     }
 
     internal sealed class AssemblyQueue
@@ -219,6 +229,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyResolverConditionAttribute
     {
         protected internal static readonly AssemblyResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(ViewOptions e, AssemblyEditor[] o)
+        {
+            e.SourceDescriptionItems = o;
+        }
     }
 
     internal sealed class AssemblyScope
@@ -239,6 +254,11 @@ namespace Jalrora.Core
     internal sealed class AssemblySerializerConditionAttribute
     {
         protected internal static readonly AssemblySerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, QueueLayout<SolutionInvoker> o)
+        {
+            e.OnDTLSEncryptionMode = o;
+        }
     }
 
     internal sealed class AssemblyService
@@ -261,6 +281,11 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblySetConditionAttribute lastName;
         protected internal static readonly AssemblySetConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.InterarrivalJitter = o;
+        }
     }
 
     internal sealed class AssemblySettings

@@ -24,6 +24,11 @@ namespace Jalrora.Core
         /// AppDomain.
         /// </summary>
         static internal readonly ConnectionEditor nameHeader;
+
+        internal static long ProcessFunction(DatabaseToken e)
+        {
+            return e.Priority;
+        }
     }
 
     internal sealed class ConnectionEditorConditionAttribute
@@ -54,6 +59,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionFactory
     {
         protected static internal readonly ConnectionFactory lastName;
+
+        internal static List<int> ProcessFunction(List<int> e, int o, int p)
+        {
+            return e.GetRange(o, p);
+        }
     }
 
     internal sealed class ConnectionFactoryConditionAttribute
@@ -218,6 +228,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionSettingsConditionAttribute
     {
         protected static internal readonly ConnectionSettingsConditionAttribute lastName;
+
+        internal static AssemblyType ProcessFunction(PaneLoader e)
+        {
+            return e.ServerReflexiveCandidate;
+        }
     }
 
     internal sealed class ConnectionSiteConditionAttribute
@@ -253,6 +268,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionTableConditionAttribute
     {
         protected static internal readonly ConnectionTableConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.Disabled;
+        }
     }
 
     internal sealed class ConnectionTokenConditionAttribute
@@ -315,6 +335,11 @@ namespace Jalrora.Core
         {
             return e.Conference;
         }
+
+        internal static GroupEventArgs QuoteSymbol(ClientList e)
+        {
+            return e.Conference;
+        }
     }
 
     internal sealed class ContextCollectionConditionAttribute
@@ -333,6 +358,11 @@ namespace Jalrora.Core
     internal sealed class ContextContext
     {
         protected static internal readonly ContextContext lastName;
+
+        internal static AddinScope ProcessFunction(ActivityHelper e)
+        {
+            return e.TurnRelay;
+        }
     }
 
     internal sealed class ContextContextConditionAttribute
@@ -351,6 +381,11 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextDesigner lastName;
         static internal readonly ContextDesigner nameHeader;
+
+        internal static int ProcessFunction(DatabaseToken e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class ContextDesignerConditionAttribute
@@ -389,6 +424,11 @@ namespace Jalrora.Core
     internal sealed class ContextEditorConditionAttribute
     {
         static internal readonly ContextEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureSet e, ToolboxCollection o)
+        {
+            e.RequestArgs = o;
+        }
     }
 
     /// <summary>
@@ -487,6 +527,11 @@ namespace Jalrora.Core
     internal sealed class ContextLoaderConditionAttribute
     {
         static internal readonly ContextLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, int o)
+        {
+            e.NumberOfOutboundChannels = o;
+        }
     }
 
     internal sealed class ContextManager
@@ -507,6 +552,11 @@ namespace Jalrora.Core
     internal sealed class ContextOptions
     {
         static internal readonly ContextOptions lastName;
+
+        internal static BookmarkSet<byte[], AddinScope, bool> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnData;
+        }
     }
 
     internal sealed class ContextOptionsConditionAttribute
@@ -546,6 +596,11 @@ namespace Jalrora.Core
     internal sealed class ContextResolverConditionAttribute
     {
         protected static internal readonly ContextResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<StubResolver> e, StubResolver o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class ContextScope
@@ -598,6 +653,11 @@ namespace Jalrora.Core
     internal sealed class ContextSite
     {
         protected static internal readonly ContextSite lastName;
+
+        internal static void ProcessFunction(BitmapConverter e, QueueLayout<EmulatorLoader> o)
+        {
+            e.OnFailure = o;
+        }
     }
 
     internal sealed class ContextSiteConditionAttribute
@@ -736,6 +796,11 @@ namespace Jalrora.Core
     {
         static internal readonly ControlEventArgsConditionAttribute lastName;
         protected static internal readonly ControlEventArgsConditionAttribute nameHeader;
+
+        internal static string QuoteSymbol(RegistryResolver e)
+        {
+            return e.Password;
+        }
     }
 
     internal sealed class ControlFactory
@@ -803,11 +868,21 @@ namespace Jalrora.Core
     internal sealed class ControlList
     {
         protected static internal readonly ControlList lastName;
+
+        internal static void ProcessFunction(QueueLayout<Condition> e, Condition o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ControlListConditionAttribute
     {
         protected static internal readonly ControlListConditionAttribute lastName;
+
+        internal static QueueLayout<FormResolver> ProcessFunction(StreamDesigner e)
+        {
+            return e.OnFailure;
+        }
     }
 
     internal sealed class ControlLoaderConditionAttribute
@@ -891,6 +966,11 @@ namespace Jalrora.Core
     internal sealed class ControlService
     {
         static internal readonly ControlService lastName;
+
+        internal static QueueLayout<ActivityHelper> ProcessFunction(ReferenceToken e)
+        {
+            return e.OnSendResponse;
+        }
     }
 
     internal sealed class ControlServiceConditionAttribute
@@ -943,6 +1023,11 @@ namespace Jalrora.Core
     internal sealed class ControlStackConditionAttribute
     {
         static internal readonly ControlStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageSet e, string o)
+        {
+            e.RemoteIPAddress = o;
+        }
     }
 
     internal sealed class ControlStream
@@ -953,6 +1038,11 @@ namespace Jalrora.Core
     internal sealed class ControlStreamConditionAttribute
     {
         static internal readonly ControlStreamConditionAttribute lastName;
+
+        internal static List<SelectionToken> ProcessFunction()
+        {
+            return new List<SelectionToken>();
+        }
     }
 
     internal sealed class ControlTable
@@ -968,6 +1058,11 @@ namespace Jalrora.Core
     {
         static internal readonly ControlTableConditionAttribute lastName;
         protected static internal readonly ControlTableConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DockingPaneType e)
+        {
+            return e.ClockRate;
+        }
     }
 
     internal sealed class ControlToken
@@ -1032,6 +1127,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseCollectionConditionAttribute lastName;
         protected static internal readonly DatabaseCollectionConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        {
+            e.OctetCount = o;
+        }
     }
 
     internal sealed class DatabaseConditionAttribute
@@ -1103,6 +1203,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseEventArgs lastName;
         protected static internal readonly DatabaseEventArgs nameHeader;
+
+        internal static void ProcessFunction(PackageResolver e, int o)
+        {
+            e.Timeout = o;
+        }
     }
 
     internal sealed class DatabaseEventArgsConditionAttribute
@@ -1128,6 +1233,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseHelperConditionAttribute
     {
         protected static internal readonly DatabaseHelperConditionAttribute lastName;
+
+        internal static SolutionInvoker[] ProcessFunction(List<SolutionInvoker> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class DatabaseInfo
@@ -1157,6 +1267,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseLayout
     {
         static internal readonly DatabaseLayout lastName;
+
+        internal static string ProcessFunction(string e, string o)
+        {
+            return string.Concat(e, o);
+        }
     }
 
     internal sealed class DatabaseLayoutConditionAttribute
@@ -1208,6 +1323,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseManagerConditionAttribute
     {
         static internal readonly DatabaseManagerConditionAttribute lastName;
+
+        internal static void ProcessFunction(RegistryContext e, ServerInfo o)
+        {
+            e.RtpMode = o;
+        }
     }
 
     internal sealed class DatabaseOptionsConditionAttribute
@@ -1273,6 +1393,17 @@ namespace Jalrora.Core
     internal sealed class DatabaseService
     {
         protected static internal readonly DatabaseService lastName;
+
+        /// <summary>
+        /// Raises a candidate event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(QueueLayout<PathList> e, PathList o)
+        {
+            if (e != null)
+            {
+                e(o);
+            }
+        }
     }
 
     internal sealed class DatabaseServiceConditionAttribute
@@ -1332,12 +1463,22 @@ namespace Jalrora.Core
     internal sealed class DatabaseTableConditionAttribute
     {
         protected static internal readonly DatabaseTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(Dictionary<string, NetworkCollection> e)
+        {
+            e.Clear();
+        }
     }
 
     internal sealed class DatabaseTokenConditionAttribute
     {
         static internal readonly DatabaseTokenConditionAttribute lastName;
         protected static internal readonly DatabaseTokenConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DeploymentDictionary e)
+        {
+            return e.OctetCount;
+        }
     }
 
     internal sealed class DatabaseTree
@@ -1373,11 +1514,21 @@ namespace Jalrora.Core
     internal sealed class DeploymentAttribute
     {
         protected static internal readonly DeploymentAttribute lastName;
+
+        internal static void ProcessFunction(StreamHelper e, bool o)
+        {
+            e.TimedOut = o;
+        }
     }
 
     internal sealed class DeploymentAttributeConditionAttribute
     {
         protected static internal readonly DeploymentAttributeConditionAttribute lastName;
+
+        internal static QueueLayout<NetworkStream> ProcessFunction(QueueTable e)
+        {
+            return e.OnComplete;
+        }
     }
 
     internal sealed class DeploymentCollection
@@ -1388,6 +1539,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentCollectionConditionAttribute
     {
         static internal readonly DeploymentCollectionConditionAttribute lastName;
+
+        internal static PageSet ProcessFunction(PathQueue e)
+        {
+            return e.VirtualSocket;
+        }
     }
 
     internal sealed class DeploymentConditionAttribute
@@ -1461,6 +1617,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentEventArgsConditionAttribute lastName;
         static internal readonly DeploymentEventArgsConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDesigner e, int o)
+        {
+            e.MaxQueuedPackets = o;
+        }
+
+        internal static void QuoteSymbol(PaneDesigner e, int o)
+        {
+            e.MaxQueuedPackets = o;
+        }
     }
 
     internal sealed class DeploymentFactoryConditionAttribute
@@ -1476,6 +1642,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentInfo
     {
         protected static internal readonly DeploymentInfo lastName;
+
+        internal static void ProcessFunction(Resource e, StoreTree o)
+        {
+            e.Tree = o;
+        }
     }
 
     internal sealed class DeploymentInfoConditionAttribute
@@ -1501,6 +1672,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentList
     {
         static internal readonly DeploymentList lastName;
+
+        internal static Device ProcessFunction(ReferenceToken e)
+        {
+            return e.Socket;
+        }
     }
 
     internal sealed class DeploymentListConditionAttribute
@@ -1654,6 +1830,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentSiteConditionAttribute
     {
         static internal readonly DeploymentSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageSet e, int o)
+        {
+            e.LocalPort = o;
+        }
     }
 
     internal sealed class DeploymentStack

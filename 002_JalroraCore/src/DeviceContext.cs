@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The device context.</summary>
@@ -13,6 +14,14 @@ namespace Jalrora.Core
         internal static readonly DeviceContext nameHeader;
 
         internal static System.Collections.Generic.Dictionary<string, object> QuoteSymbol(VALMEBEX.Dynamic e)
+        {
+            return e.DynamicProperties;
+        }
+
+        /// <summary>
+        /// A copy of the object's dynamic properties, for handing on to event arguments.
+        /// </summary>
+        internal static Dictionary<string, object> ProcessFunction(VALMEBEX.Dynamic e)
         {
             return e.DynamicProperties;
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Numerics;
 using System.Security;
 
@@ -69,6 +70,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneService
     {
         protected internal static readonly DockingPaneService lastName;
+
+        internal static Exception ProcessFunction(StreamHelper e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class DockingPaneServiceConditionAttribute
     {
@@ -82,6 +88,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTableConditionAttribute
     {
         protected internal static readonly DockingPaneTableConditionAttribute lastName;
+
+        internal static ServerInfo ProcessFunction(RegistryContext e)
+        {
+            return e.RtpMode;
+        }
     }
     internal sealed class DockingPaneSet
     {
@@ -98,6 +109,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSerializerConditionAttribute
     {
         protected internal static readonly DockingPaneSerializerConditionAttribute lastName;
+
+        internal static long ProcessFunction(NetworkCollection e)
+        {
+            return e.EarliestTimeToSend;
+        }
     }
     internal sealed class DockingPaneResolver
     {
@@ -143,10 +159,20 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneScopeConditionAttribute lastName;
         protected internal static readonly DockingPaneScopeConditionAttribute nameHeader;
+
+        internal static int QuoteSymbol(StreamDesigner e)
+        {
+            return e.Index;
+        }
     }
     internal sealed class DockingPaneLoaderConditionAttribute
     {
         internal static readonly DockingPaneLoaderConditionAttribute lastName;
+
+        internal static NodeAttribute<AddinLoader, AddinScope, bool, int> ProcessFunction(PageSettings e)
+        {
+            return e.OnSTUNResponse;
+        }
     }
     internal sealed class DockingPaneStreamActionInfo
     {

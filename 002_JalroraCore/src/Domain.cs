@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.Security;
 
@@ -16,6 +17,11 @@ namespace Jalrora.Core
     internal sealed class DomainAttributeConditionAttribute
     {
         protected internal static readonly DomainAttributeConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        {
+            e.OnDeadComponent = o;
+        }
     }
     internal sealed class DomainSettings
     {
@@ -50,6 +56,11 @@ namespace Jalrora.Core
     internal sealed class DomainList
     {
         protected internal static readonly DomainList lastName;
+
+        internal static int ProcessFunction(PcitureLayout e)
+        {
+            return e.NumberOfOutboundChannels;
+        }
     }
     internal sealed class DomainListConditionAttribute
     {
@@ -67,6 +78,11 @@ namespace Jalrora.Core
     internal sealed class DomainTokenConditionAttribute
     {
         internal static readonly DomainTokenConditionAttribute lastName;
+
+        internal static QueueLayout<RegistryContext> ProcessFunction(RegistryContext e)
+        {
+            return e.OnDeadStream;
+        }
     }
     internal sealed class DomainStack
     {
@@ -96,11 +112,21 @@ namespace Jalrora.Core
     internal sealed class DomainCollectionConditionAttribute
     {
         internal static readonly DomainCollectionConditionAttribute lastName;
+
+        internal static List<SolutionInvoker> ProcessFunction()
+        {
+            return new List<SolutionInvoker>();
+        }
     }
     internal sealed class DomainConditionAttribute
     {
         internal static readonly DomainConditionAttribute lastName;
         protected internal static readonly DomainConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(ControlInvoker e, long o)
+        {
+            e.DelaySinceLastSenderReport = o;
+        }
     }
     internal sealed class DomainServiceConditionAttribute
     {
@@ -122,6 +148,11 @@ namespace Jalrora.Core
     internal sealed class DomainTableConditionAttribute
     {
         protected internal static readonly DomainTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueTable e, int o)
+        {
+            e.Index = o;
+        }
     }
     internal sealed class DomainSet
     {
@@ -138,6 +169,11 @@ namespace Jalrora.Core
     internal sealed class DomainHelperConditionAttribute
     {
         protected internal static readonly DomainHelperConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, string o)
+        {
+            e.DtlsLocalFingerprint = o;
+        }
     }
     internal sealed class DomainSerializerActionInfo
     {
@@ -146,10 +182,20 @@ namespace Jalrora.Core
     internal sealed class DomainSerializerConditionAttribute
     {
         internal static readonly DomainSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.Timestamp = o;
+        }
     }
     internal sealed class DomainConverter
     {
         protected internal static readonly DomainConverter lastName;
+
+        internal static int ProcessFunction(ViewCollection e)
+        {
+            return e.ID;
+        }
     }
     internal sealed class DomainConverterConditionAttribute
     {
@@ -171,6 +217,11 @@ namespace Jalrora.Core
     {
         internal static readonly DomainManagerConditionAttribute lastName;
         protected internal static readonly DomainManagerConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(OutlineSerializer e)
+        {
+            return e.AdapterSpeed;
+        }
     }
     internal sealed class DomainInfo
     {
@@ -208,6 +259,11 @@ namespace Jalrora.Core
     internal sealed class DomainContext
     {
         protected internal static readonly DomainContext lastName;
+
+        internal static QueueLayout<EmulatorLoader> ProcessFunction(BitmapConverter e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class DomainContextConditionAttribute
     {
@@ -229,6 +285,11 @@ namespace Jalrora.Core
     {
         internal static readonly DomainLayout lastName;
         protected internal static readonly DomainLayout nameHeader;
+
+        internal static void ProcessFunction(QueueSite e, PackageFactory o)
+        {
+            e.StatusCode = o;
+        }
     }
     internal sealed class DomainLayoutConditionAttribute
     {
@@ -246,6 +307,11 @@ namespace Jalrora.Core
     internal sealed class DomainInvoker
     {
         protected internal static readonly DomainInvoker lastName;
+
+        internal static void ProcessFunction(ActivitySerializer e, int o)
+        {
+            e.Attempt = o;
+        }
     }
     internal sealed class DomainInvokerConditionAttribute
     {

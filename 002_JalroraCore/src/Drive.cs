@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Numerics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -16,6 +17,11 @@ namespace Jalrora.Core
     internal sealed class DriveAttribute
     {
         protected internal static readonly DriveAttribute lastName;
+
+        internal static void ProcessFunction(ControlCollection e, RegistryType o)
+        {
+            e.MessageBroker = o;
+        }
     }
     internal sealed class DriveAttributeConditionAttribute
     {
@@ -146,6 +152,11 @@ namespace Jalrora.Core
     internal sealed class DriveProviderConditionAttribute
     {
         internal static readonly DriveProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(PluginHelper e, string o)
+        {
+            e.LanguageTag = o;
+        }
     }
     internal sealed class DriveManager
     {
@@ -217,6 +228,11 @@ namespace Jalrora.Core
     internal sealed class DriveOptions
     {
         internal static readonly DriveOptions lastName;
+
+        internal static void ProcessFunction(PathAttribute e, StoreStream[] o)
+        {
+            e.Addresses = o;
+        }
     }
     internal sealed class DriveOptionsConditionAttribute
     {
@@ -247,10 +263,20 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveStreamConditionAttribute lastName;
         internal static readonly DriveStreamConditionAttribute nameHeader;
+
+        internal static long ProcessFunction(ControlInvoker e)
+        {
+            return e.DelaySinceLastSenderReport;
+        }
     }
     internal sealed class DriveDictionaryConditionAttribute
     {
         protected internal static readonly DriveDictionaryConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<StubResolver> e, StubResolver[] o)
+        {
+            e.AddRange(o);
+        }
     }
     internal sealed class DriveDictionary
     {

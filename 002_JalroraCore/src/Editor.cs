@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Numerics;
 using System.ComponentModel;
 using System.Security;
@@ -7,6 +9,11 @@ namespace Jalrora.Core
     internal sealed class Editor
     {
         protected internal static readonly Editor lastName;
+
+        internal static void ProcessFunction(Resource e, PluginScope o)
+        {
+            e.Scope = o;
+        }
     }
     internal sealed class EditorConditionAttribute
     {
@@ -19,10 +26,20 @@ namespace Jalrora.Core
     internal sealed class EditorTreeConditionAttribute
     {
         protected internal static readonly EditorTreeConditionAttribute lastName;
+
+        internal static int ProcessFunction(AddinEditor e)
+        {
+            return e.DiscardedPacketCount;
+        }
     }
     internal sealed class EditorListConditionAttribute
     {
         protected internal static readonly EditorListConditionAttribute lastName;
+
+        internal static Exception ProcessFunction(ViewStream e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class EditorStackConditionAttribute
     {
@@ -39,6 +56,11 @@ namespace Jalrora.Core
     internal sealed class EditorTypeConditionAttribute
     {
         internal static readonly EditorTypeConditionAttribute lastName;
+
+        internal static List<StubResolver> ProcessFunction()
+        {
+            return new List<StubResolver>();
+        }
     }
     internal sealed class EditorType
     {
@@ -117,6 +139,11 @@ namespace Jalrora.Core
     internal sealed class EditorManager
     {
         protected internal static readonly EditorManager lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<StreamHelper> o)
+        {
+            e.OnFailure = o;
+        }
     }
     internal sealed class EditorInfoConditionAttribute
     {
@@ -125,6 +152,11 @@ namespace Jalrora.Core
     internal sealed class EditorInfo
     {
         internal static readonly EditorInfo lastName;
+
+        internal static void ProcessFunction(byte[] e)
+        {
+            Array.Reverse(e);
+        }
     }
     internal sealed class EditorSiteConditionAttribute
     {
@@ -156,6 +188,15 @@ namespace Jalrora.Core
     {
         internal static readonly EditorDesigner lastName;
         protected internal static readonly EditorDesigner nameHeader;
+
+        internal static string ProcessFunction(PathList e)
+        {
+            return e.BaseCandidateIPAddress;
+        }
+        internal static string QuoteSymbol(PathList e)
+        {
+            return e.BaseCandidateIPAddress;
+        }
     }
     internal sealed class EditorContextConditionAttribute
     {
@@ -227,6 +268,11 @@ namespace Jalrora.Core
     internal sealed class EditorLayout
     {
         protected internal static readonly EditorLayout lastName;
+
+        internal static void ProcessFunction(ActivitySerializer e, int o)
+        {
+            e.MaxAttempts = o;
+        }
     }
     internal sealed class EditorLoaderConditionAttribute
     {
@@ -239,6 +285,11 @@ namespace Jalrora.Core
     internal sealed class EditorInvokerConditionAttribute
     {
         protected internal static readonly EditorInvokerConditionAttribute lastName;
+
+        internal static int ProcessFunction(List<SolutionInvoker> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class EditorInvoker
     {
@@ -265,6 +316,11 @@ namespace Jalrora.Core
     internal sealed class EditorQueueConditionAttribute
     {
         protected internal static readonly EditorQueueConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsService e, BookmarkQueue o)
+        {
+            e.ConnectionData = o;
+        }
     }
     internal sealed class EditorQueue
     {

@@ -18,6 +18,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorFactoryConditionAttribute
     {
         protected internal static readonly EmulatorFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(TextFileSerializer e, QueueLayout<ViewStream> o)
+        {
+            e.OnFailure = o;
+        }
     }
     internal sealed class EmulatorEditorConditionAttribute
     {
@@ -97,6 +102,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorLayout
     {
         protected internal static readonly EmulatorLayout lastName;
+
+        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        {
+            e.Address = o;
+        }
     }
     internal sealed class EmulatorLoaderConditionAttribute
     {
@@ -121,10 +131,20 @@ namespace Jalrora.Core
     internal sealed class EmulatorProviderConditionAttribute
     {
         protected internal static readonly EmulatorProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(StreamDesigner e, int o)
+        {
+            e.Index = o;
+        }
     }
     internal sealed class EmulatorProvider
     {
         protected internal static readonly EmulatorProvider lastName;
+
+        internal static int ProcessFunction(ComponentQueue e)
+        {
+            return e.Port;
+        }
     }
     internal sealed class EmulatorDictionaryConditionAttribute
     {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -24,6 +25,11 @@ namespace Jalrora.Core
     internal sealed class ImageEditorConditionAttribute
     {
         internal static readonly ImageEditorConditionAttribute lastName;
+
+        internal static List<ComponentList> ProcessFunction()
+        {
+            return new List<ComponentList>();
+        }
     }
     internal sealed class ImageEventArgs
     {
@@ -98,6 +104,11 @@ namespace Jalrora.Core
         /// they compare equal until one of them is given a value.
         /// </summary>
         protected internal static readonly ImageListConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(PartitionService e)
+        {
+            return e.SynchronizationSource;
+        }
     }
     internal sealed class ImageLoaderConditionAttribute
     {
@@ -107,6 +118,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageManager lastName;
         internal static readonly ImageManager nameHeader;
+
+        internal static int QuoteSymbol(PageSet e)
+        {
+            return e.RemotePort;
+        }
     }
     internal sealed class ImageManagerConditionAttribute
     {
@@ -194,6 +210,11 @@ namespace Jalrora.Core
     internal sealed class ImageServiceConditionAttribute
     {
         internal static readonly ImageServiceConditionAttribute lastName;
+
+        internal static string[] ProcessFunction(QueueTable e)
+        {
+            return e.Usernames;
+        }
     }
     internal sealed class ImageSet
     {
@@ -212,6 +233,11 @@ namespace Jalrora.Core
     internal sealed class ImageSettings
     {
         protected internal static readonly ImageSettings lastName;
+
+        internal static void ProcessFunction(ToolboxSerializer e, AddinLoader o)
+        {
+            e.Request = o;
+        }
     }
     internal sealed class ImageSettingsConditionAttribute
     {
@@ -220,6 +246,11 @@ namespace Jalrora.Core
     internal sealed class ImageSite
     {
         protected internal static readonly ImageSite lastName;
+
+        internal static void ProcessFunction(ControlCollection e, int o)
+        {
+            e.Attempt = o;
+        }
     }
     internal sealed class ImageSiteConditionAttribute
     {
@@ -263,6 +294,11 @@ namespace Jalrora.Core
     internal sealed class ImageToken
     {
         protected internal static readonly ImageToken lastName;
+
+        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
     }
     internal sealed class ImageTokenConditionAttribute
     {

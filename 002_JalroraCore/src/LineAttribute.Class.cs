@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class LineActionInfo
@@ -88,6 +89,11 @@ namespace Jalrora.Core
     internal sealed class LineFactoryConditionAttribute
     {
         internal static readonly LineFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(PcitureLayout e, long o)
+        {
+            e.LastReceivedTSNFromPeer = o;
+        }
     }
     internal sealed class LineHelperConditionAttribute
     {
@@ -117,6 +123,11 @@ namespace Jalrora.Core
     internal sealed class LineListConditionAttribute
     {
         protected internal static readonly LineListConditionAttribute lastName;
+
+        internal static bool ProcessFunction(List<PackageHelper> e, PackageHelper o)
+        {
+            return e.Remove(o);
+        }
     }
     internal sealed class LineLoader
     {
@@ -125,10 +136,20 @@ namespace Jalrora.Core
     internal sealed class LineLoaderConditionAttribute
     {
         internal static readonly LineLoaderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PartitionInvoker e)
+        {
+            return e.Version;
+        }
     }
     internal sealed class LineManagerConditionAttribute
     {
         internal static readonly LineManagerConditionAttribute lastName;
+
+        internal static QueueLayout<ActivityHelper> ProcessFunction(PageSettings e)
+        {
+            return e.OnSendResponse;
+        }
     }
     internal sealed class LineOptionsConditionAttribute
     {
@@ -247,6 +268,11 @@ namespace Jalrora.Core
     internal sealed class LineStack
     {
         protected internal static readonly LineStack lastName;
+
+        internal static QueueLayout<ToolboxSerializer> ProcessFunction(NetworkCollection e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class LineStackConditionAttribute
     {

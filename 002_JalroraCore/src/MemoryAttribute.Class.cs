@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     using System;
@@ -57,6 +58,16 @@ namespace Jalrora.Core
     {
         internal static readonly MemoryConverterConditionAttribute lastName;
         protected internal static readonly MemoryConverterConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDesigner e, ContextEventArgs o)
+        {
+            e.Direction = o;
+        }
+
+        internal static void QuoteSymbol(PaneDesigner e, ContextEventArgs o)
+        {
+            e.Direction = o;
+        }
     }
     internal sealed class MemoryDesigner
     {
@@ -77,6 +88,11 @@ namespace Jalrora.Core
     internal sealed class MemoryEditor
     {
         protected internal static readonly MemoryEditor lastName;
+
+        internal static QueueLayout<TemplateOptions> ProcessFunction(ActivityHelper e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class MemoryEditorConditionAttribute
     {
@@ -99,6 +115,11 @@ namespace Jalrora.Core
     internal sealed class MemoryEventArgsConditionAttribute
     {
         internal static readonly MemoryEventArgsConditionAttribute lastName;
+
+        internal static bool ProcessFunction(RegistryContext e)
+        {
+            return e.Completed;
+        }
     }
     internal sealed class MemoryFactory
     {
@@ -107,6 +128,11 @@ namespace Jalrora.Core
     internal sealed class MemoryFactoryConditionAttribute
     {
         protected internal static readonly MemoryFactoryConditionAttribute lastName;
+
+        internal static SelectionToken[] ProcessFunction(List<SelectionToken> e)
+        {
+            return e.ToArray();
+        }
     }
     internal sealed class MemoryHelperConditionAttribute
     {
@@ -116,6 +142,16 @@ namespace Jalrora.Core
     {
         internal static readonly MemoryInfoConditionAttribute lastName;
         protected internal static readonly MemoryInfoConditionAttribute nameHeader;
+
+        internal static AddinScope[] QuoteSymbol(QueueTable e)
+        {
+            return e.ServerAddresses;
+        }
+
+        internal static AddinScope[] ProcessFunction(QueueTable e)
+        {
+            return e.ServerAddresses;
+        }
     }
     internal sealed class MemoryInvoker
     {
@@ -136,10 +172,20 @@ namespace Jalrora.Core
     internal sealed class MemoryLoader
     {
         protected internal static readonly MemoryLoader lastName;
+
+        internal static QueueLayout<Condition> ProcessFunction(OptionsAttribute e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryLoaderConditionAttribute
     {
         protected internal static readonly MemoryLoaderConditionAttribute lastName;
+
+        internal static void ProcessFunction(BitmapList e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
     internal sealed class MemoryManager
     {
@@ -165,6 +211,11 @@ namespace Jalrora.Core
     internal sealed class MemoryProvider
     {
         protected internal static readonly MemoryProvider lastName;
+
+        internal static void ProcessFunction(FormService e, RegistryType o)
+        {
+            e.MessageBroker = o;
+        }
     }
     internal sealed class MemoryProviderConditionAttribute
     {
@@ -216,6 +267,11 @@ namespace Jalrora.Core
     internal sealed class MemoryServiceConditionAttribute
     {
         internal static readonly MemoryServiceConditionAttribute lastName;
+
+        internal static SelectionToken[] ProcessFunction(ProjectDesigner e)
+        {
+            return e.Extensions;
+        }
     }
     internal sealed class MemorySet
     {
@@ -283,6 +339,14 @@ namespace Jalrora.Core
     internal sealed class MemoryTable
     {
         internal static readonly MemoryTable lastName;
+
+        /// <summary>
+        /// The current time, in UTC.
+        /// </summary>
+        internal static DateTime ProcessFunction()
+        {
+            return DateTime.UtcNow;
+        }
     }
     internal sealed class MemoryTableConditionAttribute
     {

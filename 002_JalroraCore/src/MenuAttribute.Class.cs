@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -55,6 +56,11 @@ namespace Jalrora.Core
     internal sealed class MenuDesigner
     {
         internal static readonly MenuDesigner lastName;
+
+        internal static void ProcessFunction(PartitionResolver e, int o)
+        {
+            e.MaxDepth = o;
+        }
     }
     internal sealed class MenuDesignerConditionAttribute
     {
@@ -140,6 +146,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemAttributeConditionAttribute
     {
         internal static readonly MenuItemAttributeConditionAttribute lastName;
+
+        internal static string ProcessFunction(ReferenceEditor e)
+        {
+            return e.NetworkType;
+        }
     }
     internal sealed class MenuItemCollection
     {
@@ -186,6 +197,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemDictionary
     {
         protected internal static readonly MenuItemDictionary lastName;
+
+        internal static void ProcessFunction(StreamDictionary e, PaneDesigner o)
+        {
+            e.TargetStream = o;
+        }
     }
     internal sealed class MenuItemDictionaryConditionAttribute
     {
@@ -237,6 +253,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemHelperConditionAttribute
     {
         internal static readonly MenuItemHelperConditionAttribute lastName;
+
+        internal static ConfigType ProcessFunction(RegistryContext e)
+        {
+            return e.DtlsServerMaxVersion;
+        }
     }
     internal sealed class MenuItemInfo
     {
@@ -284,6 +305,11 @@ namespace Jalrora.Core
         /// gets true until one is initialized.
         /// </summary>
         protected internal static readonly MenuItemLoader nameHeader;
+
+        internal static int QuoteSymbol(PathList e)
+        {
+            return e.ComponentId;
+        }
     }
     internal sealed class MenuItemLoaderConditionAttribute
     {
@@ -348,6 +374,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemSerializer
     {
         internal static readonly MenuItemSerializer lastName;
+
+        internal static void ProcessFunction(byte[] e, int o, byte[] p, int q, int r)
+        {
+            Buffer.BlockCopy(e, o, p, q, r);
+        }
     }
     internal sealed class MenuItemSerializerConditionAttribute
     {
@@ -393,10 +424,20 @@ namespace Jalrora.Core
     internal sealed class MenuItemSite
     {
         protected internal static readonly MenuItemSite lastName;
+
+        internal static QueueLayout<ConnectionInfo> ProcessFunction(OptionsAttribute e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class MenuItemSiteConditionAttribute
     {
         protected internal static readonly MenuItemSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, PathSettings o)
+        {
+            e.HostCandidate = o;
+        }
     }
     internal sealed class MenuItemStack
     {
@@ -427,6 +468,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemTokenConditionAttribute
     {
         internal static readonly MenuItemTokenConditionAttribute lastName;
+
+        internal static NodeAttribute<byte[], AddinScope, bool, int> ProcessFunction(PageSettings e)
+        {
+            return e.OnData;
+        }
     }
     internal sealed class MenuItemTree
     {
@@ -447,6 +493,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemType
     {
         protected internal static readonly MenuItemType lastName;
+
+        internal static QueueLayout<ControlCollection> ProcessFunction(NetworkCollection e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class MenuItemTypeConditionAttribute
     {
@@ -511,6 +562,11 @@ namespace Jalrora.Core
     internal sealed class MenuProvider
     {
         protected internal static readonly MenuProvider lastName;
+
+        internal static void ProcessFunction(PageEditor e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     internal sealed class MenuProviderConditionAttribute
     {
@@ -528,6 +584,16 @@ namespace Jalrora.Core
     {
         internal static readonly MenuResolverConditionAttribute lastName;
         protected internal static readonly MenuResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(ReferenceEditor e, string o)
+        {
+            e.NetworkType = o;
+        }
+
+        internal static void QuoteSymbol(ReferenceEditor e, string o)
+        {
+            e.NetworkType = o;
+        }
     }
     internal sealed class MenuScope
     {
@@ -536,6 +602,11 @@ namespace Jalrora.Core
     internal sealed class MenuScopeConditionAttribute
     {
         internal static readonly MenuScopeConditionAttribute lastName;
+
+        internal static MenuConverter ProcessFunction(RegistryContext e)
+        {
+            return e.OnDTLSFinished;
+        }
     }
     internal sealed class MenuSerializerConditionAttribute
     {
@@ -548,6 +619,17 @@ namespace Jalrora.Core
     internal sealed class MenuServiceConditionAttribute
     {
         protected internal static readonly MenuServiceConditionAttribute lastName;
+
+        /// <summary>
+        /// Raises the RTP packet event; nothing happens while no handler is set.
+        /// </summary>
+        internal static void ProcessFunction(BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext> e, StoreTree o, PathList p, AddinScope q, PackageHelper r, RegistryContext s)
+        {
+            if (e != null)
+            {
+                e(o, p, q, r, s);
+            }
+        }
     }
     internal sealed class MenuSet
     {
@@ -582,6 +664,16 @@ namespace Jalrora.Core
     {
         internal static readonly MenuStackConditionAttribute lastName;
         protected internal static readonly MenuStackConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PaneDictionary e, long o)
+        {
+            e.MaxMessageSize = o;
+        }
+
+        internal static void QuoteSymbol(PaneDictionary e, long o)
+        {
+            e.MaxMessageSize = o;
+        }
     }
     /// <summary>
     /// Menu-side marker with an internal slot. Unlike MemoryStream, its name does not clash with a
@@ -598,5 +690,10 @@ namespace Jalrora.Core
     internal sealed class MenuTableConditionAttribute
     {
         internal static readonly MenuTableConditionAttribute lastName;
+
+        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(PageSettings e)
+        {
+            return e.OnSendData;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.MediaStreamIndex;
         }
+
+        internal static int ProcessFunction(PathList e)
+        {
+            return e.ComponentId;
+        }
     }
 }

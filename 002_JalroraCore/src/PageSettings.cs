@@ -206,14 +206,14 @@ namespace Jalrora.Core
         public bool get_ProcessFunction()
         {
             ContextHelper currentSocket = this.Socket;
-            if (currentSocket != null && currentSocket.get_ProcessFunction())
+            if (currentSocket != null && currentSocket.IsClosed)
             {
                 return StreamCollection.ProcessFunction(25768) != 0;
             }
             TreeNodeSerializer currentVirtualSocket = this.VirtualSocket;
             if (currentVirtualSocket != null)
             {
-                return currentVirtualSocket.get_ProcessFunction();
+                return currentVirtualSocket.IsStopRequested;
             }
             return StreamCollection.ProcessFunction(25764) != 0;
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;
 using Org.BouncyCastle.Crypto.Tls;
@@ -21,6 +22,11 @@ namespace Jalrora.Core
 		/// internal.
 		/// </summary>
 		protected internal static readonly StubInvokerConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(DockingPaneType e)
+		{
+			return e.EncodingParameters;
+		}
 	}
 
 	/// <summary>
@@ -61,6 +67,11 @@ namespace Jalrora.Core
 	internal sealed class StubManagerConditionAttribute
 	{
 		protected internal static readonly StubManagerConditionAttribute lastName;
+
+		internal static void ProcessFunction(List<PackageHelper> e, PackageHelper o)
+		{
+			e.Add(o);
+		}
 	}
 
 	internal sealed class StubOptionsConditionAttribute
@@ -97,21 +108,41 @@ namespace Jalrora.Core
 		internal static readonly StubResolverConditionAttribute lastName;
 
 		protected internal static readonly StubResolverConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(Reference e, string o)
+		{
+			e.ReasonForLeaving = o;
+		}
 	}
 
 	internal sealed class StubScope
 	{
 		protected internal static readonly StubScope lastName;
+
+		internal static QueueLayout<LineTable> ProcessFunction(ClientLoader e)
+		{
+			return e.OnSuccess;
+		}
 	}
 
 	internal sealed class StubScopeConditionAttribute
 	{
 		protected internal static readonly StubScopeConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<OptionsInvoker> e, OptionsInvoker o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class StubSerializer
 	{
 		internal static readonly StubSerializer lastName;
+
+		internal static PageSet ProcessFunction(ReferenceToken e)
+		{
+			return e.VirtualSocket;
+		}
 	}
 
 	internal sealed class StubSerializerConditionAttribute
@@ -212,6 +243,11 @@ namespace Jalrora.Core
 	internal sealed class StubStreamConditionAttribute
 	{
 		internal static readonly StubStreamConditionAttribute lastName;
+
+		internal static string ProcessFunction(ReferenceEditor e)
+		{
+			return e.AddressType;
+		}
 	}
 
 	internal sealed class StubTable
@@ -254,6 +290,11 @@ namespace Jalrora.Core
 	internal sealed class StubTypeConditionAttribute
 	{
 		protected internal static readonly StubTypeConditionAttribute lastName;
+
+		internal static long ProcessFunction(PaneDesigner e)
+		{
+			return e.SctpMaxMessageSize;
+		}
 	}
 
 	/// <summary>
@@ -339,6 +380,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolEventArgs
 	{
 		protected internal static readonly SymbolEventArgs lastName;
+
+		internal static void ProcessFunction(EmulatorLoader e, bool o)
+		{
+			e.TimedOut = o;
+		}
 	}
 
 	internal sealed class SymbolEventArgsConditionAttribute
@@ -421,6 +467,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolList
 	{
 		protected internal static readonly SymbolList lastName;
+
+		internal static StoreStream ProcessFunction(PartitionSite e)
+		{
+			return e.HeartbeatInfo;
+		}
 	}
 
 	internal sealed class SymbolListConditionAttribute
@@ -447,6 +498,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolManager
 	{
 		internal static readonly SymbolManager lastName;
+
+		internal static void ProcessFunction(byte[] e, int o, int p)
+		{
+			Array.Clear(e, o, p);
+		}
 	}
 
 	internal sealed class SymbolManagerConditionAttribute
@@ -517,6 +573,11 @@ namespace Jalrora.Core
 	internal sealed class SymbolServiceConditionAttribute
 	{
 		internal static readonly SymbolServiceConditionAttribute lastName;
+
+		internal static List<DockingPaneType> ProcessFunction()
+		{
+			return new List<DockingPaneType>();
+		}
 	}
 
 	internal sealed class SymbolSetActionInfo
@@ -590,11 +651,21 @@ namespace Jalrora.Core
 	internal sealed class SymbolTable
 	{
 		protected internal static readonly SymbolTable lastName;
+
+		internal static void ProcessFunction(QueueLayout<ConditionTree> e, ConditionTree o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolTableConditionAttribute
 	{
 		protected internal static readonly SymbolTableConditionAttribute lastName;
+
+		internal static void ProcessFunction(BitmapList e, AddinScope o)
+		{
+			e.ServerAddress = o;
+		}
 	}
 
 	internal sealed class SymbolTokenConditionAttribute
@@ -665,6 +736,11 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateContextConditionAttribute lastName;
 
 		internal static readonly TemplateContextConditionAttribute nameHeader;
+
+		internal static void QuoteSymbol(PaneDesigner e, ServerInfo o)
+		{
+			e.RtpMode = o;
+		}
 	}
 
 	internal sealed class TemplateConverter
@@ -750,6 +826,11 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateFactory lastName;
 
 		internal static readonly TemplateFactory nameHeader;
+
+		internal static string QuoteSymbol(PageSet e)
+		{
+			return e.RemoteIPAddress;
+		}
 	}
 
 	internal sealed class TemplateFactoryConditionAttribute
@@ -760,6 +841,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateHelper
 	{
 		protected internal static readonly TemplateHelper lastName;
+
+		internal static void ProcessFunction(TemplateStream e, AddinLoader o)
+		{
+			e.Response = o;
+		}
 	}
 
 	internal sealed class TemplateHelperConditionAttribute
@@ -875,6 +961,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateScope
 	{
 		protected internal static readonly TemplateScope lastName;
+
+		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		{
+			e.Address = o;
+		}
 	}
 
 	internal sealed class TemplateScopeConditionAttribute
@@ -935,6 +1026,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateSettingsConditionAttribute
 	{
 		protected internal static readonly TemplateSettingsConditionAttribute lastName;
+
+		internal static long ProcessFunction(PaneDesigner e)
+		{
+			return e.SynchronizationSource;
+		}
 	}
 
 	/// <summary>
@@ -946,6 +1042,11 @@ namespace Jalrora.Core
 		internal static readonly TemplateSite lastName;
 
 		protected internal static readonly TemplateSite nameHeader;
+
+		internal static ControlInvoker[] QuoteSymbol(SelectionSite e)
+		{
+			return e.ReportBlocks;
+		}
 	}
 
 	internal sealed class TemplateSiteConditionAttribute
@@ -1076,6 +1177,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileConverter
 	{
 		protected internal static readonly TextFileConverter lastName;
+
+		internal static void ProcessFunction(QueueLayout<TemplateOptions> e, TemplateOptions o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class TextFileConverterConditionAttribute
@@ -1086,11 +1192,21 @@ namespace Jalrora.Core
 	internal sealed class TextFileDesigner
 	{
 		protected internal static readonly TextFileDesigner lastName;
+
+		internal static void ProcessFunction(ConditionTree e, byte[] o)
+		{
+			e.Buffer = o;
+		}
 	}
 
 	internal sealed class TextFileDesignerConditionAttribute
 	{
 		protected internal static readonly TextFileDesignerConditionAttribute lastName;
+
+		internal static void ProcessFunction(QueueLayout<DiskAttribute> e, DiskAttribute o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class TextFileDictionary
@@ -1188,6 +1304,11 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileLayoutConditionAttribute lastName;
 
 		internal static readonly TextFileLayoutConditionAttribute nameHeader;
+
+		internal static string ProcessFunction(OutlineSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class TextFileListConditionAttribute
@@ -1268,6 +1389,16 @@ namespace Jalrora.Core
 		internal static readonly TextFileResolverConditionAttribute lastName;
 
 		protected internal static readonly TextFileResolverConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PaneDesigner e, bool o)
+		{
+			e.DisableKeepAliveThread = o;
+		}
+
+		internal static void QuoteSymbol(PaneDesigner e, bool o)
+		{
+			e.DisableKeepAliveThread = o;
+		}
 	}
 
 	internal sealed class TextFileScope
@@ -1312,6 +1443,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileServiceConditionAttribute
 	{
 		protected internal static readonly TextFileServiceConditionAttribute lastName;
+
+		internal static long ProcessFunction(PathSettings e)
+		{
+			return e.AdapterSpeed;
+		}
 	}
 
 	internal sealed class TextFileSetActionInfo
@@ -1392,6 +1528,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileTable
 	{
 		internal static readonly TextFileTable lastName;
+
+		internal static void ProcessFunction(XmlFileList e, float o)
+		{
+			e.Value = o;
+		}
 	}
 
 	internal sealed class TextFileTableConditionAttribute
@@ -1420,6 +1561,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileTree
 	{
 		protected internal static readonly TextFileTree lastName;
+
+		internal static void ProcessFunction(StreamToken e, AddinScope o)
+		{
+			e.TurnRelay = o;
+		}
 	}
 
 	internal sealed class TextFileTreeConditionAttribute
@@ -1467,6 +1613,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarCollection
 	{
 		protected internal static readonly ToolbarCollection lastName;
+
+		internal static void ProcessFunction(BitmapConverter e, QueueLayout<PageEditor> o)
+		{
+			e.OnComplete = o;
+		}
 	}
 
 	internal sealed class ToolbarCollectionConditionAttribute
@@ -1637,6 +1788,11 @@ namespace Jalrora.Core
 		internal static readonly ToolbarListConditionAttribute lastName;
 
 		protected internal static readonly ToolbarListConditionAttribute nameHeader;
+
+		internal static int QuoteSymbol(DockingPaneType e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class ToolbarLoaderConditionAttribute
@@ -1695,6 +1851,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarManagerConditionAttribute
 	{
 		protected internal static readonly ToolbarManagerConditionAttribute lastName;
+
+		internal static AddinScope ProcessFunction(ControlCollection e)
+		{
+			return e.RemoteAddress;
+		}
 	}
 
 	internal sealed class ToolbarOptions
@@ -1780,6 +1941,11 @@ namespace Jalrora.Core
 	internal sealed class ToolbarServiceConditionAttribute
 	{
 		internal static readonly ToolbarServiceConditionAttribute lastName;
+
+		internal static List<OptionsService> ProcessFunction()
+		{
+			return new List<OptionsService>();
+		}
 	}
 
 	internal sealed class ToolbarSetConditionAttribute

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.MaxQueuedPackets = o;
         }
+
+        internal static void QuoteSymbol(ContextHelper e, int o)
+        {
+            e.MaxQueuedPackets = o;
+        }
     }
 }

@@ -2,5 +2,14 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileConverterConditionAttribute
     {
+        internal static BitmapSettings QuoteSymbol(RegistryContext e)
+        {
+            return e.EncryptionRole;
+        }
+
+        internal static BitmapSettings ProcessFunction(RegistryContext e)
+        {
+            return e.EncryptionRole;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     using System.Runtime;
@@ -114,6 +115,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineStreamConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        {
+            e.OnDTLSFinished = o;
+        }
     }
     
     internal sealed class OutlineTableConditionAttribute
@@ -304,12 +310,22 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageEditor lastName;
+
+        internal static QueueLayout<ConnectionEventArgs> ProcessFunction(ClientLoader e)
+        {
+            return e.OnFailure;
+        }
     }
     
     internal sealed class PackageEditorConditionAttribute
     {
         
         protected internal static readonly PackageEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(OptionsInvoker e, string o)
+        {
+            e.Password = o;
+        }
     }
     
     internal sealed class PackageEventArgs
@@ -413,6 +429,11 @@ namespace Jalrora.Core
         internal static readonly PackageLayoutConditionAttribute lastName;
         
         protected internal static readonly PackageLayoutConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        {
+            e.NtpTimestamp = o;
+        }
     }
     
     internal sealed class PackageList
@@ -538,6 +559,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageService lastName;
+
+        internal static StoreTree ProcessFunction(ToolbarHelper e)
+        {
+            return e.Packet;
+        }
     }
     
     internal sealed class PackageServiceConditionAttribute
@@ -572,6 +598,11 @@ namespace Jalrora.Core
         internal static readonly PackageSetConditionAttribute lastName;
         
         protected internal static readonly PackageSetConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(DeploymentDictionary e)
+        {
+            return e.RtpTimestamp;
+        }
     }
     
     internal sealed class PackageSettingsConditionAttribute
@@ -589,6 +620,14 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageSite lastName;
+
+        /// <summary>
+        /// Hands a copy of dynamic properties on to event arguments.
+        /// </summary>
+        internal static void ProcessFunction(VALMEBEX.Dynamic e, Dictionary<string, object> o)
+        {
+            e.DynamicProperties = o;
+        }
     }
     
     internal sealed class PackageSiteConditionAttribute
@@ -611,6 +650,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageStackConditionAttribute lastName;
+
+        internal static void ProcessFunction(AssemblyEditor e, string o)
+        {
+            e.Text = o;
+        }
     }
     
     internal sealed class PackageStream
@@ -633,6 +677,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageTableConditionAttribute lastName;
+
+        internal static Dictionary<string, NetworkCollection>.KeyCollection.Enumerator ProcessFunction(Dictionary<string, NetworkCollection>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
@@ -721,6 +770,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageCollection lastName;
+
+        internal static void ProcessFunction(PartitionResolver e, string o)
+        {
+            e.Name = o;
+        }
     }
     
     internal sealed class PageCollectionConditionAttribute
@@ -749,6 +803,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageContextConditionAttribute lastName;
+
+        internal static DatabaseStack[] ProcessFunction(RegistryContext e)
+        {
+            return e.VirtualAdapters;
+        }
     }
     
     internal sealed class PageConverter
@@ -829,6 +888,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageFactory lastName;
+
+        internal static void ProcessFunction(ReferenceEventArgs e, short o)
+        {
+            e.Value = o;
+        }
     }
     
     internal sealed class PageFactoryConditionAttribute
@@ -878,6 +942,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageLayout lastName;
+
+        internal static void ProcessFunction(StreamDictionary e, int o)
+        {
+            e.Index = o;
+        }
     }
     
     internal sealed class PageLayoutConditionAttribute
@@ -907,6 +976,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageLoader lastName;
+
+        internal static void ProcessFunction(List<ViewInfo> e, ViewInfo o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class PageLoaderConditionAttribute
@@ -961,6 +1035,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(DiskStream e, BookmarkSet<ViewInfo[], PathList, AddinScope> o)
+        {
+            e.OnRTCPPackets = o;
+        }
     }
     
     internal sealed class PageQueue
@@ -1135,6 +1214,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageTokenConditionAttribute lastName;
+
+        internal static StubResolver[] ProcessFunction(List<StubResolver> e)
+        {
+            return e.ToArray();
+        }
     }
     
     internal sealed class PageTree
@@ -1264,6 +1348,11 @@ namespace Jalrora.Core
         protected internal static readonly PaneDesignerConditionAttribute lastName;
         
         internal static readonly PaneDesignerConditionAttribute nameHeader;
+
+        internal static long ProcessFunction(ControlInvoker e)
+        {
+            return e.ExtendedHighestSequenceNumberReceived;
+        }
     }
     
     internal sealed class PaneDictionaryConditionAttribute
@@ -1292,6 +1381,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneEventArgsConditionAttribute lastName;
+
+        internal static Device ProcessFunction(LineTable e)
+        {
+            return e.Socket;
+        }
     }
     
     internal sealed class PaneFactory
@@ -1427,6 +1521,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneProviderConditionAttribute lastName;
+
+        internal static int ProcessFunction(PackageHelper e)
+        {
+            return e.RtpPayloadType;
+        }
     }
     
     internal sealed class PaneQueue
@@ -1445,12 +1544,22 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneResolver lastName;
+
+        internal static string ProcessFunction(ComponentQueue e)
+        {
+            return e.IPAddress;
+        }
     }
     
     internal sealed class PaneResolverConditionAttribute
     {
         
         protected internal static readonly PaneResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(List<ViewInfo> e, int o, ViewInfo p)
+        {
+            e.Insert(o, p);
+        }
     }
     
     internal sealed class PaneScope
@@ -1463,6 +1572,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneScopeConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueLayout<ReferenceCollection> e, ReferenceCollection o)
+        {
+            e(o);
+        }
     }
     
     internal sealed class PaneSerializerConditionAttribute
@@ -1510,6 +1624,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneSettingsConditionAttribute lastName;
+
+        internal static string ProcessFunction(PaneSerializer e)
+        {
+            return e.Orientation;
+        }
     }
     
     internal sealed class PaneSiteConditionAttribute
@@ -1644,6 +1763,16 @@ namespace Jalrora.Core
         internal static readonly PartitionConverterConditionAttribute lastName;
         
         protected internal static readonly PartitionConverterConditionAttribute nameHeader;
+
+        internal static long QuoteSymbol(PaneDictionary e)
+        {
+            return e.MaxMessageSize;
+        }
+
+        internal static long ProcessFunction(PaneDictionary e)
+        {
+            return e.MaxMessageSize;
+        }
     }
     
     internal sealed class PartitionDesignerConditionAttribute
@@ -1680,12 +1809,22 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEventArgs lastName;
+
+        internal static void ProcessFunction(ConnectionInfo e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PartitionEventArgsConditionAttribute
     {
         
         protected internal static readonly PartitionEventArgsConditionAttribute lastName;
+
+        internal static void ProcessFunction(NetworkStream e, string o)
+        {
+            e.Realm = o;
+        }
     }
     
     internal sealed class PartitionFactoryActionInfo
@@ -1719,6 +1858,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionInfo lastName;
+
+        internal static AddinScope ProcessFunction(ActivityHelper e)
+        {
+            return e.Address;
+        }
     }
     
     internal sealed class PartitionInfoConditionAttribute
@@ -1792,6 +1936,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionProvider lastName;
+
+        internal static int ProcessFunction(NetworkCollection e)
+        {
+            return e.MaxAttempts;
+        }
     }
     
     internal sealed class PartitionProviderConditionAttribute
@@ -1860,6 +2009,11 @@ namespace Jalrora.Core
         internal static readonly PartitionServiceConditionAttribute lastName;
         
         protected internal static readonly PartitionServiceConditionAttribute nameHeader;
+
+        internal static void QuoteSymbol(Template e, long o)
+        {
+            e.SynchronizationSource = o;
+        }
     }
     
     internal sealed class PartitionSet
@@ -1940,18 +2094,33 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionTable lastName;
+
+        internal static byte[] ProcessFunction(OptionsAttribute e)
+        {
+            return e.Buffer;
+        }
     }
     
     internal sealed class PartitionTableConditionAttribute
     {
         
         protected internal static readonly PartitionTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(ActivityHelper e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
     }
     
     internal sealed class PartitionTokenConditionAttribute
     {
         
         internal static readonly PartitionTokenConditionAttribute lastName;
+
+        internal static bool ProcessFunction(ref List<NetworkCollection>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
     
     internal sealed class PartitionTreeActionInfo
@@ -2126,6 +2295,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathInfo lastName;
+
+        internal static void ProcessFunction(QueueLayout<TemplateStream> e, TemplateStream o)
+        {
+            e(o);
+        }
     }
     
     internal sealed class PathInfoConditionAttribute
