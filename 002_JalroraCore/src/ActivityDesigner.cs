@@ -1,6 +1,12 @@
 namespace Jalrora.Core
 {
-    internal class ActivityDesigner : AddinLoader
+    /// <summary>
+    /// TURN ChannelBind request (RFC 5766 section 11.1). A new message gets a fresh transaction id.
+    /// </summary>
+    internal class ActivityDesigner : ChannelBindMethod
     {
+        public ActivityDesigner() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

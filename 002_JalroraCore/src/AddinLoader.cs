@@ -23,6 +23,25 @@ namespace Jalrora.Core
         private byte[] transactionId;
         private List<TextFileSet> attributeList;
 
+        /// <summary>
+        /// Sets the magic cookie (RFC 5389 section 6) and registers the STUN/TURN methods: each
+        /// abstract method class with its method number (RFC 5389, 5766 and 6062) and its factory.
+        /// </summary>
+        static AddinLoader()
+        {
+            AddinLoader.MagicCookie = new byte[] { 0x21, 0x12, 0xA4, 0x42 };
+            AddinLoader.Register(typeof(StreamContext), 0x01, new ToolboxInvoker(NetworkTableFactory));
+            AddinLoader.Register(typeof(AllocateMethod), 0x03, new ToolboxInvoker(AssistantManagerFactory));
+            AddinLoader.Register(typeof(RefreshMethod), 0x04, new ToolboxInvoker(ConditionSiteFactory));
+            AddinLoader.Register(typeof(SendMethod), 0x06, new ToolboxInvoker(CommandDesignerFactory));
+            AddinLoader.Register(typeof(DataMethod), 0x07, new ToolboxInvoker(ContextFactory));
+            AddinLoader.Register(typeof(CreatePermissionMethod), 0x08, new ToolboxInvoker(EditorAttributeFactory));
+            AddinLoader.Register(typeof(ChannelBindMethod), 0x09, new ToolboxInvoker(ActivityDesignerFactory));
+            AddinLoader.Register(typeof(ProcessHelper), 0x0A, new ToolboxInvoker(PaneListFactory));
+            AddinLoader.Register(typeof(ToolbarDictionary), 0x0B, new ToolboxInvoker(FileLoaderFactory));
+            AddinLoader.Register(typeof(DockingPaneStream), 0x0C, new ToolboxInvoker(ServerEditorFactory));
+        }
+
         protected AddinLoader(PageSite messageType, byte[] transactionId)
         {
             // The transaction id must be exactly 12 bytes. Any other length throws, and a null id
@@ -647,6 +666,87 @@ namespace Jalrora.Core
             this.AddAttribute<ReferenceOptions>(attribute);
         }
 
+        public ToolboxTable ProcessFunction() { return this.GetToolboxTable(); }
+        public XmlFileDictionary bnv() { return this.GetXmlFileDictionary(); }
+        public LineOptions bnw() { return this.GetLineOptions(); }
+        public EditorStack bnx() { return this.GetEditorStack(); }
+        public RegistryStack bny() { return this.GetRegistryStack(); }
+        public DriveLayout bnz() { return this.GetDriveLayout(); }
+        public PcitureTree boa() { return this.GetPcitureTree(); }
+        public ConnectionCollection bob() { return this.GetConnectionCollection(); }
+        public TreeNodeLoader boc() { return this.GetTreeNodeLoader(); }
+        public ComponentEditor bod() { return this.GetComponentEditor(); }
+        public ResourceContext boe() { return this.GetResourceContext(); }
+        public ReferenceInfo bof() { return this.GetReferenceInfo(); }
+        public DirectoryStack bog() { return this.GetDirectoryStack(); }
+        public RegistryLayout boh() { return this.GetRegistryLayout(); }
+        public ComponentSerializer boi() { return this.GetComponentSerializer(); }
+        public PcitureDesigner boj() { return this.GetPcitureDesigner(); }
+        public AddinContext bok() { return this.GetAddinContext(); }
+        public ViewDictionary bol() { return this.GetViewDictionary(); }
+        public TreeNodeDictionary bom() { return this.GetTreeNodeDictionary(); }
+        public DatabaseSite bon() { return this.GetDatabaseSite(); }
+        public ProcessSettings boo() { return this.GetProcessSettings(); }
+        public DialogManager bop() { return this.GetDialogManager(); }
+        public ConfigSite boq() { return this.GetConfigSite(); }
+        public Form bor() { return this.GetForm(); }
+        public ReferenceOptions bos() { return this.GetReferenceOptions(); }
+
+        public void ProcessFunction(ToolboxTable attribute) { this.SetToolboxTable(attribute); }
+        public void ProcessFunction(XmlFileDictionary attribute) { this.SetXmlFileDictionary(attribute); }
+        public void ProcessFunction(LineOptions attribute) { this.SetLineOptions(attribute); }
+        public void ProcessFunction(EditorStack attribute) { this.SetEditorStack(attribute); }
+        public void ProcessFunction(RegistryStack attribute) { this.SetRegistryStack(attribute); }
+        public void ProcessFunction(DriveLayout attribute) { this.SetDriveLayout(attribute); }
+        public void ProcessFunction(PcitureTree attribute) { this.SetPcitureTree(attribute); }
+        public void ProcessFunction(ConnectionCollection attribute) { this.SetConnectionCollection(attribute); }
+        public void ProcessFunction(TreeNodeLoader attribute) { this.SetTreeNodeLoader(attribute); }
+        public void ProcessFunction(ComponentEditor attribute) { this.SetComponentEditor(attribute); }
+        public void ProcessFunction(ResourceContext attribute) { this.SetResourceContext(attribute); }
+        public void ProcessFunction(ReferenceInfo attribute) { this.SetReferenceInfo(attribute); }
+        public void ProcessFunction(DirectoryStack attribute) { this.SetDirectoryStack(attribute); }
+        public void ProcessFunction(RegistryLayout attribute) { this.SetRegistryLayout(attribute); }
+        public void ProcessFunction(ComponentSerializer attribute) { this.SetComponentSerializer(attribute); }
+        public void ProcessFunction(PcitureDesigner attribute) { this.SetPcitureDesigner(attribute); }
+        public void ProcessFunction(AddinContext attribute) { this.SetAddinContext(attribute); }
+        public void ProcessFunction(ViewDictionary attribute) { this.SetViewDictionary(attribute); }
+        public void ProcessFunction(TreeNodeDictionary attribute) { this.SetTreeNodeDictionary(attribute); }
+        public void ProcessFunction(DatabaseSite attribute) { this.SetDatabaseSite(attribute); }
+        public void ProcessFunction(ProcessSettings attribute) { this.SetProcessSettings(attribute); }
+        public void ProcessFunction(DialogManager attribute) { this.SetDialogManager(attribute); }
+        public void ProcessFunction(ConfigSite attribute) { this.SetConfigSite(attribute); }
+        public void ProcessFunction(Form attribute) { this.SetForm(attribute); }
+        public void ProcessFunction(ReferenceOptions attribute) { this.SetReferenceOptions(attribute); }
+
+        /// <summary>
+        /// Encodes the message for the wire; see ToByteArray.
+        /// </summary>
+        public byte[] QuoteSymbol()
+        {
+            return this.ToByteArray();
+        }
+
+        /// <summary>
+        /// Decodes one message; null when the data is not a complete, registered STUN message.
+        /// </summary>
+        public static AddinLoader ProcessFunction(byte[] data)
+        {
+            return AddinLoader.Parse(data);
+        }
+
+        public static AddinLoader ProcessFunction(byte[] data, out int length)
+        {
+            return AddinLoader.Parse(data, out length);
+        }
+
+        /// <summary>
+        /// Builds a message of the same method as the given message type (see Create).
+        /// </summary>
+        public static AddinLoader ProcessFunction(Type type, PageSite messageType, byte[] transactionId)
+        {
+            return AddinLoader.Create(type, messageType, transactionId);
+        }
+
         /// <summary>
         /// The transaction id is the first 12 bytes of a new GUID.
         /// </summary>
@@ -901,5 +1001,41 @@ namespace Jalrora.Core
             }
             return message;
         }
+    }
+
+    /// <summary>TURN Allocate method (RFC 5766 section 6): AssistantManager, DeviceLayout.</summary>
+    internal abstract class AllocateMethod : AddinLoader
+    {
+        protected AllocateMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+    }
+
+    /// <summary>TURN Refresh method (RFC 5766 section 7): ConditionSite, SelectionType.</summary>
+    internal abstract class RefreshMethod : AddinLoader
+    {
+        protected RefreshMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+    }
+
+    /// <summary>TURN Send method (RFC 5766 section 10.1): CommandDesigner.</summary>
+    internal abstract class SendMethod : AddinLoader
+    {
+        protected SendMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+    }
+
+    /// <summary>TURN Data method (RFC 5766 section 10.3): Context.</summary>
+    internal abstract class DataMethod : AddinLoader
+    {
+        protected DataMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+    }
+
+    /// <summary>TURN CreatePermission method (RFC 5766 section 9): EditorAttribute, PackageScope.</summary>
+    internal abstract class CreatePermissionMethod : AddinLoader
+    {
+        protected CreatePermissionMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+    }
+
+    /// <summary>TURN ChannelBind method (RFC 5766 section 11): ActivityDesigner, ClientSite.</summary>
+    internal abstract class ChannelBindMethod : AddinLoader
+    {
+        protected ChannelBindMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 }

@@ -1,6 +1,12 @@
 namespace Jalrora.Core
 {
-    internal class AssistantManager : AddinLoader
+    /// <summary>
+    /// TURN Allocate request (RFC 5766 section 6.1). A new message gets a fresh transaction id.
+    /// </summary>
+    internal class AssistantManager : AllocateMethod
     {
+        public AssistantManager() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    internal class CommandDesigner : AddinLoader
+    internal class CommandDesigner : SendMethod
     {
+        public CommandDesigner() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

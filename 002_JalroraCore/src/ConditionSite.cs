@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    internal class ConditionSite : AddinLoader
+    internal class ConditionSite : RefreshMethod
     {
+        public ConditionSite() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

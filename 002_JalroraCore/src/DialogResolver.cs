@@ -19,7 +19,19 @@ namespace Jalrora.Core
         protected internal static readonly DialogResolverConditionAttribute lastName;
     }
 
+    /// <summary>
+    /// The parsed header parts a message factory needs: the message class and the transaction id.
+    /// </summary>
     internal class DialogResolver
     {
+        public DialogResolver(PageSite messageType, byte[] transactionId)
+        {
+            this.MessageType = messageType;
+            this.TransactionId = transactionId;
+        }
+
+        public PageSite MessageType { get; private set; }
+
+        public byte[] TransactionId { get; private set; }
     }
 }

@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    internal class EditorAttribute : AddinLoader
+    internal class EditorAttribute : CreatePermissionMethod
     {
+        public EditorAttribute() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    internal class NetworkTable : AddinLoader
+    internal class NetworkTable : StreamContext
     {
+        public NetworkTable() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

@@ -92,5 +92,47 @@ namespace Jalrora.Core
             byte[] result = this.data.ToArray();
             return result;
         }
+
+        /// <summary>
+        /// Number of bytes held; the same as get_ProcessFunction().
+        /// </summary>
+        public int Content
+        {
+            get { return this.data.Count; }
+        }
+
+        public void PartitionsToAdd(byte[] value)
+        {
+            this.data.AddRange(value);
+        }
+
+        public void PartitionsToAdd(OptionsResolver value)
+        {
+            this.data.AddRange(value.data);
+        }
+
+        /// <summary>
+        /// Removes length bytes starting at index value.
+        /// </summary>
+        public void PartitionsToAdd(int value, int length)
+        {
+            this.data.RemoveRange(value, length);
+        }
+
+        /// <summary>
+        /// Inserts bytes at index value, shifting later bytes right.
+        /// </summary>
+        public void PartitionsToAdd(int value, byte[] bytes)
+        {
+            this.data.InsertRange(value, bytes);
+        }
+
+        /// <summary>
+        /// Returns a copy of the bytes; the same as QuoteSymbol().
+        /// </summary>
+        public byte[] RemoveAt()
+        {
+            return this.data.ToArray();
+        }
     }
 }

@@ -1,6 +1,13 @@
 namespace Jalrora.Core
 {
-    internal class PackageScope : AddinLoader
+    /// <summary>
+    /// TURN CreatePermission success or error response (RFC 5766 section 9). It answers the request with the given transaction id.
+    /// </summary>
+    internal class PackageScope : CreatePermissionMethod
     {
+        public PackageScope(byte[] transactionId, bool isError)
+            : base(isError ? PageSite.BindingErrorResponse : PageSite.BindingResponse, transactionId)
+        {
+        }
     }
 }

@@ -1,6 +1,12 @@
 namespace Jalrora.Core
 {
-    internal class PaneList : AddinLoader
+    /// <summary>
+    /// TURN-TCP Connect request (RFC 6062 section 4.3). A new message gets a fresh transaction id.
+    /// </summary>
+    internal class PaneList : ProcessHelper
     {
+        public PaneList() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

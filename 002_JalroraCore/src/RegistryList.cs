@@ -1,6 +1,12 @@
 namespace Jalrora.Core
 {
-    internal class RegistryList : AddinLoader
+    /// <summary>
+    /// STUN Binding indication (RFC 5389 section 7). A new message gets a fresh transaction id.
+    /// </summary>
+    internal class RegistryList : StreamContext
     {
+        public RegistryList() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

@@ -1,6 +1,13 @@
 namespace Jalrora.Core
 {
-    internal class SelectionSerializer : AddinLoader
+    /// <summary>
+    /// STUN Binding success or error response (RFC 5389 section 7). It answers the request with the given transaction id.
+    /// </summary>
+    internal class SelectionSerializer : StreamContext
     {
+        public SelectionSerializer(byte[] transactionId, bool isError)
+            : base(isError ? PageSite.BindingErrorResponse : PageSite.BindingResponse, transactionId)
+        {
+        }
     }
 }

@@ -1,6 +1,12 @@
 namespace Jalrora.Core
 {
-    internal class ServerEditor : AddinLoader
+    /// <summary>
+    /// TURN-TCP ConnectionAttempt indication (RFC 6062 section 4.5). A new message gets a fresh transaction id.
+    /// </summary>
+    internal class ServerEditor : DockingPaneStream
     {
+        public ServerEditor() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        {
+        }
     }
 }

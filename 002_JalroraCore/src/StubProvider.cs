@@ -1,6 +1,13 @@
 namespace Jalrora.Core
 {
-    internal class StubProvider
+    /// <summary>
+    /// TURN-TCP Connect success or error response (RFC 6062 section 4.3). It answers the request with the given transaction id.
+    /// </summary>
+    internal class StubProvider : ProcessHelper
     {
+        public StubProvider(byte[] transactionId, bool isError)
+            : base(isError ? PageSite.BindingErrorResponse : PageSite.BindingResponse, transactionId)
+        {
+        }
     }
 }

@@ -482,6 +482,13 @@ namespace Jalrora.Core
             return writer.QuoteSymbol();
         }
         /// <summary>
+        /// The whole encoded attribute (type, length, value, padding); the same as QuoteSymbol().
+        /// </summary>
+        internal byte[] RemoveAt()
+        {
+            return QuoteSymbol();
+        }
+        /// <summary>
         /// This parses one received attribute. It slices out the header bytes, reads the length,
         /// copies that many payload bytes, and dispatches on the header's tag and type bytes.
         /// </summary>

@@ -942,6 +942,15 @@ namespace Jalrora.Core
         captionLength = 3,
         
         queryInitialized = 4,
+        
+        /// <summary>STUN message classes (RFC 5389 section 6) under the names the message code uses.</summary>
+        BindingRequest = lastName,
+        
+        BindingResponse = nameHeader,
+        
+        BindingErrorResponse = captionLength,
+        
+        BindingIndication = queryInitialized,
     }
     
     internal sealed class PageSiteActionInfo
