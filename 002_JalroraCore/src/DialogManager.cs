@@ -1,6 +1,46 @@
 namespace Jalrora.Core
 {
-    internal abstract class DialogManager : TextFileSet
+    /// <summary>
+    /// REQUESTED-TRANSPORT attribute (RFC 5766 section 14.7): the IP protocol number of the
+    /// transport to allocate, followed by three reserved zero bytes.
+    /// </summary>
+    internal sealed class DialogManager : TextFileSet
     {
+        private byte protocol;
+
+        private DialogManager()
+        {
+        }
+
+        public DialogManager(byte protocol)
+        {
+            this.protocol = protocol;
+        }
+
+        /// <summary>
+        /// The protocol number for UDP (17), the only transport RFC 5766 allocates.
+        /// </summary>
+        public static byte get_QuoteSymbol()
+        {
+            return 17;
+        }
+
+        public byte Protocol
+        {
+            get { return this.protocol; }
+            set { this.protocol = value; }
+        }
+
+        public static new DialogManager QuoteSymbol(byte[] data)
+        {
+            DialogManager item = new DialogManager();
+            item.protocol = data[0];
+            return item;
+        }
+
+        internal override byte[] ProcessFunction()
+        {
+            return new byte[] { this.protocol, 0, 0, 0 };
+        }
     }
 }

@@ -1,6 +1,65 @@
 namespace Jalrora.Core
 {
-    internal abstract class ResourceContext : TextFileSet
+    /// <summary>
+    /// XOR-MAPPED-ADDRESS attribute (RFC 5389 section 15.2): the reflexive transport address, XORed with the magic cookie and transaction id.
+    /// </summary>
+    internal sealed class ResourceContext : TextFileSet
     {
+        private string ipAddress;
+        private int port;
+        private byte[] transactionId;
+
+        private ResourceContext()
+        {
+        }
+
+        /// <summary>
+        /// The transaction id must be the one of the message that carries the attribute.
+        /// </summary>
+        public ResourceContext(string ipAddress, int port, byte[] transactionId)
+        {
+            this.ipAddress = ipAddress;
+            this.port = port;
+            this.transactionId = transactionId;
+        }
+
+        public string IPAddress
+        {
+            get { return this.ipAddress; }
+            set { this.ipAddress = value; }
+        }
+
+        public int Port
+        {
+            get { return this.port; }
+            set { this.port = value; }
+        }
+
+        public byte[] TransactionId
+        {
+            get { return this.transactionId; }
+            set { this.transactionId = value; }
+        }
+
+        /// <summary>
+        /// Reads the attribute from its value bytes and the message's transaction id.
+        /// </summary>
+        public static ResourceContext QuoteSymbol(byte[] data, byte[] transactionId)
+        {
+            ResourceContext value = new ResourceContext();
+            value.transactionId = transactionId;
+            DecodeAddress(data, transactionId, out value.ipAddress, out value.port);
+            return value;
+        }
+
+        internal override byte[] ProcessFunction()
+        {
+            return EncodeAddress(this.ipAddress, this.port, this.transactionId);
+        }
+
+        public override string ToString()
+        {
+            return this.ipAddress + ":" + this.port;
+        }
     }
 }

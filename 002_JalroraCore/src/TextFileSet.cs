@@ -482,6 +482,51 @@ namespace Jalrora.Core
             return writer.QuoteSymbol();
         }
         /// <summary>
+        /// Encodes an address value (RFC 5389 section 15.1): a zero byte, the family (1 for IPv4, 2
+        /// for IPv6), the port and the address. With a transaction id the port and address are
+        /// XORed as for XOR-MAPPED-ADDRESS (section 15.2); with null they are written plain.
+        /// </summary>
+        internal static byte[] EncodeAddress(string ipAddress, int port, byte[] transactionId)
+        {
+            byte[] address = System.Net.IPAddress.Parse(ipAddress).GetAddressBytes();
+            byte[] portBytes = new byte[] { (byte)(port >> 8), (byte)port };
+            if (transactionId != null)
+            {
+                QuoteSymbol(portBytes, transactionId);
+                if (address.Length == 4)
+                    QuoteSymbol(address, transactionId);
+                else
+                    HideForm(address, transactionId);
+            }
+            byte[] value = new byte[4 + address.Length];
+            value[1] = (byte)(address.Length == 4 ? 1 : 2);
+            value[2] = portBytes[0];
+            value[3] = portBytes[1];
+            Buffer.BlockCopy(address, 0, value, 4, address.Length);
+            return value;
+        }
+
+        /// <summary>
+        /// Decodes an address value written by EncodeAddress; a transaction id undoes the XOR.
+        /// </summary>
+        internal static void DecodeAddress(byte[] data, byte[] transactionId, out string ipAddress, out int port)
+        {
+            byte[] portBytes = new byte[] { data[2], data[3] };
+            byte[] address = new byte[data[1] == 2 ? 16 : 4];
+            Buffer.BlockCopy(data, 4, address, 0, address.Length);
+            if (transactionId != null)
+            {
+                QuoteSymbol(portBytes, transactionId);
+                if (address.Length == 4)
+                    QuoteSymbol(address, transactionId);
+                else
+                    HideForm(address, transactionId);
+            }
+            port = (portBytes[0] << 8) | portBytes[1];
+            ipAddress = new System.Net.IPAddress(address).ToString();
+        }
+
+        /// <summary>
         /// The whole encoded attribute (type, length, value, padding); the same as QuoteSymbol().
         /// </summary>
         internal byte[] RemoveAt()
