@@ -101,6 +101,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSettings {
+		 internal static double ProcessFunction(System.Collections.Generic.List<double> e, int o)
+		 {
+		     return e[o];
+		 }
 		 protected internal static readonly ClientSettings lastName;
 	}
 	
@@ -813,6 +817,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionProvider {
+		 internal static float ProcessFunction(float e)
+		 {
+		     return System.Math.Abs(e);
+		 }
 		 internal static readonly ConditionProvider lastName;
 	}
 	

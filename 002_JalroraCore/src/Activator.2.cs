@@ -43,6 +43,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorFactory
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, int o, System.Collections.Generic.IEnumerable<double> p)
+        {
+            e.InsertRange(o, p);
+        }
         protected internal static readonly ActivatorFactory lastName;
     }
 

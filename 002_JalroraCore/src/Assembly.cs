@@ -89,6 +89,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyInfo
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Cos(e);
+        }
         internal static readonly AssemblyInfo lastName;
     }
 
@@ -148,6 +152,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyOptions
     {
+        internal static double ProcessFunction(double e, double o)
+        {
+            return System.Math.Atan2(e, o);
+        }
         internal static readonly AssemblyOptions lastName;
     }
 

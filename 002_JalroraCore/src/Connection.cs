@@ -121,6 +121,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionOptions
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<float> e, int o, System.Collections.Generic.IEnumerable<float> p)
+        {
+            e.InsertRange(o, p);
+        }
         protected static internal readonly ConnectionOptions lastName;
     }
 
@@ -463,6 +467,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextQueue
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, double o)
+        {
+            e.Add(o);
+        }
         protected static internal readonly ContextQueue lastName;
     }
 
@@ -535,6 +543,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextStack
     {
+        internal static float ProcessFunction(float e, float o)
+        {
+            return System.Math.Min(e, o);
+        }
         static internal readonly ContextStack lastName;
     }
 
@@ -958,6 +970,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseEditor
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<float> e)
+        {
+            return e.Count;
+        }
         protected static internal readonly DatabaseEditor lastName;
     }
 

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The device manager.</summary>
     internal sealed class DeviceManager
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, System.Collections.Generic.IEnumerable<double> o)
+        {
+            e.AddRange(o);
+        }
         /// <summary>
         /// Shared manager instance. Readonly, so callers cannot replace it after type
         /// initialization.

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk converter.</summary>
     internal sealed class DiskConverter
     {
+        internal static double ProcessFunction(double e, double o)
+        {
+            return System.Math.Min(e, o);
+        }
         /// <summary>
         /// Shared converter instance. Readonly, so it never changes after initialization.
         /// </summary>

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk invoker.</summary>
     internal sealed class DiskInvoker
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, int o, int p)
+        {
+            e.RemoveRange(o, p);
+        }
         /// <summary>
         /// Shared invoker instance. Readonly, so it cannot be replaced at run time.
         /// </summary>

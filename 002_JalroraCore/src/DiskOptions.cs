@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk options.</summary>
     internal sealed class DiskOptions
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Log10(e);
+        }
         /// <summary>
         /// Shared options instance. Readonly, so it cannot be reassigned later.
         /// </summary>

@@ -216,6 +216,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorDictionary
     {
+        internal static float[] ProcessFunction(System.Collections.Generic.List<float> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly EditorDictionary lastName;
     }
     internal sealed class EditorToken

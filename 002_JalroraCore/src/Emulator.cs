@@ -49,6 +49,10 @@ namespace Jalrora.Core
     }
     internal sealed class EmulatorCollection
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Round(e);
+        }
         internal static readonly EmulatorCollection lastName;
     }
     internal sealed class EmulatorConditionAttribute

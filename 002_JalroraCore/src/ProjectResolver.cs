@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectResolver
     {
+        internal static int ProcessFunction(int e, int o)
+        {
+            return System.Math.Max(e, o);
+        }
     }
 }

@@ -340,6 +340,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolInvoker
 	{
+		internal static void ProcessFunction(System.Collections.Generic.List<float> e, float o)
+		{
+		    e.Add(o);
+		}
 		protected internal static readonly SymbolInvoker lastName;
 	}
 
@@ -415,6 +419,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolResolver
 	{
+		internal static long ProcessFunction(long e, long o)
+		{
+		    return System.Math.Max(e, o);
+		}
 		internal static readonly SymbolResolver lastName;
 	}
 
@@ -479,6 +487,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSite
 	{
+		internal static double ProcessFunction(double e)
+		{
+		    return System.Math.Sqrt(e);
+		}
 		internal static readonly SymbolSite lastName;
 	}
 
@@ -845,6 +857,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTable
 	{
+		internal static long ProcessFunction(long e, long o)
+		{
+		    return System.Math.Min(e, o);
+		}
 		internal static readonly TemplateTable lastName;
 	}
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewInvoker
     {
+        internal static int ProcessFunction(int e, int o)
+        {
+            return System.Math.Min(e, o);
+        }
     }
 }

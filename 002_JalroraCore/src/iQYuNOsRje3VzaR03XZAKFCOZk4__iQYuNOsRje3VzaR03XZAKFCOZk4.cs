@@ -409,6 +409,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageOptions
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Tan(e);
+        }
         
         internal static readonly PackageOptions lastName;
     }
@@ -1420,6 +1424,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionAttribute
     {
+        internal static double ProcessFunction(double e, double o)
+        {
+            return System.Math.Pow(e, o);
+        }
         
         internal static readonly PartitionAttribute lastName;
     }
