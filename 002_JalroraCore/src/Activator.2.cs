@@ -181,6 +181,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorSettingsConditionAttribute
     {
+        internal static void ProcessFunction(AssemblyType e, AddinScope o)
+        {
+            e.ServerAddress = o;
+        }
         internal static readonly ActivatorSettingsConditionAttribute lastName;
     }
 

@@ -191,6 +191,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityOptionsConditionAttribute
     {
+        internal static void ProcessFunction(ClientLayout e, DiskDictionary o)
+        {
+            e.UnbindFailureArgs = o;
+        }
         internal static readonly ActivityOptionsConditionAttribute lastName;
     }
 

@@ -36,7 +36,7 @@ namespace Jalrora.Core
         public string Ufrag
         {
             get { return this.ufrag; }
-            private set { this.ufrag = value; }
+            internal set { this.ufrag = value; }
         }
 
         /// <summary>

@@ -40,6 +40,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectContextConditionAttribute
     {
+        internal static string ProcessFunction(DirectoryScope e)
+        {
+            return e.Value;
+        }
         protected internal static readonly AspectContextConditionAttribute lastName;
         internal static readonly AspectContextConditionAttribute nameHeader;
     }

@@ -108,6 +108,13 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyInvokerConditionAttribute
     {
+        /// <summary>
+        /// The host candidate reports the new server reflexive candidate to its learned-candidate handler.
+        /// </summary>
+        internal static void ProcessFunction(PathSettings e, AssemblyType o)
+        {
+            e.RaiseLearnedCandidate(o);
+        }
         protected internal static readonly AssemblyInvokerConditionAttribute lastName;
     }
 

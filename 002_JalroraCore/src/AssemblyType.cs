@@ -12,7 +12,7 @@ namespace Jalrora.Core
 
         public AssemblyType(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related, AddinScope serverEndPoint) : base(host, port, localPort, localHost, timeout)
         {
-            this.QuoteSymbol((PathList)related);
+            this.SetBaseCandidate((PathList)related);
 
             // The endpoint is stored before the related connection is checked, so it is set even
             // when related is null.
@@ -42,10 +42,19 @@ namespace Jalrora.Core
                 return serverAddress;
             }
 
-            private set
+            internal set
             {
                 serverAddress = value;
             }
+        }
+
+        /// <summary>
+        /// Sets the candidate priority (RFC 8445 section 5.1.2.1) from the type preference and the
+        /// local preference, with this candidate's component id.
+        /// </summary>
+        internal void QuoteSymbol(byte typePreference, int localPreference)
+        {
+            this.Priority = ComputePriority(typePreference, localPreference, this.ComponentId);
         }
 
         public override AddinScope GetServerAddress()

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapQueueConditionAttribute
     {
+        internal static string ProcessFunction(ActivityInfo e)
+        {
+            return e.Ufrag;
+        }
     }
 }

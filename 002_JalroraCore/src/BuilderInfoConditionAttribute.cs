@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderInfoConditionAttribute
     {
+        internal static void ProcessFunction(ActivityInfo e, string o)
+        {
+            e.Ufrag = o;
+        }
     }
 }

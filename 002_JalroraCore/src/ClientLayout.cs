@@ -1,7 +1,7 @@
 namespace Jalrora.Core {
 	/// <summary>
-	/// Holds the outcome of an unbind step and an unsubscribe step; the setters are private, so
-	/// state changes only through SetResult.
+	/// Holds the outcome of an unbind step and an unsubscribe step; the setters are internal and
+	/// are used through SetResult.
 	/// </summary>
 	internal sealed class ClientLayout {
 
@@ -24,7 +24,7 @@ namespace Jalrora.Core {
 			get {
 				return unbindSuccess;
 			}
-			private set {
+			internal set {
 				unbindSuccess = value;
 			}
 		}
@@ -33,7 +33,7 @@ namespace Jalrora.Core {
 			get {
 				return unsubscribeSuccess;
 			}
-			private set {
+			internal set {
 				unsubscribeSuccess = value;
 			}
 		}
@@ -42,7 +42,7 @@ namespace Jalrora.Core {
 			get {
 				return unbindSuccessArgs;
 			}
-			private set {
+			internal set {
 				unbindSuccessArgs = value;
 			}
 		}
@@ -51,7 +51,7 @@ namespace Jalrora.Core {
 			get {
 				return unbindFailureArgs;
 			}
-			private set {
+			internal set {
 				unbindFailureArgs = value;
 			}
 		}
@@ -60,7 +60,7 @@ namespace Jalrora.Core {
 			get {
 				return unsubscribeSuccessArgs;
 			}
-			private set {
+			internal set {
 				unsubscribeSuccessArgs = value;
 			}
 		}
@@ -69,7 +69,7 @@ namespace Jalrora.Core {
 			get {
 				return unsubscribeFailureArgs;
 			}
-			private set {
+			internal set {
 				unsubscribeFailureArgs = value;
 			}
 		}

@@ -207,6 +207,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionStackConditionAttribute
     {
+        internal static byte[] ProcessFunction(BuilderToken e)
+        {
+            return e.AttributeValue;
+        }
         static internal readonly ConnectionStackConditionAttribute lastName;
     }
 
@@ -388,6 +392,15 @@ namespace Jalrora.Core
 
     internal sealed class ContextInfoConditionAttribute
     {
+        internal static void ProcessFunction(BuilderToken e, byte[] o)
+        {
+            e.AttributeValue = o;
+        }
+
+        internal static void QuoteSymbol(BuilderToken e, byte[] o)
+        {
+            e.AttributeValue = o;
+        }
         static internal readonly ContextInfoConditionAttribute lastName;
         protected static internal readonly ContextInfoConditionAttribute nameHeader;
     }

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory tree.</summary>
     internal sealed class DirectoryTree
     {
+        internal static int ProcessFunction(System.IO.FileStream e, byte[] o, int p, int q)
+        {
+            return e.Read(o, p, q);
+        }
         /// <summary>
         /// Shared tree instance. Readonly, so it cannot be replaced at run time.
         /// </summary>

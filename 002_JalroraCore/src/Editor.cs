@@ -175,6 +175,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorInvoker
     {
+        internal static long ProcessFunction(System.IO.FileStream e)
+        {
+            return e.Position;
+        }
         protected internal static readonly EditorInvoker lastName;
     }
     internal sealed class EditorSettingsConditionAttribute

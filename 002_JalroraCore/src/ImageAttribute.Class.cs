@@ -67,6 +67,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageLayoutConditionAttribute
     {
+        internal static void ProcessFunction(ClientLayout e, bool o)
+        {
+            e.UnsubscribeSuccess = o;
+        }
         internal static readonly ImageLayoutConditionAttribute lastName;
     }
     internal sealed class ImageListActionInfo

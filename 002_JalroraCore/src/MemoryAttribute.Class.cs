@@ -168,6 +168,15 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryResolverConditionAttribute
     {
+        internal static void ProcessFunction(BuilderToken e, long[] o)
+        {
+            e.AttributeType = o;
+        }
+
+        internal static void QuoteSymbol(BuilderToken e, long[] o)
+        {
+            e.AttributeType = o;
+        }
         internal static readonly MemoryResolverConditionAttribute lastName;
         protected internal static readonly MemoryResolverConditionAttribute nameHeader;
     }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionCollectionConditionAttribute
     {
+        internal static void ProcessFunction(ClientLayout e, bool o)
+        {
+            e.UnbindSuccess = o;
+        }
     }
 }

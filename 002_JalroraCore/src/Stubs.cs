@@ -704,6 +704,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateListConditionAttribute
 	{
+		internal static void ProcessFunction(ClientLayout e, DriveScope o)
+		{
+		    e.UnbindSuccessArgs = o;
+		}
 		internal static readonly TemplateListConditionAttribute lastName;
 	}
 

@@ -218,6 +218,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageConverterConditionAttribute
     {
+        internal static long[] ProcessFunction(BuilderToken e)
+        {
+            return e.AttributeType;
+        }
         
         internal static readonly PackageConverterConditionAttribute lastName;
         
@@ -1183,6 +1187,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneInfoConditionAttribute
     {
+        internal static AddinScope ProcessFunction(AssemblyType e)
+        {
+            return e.ServerAddress;
+        }
         
         internal static readonly PaneInfoConditionAttribute lastName;
     }
