@@ -1178,6 +1178,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionAttribute {
+		 internal static int ProcessFunction(string e)
+		 {
+		     return e.GetHashCode();
+		 }
 		 protected internal static readonly ConnectionAttribute lastName;
 		
 		 internal static readonly ConnectionAttribute nameHeader;

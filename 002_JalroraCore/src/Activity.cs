@@ -42,6 +42,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityConverter
     {
+        internal static void ProcessFunction(MenuQueue e, StoreStream o)
+        {
+            e.Address = o;
+        }
         internal static readonly ActivityConverter lastName;
     }
 

@@ -22,7 +22,7 @@ namespace Jalrora.Core
             {
                 return characterSet;
             }
-            private set
+            internal set
             {
                 characterSet = value;
             }

@@ -2,6 +2,15 @@ namespace Jalrora.Core
 {
     internal sealed class Addin
     {
+        internal static string ProcessFunction(AddinScope e)
+        {
+            return e.IPAddress;
+        }
+
+        internal static string QuoteSymbol(AddinScope e)
+        {
+            return e.IPAddress;
+        }
         protected internal static readonly Addin lastName;
         internal static readonly Addin nameHeader;
     }

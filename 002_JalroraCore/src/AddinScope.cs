@@ -66,13 +66,13 @@ namespace Jalrora.Core
         public string IPAddress
         {
             get { return ipAddress; }
-            private set { ipAddress = value; }
+            internal set { ipAddress = value; }
         }
 
         public int Port
         {
             get { return portNumber; }
-            private set { portNumber = value; }
+            internal set { portNumber = value; }
         }
 
         public override string ToString()

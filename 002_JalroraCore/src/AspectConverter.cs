@@ -38,7 +38,7 @@ namespace Jalrora.Core
         {
             try
             {
-                string[] addresses = BookmarkSite.ProcessFunction(settings.get_ClearClient());
+                string[] addresses = BookmarkSite.ResolveAddresses(settings.get_ClearClient());
                 // An empty address list is fatal at once, since nothing could be attempted.
                 if ((int)ConnectionResolverActionInfo.ProcessFunction(addresses) == 0)
                 {

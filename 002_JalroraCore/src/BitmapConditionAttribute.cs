@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapConditionAttribute
     {
+        internal static void ProcessFunction(ActivityQueue e, string o)
+        {
+            e.CharacterSet = o;
+        }
     }
 }

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The device editor.</summary>
     internal sealed class DeviceEditor
     {
+        internal static void ProcessFunction(AddinStream e, int o)
+        {
+            e.StreamIdentifier = o;
+        }
         /// <summary>
         /// Shared editor instance. Readonly, so it can never be reassigned after initialization.
         /// </summary>

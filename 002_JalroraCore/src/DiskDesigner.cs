@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk designer.</summary>
     internal sealed class DiskDesigner
     {
+        internal static StoreStream ProcessFunction(MenuQueue e)
+        {
+            return e.Address;
+        }
         /// <summary>
         /// Shared designer instance. Readonly, so callers cannot replace it after initialization.
         /// </summary>

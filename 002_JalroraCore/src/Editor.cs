@@ -122,6 +122,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorConverterConditionAttribute
     {
+        internal static void ProcessFunction(BookmarkEventArgs e, string o)
+        {
+            e.Value = o;
+        }
         internal static readonly EditorConverterConditionAttribute lastName;
     }
     internal sealed class EditorConverterActionInfo

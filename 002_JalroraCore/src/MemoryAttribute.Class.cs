@@ -247,6 +247,10 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class MemoryStream
     {
+        internal static int ProcessFunction(AddinStream e)
+        {
+            return e.StreamIdentifier;
+        }
         /// <summary>
         /// Type is Jalrora.Core.MemoryStream, not a stream. The field is readonly and stays null
         /// because nothing assigns it.

@@ -173,6 +173,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemFactory
     {
+        internal static int ProcessFunction(ref int e)
+        {
+            return e.GetHashCode();
+        }
         internal static readonly MenuItemFactory lastName;
     }
     internal sealed class MenuItemFactoryConditionAttribute
@@ -244,6 +248,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemOptions
     {
+        internal static void ProcessFunction(AddinScope e, int o)
+        {
+            e.Port = o;
+        }
         internal static readonly MenuItemOptions lastName;
     }
     internal sealed class MenuItemOptionsConditionAttribute

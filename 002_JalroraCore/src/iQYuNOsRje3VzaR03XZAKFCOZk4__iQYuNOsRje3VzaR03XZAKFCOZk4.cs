@@ -998,6 +998,10 @@ namespace Jalrora.Core
     
     internal sealed class PageStreamConditionAttribute
     {
+        internal static string ProcessFunction(ActivityQueue e)
+        {
+            return e.CharacterSet;
+        }
         
         internal static readonly PageStreamConditionAttribute lastName;
     }
@@ -1197,6 +1201,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneInvoker
     {
+        internal static CommandLayout QuoteSymbol(AssistantFactory e)
+        {
+            return e.NotAfter;
+        }
         
         protected internal static readonly PaneInvoker lastName;
         
