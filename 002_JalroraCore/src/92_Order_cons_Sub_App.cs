@@ -537,7 +537,21 @@ namespace Jalrora.Core
 		
 		nodeCache = 5,
 		
-		windowEnabled = 6
+		windowEnabled = 6,
+		
+		/// <summary>Log level names used by ClientEditor, lowest first.</summary>
+		Debug = lastName,
+		
+		Info = nameHeader,
+		
+		Warn = captionLength,
+		
+		Error = queryInitialized,
+		
+		Fatal = nodeCache,
+		
+		/// <summary>The default threshold of a new logger.</summary>
+		tooltip = Info
 	}
 	
 	internal sealed class ComponentLayoutConditionAttribute {
