@@ -781,6 +781,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionInfo {
+		 internal static bool ProcessFunction(ActionCollection e)
+		 {
+		     return e.SessionLevel;
+		 }
 		 protected internal static readonly ConditionInfo lastName;
 	}
 	

@@ -220,6 +220,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorTable
     {
+        internal static System.Collections.Generic.Dictionary<string, ActionCollection> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, ActionCollection>();
+        }
         internal static readonly ActivatorTable lastName;
     }
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivatorInfoActionInfo
     {
+        internal static System.RuntimeTypeHandle ProcessFunction()
+        {
+            return typeof(ActivityQueue).TypeHandle;
+        }
     }
 }

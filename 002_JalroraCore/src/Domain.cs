@@ -158,6 +158,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainEventArgs
     {
+        internal static bool ProcessFunction(ActionCollection e)
+        {
+            return e.MediaLevel;
+        }
         protected internal static readonly DomainEventArgs lastName;
     }
     internal sealed class DomainEventArgsConditionAttribute

@@ -36,6 +36,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryContext
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, ActionCollection> e, string o, ActionCollection p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly MemoryContext lastName;
     }
     internal sealed class MemoryContextConditionAttribute

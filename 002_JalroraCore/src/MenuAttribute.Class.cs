@@ -386,6 +386,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuList
     {
+        internal static string ProcessFunction(XmlFileAttribute e)
+        {
+            return e.Value;
+        }
         protected internal static readonly MenuList lastName;
     }
     internal sealed class MenuListConditionAttribute

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryStreamActionInfo
     {
+        internal static readonly ActionCollection lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorCollection
     {
+        internal static ActionCollection ProcessFunction(System.Collections.Generic.Dictionary<string, ActionCollection> e, string o)
+        {
+            return e[o];
+        }
     }
 }

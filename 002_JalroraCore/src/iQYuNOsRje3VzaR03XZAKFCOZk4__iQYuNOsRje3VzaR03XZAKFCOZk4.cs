@@ -1032,6 +1032,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTree
     {
+        internal static string ProcessFunction(MenuToken e)
+        {
+            return e.Name;
+        }
         
         internal static readonly PageTree lastName;
     }
