@@ -1,6 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    internal class ConditionTree
+    /// <summary>
+    /// Argument of BitmapConverter.OnSuccess: the received bytes, the receive timeout and the Device they came from (null for a PageSet).
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class ConditionTree : FileSettings
     {
+        private byte[] buffer;
+        private int timeout;
+        private Device socket;
+
+        public ConditionTree()
+        {
+        }
+
+        public byte[] Buffer
+        {
+            get { return this.buffer; }
+            set { this.buffer = value; }
+        }
+
+        public int Timeout
+        {
+            get { return this.timeout; }
+            set { this.timeout = value; }
+        }
+
+        internal Device Socket
+        {
+            get { return this.socket; }
+            set { this.socket = value; }
+        }
     }
 }

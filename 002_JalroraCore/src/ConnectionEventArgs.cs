@@ -1,6 +1,31 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    internal class ConnectionEventArgs
+    /// <summary>
+    /// Argument of ClientLoader.OnFailure: the accept error and the listening Device (null for a PageSet).
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class ConnectionEventArgs : FileSettings
     {
+        private Exception exception;
+        private Device socket;
+
+        public ConnectionEventArgs()
+        {
+        }
+
+        public Exception Exception
+        {
+            get { return this.exception; }
+            set { this.exception = value; }
+        }
+
+        internal Device Socket
+        {
+            get { return this.socket; }
+            set { this.socket = value; }
+        }
     }
 }

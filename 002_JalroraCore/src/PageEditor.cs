@@ -1,6 +1,31 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    internal class PageEditor
+    /// <summary>
+    /// Argument of BitmapConverter.OnComplete, raised after every receive: the receive timeout and the Device (null for a PageSet).
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class PageEditor : FileSettings
     {
+        private int timeout;
+        private Device socket;
+
+        public PageEditor()
+        {
+        }
+
+        public int Timeout
+        {
+            get { return this.timeout; }
+            set { this.timeout = value; }
+        }
+
+        internal Device Socket
+        {
+            get { return this.socket; }
+            set { this.socket = value; }
+        }
     }
 }

@@ -1,6 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace Jalrora.Core
 {
-    public class TextFileSerializer
+    /// <summary>
+    /// One datagram to send through a ContextHelper: the bytes, the remote address and port, the caller's state and the sent, failed and completed callbacks.
+    /// </summary>
+    [ComVisible(true)]
+    public sealed class TextFileSerializer : VALMEBEX.Dynamic
     {
+        private byte[] buffer;
+        private string iPAddress;
+        private int port;
+        private object state;
+        private QueueLayout<GroupManager> onSuccess;
+        private QueueLayout<ViewStream> onFailure;
+        private QueueLayout<AspectTree> onComplete;
+
+        public TextFileSerializer(byte[] buffer, string ipAddress, int port, object state)
+        {
+            this.buffer = buffer;
+            this.iPAddress = ipAddress;
+            this.port = port;
+            this.state = state;
+        }
+
+        public byte[] Buffer
+        {
+            get { return this.buffer; }
+            set { this.buffer = value; }
+        }
+
+        public string IPAddress
+        {
+            get { return this.iPAddress; }
+            set { this.iPAddress = value; }
+        }
+
+        public int Port
+        {
+            get { return this.port; }
+            set { this.port = value; }
+        }
+
+        public object State
+        {
+            get { return this.state; }
+            set { this.state = value; }
+        }
+
+        internal QueueLayout<GroupManager> OnSuccess
+        {
+            get { return this.onSuccess; }
+            set { this.onSuccess = value; }
+        }
+
+        internal QueueLayout<ViewStream> OnFailure
+        {
+            get { return this.onFailure; }
+            set { this.onFailure = value; }
+        }
+
+        internal QueueLayout<AspectTree> OnComplete
+        {
+            get { return this.onComplete; }
+            set { this.onComplete = value; }
+        }
     }
 }
