@@ -1135,6 +1135,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigSiteConditionAttribute {
+		 internal static void ProcessFunction(FileDesigner e, ToolbarManager o)
+		 {
+		     e.RequestType = o;
+		 }
 		 protected internal static readonly ConfigSiteConditionAttribute lastName;
 	}
 	

@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionLoader
 	{
+		internal static void QuoteSymbol(ComponentQueue e, int o)
+		{
+		    e.Timeout = o;
+		}
 		/// <summary>
 		/// Both slots are readonly and unassigned in this class, so both stay null.
 		/// </summary>

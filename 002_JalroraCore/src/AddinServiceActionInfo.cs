@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AddinServiceActionInfo
     {
+        internal static ConnectionContext ProcessFunction(object e)
+        {
+            return (ConnectionContext)e;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapDictionary
     {
+        internal static byte[] ProcessFunction(ConditionTree e)
+        {
+            return e.Buffer;
+        }
     }
 }

@@ -1351,6 +1351,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentLoader
     {
+        internal static System.Exception ProcessFunction(StreamTree e)
+        {
+            return e.Exception;
+        }
         protected static internal readonly DeploymentLoader lastName;
     }
 
@@ -1370,6 +1374,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentManagerConditionAttribute
     {
+        internal static bool ProcessFunction(FileDesigner e)
+        {
+            return e.Cancel;
+        }
         protected static internal readonly DeploymentManagerConditionAttribute lastName;
     }
 

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The dialog token.</summary>
     internal sealed class DialogToken
     {
+        internal static string ProcessFunction(Form e)
+        {
+            return e.IPAddress;
+        }
         /// <summary>
         /// First of two shared tokens. Readonly, so it is fixed after initialization.
         /// </summary>

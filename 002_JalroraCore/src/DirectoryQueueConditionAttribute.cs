@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory queue condition attribute.</summary>
     internal sealed class DirectoryQueueConditionAttribute
     {
+        internal static void ProcessFunction(FileDesigner e, PaneSite o)
+        {
+            e.Allocate = o;
+        }
         /// <summary>
         /// Readonly, so it can be set only during static initialization.
         /// </summary>

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory settings condition attribute.</summary>
     internal sealed class DirectorySettingsConditionAttribute
     {
+        internal static QueueLayout<AddinLoader> ProcessFunction(ConnectionContext e)
+        {
+            return e.Callback;
+        }
         /// <summary>
         /// Readonly, so it can be set only during static initialization.
         /// </summary>

@@ -13,6 +13,10 @@ namespace Jalrora.Core
     /// <summary>The disk loader condition attribute.</summary>
     internal sealed class DiskLoaderConditionAttribute
     {
+        internal static void ProcessFunction(FileDesigner e, ControlConverter o)
+        {
+            e.CreatePermission = o;
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>

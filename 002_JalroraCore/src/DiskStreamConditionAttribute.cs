@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk stream condition attribute.</summary>
     internal sealed class DiskStreamConditionAttribute
     {
+        internal static AddinLoader ProcessFunction(ConnectionContext e)
+        {
+            return e.Response;
+        }
         /// <summary>
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>

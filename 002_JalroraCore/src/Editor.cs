@@ -90,6 +90,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorProvider
     {
+        internal static void ProcessFunction(ComponentQueue e, QueueLayout<StreamTree> o)
+        {
+            e.OnFailure = o;
+        }
         protected internal static readonly EditorProvider lastName;
     }
     internal sealed class EditorManagerConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionTreeConditionAttribute
     {
+        internal static void ProcessFunction(ConnectionContext e, FileDesigner o)
+        {
+            e.ServerArgs = o;
+        }
     }
 }

@@ -194,6 +194,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineSite
     {
+        internal static void ProcessFunction(ComponentQueue e, QueueLayout<VectorConverter> o)
+        {
+            e.OnSuccess = o;
+        }
         protected internal static readonly LineSite lastName;
     }
     internal sealed class LineSiteConditionAttribute

@@ -31,6 +31,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuContextConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<FileDesigner> e, FileDesigner o)
+        {
+            e(o);
+        }
         protected internal static readonly MenuContextConditionAttribute lastName;
     }
     /// <summary>

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkSetActionInfo
     {
+        internal static readonly AddinLoader lastName;
     }
 }

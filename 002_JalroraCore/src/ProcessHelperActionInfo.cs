@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessHelperActionInfo
     {
+        internal static readonly LineLayout lastName;
     }
 }

@@ -611,6 +611,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class TemplateDesigner
 	{
+		internal static int ProcessFunction(Form e)
+		{
+		    return e.Port;
+		}
 		protected internal static readonly TemplateDesigner lastName;
 
 		internal static readonly TemplateDesigner nameHeader;
@@ -1476,6 +1480,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarProviderConditionAttribute
 	{
+		internal static void ProcessFunction(ConnectionContext e, PaneList o)
+		{
+		    e.Request = o;
+		}
 		protected internal static readonly ToolbarProviderConditionAttribute lastName;
 	}
 
