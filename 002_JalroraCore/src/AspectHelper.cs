@@ -49,8 +49,8 @@ namespace Jalrora.Core
       }
       else
       {
-        string clientHost = socket.QuoteSymbol;
-        int clientPort = socket.QuoteSymbol;
+        string clientHost = socket.RemoteIPAddress;
+        int clientPort = socket.RemotePort;
         ClientAddress = new AddinScope(clientHost, clientPort);
       }
 
@@ -60,8 +60,8 @@ namespace Jalrora.Core
       }
       else
       {
-        string serverHost = socket.ProcessFunction;
-        int serverPort = socket.ProcessFunction;
+        string serverHost = socket.LocalIPAddress;
+        int serverPort = socket.LocalPort;
         ServerAddress = new AddinScope(serverHost, serverPort);
       }
 
@@ -157,7 +157,7 @@ namespace Jalrora.Core
         return StreamCollection.ProcessFunction(22964) != 0;
 
       if (VirtualSocket != null)
-        return VirtualSocket.ProcessFunction;
+        return VirtualSocket.IsClosed;
 
       return StreamCollection.ProcessFunction(22960) != 0;
     }
@@ -195,7 +195,7 @@ namespace Jalrora.Core
       {
         // On failure the underlying socket is closed. A later OnDisconnected call can then retry
         // through Connect.
-        if (ActivatorAttribute.ProcessFunction)
+        if (ActivatorAttribute.ProcessFunctionEnabled)
           ActivatorAttribute.ProcessFunction(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(45048), LineService.ProcessFunction(e)));
 
         if (Socket != null)
@@ -287,7 +287,7 @@ namespace Jalrora.Core
 
         if (GroupEventArgsActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunction)
+          if (ActivatorAttribute.ProcessFunctionEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(22980));
             args[StreamCollection.ProcessFunction(22984)] = MethodTree.ProcessFunction(ClientAddress);
@@ -314,7 +314,7 @@ namespace Jalrora.Core
             DirectoryQueueConditionAttribute.ProcessFunction(context, new PaneSite(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23008), (OutlineToken) StreamCollection.ProcessFunction(23012), context);
 
-            if (ActivatorAttribute.ProcessFunction)
+            if (ActivatorAttribute.ProcessFunctionEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23016));
               args[StreamCollection.ProcessFunction(23020)] = MethodTree.ProcessFunction(ClientAddress);
@@ -328,7 +328,7 @@ namespace Jalrora.Core
         }
         else if (PluginManagerActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunction)
+          if (ActivatorAttribute.ProcessFunctionEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23024));
             args[StreamCollection.ProcessFunction(23028)] = MethodTree.ProcessFunction(ClientAddress);
@@ -346,7 +346,7 @@ namespace Jalrora.Core
             IconEditorConditionAttribute.ProcessFunction(context, new MethodSet(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23044), (OutlineToken) StreamCollection.ProcessFunction(23048), context);
 
-            if (ActivatorAttribute.ProcessFunction)
+            if (ActivatorAttribute.ProcessFunctionEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23052));
               args[StreamCollection.ProcessFunction(23056)] = MethodTree.ProcessFunction(ClientAddress);
@@ -360,7 +360,7 @@ namespace Jalrora.Core
         }
         else if (SolutionSiteActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunction)
+          if (ActivatorAttribute.ProcessFunctionEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23060));
             args[StreamCollection.ProcessFunction(23064)] = MethodTree.ProcessFunction(ClientAddress);
@@ -378,7 +378,7 @@ namespace Jalrora.Core
             DiskLoaderConditionAttribute.ProcessFunction(context, new ControlConverter(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23080), (OutlineToken) StreamCollection.ProcessFunction(23084), context);
 
-            if (ActivatorAttribute.ProcessFunction)
+            if (ActivatorAttribute.ProcessFunctionEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23088));
               args[StreamCollection.ProcessFunction(23092)] = MethodTree.ProcessFunction(ClientAddress);
@@ -392,7 +392,7 @@ namespace Jalrora.Core
         }
         else if (DomainResolverActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunction)
+          if (ActivatorAttribute.ProcessFunctionEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23096));
             args[StreamCollection.ProcessFunction(23100)] = MethodTree.ProcessFunction(ClientAddress);
@@ -423,7 +423,7 @@ namespace Jalrora.Core
         }
         else if (FormStreamActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunction)
+          if (ActivatorAttribute.ProcessFunctionEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23116));
             args[StreamCollection.ProcessFunction(23120)] = MethodTree.ProcessFunction(ClientAddress);
@@ -442,7 +442,7 @@ namespace Jalrora.Core
             NodeTableConditionAttribute.ProcessFunction(context, new WindowQueue(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23140), (OutlineToken) StreamCollection.ProcessFunction(23144), context);
 
-            if (ActivatorAttribute.ProcessFunction)
+            if (ActivatorAttribute.ProcessFunctionEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23148));
               args[StreamCollection.ProcessFunction(23152)] = MethodTree.ProcessFunction(ClientAddress);
@@ -489,7 +489,7 @@ namespace Jalrora.Core
       Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23160), (OutlineToken) StreamCollection.ProcessFunction(23164),
         VectorServiceConditionAttribute.ProcessFunction(connection));
 
-      if (ActivatorAttribute.ProcessFunction)
+      if (ActivatorAttribute.ProcessFunctionEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23168));
         args[StreamCollection.ProcessFunction(23172)] = MethodTree.ProcessFunction(ClientAddress);
@@ -524,7 +524,7 @@ namespace Jalrora.Core
       // request is rejected.
       if (PeerAddress != null)
       {
-        if (ActivatorAttribute.GenerateFile)
+        if (ActivatorAttribute.GenerateFileEnabled)
         {
           string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23184));
           args[StreamCollection.ProcessFunction(23188)] = MethodTree.ProcessFunction(ClientAddress);
@@ -556,7 +556,7 @@ namespace Jalrora.Core
       ConnectionContext connection = AddinServiceActionInfo.ProcessFunction(FormSite.ProcessFunction(result));
       PaneList request = FunctionSetConditionAttribute.ProcessFunction(connection);
 
-      if (ActivatorAttribute.ProcessFunction)
+      if (ActivatorAttribute.ProcessFunctionEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23212));
         args[StreamCollection.ProcessFunction(23216)] = MethodTree.ProcessFunction(ClientAddress);
@@ -579,7 +579,7 @@ namespace Jalrora.Core
 
     void OnConnectTimeout(object state)
     {
-      if (ActivatorAttribute.GenerateFile)
+      if (ActivatorAttribute.GenerateFileEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23232));
         args[StreamCollection.ProcessFunction(23236)] = MethodTree.ProcessFunction(ClientAddress);

@@ -357,7 +357,7 @@ namespace Jalrora.Core
         public void ClearClient(ControlContext<QueueProvider, EmulatorService> processHelper)
         {
             this.processHelper = processHelper;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47254);
@@ -368,7 +368,7 @@ namespace Jalrora.Core
         public void ClearClient()
         {
             this.processHelper = FormServiceActionInfo.lastName;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47311);
@@ -478,7 +478,7 @@ namespace Jalrora.Core
                 return;
             }
             this.isStarted = StreamCollection.ProcessFunction(23632) != 0;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(49363);
@@ -535,7 +535,7 @@ namespace Jalrora.Core
         private void RegisterPath()
         {
             this.nonce = this.CreateNonce();
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 bool ok = FormTokenConditionAttribute.ProcessFunction(this);
@@ -642,7 +642,7 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunction;
+                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49520);
@@ -694,7 +694,7 @@ namespace Jalrora.Core
         }
         private void ClearClient(Device listener, PageSet timer)
         {
-            if (((listener == null) || !listener.GenerateFile) && ((timer == null) || !timer.ProcessFunction))
+            if (((listener == null) || !listener.GenerateFile) && ((timer == null) || !timer.IsClosed))
             {
                 this.RegisterPath(listener, timer);
             }
@@ -722,7 +722,7 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunction;
+                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49607);
@@ -793,7 +793,7 @@ namespace Jalrora.Core
                 NetworkTable function = OutlineDesignerActionInfo.ProcessFunction(command);
                 if (function != null)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(49692);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23708));
@@ -806,7 +806,7 @@ namespace Jalrora.Core
                         NetworkTable table2 = FileStackActionInfo.ProcessFunction(command);
                         parent = this.ClearClient(table2, callbackInfo);
                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23724), (OutlineToken) StreamCollection.ProcessFunction(23728), event2);
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(49773);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23732));
@@ -828,7 +828,7 @@ namespace Jalrora.Core
                         AssistantManager function9 = GroupEventArgsActionInfo.ProcessFunction(command);
                         if (function9 != null)
                         {
-                            if (ActivatorAttribute.ProcessFunction)
+                            if (ActivatorAttribute.ProcessFunctionEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(49852);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23740));
@@ -856,7 +856,7 @@ namespace Jalrora.Core
                                 parent = this.ClearClient(loader4, (OutlineToken) StreamCollection.ProcessFunction(23756), processorInfo, provider, cache, callbackInfo, out buffer3);
                                 DirectoryQueueConditionAttribute.ProcessFunction(event2, new PaneSite(command, parent));
                                 this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23760), (OutlineToken) StreamCollection.ProcessFunction(23764), event2);
-                                if (ActivatorAttribute.ProcessFunction)
+                                if (ActivatorAttribute.ProcessFunctionEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(49935);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23768));
@@ -875,7 +875,7 @@ namespace Jalrora.Core
                             ConditionSite function11 = PluginManagerActionInfo.ProcessFunction(command);
                             if (function11 != null)
                             {
-                                if (ActivatorAttribute.ProcessFunction)
+                                if (ActivatorAttribute.ProcessFunctionEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(50016);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23776));
@@ -890,7 +890,7 @@ namespace Jalrora.Core
                                     parent = this.ClearClient(condition2, callbackInfo, out buffer3);
                                     IconEditorConditionAttribute.ProcessFunction(event2, new MethodSet(command, parent));
                                     this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23792), (OutlineToken) StreamCollection.ProcessFunction(23796), event2);
-                                    if (ActivatorAttribute.ProcessFunction)
+                                    if (ActivatorAttribute.ProcessFunctionEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50097);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23800));
@@ -909,7 +909,7 @@ namespace Jalrora.Core
                                 EditorAttribute function14 = SolutionSiteActionInfo.ProcessFunction(command);
                                 if (function14 != null)
                                 {
-                                    if (ActivatorAttribute.ProcessFunction)
+                                    if (ActivatorAttribute.ProcessFunctionEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50176);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23808));
@@ -924,7 +924,7 @@ namespace Jalrora.Core
                                         parent = this.ClearClient(attribute2, callbackInfo, out buffer3);
                                         DiskLoaderConditionAttribute.ProcessFunction(event2, new ControlConverter(command, parent));
                                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23824), (OutlineToken) StreamCollection.ProcessFunction(23828), event2);
-                                        if (ActivatorAttribute.ProcessFunction)
+                                        if (ActivatorAttribute.ProcessFunctionEnabled)
                                         {
                                             string message = ToolboxLoader.ProcessFunction(50277);
                                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23832));
@@ -1031,7 +1031,7 @@ namespace Jalrora.Core
             int num = VectorLayout.bou(type2);
             if (num == 0)
             {
-                bool error = ActivatorAttribute.GenerateFile;
+                bool error = ActivatorAttribute.GenerateFileEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(50376);
@@ -1156,7 +1156,7 @@ namespace Jalrora.Core
             {
                 if (symbols)
                 {
-                    bool isLogActive = ActivatorAttribute.ProcessFunction;
+                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(51049);
@@ -1167,7 +1167,7 @@ namespace Jalrora.Core
                     }
                     throw new ToolbarProvider();
                 }
-                bool error = ActivatorAttribute.ProcessFunction;
+                bool error = ActivatorAttribute.ProcessFunctionEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(51158);
@@ -1215,7 +1215,7 @@ namespace Jalrora.Core
             {
                 if (!error)
                 {
-                    bool server = ActivatorAttribute.HideForm;
+                    bool server = ActivatorAttribute.HideFormEnabled;
                     if (server)
                     {
                         string message = ToolboxLoader.ProcessFunction(51263);
@@ -1357,7 +1357,7 @@ namespace Jalrora.Core
                     bool same = PathEditor.QuoteSymbol(buf, buffer2);
                     if (!same)
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(51455);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24028));
@@ -1367,7 +1367,7 @@ namespace Jalrora.Core
                         throw new DeploymentManager();
                     }
                     int identity = existing.QuoteSymbol;
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51621);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24036));
@@ -1381,7 +1381,7 @@ namespace Jalrora.Core
                 // An allocate without a transport attribute is rejected before any slot is spent.
                 if (dialogManager == null)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51712);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24048));
@@ -1404,7 +1404,7 @@ namespace Jalrora.Core
                         byte flags4 = ContextConditionAttribute.ProcessFunction(dialogManager);
                         if (flags4 != DialogManager.HideForm)
                         {
-                            if (ActivatorAttribute.GenerateFile)
+                            if (ActivatorAttribute.GenerateFileEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(51850);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24064));
@@ -1420,7 +1420,7 @@ namespace Jalrora.Core
                     byte local11 = ContextConditionAttribute.ProcessFunction(dialogManager);
                     if (local11 != DialogManager.QuoteSymbol)
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52036);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24076));
@@ -1436,7 +1436,7 @@ namespace Jalrora.Core
                 {
                     if ((nodeDictionary != null) || (databaseSite != null) || (configSite != null))
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52208);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24088));
@@ -1450,7 +1450,7 @@ namespace Jalrora.Core
                 // existing reservation while the other asks for a new one.
                 if ((((int) producer) == StreamCollection.ProcessFunction(24096)) && (configSite != null) && (databaseSite != null))
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52450);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24100));
@@ -1668,7 +1668,7 @@ namespace Jalrora.Core
                 scheduledCommand = null;
                 return (StreamCollection.ProcessFunction(24144) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunction;
+            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52658);
@@ -1721,7 +1721,7 @@ namespace Jalrora.Core
             scheduledCommand = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24172));
             PartitionManager.ProcessFunction(scheduledCommand);
             string str2 = StubCollection.ProcessFunction(scheduledCommand);
-            bool server = ActivatorAttribute.ProcessFunction;
+            bool server = ActivatorAttribute.ProcessFunctionEnabled;
             if (server)
             {
                 string message = ToolboxLoader.ProcessFunction(52741);
@@ -1815,7 +1815,7 @@ namespace Jalrora.Core
             {
                 return (StreamCollection.ProcessFunction(24216) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunction;
+            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52852);
@@ -1886,7 +1886,7 @@ namespace Jalrora.Core
                 }
                 finally
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52935);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24240));
@@ -2051,7 +2051,7 @@ namespace Jalrora.Core
                 if (ok)
                 {
                     this.ClearClient(layout);
-                    bool isLogActive = ActivatorAttribute.ProcessFunction;
+                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(53178);
@@ -2101,7 +2101,7 @@ namespace Jalrora.Core
                 {
                     if (!release)
                     {
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53289);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24320));
@@ -2116,7 +2116,7 @@ namespace Jalrora.Core
                 bool matches = this.ClearClient(layout, refresh);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53453);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24328));
@@ -2127,7 +2127,7 @@ namespace Jalrora.Core
                 }
                 if (release)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53585);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24336));
@@ -2162,7 +2162,7 @@ namespace Jalrora.Core
                         lifetime = AspectResolver.QuoteSymbol(maximum, bounded);
                     }
                 }
-                if (ActivatorAttribute.ProcessFunction)
+                if (ActivatorAttribute.ProcessFunctionEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53664);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24344));
@@ -2205,7 +2205,7 @@ namespace Jalrora.Core
             int count = WindowOptionsConditionAttribute.ProcessFunction(peers);
             if (count == 0)
             {
-                if (ActivatorAttribute.GenerateFile)
+                if (ActivatorAttribute.GenerateFileEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53775);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24376));
@@ -2223,7 +2223,7 @@ namespace Jalrora.Core
                 bool found = this.ClearClient(callbackInfo, out layout);
                 if (!found)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53921);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24388));
@@ -2235,7 +2235,7 @@ namespace Jalrora.Core
                 bool matches = this.ClearClient(layout, permission);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54105);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24396));
@@ -2252,7 +2252,7 @@ namespace Jalrora.Core
                     bool added = layout.GenerateFile(peerAddress);
                     if (added)
                     {
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54257);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24404));
@@ -2263,7 +2263,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54340);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24416));
@@ -2329,7 +2329,7 @@ namespace Jalrora.Core
                         bool sent = resolver.GenerateFile(payload, new AddinScope(address, port), out failure);
                         if (!sent)
                         {
-                            if (ActivatorAttribute.HideForm)
+                            if (ActivatorAttribute.HideFormEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(54429);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24436));
@@ -2342,7 +2342,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54502);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24452));
@@ -2354,7 +2354,7 @@ namespace Jalrora.Core
                 }
                 else
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54599);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24464));
@@ -2402,7 +2402,7 @@ namespace Jalrora.Core
                     if (expired)
                     {
                         this.ClearClient(layout);
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53178);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24480));

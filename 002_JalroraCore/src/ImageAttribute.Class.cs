@@ -96,6 +96,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageManager
     {
+        internal static int ProcessFunction(PageSet e)
+        {
+            return e.RemotePort;
+        }
         protected internal static readonly ImageManager lastName;
         internal static readonly ImageManager nameHeader;
     }

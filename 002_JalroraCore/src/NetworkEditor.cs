@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkEditor
     {
+        internal static string ProcessFunction(PageSet e)
+        {
+            return e.LocalIPAddress;
+        }
     }
 }

@@ -41,6 +41,46 @@ namespace Jalrora.Core
 
         public bool IsClosed => closed;
 
+        /// <summary>
+        /// Binds; see Bind.
+        /// </summary>
+        public void ProcessFunction(string address, int port)
+        {
+            Bind(address, port);
+        }
+
+        /// <summary>
+        /// Accepts in the background; see AcceptAsync.
+        /// </summary>
+        public void ProcessFunction(ClientLoader callback)
+        {
+            AcceptAsync(callback);
+        }
+
+        /// <summary>
+        /// Receives in the background; see ReceiveAsync.
+        /// </summary>
+        public void ProcessFunction(BitmapConverter callback)
+        {
+            ReceiveAsync(callback);
+        }
+
+        /// <summary>
+        /// Sends one datagram; see Send.
+        /// </summary>
+        public void ProcessFunction(byte[] datagram)
+        {
+            Send(datagram);
+        }
+
+        /// <summary>
+        /// Closes; see Close.
+        /// </summary>
+        public void bum()
+        {
+            Close();
+        }
+
         public int LocalPort
         {
             get { return localPort; }

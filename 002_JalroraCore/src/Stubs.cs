@@ -661,6 +661,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class TemplateFactory
 	{
+		internal static string ProcessFunction(PageSet e)
+		{
+		    return e.RemoteIPAddress;
+		}
 		protected internal static readonly TemplateFactory lastName;
 
 		internal static readonly TemplateFactory nameHeader;
