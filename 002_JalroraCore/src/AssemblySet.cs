@@ -451,7 +451,7 @@ namespace Jalrora.Core
             DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
             TreeNodeSerializer local = new TreeNodeSerializer(databaseStack);
             DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-            string connectionString = stack.ProcessFunction;
+            string connectionString = stack.Name;
             local.ProcessFunction(connectionString, pid);
             return local;
         }
@@ -460,7 +460,7 @@ namespace Jalrora.Core
             DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
             PageSet local = new PageSet(databaseStack);
             DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-            string connectionString = stack.ProcessFunction;
+            string connectionString = stack.Name;
             local.ProcessFunction(connectionString, index);
             return local;
         }
@@ -1932,7 +1932,7 @@ namespace Jalrora.Core
                 cache = new TreeNodeSerializer(stack);
                 TreeNodeSerializer local = cache;
                 DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
-                string identifier = stack2.ProcessFunction;
+                string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
         }
@@ -1971,7 +1971,7 @@ namespace Jalrora.Core
                 timer = new PageSet(stack);
                 PageSet local = timer;
                 DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
-                string identifier = stack2.ProcessFunction;
+                string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
         }
