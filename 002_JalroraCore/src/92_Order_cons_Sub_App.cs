@@ -284,6 +284,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandLayoutConditionAttribute {
+		 internal static string ProcessFunction(CommandSettings e)
+		 {
+		     return e.RelayRealm;
+		 }
 		 protected internal static readonly CommandLayoutConditionAttribute lastName;
 	}
 	
@@ -332,6 +336,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandResolverConditionAttribute {
+		 internal static string ProcessFunction(EditorStack e)
+		 {
+		     return e.IPAddress;
+		 }
 		 protected internal static readonly CommandResolverConditionAttribute lastName;
 		
 		 internal static readonly CommandResolverConditionAttribute nameHeader;
@@ -422,6 +430,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentAttributeConditionAttribute {
+		 internal static System.Exception ProcessFunction(AssistantLoader e)
+		 {
+		     return e.Exception;
+		 }
 		 protected internal static readonly ComponentAttributeConditionAttribute lastName;
 	}
 	
@@ -1023,6 +1035,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
+		 internal static void ProcessFunction(QueueLayout<TreeNodeAttribute> e, TreeNodeAttribute o)
+		 {
+		     e(o);
+		 }
 		 protected internal static readonly ConfigInfoConditionAttribute lastName;
 	}
 	
@@ -1177,6 +1193,10 @@ namespace Jalrora.Core
 	public delegate A ConfigToken<A>();
 	
 	internal sealed class ConfigTreeConditionAttribute {
+		 internal static string QuoteSymbol(CommandSettings e)
+		 {
+		     return e.ServerIPAddress;
+		 }
 		 internal static readonly ConfigTreeConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;

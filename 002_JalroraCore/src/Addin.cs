@@ -112,6 +112,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinHelperConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeAttribute e, int o)
+        {
+            e.ServerPort = o;
+        }
         protected internal static readonly AddinHelperConditionAttribute lastName;
     }
 

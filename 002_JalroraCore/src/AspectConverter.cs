@@ -38,7 +38,7 @@ namespace Jalrora.Core
         {
             try
             {
-                string[] addresses = BookmarkSite.ResolveAddresses(settings.get_ClearClient());
+                string[] addresses = BookmarkSite.ResolveAddresses(ConfigTreeConditionAttribute.QuoteSymbol(settings));
                 // An empty address list is fatal at once, since nothing could be attempted.
                 if ((int)ConnectionResolverActionInfo.ProcessFunction(addresses) == 0)
                 {
@@ -80,7 +80,7 @@ namespace Jalrora.Core
                         int port = BuilderEditorConditionAttribute.ProcessFunction(settings);
                         logArgs[StreamCollection.ProcessFunction(0x6004)] = StreamConverter.ProcessFunction(ref port);
                         logArgs[StreamCollection.ProcessFunction(0x6008)] = connection.get_ProcessFunction();
-                        int localPort = connection.get_ProcessFunction();
+                        int localPort = connection.Port;
                         logArgs[StreamCollection.ProcessFunction(0x600C)] = StreamConverter.ProcessFunction(ref localPort);
                         ActivatorAttribute.ProcessFunction(message, logArgs);
                         try
@@ -129,7 +129,7 @@ namespace Jalrora.Core
         /// </summary>
         private ContextHelper CreateConnection(string address)
         {
-            ContextHelper connection = new ContextHelper(settings.get_ClearClient());
+            ContextHelper connection = new ContextHelper(settings.ClearClient);
             int startPort = new OutlineDesigner().QuoteSymbol(StreamCollection.ProcessFunction(0x6014), StreamCollection.ProcessFunction(0x6018));
             for (int port = startPort; port < StreamCollection.ProcessFunction(0x6024); port = port + StreamCollection.ProcessFunction(0x6020))
             {
@@ -215,7 +215,7 @@ namespace Jalrora.Core
             int port = BuilderEditorConditionAttribute.ProcessFunction(settings);
             logArgs[StreamCollection.ProcessFunction(0x6050)] = StreamConverter.ProcessFunction(ref port);
             logArgs[StreamCollection.ProcessFunction(0x6054)] = connection.get_ProcessFunction();
-            int localPort = connection.get_ProcessFunction();
+            int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x6058)] = StreamConverter.ProcessFunction(ref localPort);
             ActivatorAttribute.ProcessFunction(message, logArgs);
             if (ShouldReport(StreamCollection.ProcessFunction(0x605C) != 0))
@@ -233,7 +233,7 @@ namespace Jalrora.Core
             int port = BuilderEditorConditionAttribute.ProcessFunction(settings);
             logArgs[StreamCollection.ProcessFunction(0x6068)] = StreamConverter.ProcessFunction(ref port);
             logArgs[StreamCollection.ProcessFunction(0x606C)] = connection.get_ProcessFunction();
-            int localPort = connection.get_ProcessFunction();
+            int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x6070)] = StreamConverter.ProcessFunction(ref localPort);
             logArgs[StreamCollection.ProcessFunction(0x6074)] = LineService.ProcessFunction(EditorListConditionAttribute.ProcessFunction(args));
             ActivatorAttribute.ProcessFunction(message, logArgs);
@@ -258,7 +258,7 @@ namespace Jalrora.Core
             int port = BuilderEditorConditionAttribute.ProcessFunction(settings);
             sentArgs[StreamCollection.ProcessFunction(0x6084)] = StreamConverter.ProcessFunction(ref port);
             sentArgs[StreamCollection.ProcessFunction(0x6088)] = connection.get_ProcessFunction();
-            int localPort = connection.get_ProcessFunction();
+            int localPort = connection.Port;
             sentArgs[StreamCollection.ProcessFunction(0x608C)] = StreamConverter.ProcessFunction(ref localPort);
             ActivatorAttribute.ProcessFunction(sentMessage, sentArgs);
             string waitMessage = ToolboxLoader.ProcessFunction(0xD80C);
@@ -267,7 +267,7 @@ namespace Jalrora.Core
             int waitPort = BuilderEditorConditionAttribute.ProcessFunction(settings);
             waitArgs[StreamCollection.ProcessFunction(0x6098)] = StreamConverter.ProcessFunction(ref waitPort);
             waitArgs[StreamCollection.ProcessFunction(0x609C)] = connection.get_ProcessFunction();
-            int waitLocalPort = connection.get_ProcessFunction();
+            int waitLocalPort = connection.Port;
             waitArgs[StreamCollection.ProcessFunction(0x60A0)] = StreamConverter.ProcessFunction(ref waitLocalPort);
             ActivatorAttribute.ProcessFunction(waitMessage, waitArgs);
             AssistantLoader receiveError;
@@ -298,7 +298,7 @@ namespace Jalrora.Core
             int port = BuilderEditorConditionAttribute.ProcessFunction(settings);
             logArgs[StreamCollection.ProcessFunction(0x60AC)] = StreamConverter.ProcessFunction(ref port);
             logArgs[StreamCollection.ProcessFunction(0x60B0)] = connection.get_ProcessFunction();
-            int localPort = connection.get_ProcessFunction();
+            int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x60B4)] = StreamConverter.ProcessFunction(ref localPort);
             logArgs[StreamCollection.ProcessFunction(0x60B8)] = LineService.ProcessFunction(ComponentAttributeConditionAttribute.ProcessFunction(args));
             ActivatorAttribute.ProcessFunction(message, logArgs);
@@ -321,7 +321,7 @@ namespace Jalrora.Core
             int remotePort = EditorContextConditionAttribute.ProcessFunction(args);
             logArgs[StreamCollection.ProcessFunction(0x60C8)] = StreamConverter.ProcessFunction(ref remotePort);
             logArgs[StreamCollection.ProcessFunction(0x60CC)] = connection.get_ProcessFunction();
-            int localPort = connection.get_ProcessFunction();
+            int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x60D0)] = StreamConverter.ProcessFunction(ref localPort);
             ActivatorAttribute.ProcessFunction(message, logArgs);
             try

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderEditorConditionAttribute
     {
+        internal static int ProcessFunction(CommandSettings e)
+        {
+            return e.ServerPort;
+        }
     }
 }

@@ -91,6 +91,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionListConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        {
+            e.RelayPassword = o;
+        }
         protected static internal readonly ConnectionListConditionAttribute lastName;
     }
 
@@ -135,6 +139,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionProviderConditionAttribute
     {
+        internal static string ProcessFunction(ResourceContext e)
+        {
+            return e.IPAddress;
+        }
         /// <summary>
         /// Because the class is sealed, the protected internal on this field and the internal on
         /// nameHeader give the same assembly-wide access.
@@ -271,6 +279,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextAttributeConditionAttribute
     {
+        internal static string ProcessFunction(AddinEditor e)
+        {
+            return e.IPAddress;
+        }
         protected static internal readonly ContextAttributeConditionAttribute lastName;
     }
 
@@ -783,6 +795,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlResolverConditionAttribute
     {
+        internal static QueueLayout<BitmapDesigner> ProcessFunction(CommandSettings e)
+        {
+            return e.OnSuccess;
+        }
         protected static internal readonly ControlResolverConditionAttribute lastName;
     }
 

@@ -105,6 +105,46 @@ namespace Jalrora.Core
 		/// Every option set after creating the socket sits in its own try with an empty catch, so a
 		/// platform that rejects one option still yields a usable socket.
 		/// </summary>
+		/// <summary>
+		/// The local address; the same as Address.
+		/// </summary>
+		public string get_ProcessFunction()
+		{
+			return this.Address;
+		}
+
+		/// <summary>
+		/// Binds; see Bind.
+		/// </summary>
+		public void ProcessFunction(string address, int port, out bool success)
+		{
+			this.Bind(address, port, out success);
+		}
+
+		/// <summary>
+		/// Sends a datagram; see Send.
+		/// </summary>
+		public void ProcessFunction(TextFileSerializer packet)
+		{
+			this.Send(packet);
+		}
+
+		/// <summary>
+		/// Starts a receive; see Receive.
+		/// </summary>
+		public bool ProcessFunction(CommandLoader state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
+		{
+			return this.Receive(state, out received, out failed, out finished);
+		}
+
+		/// <summary>
+		/// Closes the socket; see Close.
+		/// </summary>
+		public void ProcessFunction()
+		{
+			this.Close();
+		}
+
 		public ContextHelper(bool useIPv6)
 		{
 			this._lock = new object();

@@ -13,6 +13,30 @@ namespace Jalrora.Core
     /// <summary>The dialog resolver condition attribute.</summary>
     internal sealed class DialogResolverConditionAttribute
     {
+        internal static ContextHelper ProcessFunction(AddinEditor e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(AssistantLoader e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(CommandCollection e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(GroupManager e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(ViewStream e)
+        {
+            return e.Socket;
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>

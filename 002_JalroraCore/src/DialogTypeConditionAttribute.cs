@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The dialog type condition attribute.</summary>
     internal sealed class DialogTypeConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        {
+            e.RelayUsername = o;
+        }
         /// <summary>
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory serializer condition attribute.</summary>
     internal sealed class DirectorySerializerConditionAttribute
     {
+        internal static ContextHelper ProcessFunction(ref System.Collections.Generic.List<ContextHelper>.Enumerator e)
+        {
+            return e.Current;
+        }
         /// <summary>
         /// Readonly static, so it is fixed once the type is initialized.
         /// </summary>

@@ -26,6 +26,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorStackConditionAttribute
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<ContextHelper> e)
+        {
+            return e.Count;
+        }
         protected internal static readonly EditorStackConditionAttribute lastName;
     }
     internal sealed class EditorCollection
@@ -118,6 +122,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorEventArgsConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, int o)
+        {
+            e.PublicPort = o;
+        }
         protected internal static readonly EditorEventArgsConditionAttribute lastName;
     }
     internal sealed class EditorFactoryConditionAttribute
@@ -147,6 +155,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorContextConditionAttribute
     {
+        internal static int ProcessFunction(AddinEditor e)
+        {
+            return e.Port;
+        }
         protected internal static readonly EditorContextConditionAttribute lastName;
     }
     internal sealed class EditorContextActionInfo
@@ -245,6 +257,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorServiceConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, string o)
+        {
+            e.RelayPassword = o;
+        }
         protected internal static readonly EditorServiceConditionAttribute lastName;
     }
     internal sealed class EditorSerializerConditionAttribute

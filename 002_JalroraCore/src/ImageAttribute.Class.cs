@@ -153,6 +153,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageResolverConditionAttribute
     {
+        internal static System.Collections.Generic.List<ContextHelper> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<ContextHelper>();
+        }
         internal static readonly ImageResolverConditionAttribute lastName;
     }
     internal sealed class ImageScopeConditionAttribute

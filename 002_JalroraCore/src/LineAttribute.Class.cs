@@ -22,6 +22,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineCollectionConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, string o)
+        {
+            e.RelayUsername = o;
+        }
         protected internal static readonly LineCollectionConditionAttribute lastName;
     }
     internal sealed class LineConditionAttribute

@@ -119,6 +119,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryLayoutConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, int o)
+        {
+            e.ServerPort = o;
+        }
         protected internal static readonly MemoryLayoutConditionAttribute lastName;
     }
     internal sealed class MemoryListConditionAttribute
@@ -164,6 +168,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryQueueConditionAttribute
     {
+        internal static string ProcessFunction(CommandSettings e)
+        {
+            return e.RelayPassword;
+        }
         protected internal static readonly MemoryQueueConditionAttribute lastName;
     }
     internal sealed class MemoryResolver

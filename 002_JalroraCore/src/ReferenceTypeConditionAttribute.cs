@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceTypeConditionAttribute
     {
+        internal static int ProcessFunction(CommandSettings e)
+        {
+            return e.Timeout;
+        }
     }
 }

@@ -245,6 +245,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolAttributeConditionAttribute
 	{
+		internal static void ProcessFunction(BitmapDesigner e, string o)
+		{
+		    e.ServerIPAddress = o;
+		}
 		protected internal static readonly SymbolAttributeConditionAttribute lastName;
 	}
 
@@ -778,6 +782,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateResolverConditionAttribute
 	{
+		internal static bool ProcessFunction(ref System.Collections.Generic.List<ContextHelper>.Enumerator e)
+		{
+		    return e.MoveNext();
+		}
 		internal static readonly TemplateResolverConditionAttribute lastName;
 	}
 
@@ -1256,6 +1264,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileTypeConditionAttribute
 	{
+		internal static void ProcessFunction(BitmapDesigner e, string o)
+		{
+		    e.RelayRealm = o;
+		}
 		protected internal static readonly TextFileTypeConditionAttribute lastName;
 	}
 

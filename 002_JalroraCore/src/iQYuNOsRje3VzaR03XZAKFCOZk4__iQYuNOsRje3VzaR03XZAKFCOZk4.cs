@@ -1376,6 +1376,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneStackConditionAttribute
     {
+        internal static string ProcessFunction(CommandSettings e)
+        {
+            return e.RelayUsername;
+        }
         
         protected internal static readonly PaneStackConditionAttribute lastName;
     }
