@@ -246,6 +246,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandEventArgsConditionAttribute {
+		 internal static void ProcessFunction(PathList e, string o)
+		 {
+		     e.Username = o;
+		 }
 		 protected internal static readonly CommandEventArgsConditionAttribute lastName;
 	}
 	
@@ -1087,6 +1091,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigManagerConditionAttribute {
+		 internal static bool ProcessFunction(ContextList e)
+		 {
+		     return e.UseCandidateReceived;
+		 }
 		 protected internal static readonly ConfigManagerConditionAttribute lastName;
 	}
 	

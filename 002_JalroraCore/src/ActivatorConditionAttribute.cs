@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActivatorConditionAttribute
 	{
+		internal static MenuConverter ProcessFunction(PathList e)
+		{
+		    return e.OnNominatedPairFound;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

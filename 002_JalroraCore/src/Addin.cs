@@ -247,6 +247,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinServiceConditionAttribute
     {
+        internal static System.Type ProcessFunction(System.Exception e)
+        {
+            return e.GetType();
+        }
         protected internal static readonly AddinServiceConditionAttribute lastName;
     }
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantListConditionAttribute
     {
+        internal static string ProcessFunction(PathList e)
+        {
+            return e.SdpMediaType;
+        }
     }
 }

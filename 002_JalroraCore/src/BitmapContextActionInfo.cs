@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapContextActionInfo
     {
+        internal static DirectoryQueue ProcessFunction(object e)
+        {
+            return (DirectoryQueue)e;
+        }
     }
 }

@@ -527,6 +527,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextSerializerConditionAttribute
     {
+        internal static void ProcessFunction(NetworkCollection e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
         protected static internal readonly ContextSerializerConditionAttribute lastName;
     }
 
@@ -552,6 +556,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextSettingsConditionAttribute
     {
+        internal static void ProcessFunction(ToolbarStack e, QueueLayout<ImageLoader> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ContextSettingsConditionAttribute lastName;
     }
 
@@ -739,6 +747,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlLayoutConditionAttribute
     {
+        internal static void ProcessFunction(ToolbarStack e, QueueLayout<DriveList> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ControlLayoutConditionAttribute lastName;
     }
 

@@ -129,6 +129,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainResolverConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, bool o)
+        {
+            e.Valid = o;
+        }
         protected internal static readonly DomainResolverConditionAttribute lastName;
     }
     internal sealed class DomainProvider
@@ -246,6 +250,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainEditorConditionAttribute
     {
+        internal static ContextList ProcessFunction(ControlContext<ContextList, ContextList> e, ContextList o)
+        {
+            return e(o);
+        }
         protected internal static readonly DomainEditorConditionAttribute lastName;
     }
 }

@@ -165,6 +165,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveContextConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, ContextList o)
+        {
+            e.ValidPair = o;
+        }
         protected internal static readonly DriveContextConditionAttribute lastName;
     }
     internal sealed class DriveScopeConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupEventArgsConditionAttribute
     {
+        internal static int ProcessFunction(NodeTable e)
+        {
+            return e.ErrorCode;
+        }
     }
 }

@@ -255,6 +255,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineTreeConditionAttribute
     {
+        internal static PathList ProcessFunction(MemoryToken<string, int, PathList> e, string o, int p)
+        {
+            return e(o, p);
+        }
         protected internal static readonly LineTreeConditionAttribute lastName;
     }
     internal sealed class LineTypeConditionAttribute

@@ -701,6 +701,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateInvokerConditionAttribute
 	{
+		internal static bool ProcessFunction(ControlCollection e)
+		{
+		    return e.Relayed;
+		}
 		protected internal static readonly TemplateInvokerConditionAttribute lastName;
 	}
 
@@ -1365,6 +1369,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarFactoryConditionAttribute
 	{
+		internal static string ProcessFunction(PathList e)
+		{
+		    return e.Cname;
+		}
 		protected internal static readonly ToolbarFactoryConditionAttribute lastName;
 	}
 

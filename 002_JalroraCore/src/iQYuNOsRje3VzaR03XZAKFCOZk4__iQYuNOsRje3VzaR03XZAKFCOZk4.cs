@@ -1143,6 +1143,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneEditorConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, StoreFactory o)
+        {
+            e.State = o;
+        }
         
         protected internal static readonly PaneEditorConditionAttribute lastName;
     }
@@ -1922,6 +1926,10 @@ namespace Jalrora.Core
     
     internal sealed class PathHelperConditionAttribute
     {
+        internal static AddinScope ProcessFunction(FunctionEventArgs e)
+        {
+            return e.ServerAddress;
+        }
         
         protected internal static readonly PathHelperConditionAttribute lastName;
         

@@ -97,6 +97,27 @@ namespace VALMEBEX
         /// </summary>
         public void ClearClient(string name, object value) => SetDynamicProperty(name, value);
 
+        /// <summary>
+        /// Removes the named value, if present (UnsetDynamicProperty).
+        /// </summary>
+        public void bgj(string name)
+        {
+            object lockTarget = this._DynamicPropertiesLock;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(lockTarget, ref lockTaken);
+                this._DynamicProperties.Remove(name);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(lockTarget);
+                }
+            }
+        }
+
         public object GetDynamicProperty(string name)
         {
             object lockTarget = null;
