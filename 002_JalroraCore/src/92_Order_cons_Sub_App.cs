@@ -364,6 +364,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandServiceConditionAttribute {
+		 internal static System.Exception ProcessFunction(BookmarkTable e)
+		 {
+		     return e.Exception;
+		 }
 		 protected internal static readonly CommandServiceConditionAttribute lastName;
 	}
 	

@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionInvokerConditionAttribute
 	{
+		internal static void ProcessFunction(SymbolType e, QueueLayout<OptionsSettings> o)
+		{
+		    e.OnSuccess = o;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

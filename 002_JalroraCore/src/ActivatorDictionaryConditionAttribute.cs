@@ -2,6 +2,10 @@ namespace Jalrora.Core
 {
 	internal sealed class ActivatorDictionaryConditionAttribute
 	{
+		internal static AddinTable ProcessFunction(ActivatorCollection e)
+		{
+		    return e.OfferAnswer;
+		}
 		/// <summary>
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>

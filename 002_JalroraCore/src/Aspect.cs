@@ -163,6 +163,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectManagerConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, string o)
+        {
+            e.Host = o;
+        }
         protected internal static readonly AspectManagerConditionAttribute lastName;
     }
 
@@ -311,6 +315,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectType
     {
+        internal static Activator[] ProcessFunction(System.Collections.Generic.List<Activator> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly AspectType lastName;
     }
 

@@ -358,7 +358,7 @@ namespace Jalrora.Core
 				CommandEventArgsConditionAttribute.ProcessFunction(created, QueueSerializerConditionAttribute.ProcessFunction(local));
 				ServerLayoutConditionAttribute.ProcessFunction(created, BookmarkStreamConditionAttribute.ProcessFunction(local));
 				ProcessSerializer.QuoteSymbol(created, ClientStackConditionAttribute.ProcessFunction(PluginManagerConditionAttribute.ProcessFunction(e).boh()));
-				FunctionInfoConditionAttribute.ProcessFunction(context).HideForm(created);
+				FunctionInfoConditionAttribute.ProcessFunction(context).RaiseLearnedCandidate(created);
 				if (ActivatorAttribute.get_ProcessFunction())
 				{
 					string format = ToolboxLoader.ProcessFunction(42313);

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyToken
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<BuilderCollection> e, BuilderCollection o)
+        {
+            e.Add(o);
+        }
     }
 }

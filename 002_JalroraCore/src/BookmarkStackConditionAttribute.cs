@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkStackConditionAttribute
     {
+        internal static QueueLayout<ClientList> ProcessFunction(ProcessFactory e)
+        {
+            return e.Complete;
+        }
     }
 }

@@ -205,6 +205,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSiteConditionAttribute
     {
+        internal static int ProcessFunction(ProcessFactory e)
+        {
+            return e.Port;
+        }
         protected static internal readonly ConnectionSiteConditionAttribute lastName;
     }
 
@@ -615,6 +619,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTreeConditionAttribute
     {
+        internal static void ProcessFunction(SymbolType e, QueueLayout<BookmarkTable> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ContextTreeConditionAttribute lastName;
     }
 
@@ -1284,6 +1292,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentContextConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, int o)
+        {
+            e.Index = o;
+        }
         protected static internal readonly DeploymentContextConditionAttribute lastName;
     }
 

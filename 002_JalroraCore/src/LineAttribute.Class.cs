@@ -150,6 +150,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineResolver
     {
+        internal static BuilderCollection[] ProcessFunction(System.Collections.Generic.List<BuilderCollection> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly LineResolver lastName;
     }
     internal sealed class LineResolverConditionAttribute

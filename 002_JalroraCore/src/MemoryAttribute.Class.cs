@@ -102,6 +102,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryHelperConditionAttribute
     {
+        internal static void ProcessFunction(OptionsConverter e, QueueLayout<ActivatorCollection> o)
+        {
+            e.OnSuccess = o;
+        }
         protected internal static readonly MemoryHelperConditionAttribute lastName;
     }
     internal sealed class MemoryInfoConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectFactoryConditionAttribute
     {
+        internal static void ProcessFunction(OptionsConverter e, QueueLayout<NodeList> o)
+        {
+            e.OnFailure = o;
+        }
     }
 }

@@ -324,6 +324,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelper
 	{
+		internal static void ProcessFunction(QueueLayout<ClientList> e, ClientList o)
+		{
+		    e(o);
+		}
 		protected internal static readonly SymbolHelper lastName;
 	}
 

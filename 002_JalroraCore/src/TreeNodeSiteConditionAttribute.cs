@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeSiteConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, int o)
+        {
+            e.Port = o;
+        }
     }
 }

@@ -273,6 +273,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgs
     {
+        internal static System.Collections.Generic.List<Activator> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<Activator>();
+        }
         
         internal static readonly PackageEventArgs lastName;
     }
@@ -892,6 +896,10 @@ namespace Jalrora.Core
     
     internal sealed class PageScopeConditionAttribute
     {
+        internal static System.Collections.Generic.List<BuilderCollection> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<BuilderCollection>();
+        }
         
         internal static readonly PageScopeConditionAttribute lastName;
     }
@@ -1629,6 +1637,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionOptionsConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, QueueLayout<ClientList> o)
+        {
+            e.Complete = o;
+        }
         
         protected internal static readonly PartitionOptionsConditionAttribute lastName;
     }
