@@ -131,6 +131,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTableConditionAttribute {
+		 internal static OutlineSerializer ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, int o)
+		 {
+		     return e[o];
+		 }
 		 protected internal static readonly ClientTableConditionAttribute lastName;
 	}
 	
@@ -226,6 +230,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandDictionaryConditionAttribute {
+		 internal static AssemblyResolver ProcessFunction(ReferenceTree e)
+		 {
+		     return e.Role;
+		 }
 		 protected internal static readonly CommandDictionaryConditionAttribute lastName;
 	}
 	
@@ -867,6 +875,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionQueueConditionAttribute {
+		 internal static void ProcessFunction(System.Collections.Generic.List<RegistryContext> e, RegistryContext o)
+		 {
+		     e.Add(o);
+		 }
 		 protected internal static readonly ConditionQueueConditionAttribute lastName;
 	}
 	
@@ -899,6 +911,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionServiceConditionAttribute {
+		 internal static int ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 {
+		     return e.Count;
+		 }
 		 protected internal static readonly ConditionServiceConditionAttribute lastName;
 	}
 	
@@ -1091,6 +1107,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigLoaderConditionAttribute {
+		 internal static System.Collections.Generic.List<OutlineSerializer>.Enumerator ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 {
+		     return e.GetEnumerator();
+		 }
 		 protected internal static readonly ConfigLoaderConditionAttribute lastName;
 	}
 	
@@ -1139,6 +1159,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigService {
+		 internal static PaneDesigner[] ProcessFunction(System.Collections.Generic.List<PaneDesigner> e)
+		 {
+		     return e.ToArray();
+		 }
 		 protected internal static readonly ConfigService lastName;
 	}
 	

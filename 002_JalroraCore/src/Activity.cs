@@ -51,6 +51,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityConverterConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<FormStream> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected internal static readonly ActivityConverterConditionAttribute lastName;
     }
 

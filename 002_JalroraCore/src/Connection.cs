@@ -115,6 +115,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionManager
     {
+        internal static System.Collections.Generic.List<PaneDesigner> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<PaneDesigner>();
+        }
         static internal readonly ConnectionManager lastName;
     }
 
@@ -930,6 +934,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlTypeConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, System.Collections.Generic.IEnumerable<OutlineSerializer> o)
+        {
+            e.AddRange(o);
+        }
         protected static internal readonly ControlTypeConditionAttribute lastName;
     }
 
@@ -1221,6 +1229,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseStreamConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<FormStream> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<FormStream>();
+        }
         static internal readonly DatabaseStreamConditionAttribute lastName;
     }
 

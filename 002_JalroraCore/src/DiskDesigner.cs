@@ -16,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The disk designer condition attribute.</summary>
     internal sealed class DiskDesignerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<IconResolver> e, IconResolver o)
+        {
+            e.SetResult(o);
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>

@@ -141,6 +141,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemConverterConditionAttribute
     {
+        internal static System.Collections.Generic.List<RegistryContext> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<RegistryContext>();
+        }
         internal static readonly MenuItemConverterConditionAttribute lastName;
     }
     internal sealed class MenuItemDesigner
@@ -149,6 +153,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemDesignerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<EmulatorSite> e, EmulatorSite o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly MenuItemDesignerConditionAttribute lastName;
     }
     internal sealed class MenuItemDictionary
@@ -264,6 +272,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemProviderConditionAttribute
     {
+        internal static RegistryContext[] ProcessFunction(AspectDesigner e)
+        {
+            return e.MediaStreams;
+        }
         protected internal static readonly MenuItemProviderConditionAttribute lastName;
     }
     internal sealed class MenuItemQueue

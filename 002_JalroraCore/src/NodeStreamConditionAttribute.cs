@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeStreamConditionAttribute
     {
+        internal static void ProcessFunction(PluginManager e, QueueLayout<DriveContext> o)
+        {
+            e.OnComplete = o;
+        }
     }
 }

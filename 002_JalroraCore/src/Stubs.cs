@@ -514,6 +514,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolStackConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<EmulatorSite> e, System.Exception o)
+		{
+		    e.SetException(o);
+		}
 		protected internal static readonly SymbolStackConditionAttribute lastName;
 	}
 
@@ -921,6 +925,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTypeConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<IconResolver> ProcessFunction()
+		{
+		    return new System.Threading.Tasks.TaskCompletionSource<IconResolver>();
+		}
 		internal static readonly TemplateTypeConditionAttribute lastName;
 	}
 

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorResolverConditionAttribute
     {
+        internal static void ProcessFunction(PackageSet e, QueueLayout<DomainEditor> o)
+        {
+            e.OnFailure = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewListConditionAttribute
     {
+        internal static bool ProcessFunction(ref System.Collections.Generic.List<OutlineSerializer>.Enumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 }

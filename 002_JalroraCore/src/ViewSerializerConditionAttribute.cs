@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewSerializerConditionAttribute
     {
+        internal static void ProcessFunction(DialogTree e, QueueLayout<EmulatorSite> o)
+        {
+            e.OnComplete = o;
+        }
     }
 }

@@ -596,6 +596,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageTokenConditionAttribute
     {
+        internal static void ProcessFunction(PackageSet e, QueueLayout<DomainResolver> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly PackageTokenConditionAttribute lastName;
     }
@@ -1064,6 +1068,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTypeConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<FormStream> e, FormStream o)
+        {
+            e.SetResult(o);
+        }
         
         protected internal static readonly PageTypeConditionAttribute lastName;
     }
@@ -1808,6 +1816,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionTypeConditionAttribute
     {
+        internal static void ProcessFunction(PackageSet e, QueueLayout<FormStream> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PartitionTypeConditionAttribute lastName;
     }
