@@ -207,7 +207,7 @@ namespace Jalrora.Core
                 string[] buf = SolutionConditionAttribute.ProcessFunction((int)TextFileLayoutActionInfo.ProcessFunction(helpers));
                 for (int j = StreamCollection.ProcessFunction(23356); j < (int)TextFileLayoutActionInfo.ProcessFunction(helpers); j += StreamCollection.ProcessFunction(23360))
                 {
-                    buf[j] = helpers[j].ProcessFunction;
+                    buf[j] = helpers[j].Address;
                 }
                 return buf;
             }
@@ -245,7 +245,7 @@ namespace Jalrora.Core
                 int[] buf = MenuInvokerConditionAttribute.ProcessFunction((int)TextFileLayoutActionInfo.ProcessFunction(helpers));
                 for (int j = StreamCollection.ProcessFunction(23380); j < (int)TextFileLayoutActionInfo.ProcessFunction(helpers); j += StreamCollection.ProcessFunction(23384))
                 {
-                    buf[j] = helpers[j].ProcessFunction;
+                    buf[j] = helpers[j].Port;
                 }
                 return buf;
             }
@@ -582,7 +582,7 @@ namespace Jalrora.Core
         {
             while (true)
             {
-                if ((provider != null) && provider.ProcessFunction)
+                if ((provider != null) && provider.IsClosed)
                 {
                     break;
                 }
@@ -848,8 +848,8 @@ namespace Jalrora.Core
                                 }
                                 else
                                 {
-                                    string str3 = provider.ProcessFunction;
-                                    int num2 = provider.ProcessFunction;
+                                    string str3 = provider.Address;
+                                    int num2 = provider.Port;
                                     processorInfo = new AddinScope(str3, num2);
                                 }
                                 AssistantManager loader4 = ActivatorActionInfo.ProcessFunction(command);
