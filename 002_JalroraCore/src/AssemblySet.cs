@@ -412,6 +412,72 @@ namespace Jalrora.Core
         {
             this.DeleteContext(connectionStrings, StreamCollection.ProcessFunction(23424));
         }
+        /// <summary>
+        /// Starts the server on the given local addresses and port: one datagram socket per address
+        /// (or one virtual socket on VirtualAdapter), each with its receive loop, the stream
+        /// listeners when AutoStart is set, and the nonce rotation. A second call does nothing.
+        /// </summary>
+        public void DeleteContext(string[] connectionStrings, int index)
+        {
+            if (this.isStarted)
+            {
+                return;
+            }
+            this.isStarted = true;
+            this.RegisterPath();
+            if (this.virtualAdapter == null)
+            {
+                this.contextHelpers = new ContextHelper[connectionStrings.Length];
+                for (int i = 0; i < connectionStrings.Length; i++)
+                {
+                    this.contextHelpers[i] = this.ClearClient(connectionStrings[i], index);
+                }
+                if (this.autoStart)
+                {
+                    this.devices = new Device[connectionStrings.Length];
+                    for (int i = 0; i < connectionStrings.Length; i++)
+                    {
+                        this.devices[i] = this.CreateDevice(connectionStrings[i], index);
+                    }
+                }
+            }
+            else
+            {
+                this.serializers = new TreeNodeSerializer[] { this.ClearClient(index) };
+                if (this.autoStart)
+                {
+                    this.pageSets = new PageSet[] { this.CreatePageSet(index) };
+                }
+            }
+            if (this.contextHelpers != null)
+            {
+                foreach (ContextHelper helper in this.contextHelpers)
+                {
+                    this.ClearClient(helper, (TreeNodeSerializer) null);
+                }
+            }
+            else
+            {
+                foreach (TreeNodeSerializer serializer in this.serializers)
+                {
+                    this.ClearClient((ContextHelper) null, serializer);
+                }
+            }
+            if (this.devices != null)
+            {
+                foreach (Device listener in this.devices)
+                {
+                    this.ClearClient(listener, (PageSet) null);
+                }
+            }
+            else if (this.pageSets != null)
+            {
+                foreach (PageSet listener in this.pageSets)
+                {
+                    this.ClearClient((Device) null, listener);
+                }
+            }
+        }
         public void DeleteContext(string connectionString, int index)
         {
             string[] buf = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23428));
@@ -586,7 +652,7 @@ namespace Jalrora.Core
                 {
                     break;
                 }
-                else if ((cache != null) && cache.ProcessFunction)
+                else if ((cache != null) && cache.IsStopRequested)
                 {
                     break;
                 }
@@ -1199,7 +1265,7 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(23960) != 0);
             }
             cancel = StreamCollection.ProcessFunction(23964) != 0;
-            string a = layout2.QuoteSymbol;
+            string a = layout2.get_QuoteSymbol();
             bool flag2 = StubLayout.ProcessFunction(a, this.nonce);
             return flag2;
         }
@@ -1249,8 +1315,8 @@ namespace Jalrora.Core
             ControlContext<QueueProvider, EmulatorService> helper = this.processHelper;
             if (helper != null)
             {
-                string str = editor2.QuoteSymbol;
-                string str2 = tree2.QuoteSymbol;
+                string str = editor2.get_QuoteSymbol();
+                string str2 = tree2.get_QuoteSymbol();
                 QueueProvider property = new QueueProvider(str, str2, position);
                 EmulatorService service2 = FormConditionAttribute.ProcessFunction(helper, property);
                 if (service2 == null)
@@ -1261,8 +1327,8 @@ namespace Jalrora.Core
                 string position2 = DatabaseSiteConditionAttribute.ProcessFunction(service2);
                 if (position2 != null)
                 {
-                    string processId = editor2.QuoteSymbol;
-                    string identifier = tree2.QuoteSymbol;
+                    string processId = editor2.get_QuoteSymbol();
+                    string identifier = tree2.get_QuoteSymbol();
                     string scriptParameter = DatabaseSiteConditionAttribute.ProcessFunction(service2);
                     scheduledCommand = PageInvoker.ProcessFunction(processId, identifier, scriptParameter);
                 }
@@ -1290,12 +1356,12 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(24004) != 0);
             }
             string processId = ProcessSettingsConditionAttribute.ProcessFunction(instance);
-            string str2 = editor2.QuoteSymbol;
+            string str2 = editor2.get_QuoteSymbol();
             bool flag = StubLayout.ProcessFunction(processId, str2);
             if (flag)
             {
                 string buf = ViewDictionaryConditionAttribute.ProcessFunction(instance);
-                string identifier = tree2.QuoteSymbol;
+                string identifier = tree2.get_QuoteSymbol();
                 bool flag2 = StubLayout.ProcessFunction(buf, identifier);
                 return flag2;
             }
@@ -1395,14 +1461,14 @@ namespace Jalrora.Core
                 if (((int) producer) == StreamCollection.ProcessFunction(24056))
                 {
                     byte flags = ContextConditionAttribute.ProcessFunction(dialogManager);
-                    if (flags == DialogManager.QuoteSymbol)
+                    if (flags == DialogManager.get_QuoteSymbol())
                     {
                         producer = (OutlineToken) StreamCollection.ProcessFunction(24060);
                     }
                     else
                     {
                         byte flags4 = ContextConditionAttribute.ProcessFunction(dialogManager);
-                        if (flags4 != DialogManager.HideForm)
+                        if (flags4 != DialogManager.get_HideForm())
                         {
                             if (ActivatorAttribute.GenerateFileEnabled)
                             {
@@ -1418,7 +1484,7 @@ namespace Jalrora.Core
                 if (((int) producer) == StreamCollection.ProcessFunction(24072))
                 {
                     byte local11 = ContextConditionAttribute.ProcessFunction(dialogManager);
-                    if (local11 != DialogManager.QuoteSymbol)
+                    if (local11 != DialogManager.get_QuoteSymbol())
                     {
                         if (ActivatorAttribute.GenerateFileEnabled)
                         {
@@ -1524,8 +1590,8 @@ namespace Jalrora.Core
                         this.ClearClient(processorInfo, databaseSite, callbackInfo, out helper, out serializer, out requestHeader);
                     }
                     byte[] buf12 = DialogOptions.ProcessFunction(loader);
-                    string a = editor2.QuoteSymbol;
-                    string str12 = tree2.QuoteSymbol;
+                    string a = editor2.get_QuoteSymbol();
+                    string str12 = tree2.get_QuoteSymbol();
                     ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new QueueLayout<BookmarkDesigner>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
                     warehouse = resolver2;
                     string str13 = MethodTree.ProcessFunction(callbackInfo);
@@ -1544,8 +1610,8 @@ namespace Jalrora.Core
                         this.ClearClient(processorInfo, callbackInfo, out listener, out timer);
                     }
                     byte[] buffer4 = DialogOptions.ProcessFunction(loader);
-                    string text = editor2.QuoteSymbol;
-                    string str16 = tree2.QuoteSymbol;
+                    string text = editor2.get_QuoteSymbol();
+                    string str16 = tree2.get_QuoteSymbol();
                     PathQueue queue2 = new PathQueue(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new QueueLayout<ReferenceCollection>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
                     warehouse = queue2;
                     string str17 = MethodTree.ProcessFunction(callbackInfo);
@@ -1679,7 +1745,7 @@ namespace Jalrora.Core
             }
             // Without a reservation request the slot is complete here. With one, success also
             // depends on binding the companion slot.
-            if ((instance == null) || !instance.lastName)
+            if ((instance == null) || !instance.ReserveNextPort)
             {
                 scheduledCommand = null;
                 return (StreamCollection.ProcessFunction(24160) != 0);
@@ -2189,7 +2255,7 @@ namespace Jalrora.Core
             this.ClearClient(permission, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24364), out scheduledCommand);
             LineLayout layout = ProcessHelperActionInfo.lastName;
             List<Form> peers = PageSetConditionAttribute.ProcessFunction();
-            TextFileSet[] attributes = permission.ProcessFunction;
+            TextFileSet[] attributes = permission.Attributes;
             for (int i = StreamCollection.ProcessFunction(24368); i < (int)ServerLayoutActionInfo.ProcessFunction(attributes); i += StreamCollection.ProcessFunction(24372))
             {
                 TextFileSet attribute = attributes[i];

@@ -311,6 +311,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextConditionAttribute
     {
+        internal static byte ProcessFunction(DialogManager e)
+        {
+            return e.Protocol;
+        }
         protected static internal readonly ContextConditionAttribute lastName;
         static internal readonly ContextConditionAttribute nameHeader;
     }
@@ -1219,6 +1223,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseSiteConditionAttribute
     {
+        internal static string ProcessFunction(EmulatorService e)
+        {
+            return e.Password;
+        }
         protected static internal readonly DatabaseSiteConditionAttribute lastName;
     }
 

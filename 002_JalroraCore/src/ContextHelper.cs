@@ -122,6 +122,14 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
+		/// Sends bytes to an address; see SendTo.
+		/// </summary>
+		public int ProcessFunction(byte[] bytes, string address, int port)
+		{
+			return this.SendTo(bytes, address, port);
+		}
+
+		/// <summary>
 		/// Sends a datagram; see Send.
 		/// </summary>
 		public void ProcessFunction(TextFileSerializer packet)

@@ -25,6 +25,14 @@ namespace Jalrora.Core
             return 17;
         }
 
+        /// <summary>
+        /// The protocol number for TCP (6), for TCP allocations (RFC 6062 section 5.1).
+        /// </summary>
+        public static byte get_HideForm()
+        {
+            return 6;
+        }
+
         public byte Protocol
         {
             get { return this.protocol; }

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The dialog manager condition attribute.</summary>
     internal sealed class DialogManagerConditionAttribute
     {
+        internal static byte[] ProcessFunction(EmulatorService e)
+        {
+            return e.Key;
+        }
         /// <summary>
         /// Readonly static, so it is fixed once the type is initialized.
         /// </summary>

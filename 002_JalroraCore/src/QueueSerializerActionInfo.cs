@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSerializerActionInfo
     {
+        internal static readonly TreeNodeSerializer lastName;
     }
 }
