@@ -1651,7 +1651,7 @@ namespace Jalrora.Core
             int identifier = warehouse.QuoteSymbol;
             byte[] buf = DialogOptions.ProcessFunction(loader);
             parent.ProcessFunction(new ReferenceOptions(str, identifier, buf));
-            int lifetime = warehouse.GenerateFile;
+            int lifetime = warehouse.Lifetime;
             parent.ProcessFunction(new ProcessSettings(lifetime));
             byte[] buf3 = CommandDesignerConditionAttribute.ProcessFunction(warehouse);
             if (buf3 != null)
@@ -2241,7 +2241,7 @@ namespace Jalrora.Core
             byte[] data = DialogOptions.ProcessFunction(refresh);
             SelectionType response = new SelectionType(data, StreamCollection.ProcessFunction(24356) != 0);
             // After a release the reply reports the remaining lifetime of the closed relay.
-            int remaining = layout.GenerateFile;
+            int remaining = layout.Lifetime;
             response.ProcessFunction(new ProcessSettings(remaining));
             return response;
         }
@@ -2464,7 +2464,7 @@ namespace Jalrora.Core
                 bool found = ReferenceCollectionConditionAttribute.ProcessFunction(this.layouts, key, ref layout);
                 if (found)
                 {
-                    bool expired = layout.GenerateFile;
+                    bool expired = layout.IsExpired;
                     if (expired)
                     {
                         this.ClearClient(layout);
