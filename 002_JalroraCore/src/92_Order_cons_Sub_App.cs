@@ -226,6 +226,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandDesignerConditionAttribute {
+		 internal static byte[] ProcessFunction(LineLayout e)
+		 {
+		     return e.Reservation;
+		 }
 		 protected internal static readonly CommandDesignerConditionAttribute lastName;
 	}
 	
@@ -324,6 +328,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandManagerConditionAttribute {
+		 internal static RegistryContext ProcessFunction(XmlFileService e)
+		 {
+		     return e.MediaStream;
+		 }
 		 protected internal static readonly CommandManagerConditionAttribute lastName;
 	}
 	
@@ -775,6 +783,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionEditor {
+		 internal static string QuoteSymbol(RegistryDictionary e)
+		 {
+		     return e.Cname;
+		 }
 		 protected internal static readonly ConditionEditor lastName;
 		
 		 internal static readonly ConditionEditor nameHeader;
@@ -1284,6 +1296,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionCollectionConditionAttribute {
+		 internal static long QuoteSymbol(AspectHelper e)
+		 {
+		     return e.ConnectionId;
+		 }
 		 internal static readonly ConnectionCollectionConditionAttribute lastName;
 		
 		 protected internal static readonly ConnectionCollectionConditionAttribute nameHeader;

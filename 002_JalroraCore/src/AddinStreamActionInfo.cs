@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AddinStreamActionInfo
     {
+        internal static Form ProcessFunction(TextFileSet e)
+        {
+            return (Form)e;
+        }
     }
 }

@@ -125,6 +125,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyList
     {
+        internal static LineEditor QuoteSymbol(RegistryDictionary e)
+        {
+            return e.DtlsCertificate;
+        }
         protected internal static readonly AssemblyList lastName;
         internal static readonly AssemblyList nameHeader;
     }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkInfo
     {
+        internal static System.Collections.Generic.List<string> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<string>();
+        }
     }
 }

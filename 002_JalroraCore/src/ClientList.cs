@@ -95,9 +95,9 @@ namespace Jalrora.Core
                             // Streams without this value add no entry, so the result can be
                             // shorter than the stream count and need not line up with the
                             // secondary list.
-                            if (stream.get_ProcessFunction() != null)
+                            if (stream.DateTimeAppendix != null)
                             {
-                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.get_ProcessFunction());
+                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
                                 ResourceAttribute.ProcessFunction(kinds, ParseKind(DialogHelper.ProcessFunction(path)));
                             }
                             streamIndex = streamIndex + StreamCollection.ProcessFunction(26064);
@@ -125,9 +125,9 @@ namespace Jalrora.Core
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
                             DiskStream stream = streams[streamIndex];
-                            if (stream.get_ProcessFunction() != null)
+                            if (stream.DateTimeAppendix != null)
                             {
-                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.get_ProcessFunction());
+                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
                                 ResourceAttribute.ProcessFunction(kinds, ParseKind(DialogHelper.ProcessFunction(path)));
                             }
                             streamIndex = streamIndex + StreamCollection.ProcessFunction(26080);
@@ -155,9 +155,9 @@ namespace Jalrora.Core
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
                             DiskStream stream = streams[streamIndex];
-                            if (stream.get_ProcessFunction() != null)
+                            if (stream.DateTimeAppendix != null)
                             {
-                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.get_ProcessFunction());
+                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
                                 // Only non-null paths contribute builders, so the array can be
                                 // shorter than the stream count.
                                 if (path != null)
@@ -188,9 +188,9 @@ namespace Jalrora.Core
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
                             DiskStream stream = streams[streamIndex];
-                            if (stream.get_ProcessFunction() != null)
+                            if (stream.DateTimeAppendix != null)
                             {
-                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.get_ProcessFunction());
+                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
                                 if (path != null)
                                     AssemblyToken.ProcessFunction(builders, path.bnl());
                             }
@@ -434,22 +434,22 @@ namespace Jalrora.Core
             string[] secondEntries = PcitureStack.ProcessFunction(this);
             string[] thirdEntries = ConditionStack.ProcessFunction(this);
             LineEditor editor = AssemblyList.QuoteSymbol(this);
-            StoreAttribute[] attributes = ((RegistryDictionary)this).get_ClearClient();
-            ConfigType firstType = ((RegistryDictionary)this).get_ClearClient();
-            ConfigType secondType = ((RegistryDictionary)this).get_RegisterPath();
-            ConfigType thirdType = ((RegistryDictionary)this).get_ProcessPciture();
+            StoreAttribute[] attributes = ((RegistryDictionary)this).CandidateTypes;
+            ConfigType firstType = ((RegistryDictionary)this).DefaultConfigType;
+            ConfigType secondType = ((RegistryDictionary)this).IPv6ConfigType;
+            ConfigType thirdType = ((RegistryDictionary)this).IPv4ConfigType;
             string firstText = TreeNodeConverter.QuoteSymbol(this);
             string secondText = ResourceOptions.QuoteSymbol(this);
             string thirdText = ConditionEditor.QuoteSymbol(this);
-            AddinService service = ((RegistryDictionary)this).get_ClearClient();
+            AddinService service = ((RegistryDictionary)this).Service;
             bool serviceMatches = (int)service == StreamCollection.ProcessFunction(26216);
-            int imageValue = ((RegistryDictionary)this).get_RemoveImage();
+            int imageValue = ((RegistryDictionary)this).Timeout;
             DatabaseStack[] stacks = DirectoryDesigner.QuoteSymbol(this);
             bool firstFlag = BookmarkType.QuoteSymbol(this);
             bool secondFlag = ClientContext.QuoteSymbol(this);
             bool thirdFlag = PackageType.QuoteSymbol(this);
             bool fourthFlag = ContextManager.QuoteSymbol(this);
-            int count = ((RegistryDictionary)this).get_ClearClient();
+            int count = ((RegistryDictionary)this).ServiceNode;
             return new IconEditor(mode, currentSlots, contexts, firstEntries, secondEntries, thirdEntries, editor, attributes, firstType, secondType, thirdType, firstText, secondText, thirdText, serviceMatches, imageValue, stacks, firstFlag, secondFlag, thirdFlag, fourthFlag, count);
         }
 
@@ -544,7 +544,7 @@ namespace Jalrora.Core
             int ordinal = StreamCollection.ProcessFunction(26228);
             List<RegistryContext> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
             int offset = StreamCollection.ProcessFunction(26232);
-            PaneDesigner[] designers = ((RegistryDictionary)this).get_ClearClient();
+            PaneDesigner[] designers = ((RegistryDictionary)this).PreferredFunctionalities;
             int index = StreamCollection.ProcessFunction(26236);
             while (index < (int)LineFactoryActionInfo.ProcessFunction(designers))
             {
@@ -554,21 +554,21 @@ namespace Jalrora.Core
                 ordinal = currentOrdinal + StreamCollection.ProcessFunction(26244);
                 RegistryContext context = PaneDesigner.ClearClient(designer, offset, out nextOffset, slots, currentOrdinal);
                 offset = nextOffset;
-                ResourceScope scope = context.get_ClearClient();
+                ResourceScope scope = context.Transport;
                 // The header and length come from one of two property pairs, chosen by the kind of
                 // context.
                 if ((int)scope == StreamCollection.ProcessFunction(26248))
                 {
-                    context.nameHeader = ((RegistryDictionary)this).get_RegisterPath();
-                    context.captionLength = ((RegistryDictionary)this).get_ProcessPciture();
+                    context.minPort = ((RegistryDictionary)this).TestInterval;
+                    context.maxPort = ((RegistryDictionary)this).TestRto;
                 }
                 else
                 {
-                    context.nameHeader = ((RegistryDictionary)this).get_EnableEmulator();
-                    context.captionLength = ((RegistryDictionary)this).get_UncheckNode();
+                    context.minPort = ((RegistryDictionary)this).TcpListenPortRangeBegin;
+                    context.maxPort = ((RegistryDictionary)this).TcpListenPortRangeEnd;
                 }
                 context.lastName = ActionCollectionConditionAttribute.ProcessFunction(designer);
-                context.set_RegisterPath(DialogEditorConditionAttribute.ProcessFunction(designer));
+                context.DisableAutomaticReports = DialogEditorConditionAttribute.ProcessFunction(designer);
                 ConditionQueueConditionAttribute.ProcessFunction(contexts, context);
                 // The designer is stored on the context under a static key, so the event
                 // forwarders can map a context back to its designer.

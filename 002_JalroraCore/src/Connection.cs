@@ -471,6 +471,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextManager
     {
+        internal static bool QuoteSymbol(RegistryDictionary e)
+        {
+            return e.DisableAutomaticReports;
+        }
         protected static internal readonly ContextManager lastName;
         static internal readonly ContextManager nameHeader;
     }
@@ -646,6 +650,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTypeConditionAttribute
     {
+        internal static TreeNodeSerializer ProcessFunction(ToolbarResolver e)
+        {
+            return e.VirtualServerSocket;
+        }
         protected static internal readonly ContextTypeConditionAttribute lastName;
     }
 
@@ -1146,6 +1154,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseQueue
     {
+        internal static byte[] ProcessFunction(ref System.Guid e)
+        {
+            return e.ToByteArray();
+        }
         static internal readonly DatabaseQueue lastName;
     }
 
@@ -1366,6 +1378,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentFactoryConditionAttribute
     {
+        internal static OutlineSerializer[] ProcessFunction(ControlEditor e)
+        {
+            return e.LocalAddresses;
+        }
         protected static internal readonly DeploymentFactoryConditionAttribute lastName;
     }
 

@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The deployment token.</summary>
     internal sealed class DeploymentToken
     {
+        internal static int ProcessFunction(ProcessSettings e)
+        {
+            return e.Lifetime;
+        }
         /// <summary>
         /// One of two shared instances of this type. Readonly, so both are fixed once the type is
         /// initialized.

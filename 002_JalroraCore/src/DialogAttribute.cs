@@ -16,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The dialog attribute condition attribute.</summary>
     internal sealed class DialogAttributeConditionAttribute
     {
+        internal static string ProcessFunction(AssemblySet e)
+        {
+            return e.PublicIPAddress;
+        }
         /// <summary>
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>

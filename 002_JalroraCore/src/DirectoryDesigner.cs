@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The directory designer.</summary>
     internal sealed class DirectoryDesigner
     {
+        internal static DatabaseStack[] QuoteSymbol(RegistryDictionary e)
+        {
+            return e.VirtualAdapters;
+        }
         /// <summary>
         /// First of two shared designers. Readonly, so it is fixed after initialization.
         /// </summary>

@@ -81,6 +81,10 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneResolver
     {
+        internal static int ProcessFunction(PluginScope e)
+        {
+            return e.PayloadType;
+        }
         protected internal static readonly DockingPaneResolver lastName;
     }
     internal sealed class DockingPaneResolverConditionAttribute

@@ -173,6 +173,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveScopeConditionAttribute
     {
+        internal static int ProcessFunction(XmlFileService e)
+        {
+            return e.StreamIndex;
+        }
         protected internal static readonly DriveScopeConditionAttribute lastName;
     }
     internal sealed class DriveLayoutConditionAttribute

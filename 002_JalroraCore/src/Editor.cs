@@ -14,6 +14,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorAttributeConditionAttribute
     {
+        internal static bool ProcessFunction(AssemblySet e)
+        {
+            return e.ForceDefaultAllocateLifetime;
+        }
         internal static readonly EditorAttributeConditionAttribute lastName;
     }
     internal sealed class EditorTreeConditionAttribute
@@ -130,6 +134,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorFactoryConditionAttribute
     {
+        internal static ViewInfo[] ProcessFunction(XmlFileService e)
+        {
+            return e.Packets;
+        }
         protected internal static readonly EditorFactoryConditionAttribute lastName;
     }
     internal sealed class EditorConverterConditionAttribute
@@ -265,6 +273,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorSerializerConditionAttribute
     {
+        internal static byte[] ProcessFunction(LineLayout e)
+        {
+            return e.TransactionId;
+        }
         protected internal static readonly EditorSerializerConditionAttribute lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileInfoConditionAttribute
     {
+        internal static BuilderCollection ProcessFunction(AssistantLayout e)
+        {
+            return e.Candidate;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileToken
     {
+        internal static object ProcessFunction()
+        {
+            return new object();
+        }
     }
 }

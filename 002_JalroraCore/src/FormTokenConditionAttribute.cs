@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormTokenConditionAttribute
     {
+        internal static bool ProcessFunction(AssemblySet e)
+        {
+            return e.StaleNonceSecurity;
+        }
     }
 }

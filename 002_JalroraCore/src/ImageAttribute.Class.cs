@@ -161,6 +161,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageScopeConditionAttribute
     {
+        internal static bool ProcessFunction(OptionsContext e)
+        {
+            return e.RelayFailureDetected;
+        }
         protected internal static readonly ImageScopeConditionAttribute lastName;
     }
     internal sealed class ImageSerializer

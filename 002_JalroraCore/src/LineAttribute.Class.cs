@@ -99,6 +99,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineLayoutConditionAttribute
     {
+        internal static bool ProcessFunction(AssemblySet e)
+        {
+            return e.ForceDefaultRefreshLifetime;
+        }
         internal static readonly LineLayoutConditionAttribute lastName;
     }
     internal sealed class LineList
@@ -123,6 +127,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineOptionsConditionAttribute
     {
+        internal static int ProcessFunction(TreeNodeSerializer e)
+        {
+            return e.LocalPort;
+        }
         protected internal static readonly LineOptionsConditionAttribute lastName;
         internal static readonly LineOptionsConditionAttribute nameHeader;
     }

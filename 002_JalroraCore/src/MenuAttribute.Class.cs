@@ -398,6 +398,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuLayoutConditionAttribute
     {
+        internal static int ProcessFunction(ActionToken e)
+        {
+            return e.MediaIndex;
+        }
         protected internal static readonly MenuLayoutConditionAttribute lastName;
     }
     internal sealed class MenuList

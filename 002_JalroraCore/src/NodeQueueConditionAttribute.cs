@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeQueueConditionAttribute
     {
+        internal static System.Exception ProcessFunction(PageEventArgs e)
+        {
+            return e.Exception;
+        }
     }
 }

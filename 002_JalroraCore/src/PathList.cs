@@ -9,6 +9,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal abstract class PathList : AddinScope
 	{
+		public BuilderCollection bnl()
+		{
+		    return CreateCandidateLine();
+		}
 		private int componentId;
 		private string sdpMediaType;
 		private int mediaStreamIndex;

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureDesignerConditionAttribute
     {
+        internal static AddinScope ProcessFunction(BookmarkDesigner e)
+        {
+            return e.RemoteAddress;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSettingsConditionAttribute
     {
+        internal static string ProcessFunction(LineLayout e)
+        {
+            return e.Username;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryDesignerConditionAttribute
     {
+        internal static RegistryContext ProcessFunction(ActionToken e)
+        {
+            return e.MediaStream;
+        }
     }
 }

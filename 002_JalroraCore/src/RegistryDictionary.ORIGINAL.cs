@@ -484,6 +484,22 @@ namespace Jalrora.Core
         }
 
         /// <summary>
+        /// Same as Copy: takes over the settings of another dictionary.
+        /// </summary>
+        internal void ClearClient(RegistryDictionary e)
+        {
+            Copy(e);
+        }
+
+        /// <summary>
+        /// Same as TryParseAddress: splits "host:port".
+        /// </summary>
+        internal static bool ClearClient(string e, out string o, out int p)
+        {
+            return TryParseAddress(e, out o, out p);
+        }
+
+        /// <summary>
         /// Lies die Portnummer eines Strings aus (oder 0, wenn der String ungültig ist).
         /// </summary>
         private static int ParsePort(string portString)

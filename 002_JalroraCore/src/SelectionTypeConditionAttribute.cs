@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTypeConditionAttribute
     {
+        internal static LineLayout ProcessFunction(BookmarkDesigner e)
+        {
+            return e.Allocation;
+        }
     }
 }

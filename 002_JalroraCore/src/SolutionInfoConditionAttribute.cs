@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionInfoConditionAttribute
     {
+        internal static RegistryContext ProcessFunction(SolutionEditor e)
+        {
+            return e.MediaStream;
+        }
     }
 }

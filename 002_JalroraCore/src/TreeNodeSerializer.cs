@@ -13,6 +13,27 @@ namespace Jalrora.Core
     [ComVisibleAttribute(true)]
     public sealed class TreeNodeSerializer
     {
+        /// <summary>Forwarders: Stop, BeginReceive, BeginSend, Configure and SendRequest.</summary>
+        public void ProcessFunction()
+        {
+            Stop();
+        }
+        public void ProcessFunction(CommandLoader e)
+        {
+            BeginReceive(e);
+        }
+        public void ProcessFunction(TextFileSerializer e)
+        {
+            BeginSend(e);
+        }
+        public void ProcessFunction(string e, int o)
+        {
+            Configure(e, o);
+        }
+        public int ProcessFunction(byte[] e, string o, int p)
+        {
+            return SendRequest(e, o, p);
+        }
         /// <summary>
         /// Set only by Stop. The wait loop reads it without taking syncRoot.
         /// </summary>

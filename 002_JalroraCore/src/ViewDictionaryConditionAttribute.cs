@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewDictionaryConditionAttribute
     {
+        internal static string ProcessFunction(LineLayout e)
+        {
+            return e.Realm;
+        }
     }
 }

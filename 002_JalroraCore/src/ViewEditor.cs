@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewEditor
     {
+        internal static string[] ProcessFunction(RegistryDictionary e)
+        {
+            return e.RelayUsernames;
+        }
     }
 }

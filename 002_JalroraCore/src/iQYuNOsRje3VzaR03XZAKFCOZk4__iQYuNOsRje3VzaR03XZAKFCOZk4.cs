@@ -618,6 +618,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageType
     {
+        internal static bool QuoteSymbol(RegistryDictionary e)
+        {
+            return e.SuppressRelayCandidates;
+        }
         
         protected internal static readonly PackageType lastName;
         
@@ -937,6 +941,10 @@ namespace Jalrora.Core
     
     internal sealed class PageSetConditionAttribute
     {
+        internal static System.Collections.Generic.List<Form> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<Form>();
+        }
         
         internal static readonly PageSetConditionAttribute lastName;
     }
@@ -1484,6 +1492,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionCollectionConditionAttribute
     {
+        internal static bool ProcessFunction(OptionsContext e)
+        {
+            return e.DeadStreamDetected;
+        }
         
         protected internal static readonly PartitionCollectionConditionAttribute lastName;
     }
@@ -1598,6 +1610,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionLayoutConditionAttribute
     {
+        internal static int ProcessFunction(XmlFileService e)
+        {
+            return e.MediaIndex;
+        }
         
         protected internal static readonly PartitionLayoutConditionAttribute lastName;
     }
@@ -1761,6 +1777,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionStackConditionAttribute
     {
+        internal static AddinScope ProcessFunction(LineLayout e)
+        {
+            return e.ClientAddress;
+        }
         
         protected internal static readonly PartitionStackConditionAttribute lastName;
         
