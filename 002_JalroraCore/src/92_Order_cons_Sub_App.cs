@@ -113,6 +113,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSiteConditionAttribute {
+		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o)
+		 {
+		     return e.Remove(o);
+		 }
 		 protected internal static readonly ClientSiteConditionAttribute lastName;
 	}
 	
@@ -943,6 +947,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionSiteConditionAttribute {
+		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ContextHelper p)
+		 {
+		     e[o] = p;
+		 }
 		 protected internal static readonly ConditionSiteConditionAttribute lastName;
 	}
 	

@@ -69,6 +69,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityDesignerConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o, ref TreeNodeSerializer p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         protected internal static readonly ActivityDesignerConditionAttribute lastName;
     }
 

@@ -605,7 +605,7 @@ namespace Jalrora.Core
                 }
                 index = index + StreamCollection.ProcessFunction(26264);
             }
-            kh = ConfigService.ProcessFunction(designers);
+            panes = ConfigService.ProcessFunction(designers);
             CopyPackage();
         }
 

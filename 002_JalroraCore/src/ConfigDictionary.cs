@@ -170,6 +170,31 @@ namespace Jalrora.Core {
                 }
             }
         }
+        /// <summary>
+        /// Records a candidate gathered on this side as a local entry, logs it when logging is on,
+        /// and raises MethodSiteRaised with it. Handler failures go through RaiseUnhandledException.
+        /// </summary>
+        internal void EnableEmulator(BuilderCollection candidate) {
+            ClearClient(candidate);
+            if (ActivatorAttribute.ProcessFunctionEnabled) {
+                ClearClient(candidate, true);
+            }
+            QueueLayout<MethodSite> handler = methodSiteRaised;
+            if (handler != null) {
+                try {
+                    MethodSite args = new MethodSite();
+                    args.Client = this as ClientList;
+                    args.Conference = Conference;
+                    args.Candidate = candidate;
+                    args.DynamicProperties = DynamicProperties;
+                    handler(args);
+                } catch (Exception e) {
+                    if (!RaiseUnhandledException(e)) {
+                        QueueCollection.ProcessFunction(e, nameof(EnableEmulator));
+                    }
+                }
+            }
+        }
         public BuilderCollection[] RemoteEntries {
             get {
                 bool lockTaken = false;

@@ -742,6 +742,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlHelperConditionAttribute
     {
+        internal static void ProcessFunction(ClientLoader e, QueueLayout<LineTable> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ControlHelperConditionAttribute lastName;
     }
 
@@ -1333,6 +1337,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentConverterConditionAttribute
     {
+        internal static void ProcessFunction(ControlEditor e, OutlineSerializer[] o)
+        {
+            e.LocalAddresses = o;
+        }
         protected static internal readonly DeploymentConverterConditionAttribute lastName;
     }
 

@@ -28,6 +28,10 @@ namespace Jalrora.Core
     /// <summary>The device provider condition attribute.</summary>
     internal sealed class DeviceProviderConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, LineLayout> e, string o)
+        {
+            return e.Remove(o);
+        }
         /// <summary>
         /// Readonly, so it is fixed after type initialization.
         /// </summary>

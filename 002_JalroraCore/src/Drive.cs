@@ -181,6 +181,10 @@ namespace Jalrora.Core
     }
     internal sealed class DriveLayoutConditionAttribute
     {
+        internal static void ProcessFunction(AssemblySet e, string o)
+        {
+            e.Realm = o;
+        }
         internal static readonly DriveLayoutConditionAttribute lastName;
     }
     internal sealed class DriveLoaderConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class IconTreeConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o)
+        {
+            return e.Remove(o);
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTokenConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, AspectHelper> e, string o)
+        {
+            return e.Remove(o);
+        }
     }
 }

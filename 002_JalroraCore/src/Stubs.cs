@@ -1046,6 +1046,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileHelperConditionAttribute
 	{
+		internal static void ProcessFunction(ClientLoader e, QueueLayout<FormStack> o)
+		{
+		    e.OnComplete = o;
+		}
 		protected internal static readonly TextFileHelperConditionAttribute lastName;
 	}
 

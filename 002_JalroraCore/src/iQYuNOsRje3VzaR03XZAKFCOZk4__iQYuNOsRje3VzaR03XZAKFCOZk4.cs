@@ -463,6 +463,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageScopeConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ref ContextHelper p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         
         protected internal static readonly PackageScopeConditionAttribute lastName;
     }
@@ -994,6 +998,10 @@ namespace Jalrora.Core
     
     internal sealed class PageSiteConditionAttribute
     {
+        internal static void ProcessFunction(ClientLoader e, QueueLayout<ConnectionEventArgs> o)
+        {
+            e.OnFailure = o;
+        }
         
         protected internal static readonly PageSiteConditionAttribute lastName;
     }
