@@ -81,9 +81,9 @@ namespace Jalrora.Core
             get
             {
                 List<Activator> kinds = PackageEventArgs.ProcessFunction();
-                if (connection != null && connection.get_ClearClient() != null)
+                if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.get_ClearClient();
+                    RegistryContext[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26056);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
@@ -114,9 +114,9 @@ namespace Jalrora.Core
             get
             {
                 List<Activator> kinds = PackageEventArgs.ProcessFunction();
-                if (connection != null && connection.get_ClearClient() != null)
+                if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.get_ClearClient();
+                    RegistryContext[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26072);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
@@ -144,9 +144,9 @@ namespace Jalrora.Core
             get
             {
                 List<BuilderCollection> builders = PageScopeConditionAttribute.ProcessFunction();
-                if (connection != null && connection.get_ClearClient() != null)
+                if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.get_ClearClient();
+                    RegistryContext[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26088);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
@@ -177,9 +177,9 @@ namespace Jalrora.Core
             get
             {
                 List<BuilderCollection> builders = PageScopeConditionAttribute.ProcessFunction();
-                if (connection != null && connection.get_ClearClient() != null)
+                if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.get_ClearClient();
+                    RegistryContext[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26104);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
@@ -355,7 +355,7 @@ namespace Jalrora.Core
         {
             // The failure text depends on the mode the connection was created with, and it is sent
             // to the peer before the caller is told about the failure.
-            AssemblyResolver mode = connection.get_ClearClient();
+            AssemblyResolver mode = connection.Role;
             string description;
             if ((int)mode == StreamCollection.ProcessFunction(26204))
                 description = ToolboxLoader.ProcessFunction(57809);
@@ -400,7 +400,7 @@ namespace Jalrora.Core
 
         private void OnCloneFailed(BookmarkTable failure)
         {
-            AssemblyResolver mode = connection.get_ClearClient();
+            AssemblyResolver mode = connection.Role;
             string description;
             if ((int)mode == StreamCollection.ProcessFunction(26212))
                 description = ToolboxLoader.ProcessFunction(57905);
@@ -517,22 +517,22 @@ namespace Jalrora.Core
         /// </summary>
         private void AttachConnectionEvents()
         {
-            connection.remove_ClearClient(new QueueLayout<ReferenceTree>(OnStateChanged));
-            connection.remove_ClearClient(new QueueLayout<AspectDesigner>(OnContextsChanged));
-            connection.remove_ClearClient(new QueueLayout<AssistantLayout>(OnBuilderReceived));
-            connection.remove_ClearClient(new QueueLayout<ControlEditor>(OnSerializersReceived));
-            connection.remove_ClearClient(new QueueLayout<SolutionEditor>(OnStoreTreeReceived));
-            connection.remove_ClearClient(new QueueLayout<XmlFileService>(OnViewsReceived));
-            connection.remove_ClearClient(new QueueLayout<ActionToken>(OnDiskLayoutReceived));
-            connection.remove_ClearClient(new QueueLayout<OptionsContext>(OnErrorReported));
-            connection.add_ClearClient(new QueueLayout<ReferenceTree>(OnStateChanged));
-            connection.add_ClearClient(new QueueLayout<AspectDesigner>(OnContextsChanged));
-            connection.add_ClearClient(new QueueLayout<AssistantLayout>(OnBuilderReceived));
-            connection.add_ClearClient(new QueueLayout<ControlEditor>(OnSerializersReceived));
-            connection.add_ClearClient(new QueueLayout<SolutionEditor>(OnStoreTreeReceived));
-            connection.add_ClearClient(new QueueLayout<XmlFileService>(OnViewsReceived));
-            connection.add_ClearClient(new QueueLayout<ActionToken>(OnDiskLayoutReceived));
-            connection.add_ClearClient(new QueueLayout<OptionsContext>(OnErrorReported));
+            connection.StateChanged -= new QueueLayout<ReferenceTree>(OnStateChanged);
+            connection.MediaStreamsChanged -= new QueueLayout<AspectDesigner>(OnContextsChanged);
+            connection.LocalCandidate -= new QueueLayout<AssistantLayout>(OnBuilderReceived);
+            connection.LocalAddresses -= new QueueLayout<ControlEditor>(OnSerializersReceived);
+            connection.RtpPacket -= new QueueLayout<SolutionEditor>(OnStoreTreeReceived);
+            connection.RtcpPackets -= new QueueLayout<XmlFileService>(OnViewsReceived);
+            connection.SctpMessage -= new QueueLayout<ActionToken>(OnDiskLayoutReceived);
+            connection.Error -= new QueueLayout<OptionsContext>(OnErrorReported);
+            connection.StateChanged += new QueueLayout<ReferenceTree>(OnStateChanged);
+            connection.MediaStreamsChanged += new QueueLayout<AspectDesigner>(OnContextsChanged);
+            connection.LocalCandidate += new QueueLayout<AssistantLayout>(OnBuilderReceived);
+            connection.LocalAddresses += new QueueLayout<ControlEditor>(OnSerializersReceived);
+            connection.RtpPacket += new QueueLayout<SolutionEditor>(OnStoreTreeReceived);
+            connection.RtcpPackets += new QueueLayout<XmlFileService>(OnViewsReceived);
+            connection.SctpMessage += new QueueLayout<ActionToken>(OnDiskLayoutReceived);
+            connection.Error += new QueueLayout<OptionsContext>(OnErrorReported);
         }
 
         /// <summary>
