@@ -210,7 +210,6 @@ namespace Jalrora.Core
                 }
                 return;
             }
-            GatherCandidates();
             if (request.OnSuccess != null)
             {
                 ActivatorCollection result = new ActivatorCollection();
@@ -218,6 +217,8 @@ namespace Jalrora.Core
                 result.OfferAnswer = description;
                 request.OnSuccess(result);
             }
+            // Candidates trickle out only after the description itself was handed over.
+            GatherCandidates();
             StartWhenReady();
         }
 
