@@ -134,6 +134,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSettings {
+		 internal static double ProcessFunction(System.Collections.Generic.List<double> e, int o)
+		 {
+		     return e[o];
+		 }
 		 protected internal static readonly ClientSettings lastName;
 	}
 	
@@ -142,6 +146,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSiteConditionAttribute {
+		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o)
+		 {
+		     return e.Remove(o);
+		 }
 		 protected internal static readonly ClientSiteConditionAttribute lastName;
 	}
 	
@@ -165,6 +173,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTableConditionAttribute {
+		 internal static OutlineSerializer ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, int o)
+		 {
+		     return e[o];
+		 }
 		 protected internal static readonly ClientTableConditionAttribute lastName;
 	}
 	
@@ -283,10 +295,18 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandDesignerConditionAttribute {
+		 internal static byte[] ProcessFunction(LineLayout e)
+		 {
+		     return e.Reservation;
+		 }
 		 protected internal static readonly CommandDesignerConditionAttribute lastName;
 	}
 	
 	internal sealed class CommandDictionaryConditionAttribute {
+		 internal static AssemblyResolver ProcessFunction(ReferenceTree e)
+		 {
+		     return e.Role;
+		 }
 		 protected internal static readonly CommandDictionaryConditionAttribute lastName;
 	}
 	
@@ -314,6 +334,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandEventArgsConditionAttribute {
+		 internal static void ProcessFunction(PathList e, string o)
+		 {
+		     e.Username = o;
+		 }
 		 protected internal static readonly CommandEventArgsConditionAttribute lastName;
 	}
 	
@@ -374,6 +398,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandLayoutConditionAttribute {
+		 internal static string ProcessFunction(CommandSettings e)
+		 {
+		     return e.RelayRealm;
+		 }
 		 protected internal static readonly CommandLayoutConditionAttribute lastName;
 	}
 	
@@ -398,6 +426,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandManagerConditionAttribute {
+		 internal static RegistryContext ProcessFunction(XmlFileService e)
+		 {
+		     return e.MediaStream;
+		 }
 		 protected internal static readonly CommandManagerConditionAttribute lastName;
 	}
 	
@@ -427,6 +459,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandResolverConditionAttribute {
+		 internal static string ProcessFunction(EditorStack e)
+		 {
+		     return e.IPAddress;
+		 }
 		 protected internal static readonly CommandResolverConditionAttribute lastName;
 		
 		 internal static readonly CommandResolverConditionAttribute nameHeader;
@@ -451,6 +487,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandServiceConditionAttribute {
+		 internal static System.Exception ProcessFunction(BookmarkTable e)
+		 {
+		     return e.Exception;
+		 }
 		 protected internal static readonly CommandServiceConditionAttribute lastName;
 	}
 	
@@ -548,6 +588,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentAttributeConditionAttribute {
+		 internal static System.Exception ProcessFunction(AssistantLoader e)
+		 {
+		     return e.Exception;
+		 }
 		 protected internal static readonly ComponentAttributeConditionAttribute lastName;
 	}
 	
@@ -702,7 +746,21 @@ namespace Jalrora.Core
 		
 		nodeCache = 5,
 		
-		windowEnabled = 6
+		windowEnabled = 6,
+		
+		/// <summary>Log level names used by ClientEditor, lowest first.</summary>
+		Debug = lastName,
+		
+		Info = nameHeader,
+		
+		Warn = captionLength,
+		
+		Error = queryInitialized,
+		
+		Fatal = nodeCache,
+		
+		/// <summary>The default threshold of a new logger.</summary>
+		tooltip = Info
 	}
 	
 	internal sealed class ComponentLayoutConditionAttribute {
@@ -975,6 +1033,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionEditor {
+		 internal static string QuoteSymbol(RegistryDictionary e)
+		 {
+		     return e.Cname;
+		 }
 		 protected internal static readonly ConditionEditor lastName;
 		
 		 internal static readonly ConditionEditor nameHeader;
@@ -1021,6 +1083,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionInfo {
+		 internal static bool ProcessFunction(ActionCollection e)
+		 {
+		     return e.SessionLevel;
+		 }
 		 protected internal static readonly ConditionInfo lastName;
 	}
 	
@@ -1106,6 +1172,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionProvider {
+		 internal static float ProcessFunction(float e)
+		 {
+		     return System.Math.Abs(e);
+		 }
 		 internal static readonly ConditionProvider lastName;
 	}
 	
@@ -1114,6 +1184,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionQueueConditionAttribute {
+		 internal static void ProcessFunction(System.Collections.Generic.List<RegistryContext> e, RegistryContext o)
+		 {
+		     e.Add(o);
+		 }
 		 protected internal static readonly ConditionQueueConditionAttribute lastName;
 	}
 	
@@ -1156,6 +1230,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionServiceConditionAttribute {
+		 internal static int ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 {
+		     return e.Count;
+		 }
 		 protected internal static readonly ConditionServiceConditionAttribute lastName;
 	}
 	
@@ -1176,6 +1254,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionSiteConditionAttribute {
+		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ContextHelper p)
+		 {
+		     e[o] = p;
+		 }
 		 protected internal static readonly ConditionSiteConditionAttribute lastName;
 	}
 	
@@ -1351,6 +1433,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
+		 internal static void ProcessFunction(QueueLayout<TreeNodeAttribute> e, TreeNodeAttribute o)
+		 {
+		     e(o);
+		 }
 		 protected internal static readonly ConfigInfoConditionAttribute lastName;
 	}
 	
@@ -1423,10 +1509,18 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigLoaderConditionAttribute {
+		 internal static System.Collections.Generic.List<OutlineSerializer>.Enumerator ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 {
+		     return e.GetEnumerator();
+		 }
 		 protected internal static readonly ConfigLoaderConditionAttribute lastName;
 	}
 	
 	internal sealed class ConfigManagerConditionAttribute {
+		 internal static bool ProcessFunction(ContextList e)
+		 {
+		     return e.UseCandidateReceived;
+		 }
 		 protected internal static readonly ConfigManagerConditionAttribute lastName;
 	}
 	
@@ -1481,6 +1575,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigService {
+		 internal static PaneDesigner[] ProcessFunction(System.Collections.Generic.List<PaneDesigner> e)
+		 {
+		     return e.ToArray();
+		 }
 		 protected internal static readonly ConfigService lastName;
 	}
 	
@@ -1509,6 +1607,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigSiteConditionAttribute {
+		 internal static void ProcessFunction(FileDesigner e, ToolbarManager o)
+		 {
+		     e.RequestType = o;
+		 }
 		 protected internal static readonly ConfigSiteConditionAttribute lastName;
 	}
 	
@@ -1562,6 +1664,10 @@ namespace Jalrora.Core
 	public delegate A ConfigToken<A>();
 	
 	internal sealed class ConfigTreeConditionAttribute {
+		 internal static string QuoteSymbol(CommandSettings e)
+		 {
+		     return e.ServerIPAddress;
+		 }
 		 internal static readonly ConfigTreeConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;
@@ -1590,6 +1696,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionAttribute {
+		 internal static int ProcessFunction(string e)
+		 {
+		     return e.GetHashCode();
+		 }
 		 protected internal static readonly ConnectionAttribute lastName;
 		
 		 internal static readonly ConnectionAttribute nameHeader;
@@ -1625,6 +1735,10 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionCollectionConditionAttribute {
+		 internal static long QuoteSymbol(AspectHelper e)
+		 {
+		     return e.ConnectionId;
+		 }
 		 internal static readonly ConnectionCollectionConditionAttribute lastName;
 		
 		 protected internal static readonly ConnectionCollectionConditionAttribute nameHeader;

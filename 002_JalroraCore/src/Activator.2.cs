@@ -48,6 +48,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorFactory
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, int o, System.Collections.Generic.IEnumerable<double> p)
+        {
+            e.InsertRange(o, p);
+        }
         protected internal static readonly ActivatorFactory lastName;
     }
 
@@ -222,6 +226,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorSettingsConditionAttribute
     {
+        internal static void ProcessFunction(AssemblyType e, AddinScope o)
+        {
+            e.ServerAddress = o;
+        }
         internal static readonly ActivatorSettingsConditionAttribute lastName;
     }
 
@@ -266,6 +274,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorTable
     {
+        internal static System.Collections.Generic.Dictionary<string, ActionCollection> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, ActionCollection>();
+        }
         internal static readonly ActivatorTable lastName;
     }
 

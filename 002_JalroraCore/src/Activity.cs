@@ -58,11 +58,19 @@ namespace Jalrora.Core
 
     internal sealed class ActivityConverter
     {
+        internal static void ProcessFunction(MenuQueue e, StoreStream o)
+        {
+            e.Address = o;
+        }
         internal static readonly ActivityConverter lastName;
     }
 
     internal sealed class ActivityConverterConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<FormStream> e, System.Exception o)
+        {
+            e.SetException(o);
+        }
         protected internal static readonly ActivityConverterConditionAttribute lastName;
     }
 
@@ -77,6 +85,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityDesignerConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o, ref TreeNodeSerializer p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         protected internal static readonly ActivityDesignerConditionAttribute lastName;
     }
 
@@ -240,6 +252,10 @@ namespace Jalrora.Core
 
     internal sealed class ActivityOptionsConditionAttribute
     {
+        internal static void ProcessFunction(ClientLayout e, DiskDictionary o)
+        {
+            e.UnbindFailureArgs = o;
+        }
         internal static readonly ActivityOptionsConditionAttribute lastName;
     }
 

@@ -3,6 +3,15 @@ namespace Jalrora.Core
 {
     internal sealed class Addin
     {
+        internal static string ProcessFunction(AddinScope e)
+        {
+            return e.IPAddress;
+        }
+
+        internal static string QuoteSymbol(AddinScope e)
+        {
+            return e.IPAddress;
+        }
         protected internal static readonly Addin lastName;
         internal static readonly Addin nameHeader;
     }
@@ -142,6 +151,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinHelperConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeAttribute e, int o)
+        {
+            e.ServerPort = o;
+        }
         protected internal static readonly AddinHelperConditionAttribute lastName;
     }
 
@@ -308,6 +321,10 @@ namespace Jalrora.Core
 
     internal sealed class AddinServiceConditionAttribute
     {
+        internal static System.Type ProcessFunction(System.Exception e)
+        {
+            return e.GetType();
+        }
         protected internal static readonly AddinServiceConditionAttribute lastName;
     }
 

@@ -59,6 +59,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectContextConditionAttribute
     {
+        internal static string ProcessFunction(DirectoryScope e)
+        {
+            return e.Value;
+        }
         protected internal static readonly AspectContextConditionAttribute lastName;
         internal static readonly AspectContextConditionAttribute nameHeader;
     }
@@ -236,6 +240,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectManagerConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, string o)
+        {
+            e.Host = o;
+        }
         protected internal static readonly AspectManagerConditionAttribute lastName;
     }
 
@@ -448,6 +456,10 @@ namespace Jalrora.Core
 
     internal sealed class AspectType
     {
+        internal static Activator[] ProcessFunction(System.Collections.Generic.List<Activator> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly AspectType lastName;
     }
 

@@ -115,6 +115,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyInfo
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Cos(e);
+        }
         internal static readonly AssemblyInfo lastName;
     }
 
@@ -130,6 +134,13 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyInvokerConditionAttribute
     {
+        /// <summary>
+        /// The host candidate reports the new server reflexive candidate to its learned-candidate handler.
+        /// </summary>
+        internal static void ProcessFunction(PathSettings e, AssemblyType o)
+        {
+            e.RaiseLearnedCandidate(o);
+        }
         protected internal static readonly AssemblyInvokerConditionAttribute lastName;
     }
 
@@ -140,6 +151,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyList
     {
+        internal static LineEditor QuoteSymbol(RegistryDictionary e)
+        {
+            return e.DtlsCertificate;
+        }
         protected internal static readonly AssemblyList lastName;
         internal static readonly AssemblyList nameHeader;
     }
@@ -180,6 +195,10 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyOptions
     {
+        internal static double ProcessFunction(double e, double o)
+        {
+            return System.Math.Atan2(e, o);
+        }
         internal static readonly AssemblyOptions lastName;
     }
 

@@ -207,7 +207,7 @@ namespace Jalrora.Core
                 string[] buf = SolutionConditionAttribute.ProcessFunction((int)TextFileLayoutActionInfo.ProcessFunction(helpers));
                 for (int j = StreamCollection.ProcessFunction(23356); j < (int)TextFileLayoutActionInfo.ProcessFunction(helpers); j += StreamCollection.ProcessFunction(23360))
                 {
-                    buf[j] = helpers[j].ProcessFunction;
+                    buf[j] = helpers[j].Address;
                 }
                 return buf;
             }
@@ -245,7 +245,7 @@ namespace Jalrora.Core
                 int[] buf = MenuInvokerConditionAttribute.ProcessFunction((int)TextFileLayoutActionInfo.ProcessFunction(helpers));
                 for (int j = StreamCollection.ProcessFunction(23380); j < (int)TextFileLayoutActionInfo.ProcessFunction(helpers); j += StreamCollection.ProcessFunction(23384))
                 {
-                    buf[j] = helpers[j].ProcessFunction;
+                    buf[j] = helpers[j].Port;
                 }
                 return buf;
             }
@@ -357,7 +357,7 @@ namespace Jalrora.Core
         public void ClearClient(ControlContext<QueueProvider, EmulatorService> processHelper)
         {
             this.processHelper = processHelper;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47254);
@@ -368,7 +368,7 @@ namespace Jalrora.Core
         public void ClearClient()
         {
             this.processHelper = FormServiceActionInfo.lastName;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47311);
@@ -412,6 +412,72 @@ namespace Jalrora.Core
         {
             this.DeleteContext(connectionStrings, StreamCollection.ProcessFunction(23424));
         }
+        /// <summary>
+        /// Starts the server on the given local addresses and port: one datagram socket per address
+        /// (or one virtual socket on VirtualAdapter), each with its receive loop, the stream
+        /// listeners when AutoStart is set, and the nonce rotation. A second call does nothing.
+        /// </summary>
+        public void DeleteContext(string[] connectionStrings, int index)
+        {
+            if (this.isStarted)
+            {
+                return;
+            }
+            this.isStarted = true;
+            this.RegisterPath();
+            if (this.virtualAdapter == null)
+            {
+                this.contextHelpers = new ContextHelper[connectionStrings.Length];
+                for (int i = 0; i < connectionStrings.Length; i++)
+                {
+                    this.contextHelpers[i] = this.ClearClient(connectionStrings[i], index);
+                }
+                if (this.autoStart)
+                {
+                    this.devices = new Device[connectionStrings.Length];
+                    for (int i = 0; i < connectionStrings.Length; i++)
+                    {
+                        this.devices[i] = this.CreateDevice(connectionStrings[i], index);
+                    }
+                }
+            }
+            else
+            {
+                this.serializers = new TreeNodeSerializer[] { this.ClearClient(index) };
+                if (this.autoStart)
+                {
+                    this.pageSets = new PageSet[] { this.CreatePageSet(index) };
+                }
+            }
+            if (this.contextHelpers != null)
+            {
+                foreach (ContextHelper helper in this.contextHelpers)
+                {
+                    this.ClearClient(helper, (TreeNodeSerializer) null);
+                }
+            }
+            else
+            {
+                foreach (TreeNodeSerializer serializer in this.serializers)
+                {
+                    this.ClearClient((ContextHelper) null, serializer);
+                }
+            }
+            if (this.devices != null)
+            {
+                foreach (Device listener in this.devices)
+                {
+                    this.ClearClient(listener, (PageSet) null);
+                }
+            }
+            else if (this.pageSets != null)
+            {
+                foreach (PageSet listener in this.pageSets)
+                {
+                    this.ClearClient((Device) null, listener);
+                }
+            }
+        }
         public void DeleteContext(string connectionString, int index)
         {
             string[] buf = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23428));
@@ -451,7 +517,7 @@ namespace Jalrora.Core
             DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
             TreeNodeSerializer local = new TreeNodeSerializer(databaseStack);
             DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-            string connectionString = stack.ProcessFunction;
+            string connectionString = stack.Name;
             local.ProcessFunction(connectionString, pid);
             return local;
         }
@@ -460,7 +526,7 @@ namespace Jalrora.Core
             DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
             PageSet local = new PageSet(databaseStack);
             DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-            string connectionString = stack.ProcessFunction;
+            string connectionString = stack.Name;
             local.ProcessFunction(connectionString, index);
             return local;
         }
@@ -478,7 +544,7 @@ namespace Jalrora.Core
                 return;
             }
             this.isStarted = StreamCollection.ProcessFunction(23632) != 0;
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(49363);
@@ -535,7 +601,7 @@ namespace Jalrora.Core
         private void RegisterPath()
         {
             this.nonce = this.CreateNonce();
-            bool isLogActive = ActivatorAttribute.QuoteSymbol;
+            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
             if (isLogActive)
             {
                 bool ok = FormTokenConditionAttribute.ProcessFunction(this);
@@ -582,11 +648,11 @@ namespace Jalrora.Core
         {
             while (true)
             {
-                if ((provider != null) && provider.ProcessFunction)
+                if ((provider != null) && provider.IsClosed)
                 {
                     break;
                 }
-                else if ((cache != null) && cache.ProcessFunction)
+                else if ((cache != null) && cache.IsStopRequested)
                 {
                     break;
                 }
@@ -642,7 +708,7 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunction;
+                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49520);
@@ -694,7 +760,7 @@ namespace Jalrora.Core
         }
         private void ClearClient(Device listener, PageSet timer)
         {
-            if (((listener == null) || !listener.GenerateFile) && ((timer == null) || !timer.ProcessFunction))
+            if (((listener == null) || !listener.GenerateFile) && ((timer == null) || !timer.IsClosed))
             {
                 this.RegisterPath(listener, timer);
             }
@@ -722,7 +788,7 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunction;
+                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49607);
@@ -793,7 +859,7 @@ namespace Jalrora.Core
                 NetworkTable function = OutlineDesignerActionInfo.ProcessFunction(command);
                 if (function != null)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(49692);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23708));
@@ -806,7 +872,7 @@ namespace Jalrora.Core
                         NetworkTable table2 = FileStackActionInfo.ProcessFunction(command);
                         parent = this.ClearClient(table2, callbackInfo);
                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23724), (OutlineToken) StreamCollection.ProcessFunction(23728), event2);
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(49773);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23732));
@@ -828,7 +894,7 @@ namespace Jalrora.Core
                         AssistantManager function9 = GroupEventArgsActionInfo.ProcessFunction(command);
                         if (function9 != null)
                         {
-                            if (ActivatorAttribute.ProcessFunction)
+                            if (ActivatorAttribute.ProcessFunctionEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(49852);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23740));
@@ -848,15 +914,15 @@ namespace Jalrora.Core
                                 }
                                 else
                                 {
-                                    string str3 = provider.ProcessFunction;
-                                    int num2 = provider.ProcessFunction;
+                                    string str3 = provider.Address;
+                                    int num2 = provider.Port;
                                     processorInfo = new AddinScope(str3, num2);
                                 }
                                 AssistantManager loader4 = ActivatorActionInfo.ProcessFunction(command);
                                 parent = this.ClearClient(loader4, (OutlineToken) StreamCollection.ProcessFunction(23756), processorInfo, provider, cache, callbackInfo, out buffer3);
                                 DirectoryQueueConditionAttribute.ProcessFunction(event2, new PaneSite(command, parent));
                                 this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23760), (OutlineToken) StreamCollection.ProcessFunction(23764), event2);
-                                if (ActivatorAttribute.ProcessFunction)
+                                if (ActivatorAttribute.ProcessFunctionEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(49935);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23768));
@@ -875,7 +941,7 @@ namespace Jalrora.Core
                             ConditionSite function11 = PluginManagerActionInfo.ProcessFunction(command);
                             if (function11 != null)
                             {
-                                if (ActivatorAttribute.ProcessFunction)
+                                if (ActivatorAttribute.ProcessFunctionEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(50016);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23776));
@@ -890,7 +956,7 @@ namespace Jalrora.Core
                                     parent = this.ClearClient(condition2, callbackInfo, out buffer3);
                                     IconEditorConditionAttribute.ProcessFunction(event2, new MethodSet(command, parent));
                                     this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23792), (OutlineToken) StreamCollection.ProcessFunction(23796), event2);
-                                    if (ActivatorAttribute.ProcessFunction)
+                                    if (ActivatorAttribute.ProcessFunctionEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50097);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23800));
@@ -909,7 +975,7 @@ namespace Jalrora.Core
                                 EditorAttribute function14 = SolutionSiteActionInfo.ProcessFunction(command);
                                 if (function14 != null)
                                 {
-                                    if (ActivatorAttribute.ProcessFunction)
+                                    if (ActivatorAttribute.ProcessFunctionEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50176);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23808));
@@ -924,7 +990,7 @@ namespace Jalrora.Core
                                         parent = this.ClearClient(attribute2, callbackInfo, out buffer3);
                                         DiskLoaderConditionAttribute.ProcessFunction(event2, new ControlConverter(command, parent));
                                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23824), (OutlineToken) StreamCollection.ProcessFunction(23828), event2);
-                                        if (ActivatorAttribute.ProcessFunction)
+                                        if (ActivatorAttribute.ProcessFunctionEnabled)
                                         {
                                             string message = ToolboxLoader.ProcessFunction(50277);
                                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23832));
@@ -1031,7 +1097,7 @@ namespace Jalrora.Core
             int num = VectorLayout.bou(type2);
             if (num == 0)
             {
-                bool error = ActivatorAttribute.GenerateFile;
+                bool error = ActivatorAttribute.GenerateFileEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(50376);
@@ -1156,7 +1222,7 @@ namespace Jalrora.Core
             {
                 if (symbols)
                 {
-                    bool isLogActive = ActivatorAttribute.ProcessFunction;
+                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(51049);
@@ -1167,7 +1233,7 @@ namespace Jalrora.Core
                     }
                     throw new ToolbarProvider();
                 }
-                bool error = ActivatorAttribute.ProcessFunction;
+                bool error = ActivatorAttribute.ProcessFunctionEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(51158);
@@ -1199,7 +1265,7 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(23960) != 0);
             }
             cancel = StreamCollection.ProcessFunction(23964) != 0;
-            string a = layout2.QuoteSymbol;
+            string a = layout2.get_QuoteSymbol();
             bool flag2 = StubLayout.ProcessFunction(a, this.nonce);
             return flag2;
         }
@@ -1215,7 +1281,7 @@ namespace Jalrora.Core
             {
                 if (!error)
                 {
-                    bool server = ActivatorAttribute.HideForm;
+                    bool server = ActivatorAttribute.HideFormEnabled;
                     if (server)
                     {
                         string message = ToolboxLoader.ProcessFunction(51263);
@@ -1249,8 +1315,8 @@ namespace Jalrora.Core
             ControlContext<QueueProvider, EmulatorService> helper = this.processHelper;
             if (helper != null)
             {
-                string str = editor2.QuoteSymbol;
-                string str2 = tree2.QuoteSymbol;
+                string str = editor2.get_QuoteSymbol();
+                string str2 = tree2.get_QuoteSymbol();
                 QueueProvider property = new QueueProvider(str, str2, position);
                 EmulatorService service2 = FormConditionAttribute.ProcessFunction(helper, property);
                 if (service2 == null)
@@ -1261,8 +1327,8 @@ namespace Jalrora.Core
                 string position2 = DatabaseSiteConditionAttribute.ProcessFunction(service2);
                 if (position2 != null)
                 {
-                    string processId = editor2.QuoteSymbol;
-                    string identifier = tree2.QuoteSymbol;
+                    string processId = editor2.get_QuoteSymbol();
+                    string identifier = tree2.get_QuoteSymbol();
                     string scriptParameter = DatabaseSiteConditionAttribute.ProcessFunction(service2);
                     scheduledCommand = PageInvoker.ProcessFunction(processId, identifier, scriptParameter);
                 }
@@ -1290,12 +1356,12 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(24004) != 0);
             }
             string processId = ProcessSettingsConditionAttribute.ProcessFunction(instance);
-            string str2 = editor2.QuoteSymbol;
+            string str2 = editor2.get_QuoteSymbol();
             bool flag = StubLayout.ProcessFunction(processId, str2);
             if (flag)
             {
                 string buf = ViewDictionaryConditionAttribute.ProcessFunction(instance);
-                string identifier = tree2.QuoteSymbol;
+                string identifier = tree2.get_QuoteSymbol();
                 bool flag2 = StubLayout.ProcessFunction(buf, identifier);
                 return flag2;
             }
@@ -1357,7 +1423,7 @@ namespace Jalrora.Core
                     bool same = PathEditor.QuoteSymbol(buf, buffer2);
                     if (!same)
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(51455);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24028));
@@ -1367,7 +1433,7 @@ namespace Jalrora.Core
                         throw new DeploymentManager();
                     }
                     int identity = existing.QuoteSymbol;
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51621);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24036));
@@ -1381,7 +1447,7 @@ namespace Jalrora.Core
                 // An allocate without a transport attribute is rejected before any slot is spent.
                 if (dialogManager == null)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51712);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24048));
@@ -1395,16 +1461,16 @@ namespace Jalrora.Core
                 if (((int) producer) == StreamCollection.ProcessFunction(24056))
                 {
                     byte flags = ContextConditionAttribute.ProcessFunction(dialogManager);
-                    if (flags == DialogManager.QuoteSymbol)
+                    if (flags == DialogManager.get_QuoteSymbol())
                     {
                         producer = (OutlineToken) StreamCollection.ProcessFunction(24060);
                     }
                     else
                     {
                         byte flags4 = ContextConditionAttribute.ProcessFunction(dialogManager);
-                        if (flags4 != DialogManager.HideForm)
+                        if (flags4 != DialogManager.get_HideForm())
                         {
-                            if (ActivatorAttribute.GenerateFile)
+                            if (ActivatorAttribute.GenerateFileEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(51850);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24064));
@@ -1418,9 +1484,9 @@ namespace Jalrora.Core
                 if (((int) producer) == StreamCollection.ProcessFunction(24072))
                 {
                     byte local11 = ContextConditionAttribute.ProcessFunction(dialogManager);
-                    if (local11 != DialogManager.QuoteSymbol)
+                    if (local11 != DialogManager.get_QuoteSymbol())
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52036);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24076));
@@ -1436,7 +1502,7 @@ namespace Jalrora.Core
                 {
                     if ((nodeDictionary != null) || (databaseSite != null) || (configSite != null))
                     {
-                        if (ActivatorAttribute.GenerateFile)
+                        if (ActivatorAttribute.GenerateFileEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52208);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24088));
@@ -1450,7 +1516,7 @@ namespace Jalrora.Core
                 // existing reservation while the other asks for a new one.
                 if ((((int) producer) == StreamCollection.ProcessFunction(24096)) && (configSite != null) && (databaseSite != null))
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52450);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24100));
@@ -1524,8 +1590,8 @@ namespace Jalrora.Core
                         this.ClearClient(processorInfo, databaseSite, callbackInfo, out helper, out serializer, out requestHeader);
                     }
                     byte[] buf12 = DialogOptions.ProcessFunction(loader);
-                    string a = editor2.QuoteSymbol;
-                    string str12 = tree2.QuoteSymbol;
+                    string a = editor2.get_QuoteSymbol();
+                    string str12 = tree2.get_QuoteSymbol();
                     ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new QueueLayout<BookmarkDesigner>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
                     warehouse = resolver2;
                     string str13 = MethodTree.ProcessFunction(callbackInfo);
@@ -1544,8 +1610,8 @@ namespace Jalrora.Core
                         this.ClearClient(processorInfo, callbackInfo, out listener, out timer);
                     }
                     byte[] buffer4 = DialogOptions.ProcessFunction(loader);
-                    string text = editor2.QuoteSymbol;
-                    string str16 = tree2.QuoteSymbol;
+                    string text = editor2.get_QuoteSymbol();
+                    string str16 = tree2.get_QuoteSymbol();
                     PathQueue queue2 = new PathQueue(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new QueueLayout<ReferenceCollection>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
                     warehouse = queue2;
                     string str17 = MethodTree.ProcessFunction(callbackInfo);
@@ -1585,7 +1651,7 @@ namespace Jalrora.Core
             int identifier = warehouse.QuoteSymbol;
             byte[] buf = DialogOptions.ProcessFunction(loader);
             parent.ProcessFunction(new ReferenceOptions(str, identifier, buf));
-            int lifetime = warehouse.GenerateFile;
+            int lifetime = warehouse.Lifetime;
             parent.ProcessFunction(new ProcessSettings(lifetime));
             byte[] buf3 = CommandDesignerConditionAttribute.ProcessFunction(warehouse);
             if (buf3 != null)
@@ -1668,7 +1734,7 @@ namespace Jalrora.Core
                 scheduledCommand = null;
                 return (StreamCollection.ProcessFunction(24144) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunction;
+            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52658);
@@ -1679,7 +1745,7 @@ namespace Jalrora.Core
             }
             // Without a reservation request the slot is complete here. With one, success also
             // depends on binding the companion slot.
-            if ((instance == null) || !instance.lastName)
+            if ((instance == null) || !instance.ReserveNextPort)
             {
                 scheduledCommand = null;
                 return (StreamCollection.ProcessFunction(24160) != 0);
@@ -1721,7 +1787,7 @@ namespace Jalrora.Core
             scheduledCommand = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24172));
             PartitionManager.ProcessFunction(scheduledCommand);
             string str2 = StubCollection.ProcessFunction(scheduledCommand);
-            bool server = ActivatorAttribute.ProcessFunction;
+            bool server = ActivatorAttribute.ProcessFunctionEnabled;
             if (server)
             {
                 string message = ToolboxLoader.ProcessFunction(52741);
@@ -1815,7 +1881,7 @@ namespace Jalrora.Core
             {
                 return (StreamCollection.ProcessFunction(24216) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunction;
+            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52852);
@@ -1886,7 +1952,7 @@ namespace Jalrora.Core
                 }
                 finally
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52935);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24240));
@@ -1932,7 +1998,7 @@ namespace Jalrora.Core
                 cache = new TreeNodeSerializer(stack);
                 TreeNodeSerializer local = cache;
                 DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
-                string identifier = stack2.ProcessFunction;
+                string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
         }
@@ -1971,7 +2037,7 @@ namespace Jalrora.Core
                 timer = new PageSet(stack);
                 PageSet local = timer;
                 DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
-                string identifier = stack2.ProcessFunction;
+                string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
         }
@@ -2051,7 +2117,7 @@ namespace Jalrora.Core
                 if (ok)
                 {
                     this.ClearClient(layout);
-                    bool isLogActive = ActivatorAttribute.ProcessFunction;
+                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(53178);
@@ -2101,7 +2167,7 @@ namespace Jalrora.Core
                 {
                     if (!release)
                     {
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53289);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24320));
@@ -2116,7 +2182,7 @@ namespace Jalrora.Core
                 bool matches = this.ClearClient(layout, refresh);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53453);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24328));
@@ -2127,7 +2193,7 @@ namespace Jalrora.Core
                 }
                 if (release)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53585);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24336));
@@ -2162,7 +2228,7 @@ namespace Jalrora.Core
                         lifetime = AspectResolver.QuoteSymbol(maximum, bounded);
                     }
                 }
-                if (ActivatorAttribute.ProcessFunction)
+                if (ActivatorAttribute.ProcessFunctionEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53664);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24344));
@@ -2175,7 +2241,7 @@ namespace Jalrora.Core
             byte[] data = DialogOptions.ProcessFunction(refresh);
             SelectionType response = new SelectionType(data, StreamCollection.ProcessFunction(24356) != 0);
             // After a release the reply reports the remaining lifetime of the closed relay.
-            int remaining = layout.GenerateFile;
+            int remaining = layout.Lifetime;
             response.ProcessFunction(new ProcessSettings(remaining));
             return response;
         }
@@ -2189,7 +2255,7 @@ namespace Jalrora.Core
             this.ClearClient(permission, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24364), out scheduledCommand);
             LineLayout layout = ProcessHelperActionInfo.lastName;
             List<Form> peers = PageSetConditionAttribute.ProcessFunction();
-            TextFileSet[] attributes = permission.ProcessFunction;
+            TextFileSet[] attributes = permission.Attributes;
             for (int i = StreamCollection.ProcessFunction(24368); i < (int)ServerLayoutActionInfo.ProcessFunction(attributes); i += StreamCollection.ProcessFunction(24372))
             {
                 TextFileSet attribute = attributes[i];
@@ -2205,7 +2271,7 @@ namespace Jalrora.Core
             int count = WindowOptionsConditionAttribute.ProcessFunction(peers);
             if (count == 0)
             {
-                if (ActivatorAttribute.GenerateFile)
+                if (ActivatorAttribute.GenerateFileEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53775);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24376));
@@ -2223,7 +2289,7 @@ namespace Jalrora.Core
                 bool found = this.ClearClient(callbackInfo, out layout);
                 if (!found)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53921);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24388));
@@ -2235,7 +2301,7 @@ namespace Jalrora.Core
                 bool matches = this.ClearClient(layout, permission);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFile)
+                    if (ActivatorAttribute.GenerateFileEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54105);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24396));
@@ -2252,7 +2318,7 @@ namespace Jalrora.Core
                     bool added = layout.GenerateFile(peerAddress);
                     if (added)
                     {
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54257);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24404));
@@ -2263,7 +2329,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                        if (ActivatorAttribute.ProcessFunction)
+                        if (ActivatorAttribute.ProcessFunctionEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54340);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24416));
@@ -2329,7 +2395,7 @@ namespace Jalrora.Core
                         bool sent = resolver.GenerateFile(payload, new AddinScope(address, port), out failure);
                         if (!sent)
                         {
-                            if (ActivatorAttribute.HideForm)
+                            if (ActivatorAttribute.HideFormEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(54429);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24436));
@@ -2342,7 +2408,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54502);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24452));
@@ -2354,7 +2420,7 @@ namespace Jalrora.Core
                 }
                 else
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54599);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24464));
@@ -2398,11 +2464,11 @@ namespace Jalrora.Core
                 bool found = ReferenceCollectionConditionAttribute.ProcessFunction(this.layouts, key, ref layout);
                 if (found)
                 {
-                    bool expired = layout.GenerateFile;
+                    bool expired = layout.IsExpired;
                     if (expired)
                     {
                         this.ClearClient(layout);
-                        if (ActivatorAttribute.HideForm)
+                        if (ActivatorAttribute.HideFormEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53178);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24480));

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Ufrag;
         }
+
+        internal static string ProcessFunction(ActivityInfo e)
+        {
+            return e.Ufrag;
+        }
     }
 }

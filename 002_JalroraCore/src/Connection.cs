@@ -112,6 +112,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionListConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        {
+            e.RelayPassword = o;
+        }
         protected static internal readonly ConnectionListConditionAttribute lastName;
     }
 
@@ -137,6 +141,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionManager
     {
+        internal static System.Collections.Generic.List<PaneDesigner> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<PaneDesigner>();
+        }
         static internal readonly ConnectionManager lastName;
     }
 
@@ -147,6 +155,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionOptions
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<float> e, int o, System.Collections.Generic.IEnumerable<float> p)
+        {
+            e.InsertRange(o, p);
+        }
         protected static internal readonly ConnectionOptions lastName;
     }
 
@@ -157,6 +169,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionProviderConditionAttribute
     {
+        internal static string ProcessFunction(ResourceContext e)
+        {
+            return e.IPAddress;
+        }
         /// <summary>
         /// Because the class is sealed, the protected internal on this field and the internal on
         /// nameHeader give the same assembly-wide access.
@@ -237,6 +253,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSiteConditionAttribute
     {
+        internal static int ProcessFunction(ProcessFactory e)
+        {
+            return e.Port;
+        }
         protected static internal readonly ConnectionSiteConditionAttribute lastName;
     }
 
@@ -247,6 +267,10 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionStackConditionAttribute
     {
+        internal static byte[] ProcessFunction(BuilderToken e)
+        {
+            return e.AttributeValue;
+        }
         static internal readonly ConnectionStackConditionAttribute lastName;
     }
 
@@ -319,6 +343,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextAttributeConditionAttribute
     {
+        internal static string ProcessFunction(AddinEditor e)
+        {
+            return e.IPAddress;
+        }
         protected static internal readonly ContextAttributeConditionAttribute lastName;
     }
 
@@ -351,6 +379,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextConditionAttribute
     {
+        internal static byte ProcessFunction(DialogManager e)
+        {
+            return e.Protocol;
+        }
         protected static internal readonly ContextConditionAttribute lastName;
         static internal readonly ContextConditionAttribute nameHeader;
     }
@@ -481,6 +513,15 @@ namespace Jalrora.Core
 
     internal sealed class ContextInfoConditionAttribute
     {
+        internal static void ProcessFunction(BuilderToken e, byte[] o)
+        {
+            e.AttributeValue = o;
+        }
+
+        internal static void QuoteSymbol(BuilderToken e, byte[] o)
+        {
+            e.AttributeValue = o;
+        }
         static internal readonly ContextInfoConditionAttribute lastName;
         protected static internal readonly ContextInfoConditionAttribute nameHeader;
     }
@@ -536,6 +577,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextManager
     {
+        internal static bool QuoteSymbol(RegistryDictionary e)
+        {
+            return e.DisableAutomaticReports;
+        }
         protected static internal readonly ContextManager lastName;
         static internal readonly ContextManager nameHeader;
     }
@@ -580,6 +625,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextQueue
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<double> e, double o)
+        {
+            e.Add(o);
+        }
         protected static internal readonly ContextQueue lastName;
     }
 
@@ -618,6 +667,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextSerializerConditionAttribute
     {
+        internal static void ProcessFunction(NetworkCollection e, AddinScope o)
+        {
+            e.TurnRelay = o;
+        }
         protected static internal readonly ContextSerializerConditionAttribute lastName;
     }
 
@@ -647,6 +700,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextSettingsConditionAttribute
     {
+        internal static void ProcessFunction(ToolbarStack e, QueueLayout<ImageLoader> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ContextSettingsConditionAttribute lastName;
     }
 
@@ -668,6 +725,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextStack
     {
+        internal static float ProcessFunction(float e, float o)
+        {
+            return System.Math.Min(e, o);
+        }
         static internal readonly ContextStack lastName;
     }
 
@@ -711,6 +772,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTreeConditionAttribute
     {
+        internal static void ProcessFunction(SymbolType e, QueueLayout<BookmarkTable> o)
+        {
+            e.OnFailure = o;
+        }
         protected static internal readonly ContextTreeConditionAttribute lastName;
     }
 
@@ -726,6 +791,10 @@ namespace Jalrora.Core
 
     internal sealed class ContextTypeConditionAttribute
     {
+        internal static TreeNodeSerializer ProcessFunction(ToolbarResolver e)
+        {
+            return e.VirtualServerSocket;
+        }
         protected static internal readonly ContextTypeConditionAttribute lastName;
     }
 
@@ -828,6 +897,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlHelperConditionAttribute
     {
+        internal static void ProcessFunction(ClientLoader e, QueueLayout<LineTable> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ControlHelperConditionAttribute lastName;
     }
 
@@ -862,6 +935,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlLayoutConditionAttribute
     {
+        internal static void ProcessFunction(ToolbarStack e, QueueLayout<DriveList> o)
+        {
+            e.OnSuccess = o;
+        }
         protected static internal readonly ControlLayoutConditionAttribute lastName;
     }
 
@@ -936,6 +1013,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlResolverConditionAttribute
     {
+        internal static QueueLayout<BitmapDesigner> ProcessFunction(CommandSettings e)
+        {
+            return e.OnSuccess;
+        }
         protected static internal readonly ControlResolverConditionAttribute lastName;
     }
 
@@ -1084,6 +1165,10 @@ namespace Jalrora.Core
 
     internal sealed class ControlTypeConditionAttribute
     {
+        internal static void ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, System.Collections.Generic.IEnumerable<OutlineSerializer> o)
+        {
+            e.AddRange(o);
+        }
         protected static internal readonly ControlTypeConditionAttribute lastName;
     }
 
@@ -1191,6 +1276,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseEditor
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<float> e)
+        {
+            return e.Count;
+        }
         protected static internal readonly DatabaseEditor lastName;
     }
 
@@ -1347,6 +1436,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseQueue
     {
+        internal static byte[] ProcessFunction(ref System.Guid e)
+        {
+            return e.ToByteArray();
+        }
         static internal readonly DatabaseQueue lastName;
     }
 
@@ -1447,6 +1540,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseSiteConditionAttribute
     {
+        internal static string ProcessFunction(EmulatorService e)
+        {
+            return e.Password;
+        }
         protected static internal readonly DatabaseSiteConditionAttribute lastName;
     }
 
@@ -1457,6 +1554,10 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseStreamConditionAttribute
     {
+        internal static System.Threading.Tasks.TaskCompletionSource<FormStream> ProcessFunction()
+        {
+            return new System.Threading.Tasks.TaskCompletionSource<FormStream>();
+        }
         static internal readonly DatabaseStreamConditionAttribute lastName;
     }
 
@@ -1567,11 +1668,19 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentContextConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, int o)
+        {
+            e.Index = o;
+        }
         protected static internal readonly DeploymentContextConditionAttribute lastName;
     }
 
     internal sealed class DeploymentConverterConditionAttribute
     {
+        internal static void ProcessFunction(ControlEditor e, OutlineSerializer[] o)
+        {
+            e.LocalAddresses = o;
+        }
         protected static internal readonly DeploymentConverterConditionAttribute lastName;
     }
 
@@ -1631,6 +1740,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentFactoryConditionAttribute
     {
+        internal static OutlineSerializer[] ProcessFunction(ControlEditor e)
+        {
+            return e.LocalAddresses;
+        }
         protected static internal readonly DeploymentFactoryConditionAttribute lastName;
     }
 
@@ -1688,6 +1801,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentLoader
     {
+        internal static System.Exception ProcessFunction(StreamTree e)
+        {
+            return e.Exception;
+        }
         protected static internal readonly DeploymentLoader lastName;
     }
 
@@ -1707,6 +1824,10 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentManagerConditionAttribute
     {
+        internal static bool ProcessFunction(FileDesigner e)
+        {
+            return e.Cancel;
+        }
         protected static internal readonly DeploymentManagerConditionAttribute lastName;
     }
 

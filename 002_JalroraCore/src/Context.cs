@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// TURN Data indication (RFC 5766 section 10.3). A new message gets a fresh transaction id.
     /// </summary>
-    internal class Context : AddinLoader
+    internal class Context : DataMethod
     {
         public Context() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
         {

@@ -13,13 +13,49 @@ namespace Jalrora.Core
     /// <summary>The dialog resolver condition attribute.</summary>
     internal sealed class DialogResolverConditionAttribute
     {
+        internal static ContextHelper ProcessFunction(AddinEditor e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(AssistantLoader e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(CommandCollection e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(GroupManager e)
+        {
+            return e.Socket;
+        }
+
+        internal static ContextHelper ProcessFunction(ViewStream e)
+        {
+            return e.Socket;
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can set it.
         /// </summary>
         protected internal static readonly DialogResolverConditionAttribute lastName;
     }
 
+    /// <summary>
+    /// The parsed header parts a message factory needs: the message class and the transaction id.
+    /// </summary>
     internal class DialogResolver
     {
+        public DialogResolver(PageSite messageType, byte[] transactionId)
+        {
+            this.MessageType = messageType;
+            this.TransactionId = transactionId;
+        }
+
+        public PageSite MessageType { get; private set; }
+
+        public byte[] TransactionId { get; private set; }
     }
 }

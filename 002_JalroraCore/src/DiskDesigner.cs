@@ -3,6 +3,10 @@ namespace Jalrora.Core
     /// <summary>The disk designer.</summary>
     internal sealed class DiskDesigner
     {
+        internal static StoreStream ProcessFunction(MenuQueue e)
+        {
+            return e.Address;
+        }
         /// <summary>
         /// Shared designer instance. Readonly, so callers cannot replace it after initialization.
         /// </summary>
@@ -12,6 +16,10 @@ namespace Jalrora.Core
     /// <summary>The disk designer condition attribute.</summary>
     internal sealed class DiskDesignerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<IconResolver> e, IconResolver o)
+        {
+            e.SetResult(o);
+        }
         /// <summary>
         /// Readonly static, so only this class's initialization can assign it.
         /// </summary>

@@ -203,6 +203,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainResolverConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, bool o)
+        {
+            e.Valid = o;
+        }
         protected internal static readonly DomainResolverConditionAttribute lastName;
     }
     internal sealed class DomainProvider
@@ -242,6 +246,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainEventArgs
     {
+        internal static bool ProcessFunction(ActionCollection e)
+        {
+            return e.MediaLevel;
+        }
         protected internal static readonly DomainEventArgs lastName;
     }
     internal sealed class DomainEventArgsConditionAttribute
@@ -379,6 +387,10 @@ namespace Jalrora.Core
     }
     internal sealed class DomainEditorConditionAttribute
     {
+        internal static ContextList ProcessFunction(ControlContext<ContextList, ContextList> e, ContextList o)
+        {
+            return e(o);
+        }
         protected internal static readonly DomainEditorConditionAttribute lastName;
     }
 }

@@ -197,14 +197,26 @@ namespace Jalrora.Core
     }
     internal sealed class DriveContextConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, ContextList o)
+        {
+            e.ValidPair = o;
+        }
         protected internal static readonly DriveContextConditionAttribute lastName;
     }
     internal sealed class DriveScopeConditionAttribute
     {
+        internal static int ProcessFunction(XmlFileService e)
+        {
+            return e.StreamIndex;
+        }
         protected internal static readonly DriveScopeConditionAttribute lastName;
     }
     internal sealed class DriveLayoutConditionAttribute
     {
+        internal static void ProcessFunction(AssemblySet e, string o)
+        {
+            e.Realm = o;
+        }
         internal static readonly DriveLayoutConditionAttribute lastName;
     }
     internal sealed class DriveLoaderConditionAttribute

@@ -21,6 +21,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorAttributeConditionAttribute
     {
+        internal static bool ProcessFunction(AssemblySet e)
+        {
+            return e.ForceDefaultAllocateLifetime;
+        }
         internal static readonly EditorAttributeConditionAttribute lastName;
     }
     internal sealed class EditorTreeConditionAttribute
@@ -43,6 +47,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorStackConditionAttribute
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<ContextHelper> e)
+        {
+            return e.Count;
+        }
         protected internal static readonly EditorStackConditionAttribute lastName;
     }
     internal sealed class EditorCollection
@@ -130,6 +138,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorProvider
     {
+        internal static void ProcessFunction(ComponentQueue e, QueueLayout<StreamTree> o)
+        {
+            e.OnFailure = o;
+        }
         protected internal static readonly EditorProvider lastName;
     }
     internal sealed class EditorManagerConditionAttribute
@@ -164,14 +176,26 @@ namespace Jalrora.Core
     }
     internal sealed class EditorEventArgsConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, int o)
+        {
+            e.PublicPort = o;
+        }
         protected internal static readonly EditorEventArgsConditionAttribute lastName;
     }
     internal sealed class EditorFactoryConditionAttribute
     {
+        internal static ViewInfo[] ProcessFunction(XmlFileService e)
+        {
+            return e.Packets;
+        }
         protected internal static readonly EditorFactoryConditionAttribute lastName;
     }
     internal sealed class EditorConverterConditionAttribute
     {
+        internal static void ProcessFunction(BookmarkEventArgs e, string o)
+        {
+            e.Value = o;
+        }
         internal static readonly EditorConverterConditionAttribute lastName;
     }
     internal sealed class EditorConverterActionInfo
@@ -200,6 +224,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorContextConditionAttribute
     {
+        internal static int ProcessFunction(AddinEditor e)
+        {
+            return e.Port;
+        }
         protected internal static readonly EditorContextConditionAttribute lastName;
     }
     internal sealed class EditorContextActionInfo
@@ -293,6 +321,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorInvoker
     {
+        internal static long ProcessFunction(System.IO.FileStream e)
+        {
+            return e.Position;
+        }
         protected internal static readonly EditorInvoker lastName;
     }
     internal sealed class EditorSettingsConditionAttribute
@@ -341,6 +373,10 @@ namespace Jalrora.Core
     }
     internal sealed class EditorDictionary
     {
+        internal static float[] ProcessFunction(System.Collections.Generic.List<float> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly EditorDictionary lastName;
     }
     internal sealed class EditorToken
@@ -362,10 +398,18 @@ namespace Jalrora.Core
     }
     internal sealed class EditorServiceConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, string o)
+        {
+            e.RelayPassword = o;
+        }
         protected internal static readonly EditorServiceConditionAttribute lastName;
     }
     internal sealed class EditorSerializerConditionAttribute
     {
+        internal static byte[] ProcessFunction(LineLayout e)
+        {
+            return e.TransactionId;
+        }
         protected internal static readonly EditorSerializerConditionAttribute lastName;
     }
 }

@@ -86,6 +86,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageLayoutConditionAttribute
     {
+        internal static void ProcessFunction(ClientLayout e, bool o)
+        {
+            e.UnsubscribeSuccess = o;
+        }
         internal static readonly ImageLayoutConditionAttribute lastName;
     }
     internal sealed class ImageListActionInfo
@@ -116,6 +120,10 @@ namespace Jalrora.Core
     }
     internal sealed class ImageManager
     {
+        internal static int ProcessFunction(PageSet e)
+        {
+            return e.RemotePort;
+        }
         protected internal static readonly ImageManager lastName;
         internal static readonly ImageManager nameHeader;
 
@@ -180,10 +188,18 @@ namespace Jalrora.Core
     }
     internal sealed class ImageResolverConditionAttribute
     {
+        internal static System.Collections.Generic.List<ContextHelper> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<ContextHelper>();
+        }
         internal static readonly ImageResolverConditionAttribute lastName;
     }
     internal sealed class ImageScopeConditionAttribute
     {
+        internal static bool ProcessFunction(OptionsContext e)
+        {
+            return e.RelayFailureDetected;
+        }
         protected internal static readonly ImageScopeConditionAttribute lastName;
     }
     internal sealed class ImageSerializer

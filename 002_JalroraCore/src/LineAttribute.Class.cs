@@ -25,6 +25,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineCollectionConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, string o)
+        {
+            e.RelayUsername = o;
+        }
         protected internal static readonly LineCollectionConditionAttribute lastName;
     }
     internal sealed class LineConditionAttribute
@@ -109,6 +113,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineLayoutConditionAttribute
     {
+        internal static bool ProcessFunction(AssemblySet e)
+        {
+            return e.ForceDefaultRefreshLifetime;
+        }
         internal static readonly LineLayoutConditionAttribute lastName;
     }
     internal sealed class LineList
@@ -153,6 +161,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineOptionsConditionAttribute
     {
+        internal static int ProcessFunction(TreeNodeSerializer e)
+        {
+            return e.LocalPort;
+        }
         protected internal static readonly LineOptionsConditionAttribute lastName;
         internal static readonly LineOptionsConditionAttribute nameHeader;
     }
@@ -196,6 +208,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineResolver
     {
+        internal static BuilderCollection[] ProcessFunction(System.Collections.Generic.List<BuilderCollection> e)
+        {
+            return e.ToArray();
+        }
         protected internal static readonly LineResolver lastName;
     }
     internal sealed class LineResolverConditionAttribute
@@ -259,6 +275,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineSite
     {
+        internal static void ProcessFunction(ComponentQueue e, QueueLayout<VectorConverter> o)
+        {
+            e.OnSuccess = o;
+        }
         protected internal static readonly LineSite lastName;
     }
     internal sealed class LineSiteConditionAttribute
@@ -347,6 +367,10 @@ namespace Jalrora.Core
     }
     internal sealed class LineTreeConditionAttribute
     {
+        internal static PathList ProcessFunction(MemoryToken<string, int, PathList> e, string o, int p)
+        {
+            return e(o, p);
+        }
         protected internal static readonly LineTreeConditionAttribute lastName;
     }
     internal sealed class LineTypeConditionAttribute

@@ -39,6 +39,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryContext
     {
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, ActionCollection> e, string o, ActionCollection p)
+        {
+            e[o] = p;
+        }
         protected internal static readonly MemoryContext lastName;
     }
     internal sealed class MemoryContextConditionAttribute
@@ -136,6 +140,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryHelperConditionAttribute
     {
+        internal static void ProcessFunction(OptionsConverter e, QueueLayout<ActivatorCollection> o)
+        {
+            e.OnSuccess = o;
+        }
         protected internal static readonly MemoryHelperConditionAttribute lastName;
     }
     internal sealed class MemoryInfoConditionAttribute
@@ -163,6 +171,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryLayoutConditionAttribute
     {
+        internal static void ProcessFunction(BitmapDesigner e, int o)
+        {
+            e.ServerPort = o;
+        }
         protected internal static readonly MemoryLayoutConditionAttribute lastName;
     }
     internal sealed class MemoryListConditionAttribute
@@ -223,6 +235,10 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryQueueConditionAttribute
     {
+        internal static string ProcessFunction(CommandSettings e)
+        {
+            return e.RelayPassword;
+        }
         protected internal static readonly MemoryQueueConditionAttribute lastName;
     }
     internal sealed class MemoryResolver
@@ -231,6 +247,15 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryResolverConditionAttribute
     {
+        internal static void ProcessFunction(BuilderToken e, long[] o)
+        {
+            e.AttributeType = o;
+        }
+
+        internal static void QuoteSymbol(BuilderToken e, long[] o)
+        {
+            e.AttributeType = o;
+        }
         internal static readonly MemoryResolverConditionAttribute lastName;
         protected internal static readonly MemoryResolverConditionAttribute nameHeader;
     }
@@ -326,6 +351,10 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class MemoryStream
     {
+        internal static int ProcessFunction(AddinStream e)
+        {
+            return e.StreamIdentifier;
+        }
         /// <summary>
         /// Type is Jalrora.Core.MemoryStream, not a stream. The field is readonly and stays null
         /// because nothing assigns it.

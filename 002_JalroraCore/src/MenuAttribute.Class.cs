@@ -41,6 +41,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuContextConditionAttribute
     {
+        internal static void ProcessFunction(QueueLayout<FileDesigner> e, FileDesigner o)
+        {
+            e(o);
+        }
         protected internal static readonly MenuContextConditionAttribute lastName;
     }
     /// <summary>
@@ -179,6 +183,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemConverterConditionAttribute
     {
+        internal static System.Collections.Generic.List<RegistryContext> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<RegistryContext>();
+        }
         internal static readonly MenuItemConverterConditionAttribute lastName;
     }
     internal sealed class MenuItemDesigner
@@ -192,6 +200,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemDesignerConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<EmulatorSite> e, EmulatorSite o)
+        {
+            e.SetResult(o);
+        }
         protected internal static readonly MenuItemDesignerConditionAttribute lastName;
     }
     internal sealed class MenuItemDictionary
@@ -238,6 +250,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemFactory
     {
+        internal static int ProcessFunction(ref int e)
+        {
+            return e.GetHashCode();
+        }
         internal static readonly MenuItemFactory lastName;
     }
     internal sealed class MenuItemFactoryConditionAttribute
@@ -331,6 +347,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemOptions
     {
+        internal static void ProcessFunction(AddinScope e, int o)
+        {
+            e.Port = o;
+        }
         internal static readonly MenuItemOptions lastName;
     }
     internal sealed class MenuItemOptionsConditionAttribute
@@ -341,6 +361,10 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemProviderConditionAttribute
     {
+        internal static RegistryContext[] ProcessFunction(AspectDesigner e)
+        {
+            return e.MediaStreams;
+        }
         protected internal static readonly MenuItemProviderConditionAttribute lastName;
     }
     internal sealed class MenuItemQueue
@@ -505,10 +529,18 @@ namespace Jalrora.Core
     }
     internal sealed class MenuLayoutConditionAttribute
     {
+        internal static int ProcessFunction(ActionToken e)
+        {
+            return e.MediaIndex;
+        }
         protected internal static readonly MenuLayoutConditionAttribute lastName;
     }
     internal sealed class MenuList
     {
+        internal static string ProcessFunction(XmlFileAttribute e)
+        {
+            return e.Value;
+        }
         protected internal static readonly MenuList lastName;
     }
     internal sealed class MenuListConditionAttribute

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.LocalIPAddress;
         }
+
+        internal static string ProcessFunction(PageSet e)
+        {
+            return e.LocalIPAddress;
+        }
     }
 }

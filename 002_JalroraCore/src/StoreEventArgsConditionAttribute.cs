@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Components;
         }
+
+        internal static DiskStream[] ProcessFunction(RegistryContext e)
+        {
+            return e.Components;
+        }
     }
 }

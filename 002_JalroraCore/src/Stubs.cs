@@ -314,6 +314,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolAttributeConditionAttribute
 	{
+		internal static void ProcessFunction(BitmapDesigner e, string o)
+		{
+		    e.ServerIPAddress = o;
+		}
 		protected internal static readonly SymbolAttributeConditionAttribute lastName;
 	}
 
@@ -409,6 +413,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelper
 	{
+		internal static void ProcessFunction(QueueLayout<ClientList> e, ClientList o)
+		{
+		    e(o);
+		}
 		protected internal static readonly SymbolHelper lastName;
 	}
 
@@ -438,6 +446,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolInvoker
 	{
+		internal static void ProcessFunction(System.Collections.Generic.List<float> e, float o)
+		{
+		    e.Add(o);
+		}
 		protected internal static readonly SymbolInvoker lastName;
 	}
 
@@ -529,6 +541,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolResolver
 	{
+		internal static long ProcessFunction(long e, long o)
+		{
+		    return System.Math.Max(e, o);
+		}
 		internal static readonly SymbolResolver lastName;
 	}
 
@@ -615,6 +631,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSite
 	{
+		internal static double ProcessFunction(double e)
+		{
+		    return System.Math.Sqrt(e);
+		}
 		internal static readonly SymbolSite lastName;
 	}
 
@@ -630,6 +650,10 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolStackConditionAttribute
 	{
+		internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<EmulatorSite> e, System.Exception o)
+		{
+		    e.SetException(o);
+		}
 		protected internal static readonly SymbolStackConditionAttribute lastName;
 	}
 
@@ -764,6 +788,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class TemplateDesigner
 	{
+		internal static int ProcessFunction(Form e)
+		{
+		    return e.Port;
+		}
 		protected internal static readonly TemplateDesigner lastName;
 
 		internal static readonly TemplateDesigner nameHeader;
@@ -823,6 +851,10 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class TemplateFactory
 	{
+		internal static string ProcessFunction(PageSet e)
+		{
+		    return e.RemoteIPAddress;
+		}
 		protected internal static readonly TemplateFactory lastName;
 
 		internal static readonly TemplateFactory nameHeader;
@@ -869,6 +901,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateInvokerConditionAttribute
 	{
+		internal static bool ProcessFunction(ControlCollection e)
+		{
+		    return e.Relayed;
+		}
 		protected internal static readonly TemplateInvokerConditionAttribute lastName;
 	}
 
@@ -889,6 +925,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateListConditionAttribute
 	{
+		internal static void ProcessFunction(ClientLayout e, DriveScope o)
+		{
+		    e.UnbindSuccessArgs = o;
+		}
 		internal static readonly TemplateListConditionAttribute lastName;
 	}
 
@@ -955,6 +995,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateResolverConditionAttribute
 	{
+		internal static bool ProcessFunction(ref System.Collections.Generic.List<ContextHelper>.Enumerator e)
+		{
+		    return e.MoveNext();
+		}
 		internal static readonly TemplateResolverConditionAttribute lastName;
 	}
 
@@ -1077,6 +1121,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTable
 	{
+		internal static long ProcessFunction(long e, long o)
+		{
+		    return System.Math.Min(e, o);
+		}
 		internal static readonly TemplateTable lastName;
 	}
 
@@ -1115,6 +1163,10 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateTypeConditionAttribute
 	{
+		internal static System.Threading.Tasks.TaskCompletionSource<IconResolver> ProcessFunction()
+		{
+		    return new System.Threading.Tasks.TaskCompletionSource<IconResolver>();
+		}
 		internal static readonly TemplateTypeConditionAttribute lastName;
 	}
 
@@ -1268,6 +1320,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileHelperConditionAttribute
 	{
+		internal static void ProcessFunction(ClientLoader e, QueueLayout<FormStack> o)
+		{
+		    e.OnComplete = o;
+		}
 		protected internal static readonly TextFileHelperConditionAttribute lastName;
 	}
 
@@ -1579,6 +1635,10 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileTypeConditionAttribute
 	{
+		internal static void ProcessFunction(BitmapDesigner e, string o)
+		{
+		    e.RelayRealm = o;
+		}
 		protected internal static readonly TextFileTypeConditionAttribute lastName;
 	}
 
@@ -1717,6 +1777,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarFactoryConditionAttribute
 	{
+		internal static string ProcessFunction(PathList e)
+		{
+		    return e.Cname;
+		}
 		protected internal static readonly ToolbarFactoryConditionAttribute lastName;
 	}
 
@@ -1880,6 +1944,10 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarProviderConditionAttribute
 	{
+		internal static void ProcessFunction(ConnectionContext e, PaneList o)
+		{
+		    e.Request = o;
+		}
 		protected internal static readonly ToolbarProviderConditionAttribute lastName;
 	}
 

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.ClockRate;
         }
+
+        /// <summary>
+        /// The empty string.
+        /// </summary>
+        internal static readonly string value = string.Empty;
     }
 }

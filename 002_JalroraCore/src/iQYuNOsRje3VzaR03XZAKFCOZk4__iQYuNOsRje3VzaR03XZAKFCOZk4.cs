@@ -250,6 +250,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageConverterConditionAttribute
     {
+        internal static long[] ProcessFunction(BuilderToken e)
+        {
+            return e.AttributeType;
+        }
         
         internal static readonly PackageConverterConditionAttribute lastName;
         
@@ -330,6 +334,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgs
     {
+        internal static System.Collections.Generic.List<Activator> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<Activator>();
+        }
         
         internal static readonly PackageEventArgs lastName;
     }
@@ -488,6 +496,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageOptions
     {
+        internal static double ProcessFunction(double e)
+        {
+            return System.Math.Tan(e);
+        }
         
         internal static readonly PackageOptions lastName;
     }
@@ -534,6 +546,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageScopeConditionAttribute
     {
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ref ContextHelper p)
+        {
+            return e.TryGetValue(o, out p);
+        }
         
         protected internal static readonly PackageScopeConditionAttribute lastName;
     }
@@ -708,6 +724,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageTokenConditionAttribute
     {
+        internal static void ProcessFunction(PackageSet e, QueueLayout<DomainResolver> o)
+        {
+            e.OnComplete = o;
+        }
         
         protected internal static readonly PackageTokenConditionAttribute lastName;
     }
@@ -726,6 +746,10 @@ namespace Jalrora.Core
     
     internal sealed class PackageType
     {
+        internal static bool QuoteSymbol(RegistryDictionary e)
+        {
+            return e.SuppressRelayCandidates;
+        }
         
         protected internal static readonly PackageType lastName;
         
@@ -1081,6 +1105,10 @@ namespace Jalrora.Core
     
     internal sealed class PageScopeConditionAttribute
     {
+        internal static System.Collections.Generic.List<BuilderCollection> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<BuilderCollection>();
+        }
         
         internal static readonly PageScopeConditionAttribute lastName;
     }
@@ -1118,6 +1146,10 @@ namespace Jalrora.Core
     
     internal sealed class PageSetConditionAttribute
     {
+        internal static System.Collections.Generic.List<Form> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<Form>();
+        }
         
         internal static readonly PageSetConditionAttribute lastName;
     }
@@ -1143,6 +1175,15 @@ namespace Jalrora.Core
         captionLength = 3,
         
         queryInitialized = 4,
+        
+        /// <summary>STUN message classes (RFC 5389 section 6) under the names the message code uses.</summary>
+        BindingRequest = lastName,
+        
+        BindingResponse = nameHeader,
+        
+        BindingErrorResponse = captionLength,
+        
+        BindingIndication = queryInitialized,
     }
     
     internal sealed class PageSiteActionInfo
@@ -1158,6 +1199,10 @@ namespace Jalrora.Core
     
     internal sealed class PageSiteConditionAttribute
     {
+        internal static void ProcessFunction(ClientLoader e, QueueLayout<ConnectionEventArgs> o)
+        {
+            e.OnFailure = o;
+        }
         
         protected internal static readonly PageSiteConditionAttribute lastName;
     }
@@ -1184,6 +1229,10 @@ namespace Jalrora.Core
     
     internal sealed class PageStreamConditionAttribute
     {
+        internal static string ProcessFunction(ActivityQueue e)
+        {
+            return e.CharacterSet;
+        }
         
         internal static readonly PageStreamConditionAttribute lastName;
     }
@@ -1223,6 +1272,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTree
     {
+        internal static string ProcessFunction(MenuToken e)
+        {
+            return e.Name;
+        }
         
         internal static readonly PageTree lastName;
     }
@@ -1248,6 +1301,10 @@ namespace Jalrora.Core
     
     internal sealed class PageTypeConditionAttribute
     {
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<FormStream> e, FormStream o)
+        {
+            e.SetResult(o);
+        }
         
         protected internal static readonly PageTypeConditionAttribute lastName;
     }
@@ -1363,6 +1420,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneEditorConditionAttribute
     {
+        internal static void ProcessFunction(ContextList e, StoreFactory o)
+        {
+            e.State = o;
+        }
         
         protected internal static readonly PaneEditorConditionAttribute lastName;
     }
@@ -1424,12 +1485,20 @@ namespace Jalrora.Core
     
     internal sealed class PaneInfoConditionAttribute
     {
+        internal static AddinScope ProcessFunction(AssemblyType e)
+        {
+            return e.ServerAddress;
+        }
         
         internal static readonly PaneInfoConditionAttribute lastName;
     }
     
     internal sealed class PaneInvoker
     {
+        internal static CommandLayout QuoteSymbol(AssistantFactory e)
+        {
+            return e.NotAfter;
+        }
         
         protected internal static readonly PaneInvoker lastName;
         
@@ -1639,6 +1708,10 @@ namespace Jalrora.Core
     
     internal sealed class PaneStackConditionAttribute
     {
+        internal static string ProcessFunction(CommandSettings e)
+        {
+            return e.RelayUsername;
+        }
         
         protected internal static readonly PaneStackConditionAttribute lastName;
     }
@@ -1721,6 +1794,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionAttribute
     {
+        internal static double ProcessFunction(double e, double o)
+        {
+            return System.Math.Pow(e, o);
+        }
         
         internal static readonly PartitionAttribute lastName;
     }
@@ -1733,6 +1810,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionCollectionConditionAttribute
     {
+        internal static bool ProcessFunction(OptionsContext e)
+        {
+            return e.DeadStreamDetected;
+        }
         
         protected internal static readonly PartitionCollectionConditionAttribute lastName;
     }
@@ -1881,6 +1962,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionLayoutConditionAttribute
     {
+        internal static int ProcessFunction(XmlFileService e)
+        {
+            return e.MediaIndex;
+        }
         
         protected internal static readonly PartitionLayoutConditionAttribute lastName;
     }
@@ -1928,6 +2013,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionOptionsConditionAttribute
     {
+        internal static void ProcessFunction(ProcessFactory e, QueueLayout<ClientList> o)
+        {
+            e.Complete = o;
+        }
         
         protected internal static readonly PartitionOptionsConditionAttribute lastName;
     }
@@ -2063,6 +2152,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionStackConditionAttribute
     {
+        internal static AddinScope ProcessFunction(LineLayout e)
+        {
+            return e.ClientAddress;
+        }
         
         protected internal static readonly PartitionStackConditionAttribute lastName;
         
@@ -2142,6 +2235,10 @@ namespace Jalrora.Core
     
     internal sealed class PartitionTypeConditionAttribute
     {
+        internal static void ProcessFunction(PackageSet e, QueueLayout<FormStream> o)
+        {
+            e.OnSuccess = o;
+        }
         
         protected internal static readonly PartitionTypeConditionAttribute lastName;
     }
@@ -2285,6 +2382,10 @@ namespace Jalrora.Core
     
     internal sealed class PathHelperConditionAttribute
     {
+        internal static AddinScope ProcessFunction(FunctionEventArgs e)
+        {
+            return e.ServerAddress;
+        }
         
         protected internal static readonly PathHelperConditionAttribute lastName;
         
