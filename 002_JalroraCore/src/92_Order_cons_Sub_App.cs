@@ -273,6 +273,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandInvoker {
 		 internal static readonly CommandInvoker lastName;
+		internal static void ProcessFunction(FileInvoker e, DiskStream o)
+		{
+			e.Component = o;
+		}
 	}
 	
 	internal sealed class CommandInvokerConditionAttribute {
@@ -471,6 +475,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentEventArgs {
 		 internal static readonly ComponentEventArgs lastName;
+		internal static DiskStream ProcessFunction(FileInvoker e)
+		{
+			return e.Component;
+		}
 	}
 	
 	internal sealed class ComponentEventArgsConditionAttribute {
@@ -554,6 +562,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentManager {
 		 protected internal static readonly ComponentManager lastName;
+		internal static DialogSet ProcessFunction(EmulatorSerializer e)
+		{
+			return e.PartialReliabilitySupport;
+		}
 	}
 	
 	internal sealed class ComponentManagerConditionAttribute {
@@ -584,6 +596,10 @@ namespace Jalrora.Core
 		 protected internal static readonly ComponentResolver lastName;
 		
 		 internal static readonly ComponentResolver nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		{
+			e.PeerVerificationTag = o;
+		}
 	}
 	
 	internal sealed class ComponentResolverConditionAttribute {
@@ -916,6 +932,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigAttribute {
 		 protected internal static readonly ConfigAttribute lastName;
+		internal static int ProcessFunction(PageScope e)
+		{
+			return e.MIS;
+		}
 	}
 	
 	internal sealed class ConfigAttributeConditionAttribute {
@@ -966,6 +986,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigEditor {
 		 protected internal static readonly ConfigEditor lastName;
+		internal static ProcessLoader ProcessFunction(EmulatorSerializer e)
+		{
+			return e.AuthenticatedChunksSupport;
+		}
 	}
 	
 	internal sealed class ConfigEditorConditionAttribute {
@@ -1102,6 +1126,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSettings {
 		 protected internal static readonly ConfigSettings lastName;
+		internal static long ProcessFunction(DiskFactory e)
+		{
+			return e.Value;
+		}
 	}
 	
 	internal sealed class ConfigSettingsConditionAttribute {

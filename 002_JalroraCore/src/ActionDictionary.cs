@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionDictionary lastName;
 		protected internal static readonly ActionDictionary nameHeader;
+		internal static DiskLayout QuoteSymbol(TemplateProvider e)
+		{
+			return e.Message;
+		}
 	}
 }

@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionManager lastName;
+		internal static void ProcessFunction(System.Collections.Generic.List<RegistryFactory> e, RegistryFactory o)
+		{
+			e.Add(o);
+		}
 	}
 }

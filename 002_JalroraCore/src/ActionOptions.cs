@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionOptions lastName;
 		internal static readonly ActionOptions nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, int o)
+		{
+			e.State = o;
+		}
 	}
 }

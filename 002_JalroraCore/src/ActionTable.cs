@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionTable lastName;
 		internal static readonly ActionTable nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, PageSerializer o)
+		{
+			e.OutboundChannels = o;
+		}
 	}
 }

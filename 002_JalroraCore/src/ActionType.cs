@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionType lastName;
+		internal static bool ProcessFunction(ActionStream e)
+		{
+			return e.CanBundleWithDataAndSACKChunks;
+		}
 	}
 }

@@ -193,6 +193,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorStack
     {
         protected internal static readonly ActivatorStack lastName;
+        internal static int ProcessFunction(EmulatorSerializer e)
+        {
+            return e.InitRetransmitsRemaining;
+        }
     }
 
     internal sealed class ActivatorStackConditionAttribute

@@ -6,5 +6,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActivatorDesigner lastName;
+		internal static byte[] ProcessFunction(RegistryFactory e)
+		{
+			return e.UserData;
+		}
 	}
 }

@@ -77,6 +77,10 @@ namespace Jalrora.Core
     internal sealed class ActivityEditor
     {
         protected internal static readonly ActivityEditor lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.MaximumStaticCWND = o;
+        }
     }
 
     internal sealed class ActivityEditorConditionAttribute
@@ -87,6 +91,10 @@ namespace Jalrora.Core
     internal sealed class ActivityEventArgs
     {
         protected internal static readonly ActivityEventArgs lastName;
+        internal static RegistryFactory ProcessFunction(System.Collections.Generic.List<RegistryFactory> e, int o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class ActivityEventArgsConditionAttribute

@@ -4,6 +4,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyAttribute lastName;
         internal static readonly AssemblyAttribute nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.PeerRWND = o;
+        }
     }
 
     internal sealed class AssemblyAttributeConditionAttribute

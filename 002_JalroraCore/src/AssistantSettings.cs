@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantSettings
     {
+        internal static int ProcessFunction(GroupInvoker e)
+        {
+            return e.State;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapLoader
     {
+        internal static long ProcessFunction(PcitureLayout e)
+        {
+            return e.Timestamp;
+        }
     }
 }

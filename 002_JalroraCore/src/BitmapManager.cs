@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapManager
     {
+        internal static long ProcessFunction(IconToken e)
+        {
+            return e.InitiateTag;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderSerializer
     {
+        internal static long ProcessFunction(PageDictionary e)
+        {
+            return e.CumulativeTSNACK;
+        }
     }
 }

@@ -174,6 +174,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionSet
     {
         protected static internal readonly ConnectionSet lastName;
+        internal static int ProcessFunction(RegistryFactory e)
+        {
+            return e.StreamSequenceNumber;
+        }
     }
 
     internal sealed class ConnectionSetConditionAttribute
@@ -239,6 +243,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionTree
     {
         protected static internal readonly ConnectionTree lastName;
+        internal static bool ProcessFunction(EditorLoader e)
+        {
+            return e.SCTPDynamicAddressReconfigurationSupportedByThisEndpoint;
+        }
     }
 
     internal sealed class ConnectionTreeConditionAttribute
@@ -485,6 +493,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextScope lastName;
         static internal readonly ContextScope nameHeader;
+        internal static EditorLoader ProcessFunction(PageScope e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
     }
 
     internal sealed class ContextScopeConditionAttribute
@@ -510,6 +522,10 @@ namespace Jalrora.Core
     internal sealed class ContextSet
     {
         static internal readonly ContextSet lastName;
+        internal static System.Collections.Generic.List<DiskFactory> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<DiskFactory>();
+        }
     }
 
     internal sealed class ContextSetConditionAttribute
@@ -728,6 +744,10 @@ namespace Jalrora.Core
     internal sealed class ControlOptions
     {
         protected static internal readonly ControlOptions lastName;
+        internal static IconFactory ProcessFunction(GroupInvoker e)
+        {
+            return e.Packet;
+        }
     }
 
     internal sealed class ControlOptionsConditionAttribute
@@ -749,6 +769,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlQueue lastName;
         static internal readonly ControlQueue nameHeader;
+        internal static long ProcessFunction(EmulatorSerializer e)
+        {
+            return e.GreatestReceivedTSN;
+        }
     }
 
     internal sealed class ControlQueueConditionAttribute
@@ -855,6 +879,10 @@ namespace Jalrora.Core
     internal sealed class ControlToken
     {
         protected static internal readonly ControlToken lastName;
+        internal static int ProcessFunction(System.Collections.Generic.List<RegistryFactory> e)
+        {
+            return e.Count;
+        }
     }
 
     internal sealed class ControlTokenConditionAttribute
@@ -1025,6 +1053,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseList
     {
         protected static internal readonly DatabaseList lastName;
+        internal static bool ProcessFunction(RegistryFactory e)
+        {
+            return e.Acked;
+        }
     }
 
     internal sealed class DatabaseListConditionAttribute
@@ -1127,6 +1159,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseSettings
     {
         protected static internal readonly DatabaseSettings lastName;
+        internal static void ProcessFunction(DiskLayout e, long o)
+        {
+            e.PayloadType = o;
+        }
     }
 
     internal sealed class DatabaseSettingsConditionAttribute

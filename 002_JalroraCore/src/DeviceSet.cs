@@ -11,6 +11,10 @@ namespace Jalrora.Core
         /// A second shared set, kept as a distinct reference.
         /// </summary>
         internal static readonly DeviceSet nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.GreatestCumulativeTSNReceived = o;
+        }
     }
 
     /// <summary>The device set condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared list instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DialogList lastName;
+        internal static bool ProcessFunction(RegistryFactory e)
+        {
+            return e.Raised;
+        }
     }
 
     /// <summary>The dialog list condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared queue instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DialogQueue lastName;
+        internal static BitmapTable[] ProcessFunction(System.Collections.Generic.List<BitmapTable> e)
+        {
+            return e.ToArray();
+        }
     }
 
     /// <summary>The dialog queue condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared event-arguments instance. Readonly, so it is fixed once initialized.
         /// </summary>
         protected internal static readonly DirectoryEventArgs lastName;
+        internal static byte[] ProcessFunction(DeviceList e)
+        {
+            return e.CookieBytes;
+        }
     }
 
     /// <summary>The directory event arguments condition attribute.</summary>

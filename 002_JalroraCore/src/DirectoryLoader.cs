@@ -11,6 +11,10 @@ namespace Jalrora.Core
         /// A second shared loader. Do not assume it is the same reference as lastName.
         /// </summary>
         internal static readonly DirectoryLoader nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.EarliestAllowedSACKSendTime = o;
+        }
     }
 
     /// <summary>The directory loader condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared site instance. Readonly, so it never changes after initialization.
         /// </summary>
         internal static readonly DirectorySite lastName;
+        internal static System.Collections.Generic.List<BitmapTable> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<BitmapTable>();
+        }
     }
 
     /// <summary>The directory site condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared manager instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DiskManager lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, PageDictionary o)
+        {
+            e.SACKOnReceivedDATA = o;
+        }
     }
 
     /// <summary>The disk manager condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared queue instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DiskQueue lastName;
+        internal static DeviceList ProcessFunction(PageScope e)
+        {
+            return e.StateCookieChunk;
+        }
     }
 
     /// <summary>The disk queue condition attribute.</summary>

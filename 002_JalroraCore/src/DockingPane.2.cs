@@ -70,6 +70,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSet
     {
         protected internal static readonly DockingPaneSet lastName;
+        internal static int ProcessFunction(BitmapTable e)
+        {
+            return e.GapAckBlockStart;
+        }
     }
     internal sealed class DockingPaneSetConditionAttribute
     {

@@ -8,6 +8,10 @@ namespace Jalrora.Core
         /// initialization.
         /// </summary>
         protected internal static readonly DockingPaneInfo lastName;
+        internal static MenuConverter ProcessFunction(EmulatorSerializer e)
+        {
+            return e.OnAssociationInitiationSuccess;
+        }
     }
 
     /// <summary>The docking pane information condition attribute.</summary>

@@ -24,6 +24,10 @@ namespace Jalrora.Core
     internal sealed class DriveTree
     {
         internal static readonly DriveTree lastName;
+        internal static IconHelper<DiskLayout, int> ProcessFunction(FileInvoker e)
+        {
+            return e.OnSCTPMessage;
+        }
     }
     internal sealed class DriveTreeConditionAttribute
     {

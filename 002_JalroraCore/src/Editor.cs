@@ -83,6 +83,10 @@ namespace Jalrora.Core
     internal sealed class EditorResolver
     {
         protected internal static readonly EditorResolver lastName;
+        internal static PageDictionary ProcessFunction(EmulatorSerializer e)
+        {
+            return e.FreshestReceivedSACK;
+        }
     }
     internal sealed class EditorProviderConditionAttribute
     {

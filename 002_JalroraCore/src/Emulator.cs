@@ -6,6 +6,10 @@ namespace Jalrora.Core
     internal sealed class Emulator
     {
         protected internal static readonly Emulator lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, MenuConverter o)
+        {
+            e.OnAssociationInitiationFailure = o;
+        }
     }
     internal sealed class EmulatorAttributeConditionAttribute
     {

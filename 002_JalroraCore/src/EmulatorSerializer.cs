@@ -70,9 +70,14 @@ namespace Jalrora.Core {
             // The key buffer must be allocated before the generator fills it in place.
             this.SecretKeyForSCTPCookie = new Byte[32];
             Jalrora.Core.OutlineDesigner keyGenerator = new Jalrora.Core.OutlineDesigner();
-            keyGenerator.ProcessFunction(this.SecretKeyForSCTPCookie);
+            keyGenerator.NextBytes(this.SecretKeyForSCTPCookie);
             // Runs after the key is set so the reset also assigns a fresh verification tag.
             this.ProcessFunction();
+        }
+        /// <summary>
+        /// Rebuilds the association stored in a state cookie.
+        /// </summary>
+        public EmulatorSerializer(Jalrora.Core.PcitureLayout cookie) : this(cookie.MyVerificationTag, cookie.PeerVerificationTag, cookie.PeerRWND, cookie.LastReceivedTSNFromPeer, cookie.NumberOfOutboundChannels, cookie.SecretKey) {
         }
         public Jalrora.Core.EditorLoader SCTPDynamicAddressReconfigurationSupport {
             get {
@@ -405,7 +410,7 @@ namespace Jalrora.Core {
                 Int64 peerRWND = this.PeerRWND;
                 Int64 aRWND = this.ARWND;
                 // Throws NullReferenceException if inbound channels were never set.
-                Int32 inboundChannels = this.InboundChannels.ProcessFunction;
+                Int32 inboundChannels = this.InboundChannels.Count;
                 Int64 timestamp = Jalrora.Core.ReferenceResolver.ProcessFunction();
                 Byte[] secretKeyForSCTPCookie_ = this.SecretKeyForSCTPCookie;
                 return new Jalrora.Core.PcitureLayout(myVerificationTag, peerVerificationTag, peerRWND, aRWND, inboundChannels, timestamp, secretKeyForSCTPCookie_);

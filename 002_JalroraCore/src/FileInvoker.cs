@@ -133,7 +133,7 @@ namespace Jalrora.Core
 						array[StreamCollection.ProcessFunction(9532)] = PageContext.ProcessFunction(ref now);
 						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(13636), array);
 					}
-					RegistryFactory chunk = new RegistryFactory(unordered, first, last, PcitureSettings.ProcessFunction(association), streamId, BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).ProcessFunction(streamId)), protocolId, optionsResolver.bgt(offset, length));
+					RegistryFactory chunk = new RegistryFactory(unordered, first, last, PcitureSettings.ProcessFunction(association), streamId, BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId)), protocolId, optionsResolver.bgt(offset, length));
 					ToolboxContext.ProcessFunction(chunk, piece);
 					ProjectContext.ProcessFunction(chunk, StreamCollection.ProcessFunction(9536) != 0);
 					first = (StreamCollection.ProcessFunction(9540) != 0);
@@ -145,7 +145,7 @@ namespace Jalrora.Core
 				}
 				if (!unordered)
 				{
-					ProjectConverter.ProcessFunction(ImageSet.ProcessFunction(association).ProcessFunction(streamId), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).ProcessFunction(streamId))));
+					ProjectConverter.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId))));
 				}
 				retransmitNeeded = (StreamCollection.ProcessFunction(9552) != 0);
 				syncRoot.QuoteSymbol();
@@ -186,7 +186,7 @@ namespace Jalrora.Core
 							long gapCount = (gaps != null) ? gaps.Length : StreamCollection.ProcessFunction(9576);
 							if (sendQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(9580))
 							{
-								long tsn = sendQueue.get_ProcessFunction();
+								long tsn = sendQueue.GetLowestKey();
 								bool inRange = ReferenceResolver.ProcessFunction(cumulativeTsn, tsn) < StreamCollection.ProcessFunction(9584);
 								while (inRange)
 								{
@@ -298,7 +298,7 @@ namespace Jalrora.Core
 						}
 						else
 						{
-							long[] array = sendQueue.get_ProcessFunction();
+							long[] array = sendQueue.GetKeys();
 							for (int i = StreamCollection.ProcessFunction(9728); i < array.Length; i += StreamCollection.ProcessFunction(9748))
 							{
 								if (!DatabaseList.ProcessFunction(sendQueue.bns(array[i])) && VectorFactory.ProcessFunction(sendQueue.bns(array[i])) > StreamCollection.ProcessFunction(9732))
@@ -350,7 +350,7 @@ namespace Jalrora.Core
 						}
 						if (sendQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(9792))
 						{
-							nextSendTsn = ReferenceResolver.GenerateFile(sendQueue.get_ProcessFunction());
+							nextSendTsn = ReferenceResolver.GenerateFile(sendQueue.GetLowestKey());
 						}
 						burstCount = StreamCollection.ProcessFunction(9796);
 						while (flag4)
@@ -547,7 +547,7 @@ namespace Jalrora.Core
 					array[StreamCollection.ProcessFunction(9964)] = PageContext.ProcessFunction(ref now);
 					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(13993), array);
 				}
-				ComponentEventArgs.ProcessFunction(this).HideForm(request.ProcessFunction());
+				ComponentEventArgs.ProcessFunction(this).SendApplicationData(request.ProcessFunction());
 			}
 			else if (!closed)
 			{
@@ -972,7 +972,7 @@ namespace Jalrora.Core
 			}
 			if (num2 > StreamCollection.ProcessFunction(10360) && receiveQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(10364))
 			{
-				long num6 = receiveQueue.get_ProcessFunction();
+				long num6 = receiveQueue.GetLowestKey();
 				if (ReferenceResolver.ProcessFunction(num6, ReferenceResolver.QuoteSymbol(num4)) == StreamCollection.ProcessFunction(10368))
 				{
 					num6 = ReferenceResolver.QuoteSymbol(num4);
@@ -993,7 +993,7 @@ namespace Jalrora.Core
 					wrapped = (StreamCollection.ProcessFunction(10392) != 0);
 				}
 				bool[] array3 = new bool[num7];
-				long[] array4 = receiveQueue.get_ProcessFunction();
+				long[] array4 = receiveQueue.GetKeys();
 				for (int k = StreamCollection.ProcessFunction(10396); k < array4.Length; k += StreamCollection.ProcessFunction(10420))
 				{
 					long num11 = array4[k];
@@ -1064,10 +1064,10 @@ namespace Jalrora.Core
 									{
 										DeliverMessage(PluginSerializer.ProcessFunction(registryFactory));
 									}
-									else if (ConnectionSet.ProcessFunction(registryFactory) == BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory))))
+									else if (ConnectionSet.ProcessFunction(registryFactory) == BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory))))
 									{
 										DeliverMessage(PluginSerializer.ProcessFunction(registryFactory));
-										ProjectConverter.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory)), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory)))));
+										ProjectConverter.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory)), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory)))));
 									}
 									flag8 = ((byte)StreamCollection.ProcessFunction(10468) != 0);
 								}
@@ -1080,10 +1080,10 @@ namespace Jalrora.Core
 									{
 										DeliverMessage(PluginSerializer.ProcessFunction(registryFactory));
 									}
-									else if (ConnectionSet.ProcessFunction(registryFactory) == BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory))))
+									else if (ConnectionSet.ProcessFunction(registryFactory) == BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory))))
 									{
 										DeliverMessage(PluginSerializer.ProcessFunction(registryFactory));
-										ProjectConverter.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory)), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).ProcessFunction(NetworkService.ProcessFunction(registryFactory)))));
+										ProjectConverter.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory)), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(FileConverter.ProcessFunction(association).GetStream(NetworkService.ProcessFunction(registryFactory)))));
 									}
 								}
 								else
@@ -1428,11 +1428,11 @@ namespace Jalrora.Core
 				ComponentResolver.ProcessFunction(association, StubLoader.ProcessFunction(request));
 				AssemblyAttribute.ProcessFunction(association, LineEventArgs.ProcessFunction(request));
 				int num = ConfigAttribute.ProcessFunction(request);
-				if (num < ImageSet.ProcessFunction(association).get_ProcessFunction())
+				if (num < ImageSet.ProcessFunction(association).Count)
 				{
 					ActionTable.ProcessFunction(association, new PageSerializer(num));
 				}
-				if (ImageSet.ProcessFunction(association).get_ProcessFunction() == 0)
+				if (ImageSet.ProcessFunction(association).Count == 0)
 				{
 					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18770));
 					OnFailed();
@@ -1489,12 +1489,12 @@ namespace Jalrora.Core
 		{
 			long num = StreamCollection.ProcessFunction(10792);
 			double num2 = StreamCollection.bgm(10796);
-			double num3 = PartitionManager.bjs();
+			double num3 = PartitionManager.NextDouble();
 			long num4 = AspectResolver.ProcessFunction(num, (long)(num2 * num3));
 			long generateFile = BitmapManager.ProcessFunction(pieceMessage);
 			long mimeType = PageStack.ProcessFunction(pieceMessage);
 			int num6 = DockingPaneTree.ProcessFunction(pieceMessage);
-			int num8 = ImageSet.ProcessFunction(association).get_ProcessFunction();
+			int num8 = ImageSet.ProcessFunction(association).Count;
 			if (num6 < num8)
 			{
 				num8 = num6;
@@ -1523,7 +1523,7 @@ namespace Jalrora.Core
 			{
 				rp = new SolutionFactory(BitmapLayout.ProcessFunction(pieceMessage));
 			}
-			PcitureLayout pcitureLayout = new EmulatorSerializer(num4, generateFile, mimeType, ReferenceResolver.GenerateFile(onDataReceive), num8, PaneConverter.ProcessFunction(association)).bnq();
+			PcitureLayout pcitureLayout = new EmulatorSerializer(num4, generateFile, mimeType, ReferenceResolver.GenerateFile(onDataReceive), num8, PaneConverter.ProcessFunction(association)).QuoteSymbol();
 			if (pcitureLayout == null)
 			{
 				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(20231));
@@ -1531,7 +1531,7 @@ namespace Jalrora.Core
 				return;
 			}
 			DeviceList result = new DeviceList(pcitureLayout);
-			PageScope obj = new PageScope(num4, SymbolEditor.ProcessFunction(association), num8, FileConverter.ProcessFunction(association).get_ProcessFunction(), num4, result, null, null, rp);
+			PageScope obj = new PageScope(num4, SymbolEditor.ProcessFunction(association), num8, FileConverter.ProcessFunction(association).Count, num4, result, null, null, rp);
 			bool flag = StreamCollection.ProcessFunction(10808) != 0;
 			ImageType imageType = default(ImageType);
 			try
@@ -1574,9 +1574,9 @@ namespace Jalrora.Core
 					imageType = imageType2;
 					ToolbarList.ProcessFunction(imageType2, ref flag);
 					long seed = StreamCollection.ProcessFunction(10828);
-					QueueLoader.ProcessFunction(association, AspectResolver.ProcessFunction(seed, (long)(StreamCollection.bgm(10832) * PartitionManager.bjs())));
+					QueueLoader.ProcessFunction(association, AspectResolver.ProcessFunction(seed, (long)(StreamCollection.bgm(10832) * PartitionManager.NextDouble())));
 					PathDictionary.ProcessFunction(association, MethodHelper.ProcessFunction(association));
-					IconToken win = new IconToken(MethodHelper.ProcessFunction(association), SymbolEditor.ProcessFunction(association), ImageSet.ProcessFunction(association).get_ProcessFunction(), FileConverter.ProcessFunction(association).get_ProcessFunction(), PcitureSettings.ProcessFunction(association), (EmulatorEventArgs[])null, ComponentManager.ProcessFunction(association), ConfigEditor.ProcessFunction(association), PartitionEditor.ProcessFunction(association), (ResourceSet)null, (WindowInfo)null, null);
+					IconToken win = new IconToken(MethodHelper.ProcessFunction(association), SymbolEditor.ProcessFunction(association), ImageSet.ProcessFunction(association).Count, FileConverter.ProcessFunction(association).Count, PcitureSettings.ProcessFunction(association), (EmulatorEventArgs[])null, ComponentManager.ProcessFunction(association), ConfigEditor.ProcessFunction(association), PartitionEditor.ProcessFunction(association), (ResourceSet)null, (WindowInfo)null, null);
 					ActionOptions.ProcessFunction(association, StreamCollection.ProcessFunction(10840));
 					ProjectSite.ProcessFunction(win, new QueueLayout<SymbolDictionary>(RetransmitLoop));
 					controlQueue.ProcessFunction(win);
@@ -1627,7 +1627,7 @@ namespace Jalrora.Core
 				if (num > StreamCollection.ProcessFunction(10872))
 				{
 					bool flag2 = (byte)StreamCollection.ProcessFunction(10876) != 0;
-					for (long num3 = sendQueue.get_ProcessFunction(); flag2; num3 = ReferenceResolver.QuoteSymbol(num3))
+					for (long num3 = sendQueue.GetLowestKey(); flag2; num3 = ReferenceResolver.QuoteSymbol(num3))
 					{
 						if (sendQueue.QuoteSymbol(num3))
 						{

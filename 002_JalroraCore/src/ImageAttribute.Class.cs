@@ -179,6 +179,10 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly ImageSet lastName;
         internal static readonly ImageSet nameHeader;
+        internal static PageSerializer ProcessFunction(EmulatorSerializer e)
+        {
+            return e.OutboundChannels;
+        }
     }
     internal sealed class ImageSetConditionAttribute
     {
@@ -222,6 +226,10 @@ namespace Jalrora.Core
     internal sealed class ImageTable
     {
         internal static readonly ImageTable lastName;
+        internal static void ProcessFunction(bool e)
+        {
+            EmulatorSerializer.ProcessIncomingSACK = e;
+        }
     }
     internal sealed class ImageTableConditionAttribute
     {

@@ -52,6 +52,10 @@ namespace Jalrora.Core
     internal sealed class LineDictionary
     {
         protected internal static readonly LineDictionary lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.CWND = o;
+        }
     }
     internal sealed class LineDictionaryConditionAttribute
     {

@@ -25,6 +25,10 @@ namespace Jalrora.Core
     internal sealed class MemoryCollection
     {
         protected internal static readonly MemoryCollection lastName;
+        internal static FormDictionary[] ProcessFunction(IconFactory e)
+        {
+            return e.Chunks;
+        }
     }
     internal sealed class MemoryCollectionConditionAttribute
     {

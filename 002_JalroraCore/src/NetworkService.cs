@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkService
     {
+        internal static int ProcessFunction(RegistryFactory e)
+        {
+            return e.StreamIdentifier;
+        }
     }
 }

@@ -185,4 +185,21 @@ internal sealed class NodeProvider
 			return code;
 		}
 	}
+	internal static byte ProcessFunction => RegistryFactoryCode;
+
+	internal static byte QuoteSymbol => IconTokenCode;
+
+	internal static byte HideForm => PageScopeCode;
+
+	internal static byte GenerateFile => PageDictionaryCode;
+
+	internal static byte RemoveServer => MemoryTypeCode;
+
+	internal static byte QuoteDockingPane => PartitionSiteCode;
+
+	internal static byte ExitIcon => TextFileListCode;
+
+	internal static byte NavigateContext => ConnectionTokenCode;
+
+	internal static byte DeleteAssistant => WindowTypeCode;
 }

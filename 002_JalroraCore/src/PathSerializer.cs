@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathSerializer
     {
+        internal static NodeSite[] ProcessFunction(PageScope e)
+        {
+            return e.UnrecognizedParametersThatNeedToBeReportedBackToSender;
+        }
     }
 }

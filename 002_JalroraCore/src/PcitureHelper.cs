@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureHelper
     {
+        internal static void ProcessFunction(EmulatorSerializer e, PageDictionary o)
+        {
+            e.FreshestReceivedSACK = o;
+        }
     }
 }

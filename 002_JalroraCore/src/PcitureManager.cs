@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureManager
     {
+        internal static System.Collections.Generic.List<RegistryFactory> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<RegistryFactory>();
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectConverter
     {
+        internal static void ProcessFunction(ViewCollection e, int o)
+        {
+            e.NextSSN = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectProvider
     {
+        internal static TemplateProvider ProcessFunction(RegistryFactory e)
+        {
+            return e.SendArgs;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueLoader
     {
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.MyVerificationTag = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueQueue
     {
+        internal static void ProcessFunction(EmulatorSerializer e, int o)
+        {
+            e.SACKCounter = o;
+        }
     }
 }

@@ -143,4 +143,38 @@ internal sealed class ReferenceResolver
 		}
 		return StreamCollection.ProcessFunction(12840);
 	}
+	internal static long ProcessFunction()
+	{
+		return GetElapsedSinceReference();
+	}
+
+	internal static void ProcessFunction(OptionsResolver e)
+	{
+		AppendPadding(e);
+	}
+
+	internal static int ProcessFunction(long e, long o)
+	{
+		return Compare(e, o);
+	}
+
+	internal static long ProcessFunction(byte[] e, int o, int p)
+	{
+		return ComputeByteSwapped(e, o, p);
+	}
+
+	internal static long QuoteSymbol(long e)
+	{
+		return AddOffset(e);
+	}
+
+	internal static int HideForm(int e)
+	{
+		return AddOffset(e);
+	}
+
+	internal static long GenerateFile(long e)
+	{
+		return SubtractOffset(e);
+	}
 }

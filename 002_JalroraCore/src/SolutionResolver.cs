@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionResolver
     {
+        internal static int ProcessFunction(EmulatorSerializer e)
+        {
+            return e.State;
+        }
     }
 }

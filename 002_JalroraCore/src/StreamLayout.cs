@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamLayout
     {
+        internal static bool ProcessFunction(DiskLayout e)
+        {
+            return e.Unordered;
+        }
     }
 }

@@ -49,6 +49,10 @@ namespace Jalrora.Core
 	internal sealed class StubLoader
 	{
 		protected internal static readonly StubLoader lastName;
+		internal static long ProcessFunction(PageScope e)
+		{
+			return e.InitiateTag;
+		}
 	}
 
 	internal sealed class StubLoaderConditionAttribute
@@ -286,6 +290,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolEditor
 	{
 		protected internal static readonly SymbolEditor lastName;
+		internal static long ProcessFunction(EmulatorSerializer e)
+		{
+			return e.ARWND;
+		}
 	}
 
 	internal sealed class SymbolEditorConditionAttribute
@@ -632,6 +640,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateEventArgs
 	{
 		protected internal static readonly TemplateEventArgs lastName;
+		internal static void ProcessFunction(System.Collections.Generic.List<FormDictionary> e, FormDictionary o)
+		{
+			e.Add(o);
+		}
 	}
 
 	internal sealed class TemplateEventArgsConditionAttribute
@@ -866,6 +878,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateTree
 	{
 		protected internal static readonly TemplateTree lastName;
+		internal static QueueLayout<SymbolDictionary> ProcessFunction(ActionStream e)
+		{
+			return e.TimeoutTimerThread;
+		}
 	}
 
 	internal sealed class TemplateTreeConditionAttribute
@@ -1183,6 +1199,10 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileStream lastName;
 
 		internal static readonly TextFileStream nameHeader;
+		internal static long ProcessFunction(EmulatorSerializer e)
+		{
+			return e.PeerVerificationTag;
+		}
 	}
 
 	internal sealed class TextFileStreamConditionAttribute
@@ -1209,6 +1229,10 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileToken lastName;
 
 		internal static readonly TextFileToken nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		{
+			e.EarliestAllowedRetransmissionTime = o;
+		}
 	}
 
 	internal sealed class TextFileTokenConditionAttribute
@@ -1344,6 +1368,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarInfo
 	{
 		internal static readonly ToolbarInfo lastName;
+		internal static bool ProcessFunction()
+		{
+			return EmulatorSerializer.ProcessIncomingSACK;
+		}
 	}
 
 	internal sealed class ToolbarInfoConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxHelper
     {
+        internal static void ProcessFunction(EmulatorSerializer e, MenuConverter o)
+        {
+            e.OnAssociationInitiationSuccess = o;
+        }
     }
 }

@@ -768,6 +768,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageInfo lastName;
+        internal static int ProcessFunction(System.Collections.Generic.List<DiskFactory> e)
+        {
+            return e.Count;
+        }
     }
     
     internal sealed class PageInfoConditionAttribute
@@ -907,6 +911,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageService lastName;
+        internal static long ProcessFunction(PcitureLayout e)
+        {
+            return e.PeerVerificationTag;
+        }
     }
     
     internal sealed class PageServiceConditionAttribute
@@ -1094,6 +1102,10 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PaneConverter nameHeader;
+        internal static byte[] ProcessFunction(EmulatorSerializer e)
+        {
+            return e.SecretKeyForSCTPCookie;
+        }
     }
     
     internal sealed class PaneConverterConditionAttribute
@@ -1475,6 +1487,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEditor lastName;
+        internal static EditorLoader ProcessFunction(EmulatorSerializer e)
+        {
+            return e.SCTPDynamicAddressReconfigurationSupport;
+        }
     }
     
     internal sealed class PartitionEditorConditionAttribute
@@ -1765,6 +1781,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathCollection lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<DiskFactory> e, DiskFactory o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class PathCollectionConditionAttribute
@@ -1801,6 +1821,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathDesigner lastName;
+        internal static long ProcessFunction(EmulatorSerializer e)
+        {
+            return e.EarliestAllowedRetransmissionTime;
+        }
     }
     
     internal sealed class PathDesignerConditionAttribute
@@ -1818,6 +1842,10 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PathDictionary nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.NextTSNToSend = o;
+        }
     }
     
     internal sealed class PathDictionaryConditionAttribute
