@@ -211,6 +211,13 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandConverter {
 		 internal static readonly CommandConverter lastName;
+		/// <summary>
+		/// Writes the value as a 24-bit big-endian length, as TLS handshake messages use.
+		/// </summary>
+		internal static void ProcessFunction(int e, System.IO.Stream o)
+		{
+			Org.BouncyCastle.Crypto.Tls.TlsUtilities.WriteUint24(e, o);
+		}
 	}
 	
 	internal sealed class CommandConverterConditionAttribute {
@@ -313,6 +320,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandOptions {
 		 internal static readonly CommandOptions lastName;
+		internal static IconHelper<byte[], ImageTree> ProcessFunction(FunctionOptions e)
+		{
+			return e.SctpReceiveCallback;
+		}
 	}
 	
 	internal sealed class CommandOptionsConditionAttribute {

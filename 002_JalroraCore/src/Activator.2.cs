@@ -29,6 +29,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorOptions
     {
         internal static readonly ActivatorOptions lastName;
+        internal static int[] ProcessFunction(FunctionOptions e)
+        {
+            return e.ClientSrtpProtectionProfiles;
+        }
     }
 
     internal sealed class ActivatorSettings

@@ -296,6 +296,10 @@ namespace Jalrora.Core
     internal sealed class ActivityTable
     {
         internal static readonly ActivityTable lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, string o)
+        {
+            e.RemoteFingerprintAlgorithm = o;
+        }
     }
 
     internal sealed class ActivityTableConditionAttribute

@@ -36,6 +36,10 @@ namespace Jalrora.Core
     internal sealed class AspectContext
     {
         protected internal static readonly AspectContext lastName;
+        internal static byte[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.CertificateRequest e)
+        {
+            return e.CertificateTypes;
+        }
     }
 
     internal sealed class AspectContextConditionAttribute
@@ -84,6 +88,10 @@ namespace Jalrora.Core
     internal sealed class AspectFactory
     {
         protected internal static readonly AspectFactory lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.DtlsTransport ProcessFunction(FileService e, FunctionOptions o, StoreQueue p)
+        {
+            return e.Accept(o, p);
+        }
     }
 
     internal sealed class AspectFactoryConditionAttribute

@@ -203,6 +203,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionStack
     {
         static internal readonly ConnectionStack lastName;
+        internal static bool ProcessFunction(byte[] e, byte o)
+        {
+            return System.Array.IndexOf(e, o) >= 0;
+        }
     }
 
     internal sealed class ConnectionStackConditionAttribute
@@ -388,6 +392,10 @@ namespace Jalrora.Core
     internal sealed class ContextInfo
     {
         protected static internal readonly ContextInfo lastName;
+        internal static System.Collections.IEnumerator ProcessFunction(System.Collections.IList e)
+        {
+            return e.GetEnumerator();
+        }
     }
 
     internal sealed class ContextInfoConditionAttribute
@@ -562,6 +570,10 @@ namespace Jalrora.Core
     internal sealed class ContextStream
     {
         static internal readonly ContextStream lastName;
+        internal static string ProcessFunction(FunctionOptions e)
+        {
+            return e.RemoteFingerprintAlgorithm;
+        }
     }
 
     internal sealed class ContextStreamConditionAttribute
@@ -671,6 +683,10 @@ namespace Jalrora.Core
     internal sealed class ControlFactory
     {
         static internal readonly ControlFactory lastName;
+        internal static System.Collections.IDictionary ProcessFunction(System.Collections.IDictionary e)
+        {
+            return Org.BouncyCastle.Crypto.Tls.TlsExtensionsUtilities.EnsureExtensionsInitialised(e);
+        }
     }
 
     internal sealed class ControlFactoryConditionAttribute
@@ -967,6 +983,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseDesigner
     {
         static internal readonly DatabaseDesigner lastName;
+        internal static bool ProcessFunction(Org.BouncyCastle.Crypto.Tls.ProtocolVersion e)
+        {
+            return Org.BouncyCastle.Crypto.Tls.TlsUtilities.IsSignatureAlgorithmsExtensionAllowed(e);
+        }
     }
 
     internal sealed class DatabaseDesignerConditionAttribute
@@ -1209,6 +1229,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseTree
     {
         protected static internal readonly DatabaseTree lastName;
+        internal static bool ProcessFunction(System.Collections.IEnumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 
     internal sealed class DatabaseTreeConditionAttribute

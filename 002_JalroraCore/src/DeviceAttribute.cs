@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         internal static readonly DeviceAttribute lastName;
+        internal static LineEditor ProcessFunction(FunctionOptions e)
+        {
+            return e.Certificate;
+        }
     }
 
     /// <summary>The device attribute condition attribute.</summary>

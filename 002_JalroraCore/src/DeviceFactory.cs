@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared factory instance. Readonly, so it is fixed after the type is initialized.
         /// </summary>
         internal static readonly DeviceFactory lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.CertificateRequest ProcessFunction(byte[] e, System.Collections.IList o, System.Collections.IList p)
+        {
+            return new Org.BouncyCastle.Crypto.Tls.CertificateRequest(e, o, p);
+        }
     }
 
     /// <summary>The device factory condition attribute.</summary>

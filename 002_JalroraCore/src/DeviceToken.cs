@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared token instance. Readonly, so it is fixed after initialization.
         /// </summary>
         protected internal static readonly DeviceToken lastName;
+        internal static void ProcessFunction(StoreQueue e)
+        {
+            e.Close();
+        }
     }
 
     /// <summary>The device token condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared tree instance. Readonly, so it can never be replaced at run time.
         /// </summary>
         internal static readonly DeviceTree lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.Certificate ProcessFunction(System.IO.Stream e)
+        {
+            return Org.BouncyCastle.Crypto.Tls.Certificate.Parse(e);
+        }
     }
 
     /// <summary>The device tree implementation.</summary>

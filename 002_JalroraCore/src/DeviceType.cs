@@ -11,6 +11,10 @@ namespace Jalrora.Core
         /// A separate shared instance from nameHeader. Compare by reference with care.
         /// </summary>
         internal static readonly DeviceType lastName;
+        internal static int ProcessFunction(FunctionOptions e)
+        {
+            return e.SelectedSrtpProtectionProfile;
+        }
     }
 
     /// <summary>The device type condition attribute.</summary>

@@ -8,6 +8,10 @@ namespace Jalrora.Core
         /// initialization.
         /// </summary>
         internal static readonly DockingPaneDictionary lastName;
+        internal static ConfigType ProcessFunction(FunctionOptions e)
+        {
+            return e.MaxVersion;
+        }
     }
 
     /// <summary>The docking pane dictionary condition attribute.</summary>

@@ -20,6 +20,10 @@ namespace Jalrora.Core
     internal sealed class DomainSettings
     {
         internal static readonly DomainSettings lastName;
+        internal static void ProcessFunction(FunctionOptions e, int o)
+        {
+            e.SelectedSrtpProtectionProfile = o;
+        }
     }
     internal sealed class DomainSettingsConditionAttribute
     {
@@ -98,6 +102,10 @@ namespace Jalrora.Core
     internal sealed class DomainSet
     {
         internal static readonly DomainSet lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, string o)
+        {
+            e.RemoteFingerprint = o;
+        }
     }
     internal sealed class DomainSetConditionAttribute
     {
@@ -134,6 +142,10 @@ namespace Jalrora.Core
     internal sealed class DomainProvider
     {
         internal static readonly DomainProvider lastName;
+        internal static string ProcessFunction(EmulatorInvoker e)
+        {
+            return e.RemoteFingerprint;
+        }
     }
     internal sealed class DomainProviderConditionAttribute
     {

@@ -30,7 +30,7 @@ namespace Jalrora.Core
                 return this.remoteFingerprintAlgorithm;
             }
 
-            private set
+            internal set
             {
                 this.remoteFingerprintAlgorithm = value;
             }
@@ -43,7 +43,7 @@ namespace Jalrora.Core
                 return this.remoteFingerprint;
             }
 
-            private set
+            internal set
             {
                 this.remoteFingerprint = value;
             }
@@ -56,7 +56,7 @@ namespace Jalrora.Core
                 return this.certificate;
             }
 
-            private set
+            internal set
             {
                 this.certificate = value;
             }
@@ -203,17 +203,17 @@ namespace Jalrora.Core
             }
             // Each RSA CRT component is built from the stored key's parts with the same sign
             // argument. All eight are needed for RsaPrivateCrtKeyParameters.
-            BigInteger modulus = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7732), ConfigStack.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger publicExponent = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7736), FunctionSerializer.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger privateExponent = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7740), ComponentFactory.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger primeP = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7744), FormInfo.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger primeQ = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7748), FileContext.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger exponentP = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7752), ResourceToken.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger exponentQ = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7756), PackageContext.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
-            BigInteger coefficient = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7760), StoreResolver.ProcessFunction(MenuStream.ProcessFunction(this).get_ProcessFunction()));
+            BigInteger modulus = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7732), ConfigStack.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger publicExponent = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7736), FunctionSerializer.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger privateExponent = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7740), ComponentFactory.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger primeP = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7744), FormInfo.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger primeQ = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7748), FileContext.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger exponentP = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7752), ResourceToken.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger exponentQ = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7756), PackageContext.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
+            BigInteger coefficient = FormEditor.ProcessFunction(StreamCollection.ProcessFunction(7760), StoreResolver.ProcessFunction(MenuStream.ProcessFunction(this).ProcessFunction));
             RsaPrivateCrtKeyParameters privateKey = ToolboxToken.ProcessFunction(modulus, publicExponent, privateExponent, primeP, primeQ, exponentP, exponentQ, coefficient);
             byte[] certificateBytes = MenuStream.ProcessFunction(this).GenerateFile();
-            MemoryStream stream = MemoryDictionary.ProcessFunction();
+            System.IO.MemoryStream stream = MemoryDictionary.ProcessFunction();
             Org.BouncyCastle.Crypto.Tls.Certificate clientCertificate;
             try
             {

@@ -45,8 +45,8 @@ namespace Jalrora.Core {
         private LineEditor certificate = null;
 
         private StoreAttribute[] preferredCipherSuites = null;
-        private ConfigType minVersion = null;
-        private ConfigType maxVersion = null;
+        private ConfigType minVersion = default(ConfigType);
+        private ConfigType maxVersion = default(ConfigType);
         private string remoteFingerprint = null;
         private IconHelper<byte[], ImageTree> sctpReceiveCallback = null;
 
@@ -70,7 +70,7 @@ namespace Jalrora.Core {
         public bool Closed
         {
             get { return closed; }
-            private set { closed = value; }
+            internal set { closed = value; }
         }
 
         public int[] SupportedSrtpProtectionProfiles
@@ -82,49 +82,49 @@ namespace Jalrora.Core {
         public int[] ClientSrtpProtectionProfiles
         {
             get { return clientSrtpProtectionProfiles; }
-            private set { clientSrtpProtectionProfiles = value; }
+            internal set { clientSrtpProtectionProfiles = value; }
         }
 
         public int SelectedSrtpProtectionProfile
         {
             get { return selectedSrtpProtectionProfile; }
-            private set { selectedSrtpProtectionProfile = value; }
+            internal set { selectedSrtpProtectionProfile = value; }
         }
 
         public string RemoteFingerprintAlgorithm
         {
             get { return remoteFingerprintAlgorithm; }
-            private set { remoteFingerprintAlgorithm = value; }
+            internal set { remoteFingerprintAlgorithm = value; }
         }
 
         public LineEditor Certificate
         {
             get { return certificate; }
-            private set { certificate = value; }
+            internal set { certificate = value; }
         }
 
         public StoreAttribute[] PreferredCipherSuites
         {
             get { return preferredCipherSuites; }
-            private set { preferredCipherSuites = value; }
+            internal set { preferredCipherSuites = value; }
         }
 
         public ConfigType MinVersion
         {
             get { return minVersion; }
-            private set { minVersion = value; }
+            internal set { minVersion = value; }
         }
 
         public ConfigType MaxVersion
         {
             get { return maxVersion; }
-            private set { maxVersion = value; }
+            internal set { maxVersion = value; }
         }
 
         public string RemoteFingerprint
         {
             get { return remoteFingerprint; }
-            private set { remoteFingerprint = value; }
+            internal set { remoteFingerprint = value; }
         }
 
         public IconHelper<byte[], ImageTree> SctpReceiveCallback
@@ -631,7 +631,7 @@ namespace Jalrora.Core {
         /// </summary>
         public override void ProcessClientExtensions(IDictionary clientExtensions)
         {
-            FileSerializer.ProcessFunction(this, clientExtensions);
+            base.ProcessClientExtensions(clientExtensions);
             // SRTP is negotiated only in one srtpMode; in any other mode the client's use_srtp
             // offer is ignored.
             if (clientExtensions != null && (int)this.srtpMode == StreamCollection.ProcessFunction(8112))
@@ -686,7 +686,7 @@ namespace Jalrora.Core {
 
         public override IDictionary GetServerExtensions()
         {
-            IDictionary processFunction = SolutionDesigner.ProcessFunction(this);
+            IDictionary processFunction = base.GetServerExtensions();
             IDictionary dictionary = ControlFactory.ProcessFunction(processFunction);
             // use_srtp is echoed only when a profile was actually selected and SRTP mode is
             // active. It carries just that one profile and an empty MKI.
@@ -764,7 +764,7 @@ namespace Jalrora.Core {
                 dp, dq, qInv);
             lineEditor = DeviceAttribute.ProcessFunction(this);
             byte[] buffer = lineEditor.GenerateFile();
-            using (MemoryStream memoryStream = MemoryDictionary.ProcessFunction())
+            using (System.IO.MemoryStream memoryStream = MemoryDictionary.ProcessFunction())
             {
                 int val = (int)FileAttributeConditionAttribute.ProcessFunction(buffer);
                 // Writes two length prefixes before the certificate bytes: the outer list length,
@@ -865,7 +865,7 @@ namespace Jalrora.Core {
                 ToolboxToken.ProcessFunction(modulus, publicExponent, privateExponent, p, q, dp, dq, qInv);
             lineEditor = DeviceAttribute.ProcessFunction(this);
             byte[] buffer = lineEditor.GenerateFile();
-            using (MemoryStream memoryStream = MemoryDictionary.ProcessFunction())
+            using (System.IO.MemoryStream memoryStream = MemoryDictionary.ProcessFunction())
             {
                 int val = (int)FileAttributeConditionAttribute.ProcessFunction(buffer);
                 CommandConverter.ProcessFunction(val + StreamCollection.ProcessFunction(8256), memoryStream);

@@ -183,6 +183,10 @@ namespace Jalrora.Core
     internal sealed class LineSet
     {
         protected internal static readonly LineSet lastName;
+        internal static void ProcessFunction(IconHelper<byte[], ImageTree> e, byte[] o, ImageTree p)
+        {
+            e(o, p);
+        }
     }
     internal sealed class LineSetConditionAttribute
     {

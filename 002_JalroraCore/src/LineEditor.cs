@@ -383,5 +383,20 @@ namespace Jalrora.Core
             string subjectName = template.SubjectName;
             return Create(issuerName, subjectName, notAfter);
         }
+        /// <summary>
+        /// The key pair, read by the handshake code that rebuilds the RSA private key.
+        /// </summary>
+        internal DeviceStack ProcessFunction
+        {
+            get { return this.KeyPair; }
+        }
+
+        /// <summary>
+        /// The DER-encoded certificate.
+        /// </summary>
+        public byte[] GenerateFile()
+        {
+            return this.Encode();
+        }
     }
 }

@@ -9,6 +9,10 @@ namespace Jalrora.Core
     internal sealed class Memory
     {
         internal static readonly Memory lastName;
+        internal static string ProcessFunction(EmulatorInvoker e)
+        {
+            return e.RemoteFingerprintAlgorithm;
+        }
     }
     internal sealed class MemoryAttributeActionInfo
     {
@@ -71,6 +75,10 @@ namespace Jalrora.Core
     internal sealed class MemoryDictionary
     {
         internal static readonly MemoryDictionary lastName;
+        internal static System.IO.MemoryStream ProcessFunction()
+        {
+            return new System.IO.MemoryStream();
+        }
     }
     internal sealed class MemoryDictionaryConditionAttribute
     {
@@ -169,6 +177,10 @@ namespace Jalrora.Core
     internal sealed class MemoryResolver
     {
         protected internal static readonly MemoryResolver lastName;
+        internal static System.Collections.IList ProcessFunction(Org.BouncyCastle.Crypto.Tls.CertificateRequest e)
+        {
+            return e.SupportedSignatureAlgorithms;
+        }
     }
     internal sealed class MemoryResolverConditionAttribute
     {

@@ -110,6 +110,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemAttribute
     {
         protected internal static readonly MenuItemAttribute lastName;
+        internal static void ProcessFunction(System.IDisposable e)
+        {
+            e.Dispose();
+        }
     }
     internal sealed class MenuItemAttributeConditionAttribute
     {
@@ -158,6 +162,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemEditor
     {
         internal static readonly MenuItemEditor lastName;
+        internal static ConfigType ProcessFunction(FunctionOptions e)
+        {
+            return e.MinVersion;
+        }
     }
     internal sealed class MenuItemEditorConditionAttribute
     {
@@ -216,6 +224,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemList
     {
         protected internal static readonly MenuItemList lastName;
+        internal static int[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.UseSrtpData e)
+        {
+            return e.ProtectionProfiles;
+        }
     }
     internal sealed class MenuItemListConditionAttribute
     {
@@ -483,6 +495,10 @@ namespace Jalrora.Core
     internal sealed class MenuStream
     {
         internal static readonly MenuStream lastName;
+        internal static LineEditor ProcessFunction(EmulatorInvoker e)
+        {
+            return e.Certificate;
+        }
     }
     internal sealed class MenuStreamConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionLayout
     {
+        internal static byte ProcessFunction(Org.BouncyCastle.Crypto.Tls.SignatureAndHashAlgorithm e)
+        {
+            return e.Signature;
+        }
     }
 }

@@ -339,6 +339,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolInfo
 	{
 		protected internal static readonly SymbolInfo lastName;
+		internal static void ProcessFunction(QueueLayout<byte[]> e, byte[] o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolInfoConditionAttribute
@@ -810,6 +814,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateSet
 	{
 		internal static readonly TemplateSet lastName;
+		internal static string ProcessFunction(FunctionOptions e)
+		{
+			return e.RemoteFingerprint;
+		}
 	}
 
 	internal sealed class TemplateSetConditionAttribute
@@ -1026,6 +1034,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileInvoker
 	{
 		internal static readonly TextFileInvoker lastName;
+		internal static void ProcessFunction(System.Collections.IDictionary e, Org.BouncyCastle.Crypto.Tls.UseSrtpData o)
+		{
+			Org.BouncyCastle.Crypto.Tls.TlsSrtpUtilities.AddUseSrtpExtension(e, o);
+		}
 	}
 
 	internal sealed class TextFileInvokerConditionAttribute

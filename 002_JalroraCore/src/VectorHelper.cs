@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class VectorHelper
     {
+        internal static int[] ProcessFunction(FunctionOptions e)
+        {
+            return e.SupportedSrtpProtectionProfiles;
+        }
     }
 }

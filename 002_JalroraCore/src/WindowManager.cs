@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowManager
     {
+        internal static bool ProcessFunction(FunctionOptions e)
+        {
+            return e.Closed;
+        }
     }
 }

@@ -423,6 +423,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageProvider lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.TlsEncryptionCredentials ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e, Org.BouncyCastle.Crypto.Tls.Certificate o, Org.BouncyCastle.Crypto.AsymmetricKeyParameter p)
+        {
+            return new Org.BouncyCastle.Crypto.Tls.DefaultTlsEncryptionCredentials(e, o, p);
+        }
     }
     
     internal sealed class PackageProviderConditionAttribute
@@ -1575,6 +1579,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionLoader lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, LineEditor o)
+        {
+            e.Certificate = o;
+        }
     }
     
     internal sealed class PartitionLoaderConditionAttribute
