@@ -254,6 +254,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandFactory {
 		 internal static readonly CommandFactory lastName;
+		internal static string[] ProcessFunction(RegistryDictionary e)
+		{
+			return e.ServerAddresses;
+		}
 	}
 	
 	internal sealed class CommandFactoryConditionAttribute {
@@ -406,6 +410,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTable {
 		 protected internal static readonly CommandTable lastName;
+		internal static void ProcessFunction(QueueLayout<Resource> e, Resource o)
+		{
+			e(o);
+		}
 	}
 	
 	internal sealed class CommandTableConditionAttribute {
@@ -739,6 +747,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionContextConditionAttribute {
 		 protected internal static readonly ConditionContextConditionAttribute lastName;
+		internal static System.Collections.Generic.Dictionary<string, ClientList>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e)
+		{
+			return e.Keys;
+		}
 	}
 	
 	internal sealed class ConditionConverterConditionAttribute {
@@ -801,6 +813,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionInvokerConditionAttribute {
 		 protected internal static readonly ConditionInvokerConditionAttribute lastName;
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ConditionLayout {
@@ -893,6 +909,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSettingsConditionAttribute {
 		 protected internal static readonly ConditionSettingsConditionAttribute lastName;
+		internal static void ProcessFunction(IconHelper<ClientList, object> e, ClientList o, object p)
+		{
+			e(o, p);
+		}
 	}
 	
 	internal sealed class ConditionSiteConditionAttribute {
@@ -901,6 +921,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionStack {
 		 internal static readonly ConditionStack lastName;
+		internal static string[] ProcessFunction(RegistryDictionary e)
+		{
+			return e.RelayRealms;
+		}
 	}
 	
 	internal sealed class ConditionStackConditionAttribute {

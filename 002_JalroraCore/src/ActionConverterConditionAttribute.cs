@@ -6,5 +6,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionConverterConditionAttribute lastName;
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, PaneTable> e, string o, ref PaneTable p)
+		{
+			return e.TryGetValue(o, out p);
+		}
 	}
 }

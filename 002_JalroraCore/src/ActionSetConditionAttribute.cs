@@ -6,5 +6,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionSetConditionAttribute lastName;
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e, string o)
+		{
+			return e.Remove(o);
+		}
 	}
 }

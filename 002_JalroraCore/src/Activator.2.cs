@@ -177,6 +177,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorSetConditionAttribute
     {
         protected internal static readonly ActivatorSetConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionLoader e, object o)
+        {
+            e.PeerState = o;
+        }
     }
 
     internal sealed class ActivatorSettingsConditionAttribute

@@ -234,6 +234,10 @@ namespace Jalrora.Core
     internal sealed class AssemblySettings
     {
         protected internal static readonly AssemblySettings lastName;
+        internal static void ProcessFunction(QueueLayout<DatabaseInvoker> e, DatabaseInvoker o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class AssemblySettingsConditionAttribute
@@ -244,6 +248,10 @@ namespace Jalrora.Core
     internal sealed class AssemblySite
     {
         protected internal static readonly AssemblySite lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<string> e, string o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class AssemblySiteConditionAttribute

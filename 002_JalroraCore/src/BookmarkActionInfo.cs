@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkActionInfo
     {
+        internal static AddinTable ProcessFunction(object e)
+        {
+            return (AddinTable)e;
+        }
     }
 }

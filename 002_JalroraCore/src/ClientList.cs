@@ -720,7 +720,7 @@ namespace Jalrora.Core
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PluginScope scope = FindScope(contextDesigner, package);
-            PaneDesigner[] designers = ((ConfigDictionary)this).get_ClearClient();
+            PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
             PaneDesigner target;
             if (designers != null && index < (int)LineFactoryActionInfo.ProcessFunction(designers))
                 target = designers[index];
@@ -733,7 +733,7 @@ namespace Jalrora.Core
         private void ForwardViews(ViewInfo[] views, RegistryContext context, int value, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
-            PaneDesigner[] designers = ((ConfigDictionary)this).get_ClearClient();
+            PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
             PaneDesigner target;
             if (designers != null && index < (int)LineFactoryActionInfo.ProcessFunction(designers))
                 target = designers[index];
@@ -746,7 +746,7 @@ namespace Jalrora.Core
         private void ForwardDiskLayout(DiskLayout layout, int value, RegistryContext context, int extra, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
-            PaneDesigner[] designers = ((ConfigDictionary)this).get_ClearClient();
+            PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
             PaneDesigner target;
             if (designers != null && index < (int)LineFactoryActionInfo.ProcessFunction(designers))
                 target = designers[index];
@@ -852,6 +852,96 @@ namespace Jalrora.Core
             }));
             QuoteDockingPane(request);
             return NodeDesignerConditionAttribute.ProcessFunction(completion);
+        }
+        /// <summary>
+        /// Removes a stored value; returns whether the key was present.
+        /// </summary>
+        public bool bgj(string key)
+        {
+            System.Collections.Generic.Dictionary<string, object> properties = DynamicProperties;
+            bool removed = properties.Remove(key);
+            DynamicProperties = properties;
+            return removed;
+        }
+
+        public void add_ClearClient(QueueLayout<MethodSite> value)
+        {
+            MethodSiteRaised += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<MethodSite> value)
+        {
+            MethodSiteRaised -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<FormSet> value)
+        {
+            FormSetRaised += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<FormSet> value)
+        {
+            FormSetRaised -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<FunctionHelper> value)
+        {
+            Opened += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<FunctionHelper> value)
+        {
+            Opened -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<DatabaseInvoker> value)
+        {
+            Closing += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<DatabaseInvoker> value)
+        {
+            Closing -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<Resource> value)
+        {
+            ResourceRaised += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<Resource> value)
+        {
+            ResourceRaised -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<GroupList> value)
+        {
+            GroupListRaised += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<GroupList> value)
+        {
+            GroupListRaised -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<StreamDictionary> value)
+        {
+            StreamDictionaryRaised += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<StreamDictionary> value)
+        {
+            StreamDictionaryRaised -= value;
+        }
+
+        public void add_ClearClient(QueueLayout<DriveService> value)
+        {
+            Closed += value;
+        }
+
+        public void remove_ClearClient(QueueLayout<DriveService> value)
+        {
+            Closed -= value;
         }
     }
 }

@@ -142,6 +142,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionQueueConditionAttribute
     {
         protected static internal readonly ConnectionQueueConditionAttribute lastName;
+        internal static BuilderCollection ProcessFunction(Assembly e)
+        {
+            return e.Candidate;
+        }
     }
 
     internal sealed class ConnectionResolverConditionAttribute
@@ -153,6 +157,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionScopeConditionAttribute
     {
         protected static internal readonly ConnectionScopeConditionAttribute lastName;
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, PaneTable> e, string o)
+        {
+            return e.ContainsKey(o);
+        }
     }
 
     internal sealed class ConnectionSerializerConditionAttribute
@@ -1343,6 +1351,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentHelperConditionAttribute
     {
         static internal readonly DeploymentHelperConditionAttribute lastName;
+        internal static bool ProcessFunction(GroupEventArgs e)
+        {
+            return e.RandomizeServers;
+        }
     }
 
     internal sealed class DeploymentInfo
@@ -1368,6 +1380,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentLayoutConditionAttribute
     {
         protected static internal readonly DeploymentLayoutConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionLoader e, string o)
+        {
+            e.PeerId = o;
+        }
     }
 
     internal sealed class DeploymentList

@@ -7,5 +7,9 @@ namespace Jalrora.Core
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>
         internal static readonly DiskLayoutConditionAttribute lastName;
+        internal static int ProcessFunction(GroupEventArgs e)
+        {
+            return e.MaxLinks;
+        }
     }
 }

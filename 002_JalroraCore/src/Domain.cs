@@ -167,6 +167,10 @@ namespace Jalrora.Core
     internal sealed class DomainSiteConditionAttribute
     {
         protected internal static readonly DomainSiteConditionAttribute lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<ClientList> e, ClientList o)
+        {
+            e.Add(o);
+        }
     }
     internal sealed class DomainEventArgs
     {

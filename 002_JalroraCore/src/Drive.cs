@@ -142,6 +142,10 @@ namespace Jalrora.Core
     internal sealed class DriveManager
     {
         protected internal static readonly DriveManager lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsLine;
+        }
     }
     internal sealed class DriveManagerConditionAttribute
     {

@@ -115,6 +115,10 @@ namespace Jalrora.Core
     internal sealed class EditorSiteConditionAttribute
     {
         protected internal static readonly EditorSiteConditionAttribute lastName;
+        internal static string ProcessFunction(DriveService e)
+        {
+            return e.Reason;
+        }
     }
     internal sealed class EditorEventArgsConditionAttribute
     {

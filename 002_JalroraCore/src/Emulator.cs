@@ -130,5 +130,9 @@ namespace Jalrora.Core
     internal sealed class EmulatorDesignerConditionAttribute
     {
         internal static readonly EmulatorDesignerConditionAttribute lastName;
+        internal static int ProcessFunction(GroupEventArgs e)
+        {
+            return e.Timeout;
+        }
     }
 }

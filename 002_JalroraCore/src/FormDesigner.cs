@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormDesigner
     {
+        internal static string ProcessFunction(ClientList e)
+        {
+            return e.PeerId;
+        }
     }
 }

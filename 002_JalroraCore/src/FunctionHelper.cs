@@ -1,6 +1,24 @@
 namespace Jalrora.Core
 {
-    public class FunctionHelper
+    /// <summary>
+    /// Arguments of a client's Opened event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public class FunctionHelper : VALMEBEX.Dynamic
     {
+        /// <summary>
+        /// Gets or sets the client (link) that raised the event.
+        /// </summary>
+        public ClientList Client { get; set; }
+
+        /// <summary>
+        /// Gets or sets the conference (client pool) the client belongs to.
+        /// </summary>
+        public GroupEventArgs Conference { get; set; }
+
+        /// <summary>
+        /// Gets or sets whether the client was opened again after a refresh.
+        /// </summary>
+        public bool RefreshPreference { get; set; }
     }
 }

@@ -648,14 +648,14 @@ namespace Jalrora.Core {
                     if (node != null) {
                         // A client whose get_CopyQueue is true is stopped without a reason text.
                         // Otherwise the name comparison below may veto the replacement.
-                        if (node.get_CopyQueue()) {
+                        if (node.IsClosing) {
                             string reason = ToolboxLoader.ProcessFunction(35884);
                             bool stopped = StopClient(o, DirectoryInfo.ProcessFunction(reason), (string)null, StreamCollection.ProcessFunction(18804) != 0, StreamCollection.ProcessFunction(18808) != 0, StreamCollection.ProcessFunction(18812) != 0, StreamCollection.ProcessFunction(18816) != 0, StreamCollection.ProcessFunction(18820) != 0, StreamCollection.ProcessFunction(18824) != 0);
                         }
                         else {
                             string customCertTypeName = MemoryTypeConditionAttribute.ProcessFunction(e);
                             if (customCertTypeName != null) {
-                                string currentName = ((ConfigDictionary)node).get_ClearClient();
+                                string currentName = ((ConfigDictionary)node).Id;
                                 // Compares the current client's name from the table with the one
                                 // in e. A result above the threshold means the new table must not
                                 // replace the client, so the method logs and returns early.
@@ -995,13 +995,13 @@ namespace Jalrora.Core {
             } else {
                 defaultSecureTransport = StreamCollection.ProcessFunction(18972) != 0;
             }
-            if (!supportedServerNameList.get_EnableEmulator()) {
+            if (!supportedServerNameList.SessionCollection) {
                 string warning = ToolboxLoader.ProcessFunction(36590);
                 ActivatorAttribute.HideForm(warning);
                 message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), message, warning);
             }
 
-            if (!supportedServerNameList.get_ProcessPciture()) {
+            if (!supportedServerNameList.HasKindPair) {
                 if (defaultSecureTransport) {
                     string warning = ToolboxLoader.ProcessFunction(36770);
                     ActivatorAttribute.HideForm(warning);
@@ -1013,24 +1013,24 @@ namespace Jalrora.Core {
                 }
             }
 
-            AddinTable localTable = ((ConfigDictionary)supportedServerNameList).get_ClearClient();
+            AddinTable localTable = ((ConfigDictionary)supportedServerNameList).LocalTable;
             if (localTable == null) {
                 ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37142));
             }
-            AddinTable remoteTable = ((ConfigDictionary)supportedServerNameList).get_RegisterPath();
+            AddinTable remoteTable = ((ConfigDictionary)supportedServerNameList).RemoteTable;
             if (remoteTable == null) {
                 ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37217));
             }
 
-            BuilderCollection[] versions = ((ConfigDictionary)supportedServerNameList).get_ClearClient();
+            BuilderCollection[] versions = ((ConfigDictionary)supportedServerNameList).LocalEntries;
             // An empty list is reported on its own. A non-empty list is checked only further when
             // every state passes CheckActivators.
             if (versions.Length == 0) {
                 ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37296));
             } else {
-                Activator[] versionStates = ((ConfigDictionary)supportedServerNameList).get_ClearClient();
+                Activator[] versionStates = ((ConfigDictionary)supportedServerNameList).LocalEntryKinds;
                 if (CheckActivators(versionStates)) {
-                    BuilderCollection[] versionBuilders = ((ConfigDictionary)supportedServerNameList).get_ClearClient();
+                    BuilderCollection[] versionBuilders = ((ConfigDictionary)supportedServerNameList).LocalEntries;
                     if (CheckBuilders(versionBuilders)) {
                         ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37363));
                     } else {
@@ -1039,13 +1039,13 @@ namespace Jalrora.Core {
                 }
             }
 
-            BuilderCollection[] alpn = ((ConfigDictionary)supportedServerNameList).get_RegisterPath();
+            BuilderCollection[] alpn = ((ConfigDictionary)supportedServerNameList).RemoteEntries;
             if (alpn.Length == 0) {
                 ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37533));
             } else {
-                Activator[] alpnStates = ((ConfigDictionary)supportedServerNameList).get_RegisterPath();
+                Activator[] alpnStates = ((ConfigDictionary)supportedServerNameList).RemoteEntryKinds;
                 if (CheckActivators(alpnStates)) {
-                    BuilderCollection[] alpnBuilders = ((ConfigDictionary)supportedServerNameList).get_RegisterPath();
+                    BuilderCollection[] alpnBuilders = ((ConfigDictionary)supportedServerNameList).RemoteEntries;
                     if (CheckBuilders(alpnBuilders)) {
                         ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37604));
                     } else {

@@ -211,6 +211,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemInvoker
     {
         protected internal static readonly MenuItemInvoker lastName;
+        internal static object ProcessFunction(ClientList e)
+        {
+            return e.PeerState;
+        }
     }
     internal sealed class MenuItemInvokerConditionAttribute
     {
@@ -359,6 +363,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemTableConditionAttribute
     {
         protected internal static readonly MenuItemTableConditionAttribute lastName;
+        internal static void ProcessFunction(BuilderSet e, BuilderCollection o)
+        {
+            e.Candidate = o;
+        }
     }
     internal sealed class MenuItemTokenConditionAttribute
     {
@@ -433,6 +441,10 @@ namespace Jalrora.Core
     internal sealed class MenuQueueConditionAttribute
     {
         protected internal static readonly MenuQueueConditionAttribute lastName;
+        internal static AddinTable ProcessFunction(DeviceSite e)
+        {
+            return e.OfferAnswer;
+        }
     }
     internal sealed class MenuResolver
     {

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSetActionInfo
     {
+        internal static readonly QueueLayout<IconResolver> lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineResolverConditionAttribute
     {
+        internal static string ProcessFunction(Assembly e)
+        {
+            return e.PeerId;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureStack
     {
+        internal static string[] ProcessFunction(RegistryDictionary e)
+        {
+            return e.RelayPasswords;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectCollectionActionInfo
     {
+        internal static readonly string[] lastName;
     }
 }

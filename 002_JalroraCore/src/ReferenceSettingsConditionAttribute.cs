@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceSettingsConditionAttribute
     {
+        internal static object ProcessFunction(DeviceSite e)
+        {
+            return e.PeerState;
+        }
     }
 }

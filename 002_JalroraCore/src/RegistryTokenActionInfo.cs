@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryTokenActionInfo
     {
+        internal static readonly ClientList lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionListConditionAttribute
     {
+        internal static string ProcessFunction(DeviceSite e)
+        {
+            return e.PeerId;
+        }
     }
 }

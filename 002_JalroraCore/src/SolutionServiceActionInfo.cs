@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionServiceActionInfo
     {
+        internal static readonly PaneTable lastName;
     }
 }

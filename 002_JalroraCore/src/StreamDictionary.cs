@@ -1,6 +1,44 @@
 namespace Jalrora.Core
 {
-    public class StreamDictionary
+    /// <summary>
+    /// Arguments of the event raised when a client received views on one of its streams.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public class StreamDictionary : VALMEBEX.Dynamic
     {
+        /// <summary>
+        /// Gets or sets the client (link) that raised the event.
+        /// </summary>
+        public ClientList Client { get; set; }
+
+        /// <summary>
+        /// Gets or sets the conference (client pool) the client belongs to.
+        /// </summary>
+        public GroupEventArgs Conference { get; set; }
+
+        /// <summary>
+        /// Gets or sets the views received.
+        /// </summary>
+        public ViewInfo[] Views { get; set; }
+
+        /// <summary>
+        /// Gets or sets the stream of the context that received the views.
+        /// </summary>
+        public PaneDesigner SourceStream { get; set; }
+
+        /// <summary>
+        /// Gets or sets the value passed with the views.
+        /// </summary>
+        public int Value { get; set; }
+
+        /// <summary>
+        /// Gets or sets the stream index.
+        /// </summary>
+        public int Index { get; set; }
+
+        /// <summary>
+        /// Gets or sets the client's stream at that index, or null.
+        /// </summary>
+        public PaneDesigner TargetStream { get; set; }
     }
 }

@@ -477,6 +477,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolSetConditionAttribute
 	{
 		protected internal static readonly SymbolSetConditionAttribute lastName;
+		internal static void ProcessFunction(ClientList e, GroupEventArgs o)
+		{
+			e.Conference = o;
+		}
 	}
 
 	internal sealed class SymbolSettings
@@ -1314,6 +1318,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarConverterConditionAttribute
 	{
 		protected internal static readonly ToolbarConverterConditionAttribute lastName;
+		internal static void ProcessFunction(BuilderSet e, object o)
+		{
+			e.PeerState = o;
+		}
 	}
 
 	internal sealed class ToolbarDesigner
@@ -1547,11 +1555,19 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSetConditionAttribute
 	{
 		internal static readonly ToolbarSetConditionAttribute lastName;
+		internal static System.Collections.Generic.List<ClientList> ProcessFunction()
+		{
+			return new System.Collections.Generic.List<ClientList>();
+		}
 	}
 
 	internal sealed class ToolbarSettings
 	{
 		protected internal static readonly ToolbarSettings lastName;
+		internal static void ProcessFunction(QueueLayout<MethodSite> e, MethodSite o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class ToolbarSettingsConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxInfo
     {
+        internal static void ProcessFunction(RegistryDictionary e, string[] o)
+        {
+            e.ServerAddresses = o;
+        }
     }
 }

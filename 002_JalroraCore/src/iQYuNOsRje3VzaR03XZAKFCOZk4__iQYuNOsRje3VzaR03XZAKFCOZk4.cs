@@ -1130,6 +1130,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneDictionaryConditionAttribute lastName;
+        internal static void ProcessFunction(ClientList e, object o)
+        {
+            e.PeerState = o;
+        }
     }
     
     internal sealed class PaneEditorConditionAttribute
@@ -1823,6 +1827,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathConverterConditionAttribute lastName;
+        internal static void ProcessFunction(BuilderSet e, string o)
+        {
+            e.PeerId = o;
+        }
     }
     
     internal sealed class PathDesigner
