@@ -78,13 +78,12 @@ namespace Jalrora.Core {
         private bool randomizeServers;
 
         /// <summary>
-        /// Applies the passed settings first, then sets the owner. The private constructor has
-        /// already created the callbacks that set_ClearClient subscribes, so this order matters.
+        /// Applies the passed server addresses, then the streams every client of the pool gets.
         /// </summary>
         public GroupEventArgs(string[] e, PaneDesigner[] o)
             : this() {
             ToolboxInfo.ProcessFunction(this, e);
-            set_ClearClient(o);
+            ((RegistryDictionary)this).ClearClient = o;
         }
 
         private GroupEventArgs() {
