@@ -270,6 +270,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandHelperConditionAttribute {
 		 internal static readonly CommandHelperConditionAttribute lastName;
+		internal static string ProcessFunction(FunctionEventArgs e)
+		{
+			return e.TurnRealm;
+		}
 	}
 	
 	internal sealed class CommandInfo {
@@ -386,6 +390,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSite {
 		 protected internal static readonly CommandSite lastName;
+		internal static int ProcessFunction(ActivitySerializer e)
+		{
+			return e.Attempt;
+		}
 	}
 	
 	internal sealed class CommandSiteConditionAttribute {
@@ -430,6 +438,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTreeConditionAttribute {
 		 internal static readonly CommandTreeConditionAttribute lastName;
+		internal static string ProcessFunction(FunctionEventArgs e)
+		{
+			return e.TurnUsername;
+		}
 	}
 	
 	internal sealed class CommandType {

@@ -108,6 +108,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorListConditionAttribute lastName;
         internal static readonly ActivatorListConditionAttribute nameHeader;
+        internal static PageSettings QuoteSymbol(FunctionEventArgs e)
+        {
+            return e.MessageBroker;
+        }
     }
 
     internal sealed class ActivatorLoaderConditionAttribute

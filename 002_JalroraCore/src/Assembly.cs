@@ -48,6 +48,10 @@ namespace Jalrora.Core
     internal sealed class AssemblyConverterConditionAttribute
     {
         internal static readonly AssemblyConverterConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        {
+            e.TurnUsername = o;
+        }
     }
 
     internal sealed class AssemblyDesignerConditionAttribute

@@ -2189,7 +2189,7 @@ namespace Jalrora.Core
             this.ClearClient(permission, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24364), out scheduledCommand);
             LineLayout layout = ProcessHelperActionInfo.lastName;
             List<Form> peers = PageSetConditionAttribute.ProcessFunction();
-            TextFileSet[] attributes = permission.ProcessFunction;
+            TextFileSet[] attributes = permission.Attributes;
             for (int i = StreamCollection.ProcessFunction(24368); i < (int)ServerLayoutActionInfo.ProcessFunction(attributes); i += StreamCollection.ProcessFunction(24372))
             {
                 TextFileSet attribute = attributes[i];

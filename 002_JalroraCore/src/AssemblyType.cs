@@ -30,7 +30,7 @@ namespace Jalrora.Core
 
                     // Uses this type's own relay kind byte, so settings it shares with the related
                     // connection stay distinguishable.
-                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
                 }
             }
         }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkSettingsActionInfo
     {
+        internal static ToolbarStack ProcessFunction(object e)
+        {
+            return (ToolbarStack)e;
+        }
     }
 }

@@ -1135,6 +1135,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseQueueConditionAttribute
     {
         protected static internal readonly DatabaseQueueConditionAttribute lastName;
+        internal static void ProcessFunction(QueueLayout<MenuItemScope> e, MenuItemScope o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class DatabaseResolver

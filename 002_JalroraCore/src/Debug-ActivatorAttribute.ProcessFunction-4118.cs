@@ -223,5 +223,12 @@ namespace Jalrora.Core
             ClientEditor editor = Current;
             editor.UpdateControl(format, args);
         }
+        /// <summary>
+        /// Whether messages at the HideForm level are written.
+        /// </summary>
+        public static bool get_HideForm()
+        {
+            return HideFormEnabled;
+        }
     }
 }

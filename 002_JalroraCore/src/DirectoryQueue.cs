@@ -21,7 +21,7 @@ namespace Jalrora.Core
         public PageSettings MessageBroker
         {
             get { return messageBroker; }
-            protected set { messageBroker = value; }
+            protected internal set { messageBroker = value; }
         }
     }
 }

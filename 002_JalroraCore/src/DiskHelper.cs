@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared helper instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DiskHelper lastName;
+        internal static void ProcessFunction(ToolboxSite e, AddinScope o)
+        {
+            e.RemoteAddress = o;
+        }
     }
 
     /// <summary>The disk helper condition attribute.</summary>

@@ -16,5 +16,9 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>
         internal static readonly DiskListConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        {
+            e.TurnPassword = o;
+        }
     }
 }

@@ -1330,7 +1330,7 @@ namespace Jalrora.Core
             {
                 try
                 {
-                    directory.QuoteSymbol();
+                    directory.Close();
                 }
                 catch { }
             }

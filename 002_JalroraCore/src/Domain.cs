@@ -195,6 +195,10 @@ namespace Jalrora.Core
     internal sealed class DomainContextConditionAttribute
     {
         internal static readonly DomainContextConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        {
+            e.TurnRealm = o;
+        }
     }
     internal sealed class DomainScopeConditionAttribute
     {

@@ -12,7 +12,7 @@ namespace Jalrora.Core
         {
             // Links to the related connection before the null check, so a null related is passed
             // through and nothing else below runs.
-            this.QuoteSymbol((PathList)related);
+            this.SetBaseCandidate((PathList)related);
 
             if (related != null)
             {
@@ -26,7 +26,7 @@ namespace Jalrora.Core
 
                     // Tags the shared settings with this class's relay kind byte so they can be
                     // told apart from those of the other connection types.
-                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
                 }
             }
         }

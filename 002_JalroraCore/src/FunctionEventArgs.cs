@@ -35,7 +35,7 @@ namespace Jalrora.Core
 
             // Unlike the sibling types, this links to itself rather than to the related
             // connection.
-            QuoteSymbol((PathList)this);
+            SetBaseCandidate((PathList)this);
 
             ReferenceContextConditionAttribute.ProcessFunction(this, serverEndPoint);
             MenuProviderConditionAttribute.ProcessFunction(this, mappedEndPoint);
@@ -55,7 +55,7 @@ namespace Jalrora.Core
 
                     GroupContextConditionAttribute.ProcessFunction(settings, this);
 
-                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
                 }
             }
 
@@ -83,7 +83,7 @@ namespace Jalrora.Core
                 return serverAddress;
             }
 
-            private set
+            internal set
             {
                 serverAddress = value;
             }
@@ -104,7 +104,7 @@ namespace Jalrora.Core
                 return mappedAddress;
             }
 
-            private set
+            internal set
             {
                 mappedAddress = value;
             }
@@ -117,7 +117,7 @@ namespace Jalrora.Core
                 return turnUsername;
             }
 
-            private set
+            internal set
             {
                 turnUsername = value;
             }
@@ -130,7 +130,7 @@ namespace Jalrora.Core
                 return turnRealm;
             }
 
-            private set
+            internal set
             {
                 turnRealm = value;
             }
@@ -143,7 +143,7 @@ namespace Jalrora.Core
                 return turnPassword;
             }
 
-            private set
+            internal set
             {
                 turnPassword = value;
             }
@@ -293,7 +293,7 @@ namespace Jalrora.Core
 
                 // Only the nonce changes; the retry rebuilds the whole message, so the integrity
                 // attribute is computed again over the new nonce.
-                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
+                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {
@@ -448,7 +448,7 @@ namespace Jalrora.Core
             {
                 XmlFileScope error = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
+                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {
@@ -554,7 +554,7 @@ namespace Jalrora.Core
             {
                 XmlFileScope error = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
+                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {
@@ -612,6 +612,14 @@ namespace Jalrora.Core
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
                 ConnectionHelper.ProcessFunction(callback, args);
             }
+        }
+        /// <summary>
+        /// Sets this candidate's priority from the candidate type preference and the local preference
+        /// of its host candidate (RFC 8445 section 5.1.2.1).
+        /// </summary>
+        private void QuoteSymbol(byte typePreference, int localPreference)
+        {
+            Priority = ComputePriority(typePreference, localPreference, ComponentId);
         }
     }
 }

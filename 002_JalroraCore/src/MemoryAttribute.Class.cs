@@ -285,6 +285,10 @@ namespace Jalrora.Core
     internal sealed class MemoryTree
     {
         protected internal static readonly MemoryTree lastName;
+        internal static QueueLayout<ToolboxSite> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryTreeConditionAttribute
     {

@@ -253,6 +253,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemManager
     {
         protected internal static readonly MenuItemManager lastName;
+        internal static System.Exception ProcessFunction(ActivitySerializer e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class MenuItemManagerConditionAttribute
     {
@@ -437,6 +441,10 @@ namespace Jalrora.Core
     internal sealed class MenuProviderConditionAttribute
     {
         internal static readonly MenuProviderConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, AddinScope o)
+        {
+            e.ServerAddress = o;
+        }
     }
     internal sealed class MenuQueueConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeDictionaryConditionAttribute
     {
+        internal static void ProcessFunction(TextFileStack e, System.Exception o)
+        {
+            e.Exception = o;
+        }
     }
 }

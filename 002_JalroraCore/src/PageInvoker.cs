@@ -2,5 +2,15 @@ namespace Jalrora.Core
 {
     internal sealed class PageInvoker
     {
+        /// <summary>
+        /// Long-term credential key (RFC 5389 section 15.4): MD5 of "username:realm:password" in UTF-8.
+        /// </summary>
+        internal static byte[] ProcessFunction(string e, string o, string p)
+        {
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                return md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(e + ":" + o + ":" + p));
+            }
+        }
     }
 }

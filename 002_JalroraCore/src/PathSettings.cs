@@ -1,6 +1,106 @@
 namespace Jalrora.Core
 {
-    internal abstract class PathSettings : PathList
+    /// <summary>
+    /// Host candidate (RFC 8445 section 5.1.1.1). A local one owns the sockets it was gathered on
+    /// and the adapter data used to rank it; the candidates derived from it (server reflexive,
+    /// relayed, peer reflexive) are kept here.
+    /// </summary>
+    internal class PathSettings : DirectoryQueue
     {
+        private readonly ContextHelper socket;
+        private readonly TreeNodeSerializer relaySocket;
+        private readonly string networkMask;
+        private readonly long adapterSpeed;
+        private readonly ResourceScope transport;
+        private int localPreference;
+
+        /// <summary>
+        /// A host candidate learned from the peer; it has no sockets of its own.
+        /// </summary>
+        public PathSettings(string address, int port, int componentId, string mediaType, int mediaIndex)
+            : base(address, port, componentId, mediaType, mediaIndex)
+        {
+        }
+
+        /// <summary>
+        /// A local host candidate on the address and port the socket is bound to.
+        /// </summary>
+        public PathSettings(ContextHelper socket, TreeNodeSerializer relaySocket, int componentId, string mediaType, int mediaIndex, string networkMask, long adapterSpeed, ResourceScope transport)
+            : base(socket.Address, socket.Port, componentId, mediaType, mediaIndex)
+        {
+            this.socket = socket;
+            this.relaySocket = relaySocket;
+            this.networkMask = networkMask;
+            this.adapterSpeed = adapterSpeed;
+            this.transport = transport;
+        }
+
+        public ContextHelper Socket
+        {
+            get { return socket; }
+        }
+
+        public TreeNodeSerializer RelaySocket
+        {
+            get { return relaySocket; }
+        }
+
+        public string NetworkMask
+        {
+            get { return networkMask; }
+        }
+
+        /// <summary>
+        /// Speed of the adapter the candidate was gathered on; faster adapters get a higher local
+        /// preference.
+        /// </summary>
+        public long AdapterSpeed
+        {
+            get { return adapterSpeed; }
+        }
+
+        public ResourceScope Transport
+        {
+            get { return transport; }
+        }
+
+        /// <summary>
+        /// Local preference (0 to 65535) used in the priority of this candidate and of the
+        /// candidates derived from it.
+        /// </summary>
+        public int QuoteSymbol
+        {
+            get { return localPreference; }
+            set { localPreference = value; }
+        }
+
+        public AssemblyType ReflexiveCandidate { get; set; }
+
+        public FunctionEventArgs RelayedCandidate { get; set; }
+
+        public FormToken PeerReflexiveCandidate { get; set; }
+
+        /// <summary>
+        /// A host candidate was not learned from any server.
+        /// </summary>
+        public override AddinScope GetServerAddress()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Closes the sockets of a local candidate; a remote one has none.
+        /// </summary>
+        public void Close()
+        {
+            if (socket != null)
+            {
+                socket.Close();
+            }
+            if (relaySocket != null)
+            {
+                relaySocket.Stop();
+            }
+        }
     }
 }

@@ -309,6 +309,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolEventArgsConditionAttribute
 	{
 		protected internal static readonly SymbolEventArgsConditionAttribute lastName;
+		internal static void ProcessFunction(PathSettings e, FormToken o)
+		{
+			e.PeerReflexiveCandidate = o;
+		}
 	}
 
 	internal sealed class SymbolFactoryActionInfo
@@ -369,6 +373,10 @@ namespace Jalrora.Core
 		protected internal static readonly SymbolLayout lastName;
 
 		internal static readonly SymbolLayout nameHeader;
+		internal static void ProcessFunction(NetworkCollection e, int o)
+		{
+			e.MaxAttempts = o;
+		}
 	}
 
 	internal sealed class SymbolLayoutConditionAttribute
@@ -1412,6 +1420,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarLayout
 	{
 		protected internal static readonly ToolbarLayout lastName;
+		internal static void ProcessFunction(ImageLoader e, System.Exception o)
+		{
+			e.Exception = o;
+		}
 	}
 
 	internal sealed class ToolbarLayoutConditionAttribute

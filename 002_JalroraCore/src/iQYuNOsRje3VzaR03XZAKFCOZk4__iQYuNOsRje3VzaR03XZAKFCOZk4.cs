@@ -30,6 +30,10 @@ namespace Jalrora.Core
         /// constructor. It can only ever be null, so every read returns null.
         /// </summary>
         protected internal static readonly OutlineService lastName;
+        internal static QueueLayout<ImageLoader> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnFailure;
+        }
     }
     
     internal sealed class OutlineServiceConditionAttribute
@@ -1929,6 +1933,10 @@ namespace Jalrora.Core
         protected internal static readonly PathHelperConditionAttribute lastName;
         
         internal static readonly PathHelperConditionAttribute nameHeader;
+        internal static AddinScope QuoteSymbol(FunctionEventArgs e)
+        {
+            return e.ServerAddress;
+        }
     }
     
     internal sealed class PathInfo
