@@ -368,6 +368,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSerializerConditionAttribute {
 		 protected internal static readonly CommandSerializerConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, QueueLayout<ActivityHelper> o)
+		{
+			e.OnSendResponse = o;
+		}
 	}
 	
 	internal sealed class CommandServiceConditionAttribute {
@@ -380,6 +384,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSetConditionAttribute {
 		 protected internal static readonly CommandSetConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+		{
+			e.OnValidPairFound = o;
+		}
 	}
 	
 	internal sealed class CommandSettingsConditionAttribute {
@@ -1169,6 +1177,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSetConditionAttribute {
 		 protected internal static readonly ConfigSetConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, bool o)
+		{
+			e.Closing = o;
+		}
 	}
 	
 	internal sealed class ConfigSettings {

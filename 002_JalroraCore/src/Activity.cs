@@ -13,6 +13,10 @@ namespace Jalrora.Core
     internal sealed class ActivityAttributeConditionAttribute
     {
         protected internal static readonly ActivityAttributeConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+        {
+            e.OnSTUNRequest = o;
+        }
     }
 
     internal sealed class ActivityCollection

@@ -306,5 +306,9 @@ namespace Jalrora.Core
     internal sealed class AddinTypeConditionAttribute
     {
         internal static readonly AddinTypeConditionAttribute lastName;
+        internal static MenuConverter ProcessFunction(DiskStream e)
+        {
+            return e.OnRelayFailure;
+        }
     }
 }

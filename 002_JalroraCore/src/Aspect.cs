@@ -16,6 +16,10 @@ namespace Jalrora.Core
     internal sealed class AspectAttributeConditionAttribute
     {
         protected internal static readonly AspectAttributeConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, MenuConverter o)
+        {
+            e.OnNominatedPairFound = o;
+        }
     }
 
     internal sealed class AspectCollection

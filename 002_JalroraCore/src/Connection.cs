@@ -431,6 +431,10 @@ namespace Jalrora.Core
     internal sealed class ContextLayoutConditionAttribute
     {
         protected static internal readonly ContextLayoutConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+        {
+            e.OnRelayFailure = o;
+        }
     }
 
     internal sealed class ContextListConditionAttribute
@@ -1149,6 +1153,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseScope
     {
         protected static internal readonly DatabaseScope lastName;
+        internal static void ProcessFunction(NodeAttribute<AddinLoader, PathList, AddinScope, bool> e, AddinLoader o, PathList p, AddinScope q, bool r)
+        {
+            e(o, p, q, r);
+        }
     }
 
     internal sealed class DatabaseScopeConditionAttribute
@@ -1437,6 +1445,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentProviderConditionAttribute
     {
         protected static internal readonly DeploymentProviderConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, QueueLayout<PathList> o)
+        {
+            e.OnLearnedCandidate = o;
+        }
     }
 
     internal sealed class DeploymentQueue

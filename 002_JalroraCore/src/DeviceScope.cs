@@ -11,6 +11,10 @@ namespace Jalrora.Core
         /// A distinct second shared scope. Do not assume it is the same reference as lastName.
         /// </summary>
         internal static readonly DeviceScope nameHeader;
+        internal static string QuoteSymbol(DiskStream e)
+        {
+            return e.SdpMediaType;
+        }
     }
 
     /// <summary>The device scope condition attribute.</summary>

@@ -15,6 +15,10 @@ namespace Jalrora.Core
         {
             return e.SelectedSrtpProtectionProfile;
         }
+        internal static int QuoteSymbol(FunctionOptions e)
+        {
+            return e.SelectedSrtpProtectionProfile;
+        }
     }
 
     /// <summary>The device type condition attribute.</summary>

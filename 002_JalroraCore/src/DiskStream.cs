@@ -501,7 +501,7 @@ namespace Jalrora.Core
 
         private ContextList FindMatchingLink(ContextList link)
         {
-            foreach (ContextList candidate in this.CheckList.ProcessFunction)
+            foreach (ContextList candidate in this.CheckList.Links)
             {
                 if (SelectionResolverConditionAttribute.ProcessFunction(link, candidate))
                     return candidate;
@@ -512,7 +512,7 @@ namespace Jalrora.Core
         private void AddToValidList(ContextList link)
         {
             var target = this.ValidList;
-            target.ProcessFunction(link);
+            target.Add(link);
         }
 
         private void TryStartHandshake()
@@ -1060,7 +1060,7 @@ namespace Jalrora.Core
                         if (request > this.inactivityTimeout)
                         {
                             this.inactive = true;
-                            if (ActivatorAttribute.ProcessFunction)
+                            if (ActivatorAttribute.ProcessFunctionEnabled)
                             {
                                 var file = ToolboxLoader.ProcessFunction(65653);
                                 // The elapsed value is divided down only to make the log message
@@ -1410,7 +1410,7 @@ namespace Jalrora.Core
                 this.handshakeState = (ViewSite)StreamCollection.ProcessFunction(29372);
             }
             this.handshakeThread = new SymbolDictionary(new QueueLayout<SymbolDictionary>(this.RunHandshake));
-            this.handshakeThread.ProcessFunction = StreamCollection.ProcessFunction(29376) != 0;
+            this.handshakeThread.IsBackground = StreamCollection.ProcessFunction(29376) != 0;
             this.handshakeThread.QuoteSymbol();
         }
 

@@ -20,6 +20,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneOptionsConditionAttribute
     {
         protected internal static readonly DockingPaneOptionsConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarLoader e, int[] o)
+        {
+            e.SupportedSrtpProtectionProfiles = o;
+        }
     }
     internal sealed class DockingPaneListConditionAttribute
     {

@@ -59,6 +59,10 @@ namespace Jalrora.Core
     internal sealed class EditorHelperConditionAttribute
     {
         protected internal static readonly EditorHelperConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, BookmarkSet<byte[], PathList, AddinScope> o)
+        {
+            e.OnData = o;
+        }
     }
     internal sealed class EditorTable
     {

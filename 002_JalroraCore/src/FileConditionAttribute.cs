@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileConditionAttribute
     {
+        internal static bool ProcessFunction(DiskStream e)
+        {
+            return e.SuppressRelayCandidates;
+        }
     }
 }

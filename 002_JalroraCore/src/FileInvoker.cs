@@ -520,7 +520,7 @@ namespace Jalrora.Core
 					{
 						SymbolDictionary callbackThread = new SymbolDictionary(sendCallback, StreamCollection.ProcessFunction(9952) != 0);
 						StubContext.ProcessFunction(callbackThread, new GroupInvoker(iconFactory, SolutionResolver.ProcessFunction(association)));
-						callbackThread.set_ProcessFunction(StreamCollection.ProcessFunction(9956) != 0);
+						callbackThread.IsBackground = StreamCollection.ProcessFunction(9956) != 0;
 						callbackThread.QuoteSymbol();
 					}
 				}
@@ -662,7 +662,7 @@ namespace Jalrora.Core
 				}
 			}
 			sendThread = new SymbolDictionary(new QueueLayout<SymbolDictionary>(SendLoop));
-			sendThread.set_ProcessFunction(StreamCollection.ProcessFunction(10052) != 0);
+			sendThread.IsBackground = StreamCollection.ProcessFunction(10052) != 0;
 			sendThread.QuoteSymbol();
 			return StreamCollection.ProcessFunction(10056) != 0;
 		}

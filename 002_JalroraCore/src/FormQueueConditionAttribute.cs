@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormQueueConditionAttribute
     {
+        internal static long ProcessFunction(ContextList e)
+        {
+            return e.Priority;
+        }
     }
 }

@@ -246,6 +246,10 @@ namespace Jalrora.Core
     internal sealed class MemoryStackConditionAttribute
     {
         protected internal static readonly MemoryStackConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, BookmarkSet<AddinLoader, PathList, AddinScope> o)
+        {
+            e.OnSTUNResponse = o;
+        }
     }
     /// <summary>
     /// This name shadows System.IO.MemoryStream throughout Jalrora.Core, even with using

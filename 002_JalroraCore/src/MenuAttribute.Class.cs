@@ -289,6 +289,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolverConditionAttribute
     {
         protected internal static readonly MenuItemResolverConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, long o)
+        {
+            e.TieBreaker = o;
+        }
     }
     internal sealed class MenuItemScopeActionInfo
     {
@@ -490,6 +494,10 @@ namespace Jalrora.Core
     internal sealed class MenuSetConditionAttribute
     {
         internal static readonly MenuSetConditionAttribute lastName;
+        internal static bool ProcessFunction(DiskStream e)
+        {
+            return e.SuppressPrivateCandidates;
+        }
     }
     internal sealed class MenuSettings
     {

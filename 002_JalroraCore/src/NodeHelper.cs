@@ -94,5 +94,12 @@ namespace Jalrora.Core
                     ")"));
             return sb.ToString();
         }
+        /// <summary>
+        /// Every complete record in a datagram.
+        /// </summary>
+        public static NodeHelper[] ProcessFunction(byte[] e)
+        {
+            return ParseAll(e);
+        }
     }
 }

@@ -162,6 +162,11 @@ namespace Jalrora.Core
 			}
 		}
 
+		/// <summary>
+		/// Whether the agent this candidate belongs to is in the controlling role.
+		/// </summary>
+		internal bool IsControlling { get; set; }
+
 		internal bool Closing
 		{
 			get

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionStack
     {
+        internal static int ProcessFunction(NodeHelper e)
+        {
+            return e.ContentType;
+        }
     }
 }

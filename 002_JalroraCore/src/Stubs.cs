@@ -168,6 +168,10 @@ namespace Jalrora.Core
 	internal sealed class StubSiteConditionAttribute
 	{
 		protected internal static readonly StubSiteConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, MemoryToken<string, int, PathList> o)
+		{
+			e.FindMatchingLocalCandidate = o;
+		}
 	}
 
 	internal sealed class StubStack
@@ -255,6 +259,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolCollectionConditionAttribute
 	{
 		protected internal static readonly SymbolCollectionConditionAttribute lastName;
+		internal static bool ProcessFunction(ContextList e)
+		{
+			return e.Nominated;
+		}
 	}
 
 	internal sealed class SymbolConditionAttribute
@@ -1415,6 +1423,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarInvokerConditionAttribute
 	{
 		internal static readonly ToolbarInvokerConditionAttribute lastName;
+		internal static int ProcessFunction(DiskStream e)
+		{
+			return e.KeepAliveInterval;
+		}
 	}
 
 	internal sealed class ToolbarLayout

@@ -1,6 +1,13 @@
 namespace Jalrora.Core
 {
-    internal class ViewSite
+    /// <summary>
+    /// State of a component's DTLS handshake.
+    /// </summary>
+    internal enum ViewSite
     {
+        New = 0,
+        Connecting = 1,
+        Connected = 2,
+        Failed = 3
     }
 }

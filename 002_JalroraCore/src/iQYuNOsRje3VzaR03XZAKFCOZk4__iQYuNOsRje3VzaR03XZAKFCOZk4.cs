@@ -1333,6 +1333,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneServiceConditionAttribute lastName;
+        internal static MenuConverter ProcessFunction(DiskStream e)
+        {
+            return e.OnSCTPFinished;
+        }
     }
     
     internal sealed class PaneSet
