@@ -498,6 +498,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentDesigner {
 		 internal static readonly ComponentDesigner lastName;
+		internal static bool ProcessFunction(DomainQueue e)
+		{
+			return e.LittleEndian;
+		}
 	}
 	
 	internal sealed class ComponentDesignerConditionAttribute {

@@ -169,6 +169,10 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityListConditionAttribute lastName;
         protected internal static readonly ActivityListConditionAttribute nameHeader;
+        internal static string QuoteSymbol(ActionAttribute e)
+        {
+            return e.Value;
+        }
     }
 
     /// <summary>

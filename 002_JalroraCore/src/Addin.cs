@@ -200,6 +200,10 @@ namespace Jalrora.Core
     internal sealed class AddinScopeConditionAttribute
     {
         internal static readonly AddinScopeConditionAttribute lastName;
+        internal static void ProcessFunction(DiskEventArgs e, string o)
+        {
+            e.Value = o;
+        }
     }
 
     internal sealed class AddinSerializer

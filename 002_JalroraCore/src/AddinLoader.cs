@@ -901,5 +901,12 @@ namespace Jalrora.Core
             }
             return message;
         }
+        /// <summary>
+        /// The attribute of type AddinContext, or null when the message has none.
+        /// </summary>
+        internal AddinContext bok()
+        {
+            return GetAddinContext();
+        }
     }
 }

@@ -50,6 +50,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectContextConditionAttribute lastName;
         internal static readonly AspectContextConditionAttribute nameHeader;
+        internal static string QuoteSymbol(DirectoryScope e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class AspectConverterConditionAttribute

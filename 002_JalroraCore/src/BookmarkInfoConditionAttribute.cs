@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkInfoConditionAttribute
     {
+        internal static void ProcessFunction(DiskLoader e, TreeNodeLoader o)
+        {
+            e.UnknownAttributes = o;
+        }
     }
 }

@@ -23,6 +23,18 @@ namespace Jalrora.Core
         /// This is the highest member. A new member should take 5 rather than reuse a number.
         /// </summary>
         queryInitialized = 4,
+        /// <summary>
+        /// Keeps no bindings: traffic to any mapped address is let through.
+        /// </summary>
+        PcLinking = lastName,
+        /// <summary>
+        /// Lets traffic through only from addresses it has sent to, whatever the port.
+        /// </summary>
+        PbStacking = nameHeader,
+        /// <summary>
+        /// Records each peer address with a fixed port value.
+        /// </summary>
+        PbCentrelink = captionLength,
     }
 
     /// <summary>The device provider condition attribute.</summary>

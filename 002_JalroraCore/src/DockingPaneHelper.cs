@@ -16,5 +16,9 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         internal static readonly DockingPaneHelperConditionAttribute lastName;
+        internal static string ProcessFunction(DriveInvoker e)
+        {
+            return e.FormatSpecificParameters;
+        }
     }
 }

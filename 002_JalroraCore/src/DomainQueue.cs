@@ -240,13 +240,13 @@ namespace Jalrora.Core
         public long biz()
         {
             byte[] array = this.QuoteSymbol(StreamCollection.ProcessFunction(3600));
-            return PackageSettings.bgr(array, StreamCollection.ProcessFunction(3604), ComponentDesigner.ProcessFunction(this));
+            return PackageSettings.ReadInt32(array, StreamCollection.ProcessFunction(3604), ComponentDesigner.ProcessFunction(this));
         }
 
         public long bja()
         {
             byte[] array = this.QuoteSymbol(StreamCollection.ProcessFunction(3608));
-            return PackageSettings.bgs(array, StreamCollection.ProcessFunction(3612), ComponentDesigner.ProcessFunction(this));
+            return PackageSettings.ReadInt40(array, StreamCollection.ProcessFunction(3612), ComponentDesigner.ProcessFunction(this));
         }
 
         public long bjc()

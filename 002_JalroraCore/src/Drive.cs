@@ -87,6 +87,10 @@ namespace Jalrora.Core
     internal sealed class DriveTable
     {
         internal static readonly DriveTable lastName;
+        internal static BookmarkSet<AddinLoader, PathList, AddinScope> ProcessFunction(DriveHelper e)
+        {
+            return e.OnSTUNResponse;
+        }
     }
     internal sealed class DriveTableConditionAttribute
     {
@@ -235,6 +239,10 @@ namespace Jalrora.Core
     internal sealed class DriveDesigner
     {
         internal static readonly DriveDesigner lastName;
+        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(DriveHelper e)
+        {
+            return e.OnSendData;
+        }
     }
     internal sealed class DriveDesignerConditionAttribute
     {

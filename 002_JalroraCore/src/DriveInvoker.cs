@@ -33,7 +33,7 @@ namespace Jalrora.Core
             {
                 return format;
             }
-            private set
+            internal set
             {
                 format = value;
             }
@@ -44,7 +44,7 @@ namespace Jalrora.Core
             {
                 return formatSpecificParameters;
             }
-            private set
+            internal set
             {
                 formatSpecificParameters = value;
             }

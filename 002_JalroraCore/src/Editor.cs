@@ -31,6 +31,10 @@ namespace Jalrora.Core
     internal sealed class EditorCollection
     {
         protected internal static readonly EditorCollection lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<long> e, int o, int p)
+        {
+            e.RemoveRange(o, p);
+        }
     }
     internal sealed class EditorCollectionConditionAttribute
     {

@@ -118,6 +118,10 @@ namespace Jalrora.Core
     internal sealed class EmulatorDictionary
     {
         protected internal static readonly EmulatorDictionary lastName;
+        internal static long ProcessFunction(System.Collections.Generic.List<long> e, int o)
+        {
+            return e[o];
+        }
     }
     internal sealed class EmulatorConverterConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileInvokerConditionAttribute
     {
+        internal static void ProcessFunction(FunctionStream e, string o)
+        {
+            e.Value = o;
+        }
     }
 }

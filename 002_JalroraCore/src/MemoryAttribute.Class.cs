@@ -157,6 +157,10 @@ namespace Jalrora.Core
         /// this class assigns them.
         /// </summary>
         protected internal static readonly MemoryOptions nameHeader;
+        internal static string ProcessFunction(FormScope e)
+        {
+            return e.TextMessage;
+        }
     }
     internal sealed class MemoryOptionsConditionAttribute
     {

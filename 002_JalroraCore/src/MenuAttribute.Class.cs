@@ -317,6 +317,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemService
     {
         protected internal static readonly MenuItemService lastName;
+        internal static void ProcessFunction(BookmarkSet<AddinLoader, PathList, AddinScope> e, AddinLoader o, PathList p, AddinScope q)
+        {
+            e(o, p, q);
+        }
     }
     internal sealed class MenuItemServiceConditionAttribute
     {

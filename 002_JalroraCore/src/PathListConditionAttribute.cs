@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathListConditionAttribute
     {
+        internal static string ProcessFunction(DiskEventArgs e)
+        {
+            return e.Value;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PathToken
     {
+        internal static int ProcessFunction(System.Collections.Generic.List<long> e)
+        {
+            return e.Count;
+        }
     }
 }

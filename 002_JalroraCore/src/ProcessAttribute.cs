@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessAttribute
     {
+        internal static QueueLayout<NetworkCollection> ProcessFunction(DriveHelper e)
+        {
+            return e.OnSendRequest;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceTokenConditionAttribute
     {
+        internal static string ProcessFunction(FunctionStream e)
+        {
+            return e.Value;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StoreResolver
     {
+        internal static byte[] ProcessFunction(DeviceStack e)
+        {
+            return e.Coefficient;
+        }
     }
 }

@@ -124,6 +124,10 @@ namespace Jalrora.Core
 	internal sealed class StubServiceConditionAttribute
 	{
 		internal static readonly StubServiceConditionAttribute lastName;
+		internal static void ProcessFunction(DirectoryScope e, string o)
+		{
+			e.Value = o;
+		}
 	}
 
 	internal sealed class StubSetActionInfo
@@ -654,6 +658,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateEditor
 	{
 		internal static readonly TemplateEditor lastName;
+		internal static QueueLayout<ActivityHelper> ProcessFunction(DriveHelper e)
+		{
+			return e.OnSendResponse;
+		}
 	}
 
 	internal sealed class TemplateEditorConditionAttribute
@@ -829,6 +837,15 @@ namespace Jalrora.Core
 		internal static readonly TemplateServiceConditionAttribute lastName;
 
 		protected internal static readonly TemplateServiceConditionAttribute nameHeader;
+		internal static void ProcessFunction(DriveInvoker e, string o)
+		{
+			e.FormatSpecificParameters = o;
+		}
+
+		internal static void QuoteSymbol(DriveInvoker e, string o)
+		{
+			e.FormatSpecificParameters = o;
+		}
 	}
 
 	internal sealed class TemplateSet
@@ -869,6 +886,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateStack
 	{
 		internal static readonly TemplateStack lastName;
+		internal static void ProcessFunction(object e)
+		{
+			System.Threading.Monitor.Exit(e);
+		}
 	}
 
 	internal sealed class TemplateStackConditionAttribute
@@ -1202,6 +1223,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileSite
 	{
 		internal static readonly TextFileSite lastName;
+		internal static NodeAttribute<AddinLoader, PathList, AddinScope, bool> ProcessFunction(DriveHelper e)
+		{
+			return e.OnSTUNRequest;
+		}
 	}
 
 	internal sealed class TextFileSiteConditionAttribute
@@ -1446,6 +1471,13 @@ namespace Jalrora.Core
 	internal sealed class ToolbarList
 	{
 		internal static readonly ToolbarList lastName;
+		/// <summary>
+		/// Enters the monitor of e; o is set to true once the lock is held (Monitor.Enter(object, ref bool)).
+		/// </summary>
+		internal static void ProcessFunction(object e, ref bool o)
+		{
+			System.Threading.Monitor.Enter(e, ref o);
+		}
 	}
 
 	/// <summary>
@@ -1511,6 +1543,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarOptions
 	{
 		internal static readonly ToolbarOptions lastName;
+		internal static ResourceInvoker ProcessFunction(DriveHelper e)
+		{
+			return e.RelayedCandidate;
+		}
 	}
 
 	internal sealed class ToolbarOptionsConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowQueueConditionAttribute
     {
+        internal static string QuoteSymbol(BookmarkEventArgs e)
+        {
+            return e.Value;
+        }
     }
 }

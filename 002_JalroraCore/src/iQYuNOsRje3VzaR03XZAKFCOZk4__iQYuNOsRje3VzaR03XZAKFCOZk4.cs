@@ -82,6 +82,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineSite lastName;
+        internal static void ProcessFunction(BookmarkSet<byte[], PathList, AddinScope> e, byte[] o, PathList p, AddinScope q)
+        {
+            e(o, p, q);
+        }
     }
     
     internal sealed class OutlineSiteConditionAttribute
@@ -206,6 +210,10 @@ namespace Jalrora.Core
         /// lastName.
         /// </summary>
         internal static readonly PackageContext nameHeader;
+        internal static byte[] ProcessFunction(DeviceStack e)
+        {
+            return e.Exponent2;
+        }
     }
     
     internal sealed class PackageContextConditionAttribute
@@ -636,6 +644,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageAttribute lastName;
+        internal static System.Collections.Generic.List<long> ProcessFunction(System.Collections.Generic.List<long> e, int o, int p)
+        {
+            return e.GetRange(o, p);
+        }
     }
     
     internal sealed class PageAttributeConditionAttribute
@@ -668,6 +680,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageContext lastName;
+        internal static string ProcessFunction(ref long e)
+        {
+            return e.ToString();
+        }
     }
     
     internal sealed class PageContextConditionAttribute
@@ -1087,6 +1103,10 @@ namespace Jalrora.Core
         protected internal static readonly PaneConditionAttribute lastName;
         
         internal static readonly PaneConditionAttribute nameHeader;
+        internal static PathOptions QuoteSymbol(EditorFactory e)
+        {
+            return e.Client;
+        }
     }
     
     internal sealed class PaneContext
