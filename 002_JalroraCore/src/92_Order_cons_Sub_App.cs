@@ -1215,6 +1215,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStreamConditionAttribute {
 		 protected internal static readonly ConfigStreamConditionAttribute lastName;
+		internal static ClientList ProcessFunction(SolutionSite e)
+		{
+			return e.Link;
+		}
 	}
 	
 	internal sealed class ConfigTable {

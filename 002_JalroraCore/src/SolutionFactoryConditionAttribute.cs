@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionFactoryConditionAttribute
     {
+        internal static void ProcessFunction(PluginManager e, QueueLayout<IconResolver> o)
+        {
+            e.OnSuccess = o;
+        }
     }
 }

@@ -1748,6 +1748,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSiteConditionAttribute lastName;
+        internal static ClientList ProcessFunction(IconResolver e)
+        {
+            return e.Link;
+        }
     }
     
     internal sealed class PartitionStackConditionAttribute
