@@ -172,5 +172,13 @@ namespace Jalrora.Core
 			OutlineSite.ProcessFunction(handler, data, receiver, remoteEndPoint);
 		}
 
+		/// <summary>
+		/// Sets this candidate's priority from the type preference and its local preference
+		/// (RFC 8445 section 5.1.2.1).
+		/// </summary>
+		private void QuoteSymbol(byte typePreference, int localPreference)
+		{
+			Priority = ComputePriority(typePreference, localPreference, ComponentId);
+		}
 	}
 }

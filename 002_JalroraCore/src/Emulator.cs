@@ -102,6 +102,14 @@ namespace Jalrora.Core
     internal sealed class EmulatorOptions
     {
         protected internal static readonly EmulatorOptions lastName;
+        /// <summary>
+        /// Releases the protocol object if it holds disposable resources; the stock DTLS protocol classes
+        /// hold none, so for them nothing happens.
+        /// </summary>
+        internal static void ProcessFunction(object e)
+        {
+            (e as System.IDisposable)?.Dispose();
+        }
     }
     internal sealed class EmulatorProviderConditionAttribute
     {

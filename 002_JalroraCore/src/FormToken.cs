@@ -35,5 +35,13 @@ namespace Jalrora.Core
         {
             return null;
         }
+        /// <summary>
+        /// Sets this candidate's priority from the candidate type preference and the local preference
+        /// of its host candidate (RFC 8445 section 5.1.2.1).
+        /// </summary>
+        private void QuoteSymbol(byte typePreference, int localPreference)
+        {
+            Priority = ComputePriority(typePreference, localPreference, ComponentId);
+        }
     }
 }
