@@ -24,9 +24,9 @@ namespace Jalrora.Core
         /// </summary>
         queryInitialized = 4,
         /// <summary>
-        /// Keeps no bindings: traffic to any mapped address is let through.
+        /// Keeps no sender entries at all, so no entry check ever succeeds.
         /// </summary>
-        PcLinking = lastName,
+        PcLinking = queryInitialized,
         /// <summary>
         /// Lets traffic through only from addresses it has sent to, whatever the port.
         /// </summary>

@@ -191,8 +191,6 @@ internal sealed class NodeProvider
 
 	internal static byte HideForm => PageScopeCode;
 
-	internal static byte GenerateFile => PageDictionaryCode;
-
 	internal static byte RemoveServer => MemoryTypeCode;
 
 	internal static byte QuoteDockingPane => PartitionSiteCode;
