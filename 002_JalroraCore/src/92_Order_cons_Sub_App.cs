@@ -288,6 +288,13 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandConverter {
 		 internal static readonly CommandConverter lastName;
+		/// <summary>
+		/// Writes the value as a 24-bit big-endian length, as TLS handshake messages use.
+		/// </summary>
+		internal static void ProcessFunction(int e, System.IO.Stream o)
+		{
+			Org.BouncyCastle.Crypto.Tls.TlsUtilities.WriteUint24(e, o);
+		}
 	}
 	
 	internal sealed class CommandConverterConditionAttribute {
@@ -343,6 +350,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandFactory {
 		 internal static readonly CommandFactory lastName;
+		internal static string[] ProcessFunction(RegistryDictionary e)
+		{
+			return e.ServerAddresses;
+		}
 	}
 	
 	internal sealed class CommandFactoryConditionAttribute {
@@ -364,6 +375,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandHelperConditionAttribute {
 		 internal static readonly CommandHelperConditionAttribute lastName;
+		internal static string ProcessFunction(FunctionEventArgs e)
+		{
+			return e.TurnRealm;
+		}
 	}
 	
 	internal sealed class CommandInfo {
@@ -387,6 +402,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandInvoker {
 		 internal static readonly CommandInvoker lastName;
+		internal static void ProcessFunction(FileInvoker e, DiskStream o)
+		{
+			e.Component = o;
+		}
 	}
 	
 	internal sealed class CommandInvokerConditionAttribute {
@@ -435,6 +454,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandOptions {
 		 internal static readonly CommandOptions lastName;
+		internal static IconHelper<byte[], ImageTree> ProcessFunction(FunctionOptions e)
+		{
+			return e.SctpReceiveCallback;
+		}
 	}
 	
 	internal sealed class CommandOptionsConditionAttribute {
@@ -484,6 +507,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSerializerConditionAttribute {
 		 protected internal static readonly CommandSerializerConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, QueueLayout<ActivityHelper> o)
+		{
+			e.OnSendResponse = o;
+		}
 	}
 	
 	internal sealed class CommandServiceConditionAttribute {
@@ -504,6 +531,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSetConditionAttribute {
 		 protected internal static readonly CommandSetConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+		{
+			e.OnValidPairFound = o;
+		}
 	}
 	
 	internal sealed class CommandSettingsConditionAttribute {
@@ -519,6 +550,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSite {
 		 protected internal static readonly CommandSite lastName;
+		internal static int ProcessFunction(ActivitySerializer e)
+		{
+			return e.Attempt;
+		}
 	}
 	
 	internal sealed class CommandSiteConditionAttribute {
@@ -556,6 +591,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTable {
 		 protected internal static readonly CommandTable lastName;
+		internal static void ProcessFunction(QueueLayout<Resource> e, Resource o)
+		{
+			e(o);
+		}
 	}
 	
 	internal sealed class CommandTableConditionAttribute {
@@ -577,6 +616,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTreeConditionAttribute {
 		 internal static readonly CommandTreeConditionAttribute lastName;
+		internal static string ProcessFunction(FunctionEventArgs e)
+		{
+			return e.TurnUsername;
+		}
 	}
 	
 	internal sealed class CommandType {
@@ -639,6 +682,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentDesigner {
 		 internal static readonly ComponentDesigner lastName;
+		internal static bool ProcessFunction(DomainQueue e)
+		{
+			return e.LittleEndian;
+		}
 	}
 	
 	internal sealed class ComponentDesignerConditionAttribute {
@@ -660,6 +707,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentEventArgs {
 		 internal static readonly ComponentEventArgs lastName;
+		internal static DiskStream ProcessFunction(FileInvoker e)
+		{
+			return e.Component;
+		}
 	}
 	
 	internal sealed class ComponentEventArgsConditionAttribute {
@@ -790,6 +841,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentManager {
 		 protected internal static readonly ComponentManager lastName;
+		internal static DialogSet ProcessFunction(EmulatorSerializer e)
+		{
+			return e.PartialReliabilitySupport;
+		}
 	}
 	
 	internal sealed class ComponentManagerConditionAttribute {
@@ -837,6 +892,10 @@ namespace Jalrora.Core
 		 protected internal static readonly ComponentResolver lastName;
 		
 		 internal static readonly ComponentResolver nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		{
+			e.PeerVerificationTag = o;
+		}
 	}
 	
 	internal sealed class ComponentResolverConditionAttribute {
@@ -1011,6 +1070,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionContextConditionAttribute {
 		 protected internal static readonly ConditionContextConditionAttribute lastName;
+		internal static System.Collections.Generic.Dictionary<string, ClientList>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e)
+		{
+			return e.Keys;
+		}
 	}
 	
 	internal sealed class ConditionConverterConditionAttribute {
@@ -1102,6 +1165,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionInvokerConditionAttribute {
 		 protected internal static readonly ConditionInvokerConditionAttribute lastName;
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e, string o)
+		{
+			return e.ContainsKey(o);
+		}
 	}
 	
 	internal sealed class ConditionLayout {
@@ -1251,6 +1318,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSettingsConditionAttribute {
 		 protected internal static readonly ConditionSettingsConditionAttribute lastName;
+		internal static void ProcessFunction(IconHelper<ClientList, object> e, ClientList o, object p)
+		{
+			e(o, p);
+		}
 	}
 	
 	internal sealed class ConditionSiteConditionAttribute {
@@ -1263,6 +1334,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionStack {
 		 internal static readonly ConditionStack lastName;
+		internal static string[] ProcessFunction(RegistryDictionary e)
+		{
+			return e.RelayRealms;
+		}
 	}
 	
 	internal sealed class ConditionStackConditionAttribute {
@@ -1328,6 +1403,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigAttribute {
 		 protected internal static readonly ConfigAttribute lastName;
+		internal static int ProcessFunction(PageScope e)
+		{
+			return e.MIS;
+		}
 	}
 	
 	internal sealed class ConfigAttributeConditionAttribute {
@@ -1387,6 +1466,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigEditor {
 		 protected internal static readonly ConfigEditor lastName;
+		internal static ProcessLoader ProcessFunction(EmulatorSerializer e)
+		{
+			return e.AuthenticatedChunksSupport;
+		}
 	}
 	
 	internal sealed class ConfigEditorConditionAttribute {
@@ -1596,10 +1679,18 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSetConditionAttribute {
 		 protected internal static readonly ConfigSetConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, bool o)
+		{
+			e.Closing = o;
+		}
 	}
 	
 	internal sealed class ConfigSettings {
 		 protected internal static readonly ConfigSettings lastName;
+		internal static long ProcessFunction(DiskFactory e)
+		{
+			return e.Value;
+		}
 	}
 	
 	internal sealed class ConfigSettingsConditionAttribute {
@@ -1636,6 +1727,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStreamConditionAttribute {
 		 protected internal static readonly ConfigStreamConditionAttribute lastName;
+		internal static ClientList ProcessFunction(SolutionSite e)
+		{
+			return e.Link;
+		}
 	}
 	
 	internal sealed class ConfigTable {

@@ -34,6 +34,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorOptions
     {
         internal static readonly ActivatorOptions lastName;
+        internal static int[] ProcessFunction(FunctionOptions e)
+        {
+            return e.ClientSrtpProtectionProfiles;
+        }
     }
 
     internal sealed class ActivatorSettings
@@ -141,6 +145,11 @@ namespace Jalrora.Core
         {
             return e.MessageBroker;
         }
+
+        internal static PageSettings QuoteSymbol(FunctionEventArgs e)
+        {
+            return e.MessageBroker;
+        }
     }
 
     internal sealed class ActivatorLoaderConditionAttribute
@@ -222,6 +231,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorSetConditionAttribute
     {
         protected internal static readonly ActivatorSetConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionLoader e, object o)
+        {
+            e.PeerState = o;
+        }
     }
 
     internal sealed class ActivatorSettingsConditionAttribute
@@ -246,6 +259,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorStack
     {
         protected internal static readonly ActivatorStack lastName;
+        internal static int ProcessFunction(EmulatorSerializer e)
+        {
+            return e.InitRetransmitsRemaining;
+        }
     }
 
     internal sealed class ActivatorStackConditionAttribute

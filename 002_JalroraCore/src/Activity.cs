@@ -20,6 +20,10 @@ namespace Jalrora.Core
     internal sealed class ActivityAttributeConditionAttribute
     {
         protected internal static readonly ActivityAttributeConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+        {
+            e.OnSTUNRequest = o;
+        }
     }
 
     internal sealed class ActivityCollection
@@ -115,6 +119,10 @@ namespace Jalrora.Core
     internal sealed class ActivityEditor
     {
         protected internal static readonly ActivityEditor lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.MaximumStaticCWND = o;
+        }
     }
 
     internal sealed class ActivityEditorConditionAttribute
@@ -125,6 +133,10 @@ namespace Jalrora.Core
     internal sealed class ActivityEventArgs
     {
         protected internal static readonly ActivityEventArgs lastName;
+        internal static RegistryFactory ProcessFunction(System.Collections.Generic.List<RegistryFactory> e, int o)
+        {
+            return e[o];
+        }
     }
 
     internal sealed class ActivityEventArgsConditionAttribute
@@ -204,6 +216,10 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityListConditionAttribute lastName;
         protected internal static readonly ActivityListConditionAttribute nameHeader;
+        internal static string QuoteSymbol(ActionAttribute e)
+        {
+            return e.Value;
+        }
     }
 
     /// <summary>
@@ -398,6 +414,10 @@ namespace Jalrora.Core
     internal sealed class ActivityTable
     {
         internal static readonly ActivityTable lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, string o)
+        {
+            e.RemoteFingerprintAlgorithm = o;
+        }
     }
 
     internal sealed class ActivityTableConditionAttribute

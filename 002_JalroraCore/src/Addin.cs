@@ -282,6 +282,10 @@ namespace Jalrora.Core
     internal sealed class AddinScopeConditionAttribute
     {
         internal static readonly AddinScopeConditionAttribute lastName;
+        internal static void ProcessFunction(DiskEventArgs e, string o)
+        {
+            e.Value = o;
+        }
     }
 
     internal sealed class AddinSerializer
@@ -417,5 +421,9 @@ namespace Jalrora.Core
     internal sealed class AddinTypeConditionAttribute
     {
         internal static readonly AddinTypeConditionAttribute lastName;
+        internal static MenuConverter ProcessFunction(DiskStream e)
+        {
+            return e.OnRelayFailure;
+        }
     }
 }

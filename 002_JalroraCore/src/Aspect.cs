@@ -25,6 +25,10 @@ namespace Jalrora.Core
     internal sealed class AspectAttributeConditionAttribute
     {
         protected internal static readonly AspectAttributeConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, MenuConverter o)
+        {
+            e.OnNominatedPairFound = o;
+        }
     }
 
     internal sealed class AspectCollection
@@ -55,6 +59,10 @@ namespace Jalrora.Core
     internal sealed class AspectContext
     {
         protected internal static readonly AspectContext lastName;
+        internal static byte[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.CertificateRequest e)
+        {
+            return e.CertificateTypes;
+        }
     }
 
     internal sealed class AspectContextConditionAttribute
@@ -65,6 +73,10 @@ namespace Jalrora.Core
         }
         protected internal static readonly AspectContextConditionAttribute lastName;
         internal static readonly AspectContextConditionAttribute nameHeader;
+        internal static string QuoteSymbol(DirectoryScope e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class AspectConverterConditionAttribute
@@ -129,6 +141,10 @@ namespace Jalrora.Core
     internal sealed class AspectFactory
     {
         protected internal static readonly AspectFactory lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.DtlsTransport ProcessFunction(FileService e, FunctionOptions o, StoreQueue p)
+        {
+            return e.Accept(o, p);
+        }
     }
 
     internal sealed class AspectFactoryConditionAttribute

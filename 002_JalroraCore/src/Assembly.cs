@@ -4,6 +4,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyAttribute lastName;
         internal static readonly AssemblyAttribute nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.PeerRWND = o;
+        }
     }
 
     internal sealed class AssemblyAttributeConditionAttribute
@@ -70,6 +74,10 @@ namespace Jalrora.Core
     internal sealed class AssemblyConverterConditionAttribute
     {
         internal static readonly AssemblyConverterConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        {
+            e.TurnUsername = o;
+        }
     }
 
     internal sealed class AssemblyDesignerConditionAttribute
@@ -310,6 +318,10 @@ namespace Jalrora.Core
     internal sealed class AssemblySettings
     {
         protected internal static readonly AssemblySettings lastName;
+        internal static void ProcessFunction(QueueLayout<DatabaseInvoker> e, DatabaseInvoker o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class AssemblySettingsConditionAttribute
@@ -324,6 +336,10 @@ namespace Jalrora.Core
     internal sealed class AssemblySite
     {
         protected internal static readonly AssemblySite lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<string> e, string o)
+        {
+            e.Add(o);
+        }
     }
 
     internal sealed class AssemblySiteConditionAttribute

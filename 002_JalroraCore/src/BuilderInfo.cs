@@ -23,5 +23,13 @@ namespace Jalrora.Core
             get { return boundRecords; }
             set { boundRecords = value; IsDirty = true; }
         }
+
+        /// <summary>
+        /// Parses the JSON form; null or empty text gives null.
+        /// </summary>
+        public static BuilderInfo RegisterPath(string json)
+        {
+            return ControlDictionary.QuoteSymbol<BuilderInfo>(json, new ConfigToken<BuilderInfo>(ViewConverter.byo), new ActivatorEditor<BuilderInfo>(ViewConverter.ProcessFunction));
+        }
     }
 }

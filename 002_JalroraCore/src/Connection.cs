@@ -184,6 +184,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionQueueConditionAttribute
     {
         protected static internal readonly ConnectionQueueConditionAttribute lastName;
+        internal static BuilderCollection ProcessFunction(Assembly e)
+        {
+            return e.Candidate;
+        }
     }
 
     internal sealed class ConnectionResolverConditionAttribute
@@ -195,6 +199,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionScopeConditionAttribute
     {
         protected static internal readonly ConnectionScopeConditionAttribute lastName;
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, PaneTable> e, string o)
+        {
+            return e.ContainsKey(o);
+        }
     }
 
     internal sealed class ConnectionSerializerConditionAttribute
@@ -220,6 +228,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionSet
     {
         protected static internal readonly ConnectionSet lastName;
+        internal static int ProcessFunction(RegistryFactory e)
+        {
+            return e.StreamSequenceNumber;
+        }
     }
 
     internal sealed class ConnectionSetConditionAttribute
@@ -263,6 +275,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionStack
     {
         static internal readonly ConnectionStack lastName;
+        internal static bool ProcessFunction(byte[] e, byte o)
+        {
+            return System.Array.IndexOf(e, o) >= 0;
+        }
     }
 
     internal sealed class ConnectionStackConditionAttribute
@@ -317,6 +333,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionTree
     {
         protected static internal readonly ConnectionTree lastName;
+        internal static bool ProcessFunction(EditorLoader e)
+        {
+            return e.SCTPDynamicAddressReconfigurationSupportedByThisEndpoint;
+        }
     }
 
     internal sealed class ConnectionTreeConditionAttribute
@@ -509,6 +529,10 @@ namespace Jalrora.Core
     internal sealed class ContextInfo
     {
         protected static internal readonly ContextInfo lastName;
+        internal static System.Collections.IEnumerator ProcessFunction(System.Collections.IList e)
+        {
+            return e.GetEnumerator();
+        }
     }
 
     internal sealed class ContextInfoConditionAttribute
@@ -549,6 +573,10 @@ namespace Jalrora.Core
     internal sealed class ContextLayoutConditionAttribute
     {
         protected static internal readonly ContextLayoutConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+        {
+            e.OnRelayFailure = o;
+        }
     }
 
     internal sealed class ContextListConditionAttribute
@@ -656,6 +684,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextScope lastName;
         static internal readonly ContextScope nameHeader;
+        internal static EditorLoader ProcessFunction(PageScope e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
     }
 
     internal sealed class ContextScopeConditionAttribute
@@ -691,6 +723,10 @@ namespace Jalrora.Core
     internal sealed class ContextSet
     {
         static internal readonly ContextSet lastName;
+        internal static System.Collections.Generic.List<DiskFactory> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<DiskFactory>();
+        }
     }
 
     internal sealed class ContextSetConditionAttribute
@@ -740,6 +776,10 @@ namespace Jalrora.Core
     internal sealed class ContextStream
     {
         static internal readonly ContextStream lastName;
+        internal static string ProcessFunction(FunctionOptions e)
+        {
+            return e.RemoteFingerprintAlgorithm;
+        }
     }
 
     internal sealed class ContextStreamConditionAttribute
@@ -875,6 +915,10 @@ namespace Jalrora.Core
     internal sealed class ControlFactory
     {
         static internal readonly ControlFactory lastName;
+        internal static System.Collections.IDictionary ProcessFunction(System.Collections.IDictionary e)
+        {
+            return Org.BouncyCastle.Crypto.Tls.TlsExtensionsUtilities.EnsureExtensionsInitialised(e);
+        }
     }
 
     internal sealed class ControlFactoryConditionAttribute
@@ -975,6 +1019,10 @@ namespace Jalrora.Core
     internal sealed class ControlOptions
     {
         protected static internal readonly ControlOptions lastName;
+        internal static IconFactory ProcessFunction(GroupInvoker e)
+        {
+            return e.Packet;
+        }
     }
 
     internal sealed class ControlOptionsConditionAttribute
@@ -1000,6 +1048,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlQueue lastName;
         static internal readonly ControlQueue nameHeader;
+        internal static long ProcessFunction(EmulatorSerializer e)
+        {
+            return e.GreatestReceivedTSN;
+        }
     }
 
     internal sealed class ControlQueueConditionAttribute
@@ -1149,6 +1201,10 @@ namespace Jalrora.Core
     internal sealed class ControlToken
     {
         protected static internal readonly ControlToken lastName;
+        internal static int ProcessFunction(System.Collections.Generic.List<RegistryFactory> e)
+        {
+            return e.Count;
+        }
     }
 
     internal sealed class ControlTokenConditionAttribute
@@ -1253,6 +1309,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseDesigner
     {
         static internal readonly DatabaseDesigner lastName;
+        internal static bool ProcessFunction(Org.BouncyCastle.Crypto.Tls.ProtocolVersion e)
+        {
+            return Org.BouncyCastle.Crypto.Tls.TlsUtilities.IsSignatureAlgorithmsExtensionAllowed(e);
+        }
     }
 
     internal sealed class DatabaseDesignerConditionAttribute
@@ -1375,6 +1435,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseList
     {
         protected static internal readonly DatabaseList lastName;
+        internal static bool ProcessFunction(RegistryFactory e)
+        {
+            return e.Acked;
+        }
     }
 
     internal sealed class DatabaseListConditionAttribute
@@ -1446,6 +1510,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseQueueConditionAttribute
     {
         protected static internal readonly DatabaseQueueConditionAttribute lastName;
+        internal static void ProcessFunction(QueueLayout<MenuItemScope> e, MenuItemScope o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class DatabaseResolver
@@ -1456,6 +1524,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseScope
     {
         protected static internal readonly DatabaseScope lastName;
+        internal static void ProcessFunction(NodeAttribute<AddinLoader, PathList, AddinScope, bool> e, AddinLoader o, PathList p, AddinScope q, bool r)
+        {
+            e(o, p, q, r);
+        }
     }
 
     internal sealed class DatabaseScopeConditionAttribute
@@ -1521,6 +1593,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseSettings
     {
         protected static internal readonly DatabaseSettings lastName;
+        internal static void ProcessFunction(DiskLayout e, long o)
+        {
+            e.PayloadType = o;
+        }
     }
 
     internal sealed class DatabaseSettingsConditionAttribute
@@ -1585,6 +1661,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseTree
     {
         protected static internal readonly DatabaseTree lastName;
+        internal static bool ProcessFunction(System.Collections.IEnumerator e)
+        {
+            return e.MoveNext();
+        }
     }
 
     internal sealed class DatabaseTreeConditionAttribute
@@ -1750,6 +1830,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentHelperConditionAttribute
     {
         static internal readonly DeploymentHelperConditionAttribute lastName;
+        internal static bool ProcessFunction(GroupEventArgs e)
+        {
+            return e.RandomizeServers;
+        }
     }
 
     internal sealed class DeploymentInfo
@@ -1780,6 +1864,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentLayoutConditionAttribute
     {
         protected static internal readonly DeploymentLayoutConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionLoader e, string o)
+        {
+            e.PeerId = o;
+        }
     }
 
     internal sealed class DeploymentList
@@ -1849,6 +1937,10 @@ namespace Jalrora.Core
     internal sealed class DeploymentProviderConditionAttribute
     {
         protected static internal readonly DeploymentProviderConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, QueueLayout<PathList> o)
+        {
+            e.OnLearnedCandidate = o;
+        }
     }
 
     internal sealed class DeploymentQueue

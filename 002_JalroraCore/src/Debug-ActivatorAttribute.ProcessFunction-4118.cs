@@ -230,6 +230,14 @@ namespace Jalrora.Core
         public static bool get_ProcessFunction()
         {
             return ProcessFunctionEnabled;
+}
+
+        /// <summary>
+        /// Whether messages at the HideForm level are written.
+        /// </summary>
+        public static bool get_HideForm()
+        {
+            return HideFormEnabled;
         }
     }
 }

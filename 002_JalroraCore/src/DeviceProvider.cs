@@ -23,6 +23,18 @@ namespace Jalrora.Core
         /// This is the highest member. A new member should take 5 rather than reuse a number.
         /// </summary>
         queryInitialized = 4,
+        /// <summary>
+        /// Keeps no sender entries at all, so no entry check ever succeeds.
+        /// </summary>
+        PcLinking = queryInitialized,
+        /// <summary>
+        /// Lets traffic through only from addresses it has sent to, whatever the port.
+        /// </summary>
+        PbStacking = nameHeader,
+        /// <summary>
+        /// Records each peer address with a fixed port value.
+        /// </summary>
+        PbCentrelink = captionLength,
     }
 
     /// <summary>The device provider condition attribute.</summary>

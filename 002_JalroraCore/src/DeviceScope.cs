@@ -16,6 +16,11 @@ namespace Jalrora.Core
         {
             return e.SdpMediaType;
         }
+
+        internal static string QuoteSymbol(DiskStream e)
+        {
+            return e.SdpMediaType;
+        }
     }
 
     /// <summary>The device scope condition attribute.</summary>

@@ -30,6 +30,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneOptionsConditionAttribute
     {
         protected internal static readonly DockingPaneOptionsConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarLoader e, int[] o)
+        {
+            e.SupportedSrtpProtectionProfiles = o;
+        }
     }
     internal sealed class DockingPaneListConditionAttribute
     {
@@ -97,6 +101,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSet
     {
         protected internal static readonly DockingPaneSet lastName;
+        internal static int ProcessFunction(BitmapTable e)
+        {
+            return e.GapAckBlockStart;
+        }
     }
     internal sealed class DockingPaneSetConditionAttribute
     {

@@ -26,6 +26,10 @@ namespace Jalrora.Core
     internal sealed class DomainSettings
     {
         internal static readonly DomainSettings lastName;
+        internal static void ProcessFunction(FunctionOptions e, int o)
+        {
+            e.SelectedSrtpProtectionProfile = o;
+        }
     }
     internal sealed class DomainSettingsConditionAttribute
     {
@@ -157,6 +161,10 @@ namespace Jalrora.Core
     internal sealed class DomainSet
     {
         internal static readonly DomainSet lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, string o)
+        {
+            e.RemoteFingerprint = o;
+        }
     }
     internal sealed class DomainSetConditionAttribute
     {
@@ -212,6 +220,10 @@ namespace Jalrora.Core
     internal sealed class DomainProvider
     {
         internal static readonly DomainProvider lastName;
+        internal static string ProcessFunction(EmulatorInvoker e)
+        {
+            return e.RemoteFingerprint;
+        }
     }
     internal sealed class DomainProviderConditionAttribute
     {
@@ -243,6 +255,10 @@ namespace Jalrora.Core
     internal sealed class DomainSiteConditionAttribute
     {
         protected internal static readonly DomainSiteConditionAttribute lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<ClientList> e, ClientList o)
+        {
+            e.Add(o);
+        }
     }
     internal sealed class DomainEventArgs
     {
@@ -276,6 +292,10 @@ namespace Jalrora.Core
     internal sealed class DomainContextConditionAttribute
     {
         internal static readonly DomainContextConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        {
+            e.TurnRealm = o;
+        }
     }
     internal sealed class DomainScopeConditionAttribute
     {

@@ -30,6 +30,10 @@ namespace Jalrora.Core
     internal sealed class DriveTree
     {
         internal static readonly DriveTree lastName;
+        internal static IconHelper<DiskLayout, int> ProcessFunction(FileInvoker e)
+        {
+            return e.OnSCTPMessage;
+        }
     }
     internal sealed class DriveTreeConditionAttribute
     {
@@ -91,6 +95,10 @@ namespace Jalrora.Core
     internal sealed class DriveTable
     {
         internal static readonly DriveTable lastName;
+        internal static BookmarkSet<AddinLoader, PathList, AddinScope> ProcessFunction(DriveHelper e)
+        {
+            return e.OnSTUNResponse;
+        }
     }
     internal sealed class DriveTableConditionAttribute
     {
@@ -161,6 +169,10 @@ namespace Jalrora.Core
     internal sealed class DriveManager
     {
         protected internal static readonly DriveManager lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsLine;
+        }
     }
     internal sealed class DriveManagerConditionAttribute
     {
@@ -297,6 +309,10 @@ namespace Jalrora.Core
     internal sealed class DriveDesigner
     {
         internal static readonly DriveDesigner lastName;
+        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(DriveHelper e)
+        {
+            return e.OnSendData;
+        }
     }
     internal sealed class DriveDesignerConditionAttribute
     {

@@ -56,6 +56,10 @@ namespace Jalrora.Core
     internal sealed class EditorCollection
     {
         protected internal static readonly EditorCollection lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<long> e, int o, int p)
+        {
+            e.RemoveRange(o, p);
+        }
     }
     internal sealed class EditorCollectionConditionAttribute
     {
@@ -94,6 +98,10 @@ namespace Jalrora.Core
     internal sealed class EditorHelperConditionAttribute
     {
         protected internal static readonly EditorHelperConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, BookmarkSet<byte[], PathList, AddinScope> o)
+        {
+            e.OnData = o;
+        }
     }
     internal sealed class EditorTable
     {
@@ -131,6 +139,10 @@ namespace Jalrora.Core
     internal sealed class EditorResolver
     {
         protected internal static readonly EditorResolver lastName;
+        internal static PageDictionary ProcessFunction(EmulatorSerializer e)
+        {
+            return e.FreshestReceivedSACK;
+        }
     }
     internal sealed class EditorProviderConditionAttribute
     {
@@ -173,6 +185,10 @@ namespace Jalrora.Core
     internal sealed class EditorSiteConditionAttribute
     {
         protected internal static readonly EditorSiteConditionAttribute lastName;
+        internal static string ProcessFunction(DriveService e)
+        {
+            return e.Reason;
+        }
     }
     internal sealed class EditorEventArgsConditionAttribute
     {

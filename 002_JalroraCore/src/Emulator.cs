@@ -6,6 +6,10 @@ namespace Jalrora.Core
     internal sealed class Emulator
     {
         protected internal static readonly Emulator lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, MenuConverter o)
+        {
+            e.OnAssociationInitiationFailure = o;
+        }
     }
     internal sealed class EmulatorAttributeConditionAttribute
     {
@@ -131,6 +135,14 @@ namespace Jalrora.Core
     internal sealed class EmulatorOptions
     {
         protected internal static readonly EmulatorOptions lastName;
+        /// <summary>
+        /// Releases the protocol object if it holds disposable resources; the stock DTLS protocol classes
+        /// hold none, so for them nothing happens.
+        /// </summary>
+        internal static void ProcessFunction(object e)
+        {
+            (e as System.IDisposable)?.Dispose();
+        }
     }
     internal sealed class EmulatorProviderConditionAttribute
     {
@@ -157,6 +169,10 @@ namespace Jalrora.Core
     internal sealed class EmulatorDictionary
     {
         protected internal static readonly EmulatorDictionary lastName;
+        internal static long ProcessFunction(System.Collections.Generic.List<long> e, int o)
+        {
+            return e[o];
+        }
     }
     internal sealed class EmulatorConverterConditionAttribute
     {
@@ -174,5 +190,9 @@ namespace Jalrora.Core
     internal sealed class EmulatorDesignerConditionAttribute
     {
         internal static readonly EmulatorDesignerConditionAttribute lastName;
+        internal static int ProcessFunction(GroupEventArgs e)
+        {
+            return e.Timeout;
+        }
     }
 }

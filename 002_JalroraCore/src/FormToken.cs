@@ -12,7 +12,7 @@ namespace Jalrora.Core
         {
             // Links to the related connection before the null check, so a null related is passed
             // through and nothing else below runs.
-            this.QuoteSymbol((PathList)related);
+            this.SetBaseCandidate((PathList)related);
 
             if (related != null)
             {
@@ -26,7 +26,7 @@ namespace Jalrora.Core
 
                     // Tags the shared settings with this class's relay kind byte so they can be
                     // told apart from those of the other connection types.
-                    this.QuoteSymbol(relayKind, settings.get_QuoteSymbol());
+                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
                 }
             }
         }
@@ -34,6 +34,14 @@ namespace Jalrora.Core
         public override AddinScope GetServerAddress()
         {
             return null;
+        }
+        /// <summary>
+        /// Sets this candidate's priority from the candidate type preference and the local preference
+        /// of its host candidate (RFC 8445 section 5.1.2.1).
+        /// </summary>
+        private void QuoteSymbol(byte typePreference, int localPreference)
+        {
+            Priority = ComputePriority(typePreference, localPreference, ComponentId);
         }
     }
 }

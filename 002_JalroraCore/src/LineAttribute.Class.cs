@@ -59,6 +59,10 @@ namespace Jalrora.Core
     internal sealed class LineDictionary
     {
         protected internal static readonly LineDictionary lastName;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.CWND = o;
+        }
     }
     internal sealed class LineDictionaryConditionAttribute
     {
@@ -253,6 +257,10 @@ namespace Jalrora.Core
     internal sealed class LineSet
     {
         protected internal static readonly LineSet lastName;
+        internal static void ProcessFunction(IconHelper<byte[], ImageTree> e, byte[] o, ImageTree p)
+        {
+            e(o, p);
+        }
     }
     internal sealed class LineSetConditionAttribute
     {

@@ -10,6 +10,10 @@ namespace Jalrora.Core
     internal sealed class Memory
     {
         internal static readonly Memory lastName;
+        internal static string ProcessFunction(EmulatorInvoker e)
+        {
+            return e.RemoteFingerprintAlgorithm;
+        }
     }
     internal sealed class MemoryAttributeActionInfo
     {
@@ -26,6 +30,10 @@ namespace Jalrora.Core
     internal sealed class MemoryCollection
     {
         protected internal static readonly MemoryCollection lastName;
+        internal static FormDictionary[] ProcessFunction(IconFactory e)
+        {
+            return e.Chunks;
+        }
     }
     internal sealed class MemoryCollectionConditionAttribute
     {
@@ -84,6 +92,10 @@ namespace Jalrora.Core
     internal sealed class MemoryDictionary
     {
         internal static readonly MemoryDictionary lastName;
+        internal static System.IO.MemoryStream ProcessFunction()
+        {
+            return new System.IO.MemoryStream();
+        }
     }
     internal sealed class MemoryDictionaryConditionAttribute
     {
@@ -215,6 +227,10 @@ namespace Jalrora.Core
         /// this class assigns them.
         /// </summary>
         protected internal static readonly MemoryOptions nameHeader;
+        internal static string ProcessFunction(FormScope e)
+        {
+            return e.TextMessage;
+        }
     }
     internal sealed class MemoryOptionsConditionAttribute
     {
@@ -244,6 +260,10 @@ namespace Jalrora.Core
     internal sealed class MemoryResolver
     {
         protected internal static readonly MemoryResolver lastName;
+        internal static System.Collections.IList ProcessFunction(Org.BouncyCastle.Crypto.Tls.CertificateRequest e)
+        {
+            return e.SupportedSignatureAlgorithms;
+        }
     }
     internal sealed class MemoryResolverConditionAttribute
     {
@@ -343,6 +363,10 @@ namespace Jalrora.Core
     internal sealed class MemoryStackConditionAttribute
     {
         protected internal static readonly MemoryStackConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, BookmarkSet<AddinLoader, PathList, AddinScope> o)
+        {
+            e.OnSTUNResponse = o;
+        }
     }
     /// <summary>
     /// This name shadows System.IO.MemoryStream throughout Jalrora.Core, even with using
@@ -394,6 +418,10 @@ namespace Jalrora.Core
     internal sealed class MemoryTree
     {
         protected internal static readonly MemoryTree lastName;
+        internal static QueueLayout<ToolboxSite> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnComplete;
+        }
     }
     internal sealed class MemoryTreeConditionAttribute
     {

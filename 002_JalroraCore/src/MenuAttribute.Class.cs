@@ -146,6 +146,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemAttribute
     {
         protected internal static readonly MenuItemAttribute lastName;
+        internal static void ProcessFunction(System.IDisposable e)
+        {
+            e.Dispose();
+        }
     }
     internal sealed class MenuItemAttributeConditionAttribute
     {
@@ -222,6 +226,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemEditor
     {
         internal static readonly MenuItemEditor lastName;
+        internal static ConfigType ProcessFunction(FunctionOptions e)
+        {
+            return e.MinVersion;
+        }
     }
     internal sealed class MenuItemEditorConditionAttribute
     {
@@ -291,6 +299,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemInvoker
     {
         protected internal static readonly MenuItemInvoker lastName;
+        internal static object ProcessFunction(ClientList e)
+        {
+            return e.PeerState;
+        }
     }
     internal sealed class MenuItemInvokerConditionAttribute
     {
@@ -304,6 +316,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemList
     {
         protected internal static readonly MenuItemList lastName;
+        internal static int[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.UseSrtpData e)
+        {
+            return e.ProtectionProfiles;
+        }
     }
     internal sealed class MenuItemListConditionAttribute
     {
@@ -336,6 +352,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemManager
     {
         protected internal static readonly MenuItemManager lastName;
+        internal static System.Exception ProcessFunction(ActivitySerializer e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class MenuItemManagerConditionAttribute
     {
@@ -382,6 +402,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolverConditionAttribute
     {
         protected internal static readonly MenuItemResolverConditionAttribute lastName;
+        internal static void ProcessFunction(PathList e, long o)
+        {
+            e.TieBreaker = o;
+        }
     }
     internal sealed class MenuItemScopeActionInfo
     {
@@ -411,6 +435,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemService
     {
         protected internal static readonly MenuItemService lastName;
+        internal static void ProcessFunction(BookmarkSet<AddinLoader, PathList, AddinScope> e, AddinLoader o, PathList p, AddinScope q)
+        {
+            e(o, p, q);
+        }
     }
     internal sealed class MenuItemServiceConditionAttribute
     {
@@ -488,6 +516,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemTableConditionAttribute
     {
         protected internal static readonly MenuItemTableConditionAttribute lastName;
+        internal static void ProcessFunction(BuilderSet e, BuilderCollection o)
+        {
+            e.Candidate = o;
+        }
     }
     internal sealed class MenuItemTokenConditionAttribute
     {
@@ -603,10 +635,18 @@ namespace Jalrora.Core
     internal sealed class MenuProviderConditionAttribute
     {
         internal static readonly MenuProviderConditionAttribute lastName;
+        internal static void ProcessFunction(FunctionEventArgs e, AddinScope o)
+        {
+            e.ServerAddress = o;
+        }
     }
     internal sealed class MenuQueueConditionAttribute
     {
         protected internal static readonly MenuQueueConditionAttribute lastName;
+        internal static AddinTable ProcessFunction(DeviceSite e)
+        {
+            return e.OfferAnswer;
+        }
     }
     internal sealed class MenuResolver
     {
@@ -674,6 +714,10 @@ namespace Jalrora.Core
     internal sealed class MenuSetConditionAttribute
     {
         internal static readonly MenuSetConditionAttribute lastName;
+        internal static bool ProcessFunction(DiskStream e)
+        {
+            return e.SuppressPrivateCandidates;
+        }
     }
     internal sealed class MenuSettings
     {
@@ -714,6 +758,10 @@ namespace Jalrora.Core
     internal sealed class MenuStream
     {
         internal static readonly MenuStream lastName;
+        internal static LineEditor ProcessFunction(EmulatorInvoker e)
+        {
+            return e.Certificate;
+        }
     }
     internal sealed class MenuStreamConditionAttribute
     {

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Id;
         }
+
+        internal static int QuoteSymbol(DiskStream e)
+        {
+            return e.Id;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Value;
         }
+
+        internal static System.DateTime ProcessFunction(FileEventArgs e)
+        {
+            return e.Value;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Exponent1;
         }
+
+        internal static byte[] ProcessFunction(DeviceStack e)
+        {
+            return e.Exponent1;
+        }
     }
 }

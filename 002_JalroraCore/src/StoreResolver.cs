@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Coefficient;
         }
+
+        internal static byte[] ProcessFunction(DeviceStack e)
+        {
+            return e.Coefficient;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.ClientId;
         }
+
+        internal static System.Guid ProcessFunction(PathOptions e)
+        {
+            return e.ClientId;
+        }
     }
 }

@@ -55,6 +55,10 @@ namespace Jalrora.Core
 	internal sealed class StubLoader
 	{
 		protected internal static readonly StubLoader lastName;
+		internal static long ProcessFunction(PageScope e)
+		{
+			return e.InitiateTag;
+		}
 	}
 
 	internal sealed class StubLoaderConditionAttribute
@@ -162,6 +166,10 @@ namespace Jalrora.Core
 	internal sealed class StubServiceConditionAttribute
 	{
 		internal static readonly StubServiceConditionAttribute lastName;
+		internal static void ProcessFunction(DirectoryScope e, string o)
+		{
+			e.Value = o;
+		}
 	}
 
 	internal sealed class StubSetActionInfo
@@ -219,6 +227,10 @@ namespace Jalrora.Core
 	internal sealed class StubSiteConditionAttribute
 	{
 		protected internal static readonly StubSiteConditionAttribute lastName;
+		internal static void ProcessFunction(PathList e, MemoryToken<string, int, PathList> o)
+		{
+			e.FindMatchingLocalCandidate = o;
+		}
 	}
 
 	internal sealed class StubStack
@@ -324,6 +336,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolCollectionConditionAttribute
 	{
 		protected internal static readonly SymbolCollectionConditionAttribute lastName;
+		internal static bool ProcessFunction(ContextList e)
+		{
+			return e.Nominated;
+		}
 	}
 
 	internal sealed class SymbolConditionAttribute
@@ -372,6 +388,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolEditor
 	{
 		protected internal static readonly SymbolEditor lastName;
+		internal static long ProcessFunction(EmulatorSerializer e)
+		{
+			return e.ARWND;
+		}
 	}
 
 	internal sealed class SymbolEditorConditionAttribute
@@ -394,6 +414,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolEventArgsConditionAttribute
 	{
 		protected internal static readonly SymbolEventArgsConditionAttribute lastName;
+		internal static void ProcessFunction(PathSettings e, FormToken o)
+		{
+			e.PeerReflexiveCandidate = o;
+		}
 	}
 
 	internal sealed class SymbolFactoryActionInfo
@@ -432,6 +456,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolInfo
 	{
 		protected internal static readonly SymbolInfo lastName;
+		internal static void ProcessFunction(QueueLayout<byte[]> e, byte[] o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class SymbolInfoConditionAttribute
@@ -467,6 +495,10 @@ namespace Jalrora.Core
 		protected internal static readonly SymbolLayout lastName;
 
 		internal static readonly SymbolLayout nameHeader;
+		internal static void ProcessFunction(NetworkCollection e, int o)
+		{
+			e.MaxAttempts = o;
+		}
 	}
 
 	internal sealed class SymbolLayoutConditionAttribute
@@ -608,6 +640,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolSetConditionAttribute
 	{
 		protected internal static readonly SymbolSetConditionAttribute lastName;
+		internal static void ProcessFunction(ClientList e, GroupEventArgs o)
+		{
+			e.Conference = o;
+		}
 	}
 
 	internal sealed class SymbolSettings
@@ -822,6 +858,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateEditor
 	{
 		internal static readonly TemplateEditor lastName;
+		internal static QueueLayout<ActivityHelper> ProcessFunction(DriveHelper e)
+		{
+			return e.OnSendResponse;
+		}
 	}
 
 	internal sealed class TemplateEditorConditionAttribute
@@ -834,6 +874,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateEventArgs
 	{
 		protected internal static readonly TemplateEventArgs lastName;
+		internal static void ProcessFunction(System.Collections.Generic.List<FormDictionary> e, FormDictionary o)
+		{
+			e.Add(o);
+		}
 	}
 
 	internal sealed class TemplateEventArgsConditionAttribute
@@ -1051,11 +1095,24 @@ namespace Jalrora.Core
 		internal static readonly TemplateServiceConditionAttribute lastName;
 
 		protected internal static readonly TemplateServiceConditionAttribute nameHeader;
+		internal static void ProcessFunction(DriveInvoker e, string o)
+		{
+			e.FormatSpecificParameters = o;
+		}
+
+		internal static void QuoteSymbol(DriveInvoker e, string o)
+		{
+			e.FormatSpecificParameters = o;
+		}
 	}
 
 	internal sealed class TemplateSet
 	{
 		internal static readonly TemplateSet lastName;
+		internal static string ProcessFunction(FunctionOptions e)
+		{
+			return e.RemoteFingerprint;
+		}
 	}
 
 	internal sealed class TemplateSetConditionAttribute
@@ -1105,6 +1162,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateStack
 	{
 		internal static readonly TemplateStack lastName;
+		internal static void ProcessFunction(object e)
+		{
+			System.Threading.Monitor.Exit(e);
+		}
 	}
 
 	internal sealed class TemplateStackConditionAttribute
@@ -1150,6 +1211,10 @@ namespace Jalrora.Core
 	internal sealed class TemplateTree
 	{
 		protected internal static readonly TemplateTree lastName;
+		internal static QueueLayout<SymbolDictionary> ProcessFunction(ActionStream e)
+		{
+			return e.TimeoutTimerThread;
+		}
 	}
 
 	internal sealed class TemplateTreeConditionAttribute
@@ -1344,6 +1409,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileInvoker
 	{
 		internal static readonly TextFileInvoker lastName;
+		internal static void ProcessFunction(System.Collections.IDictionary e, Org.BouncyCastle.Crypto.Tls.UseSrtpData o)
+		{
+			Org.BouncyCastle.Crypto.Tls.TlsSrtpUtilities.AddUseSrtpExtension(e, o);
+		}
 	}
 
 	internal sealed class TextFileInvokerConditionAttribute
@@ -1539,6 +1608,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileSite
 	{
 		internal static readonly TextFileSite lastName;
+		internal static NodeAttribute<AddinLoader, PathList, AddinScope, bool> ProcessFunction(DriveHelper e)
+		{
+			return e.OnSTUNRequest;
+		}
 	}
 
 	internal sealed class TextFileSiteConditionAttribute
@@ -1570,6 +1643,10 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileStream lastName;
 
 		internal static readonly TextFileStream nameHeader;
+		internal static long ProcessFunction(EmulatorSerializer e)
+		{
+			return e.PeerVerificationTag;
+		}
 	}
 
 	internal sealed class TextFileStreamConditionAttribute
@@ -1605,6 +1682,10 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileToken lastName;
 
 		internal static readonly TextFileToken nameHeader;
+		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		{
+			e.EarliestAllowedRetransmissionTime = o;
+		}
 	}
 
 	internal sealed class TextFileTokenConditionAttribute
@@ -1708,6 +1789,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarConverterConditionAttribute
 	{
 		protected internal static readonly ToolbarConverterConditionAttribute lastName;
+		internal static void ProcessFunction(BuilderSet e, object o)
+		{
+			e.PeerState = o;
+		}
 	}
 
 	internal sealed class ToolbarDesigner
@@ -1800,6 +1885,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarInfo
 	{
 		internal static readonly ToolbarInfo lastName;
+		internal static bool ProcessFunction()
+		{
+			return EmulatorSerializer.ProcessIncomingSACK;
+		}
 	}
 
 	internal sealed class ToolbarInfoConditionAttribute
@@ -1823,11 +1912,19 @@ namespace Jalrora.Core
 	internal sealed class ToolbarInvokerConditionAttribute
 	{
 		internal static readonly ToolbarInvokerConditionAttribute lastName;
+		internal static int ProcessFunction(DiskStream e)
+		{
+			return e.KeepAliveInterval;
+		}
 	}
 
 	internal sealed class ToolbarLayout
 	{
 		protected internal static readonly ToolbarLayout lastName;
+		internal static void ProcessFunction(ImageLoader e, System.Exception o)
+		{
+			e.Exception = o;
+		}
 	}
 
 	internal sealed class ToolbarLayoutConditionAttribute
@@ -1842,6 +1939,13 @@ namespace Jalrora.Core
 	internal sealed class ToolbarList
 	{
 		internal static readonly ToolbarList lastName;
+		/// <summary>
+		/// Enters the monitor of e; o is set to true once the lock is held (Monitor.Enter(object, ref bool)).
+		/// </summary>
+		internal static void ProcessFunction(object e, ref bool o)
+		{
+			System.Threading.Monitor.Enter(e, ref o);
+		}
 	}
 
 	/// <summary>
@@ -1925,6 +2029,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarOptions
 	{
 		internal static readonly ToolbarOptions lastName;
+		internal static ResourceInvoker ProcessFunction(DriveHelper e)
+		{
+			return e.RelayedCandidate;
+		}
 	}
 
 	internal sealed class ToolbarOptionsConditionAttribute
@@ -2019,11 +2127,19 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSetConditionAttribute
 	{
 		internal static readonly ToolbarSetConditionAttribute lastName;
+		internal static System.Collections.Generic.List<ClientList> ProcessFunction()
+		{
+			return new System.Collections.Generic.List<ClientList>();
+		}
 	}
 
 	internal sealed class ToolbarSettings
 	{
 		protected internal static readonly ToolbarSettings lastName;
+		internal static void ProcessFunction(QueueLayout<MethodSite> e, MethodSite o)
+		{
+			e(o);
+		}
 	}
 
 	internal sealed class ToolbarSettingsConditionAttribute

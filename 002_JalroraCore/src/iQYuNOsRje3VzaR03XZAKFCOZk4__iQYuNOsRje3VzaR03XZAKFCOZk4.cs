@@ -31,6 +31,10 @@ namespace Jalrora.Core
         /// constructor. It can only ever be null, so every read returns null.
         /// </summary>
         protected internal static readonly OutlineService lastName;
+        internal static QueueLayout<ImageLoader> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnFailure;
+        }
     }
     
     internal sealed class OutlineServiceConditionAttribute
@@ -83,6 +87,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineSite lastName;
+        internal static void ProcessFunction(BookmarkSet<byte[], PathList, AddinScope> e, byte[] o, PathList p, AddinScope q)
+        {
+            e(o, p, q);
+        }
     }
     
     internal sealed class OutlineSiteConditionAttribute
@@ -231,6 +239,11 @@ namespace Jalrora.Core
         internal static readonly PackageContext nameHeader;
 
         internal static byte[] QuoteSymbol(DeviceStack e)
+        {
+            return e.Exponent2;
+        }
+
+        internal static byte[] ProcessFunction(DeviceStack e)
         {
             return e.Exponent2;
         }
@@ -514,6 +527,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageProvider lastName;
+        internal static Org.BouncyCastle.Crypto.Tls.TlsEncryptionCredentials ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e, Org.BouncyCastle.Crypto.Tls.Certificate o, Org.BouncyCastle.Crypto.AsymmetricKeyParameter p)
+        {
+            return new Org.BouncyCastle.Crypto.Tls.DefaultTlsEncryptionCredentials(e, o, p);
+        }
     }
     
     internal sealed class PackageProviderConditionAttribute
@@ -780,6 +797,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageAttribute lastName;
+        internal static System.Collections.Generic.List<long> ProcessFunction(System.Collections.Generic.List<long> e, int o, int p)
+        {
+            return e.GetRange(o, p);
+        }
     }
     
     internal sealed class PageAttributeConditionAttribute
@@ -821,6 +842,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageContext lastName;
+        internal static string ProcessFunction(ref long e)
+        {
+            return e.ToString();
+        }
     }
     
     internal sealed class PageContextConditionAttribute
@@ -946,6 +971,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageInfo lastName;
+        internal static int ProcessFunction(System.Collections.Generic.List<DiskFactory> e)
+        {
+            return e.Count;
+        }
     }
     
     internal sealed class PageInfoConditionAttribute
@@ -1132,6 +1161,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageService lastName;
+        internal static long ProcessFunction(PcitureLayout e)
+        {
+            return e.PeerVerificationTag;
+        }
     }
     
     internal sealed class PageServiceConditionAttribute
@@ -1362,6 +1395,10 @@ namespace Jalrora.Core
         protected internal static readonly PaneConditionAttribute lastName;
         
         internal static readonly PaneConditionAttribute nameHeader;
+        internal static PathOptions QuoteSymbol(EditorFactory e)
+        {
+            return e.Client;
+        }
     }
     
     internal sealed class PaneContext
@@ -1389,6 +1426,10 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PaneConverter nameHeader;
+        internal static byte[] ProcessFunction(EmulatorSerializer e)
+        {
+            return e.SecretKeyForSCTPCookie;
+        }
     }
     
     internal sealed class PaneConverterConditionAttribute
@@ -1416,6 +1457,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneDictionaryConditionAttribute lastName;
+        internal static void ProcessFunction(ClientList e, object o)
+        {
+            e.PeerState = o;
+        }
     }
     
     internal sealed class PaneEditorConditionAttribute
@@ -1664,6 +1709,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneServiceConditionAttribute lastName;
+        internal static MenuConverter ProcessFunction(DiskStream e)
+        {
+            return e.OnSCTPFinished;
+        }
     }
     
     internal sealed class PaneSet
@@ -1878,6 +1927,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEditor lastName;
+        internal static EditorLoader ProcessFunction(EmulatorSerializer e)
+        {
+            return e.SCTPDynamicAddressReconfigurationSupport;
+        }
     }
     
     internal sealed class PartitionEditorConditionAttribute
@@ -1988,6 +2041,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionLoader lastName;
+        internal static void ProcessFunction(EmulatorInvoker e, LineEditor o)
+        {
+            e.Certificate = o;
+        }
     }
     
     internal sealed class PartitionLoaderConditionAttribute
@@ -2148,6 +2205,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSiteConditionAttribute lastName;
+        internal static ClientList ProcessFunction(IconResolver e)
+        {
+            return e.Link;
+        }
     }
     
     internal sealed class PartitionStackConditionAttribute
@@ -2253,6 +2314,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathCollection lastName;
+        internal static void ProcessFunction(System.Collections.Generic.List<DiskFactory> e, DiskFactory o)
+        {
+            e.Add(o);
+        }
     }
     
     internal sealed class PathCollectionConditionAttribute
@@ -2294,12 +2359,20 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathConverterConditionAttribute lastName;
+        internal static void ProcessFunction(BuilderSet e, string o)
+        {
+            e.PeerId = o;
+        }
     }
     
     internal sealed class PathDesigner
     {
         
         protected internal static readonly PathDesigner lastName;
+        internal static long ProcessFunction(EmulatorSerializer e)
+        {
+            return e.EarliestAllowedRetransmissionTime;
+        }
     }
     
     internal sealed class PathDesignerConditionAttribute
@@ -2319,6 +2392,10 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PathDictionary nameHeader;
+        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        {
+            e.NextTSNToSend = o;
+        }
     }
     
     internal sealed class PathDictionaryConditionAttribute
@@ -2390,6 +2467,10 @@ namespace Jalrora.Core
         protected internal static readonly PathHelperConditionAttribute lastName;
         
         internal static readonly PathHelperConditionAttribute nameHeader;
+        internal static AddinScope QuoteSymbol(FunctionEventArgs e)
+        {
+            return e.ServerAddress;
+        }
     }
     
     internal sealed class PathInfo
