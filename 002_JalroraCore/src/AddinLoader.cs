@@ -1001,13 +1001,6 @@ namespace Jalrora.Core
             }
             return message;
         }
-        /// <summary>
-        /// The attribute of type AddinContext, or null when the message has none.
-        /// </summary>
-        internal AddinContext bok()
-        {
-            return GetAddinContext();
-        }
     }
 
     /// <summary>TURN Allocate method (RFC 5766 section 6): AssistantManager, DeviceLayout.</summary>

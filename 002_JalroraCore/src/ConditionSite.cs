@@ -35,13 +35,5 @@ namespace Jalrora.Core
         {
             SetProcessSettings(attribute);
         }
-
-        /// <summary>
-        /// The LIFETIME attribute, or null when the request carries none.
-        /// </summary>
-        public ProcessSettings boo()
-        {
-            return GetProcessSettings();
-        }
     }
 }
