@@ -1,6 +1,21 @@
+using System;
+
 namespace Jalrora.Core
 {
-    internal class AspectTree
+    /// <summary>
+    /// Arguments raised when a send operation has finished.
+    /// </summary>
+    public class AspectTree : PcitureContext
     {
+        /// <summary>The socket that raised the event.</summary>
+        public ContextHelper Socket { get; set; }
+        /// <summary>The state object given with the request.</summary>
+        public object State { get; set; }
+        /// <summary>The datagram bytes.</summary>
+        public byte[] Buffer { get; set; }
+        /// <summary>The remote IP address.</summary>
+        public string IPAddress { get; set; }
+        /// <summary>The remote port.</summary>
+        public int Port { get; set; }
     }
 }

@@ -1,6 +1,17 @@
+using System;
+
 namespace Jalrora.Core
 {
-    public class AssistantLoader
+    /// <summary>
+    /// Arguments for a receive operation that failed.
+    /// </summary>
+    public class AssistantLoader : PcitureContext
     {
+        /// <summary>The socket that raised the event.</summary>
+        public ContextHelper Socket { get; set; }
+        /// <summary>The state object given with the request.</summary>
+        public object State { get; set; }
+        /// <summary>The exception that caused the failure.</summary>
+        public Exception Exception { get; set; }
     }
 }

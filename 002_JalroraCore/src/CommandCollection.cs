@@ -1,6 +1,15 @@
+using System;
+
 namespace Jalrora.Core
 {
-    public class CommandCollection
+    /// <summary>
+    /// Arguments raised when a receive operation has finished.
+    /// </summary>
+    public class CommandCollection : PcitureContext
     {
+        /// <summary>The socket that raised the event.</summary>
+        public ContextHelper Socket { get; set; }
+        /// <summary>The state object given with the request.</summary>
+        public object State { get; set; }
     }
 }

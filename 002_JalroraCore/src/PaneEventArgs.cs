@@ -1,8 +1,17 @@
-using System;
-
 namespace Jalrora.Core
 {
-    internal class PaneEventArgs : Exception
+    /// <summary>
+    /// STUN error response raised as an exception; its error code comes from the VectorLayout
+    /// registration of this type.
+    /// </summary>
+    internal sealed class PaneEventArgs : VectorLayout
     {
+        public PaneEventArgs() : this(null)
+        {
+        }
+
+        public PaneEventArgs(string message) : base(message)
+        {
+        }
     }
 }

@@ -1,8 +1,17 @@
-using System;
-
 namespace Jalrora.Core
 {
-    internal class PartitionScope : Exception
+    /// <summary>
+    /// STUN error response raised as an exception; its error code comes from the VectorLayout
+    /// registration of this type.
+    /// </summary>
+    internal sealed class PartitionScope : VectorLayout
     {
+        public PartitionScope() : this(null)
+        {
+        }
+
+        public PartitionScope(string message) : base(message)
+        {
+        }
     }
 }

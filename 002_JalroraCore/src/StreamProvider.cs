@@ -1,6 +1,7 @@
 namespace Jalrora.Core
 {
-    internal class StreamProvider
-    {
-    }
+    /// <summary>
+    /// Builds one attribute kind from received bytes.
+    /// </summary>
+    internal delegate TextFileSet StreamProvider(EditorContext e);
 }

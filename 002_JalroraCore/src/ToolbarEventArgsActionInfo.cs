@@ -3,12 +3,12 @@ namespace Jalrora.Core
 	internal sealed class ToolbarEventArgsActionInfo
 	{
 		/// <summary>
-		/// This HideForm overload returns int, unlike the MethodAttribute result in
+		/// Int remainder, unlike the MethodAttribute result of HideForm in
 		/// ServerConverterActionInfo.
 		/// </summary>
 		internal static int ProcessFunction(MethodAttribute value, int amount)
 		{
-			return MethodAttribute.HideForm(value, amount);
+			return MethodAttribute.Remainder(value, amount);
 		}
 	}
 }

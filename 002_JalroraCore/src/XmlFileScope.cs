@@ -1,8 +1,44 @@
-using System;
-
 namespace Jalrora.Core
 {
-    internal class XmlFileScope : Exception
+    /// <summary>
+    /// STUN error response raised as an exception, carrying the NONCE and REALM attributes of the
+    /// response so that the request can be retried with credentials.
+    /// </summary>
+    internal sealed class XmlFileScope : VectorLayout
     {
+        private DriveLayout nonce;
+        private PcitureTree realm;
+
+        public XmlFileScope() : this(null, null, null)
+        {
+        }
+
+        public XmlFileScope(DriveLayout nonce, PcitureTree realm) : this(null, nonce, realm)
+        {
+        }
+
+        public XmlFileScope(string message, DriveLayout nonce, PcitureTree realm) : base(message)
+        {
+            this.nonce = nonce;
+            this.realm = realm;
+        }
+
+        /// <summary>
+        /// The NONCE attribute, or null.
+        /// </summary>
+        public DriveLayout Nonce
+        {
+            get { return this.nonce; }
+            private set { this.nonce = value; }
+        }
+
+        /// <summary>
+        /// The REALM attribute, or null.
+        /// </summary>
+        public PcitureTree Realm
+        {
+            get { return this.realm; }
+            private set { this.realm = value; }
+        }
     }
 }
