@@ -482,6 +482,17 @@ namespace Jalrora.Core
         }
 
         /// <summary>
+        /// Reads a string value: null, empty text and the null token give null; otherwise the
+        /// outer quotes are stripped and the escapes decoded.
+        /// </summary>
+        public static string GenerateFile(string e) {
+            if (BuilderLayout.ProcessFunction(e)) return null;
+            e = AssistantHelper.ProcessFunction(e);
+            if (StubLayout.ProcessFunction(e, ToolboxLoader.ProcessFunction(2804))) return null;
+            return ExitIcon(RemoveServer(e));
+        }
+
+        /// <summary>
         /// Wraps the escaped text in the same quote character on both sides. Null becomes the
         /// unquoted null token, so it stays distinct from any quoted string.
         /// </summary>

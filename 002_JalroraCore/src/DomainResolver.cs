@@ -1,6 +1,13 @@
+using System;
+
 namespace Jalrora.Core
 {
-    internal class DomainResolver
+    /// <summary>
+    /// Arguments for a successful link operation that carries no data.
+    /// </summary>
+    internal class DomainResolver : VALMEBEX.Dynamic
     {
+        /// <summary>The link that raised the callback.</summary>
+        public ClientList Link { get; set; }
     }
 }

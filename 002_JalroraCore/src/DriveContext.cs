@@ -1,6 +1,15 @@
+using System;
+
 namespace Jalrora.Core
 {
-    internal class DriveContext
+    /// <summary>
+    /// Arguments for an offer or answer that was applied.
+    /// </summary>
+    internal class DriveContext : VALMEBEX.Dynamic
     {
+        /// <summary>The link that raised the callback.</summary>
+        public ClientList Link { get; set; }
+        /// <summary>The offer or answer.</summary>
+        public AddinTable OfferAnswer { get; set; }
     }
 }

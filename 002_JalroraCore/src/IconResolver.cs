@@ -1,6 +1,15 @@
+using System;
+
 namespace Jalrora.Core
 {
-    public class IconResolver
+    /// <summary>
+    /// Arguments for an offer or answer that was accepted.
+    /// </summary>
+    public class IconResolver : VALMEBEX.Dynamic
     {
+        /// <summary>The link that raised the callback.</summary>
+        public ClientList Link { get; set; }
+        /// <summary>The offer or answer.</summary>
+        public AddinTable OfferAnswer { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 namespace Jalrora.Core
 {
-    internal class PluginSet
-    {
-    }
+    /// <summary>
+    /// Builds the exception for one STUN error code from the error response.
+    /// </summary>
+    internal delegate VectorLayout PluginSet(WindowService e);
 }

@@ -46,6 +46,31 @@ namespace Jalrora.Core
           return new AddinTable();
         }
 
+        /// <summary>
+        /// Sets the one property that the key names; unknown keys are ignored.
+        /// </summary>
+        internal static void ProcessFunction(AddinTable e, string p, string o)
+        {
+          string text = p;
+          if (text == null)
+          {
+            return;
+          }
+          if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43842)))
+          {
+            e.SdpMessage = ControlDictionary.GenerateFile(o);
+          }
+          else if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43863)))
+          {
+            e.TieBreaker = ControlDictionary.GenerateFile(o);
+          }
+          else if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43884)))
+          {
+            bool? parsed = ControlDictionary.bmi(o);
+            e.IsOffer = NetworkResolver.ProcessFunction(ref parsed);
+          }
+        }
+
         public static string ProcessFunction(BuilderCollection e)
         {
           string result = ControlDictionary.QuoteSymbol<BuilderCollection>(e, new ComponentContext<BuilderCollection>(ProcessFunction));
