@@ -23,6 +23,11 @@ namespace Jalrora.Core
         /// This is the highest member. A new member should take 5 rather than reuse a number.
         /// </summary>
         queryInitialized = 4,
+        /// <summary>
+        /// Full-cone NAT: a mapping lets traffic from any sender through, so its mappings keep no
+        /// sender entries.
+        /// </summary>
+        PbInternlink = 1,
     }
 
     /// <summary>The device provider condition attribute.</summary>

@@ -207,8 +207,8 @@ namespace Jalrora.Core
             InternalIPAddress4 = StreamCollection.ProcessFunction(32876);
             // Removing the handler before adding it keeps it attached exactly once, even if this
             // runs twice for the same instance.
-            base.ProcessFunction -= new QueueLayout<PcitureSerializer>(OnPacketReceived);
-            base.ProcessFunction += new QueueLayout<PcitureSerializer>(OnPacketReceived);
+            base.PacketReceived -= new QueueLayout<PcitureSerializer>(OnPacketReceived);
+            base.PacketReceived += new QueueLayout<PcitureSerializer>(OnPacketReceived);
         }
 
         /// <summary>
