@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
 	using System.Collections.Generic;
@@ -38,6 +39,13 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientOptions {
 		 internal static readonly ClientOptions lastName;
+		/// <summary>
+		/// Reference inequality of two types (null allowed).
+		/// </summary>
+		internal static bool ProcessFunction(Type e, Type o)
+		{
+			return e != o;
+		}
 	}
 	
 	internal sealed class ClientOptionsConditionAttribute {
@@ -78,6 +86,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientScopeConditionAttribute {
 		 protected internal static readonly ClientScopeConditionAttribute lastName;
+		internal static byte[] ProcessFunction(DeviceResolver e)
+		{
+			return e.Payload;
+		}
 	}
 	
 	internal sealed class ClientSerializer {
@@ -207,6 +219,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandContextConditionAttribute {
 		 internal static readonly CommandContextConditionAttribute lastName;
+		internal static void ProcessFunction(string e)
+		{
+			TextFileSet.BlankIPv4Address = e;
+		}
 	}
 	
 	internal sealed class CommandConverter {
@@ -215,6 +231,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandConverterConditionAttribute {
 		 protected internal static readonly CommandConverterConditionAttribute lastName;
+		internal static void ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class CommandDesignerConditionAttribute {
@@ -395,6 +415,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTableConditionAttribute {
 		 internal static readonly CommandTableConditionAttribute lastName;
+		internal static void ProcessFunction(TextFileResolver e, bool o)
+		{
+			e.SubscribeSuccess = o;
+		}
 	}
 	
 	internal sealed class CommandTokenConditionAttribute {
@@ -435,6 +459,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentContextConditionAttribute {
 		 protected internal static readonly ComponentContextConditionAttribute lastName;
+		internal static PluginSet ProcessFunction(QueueStream e)
+		{
+			return e.Factory;
+		}
 	}
 	
 	/// <summary>
@@ -501,6 +529,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentInfoConditionAttribute {
 		 internal static readonly ComponentInfoConditionAttribute lastName;
+		internal static bool ProcessFunction(SelectionToken e)
+		{
+			return e.Critical;
+		}
 	}
 	
 	internal sealed class ComponentInvoker {
@@ -538,6 +570,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentLayoutConditionAttribute {
 		 protected internal static readonly ComponentLayoutConditionAttribute lastName;
+		internal static int ProcessFunction(QueueStream e)
+		{
+			return e.Code;
+		}
 	}
 	
 	internal sealed class ComponentListConditionAttribute {
@@ -748,6 +784,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionFactory {
 		 internal static readonly ConditionFactory lastName;
+		internal static void ProcessFunction(ResourceInvoker e, string o)
+		{
+			e.TurnRealm = o;
+		}
 	}
 	
 	internal sealed class ConditionFactoryConditionAttribute {
@@ -858,6 +898,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSet {
 		 internal static readonly ConditionSet lastName;
+		internal static void ProcessFunction(TreeNodeToken e, byte o)
+		{
+			e.FeedbackMessageType = o;
+		}
 	}
 	
 	internal sealed class ConditionSetConditionAttribute {
@@ -1038,6 +1082,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigListConditionAttribute {
 		 internal static readonly ConfigListConditionAttribute lastName;
+		internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+		{
+			e.VirtualServerSocket = o;
+		}
 	}
 	
 	internal sealed class ConfigLoaderConditionAttribute {
@@ -1120,6 +1168,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStackConditionAttribute {
 		 protected internal static readonly ConfigStackConditionAttribute lastName;
+		internal static string ProcessFunction(DeviceResolver e)
+		{
+			return e.SourceIPAddress;
+		}
 	}
 	
 	internal sealed class ConfigStreamConditionAttribute {

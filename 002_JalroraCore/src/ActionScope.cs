@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionScope lastName;
+		internal static string ProcessFunction(ResourceInvoker e)
+		{
+			return e.TurnRealm;
+		}
 	}
 }

@@ -7,5 +7,13 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionTokenConditionAttribute lastName;
 		protected internal static readonly ActionTokenConditionAttribute nameHeader;
+		internal static bool ProcessFunction(ToolbarEventArgs e)
+		{
+			return e.Value;
+		}
+		internal static bool QuoteSymbol(ToolbarEventArgs e)
+		{
+			return e.Value;
+		}
 	}
 }

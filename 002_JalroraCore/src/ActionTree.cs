@@ -6,5 +6,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionTree lastName;
+		internal static void ProcessFunction(DriveHelper e, ResourceInvoker o)
+		{
+			e.RelayedCandidate = o;
+		}
 	}
 }

@@ -19,6 +19,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorInfoConditionAttribute
     {
         protected internal static readonly ActivatorInfoConditionAttribute lastName;
+        internal static byte[] ProcessFunction(ContextAttribute e)
+        {
+            return e.Key;
+        }
     }
 
     internal sealed class ActivatorLayout

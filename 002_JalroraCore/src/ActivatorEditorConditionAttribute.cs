@@ -7,5 +7,9 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActivatorEditorConditionAttribute lastName;
+		internal static VectorLayout ProcessFunction(PluginSet e, WindowService o)
+		{
+			return e(o);
+		}
 	}
 }

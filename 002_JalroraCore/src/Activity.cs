@@ -247,6 +247,10 @@ namespace Jalrora.Core
     internal sealed class ActivitySet
     {
         protected internal static readonly ActivitySet lastName;
+        internal static void ProcessFunction(ViewStream e, string o)
+        {
+            e.IPAddress = o;
+        }
     }
 
     internal sealed class ActivitySetConditionAttribute

@@ -240,6 +240,10 @@ namespace Jalrora.Core
     internal sealed class AddinSetConditionAttribute
     {
         internal static readonly AddinSetConditionAttribute lastName;
+        internal static void ProcessFunction(byte[] e)
+        {
+            TextFileSet.BlankIPv4AddressBytes = e;
+        }
     }
 
     internal sealed class AddinSettings

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderHelper
     {
+        internal static void QuoteSymbol(RegistryFactory e, bool o)
+        {
+            e.Acked = o;
+        }
     }
 }

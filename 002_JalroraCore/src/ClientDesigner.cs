@@ -18,7 +18,7 @@ namespace Jalrora.Core
 			{
 				return this.messageBroker;
 			}
-			protected set
+			protected internal set
 			{
 				this.messageBroker = value;
 			}

@@ -249,6 +249,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionTypeConditionAttribute
     {
         protected static internal readonly ConnectionTypeConditionAttribute lastName;
+        internal static bool ProcessFunction(FunctionCollection e)
+        {
+            return e.UseDhcp;
+        }
     }
 
     internal sealed class ContextAttributeActionInfo
@@ -360,6 +364,10 @@ namespace Jalrora.Core
     internal sealed class ContextEventArgsConditionAttribute
     {
         static internal readonly ContextEventArgsConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarEventArgs e, bool o)
+        {
+            e.Value = o;
+        }
     }
 
     internal sealed class ContextFactory
@@ -764,6 +772,10 @@ namespace Jalrora.Core
     internal sealed class ControlScope
     {
         protected static internal readonly ControlScope lastName;
+        internal static void ProcessFunction(QueueLayout<ViewStream> e, ViewStream o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ControlScopeConditionAttribute
@@ -913,6 +925,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseConditionAttribute
     {
         protected static internal readonly DatabaseConditionAttribute lastName;
+        internal static void ProcessFunction(Dictionary<string, QueueStream> e, string o, QueueStream p)
+        {
+            e[o] = p;
+        }
     }
 
     internal sealed class DatabaseContext
@@ -985,6 +1001,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseFactoryConditionAttribute
     {
         protected static internal readonly DatabaseFactoryConditionAttribute lastName;
+        internal static void ProcessFunction(QueueLayout<BookmarkDesigner> e, BookmarkDesigner o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class DatabaseHelper
@@ -1178,11 +1198,19 @@ namespace Jalrora.Core
     internal sealed class DatabaseTreeConditionAttribute
     {
         protected static internal readonly DatabaseTreeConditionAttribute lastName;
+        internal static int ProcessFunction(PcitureSerializer e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DatabaseType
     {
         static internal readonly DatabaseType lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Beginning = o;
+        }
     }
 
     internal sealed class DatabaseTypeConditionAttribute

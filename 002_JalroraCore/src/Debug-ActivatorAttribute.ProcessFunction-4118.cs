@@ -223,5 +223,12 @@ namespace Jalrora.Core
             ClientEditor editor = Current;
             editor.UpdateControl(format, args);
         }
+        /// <summary>
+        /// True when a log provider is set, so callers can skip building messages otherwise.
+        /// </summary>
+        internal static bool IsEnabled
+        {
+            get { return VALMEBEX.Log.Provider != null; }
+        }
     }
 }

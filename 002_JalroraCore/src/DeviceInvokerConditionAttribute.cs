@@ -7,5 +7,9 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only during static initialization.
         /// </summary>
         protected internal static readonly DeviceInvokerConditionAttribute lastName;
+        internal static TextFileSet ProcessFunction(StreamProvider e, EditorContext o)
+        {
+            return e(o);
+        }
     }
 }

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared converter instance. Readonly, so it cannot be reassigned at run time.
         /// </summary>
         internal static readonly DialogConverter lastName;
+        internal static void ProcessFunction(RegistryFactory e, byte[] o)
+        {
+            e.UserData = o;
+        }
     }
 
     /// <summary>The dialog converter condition attribute.</summary>

@@ -16,5 +16,9 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         internal static readonly DialogInfoConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, FileInfo o)
+        {
+            e.BindFailureArgs = o;
+        }
     }
 }

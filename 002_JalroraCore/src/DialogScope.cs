@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>The dialog scope kinds.</summary>
@@ -24,5 +25,9 @@ namespace Jalrora.Core
         /// Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DialogScopeConditionAttribute lastName;
+        internal static QueueStream ProcessFunction(Dictionary<string, QueueStream> e, string o)
+        {
+            return e[o];
+        }
     }
 }

@@ -20,5 +20,13 @@ namespace Jalrora.Core
         /// A second shared instance, kept distinct from lastName.
         /// </summary>
         protected internal static readonly DirectoryContextConditionAttribute nameHeader;
+        internal static void ProcessFunction(SelectionToken e, bool o)
+        {
+            e.Critical = o;
+        }
+        internal static void QuoteSymbol(SelectionToken e, bool o)
+        {
+            e.Critical = o;
+        }
     }
 }

@@ -112,6 +112,10 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneScopeConditionAttribute lastName;
         protected internal static readonly DockingPaneScopeConditionAttribute nameHeader;
+        internal static int ProcessFunction(StreamDesigner e)
+        {
+            return e.Index;
+        }
     }
     internal sealed class DockingPaneLoaderConditionAttribute
     {

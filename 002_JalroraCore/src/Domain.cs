@@ -201,6 +201,14 @@ namespace Jalrora.Core
     {
         internal static readonly DomainLoaderConditionAttribute lastName;
         protected internal static readonly DomainLoaderConditionAttribute nameHeader;
+        internal static void ProcessFunction(SelectionToken e, long[] o)
+        {
+            e.ExtensionId = o;
+        }
+        internal static void QuoteSymbol(SelectionToken e, long[] o)
+        {
+            e.ExtensionId = o;
+        }
     }
     internal sealed class DomainInvoker
     {
@@ -231,6 +239,10 @@ namespace Jalrora.Core
     {
         internal static readonly DomainDictionaryConditionAttribute lastName;
         protected internal static readonly DomainDictionaryConditionAttribute nameHeader;
+        internal static DeviceProvider QuoteSymbol(ConfigContext e)
+        {
+            return e.Type;
+        }
     }
     internal sealed class DomainDesigner
     {

@@ -75,6 +75,10 @@ namespace Jalrora.Core
     internal sealed class DriveSetConditionAttribute
     {
         internal static readonly DriveSetConditionAttribute lastName;
+        internal static byte[] ProcessFunction(SelectionToken e)
+        {
+            return e.ExtensionValue;
+        }
     }
     internal sealed class DriveSet
     {
@@ -239,6 +243,10 @@ namespace Jalrora.Core
     internal sealed class DriveEditor
     {
         internal static readonly DriveEditor lastName;
+        internal static void ProcessFunction(RegistryFactory e, int o)
+        {
+            e.StreamSequenceNumber = o;
+        }
     }
 
     internal sealed class Drive

@@ -11,6 +11,10 @@ namespace Jalrora.Core
     internal sealed class EditorConditionAttribute
     {
         internal static readonly EditorConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, MenuLayout o)
+        {
+            e.SubscribeFailureArgs = o;
+        }
     }
     internal sealed class EditorAttributeConditionAttribute
     {
@@ -184,6 +188,10 @@ namespace Jalrora.Core
     internal sealed class EditorSettings
     {
         internal static readonly EditorSettings lastName;
+        internal static void ProcessFunction(ResourceInvoker e, string o)
+        {
+            e.TurnUsername = o;
+        }
     }
     internal sealed class EditorOptionsConditionAttribute
     {
@@ -226,6 +234,10 @@ namespace Jalrora.Core
     {
         internal static readonly EditorTokenConditionAttribute lastName;
         protected internal static readonly EditorTokenConditionAttribute nameHeader;
+        internal static void QuoteSymbol(FunctionCollection e, StubList o)
+        {
+            e.Router = o;
+        }
     }
     internal sealed class EditorServiceConditionAttribute
     {

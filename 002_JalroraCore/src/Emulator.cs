@@ -38,6 +38,10 @@ namespace Jalrora.Core
     internal sealed class EmulatorListConditionAttribute
     {
         protected internal static readonly EmulatorListConditionAttribute lastName;
+        internal static void ProcessFunction(DeviceResolver e, byte[] o)
+        {
+            e.Payload = o;
+        }
     }
     internal sealed class EmulatorList
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileEventArgsConditionAttribute
     {
+        internal static AddinScope[] ProcessFunction(StreamDesigner e)
+        {
+            return e.ServerAddresses;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionLayout
     {
+        internal static void ProcessFunction(ViewStream e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
 }

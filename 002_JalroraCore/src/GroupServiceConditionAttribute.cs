@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupServiceConditionAttribute
     {
+        internal static void ProcessFunction(DeviceResolver e, string o)
+        {
+            e.SourceIPAddress = o;
+        }
     }
 }

@@ -48,6 +48,10 @@ namespace Jalrora.Core
     internal sealed class LineDesignerConditionAttribute
     {
         protected internal static readonly LineDesignerConditionAttribute lastName;
+        internal static void ProcessFunction(DeviceResolver e, int o)
+        {
+            e.SourcePort = o;
+        }
     }
     internal sealed class LineDictionary
     {
@@ -121,6 +125,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineOptionsConditionAttribute lastName;
         internal static readonly LineOptionsConditionAttribute nameHeader;
+        internal static int QuoteSymbol(TreeNodeSerializer e)
+        {
+            return e.LocalPort;
+        }
     }
     internal sealed class LineProvider
     {

@@ -63,6 +63,10 @@ namespace Jalrora.Core
     internal sealed class MemoryDesignerConditionAttribute
     {
         internal static readonly MemoryDesignerConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+        {
+            e.VirtualSocket = o;
+        }
     }
     internal sealed class MemoryDictionary
     {
@@ -108,6 +112,10 @@ namespace Jalrora.Core
     internal sealed class MemoryInvoker
     {
         internal static readonly MemoryInvoker lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Unordered = o;
+        }
     }
     internal sealed class MemoryInvokerConditionAttribute
     {
@@ -202,6 +210,10 @@ namespace Jalrora.Core
     internal sealed class MemorySetConditionAttribute
     {
         internal static readonly MemorySetConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, bool o)
+        {
+            e.BindSuccess = o;
+        }
     }
     internal sealed class MemorySettingsActionInfo
     {

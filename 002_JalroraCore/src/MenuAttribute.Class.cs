@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -62,6 +63,10 @@ namespace Jalrora.Core
     internal sealed class MenuEditor
     {
         internal static readonly MenuEditor lastName;
+        internal static string ProcessFunction(ResourceInvoker e)
+        {
+            return e.TurnUsername;
+        }
     }
     internal sealed class MenuEditorConditionAttribute
     {
@@ -90,6 +95,10 @@ namespace Jalrora.Core
     internal sealed class MenuInfo
     {
         internal static readonly MenuInfo lastName;
+        internal static void ProcessFunction(RegistryFactory e, long o)
+        {
+            e.TSN = o;
+        }
     }
     internal sealed class MenuInfoConditionAttribute
     {
@@ -199,6 +208,14 @@ namespace Jalrora.Core
         /// both have the same visibility.
         /// </summary>
         protected internal static readonly MenuItemInfoConditionAttribute nameHeader;
+        internal static void ProcessFunction(SelectionToken e, byte[] o)
+        {
+            e.ExtensionValue = o;
+        }
+        internal static void QuoteSymbol(SelectionToken e, byte[] o)
+        {
+            e.ExtensionValue = o;
+        }
     }
     internal sealed class MenuItemInvoker
     {
@@ -265,6 +282,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolver
     {
         protected internal static readonly MenuItemResolver lastName;
+        internal static void ProcessFunction(QueueLayout<AssistantLoader> e, AssistantLoader o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuItemResolverConditionAttribute
     {
@@ -355,6 +376,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemTree
     {
         internal static readonly MenuItemTree lastName;
+        internal static long ProcessFunction(TreeNodeToken e)
+        {
+            return e.MediaSourceSynchronizationSource;
+        }
     }
     internal sealed class MenuItemTreeConditionAttribute
     {
@@ -487,6 +512,10 @@ namespace Jalrora.Core
     internal sealed class MenuStreamConditionAttribute
     {
         protected internal static readonly MenuStreamConditionAttribute lastName;
+        internal static bool ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+        {
+            return e.Remove(o);
+        }
     }
     internal sealed class MenuTableConditionAttribute
     {

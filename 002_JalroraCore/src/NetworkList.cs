@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkList
     {
+        internal static AddinScope ProcessFunction(ResourceInvoker e)
+        {
+            return e.ServerAddress;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeFactoryConditionAttribute
     {
+        internal static AddinLoader ProcessFunction(WindowService e)
+        {
+            return e.Message;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueTokenActionInfo
     {
+        internal static readonly QueueStream lastName;
     }
 }

@@ -804,5 +804,12 @@ namespace Jalrora.Core
                 DeploymentStream.ProcessFunction(wrapper).Invoke(completedArgs);
             }
         }
+        /// <summary>
+        /// Sends the transaction; same as SendRequest.
+        /// </summary>
+        internal void ProcessFunction(NetworkCollection e)
+        {
+            SendRequest(e);
+        }
     }
 }

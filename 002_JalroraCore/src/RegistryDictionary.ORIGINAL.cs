@@ -370,7 +370,7 @@ namespace Jalrora.Core
                 };
                 foreach (ConfigInvoker supportedFunctionality in supportedFunctionalities) {
                     foreach (PaneDesigner functionality in value) {
-                        if (functionality.Functionality == supportedFunctionality) {
+                        if (functionality.Type == supportedFunctionality) {
                             functionalities.Add(functionality);
                         }
                     }
@@ -378,7 +378,7 @@ namespace Jalrora.Core
                 // This second pass must skip Export and Tunnel, or those entries would be added
                 // twice.
                 foreach (PaneDesigner functionality in value) {
-                    if (functionality.Functionality != ConfigInvoker.Export && functionality.Functionality != ConfigInvoker.Tunnel) {
+                    if (functionality.Type != ConfigInvoker.Export && functionality.Type != ConfigInvoker.Tunnel) {
                         functionalities.Add(functionality);
                     }
                 }
@@ -395,7 +395,7 @@ namespace Jalrora.Core
             get {
                 bool foundDefault = false;
                 foreach (PaneDesigner functionality in this.PreferredFunctionalities) {
-                    if (!foundDefault && (functionality.Mode == ContextEventArgs.Default || functionality.Mode == ContextEventArgs.Export)) {
+                    if (!foundDefault && (functionality.Direction == ContextEventArgs.Default || functionality.Direction == ContextEventArgs.Export)) {
                         foundDefault = true;
                     }
                 }
@@ -411,7 +411,7 @@ namespace Jalrora.Core
             get {
                 bool foundRelay = false;
                 foreach (PaneDesigner functionality in this.PreferredFunctionalities) {
-                    if (!foundRelay && (functionality.Mode == ContextEventArgs.Import || functionality.Mode == ContextEventArgs.Tunnel)) {
+                    if (!foundRelay && (functionality.Direction == ContextEventArgs.Import || functionality.Direction == ContextEventArgs.Tunnel)) {
                         foundRelay = true;
                     }
                 }

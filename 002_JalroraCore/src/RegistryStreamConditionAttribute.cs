@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryStreamConditionAttribute
     {
+        internal static byte[] ProcessFunction(EditorContext e)
+        {
+            return e.MoreRawData;
+        }
     }
 }

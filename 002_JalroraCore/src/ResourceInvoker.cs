@@ -97,7 +97,7 @@ namespace Jalrora.Core
                 {
                     DriveHelper drive = BuilderLoaderActionInfo.ProcessFunction(transport);
                     ActionTree.ProcessFunction(drive, this);
-                    QuoteSymbol(m_RequestID, drive.QuoteSymbol);
+                    QuoteSymbol(m_RequestID, drive.LocalPreference);
                 }
             }
             // The first expiry is now plus maxKeepAliveTimeout seconds. With 300, the first
@@ -118,7 +118,7 @@ namespace Jalrora.Core
         public AddinScope ServerAddress
         {
             get { return m_TransportAddress; }
-            private set { m_TransportAddress = value; }
+            internal set { m_TransportAddress = value; }
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Jalrora.Core
         public AddinScope MappedAddress
         {
             get { return m_ConnectedAddress; }
-            private set { m_ConnectedAddress = value; }
+            internal set { m_ConnectedAddress = value; }
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Jalrora.Core
         public string TurnUsername
         {
             get { return m_Username; }
-            private set { m_Username = value; }
+            internal set { m_Username = value; }
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Jalrora.Core
         public string TurnRealm
         {
             get { return m_Realm; }
-            private set { m_Realm = value; }
+            internal set { m_Realm = value; }
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Jalrora.Core
         public string TurnPassword
         {
             get { return m_Password; }
-            private set { m_Password = value; }
+            internal set { m_Password = value; }
         }
 
         #endregion
@@ -592,5 +592,12 @@ namespace Jalrora.Core
         }
 
         #endregion
+        /// <summary>
+        /// Recomputes the candidate priority from the type preference and the local preference.
+        /// </summary>
+        private void QuoteSymbol(byte e, int o)
+        {
+            Priority = ComputePriority(e, o, ComponentId);
+        }
     }
 }

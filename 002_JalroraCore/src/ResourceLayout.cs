@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceLayout
     {
+        internal static void ProcessFunction(TreeNodeToken e, long o)
+        {
+            e.PacketSenderSynchronizationSource = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionLayoutConditionAttribute
     {
+        internal static void ProcessFunction(TreeNodeSerializer e, int o)
+        {
+            e.LocalPort = o;
+        }
     }
 }

@@ -118,7 +118,7 @@ namespace Jalrora.Core
 				DomainLoaderConditionAttribute.QuoteSymbol(result, id);
 				DirectoryResolver[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 				SelectionLoader valueNode = PartitionScopeActionInfo.ProcessFunction(valueElements[StreamCollection.ProcessFunction(33204)]);
-				byte[] value = valueNode.get_HideForm();
+				byte[] value = valueNode.Octets;
 				MenuItemInfoConditionAttribute.QuoteSymbol(result, value);
 			}
 			else
@@ -133,7 +133,7 @@ namespace Jalrora.Core
 				DirectoryContextConditionAttribute.QuoteSymbol(result, isCritical);
 				DirectoryResolver[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 				SelectionLoader valueNode = PartitionScopeActionInfo.ProcessFunction(valueElements[StreamCollection.ProcessFunction(33216)]);
-				byte[] value = valueNode.get_HideForm();
+				byte[] value = valueNode.Octets;
 				MenuItemInfoConditionAttribute.QuoteSymbol(result, value);
 			}
 			return result;

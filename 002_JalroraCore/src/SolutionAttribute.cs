@@ -2,5 +2,13 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionAttribute
     {
+        internal static byte ProcessFunction(ViewInfo e)
+        {
+            return e.Signature;
+        }
+        internal static byte QuoteSymbol(TreeNodeToken e)
+        {
+            return e.Signature;
+        }
     }
 }

@@ -2,5 +2,13 @@ namespace Jalrora.Core
 {
     internal sealed class StoreInvoker
     {
+        internal static void ProcessFunction(ViewInfo e, byte o)
+        {
+            e.Signature = o;
+        }
+        internal static void QuoteSymbol(TreeNodeToken e, byte o)
+        {
+            e.Signature = o;
+        }
     }
 }

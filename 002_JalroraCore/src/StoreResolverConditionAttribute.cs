@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StoreResolverConditionAttribute
     {
+        internal static int ProcessFunction(StubList e)
+        {
+            return e.DhcpIPAddress3;
+        }
     }
 }

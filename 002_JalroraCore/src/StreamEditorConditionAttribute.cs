@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamEditorConditionAttribute
     {
+        internal static StreamProvider ProcessFunction(ContextAttribute e)
+        {
+            return e.Method;
+        }
     }
 }

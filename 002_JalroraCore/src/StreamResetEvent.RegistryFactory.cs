@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// </summary>
         public RegistryFactory(bool lengthMismatch, bool reservedZero, bool encodingMismatch, long tsn, int si, int ssn, long ppi, byte[] payload)
         {
-            qj = NodeProvider.get_ProcessFunction();
+            chunkType = NodeProvider.RegistryFactoryCode;
             Page.ProcessFunction(this, encodingMismatch);
             MemoryInvoker.ProcessFunction(this, lengthMismatch);
             DatabaseType.ProcessFunction(this, reservedZero);

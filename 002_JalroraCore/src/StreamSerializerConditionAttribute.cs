@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StreamSerializerConditionAttribute
     {
+        internal static ContextHelper ProcessFunction(ToolbarResolver e)
+        {
+            return e.Socket;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StubDesignerConditionAttribute
     {
+        internal static void ProcessFunction(TextFileResolver e, StoreStack o)
+        {
+            e.BindSuccessArgs = o;
+        }
     }
 }

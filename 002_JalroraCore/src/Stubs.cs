@@ -316,6 +316,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolFactoryConditionAttribute
 	{
 		internal static readonly SymbolFactoryConditionAttribute lastName;
+		internal static byte[] ProcessFunction()
+		{
+			return TextFileSet.BlankIPv4AddressBytes;
+		}
 	}
 
 	internal sealed class SymbolHelper
@@ -776,6 +780,14 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateSerializer lastName;
 
 		internal static readonly TemplateSerializer nameHeader;
+		internal static byte[] ProcessFunction(ViewInfo e)
+		{
+			return e.Payload;
+		}
+		internal static byte[] QuoteSymbol(TreeNodeToken e)
+		{
+			return e.Payload;
+		}
 	}
 
 	internal sealed class TemplateSerializerConditionAttribute
@@ -946,6 +958,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileDictionary
 	{
 		protected internal static readonly TextFileDictionary lastName;
+		internal static short ProcessFunction(ViewInfo e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class TextFileDictionaryConditionAttribute
@@ -1000,6 +1016,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileInfo
 	{
 		internal static readonly TextFileInfo lastName;
+		internal static byte ProcessFunction(TreeNodeToken e)
+		{
+			return e.FeedbackMessageType;
+		}
 	}
 
 	internal sealed class TextFileInfoConditionAttribute
@@ -1313,6 +1333,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarEventArgsConditionAttribute
 	{
 		internal static readonly ToolbarEventArgsConditionAttribute lastName;
+		internal static void ProcessFunction(StreamDesigner e, PathSettings o)
+		{
+			e.HostCandidate = o;
+		}
 	}
 
 	internal sealed class ToolbarFactoryActionInfo
@@ -1522,6 +1546,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSite
 	{
 		protected internal static readonly ToolbarSite lastName;
+		internal static void ProcessFunction(GroupManager e, int o)
+		{
+			e.Port = o;
+		}
 	}
 
 	internal sealed class ToolbarSiteConditionAttribute

@@ -185,10 +185,10 @@ namespace Jalrora.Core
         {
         }
         // Properties
-        protected static byte[] BlankIPv4AddressBytes { get; private set; }
-        protected static string BlankIPv4Address { get; private set; }
-        protected static byte[] BlankIPv6AddressBytes { get; private set; }
-        protected static string BlankIPv6Address { get; private set; }
+        protected internal static byte[] BlankIPv4AddressBytes { get; internal set; }
+        protected internal static string BlankIPv4Address { get; internal set; }
+        protected internal static byte[] BlankIPv6AddressBytes { get; internal set; }
+        protected internal static string BlankIPv6Address { get; internal set; }
         // Methods
         private static TextFileSet QuoteSymbol(EditorContext e)
         {

@@ -26,7 +26,7 @@ namespace Jalrora.Core
             get {
                 return serverSocket;
             }
-            private set {
+            internal set {
                 serverSocket = value;
             }
         }
@@ -34,7 +34,7 @@ namespace Jalrora.Core
             get {
                 return virtualServerSocket;
             }
-            private set {
+            internal set {
                 virtualServerSocket = value;
             }
         }
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             get {
                 return socket;
             }
-            private set {
+            internal set {
                 socket = value;
             }
         }
@@ -50,7 +50,7 @@ namespace Jalrora.Core
             get {
                 return virtualSocket;
             }
-            private set {
+            internal set {
                 virtualSocket = value;
             }
         }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxServiceConditionAttribute
     {
+        internal static byte[] ProcessFunction(EditorContext e)
+        {
+            return e.LimitData;
+        }
     }
 }

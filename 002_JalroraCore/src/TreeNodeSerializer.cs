@@ -44,13 +44,13 @@ namespace Jalrora.Core
         public int LocalPort
         {
             get { return localPort; }
-            private set { localPort = value; }
+            internal set { localPort = value; }
         }
 
         public string LocalIPAddress
         {
             get { return localIPAddress; }
-            private set { localIPAddress = value; }
+            internal set { localIPAddress = value; }
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Jalrora.Core
             SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunSend),
                                         StreamCollection.ProcessFunction(32880) != 0);
             StubContext.ProcessFunction(clientToken, binWriter);
-            clientToken.set_ProcessFunction(StreamCollection.ProcessFunction(32884) != 0);
+            clientToken.IsBackground = StreamCollection.ProcessFunction(32884) != 0;
             clientToken.QuoteSymbol();
         }
         
@@ -266,7 +266,7 @@ namespace Jalrora.Core
             SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunReceive),
                                         StreamCollection.ProcessFunction(32924) != 0);
             StubContext.ProcessFunction(clientToken, binReader2);
-            clientToken.set_ProcessFunction(StreamCollection.ProcessFunction(32928) != 0);
+            clientToken.IsBackground = StreamCollection.ProcessFunction(32928) != 0;
             clientToken.QuoteSymbol();
         }
         
@@ -477,6 +477,13 @@ namespace Jalrora.Core
                 QueueLayout<CommandCollection> local_4 = MemoryStack.ProcessFunction(formatter);
                 EditorHelper.ProcessFunction(local_4, local_3);
             }
+        }
+        /// <summary>
+        /// True once Stop has been called.
+        /// </summary>
+        public bool IsClosed
+        {
+            get { return stopRequested; }
         }
     }
 }

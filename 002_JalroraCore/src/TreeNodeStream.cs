@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeStream
     {
+        internal static void QuoteSymbol(RegistryFactory e, long o)
+        {
+            e.TransmissionTime = o;
+        }
     }
 }

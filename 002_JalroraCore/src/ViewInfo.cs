@@ -28,14 +28,19 @@ namespace Jalrora.Core
         /// </summary>
         protected byte FirstByte { get { return this._firstByte; } set { this._firstByte = value; } }
 
+        /// <summary>
+        /// The five-bit field of the first byte: the item count or the feedback message type.
+        /// </summary>
+        protected internal byte Signature { get { return this._firstByte; } set { this._firstByte = value; } }
+
         private short _payloadType;
-        private short PayloadType { get { return this._payloadType; } set { this._payloadType = value; } }
+        internal short PayloadType { get { return this._payloadType; } set { this._payloadType = value; } }
 
         private byte[] _payload;
         /// <summary>
         /// The payload.
         /// </summary>
-        protected byte[] Payload { get { return this._payload; } set { this._payload = value; } }
+        protected internal byte[] Payload { get { return this._payload; } set { this._payload = value; } }
 
         /// <summary>
         /// Initializes the packet.

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewInfoConditionAttribute
     {
+        internal static long[] QuoteSymbol(ImageService e)
+        {
+            return e.Values;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewServiceConditionAttribute
     {
+        internal static long[] ProcessFunction(SelectionToken e)
+        {
+            return e.ExtensionId;
+        }
     }
 }

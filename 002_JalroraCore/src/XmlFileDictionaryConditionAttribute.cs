@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileDictionaryConditionAttribute
     {
+        internal static string QuoteSymbol(TreeNodeSerializer e)
+        {
+            return e.LocalIPAddress;
+        }
     }
 }

@@ -148,6 +148,10 @@ namespace Jalrora.Core
         internal static readonly OutlineTreeConditionAttribute lastName;
         
         protected internal static readonly OutlineTreeConditionAttribute nameHeader;
+        internal static int QuoteSymbol(FunctionCollection e)
+        {
+            return e.IPAddress3;
+        }
     }
     
     internal sealed class OutlineType
@@ -172,6 +176,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageAttributeConditionAttribute lastName;
+        internal static Dictionary<string, ContextAttribute> ProcessFunction()
+        {
+            return new Dictionary<string, ContextAttribute>();
+        }
     }
     
     internal sealed class PackageCollection
@@ -208,6 +216,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageContextConditionAttribute lastName;
+        internal static int ProcessFunction(StubList e)
+        {
+            return e.DhcpIPAddress2;
+        }
     }
     
     internal sealed class PackageConverter
@@ -321,6 +333,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageFactoryConditionAttribute lastName;
+        internal static byte[] ProcessFunction(EditorContext e)
+        {
+            return e.RawData;
+        }
     }
     
     internal sealed class PackageHelperConditionAttribute
@@ -622,6 +638,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly Page lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Ending = o;
+        }
     }
     
     internal sealed class PageAttribute
@@ -689,6 +709,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageDesigner lastName;
+        internal static void ProcessFunction(GroupManager e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PageDesignerConditionAttribute
@@ -1261,6 +1285,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneQueue lastName;
+        internal static void ProcessFunction(AspectTree e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PaneQueueConditionAttribute
@@ -1368,6 +1396,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneTableConditionAttribute lastName;
+        internal static void ProcessFunction(string e)
+        {
+            TextFileSet.BlankIPv6Address = e;
+        }
     }
     
     internal sealed class PaneToken
@@ -1380,6 +1412,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneTokenConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, ImageScope o)
+        {
+            e.SubscribeSuccessArgs = o;
+        }
     }
     
     internal sealed class PaneTree
@@ -1437,6 +1473,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionContext lastName;
+        internal static void ProcessFunction(ResourceInvoker e, string o)
+        {
+            e.TurnPassword = o;
+        }
     }
     
     internal sealed class PartitionContextConditionAttribute
