@@ -102,6 +102,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientServiceConditionAttribute {
 		 protected internal static readonly ClientServiceConditionAttribute lastName;
+		internal static AddinTable ProcessFunction(IconResolver e)
+		{
+			return e.OfferAnswer;
+		}
 	}
 	
 	internal sealed class ClientSet {
@@ -357,6 +361,10 @@ namespace Jalrora.Core
 		 protected internal static readonly CommandScopeConditionAttribute lastName;
 		
 		 internal static readonly CommandScopeConditionAttribute nameHeader;
+		internal static void ProcessFunction(PluginScope e, string o)
+		{
+			e.EncodingParameters = o;
+		}
 	}
 	
 	internal sealed class CommandSerializer {
@@ -1102,6 +1110,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigProvider {
 		 protected internal static readonly ConfigProvider lastName;
+		internal static void ProcessFunction(DriveContext e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 	
 	internal sealed class ConfigProviderConditionAttribute {

@@ -43,6 +43,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorScope
     {
         protected internal static readonly ActivatorScope lastName;
+        internal static void ProcessFunction(EmulatorSite e, string o)
+        {
+            e.Candidate = o;
+        }
     }
 
     internal sealed class ActivatorFactory
@@ -228,6 +232,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorToken
     {
         protected internal static readonly ActivatorToken lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsFrame;
+        }
     }
 
     internal sealed class ActivatorTokenConditionAttribute

@@ -110,6 +110,10 @@ namespace Jalrora.Core
     internal sealed class AssemblyLayoutConditionAttribute
     {
         protected internal static readonly AssemblyLayoutConditionAttribute lastName;
+        internal static AddinTable ProcessFunction(FormStream e)
+        {
+            return e.OfferAnswer;
+        }
     }
 
     internal sealed class AssemblyList
@@ -134,6 +138,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyLoaderConditionAttribute lastName;
         internal static readonly AssemblyLoaderConditionAttribute nameHeader;
+        internal static void ProcessFunction(PluginScope e, string o)
+        {
+            e.EncodingName = o;
+        }
     }
 
     internal sealed class AssemblyManager

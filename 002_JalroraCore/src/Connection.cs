@@ -159,6 +159,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionSerializerConditionAttribute lastName;
         static internal readonly ConnectionSerializerConditionAttribute nameHeader;
+        internal static void ProcessFunction(PluginScope e, int o)
+        {
+            e.ClockRate = o;
+        }
     }
 
     internal sealed class ConnectionService
@@ -304,6 +308,10 @@ namespace Jalrora.Core
     internal sealed class ContextConverterConditionAttribute
     {
         protected static internal readonly ContextConverterConditionAttribute lastName;
+        internal static AddinTable ProcessFunction(SolutionSite e)
+        {
+            return e.OfferAnswer;
+        }
     }
 
     internal sealed class ContextDesigner
@@ -331,6 +339,10 @@ namespace Jalrora.Core
     {
         static internal readonly ContextEditor lastName;
         protected static internal readonly ContextEditor nameHeader;
+        internal static void QuoteSymbol(PaneDesigner e, ConfigInvoker o)
+        {
+            e.Type = o;
+        }
     }
 
     internal sealed class ContextEditorConditionAttribute

@@ -224,11 +224,12 @@ namespace Jalrora.Core
             editor.UpdateControl(format, args);
         }
         /// <summary>
-        /// True when a log provider is set, so callers can skip building messages otherwise.
+        /// Same as ProcessFunctionEnabled: whether messages passed to ProcessFunction are logged,
+        /// so callers can skip building them otherwise.
         /// </summary>
         internal static bool IsEnabled
         {
-            get { return VALMEBEX.Log.Provider != null; }
+            get { return ProcessFunctionEnabled; }
         }
     }
 }

@@ -7,5 +7,9 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization can set it.
         /// </summary>
         protected internal static readonly DeviceDesignerConditionAttribute lastName;
+        internal static ServerInfo ProcessFunction(PaneDesigner e)
+        {
+            return e.RtpMode;
+        }
     }
 }

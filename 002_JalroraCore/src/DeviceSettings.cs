@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     /// <summary>The device settings.</summary>
@@ -7,6 +8,10 @@ namespace Jalrora.Core
         /// Shared settings instance. Readonly, so the reference never changes after initialization.
         /// </summary>
         protected internal static readonly DeviceSettings lastName;
+        internal static Exception ProcessFunction(DriveService e)
+        {
+            return e.Exception;
+        }
     }
 
     /// <summary>The device settings condition attribute.</summary>

@@ -7,6 +7,10 @@ namespace Jalrora.Core
         /// Shared service instance. Readonly, so it cannot be replaced at run time.
         /// </summary>
         protected internal static readonly DirectoryService lastName;
+        internal static bool ProcessFunction(string e, string o)
+        {
+            return e.StartsWith(o);
+        }
     }
 
     /// <summary>The directory service condition attribute.</summary>

@@ -62,6 +62,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTypeConditionAttribute
     {
         protected internal static readonly DockingPaneTypeConditionAttribute lastName;
+        internal static string ProcessFunction(EmulatorSite e)
+        {
+            return e.Candidate;
+        }
     }
     internal sealed class DockingPaneTableConditionAttribute
     {

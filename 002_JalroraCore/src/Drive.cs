@@ -1,3 +1,4 @@
+using System;
 using System.Numerics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -12,6 +13,10 @@ namespace Jalrora.Core
     internal sealed class DriveInvokerConditionAttribute
     {
         protected internal static readonly DriveInvokerConditionAttribute lastName;
+        internal static Exception ProcessFunction(EmulatorSite e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class DriveAttribute
     {
@@ -182,6 +187,10 @@ namespace Jalrora.Core
     internal sealed class DriveLoaderConditionAttribute
     {
         protected internal static readonly DriveLoaderConditionAttribute lastName;
+        internal static bool ProcessFunction(PaneDesigner e)
+        {
+            return e.OfferDtls;
+        }
     }
     internal sealed class DriveLoaderActionInfo
     {

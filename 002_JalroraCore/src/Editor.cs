@@ -79,6 +79,10 @@ namespace Jalrora.Core
     internal sealed class EditorEditor
     {
         protected internal static readonly EditorEditor lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsCount;
+        }
     }
     internal sealed class EditorResolverConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupInfoConditionAttribute
     {
+        internal static BuilderCollection ProcessFunction(MethodSite e)
+        {
+            return e.Candidate;
+        }
     }
 }

@@ -28,6 +28,10 @@ namespace Jalrora.Core
         /// exist. This slot is reachable exactly like the plain internal ones.
         /// </summary>
         protected internal static readonly ImageEventArgs lastName;
+        internal static string ProcessFunction(AddinTable e)
+        {
+            return e.SdpMessage;
+        }
     }
     internal sealed class ImageEventArgsConditionAttribute
     {

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     internal sealed class LineActionInfo
@@ -179,6 +180,10 @@ namespace Jalrora.Core
     internal sealed class LineService
     {
         protected internal static readonly LineService lastName;
+        internal static string ProcessFunction(Exception e)
+        {
+            return e.Message;
+        }
     }
     internal sealed class LineServiceConditionAttribute
     {

@@ -289,5 +289,9 @@ namespace Jalrora.Core
     internal sealed class MemoryTypeConditionAttribute
     {
         protected internal static readonly MemoryTypeConditionAttribute lastName;
+        internal static string ProcessFunction(AddinTable e)
+        {
+            return e.TieBreaker;
+        }
     }
 }

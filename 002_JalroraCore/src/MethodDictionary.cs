@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodDictionary
     {
+        internal static void ProcessFunction(BuilderCollection e, int? o)
+        {
+            e.SdpMediaIndex = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsServiceConditionAttribute
     {
+        internal static void ProcessFunction(PaneDesigner e, bool o)
+        {
+            e.OfferDtls = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryEditor
     {
+        internal static string ProcessFunction(DialogTree e)
+        {
+            return e.Reason;
+        }
     }
 }

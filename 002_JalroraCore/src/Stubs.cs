@@ -30,6 +30,10 @@ namespace Jalrora.Core
 	internal sealed class StubLayout
 	{
 		internal static readonly StubLayout lastName;
+		internal static bool ProcessFunction(string e, string o)
+		{
+			return e == o;
+		}
 	}
 
 	internal sealed class StubLayoutConditionAttribute
@@ -410,6 +414,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolProviderConditionAttribute
 	{
 		protected internal static readonly SymbolProviderConditionAttribute lastName;
+		internal static AddinTable ProcessFunction(ServerService e)
+		{
+			return e.OfferAnswer;
+		}
 	}
 
 	internal sealed class SymbolQueueConditionAttribute
@@ -440,6 +448,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolSerializer
 	{
 		protected internal static readonly SymbolSerializer lastName;
+		internal static void ProcessFunction(FormStream e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 
 	internal sealed class SymbolSerializerConditionAttribute
@@ -585,6 +597,10 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateContextConditionAttribute lastName;
 
 		internal static readonly TemplateContextConditionAttribute nameHeader;
+		internal static void ProcessFunction(PaneDesigner e, ServerInfo o)
+		{
+			e.RtpMode = o;
+		}
 	}
 
 	internal sealed class TemplateConverter

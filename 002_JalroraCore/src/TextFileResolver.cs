@@ -23,7 +23,7 @@ namespace Jalrora.Core {
 			get {
 				return bindSuccess;
 			}
-			private set {
+			internal set {
 				bindSuccess = value;
 			}
 		}
@@ -32,7 +32,7 @@ namespace Jalrora.Core {
 			get {
 				return subscribeSuccess;
 			}
-			private set {
+			internal set {
 				subscribeSuccess = value;
 			}
 		}
@@ -41,7 +41,7 @@ namespace Jalrora.Core {
 			get {
 				return bindSuccessArgs;
 			}
-			private set {
+			internal set {
 				bindSuccessArgs = value;
 			}
 		}
@@ -50,7 +50,7 @@ namespace Jalrora.Core {
 			get {
 				return bindFailureArgs;
 			}
-			private set {
+			internal set {
 				bindFailureArgs = value;
 			}
 		}
@@ -59,7 +59,7 @@ namespace Jalrora.Core {
 			get {
 				return subscribeSuccessArgs;
 			}
-			private set {
+			internal set {
 				subscribeSuccessArgs = value;
 			}
 		}
@@ -68,7 +68,7 @@ namespace Jalrora.Core {
 			get {
 				return subscribeFailureArgs;
 			}
-			private set {
+			internal set {
 				subscribeFailureArgs = value;
 			}
 		}

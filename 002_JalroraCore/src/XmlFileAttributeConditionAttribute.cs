@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileAttributeConditionAttribute
     {
+        internal static void ProcessFunction(PluginScope e, int o)
+        {
+            e.PayloadType = o;
+        }
     }
 }

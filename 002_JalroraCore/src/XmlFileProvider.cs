@@ -83,10 +83,10 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(BuilderCollection e, Dictionary<string, string> p)
         {
-          bool flag = e.get_ProcessFunction() != null;
+          bool flag = e.SdpCandidateAttribute != null;
           if (flag)
           {
-            string text = e.get_ProcessFunction();
+            string text = e.SdpCandidateAttribute;
             // The text is brought into one form before it is stored: when the DirectoryService
             // check against the same constant fails, Registry combines that constant with the
             // text. The reader below makes the same adjustment, so a value that is read and
@@ -512,10 +512,10 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(PluginManager e, Dictionary<string, string> p)
         {
-          bool flag = e.get_ClearClient() != null;
+          bool flag = e.OfferAnswer != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44083), AddinTable.ProcessFunction(e.get_ClearClient()));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44083), AddinTable.ProcessFunction(e.OfferAnswer));
           }
         }
 
@@ -537,7 +537,7 @@ namespace Jalrora.Core
           bool flag = text != null && StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(44083));
           if (flag)
           {
-            e.set_ClearClient(AddinTable.QuoteSymbol(o));
+            e.OfferAnswer = AddinTable.QuoteSymbol(o);
           }
         }
 
@@ -1093,18 +1093,18 @@ namespace Jalrora.Core
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44453), XmlFileProvider.ProcessFunction(DeviceDesignerConditionAttribute.ProcessFunction(e)));
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44468), ControlDictionary.ProcessFunction(new bool?(DriveLoaderConditionAttribute.ProcessFunction(e))));
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44487), ControlDictionary.ProcessFunction(new bool?(PathSetConditionAttribute.ProcessFunction(e))));
-          bool flag = e.get_ClearClient() != null;
+          bool flag = e.ClientCertificates != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44520), XmlFileProvider.ProcessFunction(e.get_ClearClient()));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44520), XmlFileProvider.ProcessFunction(e.ClientCertificates));
           }
-          bool flag2 = e.get_ClearClient() != null;
+          bool flag2 = e.Clients != null;
           if (flag2)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44551), XmlFileProvider.ProcessFunction(e.get_ClearClient()));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44551), XmlFileProvider.ProcessFunction(e.Clients));
           }
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44566), ControlDictionary.ProcessFunction(new int?(ActionCollectionConditionAttribute.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44599), XmlFileProvider.ProcessFunction(e.get_ClearClient()));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44599), XmlFileProvider.ProcessFunction(e.TcpSettings));
         }
 
         internal static PaneDesigner bse()
@@ -1195,14 +1195,14 @@ namespace Jalrora.Core
                   PaneDesigner paneDesigner6 = e;
                   // A list text that bri rejects gives null, and that null is stored.
                   SolutionInvoker[] value2 = XmlFileProvider.bri(o);
-                  paneDesigner6.set_ClearClient(value2);
+                  paneDesigner6.ClientCertificates = value2;
                   return;
                 }
                 case 6:
                 {
                   PaneDesigner paneDesigner7 = e;
                   PluginScope[] value3 = XmlFileProvider.brc(o);
-                  paneDesigner7.set_ClearClient(value3);
+                  paneDesigner7.Clients = value3;
                   return;
                 }
                 case 7:
@@ -1217,7 +1217,7 @@ namespace Jalrora.Core
                 {
                   PaneDesigner paneDesigner9 = e;
                   BitmapSettings value5 = XmlFileProvider.brj(o);
-                  paneDesigner9.set_ClearClient(value5);
+                  paneDesigner9.TcpSettings = value5;
                   return;
                 }
               }
@@ -1655,6 +1655,23 @@ namespace Jalrora.Core
             }
           }
           throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(44999));
+        }
+        /// <summary>
+        /// Reads a PluginScope array; text that is not an array gives null.
+        /// </summary>
+        public static PluginScope[] brc(string value)
+        {
+            List<string> items = ControlDictionary.ProcessFunction(value);
+            if (items == null)
+            {
+                return null;
+            }
+            PluginScope[] result = new PluginScope[items.Count];
+            for (int i = 0; i < items.Count; i++)
+            {
+                result[i] = ControlDictionary.QuoteSymbol<PluginScope>(items[i], new ConfigToken<PluginScope>(bsd), new ActivatorEditor<PluginScope>(ProcessFunction));
+            }
+            return result;
         }
     }
 }

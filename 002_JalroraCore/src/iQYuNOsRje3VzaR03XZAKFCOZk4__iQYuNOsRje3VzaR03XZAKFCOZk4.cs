@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     using System.Runtime;
@@ -1497,6 +1498,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionDesignerConditionAttribute lastName;
+        internal static Exception ProcessFunction(SolutionSite e)
+        {
+            return e.Exception;
+        }
     }
     
     internal sealed class PartitionDictionary
@@ -1585,6 +1590,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionList lastName;
+        internal static Type ProcessFunction(RuntimeTypeHandle e)
+        {
+            return Type.GetTypeFromHandle(e);
+        }
     }
     
     internal sealed class PartitionListConditionAttribute
