@@ -289,6 +289,10 @@ namespace Jalrora.Core
 		 internal static readonly CommandInfo lastName;
 		
 		 protected internal static readonly CommandInfo nameHeader;
+		internal static void ProcessFunction(SelectionSite e, ControlInvoker[] o)
+		{
+			e.ReportBlocks = o;
+		}
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
@@ -653,6 +657,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentServiceConditionAttribute {
 		 internal static readonly ComponentServiceConditionAttribute lastName;
+		internal static int ProcessFunction(VectorAttribute e)
+		{
+			return e.Port;
+		}
 	}
 	
 	internal sealed class ComponentSet {
@@ -693,6 +701,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentTable {
 		 protected internal static readonly ComponentTable lastName;
+		internal static void ProcessFunction(DriveList e, AddinScope o)
+		{
+			e.RemoteAddress = o;
+		}
 	}
 	
 	internal sealed class ComponentTableConditionAttribute {
@@ -986,6 +998,14 @@ namespace Jalrora.Core
 		 internal static readonly ConfigConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigConditionAttribute nameHeader;
+		internal static void ProcessFunction(RegistryTree e, byte o)
+		{
+			e.Quality = o;
+		}
+		internal static void QuoteSymbol(RegistryTree e, byte o)
+		{
+			e.Quality = o;
+		}
 	}
 	
 	internal sealed class ConfigContextConditionAttribute {
@@ -1067,7 +1087,17 @@ namespace Jalrora.Core
 		
 		queryInitialized = 4,
 		
-		nodeCache = 5
+		nodeCache = 5,
+
+		/// <summary>
+		/// First of the two kinds that are preferred over all others.
+		/// </summary>
+		Export = 1,
+
+		/// <summary>
+		/// Second of the two preferred kinds.
+		/// </summary>
+		Tunnel = 2
 	}
 	
 	internal sealed class ConfigInvokerConditionAttribute {
@@ -1154,6 +1184,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSet {
 		 protected internal static readonly ConfigSet lastName;
+		internal static object ProcessFunction(CommandLoader e)
+		{
+			return e.State;
+		}
 	}
 	
 	internal sealed class ConfigSetConditionAttribute {
@@ -1305,6 +1339,10 @@ namespace Jalrora.Core
 		 internal static readonly ConnectionDictionary lastName;
 		
 		 protected internal static readonly ConnectionDictionary nameHeader;
+		internal static string ProcessFunction(WindowToken e)
+		{
+			return e.TextMessage;
+		}
 	}
 	
 	internal sealed class ConnectionDictionaryConditionAttribute {

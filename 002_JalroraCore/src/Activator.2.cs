@@ -161,6 +161,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorSerializerConditionAttribute
     {
         protected internal static readonly ActivatorSerializerConditionAttribute lastName;
+        internal static ControlEventArgs ProcessFunction(ControlContext<string, ControlEventArgs> e, string o)
+        {
+            return e(o);
+        }
     }
 
     internal sealed class ActivatorService

@@ -1,3 +1,4 @@
+using System;
 namespace Jalrora.Core
 {
     internal sealed class Activity
@@ -8,6 +9,10 @@ namespace Jalrora.Core
     internal sealed class ActivityAttribute
     {
         internal static readonly ActivityAttribute lastName;
+        internal static bool ProcessFunction(string e)
+        {
+            return string.IsNullOrEmpty(e);
+        }
     }
 
     internal sealed class ActivityAttributeConditionAttribute
@@ -18,6 +23,10 @@ namespace Jalrora.Core
     internal sealed class ActivityCollection
     {
         internal static readonly ActivityCollection lastName;
+        internal static void ProcessFunction(SymbolDesigner e, long o)
+        {
+            e.TSN = o;
+        }
     }
 
     internal sealed class ActivityCollectionConditionAttribute
@@ -272,6 +281,10 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivitySiteConditionAttribute lastName;
         internal static readonly ActivitySiteConditionAttribute nameHeader;
+        internal static Exception QuoteSymbol(VectorList e)
+        {
+            return e.Exception;
+        }
     }
 
     internal sealed class ActivityStack

@@ -94,6 +94,10 @@ namespace Jalrora.Core
     internal sealed class AddinFactory
     {
         protected internal static readonly AddinFactory lastName;
+        internal static int ProcessFunction(ControlCollection e)
+        {
+            return e.Attempt;
+        }
     }
 
     internal sealed class AddinFactoryConditionAttribute
@@ -264,6 +268,10 @@ namespace Jalrora.Core
     internal sealed class AddinSiteConditionAttribute
     {
         internal static readonly AddinSiteConditionAttribute lastName;
+        internal static ControlLoader ProcessFunction(WindowStream e)
+        {
+            return e.Algorithm;
+        }
     }
 
     internal sealed class AddinStackConditionAttribute
@@ -275,6 +283,10 @@ namespace Jalrora.Core
     internal sealed class AddinStreamConditionAttribute
     {
         internal static readonly AddinStreamConditionAttribute lastName;
+        internal static string ProcessFunction(PathHelper e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class AddinTableConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AddinSetActionInfo
     {
+        internal static ControlInvoker[] ProcessFunction(int e)
+        {
+            return new ControlInvoker[e];
+        }
     }
 }

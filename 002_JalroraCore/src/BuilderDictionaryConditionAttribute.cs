@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderDictionaryConditionAttribute
     {
+        internal static int ProcessFunction(VectorAttribute e)
+        {
+            return e.ComponentId;
+        }
     }
 }

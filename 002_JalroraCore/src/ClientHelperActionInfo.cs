@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ClientHelperActionInfo
     {
+        internal static readonly SymbolDesigner lastName;
     }
 }

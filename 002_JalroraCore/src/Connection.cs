@@ -62,6 +62,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionHelper
     {
         protected static internal readonly ConnectionHelper lastName;
+        internal static void ProcessFunction(QueueLayout<ToolboxSite> e, ToolboxSite o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ConnectionHelperConditionAttribute
@@ -370,7 +374,15 @@ namespace Jalrora.Core
         /// Any value without a name, including default(ContextEventArgs) which is 0, still converts
         /// and compares as a plain int. Enum.IsDefined is the way to reject values outside 1 to 4.
         /// </summary>
-        nodeCache = 1
+        nodeCache = 1,
+        /// <summary>Counted by TestingEnabled.</summary>
+        Default = 1,
+        /// <summary>Counted by TestingEnabled.</summary>
+        Export = 2,
+        /// <summary>Counted by SendingEnabled.</summary>
+        Import = 3,
+        /// <summary>Counted by SendingEnabled.</summary>
+        Tunnel = 4
     }
 
     internal sealed class ContextEventArgsConditionAttribute
@@ -670,6 +682,10 @@ namespace Jalrora.Core
     {
         static internal readonly ControlEventArgsConditionAttribute lastName;
         protected static internal readonly ControlEventArgsConditionAttribute nameHeader;
+        internal static string ProcessFunction(RegistryResolver e)
+        {
+            return e.Password;
+        }
     }
 
     internal sealed class ControlFactory
@@ -758,6 +774,10 @@ namespace Jalrora.Core
     internal sealed class ControlProvider
     {
         static internal readonly ControlProvider lastName;
+        internal static List<XmlFileStack> ProcessFunction()
+        {
+            return new List<XmlFileStack>();
+        }
     }
 
     internal sealed class ControlProviderConditionAttribute
@@ -1087,6 +1107,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseOptionsConditionAttribute
     {
         static internal readonly DatabaseOptionsConditionAttribute lastName;
+        internal static string ProcessFunction(VectorAttribute e)
+        {
+            return e.ConnectionAddress;
+        }
     }
 
     internal sealed class DatabaseProvider
@@ -1238,6 +1262,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly Deployment lastName;
         static internal readonly Deployment nameHeader;
+        internal static long ProcessFunction(AddinContext e)
+        {
+            return e.ConnectionId;
+        }
     }
 
     internal sealed class DeploymentAttribute

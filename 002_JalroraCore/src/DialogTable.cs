@@ -16,5 +16,9 @@ namespace Jalrora.Core
         /// Readonly static, so it can be set only during static initialization.
         /// </summary>
         internal static readonly DialogTableConditionAttribute lastName;
+        internal static ConfigToken<ViewSerializer> ProcessFunction()
+        {
+            return TemplateType.CreateHttpMessageTransfer;
+        }
     }
 }

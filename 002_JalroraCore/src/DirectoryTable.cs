@@ -16,5 +16,9 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's initialization.
         /// </summary>
         internal static readonly DirectoryTableConditionAttribute lastName;
+        internal static string ProcessFunction(ToolboxSettings e)
+        {
+            return e.ConferenceType;
+        }
     }
 }

@@ -99,6 +99,10 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneProviderConditionAttribute lastName;
         protected internal static readonly DockingPaneProviderConditionAttribute nameHeader;
+        internal static void ProcessFunction(ToolboxCollection e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     internal sealed class DockingPaneManagerConditionAttribute
     {

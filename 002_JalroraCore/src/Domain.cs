@@ -69,6 +69,10 @@ namespace Jalrora.Core
     internal sealed class DomainCollection
     {
         protected internal static readonly DomainCollection lastName;
+        internal static long ProcessFunction(System.Diagnostics.Stopwatch e)
+        {
+            return e.ElapsedTicks;
+        }
     }
     internal sealed class DomainCollectionConditionAttribute
     {

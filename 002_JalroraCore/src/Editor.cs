@@ -75,6 +75,10 @@ namespace Jalrora.Core
     internal sealed class EditorEditorConditionAttribute
     {
         protected internal static readonly EditorEditorConditionAttribute lastName;
+        internal static ViewSerializer ProcessFunction(ConfigToken<ViewSerializer> e)
+        {
+            return e();
+        }
     }
     internal sealed class EditorEditor
     {

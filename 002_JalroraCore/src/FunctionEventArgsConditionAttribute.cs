@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionEventArgsConditionAttribute
     {
+        internal static void ProcessFunction(CommandLoader e, QueueLayout<CommandCollection> o)
+        {
+            e.OnComplete = o;
+        }
     }
 }

@@ -164,6 +164,10 @@ namespace Jalrora.Core
     internal sealed class LineScope
     {
         protected internal static readonly LineScope lastName;
+        internal static QueueLayout<DriveList> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class LineScopeConditionAttribute
     {

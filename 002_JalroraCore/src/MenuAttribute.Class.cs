@@ -127,6 +127,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemCollection
     {
         protected internal static readonly MenuItemCollection lastName;
+        internal static QueueLayout<ViewStream> ProcessFunction(TextFileSerializer e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class MenuItemCollectionConditionAttribute
     {

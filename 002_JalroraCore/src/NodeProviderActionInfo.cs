@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NodeProviderActionInfo
     {
+        internal static readonly ActionStream lastName;
     }
 }

@@ -36,7 +36,7 @@ namespace Jalrora.Core
         public string Password
         {
             get { return this.password; }
-            private set { this.password = value; }
+            internal set { this.password = value; }
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Jalrora.Core
         {
             // The generated length comes from a fixed entry; it should stay within the
             // constructor's bounds.
-            string created = PartitionManager.bjt(StreamCollection.ProcessFunction(26392));  /// أنشئ واحدة
+            string created = PartitionManager.NextString(StreamCollection.ProcessFunction(26392));  /// أنشئ واحدة
 
             return created;                                /// أرجع ذلك
         }

@@ -25,7 +25,7 @@ namespace Jalrora.Core
             {
                 return quality;
             }
-            private set
+            internal set
             {
                 quality = value;
             }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerSiteConditionAttribute
     {
+        internal static byte ProcessFunction(RegistryTree e)
+        {
+            return e.Quality;
+        }
     }
 }

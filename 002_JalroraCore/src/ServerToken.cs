@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerToken
     {
+        internal static long ProcessFunction(SymbolDesigner e)
+        {
+            return e.TSN;
+        }
     }
 }

@@ -506,6 +506,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolStack
 	{
 		protected internal static readonly SymbolStack lastName;
+		internal static FormDictionary ProcessFunction(OutlineResolver e)
+		{
+			return e.UnrecognizedChunk;
+		}
 	}
 
 	internal sealed class SymbolStackConditionAttribute
@@ -847,6 +851,10 @@ namespace Jalrora.Core
 		internal static readonly TemplateSite lastName;
 
 		protected internal static readonly TemplateSite nameHeader;
+		internal static ControlInvoker[] ProcessFunction(SelectionSite e)
+		{
+			return e.ReportBlocks;
+		}
 	}
 
 	internal sealed class TemplateSiteConditionAttribute

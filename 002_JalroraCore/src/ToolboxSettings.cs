@@ -22,7 +22,7 @@ namespace Jalrora.Core
             {
                 return conferenceType;
             }
-            private set
+            internal set
             {
                 conferenceType = value;
             }

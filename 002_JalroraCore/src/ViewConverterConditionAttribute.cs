@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ViewConverterConditionAttribute
     {
+        internal static void ProcessFunction(RegistryResolver e, string o)
+        {
+            e.Password = o;
+        }
     }
 }

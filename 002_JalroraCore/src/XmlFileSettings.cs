@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSettings
     {
+        internal static void ProcessFunction(OutlineResolver e, FormDictionary o)
+        {
+            e.UnrecognizedChunk = o;
+        }
     }
 }

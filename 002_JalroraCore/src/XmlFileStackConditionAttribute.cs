@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileStackConditionAttribute
     {
+        internal static void ProcessFunction(PathHelper e, string o)
+        {
+            e.Value = o;
+        }
     }
 }

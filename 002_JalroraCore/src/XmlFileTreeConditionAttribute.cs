@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileTreeConditionAttribute
     {
+        internal static string ProcessFunction(ContextSerializer e)
+        {
+            return e.Value;
+        }
     }
 }

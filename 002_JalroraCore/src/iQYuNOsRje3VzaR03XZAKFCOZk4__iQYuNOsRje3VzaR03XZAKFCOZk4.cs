@@ -368,6 +368,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageInvokerConditionAttribute lastName;
+        internal static ControlContext<string, ControlEventArgs> ProcessFunction()
+        {
+            return TemplateType.CreateWebSocketMessageTransfer;
+        }
     }
     
     internal sealed class PackageLayoutConditionAttribute
@@ -481,6 +485,10 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageSerializer nameHeader;
+        internal static void ProcessFunction(WindowToken e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     
     internal sealed class PackageSerializerConditionAttribute
@@ -1102,6 +1110,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneContext lastName;
+        internal static XmlFileStack[] ProcessFunction(TextFileList e)
+        {
+            return e.ErrorCauses;
+        }
     }
     
     internal sealed class PaneContextConditionAttribute
@@ -1167,6 +1179,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneFactory lastName;
+        internal static void ProcessFunction(NetworkCollection e, QueueLayout<ControlCollection> o)
+        {
+            e.OnSuccess = o;
+        }
     }
     
     internal sealed class PaneFactoryConditionAttribute
@@ -1179,6 +1195,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneHelper lastName;
+        internal static void ProcessFunction(ViewCollection e, bool o)
+        {
+            e.IsActive = o;
+        }
     }
     
     internal sealed class PaneHelperConditionAttribute
@@ -1391,6 +1411,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneStreamConditionAttribute lastName;
+        internal static ActionStream ProcessFunction(List<ActionStream> e, int o)
+        {
+            return e[o];
+        }
     }
     
     internal sealed class PaneTableConditionAttribute
