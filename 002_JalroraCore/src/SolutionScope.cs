@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    internal class SolutionScope
+    /// <summary>
+    /// The default HTTP message transfer, created by TemplateType when no factory is set.
+    /// </summary>
+    internal class SolutionScope : ViewSerializer
     {
     }
 }
