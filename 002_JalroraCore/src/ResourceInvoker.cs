@@ -69,7 +69,7 @@ namespace Jalrora.Core
             m_Nonce = string.Empty;
 
             // This registration runs before the end points and credentials are set below.
-            QuoteSymbol((PathList)this);
+            SetBaseCandidate((PathList)this);
 
             NetworkSerializer.ProcessFunction(this, stunServerEndpoint);
             ClientCollection.ProcessFunction(this, turnServerEndpoint);
@@ -240,7 +240,7 @@ namespace Jalrora.Core
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11604))
             {
                 // Logging runs only when the log hook is set.
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24479);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11608));
@@ -253,7 +253,7 @@ namespace Jalrora.Core
             ProcessSettings lifetime = QueueInvoker.ProcessFunction(user).boo();
             if (lifetime != null)
             {
-                if (ActivatorAttribute.ProcessFunction)
+                if (ActivatorAttribute.ProcessFunctionEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24566);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11620));
@@ -280,7 +280,7 @@ namespace Jalrora.Core
             // refresh is sent until the next due check in QuoteSymbol().
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11632))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24653);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11636));
@@ -303,7 +303,7 @@ namespace Jalrora.Core
                 // and it keeps the old nonce. If both are missing, the error is treated as final.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(24754);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11648));
@@ -356,7 +356,7 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11676))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24809);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11680));
@@ -390,7 +390,7 @@ namespace Jalrora.Core
             user.bgj(connectionTimeout);
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11692))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24900);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11696));
@@ -417,7 +417,7 @@ namespace Jalrora.Core
                 // The waiter is signalled before returning.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(25007);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11708));
@@ -475,7 +475,7 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11736))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(25068);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11740));
