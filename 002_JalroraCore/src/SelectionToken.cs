@@ -6,7 +6,7 @@ namespace Jalrora.Core
 	/// Certificate extension holding an identifier, a criticality flag and the raw value bytes,
 	/// which are wrapped in their own element when encoded.
 	/// </summary>
-	internal sealed class SelectionToken : ContextSettings
+	internal sealed class SelectionToken
 	{
 		private long[] extensionId;
 
