@@ -1080,6 +1080,16 @@ namespace Jalrora.Core
 	public enum ConfigInvoker {
 		
 		lastName = 1,
+
+		/// <summary>
+		/// First of the two kinds that are preferred over all others.
+		/// </summary>
+		Export = lastName,
+
+		/// <summary>
+		/// Second of the two preferred kinds.
+		/// </summary>
+		Tunnel = nameHeader,
 		
 		nameHeader = 2,
 		
@@ -1087,17 +1097,7 @@ namespace Jalrora.Core
 		
 		queryInitialized = 4,
 		
-		nodeCache = 5,
-
-		/// <summary>
-		/// First of the two kinds that are preferred over all others.
-		/// </summary>
-		Export = 1,
-
-		/// <summary>
-		/// Second of the two preferred kinds.
-		/// </summary>
-		Tunnel = 2
+		nodeCache = 5
 	}
 	
 	internal sealed class ConfigInvokerConditionAttribute {

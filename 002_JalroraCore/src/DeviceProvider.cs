@@ -12,6 +12,11 @@ namespace Jalrora.Core
         /// </summary>
         lastName = 1,
         /// <summary>
+        /// Full-cone NAT: a mapping lets traffic from any sender through, so its mappings keep no
+        /// sender entries.
+        /// </summary>
+        PbInternlink = lastName,
+        /// <summary>
         /// Keep this number stable, since COM callers may store it.
         /// </summary>
         nameHeader = 2,
@@ -23,11 +28,6 @@ namespace Jalrora.Core
         /// This is the highest member. A new member should take 5 rather than reuse a number.
         /// </summary>
         queryInitialized = 4,
-        /// <summary>
-        /// Full-cone NAT: a mapping lets traffic from any sender through, so its mappings keep no
-        /// sender entries.
-        /// </summary>
-        PbInternlink = 1,
     }
 
     /// <summary>The device provider condition attribute.</summary>

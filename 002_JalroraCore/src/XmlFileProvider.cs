@@ -1024,6 +1024,24 @@ namespace Jalrora.Core
         }
 
         /// <summary>
+        /// Reads a PluginScope array; text that is not an array gives null.
+        /// </summary>
+        public static PluginScope[] brc(string value)
+        {
+            List<string> items = ControlDictionary.ProcessFunction(value);
+            if (items == null)
+            {
+                return null;
+            }
+            PluginScope[] result = new PluginScope[items.Count];
+            for (int i = 0; i < items.Count; i++)
+            {
+                result[i] = ControlDictionary.QuoteSymbol<PluginScope>(items[i], new ConfigToken<PluginScope>(bsd), new ActivatorEditor<PluginScope>(ProcessFunction));
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Number keys go through bmk and SelectionContext before they are set; text keys pass
         /// through GenerateFile, and a null result is set as it is.
         /// </summary>
@@ -1655,23 +1673,6 @@ namespace Jalrora.Core
             }
           }
           throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(44999));
-        }
-        /// <summary>
-        /// Reads a PluginScope array; text that is not an array gives null.
-        /// </summary>
-        public static PluginScope[] brc(string value)
-        {
-            List<string> items = ControlDictionary.ProcessFunction(value);
-            if (items == null)
-            {
-                return null;
-            }
-            PluginScope[] result = new PluginScope[items.Count];
-            for (int i = 0; i < items.Count; i++)
-            {
-                result[i] = ControlDictionary.QuoteSymbol<PluginScope>(items[i], new ConfigToken<PluginScope>(bsd), new ActivatorEditor<PluginScope>(ProcessFunction));
-            }
-            return result;
         }
     }
 }
