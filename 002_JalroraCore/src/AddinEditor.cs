@@ -17,5 +17,9 @@ namespace Jalrora.Core
         public string IPAddress { get; set; }
         /// <summary>The remote port.</summary>
         public int Port { get; set; }
+        /// <summary>
+        /// Datagrams dropped because the receive queue was full when this one was received.
+        /// </summary>
+        public int DiscardedPacketCount { get; set; }
     }
 }
