@@ -39,6 +39,13 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientOptions {
 		 internal static readonly ClientOptions lastName;
+		/// <summary>
+		/// Reference inequality of two types (null allowed).
+		/// </summary>
+		internal static bool ProcessFunction(Type e, Type o)
+		{
+			return e != o;
+		}
 	}
 	
 	internal sealed class ClientOptionsConditionAttribute {
@@ -97,6 +104,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientScopeConditionAttribute {
 		 protected internal static readonly ClientScopeConditionAttribute lastName;
+		internal static byte[] ProcessFunction(DeviceResolver e)
+		{
+			return e.Payload;
+		}
 	}
 	
 	internal sealed class ClientSerializer {
@@ -118,6 +129,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientServiceConditionAttribute {
 		 protected internal static readonly ClientServiceConditionAttribute lastName;
+		internal static AddinTable ProcessFunction(IconResolver e)
+		{
+			return e.OfferAnswer;
+		}
 	}
 	
 	internal sealed class ClientSet {
@@ -284,6 +299,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandContextConditionAttribute {
 		 internal static readonly CommandContextConditionAttribute lastName;
+		internal static void ProcessFunction(string e)
+		{
+			TextFileSet.BlankIPv4Address = e;
+		}
 	}
 	
 	internal sealed class CommandConverter {
@@ -299,6 +318,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandConverterConditionAttribute {
 		 protected internal static readonly CommandConverterConditionAttribute lastName;
+		internal static void ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+		{
+			e.Add(o);
+		}
 	}
 	
 	internal sealed class CommandDesignerConditionAttribute {
@@ -387,6 +410,11 @@ namespace Jalrora.Core
 		 protected internal static readonly CommandInfo nameHeader;
 
 		internal static void QuoteSymbol(SelectionSite e, ControlInvoker[] o)
+		{
+			e.ReportBlocks = o;
+		}
+
+		internal static void ProcessFunction(SelectionSite e, ControlInvoker[] o)
 		{
 			e.ReportBlocks = o;
 		}
@@ -495,6 +523,10 @@ namespace Jalrora.Core
 		 protected internal static readonly CommandScopeConditionAttribute lastName;
 		
 		 internal static readonly CommandScopeConditionAttribute nameHeader;
+		internal static void ProcessFunction(PluginScope e, string o)
+		{
+			e.EncodingParameters = o;
+		}
 	}
 	
 	internal sealed class CommandSerializer {
@@ -599,6 +631,10 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTableConditionAttribute {
 		 internal static readonly CommandTableConditionAttribute lastName;
+		internal static void ProcessFunction(TextFileResolver e, bool o)
+		{
+			e.SubscribeSuccess = o;
+		}
 	}
 	
 	internal sealed class CommandTokenConditionAttribute {
@@ -657,6 +693,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentContextConditionAttribute {
 		 protected internal static readonly ComponentContextConditionAttribute lastName;
+		internal static PluginSet ProcessFunction(QueueStream e)
+		{
+			return e.Factory;
+		}
 	}
 	
 	/// <summary>
@@ -765,6 +805,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentInfoConditionAttribute {
 		 internal static readonly ComponentInfoConditionAttribute lastName;
+		internal static bool ProcessFunction(SelectionToken e)
+		{
+			return e.Critical;
+		}
 	}
 	
 	internal sealed class ComponentInvoker {
@@ -816,6 +860,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentLayoutConditionAttribute {
 		 protected internal static readonly ComponentLayoutConditionAttribute lastName;
+		internal static int ProcessFunction(QueueStream e)
+		{
+			return e.Code;
+		}
 	}
 	
 	internal sealed class ComponentListConditionAttribute {
@@ -928,6 +976,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentServiceConditionAttribute {
 		 internal static readonly ComponentServiceConditionAttribute lastName;
+		internal static int ProcessFunction(VectorAttribute e)
+		{
+			return e.Port;
+		}
 	}
 	
 	internal sealed class ComponentSet {
@@ -984,6 +1036,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentTable {
 		 protected internal static readonly ComponentTable lastName;
+		internal static void ProcessFunction(DriveList e, AddinScope o)
+		{
+			e.RemoteAddress = o;
+		}
 	}
 	
 	internal sealed class ComponentTableConditionAttribute {
@@ -1124,6 +1180,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionFactory {
 		 internal static readonly ConditionFactory lastName;
+		internal static void ProcessFunction(ResourceInvoker e, string o)
+		{
+			e.TurnRealm = o;
+		}
 	}
 	
 	internal sealed class ConditionFactoryConditionAttribute {
@@ -1306,6 +1366,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSet {
 		 internal static readonly ConditionSet lastName;
+		internal static void ProcessFunction(TreeNodeToken e, byte o)
+		{
+			e.FeedbackMessageType = o;
+		}
 	}
 	
 	internal sealed class ConditionSetConditionAttribute {
@@ -1427,6 +1491,14 @@ namespace Jalrora.Core
 		 internal static readonly ConfigConditionAttribute lastName;
 		
 		 protected internal static readonly ConfigConditionAttribute nameHeader;
+		internal static void ProcessFunction(RegistryTree e, byte o)
+		{
+			e.Quality = o;
+		}
+		internal static void QuoteSymbol(RegistryTree e, byte o)
+		{
+			e.Quality = o;
+		}
 	}
 	
 	internal sealed class ConfigContextConditionAttribute {
@@ -1531,6 +1603,16 @@ namespace Jalrora.Core
 	public enum ConfigInvoker {
 		
 		lastName = 1,
+
+		/// <summary>
+		/// First of the two kinds that are preferred over all others.
+		/// </summary>
+		Export = lastName,
+
+		/// <summary>
+		/// Second of the two preferred kinds.
+		/// </summary>
+		Tunnel = nameHeader,
 		
 		nameHeader = 2,
 		
@@ -1589,6 +1671,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigListConditionAttribute {
 		 internal static readonly ConfigListConditionAttribute lastName;
+		internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+		{
+			e.VirtualServerSocket = o;
+		}
 	}
 	
 	internal sealed class ConfigLoaderConditionAttribute {
@@ -1618,6 +1704,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigProvider {
 		 protected internal static readonly ConfigProvider lastName;
+		internal static void ProcessFunction(DriveContext e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 	
 	internal sealed class ConfigProviderConditionAttribute {
@@ -1675,6 +1765,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSet {
 		 protected internal static readonly ConfigSet lastName;
+		internal static object ProcessFunction(CommandLoader e)
+		{
+			return e.State;
+		}
 	}
 	
 	internal sealed class ConfigSetConditionAttribute {
@@ -1723,6 +1817,10 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStackConditionAttribute {
 		 protected internal static readonly ConfigStackConditionAttribute lastName;
+		internal static string ProcessFunction(DeviceResolver e)
+		{
+			return e.SourceIPAddress;
+		}
 	}
 	
 	internal sealed class ConfigStreamConditionAttribute {
@@ -1895,6 +1993,10 @@ namespace Jalrora.Core
 		 internal static readonly ConnectionDictionary lastName;
 		
 		 protected internal static readonly ConnectionDictionary nameHeader;
+		internal static string ProcessFunction(WindowToken e)
+		{
+			return e.TextMessage;
+		}
 	}
 	
 	internal sealed class ConnectionDictionaryConditionAttribute {

@@ -19,6 +19,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorInfoConditionAttribute
     {
         protected internal static readonly ActivatorInfoConditionAttribute lastName;
+        internal static byte[] ProcessFunction(ContextAttribute e)
+        {
+            return e.Key;
+        }
     }
 
     internal sealed class ActivatorLayout
@@ -48,6 +52,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorScope
     {
         protected internal static readonly ActivatorScope lastName;
+        internal static void ProcessFunction(EmulatorSite e, string o)
+        {
+            e.Candidate = o;
+        }
     }
 
     internal sealed class ActivatorFactory
@@ -211,6 +219,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorSerializerConditionAttribute
     {
         protected internal static readonly ActivatorSerializerConditionAttribute lastName;
+        internal static ControlEventArgs ProcessFunction(ControlContext<string, ControlEventArgs> e, string o)
+        {
+            return e(o);
+        }
     }
 
     internal sealed class ActivatorService
@@ -311,6 +323,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorToken
     {
         protected internal static readonly ActivatorToken lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsFrame;
+        }
     }
 
     internal sealed class ActivatorTokenConditionAttribute

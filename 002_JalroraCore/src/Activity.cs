@@ -15,6 +15,10 @@ namespace Jalrora.Core
     internal sealed class ActivityAttribute
     {
         internal static readonly ActivityAttribute lastName;
+        internal static bool ProcessFunction(string e)
+        {
+            return string.IsNullOrEmpty(e);
+        }
     }
 
     internal sealed class ActivityAttributeConditionAttribute
@@ -29,6 +33,10 @@ namespace Jalrora.Core
     internal sealed class ActivityCollection
     {
         internal static readonly ActivityCollection lastName;
+        internal static void ProcessFunction(SymbolDesigner e, long o)
+        {
+            e.TSN = o;
+        }
     }
 
     internal sealed class ActivityCollectionConditionAttribute
@@ -354,6 +362,10 @@ namespace Jalrora.Core
     internal sealed class ActivitySet
     {
         protected internal static readonly ActivitySet lastName;
+        internal static void ProcessFunction(ViewStream e, string o)
+        {
+            e.IPAddress = o;
+        }
     }
 
     internal sealed class ActivitySetConditionAttribute
@@ -387,6 +399,10 @@ namespace Jalrora.Core
         }
         protected internal static readonly ActivitySiteConditionAttribute lastName;
         internal static readonly ActivitySiteConditionAttribute nameHeader;
+        internal static Exception QuoteSymbol(VectorList e)
+        {
+            return e.Exception;
+        }
     }
 
     internal sealed class ActivityStack

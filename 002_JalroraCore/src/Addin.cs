@@ -138,6 +138,10 @@ namespace Jalrora.Core
     internal sealed class AddinFactory
     {
         protected internal static readonly AddinFactory lastName;
+        internal static int ProcessFunction(ControlCollection e)
+        {
+            return e.Attempt;
+        }
     }
 
     internal sealed class AddinFactoryConditionAttribute
@@ -335,6 +339,10 @@ namespace Jalrora.Core
     internal sealed class AddinSetConditionAttribute
     {
         internal static readonly AddinSetConditionAttribute lastName;
+        internal static void ProcessFunction(byte[] e)
+        {
+            TextFileSet.BlankIPv4AddressBytes = e;
+        }
     }
 
     internal sealed class AddinSettings
@@ -360,6 +368,10 @@ namespace Jalrora.Core
     internal sealed class AddinSiteConditionAttribute
     {
         internal static readonly AddinSiteConditionAttribute lastName;
+        internal static ControlLoader ProcessFunction(WindowStream e)
+        {
+            return e.Algorithm;
+        }
     }
 
     internal sealed class AddinStackConditionAttribute
@@ -371,6 +383,10 @@ namespace Jalrora.Core
     internal sealed class AddinStreamConditionAttribute
     {
         internal static readonly AddinStreamConditionAttribute lastName;
+        internal static string ProcessFunction(PathHelper e)
+        {
+            return e.Value;
+        }
     }
 
     internal sealed class AddinTableConditionAttribute

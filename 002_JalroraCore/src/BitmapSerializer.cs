@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.MediaSourceSynchronizationSource = o;
         }
+
+        internal static void ProcessFunction(TreeNodeToken e, long o)
+        {
+            e.MediaSourceSynchronizationSource = o;
+        }
     }
 }

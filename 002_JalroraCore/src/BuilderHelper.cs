@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.Raised = o;
         }
+
+        internal static void QuoteSymbol(RegistryFactory e, bool o)
+        {
+            e.Acked = o;
+        }
     }
 }

@@ -74,6 +74,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionHelper
     {
         protected static internal readonly ConnectionHelper lastName;
+        internal static void ProcessFunction(QueueLayout<ToolboxSite> e, ToolboxSite o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ConnectionHelperConditionAttribute
@@ -209,6 +213,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionSerializerConditionAttribute lastName;
         static internal readonly ConnectionSerializerConditionAttribute nameHeader;
+        internal static void ProcessFunction(PluginScope e, int o)
+        {
+            e.ClockRate = o;
+        }
     }
 
     internal sealed class ConnectionService
@@ -349,6 +357,10 @@ namespace Jalrora.Core
     internal sealed class ConnectionTypeConditionAttribute
     {
         protected static internal readonly ConnectionTypeConditionAttribute lastName;
+        internal static bool ProcessFunction(FunctionCollection e)
+        {
+            return e.UseDhcp;
+        }
     }
 
     internal sealed class ContextAttributeActionInfo
@@ -427,6 +439,10 @@ namespace Jalrora.Core
     internal sealed class ContextConverterConditionAttribute
     {
         protected static internal readonly ContextConverterConditionAttribute lastName;
+        internal static AddinTable ProcessFunction(SolutionSite e)
+        {
+            return e.OfferAnswer;
+        }
     }
 
     internal sealed class ContextDesigner
@@ -471,6 +487,11 @@ namespace Jalrora.Core
         {
             e.Type = o;
         }
+
+        internal static void QuoteSymbol(PaneDesigner e, ConfigInvoker o)
+        {
+            e.Type = o;
+        }
     }
 
     internal sealed class ContextEditorConditionAttribute
@@ -503,12 +524,24 @@ namespace Jalrora.Core
         /// Any value without a name, including default(ContextEventArgs) which is 0, still converts
         /// and compares as a plain int. Enum.IsDefined is the way to reject values outside 1 to 4.
         /// </summary>
-        nodeCache = 1
+        nodeCache = 1,
+        /// <summary>Counted by TestingEnabled.</summary>
+        Default = 1,
+        /// <summary>Counted by TestingEnabled.</summary>
+        Export = 2,
+        /// <summary>Counted by SendingEnabled.</summary>
+        Import = 3,
+        /// <summary>Counted by SendingEnabled.</summary>
+        Tunnel = 4
     }
 
     internal sealed class ContextEventArgsConditionAttribute
     {
         static internal readonly ContextEventArgsConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarEventArgs e, bool o)
+        {
+            e.Value = o;
+        }
     }
 
     internal sealed class ContextFactory
@@ -910,6 +943,11 @@ namespace Jalrora.Core
         {
             return e.Password;
         }
+
+        internal static string ProcessFunction(RegistryResolver e)
+        {
+            return e.Password;
+        }
     }
 
     internal sealed class ControlFactory
@@ -1037,6 +1075,10 @@ namespace Jalrora.Core
     internal sealed class ControlProvider
     {
         static internal readonly ControlProvider lastName;
+        internal static List<XmlFileStack> ProcessFunction()
+        {
+            return new List<XmlFileStack>();
+        }
     }
 
     internal sealed class ControlProviderConditionAttribute
@@ -1075,6 +1117,10 @@ namespace Jalrora.Core
     internal sealed class ControlScope
     {
         protected static internal readonly ControlScope lastName;
+        internal static void ProcessFunction(QueueLayout<ViewStream> e, ViewStream o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ControlScopeConditionAttribute
@@ -1278,6 +1324,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseConditionAttribute
     {
         protected static internal readonly DatabaseConditionAttribute lastName;
+        internal static void ProcessFunction(Dictionary<string, QueueStream> e, string o, QueueStream p)
+        {
+            e[o] = p;
+        }
     }
 
     internal sealed class DatabaseContext
@@ -1372,6 +1422,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseFactoryConditionAttribute
     {
         protected static internal readonly DatabaseFactoryConditionAttribute lastName;
+        internal static void ProcessFunction(QueueLayout<BookmarkDesigner> e, BookmarkDesigner o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class DatabaseHelper
@@ -1486,6 +1540,10 @@ namespace Jalrora.Core
     internal sealed class DatabaseOptionsConditionAttribute
     {
         static internal readonly DatabaseOptionsConditionAttribute lastName;
+        internal static string ProcessFunction(VectorAttribute e)
+        {
+            return e.ConnectionAddress;
+        }
     }
 
     internal sealed class DatabaseProvider
@@ -1670,11 +1728,19 @@ namespace Jalrora.Core
     internal sealed class DatabaseTreeConditionAttribute
     {
         protected static internal readonly DatabaseTreeConditionAttribute lastName;
+        internal static int ProcessFunction(PcitureSerializer e)
+        {
+            return e.Port;
+        }
     }
 
     internal sealed class DatabaseType
     {
         static internal readonly DatabaseType lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Beginning = o;
+        }
     }
 
     internal sealed class DatabaseTypeConditionAttribute
@@ -1690,6 +1756,10 @@ namespace Jalrora.Core
     {
         protected static internal readonly Deployment lastName;
         static internal readonly Deployment nameHeader;
+        internal static long ProcessFunction(AddinContext e)
+        {
+            return e.ConnectionId;
+        }
     }
 
     internal sealed class DeploymentAttribute

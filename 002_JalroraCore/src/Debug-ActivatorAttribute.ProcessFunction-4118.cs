@@ -238,6 +238,15 @@ namespace Jalrora.Core
         public static bool get_HideForm()
         {
             return HideFormEnabled;
+}
+
+        /// <summary>
+        /// Same as ProcessFunctionEnabled: whether messages passed to ProcessFunction are logged,
+        /// so callers can skip building them otherwise.
+        /// </summary>
+        internal static bool IsEnabled
+        {
+            get { return ProcessFunctionEnabled; }
         }
     }
 }

@@ -88,6 +88,10 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTypeConditionAttribute
     {
         protected internal static readonly DockingPaneTypeConditionAttribute lastName;
+        internal static string ProcessFunction(EmulatorSite e)
+        {
+            return e.Candidate;
+        }
     }
     internal sealed class DockingPaneTableConditionAttribute
     {
@@ -152,6 +156,10 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneProviderConditionAttribute lastName;
         protected internal static readonly DockingPaneProviderConditionAttribute nameHeader;
+        internal static void ProcessFunction(ToolboxCollection e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     internal sealed class DockingPaneManagerConditionAttribute
     {
@@ -173,6 +181,11 @@ namespace Jalrora.Core
         protected internal static readonly DockingPaneScopeConditionAttribute nameHeader;
 
         internal static int QuoteSymbol(StreamDesigner e)
+        {
+            return e.Index;
+        }
+
+        internal static int ProcessFunction(StreamDesigner e)
         {
             return e.Index;
         }

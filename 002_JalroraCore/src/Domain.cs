@@ -112,6 +112,10 @@ namespace Jalrora.Core
     internal sealed class DomainCollection
     {
         protected internal static readonly DomainCollection lastName;
+        internal static long ProcessFunction(System.Diagnostics.Stopwatch e)
+        {
+            return e.ElapsedTicks;
+        }
     }
     internal sealed class DomainCollectionConditionAttribute
     {
@@ -331,6 +335,14 @@ namespace Jalrora.Core
     {
         internal static readonly DomainLoaderConditionAttribute lastName;
         protected internal static readonly DomainLoaderConditionAttribute nameHeader;
+        internal static void ProcessFunction(SelectionToken e, long[] o)
+        {
+            e.ExtensionId = o;
+        }
+        internal static void QuoteSymbol(SelectionToken e, long[] o)
+        {
+            e.ExtensionId = o;
+        }
     }
     internal sealed class DomainInvoker
     {
@@ -396,6 +408,10 @@ namespace Jalrora.Core
     {
         internal static readonly DomainDictionaryConditionAttribute lastName;
         protected internal static readonly DomainDictionaryConditionAttribute nameHeader;
+        internal static DeviceProvider QuoteSymbol(ConfigContext e)
+        {
+            return e.Type;
+        }
     }
     internal sealed class DomainDesigner
     {

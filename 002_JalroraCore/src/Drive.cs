@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+
+using System;
 using System.Numerics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -13,6 +15,10 @@ namespace Jalrora.Core
     internal sealed class DriveInvokerConditionAttribute
     {
         protected internal static readonly DriveInvokerConditionAttribute lastName;
+        internal static Exception ProcessFunction(EmulatorSite e)
+        {
+            return e.Exception;
+        }
     }
     internal sealed class DriveAttribute
     {
@@ -87,6 +93,10 @@ namespace Jalrora.Core
     internal sealed class DriveSetConditionAttribute
     {
         internal static readonly DriveSetConditionAttribute lastName;
+        internal static byte[] ProcessFunction(SelectionToken e)
+        {
+            return e.ExtensionValue;
+        }
     }
     internal sealed class DriveSet
     {
@@ -234,6 +244,10 @@ namespace Jalrora.Core
     internal sealed class DriveLoaderConditionAttribute
     {
         protected internal static readonly DriveLoaderConditionAttribute lastName;
+        internal static bool ProcessFunction(PaneDesigner e)
+        {
+            return e.OfferDtls;
+        }
     }
     internal sealed class DriveLoaderActionInfo
     {
@@ -327,6 +341,10 @@ namespace Jalrora.Core
     internal sealed class DriveEditor
     {
         internal static readonly DriveEditor lastName;
+        internal static void ProcessFunction(RegistryFactory e, int o)
+        {
+            e.StreamSequenceNumber = o;
+        }
     }
 
     internal sealed class Drive

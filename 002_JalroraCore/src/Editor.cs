@@ -18,6 +18,10 @@ namespace Jalrora.Core
     internal sealed class EditorConditionAttribute
     {
         internal static readonly EditorConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, MenuLayout o)
+        {
+            e.SubscribeFailureArgs = o;
+        }
     }
     internal sealed class EditorAttributeConditionAttribute
     {
@@ -123,10 +127,18 @@ namespace Jalrora.Core
     internal sealed class EditorEditorConditionAttribute
     {
         protected internal static readonly EditorEditorConditionAttribute lastName;
+        internal static ViewSerializer ProcessFunction(ConfigToken<ViewSerializer> e)
+        {
+            return e();
+        }
     }
     internal sealed class EditorEditor
     {
         protected internal static readonly EditorEditor lastName;
+        internal static bool ProcessFunction(DriveService e)
+        {
+            return e.IsCount;
+        }
     }
     internal sealed class EditorResolverConditionAttribute
     {
@@ -352,6 +364,10 @@ namespace Jalrora.Core
     internal sealed class EditorSettings
     {
         internal static readonly EditorSettings lastName;
+        internal static void ProcessFunction(ResourceInvoker e, string o)
+        {
+            e.TurnUsername = o;
+        }
     }
     internal sealed class EditorOptionsConditionAttribute
     {
@@ -411,6 +427,10 @@ namespace Jalrora.Core
     {
         internal static readonly EditorTokenConditionAttribute lastName;
         protected internal static readonly EditorTokenConditionAttribute nameHeader;
+        internal static void QuoteSymbol(FunctionCollection e, StubList o)
+        {
+            e.Router = o;
+        }
     }
     internal sealed class EditorServiceConditionAttribute
     {

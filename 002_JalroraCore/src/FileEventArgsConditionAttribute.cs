@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.ServerAddresses;
         }
+
+        internal static AddinScope[] ProcessFunction(StreamDesigner e)
+        {
+            return e.ServerAddresses;
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+
+using System;
 namespace Jalrora.Core
 {
     internal sealed class LineActionInfo
@@ -55,6 +57,10 @@ namespace Jalrora.Core
     internal sealed class LineDesignerConditionAttribute
     {
         protected internal static readonly LineDesignerConditionAttribute lastName;
+        internal static void ProcessFunction(DeviceResolver e, int o)
+        {
+            e.SourcePort = o;
+        }
     }
     internal sealed class LineDictionary
     {
@@ -171,6 +177,10 @@ namespace Jalrora.Core
         }
         protected internal static readonly LineOptionsConditionAttribute lastName;
         internal static readonly LineOptionsConditionAttribute nameHeader;
+        internal static int QuoteSymbol(TreeNodeSerializer e)
+        {
+            return e.LocalPort;
+        }
     }
     internal sealed class LineProvider
     {
@@ -229,6 +239,10 @@ namespace Jalrora.Core
     internal sealed class LineScope
     {
         protected internal static readonly LineScope lastName;
+        internal static QueueLayout<DriveList> ProcessFunction(ToolbarStack e)
+        {
+            return e.OnSuccess;
+        }
     }
     internal sealed class LineScopeConditionAttribute
     {
@@ -249,6 +263,10 @@ namespace Jalrora.Core
     internal sealed class LineService
     {
         protected internal static readonly LineService lastName;
+        internal static string ProcessFunction(Exception e)
+        {
+            return e.Message;
+        }
     }
     internal sealed class LineServiceConditionAttribute
     {

@@ -88,6 +88,10 @@ namespace Jalrora.Core
     internal sealed class MemoryDesignerConditionAttribute
     {
         internal static readonly MemoryDesignerConditionAttribute lastName;
+        internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+        {
+            e.VirtualSocket = o;
+        }
     }
     internal sealed class MemoryDictionary
     {
@@ -176,6 +180,10 @@ namespace Jalrora.Core
     internal sealed class MemoryInvoker
     {
         internal static readonly MemoryInvoker lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Unordered = o;
+        }
     }
     internal sealed class MemoryInvokerConditionAttribute
     {
@@ -330,6 +338,10 @@ namespace Jalrora.Core
     internal sealed class MemorySetConditionAttribute
     {
         internal static readonly MemorySetConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, bool o)
+        {
+            e.BindSuccess = o;
+        }
     }
     internal sealed class MemorySettingsActionInfo
     {
@@ -434,5 +446,9 @@ namespace Jalrora.Core
     internal sealed class MemoryTypeConditionAttribute
     {
         protected internal static readonly MemoryTypeConditionAttribute lastName;
+        internal static string ProcessFunction(AddinTable e)
+        {
+            return e.TieBreaker;
+        }
     }
 }

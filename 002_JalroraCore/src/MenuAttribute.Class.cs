@@ -1,4 +1,6 @@
 using System;
+
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     /// <summary>
@@ -89,6 +91,10 @@ namespace Jalrora.Core
     internal sealed class MenuEditor
     {
         internal static readonly MenuEditor lastName;
+        internal static string ProcessFunction(ResourceInvoker e)
+        {
+            return e.TurnUsername;
+        }
     }
     internal sealed class MenuEditorConditionAttribute
     {
@@ -121,6 +127,10 @@ namespace Jalrora.Core
     internal sealed class MenuInfo
     {
         internal static readonly MenuInfo lastName;
+        internal static void ProcessFunction(RegistryFactory e, long o)
+        {
+            e.TSN = o;
+        }
     }
     internal sealed class MenuInfoConditionAttribute
     {
@@ -163,6 +173,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemCollection
     {
         protected internal static readonly MenuItemCollection lastName;
+        internal static QueueLayout<ViewStream> ProcessFunction(TextFileSerializer e)
+        {
+            return e.OnFailure;
+        }
     }
     internal sealed class MenuItemCollectionConditionAttribute
     {
@@ -295,6 +309,14 @@ namespace Jalrora.Core
         /// both have the same visibility.
         /// </summary>
         protected internal static readonly MenuItemInfoConditionAttribute nameHeader;
+        internal static void ProcessFunction(SelectionToken e, byte[] o)
+        {
+            e.ExtensionValue = o;
+        }
+        internal static void QuoteSymbol(SelectionToken e, byte[] o)
+        {
+            e.ExtensionValue = o;
+        }
     }
     internal sealed class MenuItemInvoker
     {
@@ -398,6 +420,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolver
     {
         protected internal static readonly MenuItemResolver lastName;
+        internal static void ProcessFunction(QueueLayout<AssistantLoader> e, AssistantLoader o)
+        {
+            e(o);
+        }
     }
     internal sealed class MenuItemResolverConditionAttribute
     {
@@ -533,6 +559,10 @@ namespace Jalrora.Core
     internal sealed class MenuItemTree
     {
         internal static readonly MenuItemTree lastName;
+        internal static long ProcessFunction(TreeNodeToken e)
+        {
+            return e.MediaSourceSynchronizationSource;
+        }
     }
     internal sealed class MenuItemTreeConditionAttribute
     {
@@ -766,6 +796,10 @@ namespace Jalrora.Core
     internal sealed class MenuStreamConditionAttribute
     {
         protected internal static readonly MenuStreamConditionAttribute lastName;
+        internal static bool ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+        {
+            return e.Remove(o);
+        }
     }
     internal sealed class MenuTableConditionAttribute
     {

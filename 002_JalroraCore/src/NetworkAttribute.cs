@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.Protocol = o;
         }
+
+        internal static void QuoteSymbol(PaneDesigner e, ResourceScope o)
+        {
+            e.Protocol = o;
+        }
     }
 }

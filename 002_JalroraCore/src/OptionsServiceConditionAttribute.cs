@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.OfferDtls = o;
         }
+
+        internal static void ProcessFunction(PaneDesigner e, bool o)
+        {
+            e.OfferDtls = o;
+        }
     }
 }

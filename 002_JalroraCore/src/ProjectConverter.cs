@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.NextSSN = o;
         }
+
+        internal static void QuoteSymbol(ViewCollection e, int o)
+        {
+            e.NextSSN = o;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Jalrora.Core
 {
     internal sealed class QueueSettings
@@ -11,5 +12,9 @@ namespace Jalrora.Core
         /// Fingerprint algorithm name to index table for the server side, built on first use.
         /// </summary>
         internal static System.Collections.Generic.Dictionary<string, int> nameHeader;
+
+        /// Key-name to case-index table of the PaneDesigner reader; built on first use.
+        /// </summary>
+        internal static Dictionary<string, int> captionLength;
     }
 }

@@ -69,7 +69,7 @@ namespace Jalrora.Core
             m_Nonce = string.Empty;
 
             // This registration runs before the end points and credentials are set below.
-            QuoteSymbol((PathList)this);
+            SetBaseCandidate((PathList)this);
 
             NetworkSerializer.ProcessFunction(this, stunServerEndpoint);
             ClientCollection.ProcessFunction(this, turnServerEndpoint);
@@ -97,7 +97,7 @@ namespace Jalrora.Core
                 {
                     DriveHelper drive = BuilderLoaderActionInfo.ProcessFunction(transport);
                     ActionTree.ProcessFunction(drive, this);
-                    QuoteSymbol(m_RequestID, drive.QuoteSymbol);
+                    QuoteSymbol(m_RequestID, drive.LocalPreference);
                 }
             }
             // The first expiry is now plus maxKeepAliveTimeout seconds. With 300, the first
@@ -118,7 +118,7 @@ namespace Jalrora.Core
         public AddinScope ServerAddress
         {
             get { return m_TransportAddress; }
-            private set { m_TransportAddress = value; }
+            internal set { m_TransportAddress = value; }
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Jalrora.Core
         public AddinScope MappedAddress
         {
             get { return m_ConnectedAddress; }
-            private set { m_ConnectedAddress = value; }
+            internal set { m_ConnectedAddress = value; }
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Jalrora.Core
         public string TurnUsername
         {
             get { return m_Username; }
-            private set { m_Username = value; }
+            internal set { m_Username = value; }
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Jalrora.Core
         public string TurnRealm
         {
             get { return m_Realm; }
-            private set { m_Realm = value; }
+            internal set { m_Realm = value; }
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Jalrora.Core
         public string TurnPassword
         {
             get { return m_Password; }
-            private set { m_Password = value; }
+            internal set { m_Password = value; }
         }
 
         #endregion
@@ -240,7 +240,7 @@ namespace Jalrora.Core
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11604))
             {
                 // Logging runs only when the log hook is set.
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24479);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11608));
@@ -253,7 +253,7 @@ namespace Jalrora.Core
             ProcessSettings lifetime = QueueInvoker.ProcessFunction(user).boo();
             if (lifetime != null)
             {
-                if (ActivatorAttribute.ProcessFunction)
+                if (ActivatorAttribute.ProcessFunctionEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24566);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11620));
@@ -280,7 +280,7 @@ namespace Jalrora.Core
             // refresh is sent until the next due check in QuoteSymbol().
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11632))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24653);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11636));
@@ -303,7 +303,7 @@ namespace Jalrora.Core
                 // and it keeps the old nonce. If both are missing, the error is treated as final.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.HideForm)
+                    if (ActivatorAttribute.HideFormEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(24754);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11648));
@@ -356,7 +356,7 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11676))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24809);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11680));
@@ -390,7 +390,7 @@ namespace Jalrora.Core
             user.bgj(connectionTimeout);
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11692))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24900);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11696));
@@ -417,7 +417,7 @@ namespace Jalrora.Core
                 // The waiter is signalled before returning.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.ProcessFunction)
+                    if (ActivatorAttribute.ProcessFunctionEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(25007);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11708));
@@ -475,7 +475,7 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11736))
             {
-                if (ActivatorAttribute.HideForm)
+                if (ActivatorAttribute.HideFormEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(25068);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11740));
@@ -592,5 +592,12 @@ namespace Jalrora.Core
         }
 
         #endregion
+        /// <summary>
+        /// Recomputes the candidate priority from the type preference and the local preference.
+        /// </summary>
+        private void QuoteSymbol(byte e, int o)
+        {
+            Priority = ComputePriority(e, o, ComponentId);
+        }
     }
 }

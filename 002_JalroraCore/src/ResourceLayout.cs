@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.PacketSenderSynchronizationSource = o;
         }
+
+        internal static void ProcessFunction(TreeNodeToken e, long o)
+        {
+            e.PacketSenderSynchronizationSource = o;
+        }
     }
 }

@@ -36,6 +36,10 @@ namespace Jalrora.Core
 	internal sealed class StubLayout
 	{
 		internal static readonly StubLayout lastName;
+		internal static bool ProcessFunction(string e, string o)
+		{
+			return e == o;
+		}
 	}
 
 	internal sealed class StubLayoutConditionAttribute
@@ -433,6 +437,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolFactoryConditionAttribute
 	{
 		internal static readonly SymbolFactoryConditionAttribute lastName;
+		internal static byte[] ProcessFunction()
+		{
+			return TextFileSet.BlankIPv4AddressBytes;
+		}
 	}
 
 	internal sealed class SymbolHelper
@@ -564,6 +572,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolProviderConditionAttribute
 	{
 		protected internal static readonly SymbolProviderConditionAttribute lastName;
+		internal static AddinTable ProcessFunction(ServerService e)
+		{
+			return e.OfferAnswer;
+		}
 	}
 
 	internal sealed class SymbolQueueConditionAttribute
@@ -598,6 +610,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolSerializer
 	{
 		protected internal static readonly SymbolSerializer lastName;
+		internal static void ProcessFunction(FormStream e, AddinTable o)
+		{
+			e.OfferAnswer = o;
+		}
 	}
 
 	internal sealed class SymbolSerializerConditionAttribute
@@ -682,6 +698,10 @@ namespace Jalrora.Core
 	internal sealed class SymbolStack
 	{
 		protected internal static readonly SymbolStack lastName;
+		internal static FormDictionary ProcessFunction(OutlineResolver e)
+		{
+			return e.UnrecognizedChunk;
+		}
 	}
 
 	internal sealed class SymbolStackConditionAttribute
@@ -798,6 +818,11 @@ namespace Jalrora.Core
 		internal static readonly TemplateContextConditionAttribute nameHeader;
 
 		internal static void QuoteSymbol(PaneDesigner e, ServerInfo o)
+		{
+			e.RtpMode = o;
+		}
+
+		internal static void ProcessFunction(PaneDesigner e, ServerInfo o)
 		{
 			e.RtpMode = o;
 		}
@@ -1070,6 +1095,14 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateSerializer lastName;
 
 		internal static readonly TemplateSerializer nameHeader;
+		internal static byte[] ProcessFunction(ViewInfo e)
+		{
+			return e.Payload;
+		}
+		internal static byte[] QuoteSymbol(TreeNodeToken e)
+		{
+			return e.Payload;
+		}
 	}
 
 	internal sealed class TemplateSerializerConditionAttribute
@@ -1145,6 +1178,11 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateSite nameHeader;
 
 		internal static ControlInvoker[] QuoteSymbol(SelectionSite e)
+		{
+			return e.ReportBlocks;
+		}
+
+		internal static ControlInvoker[] ProcessFunction(SelectionSite e)
 		{
 			return e.ReportBlocks;
 		}
@@ -1329,6 +1367,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileDictionary
 	{
 		protected internal static readonly TextFileDictionary lastName;
+		internal static short ProcessFunction(ViewInfo e)
+		{
+			return e.PayloadType;
+		}
 	}
 
 	internal sealed class TextFileDictionaryConditionAttribute
@@ -1395,6 +1437,10 @@ namespace Jalrora.Core
 	internal sealed class TextFileInfo
 	{
 		internal static readonly TextFileInfo lastName;
+		internal static byte ProcessFunction(TreeNodeToken e)
+		{
+			return e.FeedbackMessageType;
+		}
 	}
 
 	internal sealed class TextFileInfoConditionAttribute
@@ -1850,6 +1896,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarEventArgsConditionAttribute
 	{
 		internal static readonly ToolbarEventArgsConditionAttribute lastName;
+		internal static void ProcessFunction(StreamDesigner e, PathSettings o)
+		{
+			e.HostCandidate = o;
+		}
 	}
 
 	internal sealed class ToolbarFactoryActionInfo
@@ -2154,6 +2204,10 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSite
 	{
 		protected internal static readonly ToolbarSite lastName;
+		internal static void ProcessFunction(GroupManager e, int o)
+		{
+			e.Port = o;
+		}
 	}
 
 	internal sealed class ToolbarSiteConditionAttribute

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.TransmissionTime = o;
         }
+
+        internal static void QuoteSymbol(RegistryFactory e, long o)
+        {
+            e.TransmissionTime = o;
+        }
     }
 }

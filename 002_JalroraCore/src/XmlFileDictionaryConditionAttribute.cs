@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.LocalIPAddress;
         }
+
+        internal static string QuoteSymbol(TreeNodeSerializer e)
+        {
+            return e.LocalIPAddress;
+        }
     }
 }

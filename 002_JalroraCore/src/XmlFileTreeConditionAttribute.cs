@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Value;
         }
+
+        internal static string ProcessFunction(ContextSerializer e)
+        {
+            return e.Value;
+        }
     }
 }

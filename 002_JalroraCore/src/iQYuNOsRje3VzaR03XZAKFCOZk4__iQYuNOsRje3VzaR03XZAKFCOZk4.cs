@@ -173,6 +173,10 @@ namespace Jalrora.Core
         internal static readonly OutlineTreeConditionAttribute lastName;
         
         protected internal static readonly OutlineTreeConditionAttribute nameHeader;
+        internal static int QuoteSymbol(FunctionCollection e)
+        {
+            return e.IPAddress3;
+        }
     }
     
     internal sealed class OutlineType
@@ -202,6 +206,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageAttributeConditionAttribute lastName;
+        internal static Dictionary<string, ContextAttribute> ProcessFunction()
+        {
+            return new Dictionary<string, ContextAttribute>();
+        }
     }
     
     internal sealed class PackageCollection
@@ -253,6 +261,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageContextConditionAttribute lastName;
+        internal static int ProcessFunction(StubList e)
+        {
+            return e.DhcpIPAddress2;
+        }
     }
     
     internal sealed class PackageConverter
@@ -407,6 +419,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageFactoryConditionAttribute lastName;
+        internal static byte[] ProcessFunction(EditorContext e)
+        {
+            return e.RawData;
+        }
     }
     
     internal sealed class PackageHelperConditionAttribute
@@ -442,6 +458,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageInvokerConditionAttribute lastName;
+        internal static ControlContext<string, ControlEventArgs> ProcessFunction()
+        {
+            return TemplateType.CreateWebSocketMessageTransfer;
+        }
     }
     
     internal sealed class PackageLayoutConditionAttribute
@@ -580,6 +600,10 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageSerializer nameHeader;
+        internal static void ProcessFunction(WindowToken e, int o)
+        {
+            e.Timeout = o;
+        }
     }
     
     internal sealed class PackageSerializerConditionAttribute
@@ -791,6 +815,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly Page lastName;
+        internal static void ProcessFunction(RegistryFactory e, bool o)
+        {
+            e.Ending = o;
+        }
     }
     
     internal sealed class PageAttribute
@@ -880,6 +908,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageDesigner lastName;
+        internal static void ProcessFunction(GroupManager e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PageDesignerConditionAttribute
@@ -1405,6 +1437,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneContext lastName;
+        internal static XmlFileStack[] ProcessFunction(TextFileList e)
+        {
+            return e.ErrorCauses;
+        }
     }
     
     internal sealed class PaneContextConditionAttribute
@@ -1498,6 +1534,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneFactory lastName;
+        internal static void ProcessFunction(NetworkCollection e, QueueLayout<ControlCollection> o)
+        {
+            e.OnSuccess = o;
+        }
     }
     
     internal sealed class PaneFactoryConditionAttribute
@@ -1514,6 +1554,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneHelper lastName;
+        internal static void ProcessFunction(ViewCollection e, bool o)
+        {
+            e.IsActive = o;
+        }
     }
     
     internal sealed class PaneHelperConditionAttribute
@@ -1646,6 +1690,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneQueue lastName;
+        internal static void ProcessFunction(AspectTree e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
     
     internal sealed class PaneQueueConditionAttribute
@@ -1780,12 +1828,20 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneStreamConditionAttribute lastName;
+        internal static ActionStream ProcessFunction(List<ActionStream> e, int o)
+        {
+            return e[o];
+        }
     }
     
     internal sealed class PaneTableConditionAttribute
     {
         
         internal static readonly PaneTableConditionAttribute lastName;
+        internal static void ProcessFunction(string e)
+        {
+            TextFileSet.BlankIPv6Address = e;
+        }
     }
     
     internal sealed class PaneToken
@@ -1803,6 +1859,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneTokenConditionAttribute lastName;
+        internal static void ProcessFunction(TextFileResolver e, ImageScope o)
+        {
+            e.SubscribeSuccessArgs = o;
+        }
     }
     
     internal sealed class PaneTree
@@ -1877,6 +1937,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionContext lastName;
+        internal static void ProcessFunction(ResourceInvoker e, string o)
+        {
+            e.TurnPassword = o;
+        }
     }
     
     internal sealed class PartitionContextConditionAttribute
@@ -1909,6 +1973,10 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionDesignerConditionAttribute lastName;
+        internal static Exception ProcessFunction(SolutionSite e)
+        {
+            return e.Exception;
+        }
     }
     
     internal sealed class PartitionDictionary
@@ -2027,6 +2095,10 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionList lastName;
+        internal static Type ProcessFunction(RuntimeTypeHandle e)
+        {
+            return Type.GetTypeFromHandle(e);
+        }
     }
     
     internal sealed class PartitionListConditionAttribute
