@@ -25,6 +25,11 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class ClientLoaderConditionAttribute {
 		 internal static readonly ClientLoaderConditionAttribute lastName;
+
+		internal static void ProcessFunction(PageDictionary e, long o)
+		{
+			e.CumulativeTSNACK = o;
+		}
 	}
 	
 	internal sealed class ClientManagerConditionAttribute {
@@ -301,6 +306,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandLoaderConditionAttribute {
 		 protected internal static readonly CommandLoaderConditionAttribute lastName;
+
+		internal static byte[] ProcessFunction(ReferenceSite e)
+		{
+			return e.ChunkBytes;
+		}
 	}
 	
 	internal sealed class CommandManagerConditionAttribute {
@@ -505,6 +515,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentInvoker {
 		 protected internal static readonly ComponentInvoker lastName;
+
+		internal static ResourceSet ProcessFunction(IconToken e)
+		{
+			return e.SuggestedCookieLifeSpanIncrement;
+		}
 	}
 	
 	internal sealed class ComponentInvokerConditionAttribute {
@@ -696,6 +711,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ConditionAttributeConditionAttribute lastName;
 		
 		 internal static readonly ConditionAttributeConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PageScope e, ProcessLoader o)
+		{
+			e.AuthenticatedChunksParameters = o;
+		}
+
+		internal static void QuoteSymbol(PageScope e, ProcessLoader o)
+		{
+			e.AuthenticatedChunksParameters = o;
+		}
 	}
 	
 	internal sealed class ConditionCollection {

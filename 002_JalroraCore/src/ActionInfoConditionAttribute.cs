@@ -8,5 +8,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionInfoConditionAttribute lastName;
+
+		internal static void ProcessFunction(PageScope e, byte[] o)
+		{
+			e.SupportedExtensionsChunks = o;
+		}
 	}
 }

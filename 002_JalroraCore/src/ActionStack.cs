@@ -7,5 +7,15 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionStack lastName;
 		internal static readonly ActionStack nameHeader;
+
+		internal static DialogSet ProcessFunction(PageScope e)
+		{
+			return e.SCTPPartialReliabilityParameters;
+		}
+
+		internal static DialogSet QuoteSymbol(PageScope e)
+		{
+			return e.SCTPPartialReliabilityParameters;
+		}
 	}
 }

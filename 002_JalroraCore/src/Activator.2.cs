@@ -163,6 +163,16 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly ActivatorService lastName;
         protected internal static readonly ActivatorService nameHeader;
+
+        internal static void ProcessFunction(IconToken e, EmulatorEventArgs[] o)
+        {
+            e.IPv4Addresses = o;
+        }
+
+        internal static void QuoteSymbol(IconToken e, EmulatorEventArgs[] o)
+        {
+            e.IPv4Addresses = o;
+        }
     }
 
     internal sealed class ActivatorServiceConditionAttribute
@@ -234,6 +244,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorTree
     {
         protected internal static readonly ActivatorTree lastName;
+
+        internal static void ProcessFunction(IconToken e, byte[] o)
+        {
+            e.SupportedExtensionsChunks = o;
+        }
     }
 
     internal sealed class ActivatorTreeConditionAttribute
@@ -244,5 +259,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorType
     {
         internal static readonly ActivatorType lastName;
+
+        internal static void ProcessFunction(PageScope e, long o)
+        {
+            e.A_RWND = o;
+        }
     }
 }

@@ -176,6 +176,16 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectProvider lastName;
         internal static readonly AspectProvider nameHeader;
+
+        internal static DialogSet ProcessFunction(IconToken e)
+        {
+            return e.SCTPPartialReliabilityParameters;
+        }
+
+        internal static DialogSet QuoteSymbol(IconToken e)
+        {
+            return e.SCTPPartialReliabilityParameters;
+        }
     }
 
     internal sealed class AspectProviderConditionAttribute

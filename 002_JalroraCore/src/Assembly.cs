@@ -165,6 +165,11 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblyQueue lastName;
         protected internal static readonly AssemblyQueue nameHeader;
+
+        internal static void QuoteSymbol(ProcessLoader e, bool o)
+        {
+            e.SCTPAuthenticatedChunksSupportedByThisEndpoint = o;
+        }
     }
 
     internal sealed class AssemblyQueueConditionAttribute

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantOptions
     {
+        internal static void QuoteSymbol(BitmapTable e, int o)
+        {
+            e.GapAckBlockEnd = o;
+        }
     }
 }

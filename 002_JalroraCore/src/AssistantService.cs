@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantService
     {
+        internal static void ProcessFunction(IconToken e, int o)
+        {
+            e.OS = o;
+        }
     }
 }

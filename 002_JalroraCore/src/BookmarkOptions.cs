@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkOptions
     {
+        internal static AssemblyLayout ProcessFunction(IconToken e)
+        {
+            return e.SupportedAddressTypes;
+        }
     }
 }

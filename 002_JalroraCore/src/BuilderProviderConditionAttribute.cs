@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderProviderConditionAttribute
     {
+        internal static void ProcessFunction(PageScope e, NodeSite[] o)
+        {
+            e.UnrecognizedParametersThatNeedToBeReportedBackToSender = o;
+        }
     }
 }

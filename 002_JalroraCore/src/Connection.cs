@@ -47,6 +47,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionEventArgsConditionAttribute
     {
         protected static internal readonly ConnectionEventArgsConditionAttribute lastName;
+
+        internal static long ProcessFunction(PageDictionary e)
+        {
+            return e.A_RWND;
+        }
     }
 
     internal sealed class ConnectionFactory
@@ -148,6 +153,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionResolverConditionAttribute lastName;
         static internal readonly ConnectionResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PageScope e, DialogSet o)
+        {
+            e.SCTPPartialReliabilityParameters = o;
+        }
+
+        internal static void QuoteSymbol(PageScope e, DialogSet o)
+        {
+            e.SCTPPartialReliabilityParameters = o;
+        }
     }
 
     internal sealed class ConnectionScopeConditionAttribute
@@ -485,6 +500,11 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextScope lastName;
         static internal readonly ContextScope nameHeader;
+
+        internal static EditorLoader QuoteSymbol(PageScope e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
     }
 
     internal sealed class ContextScopeConditionAttribute
@@ -774,6 +794,11 @@ namespace Jalrora.Core
     internal sealed class ControlSerializer
     {
         static internal readonly ControlSerializer lastName;
+
+        internal static void ProcessFunction(IconToken e, EditorLoader o)
+        {
+            e.SCTPDynamicAddressReconfigurationParameters = o;
+        }
     }
 
     internal sealed class ControlSerializerConditionAttribute
@@ -897,6 +922,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseAttribute lastName;
         protected static internal readonly DatabaseAttribute nameHeader;
+
+        internal static void QuoteSymbol(EditorLoader e, bool o)
+        {
+            e.SCTPDynamicAddressReconfigurationSupportedByThisEndpoint = o;
+        }
     }
 
     internal sealed class DatabaseAttributeConditionAttribute
@@ -1080,6 +1110,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseResolver
     {
         protected static internal readonly DatabaseResolver lastName;
+
+        internal static EmulatorEventArgs[] ProcessFunction(PageScope e)
+        {
+            return e.IPv4Addresses;
+        }
     }
 
     internal sealed class DatabaseScope
@@ -1399,6 +1434,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentService
     {
         protected static internal readonly DeploymentService lastName;
+
+        internal static byte[] ProcessFunction(ToolbarSet e)
+        {
+            return e.ChunkTypes;
+        }
     }
 
     internal sealed class DeploymentServiceConditionAttribute

@@ -8,6 +8,11 @@ namespace Jalrora.Core
         /// initialization.
         /// </summary>
         protected internal static readonly DialogCollection lastName;
+
+        internal static byte[] ProcessFunction(EmulatorDesigner e)
+        {
+            return e.SupportedExtensions;
+        }
     }
 
     /// <summary>The dialog collection condition attribute.</summary>

@@ -45,6 +45,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTree
     {
         protected internal static readonly DockingPaneTree lastName;
+
+        internal static int ProcessFunction(IconToken e)
+        {
+            return e.MIS;
+        }
     }
     internal sealed class DockingPaneTreeConditionAttribute
     {

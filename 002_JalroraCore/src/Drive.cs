@@ -97,6 +97,16 @@ namespace Jalrora.Core
     {
         internal static readonly DriveSerializer lastName;
         protected internal static readonly DriveSerializer nameHeader;
+
+        internal static void ProcessFunction(IconToken e, AssemblyLayout o)
+        {
+            e.SupportedAddressTypes = o;
+        }
+
+        internal static void QuoteSymbol(IconToken e, AssemblyLayout o)
+        {
+            e.SupportedAddressTypes = o;
+        }
     }
     internal sealed class DriveSerializerConditionAttribute
     {

@@ -62,6 +62,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorContext
     {
         protected internal static readonly EmulatorContext lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<NodeSite> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class EmulatorEventArgsConditionAttribute
     {

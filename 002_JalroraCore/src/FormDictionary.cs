@@ -39,7 +39,7 @@ internal abstract class FormDictionary
 		{
 			return unrecognized;
 		}
-		protected set
+		protected internal set
 		{
 			unrecognized = value;
 		}

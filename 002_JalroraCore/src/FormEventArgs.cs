@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormEventArgs
     {
+        internal static WindowInfo ProcessFunction(IconToken e)
+        {
+            return e.HostNameAddress;
+        }
     }
 }

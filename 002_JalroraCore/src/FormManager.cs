@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormManager
     {
+        internal static void ProcessFunction(IconToken e, long o)
+        {
+            e.A_RWND = o;
+        }
     }
 }

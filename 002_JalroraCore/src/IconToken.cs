@@ -23,7 +23,7 @@ namespace Jalrora.Core
         public IconToken(long initiateTag, long aRwnd, int os, int mis, long itsn)
         {
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(14116) != 0);
-            qj = NodeProvider.get_QuoteSymbol();
+            chunkType = NodeProvider.QuoteSymbol;
             ServerList.ProcessFunction(this, initiateTag);
             FormManager.ProcessFunction(this, aRwnd);
             AssistantService.ProcessFunction(this, os);
@@ -139,7 +139,7 @@ namespace Jalrora.Core
             {
                 return supportedExtensionsChunks;
             }
-            private set
+            internal set
             {
                 supportedExtensionsChunks = value;
             }
@@ -174,7 +174,7 @@ namespace Jalrora.Core
 
             // The type byte comes first, then one flag byte. Both must precede the fixed fields,
             // because the length is later written at a fixed offset from the start.
-            int chunkType = ((FormDictionary)chunk).get_QuoteSymbol();
+            int chunkType = ((FormDictionary)chunk).TypeValue;
             writer.ProcessFunction((byte)chunkType);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(13872));
 
@@ -300,13 +300,13 @@ namespace Jalrora.Core
 
             if (AspectProvider.QuoteSymbol(this) != null && StoreScope.ProcessFunction(AspectProvider.QuoteSymbol(this)))
             {
-                byte extension = NodeProvider.get_RegisterPath();
+                byte extension = NodeProvider.RegisterPath;
                 extensions.ProcessFunction(extension);
             }
 
             if (StoreSettings.QuoteSymbol(this) != null && NodeStack.ProcessFunction(StoreSettings.QuoteSymbol(this)))
             {
-                byte extension = NodeProvider.get_AttachContext();
+                byte extension = NodeProvider.AttachContext;
                 extensions.ProcessFunction(extension);
             }
 
@@ -327,13 +327,13 @@ namespace Jalrora.Core
                 // The three reconfiguration extension bytes are always added together and in this
                 // order. ReadSupportedExtensions needs all three before it turns authentication
                 // on.
-                byte first = NodeProvider.get_ProcessPciture();
+                byte first = NodeProvider.ProcessPciture;
                 extensions.ProcessFunction(first);
 
-                byte second = NodeProvider.get_ExitTextFile();
+                byte second = NodeProvider.ExitTextFile;
                 extensions.ProcessFunction(second);
 
-                byte third = NodeProvider.get_OrderTextFile();
+                byte third = NodeProvider.OrderTextFile;
                 extensions.ProcessFunction(third);
             }
 
@@ -358,7 +358,7 @@ namespace Jalrora.Core
                  i < (int)FileAttributeConditionAttribute.ProcessFunction(OutlineConverter.ProcessFunction(this));
                  i = i + StreamCollection.ProcessFunction(14104))
             {
-                if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.get_RegisterPath())
+                if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.RegisterPath)
                 {
                     if (AspectProvider.QuoteSymbol(this) == null)
                     {
@@ -369,7 +369,7 @@ namespace Jalrora.Core
                         PackageDictionary.QuoteSymbol(AspectProvider.QuoteSymbol(this), StreamCollection.ProcessFunction(14072) != 0);
                     }
                 }
-                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.get_OrderTextFile())
+                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.OrderTextFile)
                 {
                     if (SolutionDictionary.QuoteSymbol(this) == null)
                     {
@@ -380,15 +380,15 @@ namespace Jalrora.Core
                         DatabaseAttribute.QuoteSymbol(SolutionDictionary.QuoteSymbol(this), StreamCollection.ProcessFunction(14080) != 0);
                     }
                 }
-                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.get_ProcessPciture())
+                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.ProcessPciture)
                 {
                     processPcitureFound = (byte)StreamCollection.ProcessFunction(14084) != 0;
                 }
-                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.get_ExitTextFile())
+                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.ExitTextFile)
                 {
                     exitTextFileFound = (byte)StreamCollection.ProcessFunction(14088) != 0;
                 }
-                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.get_AttachContext())
+                else if (OutlineConverter.ProcessFunction(this)[i] == NodeProvider.AttachContext)
                 {
                     attachContextFound = (byte)StreamCollection.ProcessFunction(14092) != 0;
                 }
@@ -458,10 +458,10 @@ namespace Jalrora.Core
                         return XmlFileSetActionInfo.lastName;
                     }
 
-                    int parameterType = parameter.get_QuoteSymbol();
+                    int parameterType = parameter.TypeValue;
                     if (parameterType != StreamCollection.ProcessFunction(13940))
                     {
-                        int addressType = parameter.get_QuoteSymbol();
+                        int addressType = parameter.TypeValue;
                         int cookieType = 0;
                         if (addressType == StreamCollection.ProcessFunction(13944) && keepProcessing)
                         {
@@ -487,7 +487,7 @@ namespace Jalrora.Core
                             addresses[(int)RegistryTypeActionInfo.ProcessFunction(addresses) - StreamCollection.ProcessFunction(13964)] = ReferenceTokenActionInfo.ProcessFunction(parameter);
                             ActivatorService.QuoteSymbol(chunk, addresses);
                         }
-                        else if ((cookieType = parameter.get_QuoteSymbol()) == StreamCollection.ProcessFunction(13968) && keepProcessing)
+                        else if ((cookieType = parameter.TypeValue) == StreamCollection.ProcessFunction(13968) && keepProcessing)
                         {
                             ResourceSet cookieLifeSpan = AddinScopeActionInfo.ProcessFunction(parameter);
                             NodeToken.QuoteSymbol(chunk, cookieLifeSpan);
@@ -500,7 +500,7 @@ namespace Jalrora.Core
 
                     // This reporting check runs for every parameter read, whatever branch handled
                     // it above.
-                    int reportedType = parameter.get_QuoteSymbol();
+                    int reportedType = parameter.TypeValue;
                     if (StoreStream.QuoteSymbol(reportedType))
                     {
                         NodeSite unrecognizedParameter = NodeSite.QuoteSymbol(parameter);
@@ -535,17 +535,17 @@ namespace Jalrora.Core
         /// </summary>
         private static void ParseOptionalParameter(IconToken chunk, StoreStream parameter, List<NodeSite> unrecognized, ref bool keepProcessing)
         {
-            if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(13972) && keepProcessing)
+            if (parameter.TypeValue == StreamCollection.ProcessFunction(13972) && keepProcessing)
             {
                 WindowInfo hostName = PathListActionInfo.ProcessFunction(parameter);
                 StubToken.QuoteSymbol(chunk, hostName);
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(13976) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(13976) && keepProcessing)
             {
                 AssemblyLayout addressTypes = ClientDesignerActionInfo.ProcessFunction(parameter);
                 DriveSerializer.QuoteSymbol(chunk, addressTypes);
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(13980) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(13980) && keepProcessing)
             {
                 if (AspectProvider.ProcessFunction(chunk) == null)
                 {
@@ -556,7 +556,7 @@ namespace Jalrora.Core
                     PackageDictionary.QuoteSymbol(AspectProvider.ProcessFunction(chunk), StreamCollection.ProcessFunction(13988) != 0);
                 }
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(13992) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(13992) && keepProcessing)
             {
                 // The extensions are stored on the chunk before ReadSupportedExtensions runs,
                 // because that method reads them back from the chunk.
@@ -565,7 +565,7 @@ namespace Jalrora.Core
                 ActivatorTree.ProcessFunction(chunk, extensions);
                 chunk.ReadSupportedExtensions();
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(13996) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(13996) && keepProcessing)
             {
                 if (StoreSettings.ProcessFunction(chunk) == null)
                 {
@@ -585,7 +585,7 @@ namespace Jalrora.Core
                     ReferenceQueue.QuoteSymbol(authentication, randomValue);
                 }
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(14008) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(14008) && keepProcessing)
             {
                 if (StoreSettings.ProcessFunction(chunk) == null)
                 {
@@ -603,7 +603,7 @@ namespace Jalrora.Core
                     TreeNodeTree.QuoteSymbol(authentication, chunkList);
                 }
             }
-            else if (parameter.get_QuoteSymbol() == StreamCollection.ProcessFunction(14020) && keepProcessing)
+            else if (parameter.TypeValue == StreamCollection.ProcessFunction(14020) && keepProcessing)
             {
                 ToolbarSet algorithmsParameter = DockingPaneFactoryActionInfo.ProcessFunction(parameter);
                 byte[] algorithms = DeploymentService.ProcessFunction(algorithmsParameter);
@@ -635,12 +635,12 @@ namespace Jalrora.Core
                 // For unknown types, the parameter's own flag bits decide the handling. One bit
                 // stops further known-parameter handling, and a second bit adds the parameter to
                 // the list reported back to the sender. The two are independent.
-                bool stopProcessing = parameter.get_QuoteSymbol();
+                bool stopProcessing = parameter.StopsProcessing;
                 if (stopProcessing)
                 {
                     keepProcessing = (byte)StreamCollection.ProcessFunction(14036) != 0;
                 }
-                bool report = parameter.get_HideForm();
+                bool report = parameter.ReportsUnrecognized;
                 if (report)
                 {
                     NodeSite unrecognizedParameter = NodeSite.QuoteSymbol(parameter);

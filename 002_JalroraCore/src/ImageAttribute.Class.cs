@@ -115,6 +115,11 @@ namespace Jalrora.Core
     internal sealed class ImageQueue
     {
         protected internal static readonly ImageQueue lastName;
+
+        internal static int ProcessFunction(PageScope e)
+        {
+            return e.OS;
+        }
     }
     internal sealed class ImageQueueConditionAttribute
     {

@@ -72,6 +72,11 @@ namespace Jalrora.Core
     internal sealed class LineEventArgs
     {
         protected internal static readonly LineEventArgs lastName;
+
+        internal static long ProcessFunction(PageScope e)
+        {
+            return e.A_RWND;
+        }
     }
     internal sealed class LineEventArgsConditionAttribute
     {
@@ -227,6 +232,11 @@ namespace Jalrora.Core
     internal sealed class LineTableConditionAttribute
     {
         internal static readonly LineTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(BitmapTable e, int o)
+        {
+            e.GapAckBlockStart = o;
+        }
     }
     internal sealed class LineToken
     {

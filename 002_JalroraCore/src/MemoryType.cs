@@ -12,8 +12,8 @@ namespace Jalrora.Core
 
         public MemoryType(StoreStream e)
         {
-            byte num = NodeProvider.get_RemoveServer();
-            qj = num;
+            byte num = NodeProvider.RemoveServer;
+            chunkType = num;
             PaneOptions.ProcessFunction(this, e);
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13828) != 0);
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13832) != 0);
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             OptionsResolver resolver = new OptionsResolver();
             // The type and a fixed field are each written as one byte, so values above 255 would
             // be cut short.
-            resolver.ProcessFunction((byte) the.get_QuoteSymbol());
+            resolver.ProcessFunction((byte) the.TypeValue);
             resolver.ProcessFunction((byte) StreamCollection.ProcessFunction(13800));
             StoreStream stream = SelectionSettings.ProcessFunction(the);
             StoreStream stream2 = stream;

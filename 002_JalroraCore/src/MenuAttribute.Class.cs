@@ -98,6 +98,11 @@ namespace Jalrora.Core
     internal sealed class MenuInvoker
     {
         internal static readonly MenuInvoker lastName;
+
+        internal static void ProcessFunction(PageScope e, long o)
+        {
+            e.InitiateTag = o;
+        }
     }
     /// <summary>
     /// Marker for menu items that is separate from Menu. It has no link to Menu other than its
@@ -331,6 +336,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemStack
     {
         protected internal static readonly MenuItemStack lastName;
+
+        internal static int ProcessFunction(BitmapTable e)
+        {
+            return e.GapAckBlockEnd;
+        }
     }
     internal sealed class MenuItemStackConditionAttribute
     {
@@ -339,6 +349,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemStream
     {
         protected internal static readonly MenuItemStream lastName;
+
+        internal static long ProcessFunction(IconToken e)
+        {
+            return e.ITSN;
+        }
     }
     internal sealed class MenuItemStreamConditionAttribute
     {
@@ -442,6 +457,11 @@ namespace Jalrora.Core
     internal sealed class MenuSerializerConditionAttribute
     {
         internal static readonly MenuSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageScope e, EditorLoader o)
+        {
+            e.SCTPDynamicAddressReconfigurationParameters = o;
+        }
     }
     internal sealed class MenuService
     {

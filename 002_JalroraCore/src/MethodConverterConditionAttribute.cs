@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodConverterConditionAttribute
     {
+        internal static byte[] ProcessFunction(PageScope e)
+        {
+            return e.SupportedExtensionsChunks;
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace Jalrora.Core
         /// <param name="duplicateTsns">The duplicate TSNs.</param>
         public PageDictionary(long cumulativeTsnAck, long advertisedReceiverWindow, BitmapTable[] gapAckBlocks, long[] duplicateTsns)
         {
-            qj = NodeProvider.GenerateFile;
+            chunkType = NodeProvider.GenerateFile;
             ClientLoaderConditionAttribute.ProcessFunction(this, cumulativeTsnAck);
             FileSettingsConditionAttribute.ProcessFunction(this, advertisedReceiverWindow);
             ClientAttributeConditionAttribute.ProcessFunction(this, gapAckBlocks);
@@ -163,7 +163,7 @@ namespace Jalrora.Core
         public static byte[] ProcessFunction(PageDictionary chunk)
         {
             OptionsResolver writer = new OptionsResolver();
-            writer.ProcessFunction((byte)((FormDictionary)chunk).QuoteSymbol);
+            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(14420));
             writer.ProcessFunction(PathEditor.ProcessFunction(BuilderSerializer.ProcessFunction(chunk)));
             writer.ProcessFunction(PathEditor.ProcessFunction(ConnectionEventArgsConditionAttribute.ProcessFunction(chunk)));
@@ -354,7 +354,7 @@ namespace Jalrora.Core
         public ReferenceSite(byte[] bytes)
         {
             PcitureContextConditionAttribute.ProcessFunction(this, bytes);
-            qj = bytes[StreamCollection.ProcessFunction(14544)];
+            chunkType = bytes[StreamCollection.ProcessFunction(14544)];
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(14548) != 0);
         }
 

@@ -36,7 +36,7 @@ namespace Jalrora.Core
             // first byte.
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(14408) != 0);
             byte chunkType = NodeProvider.ClearClient;
-            this.qj = chunkType;
+            this.chunkType = chunkType;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Jalrora.Core
             OptionsResolver managedChunk = new OptionsResolver();
 
             // Write out chunk type
-            managedChunk.ProcessFunction((byte)((FormDictionary)chunk).QuoteSymbol);
+            managedChunk.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
 
             // Write padding
             managedChunk.ProcessFunction((byte)StreamCollection.ProcessFunction(14364));

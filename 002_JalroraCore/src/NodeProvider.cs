@@ -185,4 +185,81 @@ internal sealed class NodeProvider
 			return code;
 		}
 	}
+
+	/// <summary>
+	/// Selective acknowledgement block.
+	/// </summary>
+	public static byte GenerateFile
+	{
+		get
+		{
+			return PageDictionaryCode;
+		}
+	}
+
+	/// <summary>
+	/// Padding block (RFC 4820).
+	/// </summary>
+	public static byte ClearClient
+	{
+		get
+		{
+			return NetworkLoaderCode;
+		}
+	}
+
+	/// <summary>
+	/// Forward cumulative sequence block (RFC 3758), announced for partial reliability.
+	/// </summary>
+	public static byte RegisterPath
+	{
+		get
+		{
+			return ExtendedCodeC;
+		}
+	}
+
+	/// <summary>
+	/// Authentication block (RFC 4895).
+	/// </summary>
+	public static byte AttachContext
+	{
+		get
+		{
+			return ReservedCodeC;
+		}
+	}
+
+	/// <summary>
+	/// Address configuration change block (RFC 5061).
+	/// </summary>
+	public static byte ProcessPciture
+	{
+		get
+		{
+			return ExtendedCodeD;
+		}
+	}
+
+	/// <summary>
+	/// Address configuration acknowledgement block (RFC 5061).
+	/// </summary>
+	public static byte ExitTextFile
+	{
+		get
+		{
+			return ExtendedCodeA;
+		}
+	}
+
+	/// <summary>
+	/// Stream reconfiguration block (RFC 6525).
+	/// </summary>
+	public static byte OrderTextFile
+	{
+		get
+		{
+			return ExtendedCodeB;
+		}
+	}
 }

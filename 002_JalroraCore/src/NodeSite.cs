@@ -1,6 +1,45 @@
 namespace Jalrora.Core
 {
-    internal class NodeSite
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A parameter that was not recognised and is to be reported back to its sender. It keeps the
+    /// original type and value, so it encodes to the same bytes that arrived.
+    /// </summary>
+    internal class NodeSite : StoreStream
     {
+        public NodeSite(int type, byte[] value) : base(type, value)
+        {
+        }
+
+        /// <summary>
+        /// Copies the type and value of a received parameter.
+        /// </summary>
+        public static NodeSite QuoteSymbol(StoreStream e)
+        {
+            return new NodeSite(e.TypeValue, e.ParameterValue);
+        }
+
+        /// <summary>
+        /// Reads consecutive parameters from data (the value of an Unrecognized Parameter
+        /// parameter or error cause), stopping at the first one that does not parse.
+        /// </summary>
+        public static NodeSite[] ReadAll(byte[] data)
+        {
+            List<NodeSite> list = new List<NodeSite>();
+            int offset = 0;
+            while (offset + 4 <= data.Length)
+            {
+                int length;
+                StoreStream parameter = StoreStream.QuoteSymbol(data, offset, out length);
+                if (parameter == null)
+                {
+                    break;
+                }
+                list.Add(QuoteSymbol(parameter));
+                offset += length;
+            }
+            return list.ToArray();
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class NodeStack
     {
+        internal static bool ProcessFunction(ProcessLoader e)
+        {
+            return e.SCTPAuthenticatedChunksSupportedByThisEndpoint;
+        }
     }
 }

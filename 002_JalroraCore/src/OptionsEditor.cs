@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsEditor
     {
+        internal static long ProcessFunction(PageScope e)
+        {
+            return e.ITSN;
+        }
     }
 }

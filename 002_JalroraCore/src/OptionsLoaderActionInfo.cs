@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsLoaderActionInfo
     {
+        internal static readonly SolutionFactory lastName;
     }
 }

@@ -97,7 +97,7 @@ namespace Jalrora.Core
             // reads it back as the first byte of the output.
             PageScope self = this;
             byte chunkType = NodeProvider.HideForm;
-            self.qj = chunkType;
+            self.chunkType = chunkType;
             MenuInvoker.ProcessFunction(this, initiateTag);
             ActivatorType.ProcessFunction(this, advertisedReceiverWindowCredit);
             FileAttribute.ProcessFunction(this, outboundStreams);
@@ -338,7 +338,7 @@ namespace Jalrora.Core
                 return this.supportedExtensionsChunks;
             }
 
-            private set
+            internal set
             {
                 this.supportedExtensionsChunks = value;
             }
@@ -382,7 +382,7 @@ namespace Jalrora.Core
             OptionsResolver managedPacket = new OptionsResolver();
 
             // Write the chunk type and the header byte.
-            managedPacket.ProcessFunction((byte)((FormDictionary)packet).QuoteSymbol);
+            managedPacket.ProcessFunction((byte)((FormDictionary)packet).TypeValue);
             // The second header byte is a constant; the length field that follows it is written as
             // a placeholder and patched once all parameters have been appended.
             managedPacket.ProcessFunction((byte)StreamCollection.ProcessFunction(14128));
@@ -497,7 +497,7 @@ namespace Jalrora.Core
                         return ViewInfoActionInfo.lastName;
                     }
 
-                    int chunkType = ((FormDictionary)chunk).QuoteSymbol;
+                    int chunkType = ((FormDictionary)chunk).TypeValue;
 
                     if (chunkType == StreamCollection.ProcessFunction(14184) && acceptChunks)
                     {
@@ -602,13 +602,13 @@ namespace Jalrora.Core
                         // The unhandled parameter's type bits decide two things independently:
                         // whether parsing of known parameters stops, and whether it is reported
                         // back to the sender.
-                        if (chunk.QuoteSymbol)
+                        if (chunk.StopsProcessing)
                         {
                             acceptChunks = (byte)StreamCollection.ProcessFunction(14280) != 0;
                         }
 
                         // write the corresponding bit, indicating that chunk was not recognized.
-                        if (chunk.HideForm)
+                        if (chunk.ReportsUnrecognized)
                         {
                             ResourceSettings.ProcessFunction(unrecognized, NodeSite.QuoteSymbol(chunk));
                         }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureConverter
     {
+        internal static void QuoteSymbol(ProcessLoader e, byte[] o)
+        {
+            e.ChunksToBeAuthenticated = o;
+        }
     }
 }

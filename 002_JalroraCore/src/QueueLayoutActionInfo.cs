@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueLayoutActionInfo
     {
+        internal static readonly BitmapTable lastName;
     }
 }

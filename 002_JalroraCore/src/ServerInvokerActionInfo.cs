@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ServerInvokerActionInfo
     {
+        internal static readonly NetworkLoader lastName;
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionDictionary
     {
+        internal static EditorLoader QuoteSymbol(IconToken e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
     }
 }

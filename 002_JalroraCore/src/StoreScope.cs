@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class StoreScope
     {
+        internal static bool ProcessFunction(DialogSet e)
+        {
+            return e.SCTPPartialReliabilitySupportedByThisEndpoint;
+        }
     }
 }

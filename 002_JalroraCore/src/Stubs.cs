@@ -204,6 +204,16 @@ namespace Jalrora.Core
 		internal static readonly StubToken lastName;
 
 		protected internal static readonly StubToken nameHeader;
+
+		internal static void ProcessFunction(IconToken e, WindowInfo o)
+		{
+			e.HostNameAddress = o;
+		}
+
+		internal static void QuoteSymbol(IconToken e, WindowInfo o)
+		{
+			e.HostNameAddress = o;
+		}
 	}
 
 	internal sealed class StubTokenConditionAttribute
@@ -529,6 +539,16 @@ namespace Jalrora.Core
 		internal static readonly SymbolTreeConditionAttribute lastName;
 
 		protected internal static readonly SymbolTreeConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PageDictionary e, long[] o)
+		{
+			e.DuplicateTSNs = o;
+		}
+
+		internal static void QuoteSymbol(PageDictionary e, long[] o)
+		{
+			e.DuplicateTSNs = o;
+		}
 	}
 
 	internal sealed class SymbolTypeActionInfo
@@ -904,6 +924,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileCollection
 	{
 		protected internal static readonly TextFileCollection lastName;
+
+		internal static SolutionFactory ProcessFunction(PageScope e)
+		{
+			return e.UnrecognizedParameter;
+		}
 	}
 
 	internal sealed class TextFileConditionAttribute
@@ -1034,6 +1059,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileLoader
 	{
 		internal static readonly TextFileLoader lastName;
+
+		internal static void ProcessFunction(IconToken e, int o)
+		{
+			e.MIS = o;
+		}
 	}
 
 	internal sealed class TextFileLoaderConditionAttribute

@@ -1,6 +1,21 @@
 namespace Jalrora.Core
 {
-    internal class ToolbarSet
+    /// <summary>
+    /// Chunk List parameter (type 0x8003, RFC 4895): one byte per chunk type that must be
+    /// authenticated.
+    /// </summary>
+    internal class ToolbarSet : StoreStream
     {
+        public ToolbarSet(byte[] chunkTypes) : base(0x8003, chunkTypes)
+        {
+        }
+
+        public byte[] ChunkTypes
+        {
+            get
+            {
+                return ParameterValue;
+            }
+        }
     }
 }

@@ -1,6 +1,13 @@
 namespace Jalrora.Core
 {
-    internal class VectorResolver
+    /// <summary>
+    /// Forward-TSN-Supported parameter (type 0xC000, RFC 3758). It has no value; its presence
+    /// announces partial reliability support.
+    /// </summary>
+    internal class VectorResolver : StoreStream
     {
+        public VectorResolver() : base(0xC000, new byte[0])
+        {
+        }
     }
 }

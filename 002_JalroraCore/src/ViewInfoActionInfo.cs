@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ViewInfoActionInfo
     {
+        internal static readonly PageScope lastName;
     }
 }

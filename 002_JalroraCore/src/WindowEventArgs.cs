@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class WindowEventArgs
     {
+        internal static int[] ProcessFunction(ProcessLoader e)
+        {
+            return e.HMACIdentifiers;
+        }
     }
 }

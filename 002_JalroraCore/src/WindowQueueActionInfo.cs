@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class WindowQueueActionInfo
     {
+        internal static readonly MemoryType lastName;
     }
 }

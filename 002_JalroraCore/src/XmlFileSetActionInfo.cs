@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSetActionInfo
     {
+        internal static readonly IconToken lastName;
     }
 }

@@ -247,6 +247,11 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageDictionary nameHeader;
+
+        internal static void QuoteSymbol(DialogSet e, bool o)
+        {
+            e.SCTPPartialReliabilitySupportedByThisEndpoint = o;
+        }
     }
     
     internal sealed class PackageDictionaryConditionAttribute
@@ -370,6 +375,16 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageList nameHeader;
+
+        internal static void ProcessFunction(PageScope e, WindowInfo o)
+        {
+            e.HostNameAddress = o;
+        }
+
+        internal static void QuoteSymbol(PageScope e, WindowInfo o)
+        {
+            e.HostNameAddress = o;
+        }
     }
     
     internal sealed class PackageListConditionAttribute
@@ -965,6 +980,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageStack lastName;
+
+        internal static long ProcessFunction(IconToken e)
+        {
+            return e.A_RWND;
+        }
     }
     
     internal sealed class PageStackConditionAttribute
@@ -1243,6 +1263,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneOptions lastName;
+
+        internal static void ProcessFunction(MemoryType e, StoreStream o)
+        {
+            e.HeartbeatInfo = o;
+        }
     }
     
     internal sealed class PaneOptionsConditionAttribute
@@ -1604,6 +1629,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionQueue lastName;
+
+        internal static int ProcessFunction(IconToken e)
+        {
+            return e.OS;
+        }
     }
     
     internal sealed class PartitionQueueConditionAttribute
