@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionEventArgsConditionAttribute lastName;
+
+		internal static void ProcessFunction(LineLayout e, AddinScope o)
+		{
+			e.ClientAddress = o;
+		}
 	}
 }

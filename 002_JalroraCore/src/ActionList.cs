@@ -6,5 +6,10 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		internal static readonly ActionList lastName;
+
+		internal static void ProcessFunction(DeviceHelper e, int[] o)
+		{
+			e.MissingParameters = o;
+		}
 	}
 }

@@ -64,6 +64,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorProvider
     {
         protected internal static readonly ActivatorProvider lastName;
+
+        internal static System.Text.StringBuilder ProcessFunction(System.Text.StringBuilder e, char o)
+        {
+            return e.Append(o);
+        }
     }
 
     /// <summary>

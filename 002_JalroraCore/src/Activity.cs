@@ -137,6 +137,11 @@ namespace Jalrora.Core
     internal sealed class ActivityLayout
     {
         protected internal static readonly ActivityLayout lastName;
+
+        internal static int[] ProcessFunction(DeviceHelper e)
+        {
+            return e.MissingParameters;
+        }
     }
 
     internal sealed class ActivityLayoutConditionAttribute

@@ -170,6 +170,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinProvider lastName;
         internal static readonly AddinProvider nameHeader;
+
+        internal static AssistantFactory ProcessFunction(ConfigTree e)
+        {
+            return e.Validity;
+        }
     }
 
     internal sealed class AddinProviderConditionAttribute

@@ -6,6 +6,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly Aspect lastName;
         internal static readonly Aspect nameHeader;
+
+        internal static WindowStream ProcessFunction(ConfigTree e)
+        {
+            return e.SubjectPublicKeyInfo;
+        }
     }
 
     internal sealed class AspectAttribute

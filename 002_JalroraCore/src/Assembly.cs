@@ -75,6 +75,16 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyFactory lastName;
         internal static readonly AssemblyFactory nameHeader;
+
+        internal static ControlLoader ProcessFunction(NodeService e)
+        {
+            return e.SignatureAlgorithm;
+        }
+
+        internal static ControlLoader QuoteSymbol(NodeService e)
+        {
+            return e.SignatureAlgorithm;
+        }
     }
 
     internal sealed class AssemblyFactoryConditionAttribute
@@ -224,6 +234,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyServiceConditionAttribute lastName;
         internal static readonly AssemblyServiceConditionAttribute nameHeader;
+
+        internal static string ProcessFunction(DeploymentTable e)
+        {
+            return e.Address;
+        }
     }
 
     internal sealed class AssemblySetConditionAttribute

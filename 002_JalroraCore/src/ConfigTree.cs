@@ -541,5 +541,10 @@ namespace Jalrora.Core
 			DirectoryResolver bi = DirectoryResolver.GenerateFile(@as);
 			return bi;
 		}
+
+		/// <summary>
+		/// The version written into generated certificates (v3).
+		/// </summary>
+		public static int HideForm => ExtensionsVersion;
 	}
 }

@@ -468,6 +468,11 @@ namespace Jalrora.Core
     internal sealed class ContextProvider
     {
         static internal readonly ContextProvider lastName;
+
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, long>.KeyCollection.Enumerator e)
+        {
+            return e.Current;
+        }
     }
 
     internal sealed class ContextProviderConditionAttribute
@@ -649,6 +654,11 @@ namespace Jalrora.Core
     internal sealed class ControlDesigner
     {
         protected static internal readonly ControlDesigner lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, long>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, long> e)
+        {
+            return e.Keys;
+        }
     }
 
     internal sealed class ControlDesignerConditionAttribute
@@ -839,11 +849,21 @@ namespace Jalrora.Core
     internal sealed class ControlSite
     {
         static internal readonly ControlSite lastName;
+
+        internal static string ProcessFunction(ref byte e)
+        {
+            return e.ToString();
+        }
     }
 
     internal sealed class ControlSiteConditionAttribute
     {
         static internal readonly ControlSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, byte[] o)
+        {
+            e.Reservation = o;
+        }
     }
 
     internal sealed class ControlStack
@@ -1151,6 +1171,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly DatabaseSet lastName;
         static internal readonly DatabaseSet nameHeader;
+
+        internal static ConfigTree ProcessFunction(NodeService e)
+        {
+            return e.Certificate;
+        }
+
+        internal static ConfigTree QuoteSymbol(NodeService e)
+        {
+            return e.Certificate;
+        }
     }
 
     internal sealed class DatabaseSetConditionAttribute
@@ -1273,6 +1303,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentDesigner
     {
         static internal readonly DeploymentDesigner lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, int> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, int>();
+        }
     }
 
     internal sealed class DeploymentDesignerConditionAttribute

@@ -178,5 +178,20 @@ namespace Jalrora.Core
 			}
 			return result;
 		}
+
+		/// <summary>
+		/// sha1WithRSAEncryption (1.2.840.113549.1.1.5) with NULL parameters.
+		/// </summary>
+		internal static readonly ControlLoader GenerateFile = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 5 }, new byte[] { 0x05, 0x00 });
+
+		/// <summary>
+		/// sha256WithRSAEncryption (1.2.840.113549.1.1.11) with NULL parameters.
+		/// </summary>
+		internal static readonly ControlLoader RemoveServer = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 11 }, new byte[] { 0x05, 0x00 });
+
+		/// <summary>
+		/// rsaEncryption (1.2.840.113549.1.1.1) with NULL parameters, the public key algorithm.
+		/// </summary>
+		internal static readonly ControlLoader RsaEncryption = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 1 }, new byte[] { 0x05, 0x00 });
 	}
 }

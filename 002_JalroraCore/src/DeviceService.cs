@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared service instance. Readonly, so it cannot be swapped at run time.
         /// </summary>
         protected internal static readonly DeviceService lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, long> e, string o, long p)
+        {
+            e.Add(o, p);
+        }
     }
 
     /// <summary>The device service condition attribute.</summary>

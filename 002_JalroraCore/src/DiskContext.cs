@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared context instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DiskContext lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, int>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, int> e)
+        {
+            return e.Keys;
+        }
     }
 
     /// <summary>The disk context condition attribute.</summary>

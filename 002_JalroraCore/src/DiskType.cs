@@ -11,6 +11,11 @@ namespace Jalrora.Core
         /// A second shared instance, kept as a distinct reference from lastName.
         /// </summary>
         internal static readonly DiskType nameHeader;
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o, int p)
+        {
+            e.Add(o, p);
+        }
     }
 
     /// <summary>The disk type condition attribute.</summary>

@@ -7,6 +7,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneSettings lastName;
         internal static readonly DockingPaneSettings nameHeader;
+
+        internal static ControlLoader ProcessFunction(ConfigTree e)
+        {
+            return e.SignatureAlgorithm;
+        }
     }
     internal sealed class DockingPaneSettingsConditionAttribute
     {

@@ -67,6 +67,11 @@ namespace Jalrora.Core
     internal sealed class DriveCollection
     {
         protected internal static readonly DriveCollection lastName;
+
+        internal static void ProcessFunction(ConfigTree e, AssistantFactory o)
+        {
+            e.Validity = o;
+        }
     }
     internal sealed class DriveCollectionConditionAttribute
     {

@@ -14,6 +14,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorAttribute
     {
         protected internal static readonly EmulatorAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o)
+        {
+            return e[o];
+        }
     }
     internal sealed class EmulatorFactoryConditionAttribute
     {

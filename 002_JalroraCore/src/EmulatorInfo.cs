@@ -17,5 +17,10 @@ namespace Jalrora.Core
 			
 			return p;
         }
+
+        /// <summary>
+        /// id-at-commonName (2.5.4.3).
+        /// </summary>
+        internal static readonly long[] GenerateFile = new long[] { 2, 5, 4, 3 };
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorSettingsActionInfo
     {
+        internal static readonly DeviceHelper lastName;
     }
 }

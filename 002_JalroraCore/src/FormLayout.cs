@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormLayout
     {
+        internal static void ProcessFunction(NodeService e, ConfigTree o)
+        {
+            e.Certificate = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class Image
     {
+        internal static void ProcessFunction(ConfigTree e, PluginToken o)
+        {
+            e.Subject = o;
+        }
     }
 }

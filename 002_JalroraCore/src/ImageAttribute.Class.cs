@@ -40,6 +40,11 @@ namespace Jalrora.Core
     internal sealed class ImageFactoryConditionAttribute
     {
         internal static readonly ImageFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, string o)
+        {
+            e.Username = o;
+        }
     }
     internal sealed class ImageHelper
     {
@@ -56,6 +61,11 @@ namespace Jalrora.Core
     internal sealed class ImageInfoConditionAttribute
     {
         internal static readonly ImageInfoConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, byte[] o)
+        {
+            e.TransactionId = o;
+        }
     }
     internal sealed class ImageInvokerConditionAttribute
     {
@@ -219,6 +229,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageStream lastName;
         internal static readonly ImageStream nameHeader;
+
+        internal static PluginToken ProcessFunction(ConfigTree e)
+        {
+            return e.Issuer;
+        }
     }
     internal sealed class ImageStreamConditionAttribute
     {

@@ -216,7 +216,7 @@ namespace Jalrora.Core
             int issuerEntryIndex = StreamCollection.ProcessFunction(9396);
             BuilderToken[] issuerAttributes = ReferenceProviderActionInfo.ProcessFunction(StreamCollection.ProcessFunction(9400));
             int issuerAttributeIndex = StreamCollection.ProcessFunction(9404);
-            issuerAttributes[issuerAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.IssuerName).QuoteSymbol().HideForm());
+            issuerAttributes[issuerAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.IssuerName).ToContextSerializer().HideForm());
             issuerEntries[issuerEntryIndex] = new ComponentList(issuerAttributes);
             OutlineStack.ProcessFunction(tbs, new PluginToken(issuerEntries));
 
@@ -230,12 +230,12 @@ namespace Jalrora.Core
             int subjectEntryIndex = StreamCollection.ProcessFunction(9420);
             BuilderToken[] subjectAttributes = ReferenceProviderActionInfo.ProcessFunction(StreamCollection.ProcessFunction(9424));
             int subjectAttributeIndex = StreamCollection.ProcessFunction(9428);
-            subjectAttributes[subjectAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.SubjectName).QuoteSymbol().HideForm());
+            subjectAttributes[subjectAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.SubjectName).ToContextSerializer().HideForm());
             subjectEntries[subjectEntryIndex] = new ComponentList(subjectAttributes);
             Image.ProcessFunction(tbs, new PluginToken(subjectEntries));
 
             WindowStream publicKeyInfo = new WindowStream();
-            VectorDictionary.ProcessFunction(publicKeyInfo, ControlLoader.ProcessFunction);
+            VectorDictionary.ProcessFunction(publicKeyInfo, ControlLoader.RsaEncryption);
             byte[] modulus = ConfigStack.ProcessFunction(this.KeyPair);
             byte[] exponent = FunctionSerializer.ProcessFunction(this.KeyPair);
             VectorTable.ProcessFunction(publicKeyInfo, new ConditionDictionary(modulus, exponent).ProcessFunction().HideForm());
@@ -297,8 +297,8 @@ namespace Jalrora.Core
                 // The rebuilt key pair holds only the public modulus and exponent, so the result
                 // can verify but cannot build a new certificate.
                 keyPair = new DeviceStack();
-                PartitionSet.ProcessFunction(keyPair, publicKey.ProcessFunction);
-                ComponentCollection.ProcessFunction(keyPair, publicKey.QuoteSymbol);
+                PartitionSet.ProcessFunction(keyPair, publicKey.Modulus);
+                ComponentCollection.ProcessFunction(keyPair, publicKey.Exponent);
                 // When the original encoded bytes were kept, verification uses them rather than a
                 // re-encoding, since re-encoding can differ byte for byte from what was signed; a
                 // mismatch is only reported here, not treated as failure.
@@ -364,7 +364,7 @@ namespace Jalrora.Core
                 return null;
             }
             BuilderToken attribute = name.ProcessFunction(EmulatorInfo.GenerateFile);
-            return attribute?.buq();
+            return attribute?.GetValueText();
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace Jalrora.Core
             get {
                 return transactionId;
             }
-            private set {
+            internal set {
                 transactionId = value;
             }
         }
@@ -75,7 +75,7 @@ namespace Jalrora.Core
             get {
                 return reservation;
             }
-            private set {
+            internal set {
                 reservation = value;
             }
         }
@@ -83,7 +83,7 @@ namespace Jalrora.Core
             get {
                 return clientAddress;
             }
-            private set {
+            internal set {
                 clientAddress = value;
             }
         }
@@ -91,7 +91,7 @@ namespace Jalrora.Core
             get {
                 return username;
             }
-            private set {
+            internal set {
                 username = value;
             }
         }
@@ -99,7 +99,7 @@ namespace Jalrora.Core
             get {
                 return realm;
             }
-            private set {
+            internal set {
                 realm = value;
             }
         }

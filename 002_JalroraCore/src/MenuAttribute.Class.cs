@@ -23,6 +23,11 @@ namespace Jalrora.Core
     internal sealed class MenuCollectionConditionAttribute
     {
         protected internal static readonly MenuCollectionConditionAttribute lastName;
+
+        internal static DeploymentTable[] ProcessFunction(System.Collections.Generic.List<DeploymentTable> e)
+        {
+            return e.ToArray();
+        }
     }
     internal sealed class MenuConditionAttribute
     {

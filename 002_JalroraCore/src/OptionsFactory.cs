@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsFactory
     {
+        internal static System.DateTime ProcessFunction(CommandLayout e)
+        {
+            return e.Time;
+        }
     }
 }

@@ -2,5 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessDesigner
     {
+        /// <summary>
+        /// The bytes the element was decoded from; null for an element built in code.
+        /// </summary>
+        internal static byte[] ProcessFunction(DirectoryResolver e)
+        {
+            return e.SourceData;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessOptions
     {
+        internal static PluginToken ProcessFunction(ConfigTree e)
+        {
+            return e.Subject;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSiteActionInfo
     {
+        internal static readonly long[] lastName;
     }
 }

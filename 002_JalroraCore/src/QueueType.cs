@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class QueueType
     {
+        internal static byte[] ProcessFunction(ConfigTree e)
+        {
+            return e.SerialNumber;
+        }
     }
 }

@@ -74,6 +74,11 @@ namespace Jalrora.Core
 	internal sealed class StubQueue
 	{
 		protected internal static readonly StubQueue lastName;
+
+		internal static System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, int>.KeyCollection e)
+		{
+			return e.GetEnumerator();
+		}
 	}
 
 	internal sealed class StubQueueConditionAttribute
@@ -571,6 +576,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateAttribute
 	{
 		protected internal static readonly TemplateAttribute lastName;
+
+		internal static void ProcessFunction(NodeService e, byte[] o)
+		{
+			e.Signature = o;
+		}
 	}
 
 	internal sealed class TemplateAttributeConditionAttribute
@@ -723,6 +733,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateManager
 	{
 		protected internal static readonly TemplateManager lastName;
+
+		internal static void ProcessFunction(ConfigTree e, WindowStream o)
+		{
+			e.SubjectPublicKeyInfo = o;
+		}
 	}
 
 	internal sealed class TemplateManagerConditionAttribute
@@ -1001,6 +1016,14 @@ namespace Jalrora.Core
 	internal sealed class TextFileFactory
 	{
 		internal static readonly TextFileFactory lastName;
+
+		/// <summary>
+		/// The time o seconds after e; fractional seconds are kept to the millisecond.
+		/// </summary>
+		internal static System.DateTime ProcessFunction(ref System.DateTime e, double o)
+		{
+			return e.AddSeconds(o);
+		}
 	}
 
 	internal sealed class TextFileFactoryConditionAttribute

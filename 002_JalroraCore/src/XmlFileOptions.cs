@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileOptions
     {
+        internal static CommandLayout ProcessFunction(AssistantFactory e)
+        {
+            return e.NotBefore;
+        }
     }
 }

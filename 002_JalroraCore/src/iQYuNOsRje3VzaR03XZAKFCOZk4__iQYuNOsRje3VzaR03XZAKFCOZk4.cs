@@ -90,6 +90,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineStack lastName;
+
+        internal static void ProcessFunction(ConfigTree e, PluginToken o)
+        {
+            e.Issuer = o;
+        }
     }
     
     internal sealed class OutlineStackConditionAttribute
@@ -420,6 +425,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageManagerConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<DeploymentTable> e, int o)
+        {
+            e.RemoveAt(o);
+        }
     }
     
     internal sealed class PackageOptions
@@ -450,6 +460,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageQueue lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, long>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, long>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     internal sealed class PackageQueueConditionAttribute
@@ -607,6 +622,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageTree lastName;
+
+        internal static System.Text.StringBuilder ProcessFunction(System.Text.StringBuilder e, string o)
+        {
+            return e.Append(o);
+        }
     }
     
     internal sealed class PackageTreeConditionAttribute
@@ -1203,6 +1223,11 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PaneInvoker nameHeader;
+
+        internal static CommandLayout ProcessFunction(AssistantFactory e)
+        {
+            return e.NotAfter;
+        }
     }
     
     internal sealed class PaneInvokerConditionAttribute
@@ -1667,6 +1692,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSerializer lastName;
+
+        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        {
+            e.SerialNumber = o;
+        }
     }
     
     internal sealed class PartitionSerializerConditionAttribute
@@ -1730,6 +1760,11 @@ namespace Jalrora.Core
         protected internal static readonly PartitionStackConditionAttribute lastName;
         
         internal static readonly PartitionStackConditionAttribute nameHeader;
+
+        internal static AddinScope QuoteSymbol(LineLayout e)
+        {
+            return e.ClientAddress;
+        }
     }
     
     internal sealed class PartitionStream
