@@ -967,6 +967,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigConverterConditionAttribute {
 		 internal static readonly ConfigConverterConditionAttribute lastName;
+
+		internal static int[] ProcessFunction(ToolbarLoader e)
+		{
+			return e.SupportedSrtpProtectionProfiles;
+		}
 	}
 	
 	internal sealed class ConfigDesigner {
@@ -1099,6 +1104,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigScopeConditionAttribute {
 		 internal static readonly ConfigScopeConditionAttribute lastName;
+
+		internal static void ProcessFunction(OutlineEventArgs e, byte[] o)
+		{
+			e.LocalSalt = o;
+		}
 	}
 	
 	internal sealed class ConfigSerializer {
@@ -1192,6 +1202,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigTypeConditionAttribute {
 		 internal static readonly ConfigTypeConditionAttribute lastName;
+
+		internal static LineEditor ProcessFunction(ToolbarLoader e)
+		{
+			return e.Certificate;
+		}
 	}
 	
 	internal sealed class ConnectionAttribute {

@@ -97,6 +97,11 @@ namespace Jalrora.Core
     internal sealed class ActivityFactory
     {
         protected internal static readonly ActivityFactory lastName;
+
+        internal static FormDictionary[] ProcessFunction(System.Collections.Generic.List<FormDictionary> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class ActivityFactoryConditionAttribute

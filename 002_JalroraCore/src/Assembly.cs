@@ -14,6 +14,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyCollection
     {
         internal static readonly AssemblyCollection lastName;
+
+        internal static System.Collections.Generic.List<FormDictionary> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<FormDictionary>();
+        }
     }
 
     internal sealed class AssemblyCollectionConditionAttribute
@@ -149,6 +154,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyManager
     {
         internal static readonly AssemblyManager lastName;
+
+        internal static Org.BouncyCastle.Crypto.Tls.UseSrtpData ProcessFunction(int[] e, byte[] o)
+        {
+            return new Org.BouncyCastle.Crypto.Tls.UseSrtpData(e, o);
+        }
     }
 
     internal sealed class AssemblyManagerConditionAttribute

@@ -674,6 +674,11 @@ namespace Jalrora.Core
     internal sealed class ControlEditorConditionAttribute
     {
         protected static internal readonly ControlEditorConditionAttribute lastName;
+
+        internal static Org.BouncyCastle.Crypto.Tls.TlsSession ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e)
+        {
+            return e.ResumableSession;
+        }
     }
 
     internal sealed class ControlEventArgsConditionAttribute
@@ -1263,6 +1268,11 @@ namespace Jalrora.Core
     {
         protected static internal readonly Deployment lastName;
         static internal readonly Deployment nameHeader;
+
+        internal static long QuoteSymbol(AddinContext e)
+        {
+            return e.ConnectionId;
+        }
     }
 
     internal sealed class DeploymentAttribute
@@ -1417,6 +1427,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentOptionsConditionAttribute
     {
         static internal readonly DeploymentOptionsConditionAttribute lastName;
+
+        internal static ConfigType ProcessFunction(ToolbarLoader e)
+        {
+            return e.Version;
+        }
     }
 
     internal sealed class DeploymentProvider

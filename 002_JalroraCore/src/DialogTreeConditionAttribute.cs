@@ -7,5 +7,10 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization can assign it.
         /// </summary>
         internal static readonly DialogTreeConditionAttribute lastName;
+
+        internal static void ProcessFunction(ToolbarLoader e, string o)
+        {
+            e.RemoteFingerprintAlgorithm = o;
+        }
     }
 }

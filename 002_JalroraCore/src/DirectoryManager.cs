@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared manager instance. Readonly, so it cannot be reassigned at run time.
         /// </summary>
         protected internal static readonly DirectoryManager lastName;
+
+        internal static void ProcessFunction(Org.BouncyCastle.Crypto.Tls.DtlsTransport e, byte[] o, int p, int q)
+        {
+            e.Send(o, p, q);
+        }
     }
 
     /// <summary>The directory manager condition attribute.</summary>

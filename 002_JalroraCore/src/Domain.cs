@@ -82,6 +82,11 @@ namespace Jalrora.Core
     internal sealed class DomainServiceConditionAttribute
     {
         internal static readonly DomainServiceConditionAttribute lastName;
+
+        internal static void ProcessFunction(ToolbarLoader e, StoreAttribute[] o)
+        {
+            e.PreferredCipherSuites = o;
+        }
     }
     internal sealed class DomainTypeConditionAttribute
     {
@@ -235,6 +240,14 @@ namespace Jalrora.Core
     internal sealed class DomainDesigner
     {
         protected internal static readonly DomainDesigner lastName;
+
+        /// <summary>
+        /// RFC 5705 keying material exporter of the established session.
+        /// </summary>
+        internal static byte[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e, string o, byte[] p, int q)
+        {
+            return e.ExportKeyingMaterial(o, p, q);
+        }
     }
     internal sealed class DomainDesignerConditionAttribute
     {

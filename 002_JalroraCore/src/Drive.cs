@@ -133,6 +133,16 @@ namespace Jalrora.Core
     {
         internal static readonly DriveResolverConditionAttribute lastName;
         protected internal static readonly DriveResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(AddinContext e, long o)
+        {
+            e.ConnectionId = o;
+        }
+
+        internal static void QuoteSymbol(AddinContext e, long o)
+        {
+            e.ConnectionId = o;
+        }
     }
     internal sealed class DriveFactoryConditionAttribute
     {

@@ -209,6 +209,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorStream lastName;
         internal static readonly EditorStream nameHeader;
+
+        internal static PageSite ProcessFunction(AddinLoader e)
+        {
+            return e.MessageType;
+        }
     }
     internal sealed class EditorDictionaryConditionAttribute
     {

@@ -96,6 +96,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorInvokerConditionAttribute
     {
         internal static readonly EmulatorInvokerConditionAttribute lastName;
+
+        internal static StoreAttribute[] ProcessFunction(ToolbarLoader e)
+        {
+            return e.PreferredCipherSuites;
+        }
     }
     internal sealed class EmulatorManagerConditionAttribute
     {

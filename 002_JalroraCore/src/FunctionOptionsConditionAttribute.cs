@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionOptionsConditionAttribute
     {
+        internal static int ProcessFunction(ToolbarLoader e)
+        {
+            return e.SelectedSrtpProtectionProfile;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class GroupListConditionAttribute
     {
+        internal static void ProcessFunction(ToolbarLoader e, bool o)
+        {
+            e.Closed = o;
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace Jalrora.Core
 			{
 				return this.unrecognizedChunks;
 			}
-			private set
+			internal set
 			{
 				this.unrecognizedChunks = value;
 			}
@@ -130,7 +130,7 @@ namespace Jalrora.Core
 				// chunk asks for processing to stop.
 				while (position < length && continueParsing)
 				{
-					FormDictionary chunk = FormDictionary.QuoteSymbol(buffer, position, out bytesRead);
+					FormDictionary chunk = FormDictionary.Parse(buffer, position, out bytesRead);
 					if (chunk == null)
 					{
 						string message = ToolboxLoader.ProcessFunction(31436);
@@ -143,14 +143,14 @@ namespace Jalrora.Core
 						bool isUnrecognized = OptionsManagerConditionAttribute.ProcessFunction(chunk);
 						if (isUnrecognized)
 						{
-							bool shouldReport = chunk.get_HideForm();
+							bool shouldReport = chunk.IsTypeMaskSet;
 							// An unrecognized chunk is only queued for reporting while parsing is
 							// still going on.
 							if (shouldReport && continueParsing)
 							{
 								TemplateEventArgs.ProcessFunction(reportedChunks, chunk);
 							}
-							bool shouldStop = chunk.get_QuoteSymbol();
+							bool shouldStop = chunk.IsTypeFlagSet;
 							if (shouldStop)
 							{
 								continueParsing = StreamCollection.ProcessFunction(15448) != 0;

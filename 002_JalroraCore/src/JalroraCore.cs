@@ -92,7 +92,7 @@ namespace Jalrora.Core
         public bool Closed
         {
             get { return closed; }
-            private set { closed = value; }
+            internal set { closed = value; }
         }
         public int[] SupportedSrtpProtectionProfiles
         {
@@ -102,32 +102,32 @@ namespace Jalrora.Core
         public int SelectedSrtpProtectionProfile
         {
             get { return selectedSrtpProtectionProfile; }
-            private set { selectedSrtpProtectionProfile = value; }
+            internal set { selectedSrtpProtectionProfile = value; }
         }
         public string RemoteFingerprintAlgorithm
         {
             get { return remoteFingerprintAlgorithm; }
-            private set { remoteFingerprintAlgorithm = value; }
+            internal set { remoteFingerprintAlgorithm = value; }
         }
         public string RemoteFingerprint
         {
             get { return remoteFingerprint; }
-            private set { remoteFingerprint = value; }
+            internal set { remoteFingerprint = value; }
         }
         public LineEditor Certificate
         {
             get { return certificate; }
-            private set { certificate = value; }
+            internal set { certificate = value; }
         }
         public StoreAttribute[] PreferredCipherSuites
         {
             get { return preferredCipherSuites; }
-            private set { preferredCipherSuites = value; }
+            internal set { preferredCipherSuites = value; }
         }
         public ConfigType Version
         {
             get { return version; }
-            private set { version = value; }
+            internal set { version = value; }
         }
         public IconHelper<byte[], ImageTree> SctpReceiveCallback
         {
@@ -512,7 +512,7 @@ namespace Jalrora.Core
         /// </summary>
         public override IDictionary GetClientExtensions()
         {
-            IDictionary f = DeploymentScopeConditionAttribute.ProcessFunction(this);
+            IDictionary f = base.GetClientExtensions();
             IDictionary k = ControlFactory.ProcessFunction(f);
             IDictionary i = k;
             if ((int)srtpMode == StreamCollection.ProcessFunction(16916))
@@ -530,7 +530,7 @@ namespace Jalrora.Core
         /// </summary>
         public override void ProcessServerExtensions(IDictionary serverExtensions)
         {
-            NodeHelperConditionAttribute.ProcessFunction(this, serverExtensions);
+            base.ProcessServerExtensions(serverExtensions);
             if (serverExtensions != null)
             {
                 if ((int)srtpMode == StreamCollection.ProcessFunction(16924))
@@ -586,7 +586,7 @@ namespace Jalrora.Core
         }
         public override void NotifyHandshakeComplete()
         {
-            ConditionConverterConditionAttribute.ProcessFunction(this);
+            base.NotifyHandshakeComplete();
             // The session is replaced only when the context returns one, so a null never removes
             // an earlier resumable session.
             TlsSession f = ControlEditorConditionAttribute.ProcessFunction(((AbstractTlsClient)this).mContext);

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsContextActionInfo
     {
+        internal static readonly StoreTree lastName;
     }
 }

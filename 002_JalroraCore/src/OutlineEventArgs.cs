@@ -167,7 +167,7 @@ namespace Jalrora.Core
                 return this.encryptionMode;
             }
 
-            private set
+            internal set
             {
                 this.encryptionMode = value;
             }
@@ -180,7 +180,7 @@ namespace Jalrora.Core
                 return this.localKey;
             }
 
-            private set
+            internal set
             {
                 this.localKey = value;
             }
@@ -193,7 +193,7 @@ namespace Jalrora.Core
                 return this.localSalt;
             }
 
-            private set
+            internal set
             {
                 this.localSalt = value;
             }
@@ -206,7 +206,7 @@ namespace Jalrora.Core
                 return this.remoteKey;
             }
 
-            private set
+            internal set
             {
                 this.remoteKey = value;
             }
@@ -219,7 +219,7 @@ namespace Jalrora.Core
                 return this.remoteSalt;
             }
 
-            private set
+            internal set
             {
                 this.remoteSalt = value;
             }
@@ -330,13 +330,13 @@ namespace Jalrora.Core
                 byte[] payload;
                 if (this.sendPayloadCipher == null)
                 {
-                    payload = e.get_ProcessFunction();
+                    payload = e.Payload;
                 }
                 else
                 {
-                    byte[] plainPayload = e.get_ProcessFunction();
-                    long payloadLength = e.get_QuoteSymbol();
-                    int packetLength = e.get_ProcessFunction();
+                    byte[] plainPayload = e.Payload;
+                    long payloadLength = e.Ssrc;
+                    int packetLength = e.SequenceNumber;
                     // The processing number is computed from the packet length before encryption.
                     // Calling this also advances the send sequence state, so it must run exactly
                     // once per encrypted packet.
@@ -347,10 +347,10 @@ namespace Jalrora.Core
                 // The encrypted payload is swapped into the caller's packet only for
                 // serialization, then the original is put back. The caller's object therefore
                 // still holds plaintext after this returns.
-                byte[] originalPayload = e.get_ProcessFunction();
-                e.set_ProcessFunction(payload);
+                byte[] originalPayload = e.Payload;
+                e.Payload = payload;
                 byte[] serialized = e.QuoteSymbol();
-                e.set_ProcessFunction(originalPayload);
+                e.Payload = originalPayload;
                 OptionsResolver macInput = new OptionsResolver(serialized);
                 macInput.ProcessFunction(PathEditor.ProcessFunction(this.sendSequence));
                 // The header is a MAC over the serialized packet with the send sequence appended.
@@ -429,7 +429,7 @@ namespace Jalrora.Core
                     return OptionsContextActionInfo.lastName;
                 }
 
-                int packetLength = packet.get_ProcessFunction();
+                int packetLength = packet.SequenceNumber;
                 // This runs before the header is verified, so a packet that later fails the check
                 // has still updated the tracked received length and sequence.
                 long processingNumber = this.NextReceiveProcessingNumber(packetLength);
@@ -451,10 +451,10 @@ namespace Jalrora.Core
                 // payload is returned as it arrived.
                 if (this.receivePayloadCipher != null)
                 {
-                    byte[] encryptedPayload = packet.get_ProcessFunction();
-                    long payloadLength = packet.get_QuoteSymbol();
-                    packet.set_ProcessFunction(
-                        this.receivePayloadCipher.QuoteSymbol(encryptedPayload, payloadLength, processingNumber));
+                    byte[] encryptedPayload = packet.Payload;
+                    long payloadLength = packet.Ssrc;
+                    packet.Payload =
+                        this.receivePayloadCipher.QuoteSymbol(encryptedPayload, payloadLength, processingNumber);
                 }
 
                 return packet;

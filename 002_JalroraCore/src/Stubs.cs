@@ -140,6 +140,11 @@ namespace Jalrora.Core
 	internal sealed class StubSetConditionAttribute
 	{
 		protected internal static readonly StubSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(IconFactory e, FormDictionary[] o)
+		{
+			e.UnrecognizedChunksThatShouldBeReportedToSender = o;
+		}
 	}
 
 	/// <summary>

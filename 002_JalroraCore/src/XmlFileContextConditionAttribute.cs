@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileContextConditionAttribute
     {
+        internal static SolutionInvoker ProcessFunction(OutlineEventArgs e)
+        {
+            return e.EncryptionMode;
+        }
     }
 }

@@ -2,5 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileInfoActionInfo
     {
+        internal static readonly ConfigManager lastName;
     }
 }

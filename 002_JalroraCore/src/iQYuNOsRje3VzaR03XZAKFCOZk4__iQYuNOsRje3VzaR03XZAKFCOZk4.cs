@@ -1389,6 +1389,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneSiteConditionAttribute lastName;
+
+        internal static IconHelper<byte[], ImageTree> ProcessFunction(ToolbarLoader e)
+        {
+            return e.SctpReceiveCallback;
+        }
     }
     
     internal sealed class PaneStackConditionAttribute
