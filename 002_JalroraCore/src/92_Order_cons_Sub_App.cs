@@ -331,6 +331,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandProviderConditionAttribute {
 		 internal static readonly CommandProviderConditionAttribute lastName;
+
+		internal static string ProcessFunction(GroupScope e)
+		{
+			return e.EncryptionKey;
+		}
 	}
 	
 	internal sealed class CommandQueueConditionAttribute {
@@ -632,6 +637,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentSetConditionAttribute {
 		 internal static readonly ComponentSetConditionAttribute lastName;
+
+		internal static bool ProcessFunction(System.Uri e, System.Uri o)
+		{
+			return e == o;
+		}
 	}
 	
 	internal sealed class ComponentSettingsConditionAttribute {
@@ -907,6 +917,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionStream {
 		 protected internal static readonly ConditionStream lastName;
+
+		internal static double ProcessFunction(System.Random e)
+		{
+			return e.NextDouble();
+		}
 	}
 	
 	internal sealed class ConditionStreamConditionAttribute {

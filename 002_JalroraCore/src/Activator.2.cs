@@ -148,6 +148,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorResolverConditionAttribute
     {
         internal static readonly ActivatorResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(Assembly e, BuilderCollection o)
+        {
+            e.Candidate = o;
+        }
     }
 
     internal sealed class ActivatorScopeConditionAttribute
@@ -244,6 +249,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorTokenConditionAttribute
     {
         protected internal static readonly ActivatorTokenConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueLayout<ResourceEditor[]> e, ResourceEditor[] o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ActivatorTree

@@ -177,6 +177,11 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityLoader lastName;
         protected internal static readonly ActivityLoader nameHeader;
+
+        internal static int ProcessFunction(OptionsAttribute e)
+        {
+            return e.Timeout;
+        }
     }
 
     internal sealed class ActivityLoaderConditionAttribute
@@ -267,6 +272,11 @@ namespace Jalrora.Core
     internal sealed class ActivitySettingsConditionAttribute
     {
         internal static readonly ActivitySettingsConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<AssemblySet> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<AssemblySet>();
+        }
     }
 
     internal sealed class ActivitySite

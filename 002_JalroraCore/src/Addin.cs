@@ -119,6 +119,11 @@ namespace Jalrora.Core
     internal sealed class AddinInvokerConditionAttribute
     {
         internal static readonly AddinInvokerConditionAttribute lastName;
+
+        internal static string ProcessFunction(ref short e)
+        {
+            return e.ToString();
+        }
     }
 
     internal sealed class AddinLayout

@@ -64,6 +64,11 @@ namespace Jalrora.Core
     {
         internal static readonly AspectDictionaryConditionAttribute lastName;
         protected internal static readonly AspectDictionaryConditionAttribute nameHeader;
+
+        internal static string ProcessFunction(AssemblyTree e)
+        {
+            return e.Setup;
+        }
     }
 
     internal sealed class AspectEditor
@@ -105,6 +110,11 @@ namespace Jalrora.Core
     internal sealed class AspectInfo
     {
         internal static readonly AspectInfo lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
 
     internal sealed class AspectInfoConditionAttribute
@@ -219,6 +229,11 @@ namespace Jalrora.Core
     internal sealed class AspectResolverConditionAttribute
     {
         internal static readonly AspectResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(AssemblyTree e, string o)
+        {
+            e.Setup = o;
+        }
     }
 
     /// <summary>
@@ -238,6 +253,11 @@ namespace Jalrora.Core
     internal sealed class AspectSerializerConditionAttribute
     {
         internal static readonly AspectSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeviceSite e, object o)
+        {
+            e.PeerState = o;
+        }
     }
 
     internal sealed class AspectService

@@ -218,6 +218,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyScope
     {
         internal static readonly AssemblyScope lastName;
+
+        internal static void ProcessFunction(ClientEditor e, ComponentLayout o)
+        {
+            e.Level = o;
+        }
     }
 
     internal sealed class AssemblyScopeConditionAttribute

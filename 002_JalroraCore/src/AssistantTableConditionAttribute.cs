@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTableConditionAttribute
     {
+        internal static AssemblySet[] ProcessFunction(System.Collections.Generic.List<AssemblySet> e)
+        {
+            return e.ToArray();
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ClientDesignerConditionAttribute
     {
+        internal static void ProcessFunction(OutlineCollection e, string o)
+        {
+            e.Value = o;
+        }
     }
 }

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ClientHelperConditionAttribute
     {
+        internal static void ProcessFunction(LineType e, byte[] o)
+        {
+            e.Default = o;
+        }
     }
 }

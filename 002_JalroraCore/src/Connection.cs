@@ -1115,6 +1115,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseProvider
     {
         protected static internal readonly DatabaseProvider lastName;
+
+        internal static void ProcessFunction(System.Random e, byte[] o)
+        {
+            e.NextBytes(o);
+        }
     }
 
     internal sealed class DatabaseProviderConditionAttribute

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly, so only static initialization of this class can set it.
         /// </summary>
         protected internal static readonly DeviceSettingsConditionAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<ResourceEditor> e)
+        {
+            return e.Count;
+        }
     }
 }

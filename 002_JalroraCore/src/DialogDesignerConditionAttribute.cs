@@ -11,5 +11,10 @@ namespace Jalrora.Core
         /// A second shared instance, kept distinct from lastName.
         /// </summary>
         protected internal static readonly DialogDesignerConditionAttribute nameHeader;
+
+        internal static int ProcessFunction(GroupQueue e)
+        {
+            return e.TransportPort;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         /// Readonly static, so only this class's static initialization sets it.
         /// </summary>
         internal static readonly DirectoryProviderConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupScope e, string o)
+        {
+            e.EncryptionKey = o;
+        }
     }
 }

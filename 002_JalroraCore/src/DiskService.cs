@@ -7,6 +7,11 @@ namespace Jalrora.Core
         /// Shared service instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         protected internal static readonly DiskService lastName;
+
+        internal static void ProcessFunction(QueueLayout<string> e, string o)
+        {
+            e(o);
+        }
     }
 
     /// <summary>The disk service condition attribute.</summary>

@@ -148,6 +148,11 @@ namespace Jalrora.Core
     {
         internal static readonly DomainManagerConditionAttribute lastName;
         protected internal static readonly DomainManagerConditionAttribute nameHeader;
+
+        internal static string ProcessFunction(OutlineSerializer e)
+        {
+            return e.Mask;
+        }
     }
     internal sealed class DomainInfo
     {
@@ -222,6 +227,11 @@ namespace Jalrora.Core
     internal sealed class DomainQueueConditionAttribute
     {
         internal static readonly DomainQueueConditionAttribute lastName;
+
+        internal static short ProcessFunction(GroupQueue e)
+        {
+            return e.NumberOfPorts;
+        }
     }
     internal sealed class DomainStreamConditionAttribute
     {

@@ -8,6 +8,11 @@ namespace Jalrora.Core
     internal sealed class DriveHelperConditionAttribute
     {
         internal static readonly DriveHelperConditionAttribute lastName;
+
+        internal static string ProcessFunction(OutlineCollection e)
+        {
+            return e.Value;
+        }
     }
     internal sealed class DriveInvokerConditionAttribute
     {
@@ -151,6 +156,11 @@ namespace Jalrora.Core
     internal sealed class DriveFactory
     {
         protected internal static readonly DriveFactory lastName;
+
+        internal static byte[] ProcessFunction(OptionsProvider e)
+        {
+            return e.AdditionalInfo;
+        }
     }
     internal sealed class DriveProvider
     {
@@ -167,6 +177,11 @@ namespace Jalrora.Core
     internal sealed class DriveManagerConditionAttribute
     {
         internal static readonly DriveManagerConditionAttribute lastName;
+
+        internal static int ProcessFunction(NodeStream e)
+        {
+            return e.MaxBatchSize;
+        }
     }
     internal sealed class DriveInfoConditionAttribute
     {
@@ -215,6 +230,11 @@ namespace Jalrora.Core
     internal sealed class DriveSettingsConditionAttribute
     {
         internal static readonly DriveSettingsConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupFactory e, System.Uri o)
+        {
+            e.Uri = o;
+        }
     }
     internal sealed class DriveOptions
     {

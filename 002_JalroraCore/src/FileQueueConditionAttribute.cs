@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FileQueueConditionAttribute
     {
+        internal static void ProcessFunction(NodeStream e, int o)
+        {
+            e.MaxBatchSize = o;
+        }
     }
 }

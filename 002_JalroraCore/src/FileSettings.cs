@@ -1,6 +1,9 @@
 namespace Jalrora.Core
 {
-    public class FileSettings
+    /// <summary>
+    /// Base of the callback argument types; extra values are kept as dynamic properties.
+    /// </summary>
+    public class FileSettings : VALMEBEX.Dynamic
     {
     }
 }

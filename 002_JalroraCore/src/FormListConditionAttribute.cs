@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class FormListConditionAttribute
     {
+        internal static System.Uri ProcessFunction(GroupFactory e)
+        {
+            return e.Uri;
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace Jalrora.Core
             {
                 return uri;
             }
-            private set
+            internal set
             {
                 uri = value;
             }

@@ -59,7 +59,7 @@ namespace Jalrora.Core
 
 		public string TransportProtocol {
 			get { return transportProtocol; }
-			private set { transportProtocol = value; }
+			internal set { transportProtocol = value; }
 		}
 
 		public short NumberOfPorts {
@@ -232,7 +232,7 @@ namespace Jalrora.Core
 		private int port;
 		public int Port {
 			get { return port; }
-			private set { port = value; }
+			internal set { port = value; }
 		}
 
 		public static StoreLayout QuoteSymbol (string applicationProtocol)
@@ -284,7 +284,7 @@ namespace Jalrora.Core
 		private string setup;
 		public string Setup {
 			get { return setup; }
-			private set { setup = value; }
+			internal set { setup = value; }
 		}
 
 		public static AssemblyTree QuoteSymbol (string i)
@@ -650,7 +650,7 @@ namespace Jalrora.Core
 		}
 		public string ConferenceId {
 			get { return conferenceId; }
-			private set { conferenceId = value; }
+			internal set { conferenceId = value; }
 		}
 		public abstract void DeleteContext (QueueToken evt);
 		public abstract void AttachContext (GroupInfo evt);

@@ -23,7 +23,7 @@ namespace Jalrora.Core
             {
                 return encryptionKey;
             }
-            private set
+            internal set
             {
                 encryptionKey = value;
             }

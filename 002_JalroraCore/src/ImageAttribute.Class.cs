@@ -219,6 +219,11 @@ namespace Jalrora.Core
     internal sealed class ImageStack
     {
         protected internal static readonly ImageStack lastName;
+
+        internal static string ProcessFunction(System.Text.Encoding e, byte[] o, int p, int q)
+        {
+            return e.GetString(o, p, q);
+        }
     }
     internal sealed class ImageStackConditionAttribute
     {
@@ -262,5 +267,10 @@ namespace Jalrora.Core
     internal sealed class ImageTypeConditionAttribute
     {
         internal static readonly ImageTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupQueue e, string o)
+        {
+            e.TransportProtocol = o;
+        }
     }
 }

@@ -163,5 +163,19 @@ namespace Jalrora.Core
 			
 			return new ImageService(values);
 		}
+
+		/// <summary>
+		/// Decodes one base-128 subidentifier of p bytes at offset o; each byte carries seven bits, most
+		/// significant group first.
+		/// </summary>
+		private static long bpd(byte[] e, int o, int p)
+		{
+			long value = 0;
+			for (int i = 0; i < p; i++)
+			{
+				value = (value << 7) | (long)(e[o + i] & 0x7F);
+			}
+			return value;
+		}
 	}
 }

@@ -328,7 +328,7 @@ namespace Jalrora.Core
         /// </summary>
         public byte[] bow()
         {
-            return DomainDesigner.ProcessFunction(((AbstractTlsClient)this).mContext, ToolboxLoader.ProcessFunction(7991), null, StreamCollection.ProcessFunction(16832));
+            return DomainDesigner.ProcessFunction(mContext, ToolboxLoader.ProcessFunction(7991), null, StreamCollection.ProcessFunction(16832));
         }
         /// <summary>
         /// Returns the session kept from the previous handshake, if one completed, so a reconnect
@@ -578,7 +578,7 @@ namespace Jalrora.Core
         /// </summary>
         public override TlsAuthentication GetAuthentication()
         {
-            TlsClientContext f = ((AbstractTlsClient)this).mContext;
+            TlsClientContext f = mContext;
             LineEditor k = ConfigTypeConditionAttribute.ProcessFunction(this);
             string i = StoreQueueConditionAttribute.ProcessFunction(this);
             string n = FileServiceConditionAttribute.ProcessFunction(this);
@@ -589,7 +589,7 @@ namespace Jalrora.Core
             base.NotifyHandshakeComplete();
             // The session is replaced only when the context returns one, so a null never removes
             // an earlier resumable session.
-            TlsSession f = ControlEditorConditionAttribute.ProcessFunction(((AbstractTlsClient)this).mContext);
+            TlsSession f = ControlEditorConditionAttribute.ProcessFunction(mContext);
             if (f != null)
             {
                 sessionToResume = f;

@@ -27,6 +27,11 @@ namespace Jalrora.Core
     internal sealed class LineConditionAttribute
     {
         internal static readonly LineConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineType e, System.Type o)
+        {
+            e.Type = o;
+        }
     }
     internal sealed class LineContextConditionAttribute
     {
@@ -68,6 +73,11 @@ namespace Jalrora.Core
     internal sealed class LineEditorConditionAttribute
     {
         internal static readonly LineEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineType e, bool o)
+        {
+            e.Optional = o;
+        }
     }
     internal sealed class LineEventArgs
     {

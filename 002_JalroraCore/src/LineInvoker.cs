@@ -29,23 +29,23 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Chunks start after the 4-byte header, and Signature gives how many to read.
+        /// Chunks start after the 4-byte header, and FirstByte gives how many to read.
         /// </summary>
         protected internal override void ProcessFunction()
         {
             int offset = 4;
-            int SourceDescriptionChunkCount = this.Signature;
+            int SourceDescriptionChunkCount = this.FirstByte;
 
             // A packet with only a header leaves SourceDescriptionChunks unchanged, which may be
             // null.
-            if (offset < base.LegacyPacket.Length)
+            if (offset < base.Payload.Length)
             {
                 List<ViewOptions> chunks = new List<ViewOptions>();
                 for (int i = 0; i < SourceDescriptionChunkCount; i++)
                 {
                     // offset moves to just past each chunk's padding, so the next chunk begins on
                     // a 4-byte boundary.
-                    ViewOptions chunk = ViewOptions.ProcessFunction(base.LegacyPacket, offset, out offset);
+                    ViewOptions chunk = ViewOptions.ProcessFunction(base.Payload, offset, out offset);
                     // A truncated chunk ends the read; the chunks already parsed are kept.
                     if (chunk == null)
                     {
@@ -59,11 +59,11 @@ namespace Jalrora.Core
 
         protected internal override void QuoteSymbol()
         {
-            // When there are no chunks Signature is not changed and the body is empty.
+            // When there are no chunks FirstByte is not changed and the body is empty.
             if (this.SourceDescriptionChunks != null)
             {
                 // The count is stored in one byte; more than 255 chunks would wrap around.
-                base.Signature = (byte)(this.SourceDescriptionChunks.Length);
+                base.FirstByte = (byte)(this.SourceDescriptionChunks.Length);
             }
 
             OptionsResolver writer = new OptionsResolver();
@@ -77,7 +77,7 @@ namespace Jalrora.Core
                     writer.ProcessFunction(chunk.ProcessFunction());
                 }
             }
-            base.LegacyPacket = writer.QuoteSymbol();
+            base.Payload = writer.QuoteSymbol();
         }
     }
 }

@@ -144,6 +144,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemContextConditionAttribute
     {
         protected internal static readonly MenuItemContextConditionAttribute lastName;
+
+        internal static ResourceEditor ProcessFunction(System.Collections.Generic.List<ResourceEditor> e, int o)
+        {
+            return e[o];
+        }
     }
     internal sealed class MenuItemConverterConditionAttribute
     {

@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class MethodStack
     {
+        internal static void ProcessFunction(OptionsProvider e, byte[] o)
+        {
+            e.AdditionalInfo = o;
+        }
     }
 }

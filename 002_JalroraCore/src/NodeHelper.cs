@@ -50,7 +50,7 @@ namespace Jalrora.Core
 
             // Only handshake records with at least one payload byte get a message type; the first
             // fragment byte is that type.
-            if (r.ContentType == DeploymentScope.HideForm && r.Payload != null && r.Payload.Length > 0)
+            if (r.ContentType == DeploymentScope.get_HideForm() && r.Payload != null && r.Payload.Length > 0)
             {
                 r.HandshakeType = r.Payload[0];
             }
@@ -84,9 +84,9 @@ namespace Jalrora.Core
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append(DeploymentScope.GetName(this.ContentType));
-            if (this.ContentType == DeploymentScope.HideForm)
-                sb.Append(", Handshake Type: " + FileHelper.GetName(this.HandshakeType));
+            sb.Append(DeploymentScope.ProcessFunction(this.ContentType));
+            if (this.ContentType == DeploymentScope.get_HideForm())
+                sb.Append(", Handshake Type: " + FileHelper.ProcessFunction(this.HandshakeType));
             sb.Append(string.Concat(
                     ", Epoch: ", this.Epoch,
                     ", Sequence Number: ", this.SequenceNumber,

@@ -20,7 +20,7 @@ namespace Jalrora.Core
             {
                 return this.lastName;
             }
-            private set
+            internal set
             {
                 this.lastName = value;
             }

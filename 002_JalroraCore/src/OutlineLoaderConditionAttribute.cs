@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineLoaderConditionAttribute
     {
+        internal static string ProcessFunction(GroupQueue e)
+        {
+            return e.MediaType;
+        }
     }
 }

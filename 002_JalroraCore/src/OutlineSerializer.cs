@@ -6,7 +6,7 @@ namespace Jalrora.Core
     internal sealed class OutlineSerializer
     {
         /// <summary>
-        /// The address and mask pass through AddinScope.bnj in the constructor, but the IPAddress
+        /// The address and mask pass through AddinScope.NormalizeAddress in the constructor, but the IPAddress
         /// and Mask setters store values as given, so the two paths can hold differently shaped
         /// text.
         /// </summary>
@@ -22,8 +22,8 @@ namespace Jalrora.Core
         /// </summary>
         public OutlineSerializer(string ipAddress, string mask, long adapterSpeed)
         {
-            this.ipAddress = AddinScope.bnj(ipAddress);                                 /// عيّن عنوان الجهاز IP
-            this.mask = AddinScope.bnj(mask);                                           /// عيّن قناع الشبكة
+            this.ipAddress = AddinScope.NormalizeAddress(ipAddress);                                 /// عيّن عنوان الجهاز IP
+            this.mask = AddinScope.NormalizeAddress(mask);                                           /// عيّن قناع الشبكة
             this.adapterSpeed = adapterSpeed;                                           /// عيّن سرعة المحول
         }
 

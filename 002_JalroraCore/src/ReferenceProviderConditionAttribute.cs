@@ -2,5 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceProviderConditionAttribute
     {
+        internal static void ProcessFunction(Assembly e, string o)
+        {
+            e.PeerId = o;
+        }
     }
 }

@@ -377,6 +377,11 @@ namespace Jalrora.Core
 		protected internal static readonly SymbolLayout lastName;
 
 		internal static readonly SymbolLayout nameHeader;
+
+		internal static void QuoteSymbol(NetworkCollection e, int o)
+		{
+			e.MaxAttempts = o;
+		}
 	}
 
 	internal sealed class SymbolLayoutConditionAttribute
@@ -542,6 +547,11 @@ namespace Jalrora.Core
 		internal static readonly SymbolTokenConditionAttribute lastName;
 
 		protected internal static readonly SymbolTokenConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(GroupQueue e, int o)
+		{
+			e.TransportPort = o;
+		}
 	}
 
 	internal sealed class SymbolTreeConditionAttribute
@@ -703,6 +713,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateInfo
 	{
 		internal static readonly TemplateInfo lastName;
+
+		internal static void ProcessFunction(OptionsAttribute e, object o)
+		{
+			e.State = o;
+		}
 	}
 
 	internal sealed class TemplateInfoConditionAttribute
@@ -718,6 +733,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateLayoutConditionAttribute
 	{
 		internal static readonly TemplateLayoutConditionAttribute lastName;
+
+		internal static void ProcessFunction(GroupQueue e, string o)
+		{
+			e.FormatDescription = o;
+		}
 	}
 
 	internal sealed class TemplateList
@@ -1075,6 +1095,11 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileLayoutConditionAttribute lastName;
 
 		internal static readonly TextFileLayoutConditionAttribute nameHeader;
+
+		internal static string QuoteSymbol(OutlineSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class TextFileListConditionAttribute

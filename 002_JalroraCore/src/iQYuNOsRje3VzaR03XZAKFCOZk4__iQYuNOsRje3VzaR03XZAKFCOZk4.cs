@@ -139,6 +139,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly OutlineTokenConditionAttribute lastName;
+
+        internal static string ProcessFunction(MemoryInfo e)
+        {
+            return e.Value;
+        }
     }
     
     internal sealed class OutlineTree
@@ -343,6 +348,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageInfo lastName;
+
+        internal static int ProcessFunction(System.Random e, int o)
+        {
+            return e.Next(o);
+        }
     }
     
     internal sealed class PackageInfoConditionAttribute
@@ -879,6 +889,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageOptionsConditionAttribute lastName;
+
+        internal static void ProcessFunction(ToolboxTree e, string o)
+        {
+            e.ConferenceId = o;
+        }
     }
     
     internal sealed class PageProvider
@@ -1462,6 +1477,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeviceSite e, string o)
+        {
+            e.PeerId = o;
+        }
     }
     
     internal sealed class PartitionAttribute
@@ -1570,6 +1590,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionHelperConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupQueue e, string o)
+        {
+            e.MediaType = o;
+        }
     }
     
     internal sealed class PartitionInfo
