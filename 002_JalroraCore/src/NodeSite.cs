@@ -13,11 +13,16 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Copies the type and value of a received parameter.
+        /// Copies the type and value of a received parameter, taken from its encoded form so that
+        /// every parameter type is reproduced exactly.
         /// </summary>
         public static NodeSite QuoteSymbol(StoreStream e)
         {
-            return new NodeSite(e.TypeValue, e.ParameterValue);
+            byte[] encoded = e.ProcessFunction();
+            int length = (encoded[2] << 8) | encoded[3];
+            byte[] value = new byte[length - 4];
+            System.Buffer.BlockCopy(encoded, 4, value, 0, value.Length);
+            return new NodeSite(e.TypeValue, value);
         }
 
         /// <summary>

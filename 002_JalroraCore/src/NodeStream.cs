@@ -151,7 +151,7 @@ public sealed class NodeStream
 		}
 		// The worker is created outside stateLock, after running has been set.
 		worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(Run));
-		worker.ProcessFunction = StreamCollection.ProcessFunction(34140) != 0;
+		worker.IsBackground = StreamCollection.ProcessFunction(34140) != 0;
 		worker.QuoteSymbol();
 	}
 

@@ -423,7 +423,7 @@ namespace Jalrora.Core
             }
 
             // Write the length into the header.
-            managedPacket.ProcessFunction(StreamCollection.ProcessFunction(14140), PathEditor.bjl(managedPacket.ProcessFunction + StreamCollection.ProcessFunction(14144)));
+            managedPacket.ProcessFunction(StreamCollection.ProcessFunction(14140), PathEditor.bjl(managedPacket.get_ProcessFunction() + StreamCollection.ProcessFunction(14144)));
 
             // return managed object as byte array
             return managedPacket.QuoteSymbol();

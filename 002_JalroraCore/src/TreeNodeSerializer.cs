@@ -99,7 +99,7 @@ namespace Jalrora.Core
             SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunSend),
                                         StreamCollection.ProcessFunction(32880) != 0);
             StubContext.ProcessFunction(clientToken, binWriter);
-            clientToken.set_ProcessFunction(StreamCollection.ProcessFunction(32884) != 0);
+            clientToken.IsBackground = StreamCollection.ProcessFunction(32884) != 0;
             clientToken.QuoteSymbol();
         }
         
@@ -266,7 +266,7 @@ namespace Jalrora.Core
             SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunReceive),
                                         StreamCollection.ProcessFunction(32924) != 0);
             StubContext.ProcessFunction(clientToken, binReader2);
-            clientToken.set_ProcessFunction(StreamCollection.ProcessFunction(32928) != 0);
+            clientToken.IsBackground = StreamCollection.ProcessFunction(32928) != 0;
             clientToken.QuoteSymbol();
         }
         
