@@ -59,11 +59,11 @@ namespace Jalrora.Core
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12885));
             }
-            if (!keyPair.ProcessFunction())
+            if (!keyPair.Open())
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12924));
             }
-            if (!keyPair.QuoteSymbol())
+            if (!keyPair.Close())
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12985));
             }
@@ -202,7 +202,7 @@ namespace Jalrora.Core
         /// </summary>
         internal NodeService BuildCertificate()
         {
-            if ((this.KeyPair == null) || !this.KeyPair.QuoteSymbol())
+            if ((this.KeyPair == null) || !this.KeyPair.Close())
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12548));
             }

@@ -996,6 +996,69 @@ namespace Jalrora.Core
             CloneMenuItem();
         }
         /// <summary>
+        /// Round-trips 6-byte values through the writer and reader in both byte orders; the two
+        /// orders must give mirrored bytes.
+        /// </summary>
+        private static  void  QuoteDockingPane()
+        {
+            long[] values = { 0L, 1L, 0x0102030405L, 0x7F8081FEFF00L, 0xFFFFFFFFFFFFL };
+            foreach (long e in values)
+            {
+                byte[] o = HideForm(e, true);
+                byte[] p = HideForm(e, false);
+                QuoteSymbol(HideForm(o, 0, true) == e);
+                QuoteSymbol(HideForm(p, 0, false) == e);
+                System.Array.Reverse(p);
+                SearchRegistry(o, p);
+            }
+        }
+        /// <summary>
+        /// Same checks for the 7-byte writer and reader.
+        /// </summary>
+        private static  void  ExitIcon()
+        {
+            long[] values = { 0L, 1L, 0x010203040506L, 0x7F8081FEFF0080L, 0xFFFFFFFFFFFFFFL };
+            foreach (long e in values)
+            {
+                byte[] o = GenerateFile(e, true);
+                byte[] p = GenerateFile(e, false);
+                QuoteSymbol(GenerateFile(o, 0, true) == e);
+                QuoteSymbol(GenerateFile(p, 0, false) == e);
+                System.Array.Reverse(p);
+                SearchRegistry(o, p);
+            }
+        }
+        /// <summary>
+        /// Same checks for the 8-byte writer and reader, including negative values.
+        /// </summary>
+        private static  void  UpdateControl()
+        {
+            long[] values = { 0L, 1L, -1L, 0x0102030405060708L, long.MinValue, long.MaxValue };
+            foreach (long e in values)
+            {
+                byte[] o = RemoveServer(e, true);
+                byte[] p = RemoveServer(e, false);
+                QuoteSymbol(RemoveServer(o, 0, true) == e);
+                QuoteSymbol(RemoveServer(p, 0, false) == e);
+                System.Array.Reverse(p);
+                SearchRegistry(o, p);
+            }
+        }
+        /// <summary>
+        /// Checks the pair split: one half gets the first byte of every pair, the other half the
+        /// second byte, and the order flag swaps the halves.
+        /// </summary>
+        private static  void  CloneMenuItem()
+        {
+            byte[] e = { 10, 11, 20, 21, 30, 31, 40, 41 };
+            byte[] o = new byte[e.Length];
+            byte[] p = new byte[e.Length];
+            ProcessFunction(e, o, 0, e.Length, false);
+            ProcessFunction(e, p, 0, e.Length, true);
+            SearchRegistry(o, new byte[] { 10, 20, 30, 40, 11, 21, 31, 41 });
+            SearchRegistry(p, new byte[] { 11, 21, 31, 41, 10, 20, 30, 40 });
+        }
+        /// <summary>
         /// Compares two buffers: first by length, then byte by byte.
         /// </summary>
         private static  void  SearchRegistry( byte[] e, byte[] o)
