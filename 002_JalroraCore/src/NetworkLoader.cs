@@ -16,13 +16,13 @@ namespace Jalrora.Core
         /// <exception cref="Exception">If the length bounds are not met.</exception>
         public NetworkLoader(int length)
         {
-            // The field is first set to a constant and that constant is what the bounds check
-            // tests, not the length argument; the argument is stored only if the check passes.
+            // The field starts at a constant; the length argument is stored only if it passes the
+            // bounds check.
             this.cookieLength = StreamCollection.ProcessFunction(14392);
 
             // The accepted value must lie strictly between the two bounds and be a multiple of the
             // given step; anything else throws.
-            if (!(this.cookieLength <= StreamCollection.ProcessFunction(14396) || (this.cookieLength >= StreamCollection.ProcessFunction(14400) || this.cookieLength % StreamCollection.ProcessFunction(14404) != 0)))
+            if (!(length <= StreamCollection.ProcessFunction(14396) || (length >= StreamCollection.ProcessFunction(14400) || length % StreamCollection.ProcessFunction(14404) != 0)))
             {
                 this.cookieLength = length;
             }

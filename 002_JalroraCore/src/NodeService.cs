@@ -136,7 +136,7 @@ namespace Jalrora.Core
 			EmulatorToken.ProcessFunction(result, algorithmValue);
 			DirectoryResolver[] signatureElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 			MenuLoader signatureNode = RegistryListActionInfo.ProcessFunction(signatureElements[StreamCollection.ProcessFunction(33188)]);
-			byte[] signatureValue = signatureNode.get_HideForm();
+			byte[] signatureValue = signatureNode.Bytes;
 			TemplateAttribute.ProcessFunction(result, signatureValue);
 			return result;
 		}
