@@ -5,5 +5,9 @@ namespace Jalrora.Core
     /// </summary>
     public class FileSettings : VALMEBEX.Dynamic
     {
+        /// <summary>
+        /// The caller's state object, handed back with the callback.
+        /// </summary>
+        public object State { get; set; }
     }
 }

@@ -137,4 +137,9 @@ internal abstract class FormDictionary
 		ActivatorAttribute.ProcessFunction(text2, array5);
 		return ReferenceSite.QuoteSymbol(array, out length);
 	}
+
+	/// <summary>
+	/// The type code; the same value as TypeValue.
+	/// </summary>
+	public int QuoteSymbol => chunkType;
 }

@@ -160,7 +160,7 @@ namespace Jalrora.Core
 			ImageOptions options = this;
 			ComponentLayout componentLayout = componentserializer;
 			string format = ToolboxLoader.ProcessFunction(1356);
-			string str1 = PathManager.ProcessFunction(format, str, ex);
+			string str1 = PathManager.ProcessFunction(format, str, System.Convert.ToString(ex));
 			options.ProcessFunction(componentLayout, str1);
 		}
 

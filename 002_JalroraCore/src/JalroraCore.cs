@@ -735,7 +735,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new ComponentEditor(value)); }
@@ -749,7 +749,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new PcitureTree(value)); }
@@ -763,7 +763,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new DriveLayout(value)); }
@@ -857,7 +857,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new ComponentEditor(value)); }
@@ -871,7 +871,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new PcitureTree(value)); }
@@ -885,7 +885,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new DriveLayout(value)); }

@@ -363,7 +363,7 @@ namespace Jalrora.Core
             {
                 return null;
             }
-            BuilderToken attribute = name.ProcessFunction(EmulatorInfo.GenerateFile);
+            BuilderToken attribute = name.FindAttribute(EmulatorInfo.GenerateFile);
             return attribute?.GetValueText();
         }
 

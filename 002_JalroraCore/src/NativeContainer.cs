@@ -406,7 +406,7 @@ namespace Jalrora.Core
             try
             {
                 int length = PathEditor.bjo(bytes, StreamCollection.ProcessFunction(14528));
-                int padding = ReferenceResolver.ProcessFunction(length);
+                int padding = ReferenceResolver.GetPaddingLength(length);
                 bytesUsed = length + padding;
                 byte[] chunkBytes = ActivatorTypeConditionAttribute.ProcessFunction(bytesUsed);
                 PathEditor.bjm(bytes, StreamCollection.ProcessFunction(14532), chunkBytes, StreamCollection.ProcessFunction(14536), length);

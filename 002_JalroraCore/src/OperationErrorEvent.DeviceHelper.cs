@@ -81,7 +81,7 @@ namespace Jalrora.Core
                 // The advance comes from the cause's own length field plus padding, not from
                 // count, so the two can disagree.
                 length = PathEditor.bjo(data, StreamCollection.ProcessFunction(13488));
-                advanced = length + ReferenceResolver.ProcessFunction(length);
+                advanced = length + ReferenceResolver.GetPaddingLength(length);
                 return new DeviceHelper(missing);
             }
             catch (System.Exception)

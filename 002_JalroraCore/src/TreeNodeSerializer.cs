@@ -59,7 +59,7 @@ namespace Jalrora.Core
         /// </summary>
         public void Configure (string apiStackBaseUrl, int apiStackPort)
         {
-            if (ClientConverter.ProcessFunction(apiStackBaseUrl, this.owner.ProcessFunction))
+            if (ClientConverter.ProcessFunction(apiStackBaseUrl, this.owner.Name))
             {
                 String textArrayFile = ToolboxLoader.ProcessFunction(74466);
                 Exception unmanagedCallersOnlyEventHandler = DirectoryInfo.ProcessFunction(textArrayFile);
