@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static Org.BouncyCastle.Crypto.Tls.UseSrtpData ProcessFunction(System.Collections.IDictionary e)
         {
-            return Org.BouncyCastle.Crypto.Tls.TlsSrtpUtilities.GetUseSrtpExtension(e);
+            return Org.BouncyCastle.Crypto.Tls.TlsSRTPUtils.GetUseSrtpExtension(e);
         }
     }
 }
