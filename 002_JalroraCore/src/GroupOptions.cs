@@ -27,10 +27,11 @@ namespace Jalrora.Core
 
 		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
 		{
-			at = 22;
-			tag = 19;
+			// PrintableString: universal tag 19, primitive, definite length.
+			at = 19;
+			tag = 0;
 			explicitVal = false;
-			c = true;
+			c = false;
 		}
 
 		public override byte[] QuoteSymbol()

@@ -61,10 +61,11 @@ namespace Jalrora.Core
 		/// </summary>
 		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
 		{
-			at = 23;
-			tag = 6;
+			// OBJECT IDENTIFIER: universal tag 6, primitive, definite length.
+			at = 6;
+			tag = 0;
 			explicitVal = false;
-			c = true;
+			c = false;
 		}
 
 		public override byte[] QuoteSymbol()
