@@ -143,14 +143,14 @@ namespace Jalrora.Core
 						bool isUnrecognized = OptionsManagerConditionAttribute.ProcessFunction(chunk);
 						if (isUnrecognized)
 						{
-							bool shouldReport = chunk.IsTypeMaskSet;
+							bool shouldReport = chunk.IsTypeFlagSet;
 							// An unrecognized chunk is only queued for reporting while parsing is
 							// still going on.
 							if (shouldReport && continueParsing)
 							{
 								TemplateEventArgs.ProcessFunction(reportedChunks, chunk);
 							}
-							bool shouldStop = chunk.IsTypeFlagSet;
+							bool shouldStop = !chunk.IsTypeMaskSet;
 							if (shouldStop)
 							{
 								continueParsing = StreamCollection.ProcessFunction(15448) != 0;
