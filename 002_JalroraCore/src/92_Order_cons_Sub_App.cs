@@ -26,6 +26,11 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class ClientLoaderConditionAttribute {
 		 internal static readonly ClientLoaderConditionAttribute lastName;
+
+		internal static void ProcessFunction(PageDictionary e, long o)
+		{
+			e.CumulativeTSNACK = o;
+		}
 	}
 	
 	internal sealed class ClientManagerConditionAttribute {
@@ -470,6 +475,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandLoaderConditionAttribute {
 		 protected internal static readonly CommandLoaderConditionAttribute lastName;
+
+		internal static byte[] ProcessFunction(ReferenceSite e)
+		{
+			return e.ChunkBytes;
+		}
 	}
 	
 	internal sealed class CommandManagerConditionAttribute {
@@ -503,6 +513,11 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandProviderConditionAttribute {
 		 internal static readonly CommandProviderConditionAttribute lastName;
+
+		internal static string ProcessFunction(GroupScope e)
+		{
+			return e.EncryptionKey;
+		}
 	}
 	
 	internal sealed class CommandQueueConditionAttribute {
@@ -813,6 +828,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentInvoker {
 		 protected internal static readonly ComponentInvoker lastName;
+
+		internal static ResourceSet ProcessFunction(IconToken e)
+		{
+			return e.SuggestedCookieLifeSpanIncrement;
+		}
 	}
 	
 	internal sealed class ComponentInvokerConditionAttribute {
@@ -990,6 +1010,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentSetConditionAttribute {
 		 internal static readonly ComponentSetConditionAttribute lastName;
+
+		internal static bool ProcessFunction(System.Uri e, System.Uri o)
+		{
+			return e == o;
+		}
 	}
 	
 	internal sealed class ComponentSettingsConditionAttribute {
@@ -1100,6 +1125,16 @@ namespace Jalrora.Core
 		 protected internal static readonly ConditionAttributeConditionAttribute lastName;
 		
 		 internal static readonly ConditionAttributeConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PageScope e, ProcessLoader o)
+		{
+			e.AuthenticatedChunksParameters = o;
+		}
+
+		internal static void QuoteSymbol(PageScope e, ProcessLoader o)
+		{
+			e.AuthenticatedChunksParameters = o;
+		}
 	}
 	
 	internal sealed class ConditionCollection {
@@ -1414,6 +1449,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionStream {
 		 protected internal static readonly ConditionStream lastName;
+
+		internal static double ProcessFunction(System.Random e)
+		{
+			return e.NextDouble();
+		}
 	}
 	
 	internal sealed class ConditionStreamConditionAttribute {
@@ -1507,6 +1547,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigConverterConditionAttribute {
 		 internal static readonly ConfigConverterConditionAttribute lastName;
+
+		internal static int[] ProcessFunction(ToolbarLoader e)
+		{
+			return e.SupportedSrtpProtectionProfiles;
+		}
 	}
 	
 	internal sealed class ConfigDesigner {
@@ -1732,6 +1777,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigScopeConditionAttribute {
 		 internal static readonly ConfigScopeConditionAttribute lastName;
+
+		internal static void ProcessFunction(OutlineEventArgs e, byte[] o)
+		{
+			e.LocalSalt = o;
+		}
 	}
 	
 	internal sealed class ConfigSerializer {
@@ -1886,6 +1936,11 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigTypeConditionAttribute {
 		 internal static readonly ConfigTypeConditionAttribute lastName;
+
+		internal static LineEditor ProcessFunction(ToolbarLoader e)
+		{
+			return e.Certificate;
+		}
 	}
 	
 	internal sealed class ConnectionAttribute {

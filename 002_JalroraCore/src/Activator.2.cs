@@ -103,6 +103,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorProvider
     {
         protected internal static readonly ActivatorProvider lastName;
+
+        internal static System.Text.StringBuilder ProcessFunction(System.Text.StringBuilder e, char o)
+        {
+            return e.Append(o);
+        }
     }
 
     /// <summary>
@@ -205,6 +210,11 @@ namespace Jalrora.Core
     internal sealed class ActivatorResolverConditionAttribute
     {
         internal static readonly ActivatorResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(Assembly e, BuilderCollection o)
+        {
+            e.Candidate = o;
+        }
     }
 
     internal sealed class ActivatorScopeConditionAttribute
@@ -233,6 +243,16 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly ActivatorService lastName;
         protected internal static readonly ActivatorService nameHeader;
+
+        internal static void ProcessFunction(IconToken e, EmulatorEventArgs[] o)
+        {
+            e.IPv4Addresses = o;
+        }
+
+        internal static void QuoteSymbol(IconToken e, EmulatorEventArgs[] o)
+        {
+            e.IPv4Addresses = o;
+        }
     }
 
     internal sealed class ActivatorServiceConditionAttribute
@@ -332,11 +352,21 @@ namespace Jalrora.Core
     internal sealed class ActivatorTokenConditionAttribute
     {
         protected internal static readonly ActivatorTokenConditionAttribute lastName;
+
+        internal static void ProcessFunction(QueueLayout<ResourceEditor[]> e, ResourceEditor[] o)
+        {
+            e(o);
+        }
     }
 
     internal sealed class ActivatorTree
     {
         protected internal static readonly ActivatorTree lastName;
+
+        internal static void ProcessFunction(IconToken e, byte[] o)
+        {
+            e.SupportedExtensionsChunks = o;
+        }
     }
 
     internal sealed class ActivatorTreeConditionAttribute
@@ -347,5 +377,10 @@ namespace Jalrora.Core
     internal sealed class ActivatorType
     {
         internal static readonly ActivatorType lastName;
+
+        internal static void ProcessFunction(PageScope e, long o)
+        {
+            e.A_RWND = o;
+        }
     }
 }

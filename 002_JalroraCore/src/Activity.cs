@@ -157,6 +157,11 @@ namespace Jalrora.Core
     internal sealed class ActivityFactory
     {
         protected internal static readonly ActivityFactory lastName;
+
+        internal static FormDictionary[] ProcessFunction(System.Collections.Generic.List<FormDictionary> e)
+        {
+            return e.ToArray();
+        }
     }
 
     internal sealed class ActivityFactoryConditionAttribute
@@ -204,6 +209,11 @@ namespace Jalrora.Core
     internal sealed class ActivityLayout
     {
         protected internal static readonly ActivityLayout lastName;
+
+        internal static int[] ProcessFunction(DeviceHelper e)
+        {
+            return e.MissingParameters;
+        }
     }
 
     internal sealed class ActivityLayoutConditionAttribute
@@ -240,6 +250,11 @@ namespace Jalrora.Core
         protected internal static readonly ActivityLoader nameHeader;
 
         internal static int QuoteSymbol(OptionsAttribute e)
+        {
+            return e.Timeout;
+        }
+
+        internal static int ProcessFunction(OptionsAttribute e)
         {
             return e.Timeout;
         }
@@ -376,6 +391,11 @@ namespace Jalrora.Core
     internal sealed class ActivitySettingsConditionAttribute
     {
         internal static readonly ActivitySettingsConditionAttribute lastName;
+
+        internal static System.Collections.Generic.List<AssemblySet> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<AssemblySet>();
+        }
     }
 
     internal sealed class ActivitySite

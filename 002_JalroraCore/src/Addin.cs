@@ -175,6 +175,11 @@ namespace Jalrora.Core
     internal sealed class AddinInvokerConditionAttribute
     {
         internal static readonly AddinInvokerConditionAttribute lastName;
+
+        internal static string ProcessFunction(ref short e)
+        {
+            return e.ToString();
+        }
     }
 
     internal sealed class AddinLayout
@@ -248,6 +253,11 @@ namespace Jalrora.Core
         internal static readonly AddinProvider nameHeader;
 
         internal static AssistantFactory QuoteSymbol(ConfigTree e)
+        {
+            return e.Validity;
+        }
+
+        internal static AssistantFactory ProcessFunction(ConfigTree e)
         {
             return e.Validity;
         }

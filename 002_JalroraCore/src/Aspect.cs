@@ -11,6 +11,11 @@ namespace Jalrora.Core
         {
             return e.SubjectPublicKeyInfo;
         }
+
+        internal static WindowStream ProcessFunction(ConfigTree e)
+        {
+            return e.SubjectPublicKeyInfo;
+        }
     }
 
     internal sealed class AspectAttribute
@@ -104,6 +109,11 @@ namespace Jalrora.Core
         {
             return e.Setup;
         }
+
+        internal static string ProcessFunction(AssemblyTree e)
+        {
+            return e.Setup;
+        }
     }
 
     internal sealed class AspectEditor
@@ -171,6 +181,11 @@ namespace Jalrora.Core
     internal sealed class AspectInfo
     {
         internal static readonly AspectInfo lastName;
+
+        internal static void ProcessFunction(OptionsAttribute e, byte[] o)
+        {
+            e.Buffer = o;
+        }
     }
 
     internal sealed class AspectInfoConditionAttribute
@@ -282,6 +297,16 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectProvider lastName;
         internal static readonly AspectProvider nameHeader;
+
+        internal static DialogSet ProcessFunction(IconToken e)
+        {
+            return e.SCTPPartialReliabilityParameters;
+        }
+
+        internal static DialogSet QuoteSymbol(IconToken e)
+        {
+            return e.SCTPPartialReliabilityParameters;
+        }
     }
 
     internal sealed class AspectProviderConditionAttribute
@@ -317,6 +342,11 @@ namespace Jalrora.Core
     internal sealed class AspectResolverConditionAttribute
     {
         internal static readonly AspectResolverConditionAttribute lastName;
+
+        internal static void ProcessFunction(AssemblyTree e, string o)
+        {
+            e.Setup = o;
+        }
     }
 
     /// <summary>
@@ -341,6 +371,11 @@ namespace Jalrora.Core
     internal sealed class AspectSerializerConditionAttribute
     {
         internal static readonly AspectSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeviceSite e, object o)
+        {
+            e.PeerState = o;
+        }
     }
 
     internal sealed class AspectService

@@ -20,6 +20,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyCollection
     {
         internal static readonly AssemblyCollection lastName;
+
+        internal static System.Collections.Generic.List<FormDictionary> ProcessFunction()
+        {
+            return new System.Collections.Generic.List<FormDictionary>();
+        }
     }
 
     internal sealed class AssemblyCollectionConditionAttribute
@@ -109,6 +114,16 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyFactory lastName;
         internal static readonly AssemblyFactory nameHeader;
+
+        internal static ControlLoader ProcessFunction(NodeService e)
+        {
+            return e.SignatureAlgorithm;
+        }
+
+        internal static ControlLoader QuoteSymbol(NodeService e)
+        {
+            return e.SignatureAlgorithm;
+        }
     }
 
     internal sealed class AssemblyFactoryConditionAttribute
@@ -198,6 +213,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyManager
     {
         internal static readonly AssemblyManager lastName;
+
+        internal static Org.BouncyCastle.Crypto.Tls.UseSrtpData ProcessFunction(int[] e, byte[] o)
+        {
+            return new Org.BouncyCastle.Crypto.Tls.UseSrtpData(e, o);
+        }
     }
 
     internal sealed class AssemblyManagerConditionAttribute
@@ -237,6 +257,11 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblyQueue lastName;
         protected internal static readonly AssemblyQueue nameHeader;
+
+        internal static void QuoteSymbol(ProcessLoader e, bool o)
+        {
+            e.SCTPAuthenticatedChunksSupportedByThisEndpoint = o;
+        }
     }
 
     internal sealed class AssemblyQueueConditionAttribute
@@ -274,6 +299,11 @@ namespace Jalrora.Core
     internal sealed class AssemblyScope
     {
         internal static readonly AssemblyScope lastName;
+
+        internal static void ProcessFunction(ClientEditor e, ComponentLayout o)
+        {
+            e.Level = o;
+        }
     }
 
     internal sealed class AssemblyScopeConditionAttribute
@@ -307,6 +337,11 @@ namespace Jalrora.Core
         internal static readonly AssemblyServiceConditionAttribute nameHeader;
 
         internal static string QuoteSymbol(DeploymentTable e)
+        {
+            return e.Address;
+        }
+
+        internal static string ProcessFunction(DeploymentTable e)
         {
             return e.Address;
         }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.GapAckBlockEnd = o;
         }
+
+        internal static void QuoteSymbol(BitmapTable e, int o)
+        {
+            e.GapAckBlockEnd = o;
+        }
     }
 }

@@ -54,5 +54,13 @@ namespace Jalrora.Core
         {
             return long.Parse(e);
         }
+
+        /// <summary>
+        /// Parses a decimal short; throws FormatException or OverflowException on bad text.
+        /// </summary>
+        internal static short blt(string e)
+        {
+            return short.Parse(e);
+        }
     }
 }

@@ -573,5 +573,9 @@ namespace Jalrora.Core
 		{
 			return WrapScope(3, e);
 		}
+
+		/// The version written into generated certificates (v3).
+		/// </summary>
+		public static int HideForm => ExtensionsVersion;
 	}
 }

@@ -54,6 +54,11 @@ namespace Jalrora.Core
     internal sealed class ConnectionEventArgsConditionAttribute
     {
         protected static internal readonly ConnectionEventArgsConditionAttribute lastName;
+
+        internal static long ProcessFunction(PageDictionary e)
+        {
+            return e.A_RWND;
+        }
     }
 
     internal sealed class ConnectionFactory
@@ -198,6 +203,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionResolverConditionAttribute lastName;
         static internal readonly ConnectionResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(PageScope e, DialogSet o)
+        {
+            e.SCTPPartialReliabilityParameters = o;
+        }
+
+        internal static void QuoteSymbol(PageScope e, DialogSet o)
+        {
+            e.SCTPPartialReliabilityParameters = o;
+        }
     }
 
     internal sealed class ConnectionScopeConditionAttribute
@@ -676,6 +691,11 @@ namespace Jalrora.Core
     internal sealed class ContextProvider
     {
         static internal readonly ContextProvider lastName;
+
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, long>.KeyCollection.Enumerator e)
+        {
+            return e.Current;
+        }
     }
 
     internal sealed class ContextProviderConditionAttribute
@@ -718,6 +738,12 @@ namespace Jalrora.Core
         protected static internal readonly ContextScope lastName;
         static internal readonly ContextScope nameHeader;
         internal static EditorLoader ProcessFunction(PageScope e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
+
+
+        internal static EditorLoader QuoteSymbol(PageScope e)
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }
@@ -917,6 +943,11 @@ namespace Jalrora.Core
     internal sealed class ControlDesigner
     {
         protected static internal readonly ControlDesigner lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, long>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, long> e)
+        {
+            return e.Keys;
+        }
     }
 
     internal sealed class ControlDesignerConditionAttribute
@@ -932,6 +963,11 @@ namespace Jalrora.Core
     internal sealed class ControlEditorConditionAttribute
     {
         protected static internal readonly ControlEditorConditionAttribute lastName;
+
+        internal static Org.BouncyCastle.Crypto.Tls.TlsSession ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e)
+        {
+            return e.ResumableSession;
+        }
     }
 
     internal sealed class ControlEventArgsConditionAttribute
@@ -1131,6 +1167,11 @@ namespace Jalrora.Core
     internal sealed class ControlSerializer
     {
         static internal readonly ControlSerializer lastName;
+
+        internal static void ProcessFunction(IconToken e, EditorLoader o)
+        {
+            e.SCTPDynamicAddressReconfigurationParameters = o;
+        }
     }
 
     internal sealed class ControlSerializerConditionAttribute
@@ -1187,11 +1228,21 @@ namespace Jalrora.Core
     internal sealed class ControlSite
     {
         static internal readonly ControlSite lastName;
+
+        internal static string ProcessFunction(ref byte e)
+        {
+            return e.ToString();
+        }
     }
 
     internal sealed class ControlSiteConditionAttribute
     {
         static internal readonly ControlSiteConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, byte[] o)
+        {
+            e.Reservation = o;
+        }
     }
 
     internal sealed class ControlStack
@@ -1299,6 +1350,11 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseAttribute lastName;
         protected static internal readonly DatabaseAttribute nameHeader;
+
+        internal static void QuoteSymbol(EditorLoader e, bool o)
+        {
+            e.SCTPDynamicAddressReconfigurationSupportedByThisEndpoint = o;
+        }
     }
 
     internal sealed class DatabaseAttributeConditionAttribute
@@ -1549,6 +1605,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseProvider
     {
         protected static internal readonly DatabaseProvider lastName;
+
+        internal static void ProcessFunction(System.Random e, byte[] o)
+        {
+            e.NextBytes(o);
+        }
     }
 
     internal sealed class DatabaseProviderConditionAttribute
@@ -1577,6 +1638,11 @@ namespace Jalrora.Core
     internal sealed class DatabaseResolver
     {
         protected static internal readonly DatabaseResolver lastName;
+
+        internal static EmulatorEventArgs[] ProcessFunction(PageScope e)
+        {
+            return e.IPv4Addresses;
+        }
     }
 
     internal sealed class DatabaseScope
@@ -1640,6 +1706,16 @@ namespace Jalrora.Core
     {
         protected static internal readonly DatabaseSet lastName;
         static internal readonly DatabaseSet nameHeader;
+
+        internal static ConfigTree ProcessFunction(NodeService e)
+        {
+            return e.Certificate;
+        }
+
+        internal static ConfigTree QuoteSymbol(NodeService e)
+        {
+            return e.Certificate;
+        }
     }
 
     internal sealed class DatabaseSetConditionAttribute
@@ -1760,6 +1836,12 @@ namespace Jalrora.Core
         {
             return e.ConnectionId;
         }
+
+
+        internal static long QuoteSymbol(AddinContext e)
+        {
+            return e.ConnectionId;
+        }
     }
 
     internal sealed class DeploymentAttribute
@@ -1837,6 +1919,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentDesigner
     {
         static internal readonly DeploymentDesigner lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, int> ProcessFunction()
+        {
+            return new System.Collections.Generic.Dictionary<string, int>();
+        }
     }
 
     internal sealed class DeploymentDesignerConditionAttribute
@@ -1992,6 +2079,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentOptionsConditionAttribute
     {
         static internal readonly DeploymentOptionsConditionAttribute lastName;
+
+        internal static ConfigType ProcessFunction(ToolbarLoader e)
+        {
+            return e.Version;
+        }
     }
 
     internal sealed class DeploymentProvider
@@ -2073,6 +2165,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentService
     {
         protected static internal readonly DeploymentService lastName;
+
+        internal static byte[] ProcessFunction(ToolbarSet e)
+        {
+            return e.ChunkTypes;
+        }
     }
 
     internal sealed class DeploymentServiceConditionAttribute

@@ -16,5 +16,10 @@ namespace Jalrora.Core
         {
             return e.TransportPort;
         }
+
+        internal static int ProcessFunction(GroupQueue e)
+        {
+            return e.TransportPort;
+        }
     }
 }

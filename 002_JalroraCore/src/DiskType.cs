@@ -15,6 +15,12 @@ namespace Jalrora.Core
         {
             e.Add(o, p);
         }
+
+
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o, int p)
+        {
+            e.Add(o, p);
+        }
     }
 
     /// <summary>The disk type condition attribute.</summary>

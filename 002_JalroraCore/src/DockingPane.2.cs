@@ -13,6 +13,11 @@ namespace Jalrora.Core
         {
             return e.SignatureAlgorithm;
         }
+
+        internal static ControlLoader ProcessFunction(ConfigTree e)
+        {
+            return e.SignatureAlgorithm;
+        }
     }
     internal sealed class DockingPaneSettingsConditionAttribute
     {
@@ -64,6 +69,11 @@ namespace Jalrora.Core
     internal sealed class DockingPaneTree
     {
         protected internal static readonly DockingPaneTree lastName;
+
+        internal static int ProcessFunction(IconToken e)
+        {
+            return e.MIS;
+        }
     }
     internal sealed class DockingPaneTreeConditionAttribute
     {

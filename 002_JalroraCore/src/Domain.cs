@@ -139,6 +139,11 @@ namespace Jalrora.Core
     internal sealed class DomainServiceConditionAttribute
     {
         internal static readonly DomainServiceConditionAttribute lastName;
+
+        internal static void ProcessFunction(ToolbarLoader e, StoreAttribute[] o)
+        {
+            e.PreferredCipherSuites = o;
+        }
     }
     internal sealed class DomainTypeConditionAttribute
     {
@@ -241,6 +246,11 @@ namespace Jalrora.Core
         internal static long QuoteSymbol(OutlineSerializer e)
         {
             return e.AdapterSpeed;
+        }
+
+        internal static string ProcessFunction(OutlineSerializer e)
+        {
+            return e.Mask;
         }
     }
     internal sealed class DomainInfo
@@ -394,6 +404,11 @@ namespace Jalrora.Core
     internal sealed class DomainQueueConditionAttribute
     {
         internal static readonly DomainQueueConditionAttribute lastName;
+
+        internal static short ProcessFunction(GroupQueue e)
+        {
+            return e.NumberOfPorts;
+        }
     }
     internal sealed class DomainStreamConditionAttribute
     {
@@ -416,6 +431,14 @@ namespace Jalrora.Core
     internal sealed class DomainDesigner
     {
         protected internal static readonly DomainDesigner lastName;
+
+        /// <summary>
+        /// RFC 5705 keying material exporter of the established session.
+        /// </summary>
+        internal static byte[] ProcessFunction(Org.BouncyCastle.Crypto.Tls.TlsContext e, string o, byte[] p, int q)
+        {
+            return e.ExportKeyingMaterial(o, p, q);
+        }
     }
     internal sealed class DomainDesignerConditionAttribute
     {

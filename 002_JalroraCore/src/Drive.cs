@@ -11,6 +11,11 @@ namespace Jalrora.Core
     internal sealed class DriveHelperConditionAttribute
     {
         internal static readonly DriveHelperConditionAttribute lastName;
+
+        internal static string ProcessFunction(OutlineCollection e)
+        {
+            return e.Value;
+        }
     }
     internal sealed class DriveInvokerConditionAttribute
     {
@@ -83,6 +88,11 @@ namespace Jalrora.Core
     internal sealed class DriveCollection
     {
         protected internal static readonly DriveCollection lastName;
+
+        internal static void ProcessFunction(ConfigTree e, AssistantFactory o)
+        {
+            e.Validity = o;
+        }
     }
     internal sealed class DriveCollectionConditionAttribute
     {
@@ -125,6 +135,16 @@ namespace Jalrora.Core
     {
         internal static readonly DriveSerializer lastName;
         protected internal static readonly DriveSerializer nameHeader;
+
+        internal static void ProcessFunction(IconToken e, AssemblyLayout o)
+        {
+            e.SupportedAddressTypes = o;
+        }
+
+        internal static void QuoteSymbol(IconToken e, AssemblyLayout o)
+        {
+            e.SupportedAddressTypes = o;
+        }
     }
     internal sealed class DriveSerializerConditionAttribute
     {
@@ -150,6 +170,16 @@ namespace Jalrora.Core
     {
         internal static readonly DriveResolverConditionAttribute lastName;
         protected internal static readonly DriveResolverConditionAttribute nameHeader;
+
+        internal static void ProcessFunction(AddinContext e, long o)
+        {
+            e.ConnectionId = o;
+        }
+
+        internal static void QuoteSymbol(AddinContext e, long o)
+        {
+            e.ConnectionId = o;
+        }
     }
     internal sealed class DriveFactoryConditionAttribute
     {
@@ -162,6 +192,11 @@ namespace Jalrora.Core
     internal sealed class DriveFactory
     {
         protected internal static readonly DriveFactory lastName;
+
+        internal static byte[] ProcessFunction(OptionsProvider e)
+        {
+            return e.AdditionalInfo;
+        }
     }
     internal sealed class DriveProvider
     {
@@ -187,6 +222,11 @@ namespace Jalrora.Core
     internal sealed class DriveManagerConditionAttribute
     {
         internal static readonly DriveManagerConditionAttribute lastName;
+
+        internal static int ProcessFunction(NodeStream e)
+        {
+            return e.MaxBatchSize;
+        }
     }
     internal sealed class DriveInfoConditionAttribute
     {
@@ -262,6 +302,11 @@ namespace Jalrora.Core
     internal sealed class DriveSettingsConditionAttribute
     {
         internal static readonly DriveSettingsConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupFactory e, System.Uri o)
+        {
+            e.Uri = o;
+        }
     }
     internal sealed class DriveOptions
     {

@@ -18,6 +18,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorAttribute
     {
         protected internal static readonly EmulatorAttribute lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, int> e, string o)
+        {
+            return e[o];
+        }
     }
     internal sealed class EmulatorFactoryConditionAttribute
     {
@@ -98,6 +103,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorContext
     {
         protected internal static readonly EmulatorContext lastName;
+
+        internal static int ProcessFunction(System.Collections.Generic.List<NodeSite> e)
+        {
+            return e.Count;
+        }
     }
     internal sealed class EmulatorEventArgsConditionAttribute
     {
@@ -127,6 +137,11 @@ namespace Jalrora.Core
     internal sealed class EmulatorInvokerConditionAttribute
     {
         internal static readonly EmulatorInvokerConditionAttribute lastName;
+
+        internal static StoreAttribute[] ProcessFunction(ToolbarLoader e)
+        {
+            return e.PreferredCipherSuites;
+        }
     }
     internal sealed class EmulatorManagerConditionAttribute
     {

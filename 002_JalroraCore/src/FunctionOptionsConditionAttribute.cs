@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.SelectedSrtpProtectionProfile;
         }
+
+        internal static int ProcessFunction(ToolbarLoader e)
+        {
+            return e.SelectedSrtpProtectionProfile;
+        }
     }
 }

@@ -58,6 +58,11 @@ namespace Jalrora.Core
     internal sealed class ImageFactoryConditionAttribute
     {
         internal static readonly ImageFactoryConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, string o)
+        {
+            e.Username = o;
+        }
     }
     internal sealed class ImageHelper
     {
@@ -74,6 +79,11 @@ namespace Jalrora.Core
     internal sealed class ImageInfoConditionAttribute
     {
         internal static readonly ImageInfoConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineLayout e, byte[] o)
+        {
+            e.TransactionId = o;
+        }
     }
     internal sealed class ImageInvokerConditionAttribute
     {
@@ -162,6 +172,11 @@ namespace Jalrora.Core
     internal sealed class ImageQueue
     {
         protected internal static readonly ImageQueue lastName;
+
+        internal static int ProcessFunction(PageScope e)
+        {
+            return e.OS;
+        }
     }
     internal sealed class ImageQueueConditionAttribute
     {
@@ -283,6 +298,11 @@ namespace Jalrora.Core
     internal sealed class ImageStack
     {
         protected internal static readonly ImageStack lastName;
+
+        internal static string ProcessFunction(System.Text.Encoding e, byte[] o, int p, int q)
+        {
+            return e.GetString(o, p, q);
+        }
     }
     internal sealed class ImageStackConditionAttribute
     {
@@ -295,6 +315,11 @@ namespace Jalrora.Core
         internal static readonly ImageStream nameHeader;
 
         internal static PluginToken QuoteSymbol(ConfigTree e)
+        {
+            return e.Issuer;
+        }
+
+        internal static PluginToken ProcessFunction(ConfigTree e)
         {
             return e.Issuer;
         }
@@ -341,5 +366,10 @@ namespace Jalrora.Core
     internal sealed class ImageTypeConditionAttribute
     {
         internal static readonly ImageTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupQueue e, string o)
+        {
+            e.TransportProtocol = o;
+        }
     }
 }

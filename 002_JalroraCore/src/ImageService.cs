@@ -61,10 +61,11 @@ namespace Jalrora.Core
 		/// </summary>
 		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
 		{
-			at = 23;
-			tag = 6;
+			// OBJECT IDENTIFIER: universal tag 6, primitive, definite length.
+			at = 6;
+			tag = 0;
 			explicitVal = false;
-			c = true;
+			c = false;
 		}
 
 		public override byte[] QuoteSymbol()
@@ -162,6 +163,20 @@ namespace Jalrora.Core
 			}
 			
 			return new ImageService(values);
+		}
+
+		/// <summary>
+		/// Decodes one base-128 subidentifier of p bytes at offset o; each byte carries seven bits, most
+		/// significant group first.
+		/// </summary>
+		private static long bpd(byte[] e, int o, int p)
+		{
+			long value = 0;
+			for (int i = 0; i < p; i++)
+			{
+				value = (value << 7) | (long)(e[o + i] & 0x7F);
+			}
+			return value;
 		}
 	}
 }

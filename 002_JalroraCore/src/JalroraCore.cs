@@ -92,7 +92,7 @@ namespace Jalrora.Core
         public bool Closed
         {
             get { return closed; }
-            private set { closed = value; }
+            internal set { closed = value; }
         }
         public int[] SupportedSrtpProtectionProfiles
         {
@@ -102,32 +102,32 @@ namespace Jalrora.Core
         public int SelectedSrtpProtectionProfile
         {
             get { return selectedSrtpProtectionProfile; }
-            private set { selectedSrtpProtectionProfile = value; }
+            internal set { selectedSrtpProtectionProfile = value; }
         }
         public string RemoteFingerprintAlgorithm
         {
             get { return remoteFingerprintAlgorithm; }
-            private set { remoteFingerprintAlgorithm = value; }
+            internal set { remoteFingerprintAlgorithm = value; }
         }
         public string RemoteFingerprint
         {
             get { return remoteFingerprint; }
-            private set { remoteFingerprint = value; }
+            internal set { remoteFingerprint = value; }
         }
         public LineEditor Certificate
         {
             get { return certificate; }
-            private set { certificate = value; }
+            internal set { certificate = value; }
         }
         public StoreAttribute[] PreferredCipherSuites
         {
             get { return preferredCipherSuites; }
-            private set { preferredCipherSuites = value; }
+            internal set { preferredCipherSuites = value; }
         }
         public ConfigType Version
         {
             get { return version; }
-            private set { version = value; }
+            internal set { version = value; }
         }
         public IconHelper<byte[], ImageTree> SctpReceiveCallback
         {
@@ -328,7 +328,7 @@ namespace Jalrora.Core
         /// </summary>
         public byte[] bow()
         {
-            return DomainDesigner.ProcessFunction(((AbstractTlsClient)this).mContext, ToolboxLoader.ProcessFunction(7991), null, StreamCollection.ProcessFunction(16832));
+            return DomainDesigner.ProcessFunction(mContext, ToolboxLoader.ProcessFunction(7991), null, StreamCollection.ProcessFunction(16832));
         }
         /// <summary>
         /// Returns the session kept from the previous handshake, if one completed, so a reconnect
@@ -512,7 +512,7 @@ namespace Jalrora.Core
         /// </summary>
         public override IDictionary GetClientExtensions()
         {
-            IDictionary f = DeploymentScopeConditionAttribute.ProcessFunction(this);
+            IDictionary f = base.GetClientExtensions();
             IDictionary k = ControlFactory.ProcessFunction(f);
             IDictionary i = k;
             if ((int)srtpMode == StreamCollection.ProcessFunction(16916))
@@ -530,7 +530,7 @@ namespace Jalrora.Core
         /// </summary>
         public override void ProcessServerExtensions(IDictionary serverExtensions)
         {
-            NodeHelperConditionAttribute.ProcessFunction(this, serverExtensions);
+            base.ProcessServerExtensions(serverExtensions);
             if (serverExtensions != null)
             {
                 if ((int)srtpMode == StreamCollection.ProcessFunction(16924))
@@ -578,7 +578,7 @@ namespace Jalrora.Core
         /// </summary>
         public override TlsAuthentication GetAuthentication()
         {
-            TlsClientContext f = ((AbstractTlsClient)this).mContext;
+            TlsClientContext f = mContext;
             LineEditor k = ConfigTypeConditionAttribute.ProcessFunction(this);
             string i = StoreQueueConditionAttribute.ProcessFunction(this);
             string n = FileServiceConditionAttribute.ProcessFunction(this);
@@ -586,10 +586,10 @@ namespace Jalrora.Core
         }
         public override void NotifyHandshakeComplete()
         {
-            ConditionConverterConditionAttribute.ProcessFunction(this);
+            base.NotifyHandshakeComplete();
             // The session is replaced only when the context returns one, so a null never removes
             // an earlier resumable session.
-            TlsSession f = ControlEditorConditionAttribute.ProcessFunction(((AbstractTlsClient)this).mContext);
+            TlsSession f = ControlEditorConditionAttribute.ProcessFunction(mContext);
             if (f != null)
             {
                 sessionToResume = f;
@@ -735,7 +735,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new ComponentEditor(value)); }
@@ -749,7 +749,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new PcitureTree(value)); }
@@ -763,7 +763,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new DriveLayout(value)); }
@@ -857,7 +857,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new ComponentEditor(value)); }
@@ -871,7 +871,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new PcitureTree(value)); }
@@ -885,7 +885,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                string k = f.QuoteSymbol;
+                string k = f.get_QuoteSymbol();
                 return k;
             }
             set { request.ProcessFunction(new DriveLayout(value)); }

@@ -36,6 +36,11 @@ namespace Jalrora.Core
     internal sealed class LineConditionAttribute
     {
         internal static readonly LineConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineType e, System.Type o)
+        {
+            e.Type = o;
+        }
     }
     internal sealed class LineContextConditionAttribute
     {
@@ -87,10 +92,20 @@ namespace Jalrora.Core
     internal sealed class LineEditorConditionAttribute
     {
         internal static readonly LineEditorConditionAttribute lastName;
+
+        internal static void ProcessFunction(LineType e, bool o)
+        {
+            e.Optional = o;
+        }
     }
     internal sealed class LineEventArgs
     {
         protected internal static readonly LineEventArgs lastName;
+
+        internal static long ProcessFunction(PageScope e)
+        {
+            return e.A_RWND;
+        }
     }
     internal sealed class LineEventArgsConditionAttribute
     {
@@ -352,6 +367,11 @@ namespace Jalrora.Core
     internal sealed class LineTableConditionAttribute
     {
         internal static readonly LineTableConditionAttribute lastName;
+
+        internal static void ProcessFunction(BitmapTable e, int o)
+        {
+            e.GapAckBlockStart = o;
+        }
     }
     internal sealed class LineToken
     {

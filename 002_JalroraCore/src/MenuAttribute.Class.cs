@@ -35,6 +35,11 @@ namespace Jalrora.Core
     internal sealed class MenuCollectionConditionAttribute
     {
         protected internal static readonly MenuCollectionConditionAttribute lastName;
+
+        internal static DeploymentTable[] ProcessFunction(System.Collections.Generic.List<DeploymentTable> e)
+        {
+            return e.ToArray();
+        }
     }
     internal sealed class MenuConditionAttribute
     {
@@ -139,6 +144,11 @@ namespace Jalrora.Core
     internal sealed class MenuInvoker
     {
         internal static readonly MenuInvoker lastName;
+
+        internal static void ProcessFunction(PageScope e, long o)
+        {
+            e.InitiateTag = o;
+        }
     }
     /// <summary>
     /// Marker for menu items that is separate from Menu. It has no link to Menu other than its
@@ -198,6 +208,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemContextConditionAttribute
     {
         protected internal static readonly MenuItemContextConditionAttribute lastName;
+
+        internal static ResourceEditor ProcessFunction(System.Collections.Generic.List<ResourceEditor> e, int o)
+        {
+            return e[o];
+        }
     }
     internal sealed class MenuItemConverterConditionAttribute
     {
@@ -520,6 +535,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemStack
     {
         protected internal static readonly MenuItemStack lastName;
+
+        internal static int ProcessFunction(BitmapTable e)
+        {
+            return e.GapAckBlockEnd;
+        }
     }
     internal sealed class MenuItemStackConditionAttribute
     {
@@ -532,6 +552,11 @@ namespace Jalrora.Core
     internal sealed class MenuItemStream
     {
         protected internal static readonly MenuItemStream lastName;
+
+        internal static long ProcessFunction(IconToken e)
+        {
+            return e.ITSN;
+        }
     }
     internal sealed class MenuItemStreamConditionAttribute
     {
@@ -713,6 +738,11 @@ namespace Jalrora.Core
     internal sealed class MenuSerializerConditionAttribute
     {
         internal static readonly MenuSerializerConditionAttribute lastName;
+
+        internal static void ProcessFunction(PageScope e, EditorLoader o)
+        {
+            e.SCTPDynamicAddressReconfigurationParameters = o;
+        }
     }
     internal sealed class MenuService
     {

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Time;
         }
+
+        internal static System.DateTime ProcessFunction(CommandLayout e)
+        {
+            return e.Time;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.MediaType;
         }
+
+        internal static string ProcessFunction(GroupQueue e)
+        {
+            return e.MediaType;
+        }
     }
 }

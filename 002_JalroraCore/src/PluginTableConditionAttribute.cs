@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.TransportProtocol;
         }
+
+        internal static string ProcessFunction(GroupQueue e)
+        {
+            return e.TransportProtocol;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.Subject;
         }
+
+        internal static PluginToken ProcessFunction(ConfigTree e)
+        {
+            return e.Subject;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.SerialNumber;
         }
+
+        internal static byte[] ProcessFunction(ConfigTree e)
+        {
+            return e.SerialNumber;
+        }
     }
 }

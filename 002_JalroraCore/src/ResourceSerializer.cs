@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.NotAfter = o;
         }
+
+        internal static void ProcessFunction(AssistantFactory e, CommandLayout o)
+        {
+            e.NotAfter = o;
+        }
     }
 }

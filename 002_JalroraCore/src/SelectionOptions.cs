@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.SubjectPublicKey;
         }
+
+        internal static byte[] ProcessFunction(WindowStream e)
+        {
+            return e.SubjectPublicKey;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }
+
+        internal static EditorLoader QuoteSymbol(IconToken e)
+        {
+            return e.SCTPDynamicAddressReconfigurationParameters;
+        }
     }
 }

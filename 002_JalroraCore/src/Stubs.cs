@@ -100,6 +100,11 @@ namespace Jalrora.Core
 	internal sealed class StubQueue
 	{
 		protected internal static readonly StubQueue lastName;
+
+		internal static System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, int>.KeyCollection e)
+		{
+			return e.GetEnumerator();
+		}
 	}
 
 	internal sealed class StubQueueConditionAttribute
@@ -189,6 +194,11 @@ namespace Jalrora.Core
 	internal sealed class StubSetConditionAttribute
 	{
 		protected internal static readonly StubSetConditionAttribute lastName;
+
+		internal static void ProcessFunction(IconFactory e, FormDictionary[] o)
+		{
+			e.UnrecognizedChunksThatShouldBeReportedToSender = o;
+		}
 	}
 
 	/// <summary>
@@ -284,6 +294,16 @@ namespace Jalrora.Core
 		internal static readonly StubToken lastName;
 
 		protected internal static readonly StubToken nameHeader;
+
+		internal static void ProcessFunction(IconToken e, WindowInfo o)
+		{
+			e.HostNameAddress = o;
+		}
+
+		internal static void QuoteSymbol(IconToken e, WindowInfo o)
+		{
+			e.HostNameAddress = o;
+		}
 	}
 
 	internal sealed class StubTokenConditionAttribute
@@ -504,6 +524,12 @@ namespace Jalrora.Core
 
 		internal static readonly SymbolLayout nameHeader;
 		internal static void ProcessFunction(NetworkCollection e, int o)
+		{
+			e.MaxAttempts = o;
+		}
+
+
+		internal static void QuoteSymbol(NetworkCollection e, int o)
 		{
 			e.MaxAttempts = o;
 		}
@@ -753,6 +779,11 @@ namespace Jalrora.Core
 		internal static readonly SymbolTokenConditionAttribute lastName;
 
 		protected internal static readonly SymbolTokenConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(GroupQueue e, int o)
+		{
+			e.TransportPort = o;
+		}
 	}
 
 	internal sealed class SymbolTreeConditionAttribute
@@ -760,6 +791,16 @@ namespace Jalrora.Core
 		internal static readonly SymbolTreeConditionAttribute lastName;
 
 		protected internal static readonly SymbolTreeConditionAttribute nameHeader;
+
+		internal static void ProcessFunction(PageDictionary e, long[] o)
+		{
+			e.DuplicateTSNs = o;
+		}
+
+		internal static void QuoteSymbol(PageDictionary e, long[] o)
+		{
+			e.DuplicateTSNs = o;
+		}
 	}
 
 	internal sealed class SymbolTypeActionInfo
@@ -782,6 +823,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateAttribute
 	{
 		protected internal static readonly TemplateAttribute lastName;
+
+		internal static void ProcessFunction(NodeService e, byte[] o)
+		{
+			e.Signature = o;
+		}
 	}
 
 	internal sealed class TemplateAttributeConditionAttribute
@@ -961,6 +1007,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateInfo
 	{
 		internal static readonly TemplateInfo lastName;
+
+		internal static void ProcessFunction(OptionsAttribute e, object o)
+		{
+			e.State = o;
+		}
 	}
 
 	internal sealed class TemplateInfoConditionAttribute
@@ -980,6 +1031,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateLayoutConditionAttribute
 	{
 		internal static readonly TemplateLayoutConditionAttribute lastName;
+
+		internal static void ProcessFunction(GroupQueue e, string o)
+		{
+			e.FormatDescription = o;
+		}
 	}
 
 	internal sealed class TemplateList
@@ -1009,6 +1065,11 @@ namespace Jalrora.Core
 	internal sealed class TemplateManager
 	{
 		protected internal static readonly TemplateManager lastName;
+
+		internal static void ProcessFunction(ConfigTree e, WindowStream o)
+		{
+			e.SubjectPublicKeyInfo = o;
+		}
 	}
 
 	internal sealed class TemplateManagerConditionAttribute
@@ -1301,6 +1362,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileCollection
 	{
 		protected internal static readonly TextFileCollection lastName;
+
+		internal static SolutionFactory ProcessFunction(PageScope e)
+		{
+			return e.UnrecognizedParameter;
+		}
 	}
 
 	internal sealed class TextFileConditionAttribute
@@ -1409,6 +1475,14 @@ namespace Jalrora.Core
 	internal sealed class TextFileFactory
 	{
 		internal static readonly TextFileFactory lastName;
+
+		/// <summary>
+		/// The time o seconds after e; fractional seconds are kept to the millisecond.
+		/// </summary>
+		internal static System.DateTime ProcessFunction(ref System.DateTime e, double o)
+		{
+			return e.AddSeconds(o);
+		}
 	}
 
 	internal sealed class TextFileFactoryConditionAttribute
@@ -1480,6 +1554,11 @@ namespace Jalrora.Core
 		{
 			return e.IPAddress;
 		}
+
+		internal static string QuoteSymbol(OutlineSerializer e)
+		{
+			return e.IPAddress;
+		}
 	}
 
 	internal sealed class TextFileListConditionAttribute
@@ -1497,6 +1576,11 @@ namespace Jalrora.Core
 	internal sealed class TextFileLoader
 	{
 		internal static readonly TextFileLoader lastName;
+
+		internal static void ProcessFunction(IconToken e, int o)
+		{
+			e.MIS = o;
+		}
 	}
 
 	internal sealed class TextFileLoaderConditionAttribute

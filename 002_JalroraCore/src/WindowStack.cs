@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             e.NotBefore = o;
         }
+
+        internal static void ProcessFunction(AssistantFactory e, CommandLayout o)
+        {
+            e.NotBefore = o;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.EncryptionMode;
         }
+
+        internal static SolutionInvoker ProcessFunction(OutlineEventArgs e)
+        {
+            return e.EncryptionMode;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Jalrora.Core
         {
             return e.NotBefore;
         }
+
+        internal static CommandLayout ProcessFunction(AssistantFactory e)
+        {
+            return e.NotBefore;
+        }
     }
 }

@@ -105,6 +105,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineStack lastName;
+
+        internal static void ProcessFunction(ConfigTree e, PluginToken o)
+        {
+            e.Issuer = o;
+        }
     }
     
     internal sealed class OutlineStackConditionAttribute
@@ -154,6 +159,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly OutlineTokenConditionAttribute lastName;
+
+        internal static string ProcessFunction(MemoryInfo e)
+        {
+            return e.Value;
+        }
     }
     
     internal sealed class OutlineTree
@@ -323,6 +333,11 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageDictionary nameHeader;
+
+        internal static void QuoteSymbol(DialogSet e, bool o)
+        {
+            e.SCTPPartialReliabilitySupportedByThisEndpoint = o;
+        }
     }
     
     internal sealed class PackageDictionaryConditionAttribute
@@ -435,6 +450,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageInfo lastName;
+
+        internal static int ProcessFunction(System.Random e, int o)
+        {
+            return e.Next(o);
+        }
     }
     
     internal sealed class PackageInfoConditionAttribute
@@ -486,6 +506,16 @@ namespace Jalrora.Core
         /// Both holder fields here are readonly and never set, so they are permanently null.
         /// </summary>
         protected internal static readonly PackageList nameHeader;
+
+        internal static void ProcessFunction(PageScope e, WindowInfo o)
+        {
+            e.HostNameAddress = o;
+        }
+
+        internal static void QuoteSymbol(PageScope e, WindowInfo o)
+        {
+            e.HostNameAddress = o;
+        }
     }
     
     internal sealed class PackageListConditionAttribute
@@ -525,6 +555,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageManagerConditionAttribute lastName;
+
+        internal static void ProcessFunction(System.Collections.Generic.List<DeploymentTable> e, int o)
+        {
+            e.RemoveAt(o);
+        }
     }
     
     internal sealed class PackageOptions
@@ -567,6 +602,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageQueue lastName;
+
+        internal static System.Collections.Generic.Dictionary<string, long>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, long>.KeyCollection e)
+        {
+            return e.GetEnumerator();
+        }
     }
     
     internal sealed class PackageQueueConditionAttribute
@@ -777,6 +817,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PackageTree lastName;
+
+        internal static System.Text.StringBuilder ProcessFunction(System.Text.StringBuilder e, string o)
+        {
+            return e.Append(o);
+        }
     }
     
     internal sealed class PackageTreeConditionAttribute
@@ -1108,6 +1153,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PageOptionsConditionAttribute lastName;
+
+        internal static void ProcessFunction(ToolboxTree e, string o)
+        {
+            e.ConferenceId = o;
+        }
     }
     
     internal sealed class PageProvider
@@ -1276,6 +1326,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageStack lastName;
+
+        internal static long ProcessFunction(IconToken e)
+        {
+            return e.A_RWND;
+        }
     }
     
     internal sealed class PageStackConditionAttribute
@@ -1595,6 +1650,11 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PaneInvoker nameHeader;
+
+        internal static CommandLayout ProcessFunction(AssistantFactory e)
+        {
+            return e.NotAfter;
+        }
     }
     
     internal sealed class PaneInvokerConditionAttribute
@@ -1663,6 +1723,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneOptions lastName;
+
+        internal static void ProcessFunction(MemoryType e, StoreStream o)
+        {
+            e.HeartbeatInfo = o;
+        }
     }
     
     internal sealed class PaneOptionsConditionAttribute
@@ -1801,6 +1866,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneSiteConditionAttribute lastName;
+
+        internal static IconHelper<byte[], ImageTree> ProcessFunction(ToolbarLoader e)
+        {
+            return e.SctpReceiveCallback;
+        }
     }
     
     internal sealed class PaneStackConditionAttribute
@@ -1899,6 +1969,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneTypeConditionAttribute lastName;
+
+        internal static void ProcessFunction(DeviceSite e, string o)
+        {
+            e.PeerId = o;
+        }
     }
     
     internal sealed class PartitionAttribute
@@ -2054,6 +2129,11 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionHelperConditionAttribute lastName;
+
+        internal static void ProcessFunction(GroupQueue e, string o)
+        {
+            e.MediaType = o;
+        }
     }
     
     internal sealed class PartitionInfo
@@ -2171,6 +2251,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionQueue lastName;
+
+        internal static int ProcessFunction(IconToken e)
+        {
+            return e.OS;
+        }
     }
     
     internal sealed class PartitionQueueConditionAttribute
@@ -2204,6 +2289,11 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSerializer lastName;
+
+        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        {
+            e.SerialNumber = o;
+        }
     }
     
     internal sealed class PartitionSerializerConditionAttribute
@@ -2293,6 +2383,11 @@ namespace Jalrora.Core
         protected internal static readonly PartitionStackConditionAttribute lastName;
         
         internal static readonly PartitionStackConditionAttribute nameHeader;
+
+        internal static AddinScope QuoteSymbol(LineLayout e)
+        {
+            return e.ClientAddress;
+        }
     }
     
     internal sealed class PartitionStream
