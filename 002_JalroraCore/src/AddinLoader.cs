@@ -1001,38 +1001,6 @@ namespace Jalrora.Core
             }
             return message;
         }
-
-        /// <summary>
-        /// The nonce attribute, or null when the message has none.
-        /// </summary>
-        internal DriveLayout bnz()
-        {
-            return GetDriveLayout();
-        }
-
-        /// <summary>
-        /// The data attribute, or null when the message has none.
-        /// </summary>
-        internal ViewDictionary bol()
-        {
-            return GetViewDictionary();
-        }
-
-        /// <summary>
-        /// The lifetime attribute, or null when the message has none.
-        /// </summary>
-        internal ProcessSettings boo()
-        {
-            return GetProcessSettings();
-        }
-
-        /// <summary>
-        /// The peer address attribute, or null when the message has none.
-        /// </summary>
-        internal Form bor()
-        {
-            return GetForm();
-        }
     }
 
     /// <summary>TURN Allocate method (RFC 5766 section 6): AssistantManager, DeviceLayout.</summary>

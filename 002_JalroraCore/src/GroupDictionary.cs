@@ -18,10 +18,5 @@ namespace Jalrora.Core
             string e = ToolboxLoader.ProcessFunction(58764);
             return e;
         }
-
-        public GroupDictionary(string mediaType, int transportPort, string formatDescription)
-            : base(mediaType, transportPort, get_ProcessFunction(), formatDescription)
-        {
-        }
     }
 }
