@@ -97,6 +97,73 @@ namespace VALMEBEX
         /// </summary>
         public void ClearClient(string name, object value) => SetDynamicProperty(name, value);
 
+        public object GetDynamicProperty(string name)
+        {
+            object lockTarget = null;
+            bool lockTaken = false;
+            try
+            {
+                object value = null;
+                lockTarget = this._DynamicPropertiesLock;
+                System.Threading.Monitor.Enter(lockTarget, ref lockTaken);
+                // A missing name and a name stored with a null value both give null; use
+                // HasDynamicProperty to tell them apart.
+                if (this._DynamicProperties.TryGetValue(name, out value))
+                {
+                    return value;
+                }
+
+                return null;
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(lockTarget);
+                }
+            }
+        }
+
+        public void SetDynamicProperty(string name, object value)
+        {
+            object lockTarget = null;
+            bool lockTaken = false;
+            try
+            {
+                lockTarget = this._DynamicPropertiesLock;
+                System.Threading.Monitor.Enter(lockTarget, ref lockTaken);
+                // The indexer adds a new name or overwrites an existing one, so repeated sets
+                // never throw for duplicates.
+                this._DynamicProperties[name] = value;
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(lockTarget);
+                }
+            }
+        }
+
+        public bool HasDynamicProperty(string name)
+        {
+            object lockTarget = null;
+            bool lockTaken = false;
+            try
+            {
+                lockTarget = this._DynamicPropertiesLock;
+                System.Threading.Monitor.Enter(lockTarget, ref lockTaken);
+                return this._DynamicProperties.ContainsKey(name);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(lockTarget);
+                }
+            }
+        }
+
         /// <summary>
         /// Removes a named value and tells whether it was there.
         /// </summary>
