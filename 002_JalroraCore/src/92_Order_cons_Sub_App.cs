@@ -177,6 +177,11 @@ namespace Jalrora.Core
 		 protected internal static readonly ClientStackConditionAttribute lastName;
 		
 		 internal static readonly ClientStackConditionAttribute nameHeader;
+
+		 internal static long ProcessFunction(RegistryLayout e)
+		 {
+		     return e.Value;
+		 }
 	}
 	
 	internal sealed class ClientStream {

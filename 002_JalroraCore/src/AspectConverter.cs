@@ -130,7 +130,7 @@ namespace Jalrora.Core
         private ContextHelper CreateConnection(string address)
         {
             ContextHelper connection = new ContextHelper(settings.ClearClient);
-            int startPort = new OutlineDesigner().QuoteSymbol(StreamCollection.ProcessFunction(0x6014), StreamCollection.ProcessFunction(0x6018));
+            int startPort = new OutlineDesigner().Next(StreamCollection.ProcessFunction(0x6014), StreamCollection.ProcessFunction(0x6018));
             for (int port = startPort; port < StreamCollection.ProcessFunction(0x6024); port = port + StreamCollection.ProcessFunction(0x6020))
             {
                 bool inUse = StreamCollection.ProcessFunction(0x601C) != 0;

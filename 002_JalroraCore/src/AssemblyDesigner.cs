@@ -60,7 +60,7 @@ namespace Jalrora.Core
 			// The thread is created after the lock is released. A Stop that runs between these
 			// steps clears running, and the new loop then exits on its first check.
 			worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ProcessFunction));
-			worker.set_ProcessFunction(StreamCollection.ProcessFunction(20884) != 0);
+			worker.IsBackground = StreamCollection.ProcessFunction(20884) != 0;
 			worker.QuoteSymbol();
 		}
 

@@ -390,7 +390,7 @@ namespace Jalrora.Core
                 connection = CreateConnection((AssemblyResolver)StreamCollection.ProcessFunction(26208));
                 AttachConnectionEvents();
             }
-            SymbolType request = new SymbolType(description.get_ClearClient());
+            SymbolType request = new SymbolType(description.OfferAnswer);
             ContextTreeConditionAttribute.ProcessFunction(request, new QueueLayout<BookmarkTable>(OnCloneFailed));
             ActionInvokerConditionAttribute.ProcessFunction(request, new QueueLayout<OptionsSettings>(OnCloneSucceeded));
             request.ClearClient(ToolboxLoader.ProcessFunction(57779), (object)onSuccess);
@@ -761,7 +761,7 @@ namespace Jalrora.Core
         /// </summary>
         private PluginScope FindScope(PaneDesigner designer, PackageHelper package)
         {
-            PluginScope[] scopes = designer.get_ClearClient();
+            PluginScope[] scopes = designer.Clients;
             int index = StreamCollection.ProcessFunction(26312);
             while (index < (int)ToolbarStackActionInfo.ProcessFunction(scopes))
             {

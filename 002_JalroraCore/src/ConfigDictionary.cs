@@ -448,7 +448,7 @@ namespace Jalrora.Core {
             EditorTable.ProcessFunction(this, captionCaption);
             FormOptions.ProcessFunction(this, captionType);
             ActivitySite.ProcessFunction(this, captionValue);
-            ((RegistryDictionary)this).ClearClient = elements;
+            ((RegistryDictionary)this).PreferredFunctionalities = elements;
             clientListCallback = captionStream;
             ExitIcon(new QueueLayout<ClientList>(ClearClient));
         }
@@ -830,7 +830,7 @@ PluginScope location,
                 // lastIndex becomes the position of element in the base pane list. If element is
                 // absent it ends at the full count and fails the bounds check on Panes.
                 int lastIndex = StreamCollection.ProcessFunction(8888);
-                PaneDesigner[] macros = ((RegistryDictionary)this).ClearClient;
+                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     if (option != element) {
                         lastIndex += StreamCollection.ProcessFunction(8896);
@@ -887,7 +887,7 @@ PluginScope location,
                 }
 
                 int lastIndex = StreamCollection.ProcessFunction(8924);
-                PaneDesigner[] macros = ((RegistryDictionary)this).ClearClient;
+                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     // The pane is looked up from e again on each pass. lastIndex counts the panes
                     // before the first match.
@@ -970,7 +970,7 @@ ViewInfo[] locations) {
 
             if (element != null) {
                 int lastIndex = StreamCollection.ProcessFunction(8964);
-                PaneDesigner[] macros = ((RegistryDictionary)this).ClearClient;
+                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     if (option != element) {
                         lastIndex += StreamCollection.ProcessFunction(8972);
@@ -1103,7 +1103,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9020);
             int registerPathIndex = StreamCollection.ProcessFunction(9024);
             int copyPackageIndex = StreamCollection.ProcessFunction(9028);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).ClearClient) {
+            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9036);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:
@@ -1192,7 +1192,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9120);
             int registerPathIndex = StreamCollection.ProcessFunction(9124);
             int copyPackageIndex = StreamCollection.ProcessFunction(9128);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).ClearClient) {
+            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9136);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:
@@ -1291,7 +1291,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9252);
             int registerPathIndex = StreamCollection.ProcessFunction(9256);
             int copyPackageIndex = StreamCollection.ProcessFunction(9260);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).ClearClient) {
+            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9268);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:

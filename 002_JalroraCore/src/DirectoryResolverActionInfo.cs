@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static bool ProcessFunction(MethodAttribute e, MethodAttribute o)
         {
-            return MethodAttribute.ProcessFunction(e, o);
+            return MethodAttribute.RemoveServer(e, o);
         }
     }
 }

@@ -1176,7 +1176,7 @@ namespace Jalrora.Core
                     foreach (var record in records)
                     {
                         var message = this.retransmitMessage;
-                        if (SelectionStack.ProcessFunction(record) == DeploymentScope.ProcessFunction && message != null)
+                        if (SelectionStack.ProcessFunction(record) == DeploymentScope.get_ProcessFunction() && message != null)
                         {
                             var status = this.Send(message);
                         }
@@ -1618,7 +1618,7 @@ namespace Jalrora.Core
                     byte[] handshake;
                     if (this.hasPendingChunk)
                     {
-                        if (SelectionStack.ProcessFunction(record) != DeploymentScope.HideForm)
+                        if (SelectionStack.ProcessFunction(record) != DeploymentScope.get_HideForm())
                             handshake = null;
                         else
                             handshake = SelectionFactoryConditionAttribute.ProcessFunction(record);
@@ -1633,7 +1633,7 @@ namespace Jalrora.Core
                         }
                         this.hasPendingChunk = false;
                     }
-                    if (SelectionStack.ProcessFunction(record) != DeploymentScope.ProcessFunction)
+                    if (SelectionStack.ProcessFunction(record) != DeploymentScope.get_ProcessFunction())
                         handshake = null;
                     else
                         handshake = SelectionFactoryConditionAttribute.ProcessFunction(record);

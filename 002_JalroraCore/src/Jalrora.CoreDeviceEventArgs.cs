@@ -678,7 +678,7 @@ namespace Jalrora.Core
             int length = PaneAttribute.ProcessFunction(source);
             // The start comes from the generator and the length is fixed, so the header must be
             // long enough for that span to fit from the chosen start.
-            int next = generator.ProcessFunction(length);
+            int next = generator.Next(length);
             int start = next;
             string part = ControlInfo.ProcessFunction(
                 source, 

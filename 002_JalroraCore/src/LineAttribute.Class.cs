@@ -391,6 +391,11 @@ namespace Jalrora.Core
         {
             return e.Conference;
         }
+
+        internal static GroupEventArgs ProcessFunction(DriveResolver e)
+        {
+            return e.Arguments;
+        }
     }
     internal sealed class LineTokenConditionAttribute
     {

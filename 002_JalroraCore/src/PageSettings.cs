@@ -246,7 +246,7 @@ namespace Jalrora.Core
             // The worker is started after the lock is released. Its loop body runs only while
             // isRunning stays set.
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(this.ProcessFunction));
-            worker.set_ProcessFunction(StreamCollection.ProcessFunction(25784) != 0);
+            worker.IsBackground = StreamCollection.ProcessFunction(25784) != 0;
             worker.QuoteSymbol();
             return StreamCollection.ProcessFunction(25788) != 0;
         }

@@ -477,9 +477,9 @@ namespace Jalrora.Core
 			get {
 				return headers;
 			}
-			// The header collection can only be replaced inside this class. Callers change its
+			// The header collection can only be replaced inside this assembly. Callers change its
 			// contents instead.
-			private set {
+			internal set {
 				headers = value;
 			}
 		}

@@ -4,17 +4,17 @@ namespace Jalrora.Core
     /// Arguments of the event raised when a client produced an offer or answer table.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class ServerService : VALMEBEX.Dynamic
+    public class ServerService : DriveResolver
     {
         /// <summary>
         /// Gets or sets the client (link) that raised the event.
         /// </summary>
-        public ClientList Client { get; set; }
+        public new ClientList Client { get { return base.Client; } set { base.Client = value; } }
 
         /// <summary>
         /// Gets or sets the conference (client pool) the client belongs to.
         /// </summary>
-        public GroupEventArgs Conference { get; set; }
+        public GroupEventArgs Conference { get { return Arguments; } set { Arguments = value; } }
 
         /// <summary>
         /// Gets or sets the offer or answer table.
