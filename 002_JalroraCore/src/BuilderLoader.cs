@@ -7,6 +7,11 @@ namespace Jalrora.Core
             return new System.Guid(e);
         }
 
+        internal static byte ProcessFunction(string e)
+        {
+            return byte.Parse(e);
+        }
+
         internal static bool ProcessFunction(string e, out bool o)
         {
             return bool.TryParse(e, out o);

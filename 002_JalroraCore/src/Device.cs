@@ -270,6 +270,89 @@ namespace Jalrora.Core
         }
 
         /// <summary>
+        /// Sends the buffer of the arguments. OnSuccess or OnFailure is raised, then OnComplete; a
+        /// send that outlasts a set timeout fails as timed out.
+        /// </summary>
+        public void ProcessFunction(OptionsAttribute args)
+        {
+            Operation operation = new Operation(this, args, args.Timeout);
+            try
+            {
+                this.socket.BeginSend(args.Buffer, 0, args.Buffer.Length, SocketFlags.None, new AsyncCallback(this.OnSend), operation);
+            }
+            catch (Exception exception)
+            {
+                if (operation.Finish())
+                    this.RaiseSendFailed(args, exception, false);
+            }
+        }
+
+        private void OnSend(IAsyncResult result)
+        {
+            Operation operation = (Operation)result.AsyncState;
+            OptionsAttribute args = (OptionsAttribute)operation.Args;
+            try
+            {
+                // A partial send goes on with the rest of the buffer.
+                operation.Sent += this.socket.EndSend(result);
+                if (operation.Sent < args.Buffer.Length)
+                {
+                    this.socket.BeginSend(args.Buffer, operation.Sent, args.Buffer.Length - operation.Sent, SocketFlags.None, new AsyncCallback(this.OnSend), operation);
+                    return;
+                }
+                if (!operation.Finish())
+                    return;
+                QueueLayout<ConnectionInfo> handler = args.OnSuccess;
+                if (handler != null)
+                {
+                    ConnectionInfo e = new ConnectionInfo();
+                    PackageSite.ProcessFunction(e, DeviceContext.ProcessFunction(args));
+                    IconSerializer.ProcessFunction(e, args.State);
+                    e.Buffer = args.Buffer;
+                    e.Timeout = args.Timeout;
+                    handler(e);
+                }
+                this.RaiseSendCompleted(args);
+            }
+            catch (Exception exception)
+            {
+                if (operation.Finish())
+                    this.RaiseSendFailed(args, exception, false);
+            }
+        }
+
+        private void RaiseSendFailed(OptionsAttribute args, Exception exception, bool timedOut)
+        {
+            QueueLayout<StreamHelper> handler = args.OnFailure;
+            if (handler != null)
+            {
+                StreamHelper e = new StreamHelper();
+                PackageSite.ProcessFunction(e, DeviceContext.ProcessFunction(args));
+                IconSerializer.ProcessFunction(e, args.State);
+                e.Buffer = args.Buffer;
+                e.Timeout = args.Timeout;
+                e.Exception = exception;
+                e.TimedOut = timedOut;
+                handler(e);
+            }
+            this.RaiseSendCompleted(args);
+        }
+
+        private void RaiseSendCompleted(OptionsAttribute args)
+        {
+            QueueLayout<Condition> handler = args.OnComplete;
+            if (handler != null)
+            {
+                Condition e = new Condition();
+                PackageSite.ProcessFunction(e, DeviceContext.ProcessFunction(args));
+                IconSerializer.ProcessFunction(e, args.State);
+                e.Buffer = args.Buffer;
+                e.Timeout = args.Timeout;
+                handler(e);
+            }
+        }
+
+        /// <summary>
         /// Receives the next bytes of the stream. OnSuccess gets them; OnFailure gets an error, a
         /// closed connection (no bytes) or a timeout; then OnComplete is raised.
         /// </summary>
@@ -378,8 +461,8 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// One pending connect or receive. Exactly one of the completion callback and the timeout
-        /// timer finishes it; a timeout reports a timed-out failure.
+        /// One pending connect, send or receive. Exactly one of the completion callback and the
+        /// timeout timer finishes it; a timeout reports a timed-out failure.
         /// </summary>
         private sealed class Operation
         {
@@ -400,6 +483,11 @@ namespace Jalrora.Core
             public byte[] Buffer { get; set; }
 
             /// <summary>
+            /// Bytes of a send handed to the network so far.
+            /// </summary>
+            public int Sent { get; set; }
+
+            /// <summary>
             /// True for the first caller only, which then reports the outcome.
             /// </summary>
             public bool Finish()
@@ -418,8 +506,11 @@ namespace Jalrora.Core
                     return;
                 Exception exception = new SocketException((int)SocketError.TimedOut);
                 BitmapConverter receive = this.Args as BitmapConverter;
+                OptionsAttribute send = this.Args as OptionsAttribute;
                 if (receive != null)
                     this.owner.RaiseReceiveFailed(receive, exception, true);
+                else if (send != null)
+                    this.owner.RaiseSendFailed(send, exception, true);
                 else
                     this.owner.RaiseConnectFailed((ComponentQueue)this.Args, exception, true);
             }

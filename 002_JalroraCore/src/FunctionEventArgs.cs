@@ -293,7 +293,7 @@ namespace Jalrora.Core
 
                 // Only the nonce changes; the retry rebuilds the whole message, so the integrity
                 // attribute is computed again over the new nonce.
-                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
+                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {
@@ -448,7 +448,7 @@ namespace Jalrora.Core
             {
                 XmlFileScope error = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
+                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {
@@ -554,7 +554,7 @@ namespace Jalrora.Core
             {
                 XmlFileScope error = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                nonce = StubEditor.ProcessFunction(error).QuoteSymbol;
+                nonce = StubEditor.ProcessFunction(error).get_QuoteSymbol();
             }
             else if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null)
             {

@@ -83,7 +83,7 @@ namespace Jalrora.Core {
         public GroupEventArgs(string[] e, PaneDesigner[] o)
             : this() {
             ToolboxInfo.ProcessFunction(this, e);
-            ((RegistryDictionary)this).ClearClient = o;
+            ((RegistryDictionary)this).PreferredFunctionalities = o;
         }
 
         private GroupEventArgs() {
@@ -1094,12 +1094,12 @@ namespace Jalrora.Core {
 
             for (int i = StreamCollection.ProcessFunction(19036); i < r.Length; i += StreamCollection.ProcessFunction(19068)) {
                 BuilderCollection q = r[i];
-                Activator state = q.get_ProcessFunction();
+                Activator state = q.Type;
                 if ((int)state != StreamCollection.ProcessFunction(19040)) {
                     return StreamCollection.ProcessFunction(19044) != 0;
                 }
-                string hash = q.get_ProcessFunction();
-                string timeout = q.get_ProcessFunction();
+                string hash = q.SdpCandidateAttribute;
+                string timeout = q.SdpCandidateAttribute;
                 // The start offset is the marker's position plus its length. For example, a marker
                 // found at 4 with length 3 gives a start of 7. If the marker is missing and the
                 // search returns -1, the start is length minus 1, not 0.
@@ -1363,7 +1363,7 @@ namespace Jalrora.Core {
 
                 // Initialization completes through OnClientInitialized, which registers the client
                 // and runs the callback.
-                p.ClearClient(hashBufferPackage, unsecuredSupportedProtocols, supportedTlsVersions, supportedUsingMask, ((RegistryDictionary)this).get_ClearClient(),
+                p.ClearClient(hashBufferPackage, unsecuredSupportedProtocols, supportedTlsVersions, supportedUsingMask, ((RegistryDictionary)this).PreferredFunctionalities,
                                    new QueueLayout<ClientList>(this.OnClientInitialized));
             }
 

@@ -111,7 +111,7 @@ namespace Jalrora.Core
         /// </summary>
         public void Bind(string address, int port)
         {
-            if (ClientConverter.ProcessFunction(address, server.ProcessFunction))
+            if (ClientConverter.ProcessFunction(address, server.Name))
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(74466));
             DockingPaneConditionAttribute.ProcessFunction(this, address);
             DeploymentSiteConditionAttribute.ProcessFunction(this, port);

@@ -621,7 +621,7 @@ namespace Jalrora.Core
 			int componentId = MethodEventArgs.ProcessFunction(this);
 			MethodDictionary.ProcessFunction(line, new int?(componentId));
 			DatabaseToken attribute = this.ToCandidateAttribute();
-			line.ProcessFunction = MethodTree.ProcessFunction(attribute);
+			line.SdpCandidateAttribute = MethodTree.ProcessFunction(attribute);
 			return line;
 		}
 

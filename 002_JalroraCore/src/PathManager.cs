@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PathManager
     {
-        internal static string ProcessFunction(string e, string o, string p)
+        internal static string ProcessFunction(string e, object o, object p)
         {
             return string.Format(e, o, p);
         }

@@ -1624,7 +1624,7 @@ namespace Jalrora.Core
 			DatabaseStack adapter = RegistryLayoutActionInfo.lastName;
 			for (int i = StreamCollection.ProcessFunction(30588); i < adapters.Length; i += StreamCollection.ProcessFunction(30592))
 			{
-				if (StubLayout.ProcessFunction(adapters[i].ProcessFunction, address))
+				if (StubLayout.ProcessFunction(adapters[i].Name, address))
 				{
 					adapter = adapters[i];
 					break;
@@ -1758,7 +1758,7 @@ namespace Jalrora.Core
 				return;
 			}
 			AssistantManager message = new AssistantManager();
-			message.ProcessFunction(new DialogManager(DialogManager.QuoteSymbol));
+			message.ProcessFunction(new DialogManager(DialogManager.get_QuoteSymbol()));
 			message.ProcessFunction(new DatabaseSite(StreamCollection.ProcessFunction(30692) != 0));
 			message.ProcessFunction(new ComponentEditor(request.get_ClearClientString()));
 			bool hasRealm = (byte)StreamCollection.ProcessFunction(30696) != 0;

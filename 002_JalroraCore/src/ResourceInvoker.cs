@@ -295,7 +295,7 @@ namespace Jalrora.Core
             if (NodeFactoryActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) != null)
             {
                 XmlFileScope nonce = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                this.m_Nonce = StubEditor.ProcessFunction(nonce).QuoteSymbol;
+                this.m_Nonce = StubEditor.ProcessFunction(nonce).get_QuoteSymbol();
             }
             else
             {
@@ -409,7 +409,7 @@ namespace Jalrora.Core
             if (NodeFactoryActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) != null)
             {
                 XmlFileScope nonce = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                this.m_Nonce = StubEditor.ProcessFunction(nonce).QuoteSymbol;
+                this.m_Nonce = StubEditor.ProcessFunction(nonce).get_QuoteSymbol();
             }
             else
             {
@@ -515,7 +515,7 @@ namespace Jalrora.Core
             if (NodeFactoryActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) != null)
             {
                 XmlFileScope nonce = DatabaseActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                this.m_Nonce = StubEditor.ProcessFunction(nonce).QuoteSymbol;
+                this.m_Nonce = StubEditor.ProcessFunction(nonce).get_QuoteSymbol();
             }
             else
             {

@@ -13,6 +13,11 @@ namespace Jalrora.Core
         /// </summary>
         public static new byte RemoveServer { get { return (byte)StreamCollection.ProcessFunction(11968); } }
 
+        /// <summary>
+        /// Initializes the packet with its feedback message type.
+        /// </summary>
+        public ServerInvoker() : base(RemoveServer) { }
+
         private Project _clc;
         /// <summary>
         /// The reference picture selection indication.

@@ -82,7 +82,7 @@ namespace Jalrora.Core
             OptionsResolver writer = new OptionsResolver();
             // The first byte is the chunk type taken from the base class, so it must be written
             // before anything else.
-            writer.ProcessFunction((byte)((FormDictionary)chunk).get_QuoteSymbol());
+            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
             // Each flag contributes one of two constant masks. The three are OR-ed into one byte,
             // so the masks must not overlap.
             int firstBit = WindowSerializer.ProcessFunction(chunk) ? StreamCollection.ProcessFunction(13192) : StreamCollection.ProcessFunction(13188);
@@ -143,7 +143,7 @@ namespace Jalrora.Core
                 PathEditor.bjm(data, StreamCollection.ProcessFunction(13280), name, StreamCollection.ProcessFunction(13284), declaredUdLength - StreamCollection.ProcessFunction(13288));
                 // The padding is derived from the declared length, not from data.Length, so
                 // trailing bytes beyond the chunk are left for the caller.
-                advanced = declaredUdLength + ReferenceResolver.ProcessFunction(declaredUdLength);
+                advanced = declaredUdLength + ReferenceResolver.GetPaddingLength(declaredUdLength);
                 return new RegistryFactory(flags, nameLengthError, firstFlag, tsn, pos, nameLen, ppi, name);
             }
             catch (System.Exception)

@@ -56,11 +56,11 @@ namespace Jalrora.Core
             string[] values;
             try
             {
-                FormDictionary chunk = FormDictionary.QuoteSymbol(data, StreamCollection.ProcessFunction(13564), out advanced);
+                FormDictionary chunk = FormDictionary.Parse(data, StreamCollection.ProcessFunction(13564), out advanced);
                 cause = new OutlineResolver(chunk);
                 // The type is read back through the stored chunk. A null chunk from the parser
                 // would throw here and return the fallback.
-                int type = SymbolStack.ProcessFunction(cause).get_QuoteSymbol();
+                int type = SymbolStack.ProcessFunction(cause).TypeValue;
                 chunkType = type;
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13568));
                 values = args;

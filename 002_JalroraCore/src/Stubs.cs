@@ -1531,7 +1531,7 @@ namespace Jalrora.Core
 		internal static readonly TextFileInvoker lastName;
 		internal static void ProcessFunction(System.Collections.IDictionary e, Org.BouncyCastle.Crypto.Tls.UseSrtpData o)
 		{
-			Org.BouncyCastle.Crypto.Tls.TlsSrtpUtilities.AddUseSrtpExtension(e, o);
+			Org.BouncyCastle.Crypto.Tls.TlsSRTPUtils.AddUseSrtpExtension(e, o);
 		}
 	}
 

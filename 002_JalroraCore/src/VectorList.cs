@@ -42,7 +42,7 @@ namespace Jalrora.Core
                   // status is kept.
                   if (GroupType.ProcessFunction(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347)) > StreamCollection.ProcessFunction(34016))
                   {
-                    string[] split = BuilderStream.ProcessFunction(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347));
+                    string[] split = BuilderStream.Split(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347));
 
                     // A part that is not numeric gives the fallback code instead of throwing.
                     if (!BuilderLoader.ProcessFunction(split[StreamCollection.ProcessFunction(34020)], out status))
@@ -74,7 +74,7 @@ namespace Jalrora.Core
                 case false:
                   if (GroupType.ProcessFunction(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347)) > StreamCollection.ProcessFunction(34028))
                   {
-                    string[] split = BuilderStream.ProcessFunction(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347));
+                    string[] split = BuilderStream.Split(LineService.ProcessFunction(ex), ToolboxLoader.ProcessFunction(82347));
                     message = split[StreamCollection.ProcessFunction(34032)];
                   }
                   else

@@ -83,7 +83,7 @@ namespace Jalrora.Core
 			// The key is read from a bit string. RegistryListActionInfo is expected to return null
 			// on other element types, but the result is then used without a null check.
 			MenuLoader @or = RegistryListActionInfo.ProcessFunction(on[StreamCollection.ProcessFunction(33448)]);
-			byte[] @add = @or.get_HideForm();
+			byte[] @add = @or.Bytes;
 			VectorTable.ProcessFunction(@is, @add);
 			return p;
 		}

@@ -142,7 +142,7 @@ namespace Jalrora.Core
                 {
                   text2 = Registry.ProcessFunction(ToolboxLoader.ProcessFunction(25723), text2);
                 }
-                e.set_ProcessFunction(text2);
+                e.SdpCandidateAttribute = text2;
               }
             }
           }
