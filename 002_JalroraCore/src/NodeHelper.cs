@@ -50,7 +50,7 @@ namespace Jalrora.Core
 
             // Only handshake records with at least one payload byte get a message type; the first
             // fragment byte is that type.
-            if (r.ContentType == DeploymentScope.get_HideForm() && r.Payload != null && r.Payload.Length > 0)
+            if (r.ContentType == DeploymentScope.get_ProcessFunction() && r.Payload != null && r.Payload.Length > 0)
             {
                 r.HandshakeType = r.Payload[0];
             }
@@ -85,7 +85,7 @@ namespace Jalrora.Core
         {
             var sb = new StringBuilder();
             sb.Append(DeploymentScope.ProcessFunction(this.ContentType));
-            if (this.ContentType == DeploymentScope.get_HideForm())
+            if (this.ContentType == DeploymentScope.get_ProcessFunction())
                 sb.Append(", Handshake Type: " + FileHelper.ProcessFunction(this.HandshakeType));
             sb.Append(string.Concat(
                     ", Epoch: ", this.Epoch,

@@ -1089,10 +1089,10 @@ namespace Jalrora.Core
             { 7772, 0m },
             { 7776, 0m },
             // DeploymentScope.cs
-            { 7780, 22m }, // DTLS record content types (RFC 6347/5246); the record-handling code compares this code with handshake records, the other three are assigned in ascending order
-            { 7784, 20m }, // see 7780
-            { 7788, 21m }, // see 7780
-            { 7792, 23m }, // see 7780
+            { 7780, 22m }, // DTLS record content types (RFC 6347/5246): handshake, which DiskStream keeps for resending
+            { 7784, 21m }, // alert
+            { 7788, 20m }, // change_cipher_spec, which DiskStream joins to the handshake record before it
+            { 7792, 23m }, // application_data
             // FileHelper.cs
             { 7796, 0m },
             { 7800, 1m },
