@@ -21,7 +21,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static string QuoteDockingPane()
         {
-            return "dotnet-" + Environment.Version.Major.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            return Environment.Version.ToString();
         }
 
         public override MenuItemLayout ProcessFunction(PackageResolver requestArgs)

@@ -396,11 +396,11 @@ namespace Jalrora.Core
     {
         /// <summary>
         /// The clients already subscribed, per channel, as the server lists them in the
-        /// "fm.subscribedClients" extension of the subscribe response.
+        /// "subscribedClients" extension of the subscribe response.
         /// </summary>
         internal static System.Collections.Generic.Dictionary<string, ClientFactory[]> ProcessFunction(ImageScope e)
         {
-            return ControlDictionary.QuoteSymbol<System.Collections.Generic.Dictionary<string, ClientFactory[]>>(e.ClearClient("fm.subscribedClients"),
+            return ControlDictionary.QuoteSymbol<System.Collections.Generic.Dictionary<string, ClientFactory[]>>(e.ClearClient("subscribedClients"),
                 () => new System.Collections.Generic.Dictionary<string, ClientFactory[]>(),
                 (d, k, v) => d[k] = (ControlDictionary.ProcessFunction(v) ?? new System.Collections.Generic.List<string>()).ConvertAll(c => ControlDictionary.QuoteSymbol<ClientFactory>(c, ViewConverter.byn, ViewConverter.ProcessFunction)).ToArray());
         }

@@ -373,6 +373,96 @@ namespace Jalrora.Core
             }
         }
 
+        /// <summary>
+        /// Reverse of the message writer: each key it writes sets the same field, read with the
+        /// reader that matches its writer. A null or unknown key is skipped.
+        /// </summary>
+        internal static void ProcessFunction(VALMEBEX.WebSync.Message message, string key, string value)
+        {
+            if (key == null)
+            {
+                return;
+            }
+            if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
+            {
+                message.ClientId = ControlDictionary.bmu(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89884)))
+            {
+                message.Timestamp = new DateTime?(ProcessFunction(value));
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89903)))
+            {
+                message.Advice = ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Advice>(value, byu, ProcessFunction);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89916)))
+            {
+                message.Records = byz(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89862)))
+            {
+                message.Channel = ControlDictionary.GenerateFile(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89931)))
+            {
+                QueueQueueConditionAttribute.ProcessFunction(message, new BitmapStack?(byh(value)));
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89960)))
+            {
+                message.DataJson = ControlDictionary.QuoteSymbol(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89969)))
+            {
+                message.Error = ControlDictionary.GenerateFile(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89980)))
+            {
+                TemplateDesignerConditionAttribute.ProcessFunction(message, ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Extensions>(value, byq, ProcessFunction));
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89987)))
+            {
+                message.Id = ControlDictionary.GenerateFile(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89992)))
+            {
+                message.MinimumVersion = ControlDictionary.GenerateFile(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90021)))
+            {
+                message.Channels = ControlDictionary.HideForm(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90046)))
+            {
+                message.Successful = ControlDictionary.bmi(value) == true;
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90067)))
+            {
+                message.SupportedConnectionTypes = byi(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90116)))
+            {
+                message.Version = ControlDictionary.GenerateFile(value);
+            }
+        }
+
+        /// <summary>
+        /// Reads one message written by the message writer; null text or the null token gives null.
+        /// </summary>
+        internal static VALMEBEX.WebSync.Message byy(string value)
+        {
+            return ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Message>(value, bys, ProcessFunction);
+        }
+
+        /// <summary>
+        /// Reads a message list written by the array writer; each element goes through byy. Null
+        /// text or the null token gives null.
+        /// </summary>
+        internal static VALMEBEX.WebSync.Message[] bza(string value)
+        {
+            List<string> items = ControlDictionary.ProcessFunction(value);
+            return items == null ? null : items.ConvertAll(byy).ToArray();
+        }
+
         internal static VALMEBEX.WebSync.Message bys()
         {
             return CommandInvokerConditionAttribute.ProcessFunction();
@@ -406,6 +496,38 @@ namespace Jalrora.Core
             {
                 OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(40162), ControlDictionary.bmd(ServerSite.ProcessFunction(record)));
             }
+        }
+
+        /// <summary>
+        /// Reverse of the record writer. A null or unknown key is skipped.
+        /// </summary>
+        internal static void ProcessFunction(VALMEBEX.WebSync.Record record, string key, string value)
+        {
+            if (key == null)
+            {
+                return;
+            }
+            if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90131)))
+            {
+                record.Key = ControlDictionary.GenerateFile(value);
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(24005)))
+            {
+                record.Private = ControlDictionary.bmi(value) == true;
+            }
+            else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(40162)))
+            {
+                record.ValueJson = ControlDictionary.QuoteSymbol(value);
+            }
+        }
+
+        /// <summary>
+        /// Reads a record list written by the array writer. Null text or the null token gives null.
+        /// </summary>
+        internal static VALMEBEX.WebSync.Record[] byz(string value)
+        {
+            List<string> items = ControlDictionary.ProcessFunction(value);
+            return items == null ? null : items.ConvertAll(item => ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Record>(item, byt, ProcessFunction)).ToArray();
         }
 
         /// <summary>

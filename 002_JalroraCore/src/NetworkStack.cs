@@ -13,17 +13,17 @@ namespace Jalrora.Core
         /// <summary>
         /// Dynamic-property key under which the conference holds this stack.
         /// </summary>
-        internal static readonly string HideForm = "fm.conference.stack";
+        internal static readonly string HideForm = "conference.stack";
 
         /// <summary>
         /// Tag of a message that carries an offer or answer table.
         /// </summary>
-        internal static readonly string GenerateFile = "fm.conference.offeranswer";
+        internal static readonly string GenerateFile = "conference.offeranswer";
 
         /// <summary>
         /// Tag of a message that carries a candidate.
         /// </summary>
-        internal static readonly string RemoveServer = "fm.conference.candidate";
+        internal static readonly string RemoveServer = "conference.candidate";
 
         private readonly string peerId = Guid.NewGuid().ToString();
 

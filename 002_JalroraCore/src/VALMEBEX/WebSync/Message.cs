@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Runtime.InteropServices;
 using Jalrora.Core;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace VALMEBEX.WebSync
 {
@@ -377,228 +375,42 @@ namespace VALMEBEX.WebSync
         #region JSON
 
         /// <summary>
-        /// Writes the message as one JSON object. Only set fields are written; data and extension
-        /// values are written as strings holding their stored text, so that any text round-trips.
+        /// Writes the message through ViewConverter's message writer; only set fields are written.
         /// </summary>
         public string ToJson()
         {
-            return ToJObject(this).ToString(Formatting.None);
+            return ViewConverter.ProcessFunction(this);
         }
 
         /// <summary>
-        /// Writes the messages as one JSON array.
+        /// Writes the messages as one list through ViewConverter's array writer.
         /// </summary>
         public static string ToJson(Message[] messages)
         {
-            if (messages == null) return "null";
-            var array = new JArray();
-            foreach (var message in messages)
-                array.Add(message == null ? JValue.CreateNull() : (JToken)ToJObject(message));
-            return array.ToString(Formatting.None);
+            return ViewConverter.ProcessFunction(messages);
         }
 
         /// <summary>
-        /// Reads one message; a JSON array gives its first message. Null, empty or "null" text
-        /// gives null.
+        /// Reads one message written by ToJson. Null text or the null token gives null.
         /// </summary>
         public static Message FromJson(string json)
         {
-            var token = Parse(json);
-            if (token == null) return null;
-            if (token is JArray array)
-                return array.Count == 0 ? null : FromJToken(array[0]);
-            return FromJToken(token);
+            return ViewConverter.byy(json);
         }
 
         /// <summary>
-        /// Reads a JSON array of messages; a single object gives a one-message array.
+        /// Reads a list of messages written by ToJson(Message[]). Null text or the null token gives
+        /// null.
         /// </summary>
         public static Message[] FromJsonMultiple(string json)
         {
-            var token = Parse(json);
-            if (token == null) return null;
-            if (token is JArray array)
-            {
-                var result = new Message[array.Count];
-                for (var i = 0; i < array.Count; i++)
-                    result[i] = FromJToken(array[i]);
-                return result;
-            }
-            return new[] { FromJToken(token) };
+            return ViewConverter.bza(json);
         }
 
         /// <summary>
         /// Same as FromJson.
         /// </summary>
         internal static Message bxg(string e) => FromJson(e);
-
-        private static JToken Parse(string json)
-        {
-            if (string.IsNullOrWhiteSpace(json)) return null;
-            var reader = new JsonTextReader(new System.IO.StringReader(json)) { DateParseHandling = DateParseHandling.None };
-            var token = JToken.ReadFrom(reader);
-            return token.Type == JTokenType.Null ? null : token;
-        }
-
-        internal static JObject ToJObject(Message m)
-        {
-            var o = new JObject();
-            if (m.channel != null) o["channel"] = m.channel;
-            if (m.clientId.HasValue) o["clientId"] = m.clientId.Value.ToString();
-            if (m.sessionId.HasValue) o["sessionId"] = m.sessionId.Value.ToString();
-            if (m.notifyClientId.HasValue) o["notifyClientId"] = m.notifyClientId.Value.ToString();
-            if (m.id != null) o["id"] = m.id;
-            if (m.successful) o["successful"] = true;
-            if (m.error != null) o["error"] = m.error;
-            if (m.advice != null) o["advice"] = AdviceToJObject(m.advice);
-            if (m.timestamp.HasValue) o["timestamp"] = m.timestamp.Value.ToUniversalTime().ToString("o", CultureInfo.InvariantCulture);
-            if (m.connectionType.HasValue) o["connectionType"] = (int)m.connectionType.Value;
-            if (m.supportedConnectionTypes != null)
-            {
-                var types = new JArray();
-                foreach (var t in m.supportedConnectionTypes) types.Add((int)t);
-                o["supportedConnectionTypes"] = types;
-            }
-            if (m.version != null) o["version"] = m.version;
-            if (m.minimumVersion != null) o["minimumVersion"] = m.minimumVersion;
-            if (m.records != null)
-            {
-                var list = new JArray();
-                foreach (var r in m.records) list.Add(r == null ? JValue.CreateNull() : (JToken)RecordToJObject(r));
-                o["records"] = list;
-            }
-            if (m.channels != null) o["channels"] = new JArray(m.channels);
-            if (m.messages != null)
-            {
-                var list = new JArray();
-                foreach (var inner in m.messages) list.Add(inner == null ? JValue.CreateNull() : (JToken)ToJObject(inner));
-                o["messages"] = list;
-            }
-            if (m.disableBinary) o["disableBinary"] = true;
-            if (m.reconnect.HasValue) o["reconnect"] = m.reconnect.Value;
-            if (m.serverTimeout.HasValue) o["serverTimeout"] = m.serverTimeout.Value;
-            if (m._DataJson != null) o["data"] = m._DataJson;
-            else if (m._DataBytes != null) o["dataBytes"] = Convert.ToBase64String(m._DataBytes);
-            var names = m.ExtensionNames;
-            if (names.Count > 0)
-            {
-                var ext = new JObject();
-                foreach (var name in names) ext[name] = m.ClearClient(name);
-                o["ext"] = ext;
-            }
-            return o;
-        }
-
-        internal static Message FromJToken(JToken token)
-        {
-            if (token == null || token.Type == JTokenType.Null) return null;
-            var o = (JObject)token;
-            var m = new Message();
-            m.channel = (string)o["channel"];
-            m.clientId = ReadGuid(o["clientId"]);
-            m.sessionId = ReadGuid(o["sessionId"]);
-            m.notifyClientId = ReadGuid(o["notifyClientId"]);
-            m.id = ReadString(o["id"]);
-            m.successful = (bool?)o["successful"] ?? false;
-            m.error = (string)o["error"];
-            if (o["advice"] is JObject adviceObject) m.advice = AdviceFromJObject(adviceObject);
-            var stamp = (string)o["timestamp"];
-            if (stamp != null)
-                m.timestamp = DateTime.Parse(stamp, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
-            var type = (int?)o["connectionType"];
-            if (type.HasValue) m.connectionType = (BitmapStack)type.Value;
-            if (o["supportedConnectionTypes"] is JArray types)
-            {
-                m.supportedConnectionTypes = new BitmapStack[types.Count];
-                for (var i = 0; i < types.Count; i++) m.supportedConnectionTypes[i] = (BitmapStack)(int)types[i];
-            }
-            m.version = (string)o["version"];
-            m.minimumVersion = (string)o["minimumVersion"];
-            if (o["records"] is JArray recordArray)
-            {
-                m.records = new Record[recordArray.Count];
-                for (var i = 0; i < recordArray.Count; i++)
-                    m.records[i] = recordArray[i] is JObject r ? RecordFromJObject(r) : null;
-            }
-            if (o["channels"] is JArray channelArray) m.channels = channelArray.ToObject<string[]>();
-            if (o["messages"] is JArray messageArray)
-            {
-                m.messages = new Message[messageArray.Count];
-                for (var i = 0; i < messageArray.Count; i++) m.messages[i] = FromJToken(messageArray[i]);
-            }
-            m.disableBinary = (bool?)o["disableBinary"] ?? false;
-            m.reconnect = (bool?)o["reconnect"];
-            m.serverTimeout = (int?)o["serverTimeout"];
-            m._DataJson = (string)o["data"];
-            var bytes = (string)o["dataBytes"];
-            if (m._DataJson == null && bytes != null) m._DataBytes = Convert.FromBase64String(bytes);
-            if (o["ext"] is JObject ext)
-                foreach (var property in ext.Properties())
-                    m.ClearClient(property.Name, (string)property.Value, false);
-            m.IsDirty = true;
-            return m;
-        }
-
-        private static Guid? ReadGuid(JToken token)
-        {
-            var text = (string)token;
-            Guid value;
-            return text != null && Guid.TryParse(text, out value) ? value : (Guid?)null;
-        }
-
-        private static string ReadString(JToken token)
-        {
-            if (token == null || token.Type == JTokenType.Null) return null;
-            return token.Type == JTokenType.String ? (string)token : token.ToString(Formatting.None);
-        }
-
-        internal static JObject RecordToJObject(Record r)
-        {
-            var o = new JObject();
-            o["key"] = r.Key;
-            if (r.ValueJson != null) o["value"] = r.ValueJson;
-            if (r.Private) o["private"] = true;
-            return o;
-        }
-
-        internal static Record RecordFromJObject(JObject o)
-        {
-            return new Record((string)o["key"], (string)o["value"], (bool?)o["private"] ?? false);
-        }
-
-        internal static JObject AdviceToJObject(BaseAdvice a)
-        {
-            var o = new JObject();
-            if (a.Hosts != null) o["hosts"] = new JArray(a.Hosts);
-            if (a.Interval.HasValue) o["interval"] = a.Interval.Value;
-            if (a.Reconnect.HasValue) o["reconnect"] = (int)a.Reconnect.Value;
-            if (a is Advice full)
-            {
-                if (full.WebSocket != null) o["webSocket"] = AdviceToJObject(full.WebSocket);
-                if (full.LongPolling != null) o["longPolling"] = AdviceToJObject(full.LongPolling);
-                if (full.CallbackPolling != null) o["callbackPolling"] = AdviceToJObject(full.CallbackPolling);
-            }
-            return o;
-        }
-
-        internal static Advice AdviceFromJObject(JObject o)
-        {
-            var a = new Advice();
-            ReadBaseAdvice(o, a);
-            if (o["webSocket"] is JObject ws) a.WebSocket = ReadBaseAdvice(ws, new BaseAdvice());
-            if (o["longPolling"] is JObject lp) a.LongPolling = ReadBaseAdvice(lp, new BaseAdvice());
-            if (o["callbackPolling"] is JObject cp) a.CallbackPolling = ReadBaseAdvice(cp, new BaseAdvice());
-            return a;
-        }
-
-        private static BaseAdvice ReadBaseAdvice(JObject o, BaseAdvice a)
-        {
-            if (o["hosts"] is JArray hosts) a.Hosts = hosts.ToObject<string[]>();
-            a.Interval = (int?)o["interval"];
-            var reconnect = (int?)o["reconnect"];
-            if (reconnect.HasValue) a.Reconnect = (WindowLoader)reconnect.Value;
-            return a;
-        }
 
         #endregion
     }
