@@ -5302,7 +5302,7 @@ namespace Jalrora.Core
             // DeploymentContext.cs
             { 34056, 2m }, // back-off doubles the previous timeout
             { 34060, 1000m }, // initial reconnect back-off in ms; not constrained by the code
-            { 34064, 1m },
+            { 34064, 2m }, // default RetryMode: Intelligent (retry decided by error code, see 34576); 1 (None) never reconnected
             // AspectManager++.cs
             { 34068, 1m },
             { 34072, 0m }, // value is bmg-quoted, known valid JSON; 1 would check it
