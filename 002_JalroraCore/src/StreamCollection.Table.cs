@@ -2799,9 +2799,9 @@ namespace Jalrora.Core
             { 16328, 4m },
             { 16332, 0m },
             { 16336, 1m },
-            { 16340, 2m },
+            { 16340, 4m }, // attribute header is type (2) + length (2); the length is read at offset 2
             { 16344, 0m },
-            { 16348, 0m },
+            { 16348, 2m }, // offset of the attribute length field, after the 2-byte type
             { 16352, 0m },
             { 16356, 1m },
             { 16360, 0m },

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     {
         internal static byte[] ProcessFunction(EditorContext e)
         {
-            return e.LimitData;
+            return e.MoreRawData;
         }
     }
 }

@@ -1,0 +1,161 @@
+using System;
+using System.Linq;
+using System.Text;
+using Jalrora.Core;
+using Xunit;
+
+namespace Jalrora.Tests
+{
+	/// <summary>
+	/// STUN/TURN messages (AddinLoader and its TextFileSet attributes), checked against the sample
+	/// messages of RFC 5769.
+	/// </summary>
+	public class StunTests
+	{
+		static readonly byte[] SampleTransactionId = Hex("b7e7a701bc34d686fa87dfae");
+		static readonly byte[] SamplePassword = Encoding.UTF8.GetBytes("VOkJxbRl1RmTxUk/WvJxBt");
+
+		// RFC 5769 section 2.1, sample request (padding of the username is spaces).
+		static readonly byte[] SampleRequest = Hex(
+			"000100582112a442b7e7a701bc34d686fa87dfae" +
+			"80220010" + "5354554e207465737420636c69656e74" +
+			"002400046e0001ff" +
+			"80290008932ff9b151263b36" +
+			"00060009" + "6576746a3a68367659202020" +
+			"000800149aeaa70cbfd8cb56781ef2b5b2d3f249c1b571a2" +
+			"80280004e57a3bcf");
+
+		// RFC 5769 section 2.2, sample IPv4 response: XOR-MAPPED-ADDRESS 192.0.2.1:32853.
+		static readonly byte[] SampleResponse = Hex(
+			"0101003c2112a442b7e7a701bc34d686fa87dfae" +
+			"8022000b" + "7465737420766563746f7220" +
+			"002000080001a147e112a643" +
+			"000800142b91f599fd9e90c38c7489f92af9ba53f06be7d7" +
+			"80280004c07d4c96");
+
+		internal static byte[] Hex(string text)
+		{
+			return Enumerable.Range(0, text.Length / 2).Select(i => Convert.ToByte(text.Substring(i * 2, 2), 16)).ToArray();
+		}
+
+		[Fact]
+		public void BindingRequestRoundTripsWithIntegrityAndFingerprint()
+		{
+			byte[] key = Encoding.UTF8.GetBytes("pass");
+			NetworkTable request = new NetworkTable();
+			request.ProcessFunction(new ComponentEditor("remote:local"));
+			request.ProcessFunction(new RegistryLayout(0x6E0001FFL));
+			request.ProcessFunction(new RegistryStack(key));
+			request.ProcessFunction(new LineOptions());
+			byte[] wire = request.ToByteArray();
+
+			Assert.Equal(new byte[] { 0x00, 0x01 }, wire.Take(2));
+			Assert.Equal(wire.Length - 20, (wire[2] << 8) | wire[3]);
+			Assert.Equal(new byte[] { 0x21, 0x12, 0xA4, 0x42 }, wire.Skip(4).Take(4));
+
+			AddinLoader parsed = AddinLoader.Parse(wire);
+			Assert.IsType<NetworkTable>(parsed);
+			Assert.Equal(PageSite.BindingRequest, parsed.MessageType);
+			Assert.Equal(request.TransactionId, parsed.TransactionId);
+			Assert.Equal("remote:local", parsed.GetComponentEditor().get_QuoteSymbol());
+			Assert.Equal(0x6E0001FFL, parsed.GetRegistryLayout().Value);
+			Assert.True(parsed.GetRegistryStack().QuoteSymbol(key));
+			Assert.True(parsed.GetLineOptions().IsValid);
+		}
+
+		[Fact]
+		public void SampleRequestDecodesAndItsChecksCatchTampering()
+		{
+			AddinLoader parsed = AddinLoader.Parse(SampleRequest);
+			Assert.IsType<NetworkTable>(parsed);
+			Assert.Equal(SampleTransactionId, parsed.TransactionId);
+			Assert.Equal("STUN test client", parsed.GetConnectionCollection().get_QuoteSymbol());
+			Assert.Equal("evtj:h6vY", parsed.GetComponentEditor().get_QuoteSymbol());
+			Assert.Equal(0x6E0001FFL, parsed.GetRegistryLayout().Value);
+			Assert.True(parsed.GetRegistryStack().QuoteSymbol(SamplePassword));
+			Assert.False(parsed.GetRegistryStack().QuoteSymbol(Encoding.UTF8.GetBytes("VOkJxbRl1RmTxUk/WvJxBT")));
+			Assert.True(parsed.GetLineOptions().IsValid);
+
+			byte[] tampered = (byte[])SampleRequest.Clone();
+			tampered[24] ^= 1; // a letter of the SOFTWARE text
+			AddinLoader bad = AddinLoader.Parse(tampered);
+			Assert.False(bad.GetRegistryStack().QuoteSymbol(SamplePassword));
+			Assert.False(bad.GetLineOptions().IsValid);
+		}
+
+		[Fact]
+		public void XorMappedAddressMatchesTheSampleResponseForIPv4AndIPv6()
+		{
+			AddinLoader parsed = AddinLoader.Parse(SampleResponse);
+			Assert.IsType<SelectionSerializer>(parsed);
+			Assert.Equal(PageSite.BindingResponse, parsed.MessageType);
+			Assert.Equal("192.0.2.1", parsed.GetResourceContext().IPAddress);
+			Assert.Equal(32853, parsed.GetResourceContext().Port);
+			Assert.True(parsed.GetRegistryStack().QuoteSymbol(SamplePassword));
+			Assert.True(parsed.GetLineOptions().IsValid);
+
+			// RFC 5769 section 2.3: the IPv6 address is XORed with the cookie and the transaction id.
+			SelectionSerializer response = new SelectionSerializer(SampleTransactionId, false);
+			response.ProcessFunction(new ResourceContext("2001:db8:1234:5678:11:2233:4455:6677", 32853, SampleTransactionId));
+			byte[] wire = response.ToByteArray();
+			Assert.Equal(new byte[] { 0x01, 0x01 }, wire.Take(2));
+			Assert.Equal(Hex("002000140002a1470113a9faa5d3f179bc25f4b5bed2b9d9"), wire.Skip(20));
+			ResourceContext address = AddinLoader.Parse(wire).GetResourceContext();
+			Assert.Equal("2001:db8:1234:5678:11:2233:4455:6677", address.IPAddress);
+			Assert.Equal(32853, address.Port);
+		}
+
+		[Fact]
+		public void ErrorResponseCarriesClassAndNumber()
+		{
+			SelectionSerializer response = new SelectionSerializer(SampleTransactionId, true);
+			response.ProcessFunction(new XmlFileDictionary(487, "Role Conflict"));
+			byte[] wire = response.ToByteArray();
+			Assert.Equal(new byte[] { 0x01, 0x11 }, wire.Take(2));
+			Assert.Equal(Hex("0009001100000457"), wire.Skip(20).Take(8));
+
+			AddinLoader parsed = AddinLoader.Parse(wire);
+			Assert.Equal(PageSite.BindingErrorResponse, parsed.MessageType);
+			Assert.Equal(487, parsed.GetXmlFileDictionary().get_QuoteSymbol());
+			Assert.Equal("Role Conflict", parsed.GetXmlFileDictionary().Reason);
+		}
+
+		[Fact]
+		public void TurnAllocateAndDataIndicationKeepTheirMethodAndClass()
+		{
+			AssistantManager allocate = new AssistantManager();
+			allocate.ProcessFunction(new DialogManager(17));
+			allocate.ProcessFunction(new ProcessSettings(600));
+			byte[] wire = allocate.ToByteArray();
+			Assert.Equal(new byte[] { 0x00, 0x03 }, wire.Take(2));
+			AddinLoader parsed = AddinLoader.Parse(wire);
+			Assert.IsType<AssistantManager>(parsed);
+			Assert.Equal(600, parsed.GetProcessSettings().Lifetime);
+
+			Context data = new Context();
+			data.ProcessFunction(new ViewDictionary(new byte[] { 1, 2, 3, 4, 5 }));
+			wire = data.ToByteArray();
+			Assert.Equal(new byte[] { 0x00, 0x17 }, wire.Take(2));
+			parsed = AddinLoader.Parse(wire);
+			Assert.IsType<Context>(parsed);
+			Assert.Equal(PageSite.BindingIndication, parsed.MessageType);
+			Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, parsed.GetViewDictionary().Data);
+		}
+
+		[Fact]
+		public void ParseRejectsWhatIsNotACompleteStunMessage()
+		{
+			int length;
+			Assert.Null(AddinLoader.Parse(SampleRequest.Take(19).ToArray(), out length));
+			Assert.Equal(0, length);
+			Assert.Null(AddinLoader.Parse(SampleRequest.Take(60).ToArray(), out length));
+			Assert.Equal(108, length);
+			byte[] cookie = (byte[])SampleRequest.Clone();
+			cookie[5] = 0;
+			Assert.Null(AddinLoader.Parse(cookie));
+			byte[] rtp = (byte[])SampleRequest.Clone();
+			rtp[0] = 0x80; // the first two bits of a STUN message are zero
+			Assert.Null(AddinLoader.Parse(rtp));
+		}
+	}
+}
