@@ -434,9 +434,10 @@ namespace Jalrora.Core
                 // has still updated the tracked received length and sequence.
                 long processingNumber = this.NextReceiveProcessingNumber(packetLength);
                 OptionsResolver macInput = new OptionsResolver(body);
-                // The receive sequence used here is the value after the processing-number update
-                // above. Moving the update after this line changes which sequence the MAC covers.
-                macInput.ProcessFunction(PathEditor.ProcessFunction(this.receiveSequence));
+                // The MAC covers the sequence this packet's processing number was estimated with
+                // (RFC 3711 section 3.3.1), which for a packet from before a wrap is not the
+                // stored receive sequence.
+                macInput.ProcessFunction(PathEditor.ProcessFunction(processingNumber >> 16));
                 byte[] mac = ClientStack.QuoteSymbol(this.receiveHeaderKey, macInput.QuoteSymbol());
                 byte[] computedHeader = PathEditor.ProcessFunction(
                     mac, StreamCollection.ProcessFunction(24992), this.headerLength);

@@ -2281,7 +2281,7 @@ namespace Jalrora.Core
             { 13204, 0m },
             { 13208, 4m },
             { 13212, 2m },
-            { 13216, 0m },
+            { 13216, 2m }, // the 2-byte length field itself, inserted at offset 2 after the count
             { 13220, 1m },
             { 13224, 1m },
             { 13228, 1m },

@@ -1,0 +1,97 @@
+using System.Linq;
+using Jalrora.Core;
+using Xunit;
+
+namespace Jalrora.Tests
+{
+	/// <summary>
+	/// RTP packets (StoreTree), RTCP packets (ViewInfo) and the SRTP/SRTCP context
+	/// (OutlineEventArgs over ConfigManager), checked against RFC 3711 and the test packet that
+	/// other SRTP implementations publish for the same master key.
+	/// </summary>
+	public class RtpTests
+	{
+		// RFC 3711 appendix B.3 master key and salt.
+		static readonly byte[] MasterKey = StunTests.Hex("e1f97a0d3e018be0d64fa32c06de4139");
+		static readonly byte[] MasterSalt = StunTests.Hex("0ec675ad498afeebb6960b3aabe6");
+
+		static OutlineEventArgs Context(int profile)
+		{
+			return new OutlineEventArgs(ResourceScope.Rtp, (SolutionInvoker)profile, MasterKey, MasterSalt, MasterKey, MasterSalt);
+		}
+
+		[Fact]
+		public void RtpPacketDecodesCsrcExtensionAndPadding()
+		{
+			byte[] wire = StunTests.Hex("b1e0" + "0001" + "00000002" + "00000003" + "00000004" + "bede0001" + "01020304" + "aabb" + "0002");
+			StoreTree packet = StoreTree.ProcessFunction(wire);
+			Assert.Equal(2, packet.Version);
+			Assert.True(packet.Marker);
+			Assert.Equal(96, packet.PayloadType);
+			Assert.Equal(1, packet.SequenceNumber);
+			Assert.Equal(2L, packet.Timestamp);
+			Assert.Equal(3L, packet.Ssrc);
+			Assert.Equal(new[] { 4L }, packet.Csrcs);
+			Assert.True(packet.HasExtension);
+			Assert.Equal(0xBEDE, packet.ExtensionProfile);
+			Assert.Equal(new byte[] { 1, 2, 3, 4 }, packet.ExtensionData);
+			Assert.Equal(new byte[] { 0xAA, 0xBB }, packet.Payload);
+			// Written back without the padding, and with the padding bit cleared.
+			Assert.Equal(StunTests.Hex("91e0000100000002000000030000000" + "4bede000101020304aabb"), packet.QuoteSymbol());
+
+			Assert.Null(StoreTree.ProcessFunction(wire.Take(11).ToArray()));
+			Assert.Null(StoreTree.ProcessFunction(StunTests.Hex("40e0000100000002000000030000")));
+			Assert.Null(StoreTree.ProcessFunction(StunTests.Hex("a0e00001000000020000000300ff")));
+		}
+
+		[Fact]
+		public void SrtpProtectsTheKnownPacketAndUnprotectsIt()
+		{
+			StoreTree rtp = new StoreTree(15, 0x1234, 0xdecafbadL, 0xcafebabeL, Enumerable.Repeat((byte)0xab, 16).ToArray());
+			byte[] srtp = Context(1).ProcessFunction(rtp);
+			Assert.Equal(StunTests.Hex("800f1234decafbadcafebabe" + "4e55dc4ce79978d88ca4d215949d2402" + "b78d6acc99ea179b8dbb"), srtp);
+
+			OutlineEventArgs receiver = Context(1);
+			Assert.Equal(Enumerable.Repeat((byte)0xab, 16), receiver.QuoteSymbol(srtp).Payload);
+			// The 32-bit tag profile keeps the cipher and cuts the tag to 4 bytes.
+			byte[] shortTag = Context(2).ProcessFunction(rtp);
+			Assert.Equal(srtp.Take(28), shortTag.Take(28));
+			Assert.Equal(28 + 4, shortTag.Length);
+
+			srtp[20] ^= 1;
+			Assert.Null(Context(1).QuoteSymbol(srtp));
+		}
+
+		[Fact]
+		public void SrtpFollowsTheRolloverCounterAcrossTheSequenceWrap()
+		{
+			OutlineEventArgs sender = Context(1), receiver = Context(1);
+			int[] sequence = { 65534, 65535, 0, 1 };
+			byte[][] sent = sequence.Select(s => sender.ProcessFunction(new StoreTree(96, s, 1, 5, new byte[] { (byte)s, 2, 3 }))).ToArray();
+			// Delivered out of order: the packet from before the wrap arrives after it.
+			foreach (int i in new[] { 0, 2, 1, 3 })
+			{
+				StoreTree got = receiver.QuoteSymbol(sent[i]);
+				Assert.NotNull(got);
+				Assert.Equal(new byte[] { (byte)sequence[i], 2, 3 }, got.Payload);
+			}
+		}
+
+		[Fact]
+		public void SrtcpProtectsAByeAndUnprotectsIt()
+		{
+			Reference bye = new Reference(new[] { 0xcafebabeL });
+			bye.ReasonForLeaving = "done";
+			byte[] srtcp = Context(1).ProcessFunction(new ViewInfo[] { bye });
+			// Header and SSRC clear, the rest encrypted, E flag with index 0, then the 80-bit tag.
+			Assert.Equal(StunTests.Hex("a1cb0003cafebabe" + "1e53e55fc6c0c7d2" + "80000000" + "22e2cd156f2f3a65f8ef"), srtcp);
+
+			ViewInfo[] got = Context(1).bsp(srtcp);
+			Reference back = Assert.IsType<Reference>(Assert.Single(got));
+			Assert.Equal(new[] { 0xcafebabeL }, back.SynchronizationAndContributingSources);
+			Assert.Equal("done", back.ReasonForLeaving);
+			srtcp[9] ^= 1;
+			Assert.Null(Context(1).bsp(srtcp));
+		}
+	}
+}
