@@ -1,0 +1,80 @@
+using System.Linq;
+using System.Text;
+using Jalrora.Core;
+using Xunit;
+
+namespace Jalrora.Tests
+{
+	/// <summary>
+	/// SCTP packets (IconFactory) with their common header (ConditionSettings), chunks
+	/// (FormDictionary and its kinds) and the CRC32c checksum, against the layouts of RFC 4960.
+	/// </summary>
+	public class SctpTests
+	{
+		[Fact]
+		public void DataChunkPacketRoundTripsWithCrc32c()
+		{
+			RegistryFactory data = new RegistryFactory(false, true, true, 0x11223344L, 2, 3, 51, Encoding.ASCII.GetBytes("hello"));
+			IconFactory packet = new IconFactory(new ConditionSettings(5000, 5001, 0x01020304L), new FormDictionary[] { data });
+			byte[] wire = packet.ProcessFunction();
+			// Ports, tag, CRC32c (little-endian, as computed by RFC 4960 appendix B), then the DATA
+			// chunk: type 0, flags B|E, length 21, TSN, stream 2, sequence 3, PPID 51, padding.
+			Assert.Equal(StunTests.Hex("13881389" + "01020304" + "40c96c82" +
+				"00030015" + "11223344" + "00020003" + "00000033" + "68656c6c6f" + "000000"), wire);
+			Assert.True(IconFactory.ProcessFunction((byte[])wire.Clone(), 0, wire.Length));
+
+			IconFactory parsed = IconFactory.HideForm(wire);
+			Assert.Equal(5000, parsed.Header.SourcePortNumber);
+			Assert.Equal(5001, parsed.Header.DestinationPortNumber);
+			Assert.Equal(0x01020304L, parsed.Header.VerificationTag);
+			RegistryFactory chunk = Assert.IsType<RegistryFactory>(Assert.Single(parsed.Chunks));
+			Assert.False(chunk.Unordered);
+			Assert.True(chunk.Beginning);
+			Assert.True(chunk.Ending);
+			Assert.Equal(0x11223344L, chunk.TSN);
+			Assert.Equal(2, chunk.StreamIdentifier);
+			Assert.Equal(3, chunk.StreamSequenceNumber);
+			Assert.Equal(51L, chunk.PayloadProtocolIdentifier);
+			Assert.Equal("hello", Encoding.ASCII.GetString(chunk.UserData));
+
+			wire[20] ^= 0x40;
+			Assert.False(IconFactory.ProcessFunction(wire, 0, wire.Length));
+		}
+
+		[Fact]
+		public void SackCarriesGapBlocksAndDuplicates()
+		{
+			PageDictionary sack = new PageDictionary(100, 65536, new[] { new BitmapTable(2, 3), new BitmapTable(5, 5) }, new long[] { 99 });
+			byte[] wire = sack.ProcessFunction();
+			Assert.Equal(StunTests.Hex("0300001c" + "00000064" + "00010000" + "00020001" + "00020003" + "00050005" + "00000063"), wire);
+
+			int used;
+			PageDictionary parsed = PageDictionary.QuoteSymbol(wire, out used);
+			Assert.Equal(28, used);
+			Assert.Equal(100L, parsed.CumulativeTSNACK);
+			Assert.Equal(65536L, parsed.A_RWND);
+			Assert.Equal(new[] { 2, 5 }, parsed.GapAckBlocks.Select(b => b.GapAckBlockStart));
+			Assert.Equal(new[] { 3, 5 }, parsed.GapAckBlocks.Select(b => b.GapAckBlockEnd));
+			Assert.Equal(new[] { 99L }, parsed.DuplicateTSNs);
+		}
+
+		[Theory]
+		// RFC 4960 section 3.2: the two high bits of an unknown chunk type say whether to go on
+		// with the packet and whether to report the chunk.
+		[InlineData(0x3F, false, false)]
+		[InlineData(0x7F, false, true)]
+		[InlineData(0xBF, true, false)]
+		[InlineData(0xFF, true, true)]
+		public void UnknownChunkTypeBitsDecideSkipAndReport(byte type, bool goesOn, bool reported)
+		{
+			RegistryFactory data = new RegistryFactory(false, true, true, 7, 0, 0, 51, new byte[] { 1 });
+			byte[] wire = new IconFactory(new ConditionSettings(1, 2, 3), new FormDictionary[] { data }).ProcessFunction();
+			byte[] withUnknown = wire.Take(12).Concat(new byte[] { type, 0, 0, 8, 1, 2, 3, 4 }).Concat(wire.Skip(12)).ToArray();
+
+			IconFactory parsed = IconFactory.HideForm(withUnknown);
+			Assert.Equal(goesOn ? 2 : 1, parsed.Chunks.Length);
+			Assert.Equal(goesOn, parsed.Chunks.OfType<RegistryFactory>().Any());
+			Assert.Equal(reported ? 1 : 0, parsed.UnrecognizedChunksThatShouldBeReportedToSender.Length);
+		}
+	}
+}
