@@ -3260,12 +3260,12 @@ namespace Jalrora.Core
             { 18252, 0m },
             { 18256, 0m },
             // Secondary.cs
-            { 18716, 23m },
+            { 18716, 12m }, // UTF8String: the tag DirectoryResolver's parser maps back to ContextSerializer (23 is UTCTime)
             { 18720, 0m },
             { 18724, 0m },
             { 18728, 0m },
             { 18732, 0m },
-            { 18736, 24m },
+            { 18736, 26m }, // the tag DirectoryResolver's parser maps back to PathHelper (24 is GeneralizedTime)
             { 18740, 0m },
             { 18744, 0m },
             { 18748, 0m },

@@ -1,0 +1,68 @@
+using System.Linq;
+using Jalrora.Core;
+using Xunit;
+
+namespace Jalrora.Tests
+{
+	/// <summary>
+	/// DER elements (DirectoryResolver and its element kinds) as X.509 uses them.
+	/// </summary>
+	public class Asn1Tests
+	{
+		[Fact]
+		public void SequenceOfX509PiecesEncodesAsDerAndDecodesBack()
+		{
+			ContextSettings sequence = new ContextSettings(new DirectoryResolver[]
+			{
+				DialogStack.HideForm(5),
+				new ToolbarEventArgs(true),
+				new GroupStream(),
+				new ImageService(new long[] { 1, 2, 840, 113549, 1, 1, 11 }), // sha256WithRSAEncryption
+				new GroupOptions("US"),
+				new ContextSerializer("\u00e9"),
+			});
+			byte[] der = StunTests.Hex("301b" + "020105" + "0101ff" + "0500" + "06092a864886f70d01010b" + "13025553" + "0c02c3a9");
+			Assert.Equal(der, DirectoryResolver.HideForm(sequence));
+
+			ContextSettings parsed = Assert.IsType<ContextSettings>(DirectoryResolver.GenerateFile(der));
+			Assert.Equal(6, parsed.Values.Length);
+			Assert.Equal(5L, Assert.IsType<DialogStack>(parsed.Values[0]).Value);
+			Assert.True(Assert.IsType<ToolbarEventArgs>(parsed.Values[1]).Value);
+			Assert.IsType<GroupStream>(parsed.Values[2]);
+			Assert.Equal(new long[] { 1, 2, 840, 113549, 1, 1, 11 }, Assert.IsType<ImageService>(parsed.Values[3]).Values);
+			Assert.Equal("US", Assert.IsType<GroupOptions>(parsed.Values[4]).Value);
+			Assert.Equal("\u00e9", Assert.IsType<ContextSerializer>(parsed.Values[5]).Value);
+			Assert.Equal(der, parsed.SourceData);
+		}
+
+		[Fact]
+		public void IntegersAndLengthsTakeTheirMinimalForms()
+		{
+			Assert.Equal(StunTests.Hex("02020080"), DirectoryResolver.HideForm(DialogStack.HideForm(128)));
+			Assert.Equal(StunTests.Hex("0202ff7f"), DirectoryResolver.HideForm(DialogStack.HideForm(-129)));
+			Assert.Equal(-129L, Assert.IsType<DialogStack>(DirectoryResolver.GenerateFile(StunTests.Hex("0202ff7f"))).Value);
+
+			// A 200-byte value takes the long length form: 0x81 then one length byte.
+			string text = new string('a', 200);
+			byte[] der = DirectoryResolver.HideForm(new ContextSerializer(text));
+			Assert.Equal(StunTests.Hex("0c81c8"), der.Take(3));
+			Assert.Equal(text, Assert.IsType<ContextSerializer>(DirectoryResolver.GenerateFile(der)).Value);
+			Assert.Equal(text, Assert.IsType<ContextSerializer>(DirectoryResolver.GenerateFile(StunTests.Hex("0c8200c8").Concat(der.Skip(3)).ToArray())).Value);
+		}
+
+		[Fact]
+		public void MalformedOrUnknownElementsAreHandled()
+		{
+			// A declared length past the end of the data is rejected.
+			Assert.Null(DirectoryResolver.GenerateFile(StunTests.Hex("0c05616263")));
+			// A sequence with a broken element is rejected as a whole.
+			Assert.Null(DirectoryResolver.GenerateFile(StunTests.Hex("3005" + "020105" + "02")));
+			// A context-specific tag, as X.509 uses for [0] version, is kept generically.
+			int length;
+			DirectoryResolver explicitVersion = DirectoryResolver.HideForm(StunTests.Hex("a003020102ff"), 0, out length);
+			Assert.IsType<ActivatorList>(explicitVersion);
+			Assert.Equal(5, length);
+			Assert.Equal(StunTests.Hex("a003020102"), DirectoryResolver.HideForm(explicitVersion));
+		}
+	}
+}
