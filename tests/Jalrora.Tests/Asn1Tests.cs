@@ -33,6 +33,10 @@ namespace Jalrora.Tests
 			Assert.Equal("US", Assert.IsType<GroupOptions>(parsed.Values[4]).Value);
 			Assert.Equal("\u00e9", Assert.IsType<ContextSerializer>(parsed.Values[5]).Value);
 			Assert.Equal(der, parsed.SourceData);
+
+			// The other string kind of the same family also comes back as itself.
+			PathHelper visible = Assert.IsType<PathHelper>(DirectoryResolver.GenerateFile(DirectoryResolver.HideForm(new PathHelper("id"))));
+			Assert.Equal("id", visible.Value);
 		}
 
 		[Fact]

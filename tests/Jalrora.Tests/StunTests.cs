@@ -143,7 +143,7 @@ namespace Jalrora.Tests
 		}
 
 		[Fact]
-		public void ParseRejectsWhatIsNotACompleteStunMessage()
+		public void ParseRejectsWhatIsNotStunAndSkipsUnknownAttributes()
 		{
 			int length;
 			Assert.Null(AddinLoader.Parse(SampleRequest.Take(19).ToArray(), out length));
@@ -156,6 +156,10 @@ namespace Jalrora.Tests
 			byte[] rtp = (byte[])SampleRequest.Clone();
 			rtp[0] = 0x80; // the first two bits of a STUN message are zero
 			Assert.Null(AddinLoader.Parse(rtp));
+
+			// An attribute of an unknown type is skipped and the ones after it are still read.
+			byte[] unknown = Hex("000100102112a442" + "b7e7a701bc34d686fa87dfae" + "80990003616263ff" + "0006000474657374");
+			Assert.Equal("test", AddinLoader.Parse(unknown).GetComponentEditor().get_QuoteSymbol());
 		}
 	}
 }
