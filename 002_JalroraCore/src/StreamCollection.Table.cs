@@ -2281,7 +2281,7 @@ namespace Jalrora.Core
             { 13204, 0m },
             { 13208, 4m },
             { 13212, 2m },
-            { 13216, 0m },
+            { 13216, 2m }, // the 2-byte length field itself, inserted at offset 2 after the count
             { 13220, 1m },
             { 13224, 1m },
             { 13228, 1m },
@@ -2799,9 +2799,9 @@ namespace Jalrora.Core
             { 16328, 4m },
             { 16332, 0m },
             { 16336, 1m },
-            { 16340, 2m },
+            { 16340, 4m }, // attribute header is type (2) + length (2); the length is read at offset 2
             { 16344, 0m },
-            { 16348, 0m },
+            { 16348, 2m }, // offset of the attribute length field, after the 2-byte type
             { 16352, 0m },
             { 16356, 1m },
             { 16360, 0m },
@@ -3260,12 +3260,12 @@ namespace Jalrora.Core
             { 18252, 0m },
             { 18256, 0m },
             // Secondary.cs
-            { 18716, 23m },
+            { 18716, 12m }, // UTF8String: the tag DirectoryResolver's parser maps back to ContextSerializer (23 is UTCTime)
             { 18720, 0m },
             { 18724, 0m },
             { 18728, 0m },
             { 18732, 0m },
-            { 18736, 24m },
+            { 18736, 26m }, // the tag DirectoryResolver's parser maps back to PathHelper (24 is GeneralizedTime)
             { 18740, 0m },
             { 18744, 0m },
             { 18748, 0m },
