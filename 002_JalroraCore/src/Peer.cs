@@ -108,7 +108,7 @@ namespace Jalrora.Core
                 return;
             joined = true;
             client.ClearClient(new TreeNodeSite(new VALMEBEX.WebSync.Record(DisplayNameKey, ControlDictionary.bmg(displayName))));
-            client.ProcessFunction(new ControlResolver("/" + conferenceId.ToString(), conference));
+            client.ProcessFunction(new ControlResolver(ToolboxLoader.ProcessFunction(241) + conferenceId.ToString(), conference));
         }
 
         /// <summary>
