@@ -5,10 +5,8 @@ namespace Jalrora.Core
     /// <summary>
     /// SOFTWARE attribute (RFC 5389 section 15.10). The value is UTF-8 text.
     /// </summary>
-    internal sealed class ConnectionCollection : TextFileSet
+    internal sealed class ConnectionCollection : TextAttribute
     {
-        private string value;
-
         private ConnectionCollection()
         {
         }
@@ -18,29 +16,11 @@ namespace Jalrora.Core
             this.value = value;
         }
 
-        /// <summary>
-        /// The text of the attribute.
-        /// </summary>
-        public string get_QuoteSymbol()
-        {
-            return this.value;
-        }
-
         public static new ConnectionCollection QuoteSymbol(byte[] data)
         {
             ConnectionCollection item = new ConnectionCollection();
             item.value = Encoding.UTF8.GetString(data);
             return item;
-        }
-
-        internal override byte[] ProcessFunction()
-        {
-            return Encoding.UTF8.GetBytes(this.value ?? string.Empty);
-        }
-
-        public override string ToString()
-        {
-            return this.value;
         }
     }
 }

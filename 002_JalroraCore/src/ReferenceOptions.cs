@@ -3,12 +3,8 @@ namespace Jalrora.Core
     /// <summary>
     /// XOR-RELAYED-ADDRESS attribute (RFC 5766 section 14.5): the relayed transport address, XORed as XOR-MAPPED-ADDRESS.
     /// </summary>
-    internal sealed class ReferenceOptions : TextFileSet
+    internal sealed class ReferenceOptions : AddressAttribute
     {
-        private string ipAddress;
-        private int port;
-        private byte[] transactionId;
-
         private ReferenceOptions()
         {
         }
@@ -17,22 +13,8 @@ namespace Jalrora.Core
         /// The transaction id must be the one of the message that carries the attribute.
         /// </summary>
         public ReferenceOptions(string ipAddress, int port, byte[] transactionId)
+            : base(ipAddress, port, transactionId)
         {
-            this.ipAddress = ipAddress;
-            this.port = port;
-            this.transactionId = transactionId;
-        }
-
-        public string IPAddress
-        {
-            get { return this.ipAddress; }
-            set { this.ipAddress = value; }
-        }
-
-        public int Port
-        {
-            get { return this.port; }
-            set { this.port = value; }
         }
 
         public byte[] TransactionId
@@ -47,19 +29,8 @@ namespace Jalrora.Core
         public static ReferenceOptions QuoteSymbol(byte[] data, byte[] transactionId)
         {
             ReferenceOptions value = new ReferenceOptions();
-            value.transactionId = transactionId;
-            DecodeAddress(data, transactionId, out value.ipAddress, out value.port);
+            value.Decode(data, transactionId);
             return value;
-        }
-
-        internal override byte[] ProcessFunction()
-        {
-            return EncodeAddress(this.ipAddress, this.port, this.transactionId);
-        }
-
-        public override string ToString()
-        {
-            return this.ipAddress + ":" + this.port;
         }
     }
 }

@@ -3,12 +3,8 @@ namespace Jalrora.Core
     /// <summary>
     /// XOR-MAPPED-ADDRESS attribute (RFC 5389 section 15.2): the reflexive transport address, XORed with the magic cookie and transaction id.
     /// </summary>
-    internal sealed class ResourceContext : TextFileSet
+    internal sealed class ResourceContext : AddressAttribute
     {
-        private string ipAddress;
-        private int port;
-        private byte[] transactionId;
-
         private ResourceContext()
         {
         }
@@ -17,22 +13,8 @@ namespace Jalrora.Core
         /// The transaction id must be the one of the message that carries the attribute.
         /// </summary>
         public ResourceContext(string ipAddress, int port, byte[] transactionId)
+            : base(ipAddress, port, transactionId)
         {
-            this.ipAddress = ipAddress;
-            this.port = port;
-            this.transactionId = transactionId;
-        }
-
-        public string IPAddress
-        {
-            get { return this.ipAddress; }
-            set { this.ipAddress = value; }
-        }
-
-        public int Port
-        {
-            get { return this.port; }
-            set { this.port = value; }
         }
 
         public byte[] TransactionId
@@ -47,19 +29,8 @@ namespace Jalrora.Core
         public static ResourceContext QuoteSymbol(byte[] data, byte[] transactionId)
         {
             ResourceContext value = new ResourceContext();
-            value.transactionId = transactionId;
-            DecodeAddress(data, transactionId, out value.ipAddress, out value.port);
+            value.Decode(data, transactionId);
             return value;
-        }
-
-        internal override byte[] ProcessFunction()
-        {
-            return EncodeAddress(this.ipAddress, this.port, this.transactionId);
-        }
-
-        public override string ToString()
-        {
-            return this.ipAddress + ":" + this.port;
         }
     }
 }
