@@ -27,7 +27,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="entries"></param>
         public AspectList(Byte[] entries)
-            : this(entries, 4)
+            : this(entries, 0)
         {
         }
 
@@ -40,8 +40,7 @@ namespace Jalrora.Core
         {
             // The array is kept, not copied, so outside changes to it are seen by later reads.
             this.buffer = entries;
-            // Reading starts at bytePosition; the one-argument constructor starts at 4, skipping
-            // the first four bytes.
+            // Reading starts at bytePosition; the one-argument constructor starts at 0.
             this.position = bytePosition;
             this.mark = bytePosition;
         }

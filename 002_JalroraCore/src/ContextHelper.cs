@@ -234,8 +234,8 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
-		/// Only the one socket error code matched below turns into success = false; any other
-		/// socket error is rethrown to the caller.
+		/// success is false after a good bind; only the one socket error code matched below (address
+		/// in use) turns it true, as every caller reads it. Any other socket error is rethrown.
 		/// </summary>
 		public void Bind(string address, int port, out bool success)
 		{

@@ -99,9 +99,9 @@ namespace Jalrora.Core
                 return null;
             }
             byte[] content = PathEditor.ProcessFunction(data, offset, contentLength);
-            // The reported length covers the tag, the length field and the content together.
-            // Callers use it to advance to the next element.
-            length = tagLength + lengthSize + contentLength;
+            // The reported length covers the tag, the length field, the content and, for an
+            // indefinite length, its end-of-contents bytes. Callers use it to advance to the next element.
+            length = tagLength + lengthSize + contentLength + (indefiniteLength ? StreamCollection.ProcessFunction(17028) : 0);
             // Only class 0 tags are mapped to dedicated element types. Any tag number not listed,
             // and every other class, falls through to the generic ActivatorList element.
             if (tagClass == 0) {
@@ -403,9 +403,9 @@ namespace Jalrora.Core
                 }
                 result[index] = value;
             }
-            // Leading groups that carry no payload are dropped, so the shortest encoding is
-            // produced. Each drop keeps the continuation bit on the groups that remain.
-            while ((result[StreamCollection.ProcessFunction(17536)] & StreamCollection.ProcessFunction(17540)) == StreamCollection.ProcessFunction(17544)) {
+            // Leading groups that carry no payload are dropped, down to one group, so the shortest
+            // encoding is produced. Each drop keeps the continuation bit on the groups that remain.
+            while ((int)FileAttributeConditionAttribute.ProcessFunction(result) > StreamCollection.ProcessFunction(17532) && (result[StreamCollection.ProcessFunction(17536)] & StreamCollection.ProcessFunction(17540)) == StreamCollection.ProcessFunction(17544)) {
                 result = PathEditor.CloneMenuItem(result, StreamCollection.ProcessFunction(17532));
             }
             return result;

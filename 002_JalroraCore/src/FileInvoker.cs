@@ -1131,7 +1131,7 @@ namespace Jalrora.Core
 				}
 				if (num6 + num15 - StreamCollection.ProcessFunction(10508) > (long)(ulong)(uint)StreamCollection.ProcessFunction(10512))
 				{
-					DeviceSet.ProcessFunction(association, num15 + (uint)StreamCollection.ProcessFunction(10516) - num6 - StreamCollection.ProcessFunction(10520));
+					DeviceSet.ProcessFunction(association, num6 + num15 - (uint)StreamCollection.ProcessFunction(10516) - StreamCollection.ProcessFunction(10520));
 				}
 				else
 				{

@@ -714,9 +714,9 @@ namespace Jalrora.Core
             { 4720, 1m }, // Debug assumed (ComponentLayout member names not yet settled); a text-buffer log keeps every level
             // ContextHelper.cs
             { 4724, 0m },
-            { 4728, 1m },
+            { 4728, 0m },
             { 4732, 10048m },
-            { 4736, 0m },
+            { 4736, 1m },
             { 4740, 10051m }, // network unreachable (for example an IPv6 destination without an IPv6 route) is reported as nothing sent
             { 4744, 0m },
             { 4748, 0m },
@@ -727,7 +727,7 @@ namespace Jalrora.Core
             { 4768, 0m },
             { 4772, 0m },
             { 4776, 0m },
-            { 4780, 1m },
+            { 4780, 0m },
             { 4784, 10054m },
             { 4788, 3m }, // retry limit for connection-reset errors on receive; the exact count is a choice
             { 4792, 1m },
@@ -1628,7 +1628,7 @@ namespace Jalrora.Core
             { 10508, 1m },
             { 10512, -1m },
             { 10516, -1m },
-            { 10520, 1m },
+            { 10520, 2m }, // wrap-around: one for the last TSN of the run, one more because 2^32 is 0xFFFFFFFF + 1
             { 10524, 1m },
             { 10528, 131072m }, // advertised receiver window in bytes
             { 10532, 0m },
@@ -5190,7 +5190,7 @@ namespace Jalrora.Core
             { 33464, 6m },
             { 33468, 0m },
             { 33472, 0m },
-            { 33476, 0m },
+            { 33476, 1m },
             { 33480, 1m },
             { 33484, 1m },
             { 33488, 1m },

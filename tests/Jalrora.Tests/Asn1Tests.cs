@@ -68,5 +68,27 @@ namespace Jalrora.Tests
 			Assert.Equal(5, length);
 			Assert.Equal(StunTests.Hex("a003020102"), DirectoryResolver.HideForm(explicitVersion));
 		}
+
+		[Fact]
+		public void V3TbsArcZeroAndIndefiniteLengthsDecode()
+		{
+			string name = "300c310a30080603550403" + "0c0161"; // CN=a
+			byte[] tbs = StunTests.Hex("306f" + "a003020102" + "020105" + "300d06092a864886f70d01010b0500" + name
+				+ "301e170d3236303130313030303030305a170d3237303130313030303030305a" + name
+				+ "301a300d06092a864886f70d01010105000309003006020103020103");
+			ConfigTree decoded = ConfigTree.ProcessFunction(DirectoryResolver.GenerateFile(tbs));
+			Assert.Equal(ConfigTree.ExtensionsVersion, decoded.Version);
+			Assert.Equal(new byte[] { 5 }, decoded.SerialNumber);
+
+			// The certificate policy anyPolicy, 2.5.29.32.0, ends in an arc of zero.
+			byte[] oid = DirectoryResolver.HideForm(new ImageService(new long[] { 2, 5, 29, 32, 0 }));
+			Assert.Equal(StunTests.Hex("0604551d2000"), oid);
+			Assert.Equal(new long[] { 2, 5, 29, 32, 0 }, Assert.IsType<ImageService>(DirectoryResolver.GenerateFile(oid)).Values);
+
+			// An indefinite length ends with two zero bytes that belong to its element, not to the parent.
+			ContextSettings outer = Assert.IsType<ContextSettings>(DirectoryResolver.GenerateFile(StunTests.Hex("300a" + "3080" + "020105" + "0000" + "020106")));
+			Assert.Equal(2, outer.Values.Length);
+			Assert.Equal(6L, Assert.IsType<DialogStack>(outer.Values[1]).Value);
+		}
 	}
 }

@@ -93,5 +93,14 @@ namespace Jalrora.Tests
 			srtcp[9] ^= 1;
 			Assert.Null(Context(1).bsp(srtcp));
 		}
+		[Fact]
+		public void SrtpKeySlicesStartAtTheFirstExportedByte()
+		{
+			// RFC 5764 section 4.2: client key, server key, client salt, server salt, from byte 0.
+			byte[] material = Enumerable.Range(0, 60).Select(i => (byte)i).ToArray();
+			AspectList reader = new AspectList(material);
+			Assert.Equal(material.Take(16), RegistryToken.HideForm(16, reader));
+			Assert.Equal(material.Skip(16).Take(16), RegistryToken.HideForm(16, reader));
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using Jalrora.Core;
 using Xunit;
@@ -75,6 +76,21 @@ namespace Jalrora.Tests
 			Assert.Equal(goesOn ? 2 : 1, parsed.Chunks.Length);
 			Assert.Equal(goesOn, parsed.Chunks.OfType<RegistryFactory>().Any());
 			Assert.Equal(reported ? 1 : 0, parsed.UnrecognizedChunksThatShouldBeReportedToSender.Length);
+		}
+		[Fact]
+		public void CumulativeTsnFollowsTheTsnWrap()
+		{
+			int delivered = 0;
+			FileInvoker receiver = new FileInvoker(null, 1, 1, 65536, null, null) { OnSCTPMessage = (message, stream) => delivered++ };
+			EmulatorSerializer association = (EmulatorSerializer)typeof(FileInvoker).GetField("association", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(receiver);
+			association.State = 4; // established
+			association.MyVerificationTag = 3;
+			association.GreatestCumulativeTSNReceived = 0xFFFFFFF9L;
+			FormDictionary[] chunks = Enumerable.Range(0, 10).Select(i => (FormDictionary)new RegistryFactory(true, true, true, (0xFFFFFFFAL + i) & 0xFFFFFFFFL, 0, 0, 51, new byte[] { 1 })).ToArray();
+			byte[] wire = new IconFactory(new ConditionSettings(1, 2, 3), chunks).ProcessFunction();
+			receiver.ProcessFunction(wire, wire.Length);
+			Assert.Equal(10, delivered);
+			Assert.Equal(3L, association.GreatestCumulativeTSNReceived);
 		}
 	}
 }

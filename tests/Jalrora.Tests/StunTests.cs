@@ -161,5 +161,51 @@ namespace Jalrora.Tests
 			byte[] unknown = Hex("000100102112a442" + "b7e7a701bc34d686fa87dfae" + "80990003616263ff" + "0006000474657374");
 			Assert.Equal("test", AddinLoader.Parse(unknown).GetComponentEditor().get_QuoteSymbol());
 		}
+
+		[Fact]
+		public void ServerAnswersBindingProbesAndAuthenticatedAllocates()
+		{
+			AssemblySet server = new AssemblySet();
+			server.ClearClient(request => request.Username == "user" ? new EmulatorService("secret") : null);
+			var allocates = new System.Collections.Concurrent.ConcurrentQueue<FileDesigner>();
+			server.RequestProcessed += e => { if (e.Allocate != null) allocates.Enqueue(e); };
+			int port = FreeUdpPort();
+			server.DeleteContext("127.0.0.1", port);
+			try
+			{
+				Assert.Equal(port, server.LocalPort);
+				int first = Assert.IsType<BitmapDesigner>(Probe(port, null, null)).PublicPort;
+				Assert.NotEqual(first, Assert.IsType<BitmapDesigner>(Probe(port, null, null)).PublicPort);
+				BitmapDesigner relayed = Assert.IsType<BitmapDesigner>(Probe(port, "user", "secret"));
+				Assert.Equal("127.0.0.1", relayed.PublicIPAddress);
+				FileDesigner allocate = Assert.Single(allocates);
+				Assert.Equal(allocate.ClientAddress.Port, allocate.Allocate.MappedAddress.Port);
+				Assert.InRange(allocate.Allocate.RelayedAddress.Port, server.RangeStart, server.RangeEnd);
+				Assert.IsType<TreeNodeAttribute>(Probe(port, "user", "wrong"));
+				Assert.IsType<TreeNodeAttribute>(Probe(FreeUdpPort(), null, null));
+			}
+			finally
+			{
+				server.AttachContext();
+			}
+		}
+
+		static int FreeUdpPort()
+		{
+			using (var socket = new System.Net.Sockets.UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 0)))
+				return ((System.Net.IPEndPoint)socket.Client.LocalEndPoint).Port;
+		}
+
+		static object Probe(int port, string username, string password)
+		{
+			var done = new System.Collections.Concurrent.BlockingCollection<object>();
+			CommandSettings settings = new CommandSettings("127.0.0.1", port) { RelayUsername = username, RelayPassword = password, Timeout = 2000 };
+			settings.OnSuccess = e => done.Add(e);
+			settings.OnFailure = e => done.Add(e);
+			new AspectConverter(settings).ProcessFunction();
+			object result;
+			Assert.True(done.TryTake(out result, 10000));
+			return result;
+		}
 	}
 }
