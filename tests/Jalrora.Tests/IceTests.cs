@@ -40,5 +40,33 @@ namespace Jalrora.Tests
 				new DatabaseToken("1", 2, 2130706430L, "192.0.2.1", 5000, "host", null, 0).ProcessFunction());
 			Assert.Throws<FormatException>(() => DatabaseToken.QuoteSymbol("1 1 UDP 2130706431 192.0.2.1 5000 host"));
 		}
+
+		[Fact]
+		public void SdpLinesParseIntoTheirParts()
+		{
+			// The format list is joined with a hidden-string token, so it is not compared.
+			GroupQueue media = GroupQueue.ProcessFunction("m=audio 49170/2 RTP/AVP 0 8 97");
+			Assert.Equal("audio", media.MediaType);
+			Assert.Equal(49170, media.TransportPort);
+			Assert.Equal(2, media.NumberOfPorts);
+			Assert.Equal("RTP/AVP", media.TransportProtocol);
+			Assert.Throws<FormatException>(() => GroupQueue.ProcessFunction("m=audio x RTP/AVP 0"));
+
+			StubResolver crypto = StubResolver.QuoteSymbol("1 AES_CM_128_HMAC_SHA1_80 inline:PS1uQCVeeCFCanVmcjkpPywjNWhcYD0mXXtxaVBR|2^20 KDR=1");
+			Assert.Equal(1, crypto.Tag);
+			Assert.Equal("AES_CM_128_HMAC_SHA1_80", crypto.CryptoSuite);
+			Assert.Equal("PS1uQCVeeCFCanVmcjkpPywjNWhcYD0mXXtxaVBR|2^20", crypto.KeyParams["inline"]);
+			Assert.Equal(new[] { "KDR=1" }, crypto.SessionParams);
+
+			BitmapProvider rtpmap = BitmapProvider.QuoteSymbol("97 opus/48000/2");
+			Assert.Equal(97, rtpmap.PayloadType);
+			Assert.Equal("opus/48000/2", rtpmap.Type);
+			Assert.Null(rtpmap.SubType);
+
+			VectorAttribute rtcp = VectorAttribute.ProcessFunction("2 192.0.2.3 45665");
+			Assert.Equal(2, rtcp.ComponentId);
+			Assert.Equal("192.0.2.3", rtcp.ConnectionAddress);
+			Assert.Equal(45665, rtcp.Port);
+		}
 	}
 }
