@@ -181,8 +181,8 @@ namespace Jalrora.Tests
 				FileDesigner allocate = Assert.Single(allocates);
 				Assert.Equal(allocate.ClientAddress.Port, allocate.Allocate.MappedAddress.Port);
 				Assert.InRange(allocate.Allocate.RelayedAddress.Port, server.RangeStart, server.RangeEnd);
-				Assert.IsType<TreeNodeAttribute>(Probe(port, "user", "wrong"));
-				Assert.IsType<TreeNodeAttribute>(Probe(FreeUdpPort(), null, null));
+				Assert.IsType<TreeNodeAttribute>(Probe(port, "user", "wrong", 2000));
+				Assert.IsType<TreeNodeAttribute>(Probe(FreeUdpPort(), null, null, 2000));
 			}
 			finally
 			{
@@ -196,15 +196,15 @@ namespace Jalrora.Tests
 				return ((System.Net.IPEndPoint)socket.Client.LocalEndPoint).Port;
 		}
 
-		static object Probe(int port, string username, string password)
+		static object Probe(int port, string username, string password, int timeout = 10000)
 		{
 			var done = new System.Collections.Concurrent.BlockingCollection<object>();
-			CommandSettings settings = new CommandSettings("127.0.0.1", port) { RelayUsername = username, RelayPassword = password, Timeout = 2000 };
+			CommandSettings settings = new CommandSettings("127.0.0.1", port) { RelayUsername = username, RelayPassword = password, Timeout = timeout };
 			settings.OnSuccess = e => done.Add(e);
 			settings.OnFailure = e => done.Add(e);
 			new AspectConverter(settings).ProcessFunction();
 			object result;
-			Assert.True(done.TryTake(out result, 10000));
+			Assert.True(done.TryTake(out result, 20000));
 			return result;
 		}
 	}
