@@ -555,7 +555,7 @@ namespace Jalrora.Core
                 RegistryContext context = PaneDesigner.ClearClient(designer, offset, out nextOffset, slots, currentOrdinal);
                 offset = nextOffset;
                 ResourceScope scope = context.Transport;
-                // The header and length come from one of two property pairs, chosen by the kind of
+                // The local port range comes from one of two property pairs, chosen by the kind of
                 // context.
                 if ((int)scope == StreamCollection.ProcessFunction(26248))
                 {

@@ -450,8 +450,7 @@ namespace Jalrora.Core
         {
             VectorProviderConditionAttribute.ProcessFunction(path, this.Resolver);
             AssistantCollectionConditionAttribute.ProcessFunction(path, this.LocalUsername);
-            CommandEventArgsConditionAttribute.ProcessFunction(path, this.LocalPassword);
-            ServerLayoutConditionAttribute.ProcessFunction(path, this.RemoteUsername);
+            ServerLayoutConditionAttribute.ProcessFunction(path, this.LocalPassword);
             MenuItemResolverConditionAttribute.ProcessFunction(path, this.TieBreaker);
             OutlineScopeConditionAttribute.ProcessFunction(path, this.IsControlling);
             ConfigSetConditionAttribute.ProcessFunction(path, this.IsClosed);

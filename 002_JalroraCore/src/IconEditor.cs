@@ -695,6 +695,9 @@ namespace Jalrora.Core
             PathList remote = PathList.FromCandidateAttribute(candidate, component);
             if (remote != null)
             {
+                // The connectivity checks of its pairs are signed with these (RFC 8445 section 7.2.2).
+                remote.Username = stream.RemoteIceUser;
+                remote.Password = stream.RemoteIcePassword;
                 component.AddRemoteDirectory(remote);
             }
         }

@@ -57,13 +57,14 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Builds the signalling client and the conference with its data stream.
+        /// Builds the signalling client and the conference with its data stream and DTLS certificate.
         /// </summary>
         public void Initialize()
         {
             client = new PathOptions(ConfigurationManager.AppSettings[UrlSetting]);
             stream = PaneDesigner.ClearClient();
             conference = new GroupEventArgs(new string[0], new PaneDesigner[] { stream });
+            conference.DtlsCertificate = LineEditor.Create();
             conference.add_ClearClient(new QueueLayout<FunctionHelper>(e => LinkUp?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
             conference.add_ClearClient(new QueueLayout<DriveService>(e => LinkDown?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
             conference.add_ClearClient(new QueueLayout<GroupList>(e => Receive?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState), e.Message.Payload)));

@@ -827,7 +827,7 @@ namespace Jalrora.Core
 			component.ProcessFunction(Resolver);
 			ActivityProviderConditionAttribute.ProcessFunction(component, UseDtls);
 			ToolboxConverterConditionAttribute.ProcessFunction(component, SessionIndex);
-			component.ProcessFunction(CanonicalName);
+			component.ProcessFunction(RemoteIceUser);
 			component.QuoteSymbol(IceUser);
 			component.HideForm(IcePassword);
 			component.ProcessFunction(Tiebreaker);

@@ -443,8 +443,8 @@ namespace Jalrora.Core
             this.IceUsernameFragment = dict.IceUsernameFragment;
             this.IcePassword = dict.IcePassword;
             this.Cname = dict.Cname;
-            // The interval and RTO are copied before the port range. An exception from either of
-            // them leaves the port range and the later settings unchanged.
+            // The RTP port range is copied before the TCP one. An exception from either of its
+            // bounds leaves the TCP range and the later settings unchanged.
             this.TestInterval = dict.TestInterval;
             this.TestRto = dict.TestRto;
             // Begin is set before End. Each bound is checked only against its own limits, never

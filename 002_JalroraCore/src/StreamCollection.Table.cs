@@ -1202,14 +1202,14 @@ namespace Jalrora.Core
             { 8348, 65535m },
             { 8352, 1m },
             { 8356, 65535m },
-            { 8360, 2m }, // divisor of the remainder test; site does not fix it
+            { 8360, 2m }, // RTP port range begin must be even (ports are picked even, RTCP at +1)
             { 8364, 1m },
-            { 8368, 100m }, // lower bound ms
-            { 8372, 60000m }, // upper bound ms
-            { 8376, 2m }, // divisor of the remainder test
-            { 8380, 1m },
-            { 8384, 100m }, // lower bound ms
-            { 8388, 60000m }, // upper bound ms
+            { 8368, 1m }, // lowest port
+            { 8372, 65535m }, // highest port
+            { 8376, 2m }, // RTP port range end must be odd (the RTCP port of the highest even port)
+            { 8380, 0m },
+            { 8384, 1m }, // lowest port
+            { 8388, 65535m }, // highest port
             { 8624, 30000m }, // timeout in ms; default not fixed by the site
             { 8636, 0m },
             { 8644, 1m },
@@ -1220,9 +1220,9 @@ namespace Jalrora.Core
             { 8680, 1m },
             { 8684, 1m },
             { 8688, 1m },
-            { 8692, 1000m }, // interval in ms; default not fixed by the site
+            { 8692, 49152m }, // RTP port range begin (IANA dynamic range, as 8696 and 31552)
             { 8696, 49152m },
-            { 8700, 500m }, // retransmission timeout in ms; default not fixed by the site
+            { 8700, 65535m }, // RTP port range end
             { 8704, 65535m },
             { 8708, 1m },
             { 8712, 0m },
@@ -4545,13 +4545,13 @@ namespace Jalrora.Core
             { 29292, 10m }, // spin-wait pause in ms
             { 29296, 10m }, // spin-wait pause in ms
             { 29332, 1m },
-            { 29336, 1m },
+            { 29336, 0m }, // Active is the DTLS client (RFC 5763 section 5); RunHandshake takes isClient true as the server
             { 29340, 2m },
-            { 29344, 0m },
+            { 29344, 1m }, // Passive: DTLS server
             { 29348, 1m },
-            { 29352, 1m },
+            { 29352, 0m }, // Active, as 29336
             { 29356, 2m },
-            { 29360, 0m },
+            { 29360, 1m }, // Passive, as 29344
             { 29368, 0m },
             { 29372, 1m },
             { 29376, 1m },

@@ -1,11 +1,16 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using Jalrora.Core;
+using Org.BouncyCastle.Crypto.Tls;
 using Xunit;
 
 namespace Jalrora.Tests
 {
 	/// <summary>
-	/// ICE candidate priority (PathList) and the SDP candidate attribute (DatabaseToken).
+	/// ICE candidate priority (PathList) and the SDP candidate attribute (DatabaseToken); a
+	/// conference's link (GroupEventArgs), its ICE credentials and its DTLS role.
 	/// </summary>
 	public class IceTests
 	{
@@ -39,6 +44,82 @@ namespace Jalrora.Tests
 			Assert.Equal("1 2 UDP 2130706430 192.0.2.1 5000 typ host",
 				new DatabaseToken("1", 2, 2130706430L, "192.0.2.1", 5000, "host", null, 0).ProcessFunction());
 			Assert.Throws<FormatException>(() => DatabaseToken.QuoteSymbol("1 1 UDP 2130706431 192.0.2.1 5000 host"));
+		}
+
+		// The caller's signalling: keeps the offer the conference hands over.
+		class Signalling : ToolboxTree
+		{
+			public FunctionLoader Offer;
+			public Signalling() : base("c") { }
+			public override void DeleteContext(QueueToken evt) { }
+			public override void AttachContext(GroupInfo evt) { }
+			public override void ExitTextFile(FunctionLoader e) { Offer = e; }
+			public override void OrderTextFile(BuilderSet e) { }
+		}
+
+		[Fact]
+		public void LinkWithTheDefaultRtpPortRangeHandsOutItsOffer()
+		{
+			// The default RTP port range (49152-65535) passes the range check and the copy into the
+			// link; the link gathers on an emulated adapter, not on this machine's interfaces.
+			DatabaseStack adapter = new DatabaseStack();
+			new StubList(DeviceProvider.PbInternlink, 192, 168, 1).ProcessFunction(adapter);
+			GroupEventArgs conference = new GroupEventArgs(new string[0], new[] { PaneDesigner.ClearClient(ConfigInvoker.Export, new PluginScope(0, "PCMU", 8000, null)) });
+			conference.VirtualAdapters = new[] { adapter };
+			Signalling signalling = new Signalling();
+			conference.set_ClearClient(signalling);
+			try
+			{
+				Assert.True(conference.ClearClient("B"));
+				Assert.Equal("B", signalling.Offer.PeerId);
+				Assert.Equal(65535, conference.bpn("B").TestRto);
+			}
+			finally
+			{
+				conference.ProcessPciture();
+			}
+		}
+
+		[Fact]
+		public void IceCredentialsReachTheLocalAndRemoteCandidates()
+		{
+			RegistryContext stream = new RegistryContext(new AddinScope[0], new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
+				default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+			stream.IceUser = "lu";
+			stream.IcePassword = "lp";
+			stream.CanonicalName = "cname";
+			stream.RemoteIceUser = "ru";
+			stream.RemoteIcePassword = "rp";
+			DiskStream component = stream.Components[0];
+			PathSettings local = new PathSettings("127.0.0.1", 5000, 1, "audio", 0);
+			component.AddDirectory(local, default(AssemblyResolver));
+			stream.UpdateComponents();
+			// A remote candidate as the connection takes it in (its type is the library's host name).
+			typeof(IconEditor).GetMethod("AddCandidate", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(RegistryContext), typeof(DatabaseToken) }, null)
+				.Invoke(null, new object[] { stream, new DatabaseToken("1", 1, 2130706431L, "127.0.0.1", 6000, DialogHelper.get_ProcessFunction(), null, 0) });
+			PathList remote = Assert.Single(component.RemoteDirectories);
+
+			Assert.Equal(new[] { "lu", "lp" }, new[] { local.Username, local.Password });
+			Assert.Equal("ru", component.RemoteUsername);
+			// RFC 8445 section 7.2.2: a pair's check is named and signed with the remote values.
+			Assert.Equal(new[] { "ru", "rp" }, new[] { remote.Username, remote.Password });
+		}
+
+		[Fact]
+		public void ActiveSideIsTheDtlsClient()
+		{
+			// RFC 5763 section 5: the active side (set once the remote setup is known) is the client.
+			DiskStream component = new DiskStream(1);
+			component.Configure(BitmapSettings.Passive, default(AssemblyResolver), new SolutionInvoker[0], null, null, default(ConfigType), default(ConfigType), default(ConfigType));
+			component.SetRole(BitmapSettings.Active);
+			component.StartHandshake();
+			TlsPeer endpoint = null;
+			for (int i = 0; i < 100 && endpoint == null; i++)
+			{
+				Thread.Sleep(50);
+				endpoint = typeof(DiskStream).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(component)).OfType<TlsPeer>().FirstOrDefault();
+			}
+			Assert.IsAssignableFrom<TlsClient>(endpoint);
 		}
 	}
 }
