@@ -298,6 +298,14 @@ namespace Jalrora.Core
             {
                 OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), ControlDictionary.ProcessFunction(BitmapLayoutConditionAttribute.ProcessFunction(message)));
             }
+            if (message.SessionId.HasValue)
+            {
+                OutlineInfoConditionAttribute.ProcessFunction(values, "sessionId", ControlDictionary.ProcessFunction(message.SessionId));
+            }
+            if (message.NotifyClientId.HasValue)
+            {
+                OutlineInfoConditionAttribute.ProcessFunction(values, "notifyClientId", ControlDictionary.ProcessFunction(message.NotifyClientId));
+            }
             DateTime? timestamp = ToolboxTypeConditionAttribute.ProcessFunction(message);
             if (DatabaseLayoutConditionAttribute.ProcessFunction(ref timestamp))
             {
@@ -307,11 +315,13 @@ namespace Jalrora.Core
             {
                 OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89903), ProcessFunction(TextFileTreeConditionAttribute.ProcessFunction(message)));
             }
-            // This field is written only for two particular message types. For other types it is
-            // dropped even when set, so the output depends on the type as well as the value.
+            // This field is written only for bind and unbind messages and for the presence notices
+            // published on a channel. For other types it is dropped even when set, so the output
+            // depends on the type as well as the value.
             if (DockingPaneInfoConditionAttribute.ProcessFunction(message) != null
                 && ((int)ConditionInfoConditionAttribute.QuoteSymbol(message) == StreamCollection.ProcessFunction(36064)
-                    || (int)ConditionInfoConditionAttribute.QuoteSymbol(message) == StreamCollection.ProcessFunction(36068)))
+                    || (int)ConditionInfoConditionAttribute.QuoteSymbol(message) == StreamCollection.ProcessFunction(36068)
+                    || ConditionInfoConditionAttribute.QuoteSymbol(message) == VALMEBEX.WebSync.MessageType.Publish))
             {
                 OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89916), ProcessFunction(DockingPaneInfoConditionAttribute.ProcessFunction(message)));
             }
@@ -386,6 +396,14 @@ namespace Jalrora.Core
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
             {
                 message.ClientId = ControlDictionary.bmu(value);
+            }
+            else if (StubLayout.ProcessFunction(key, "sessionId"))
+            {
+                message.SessionId = ControlDictionary.bmu(value);
+            }
+            else if (StubLayout.ProcessFunction(key, "notifyClientId"))
+            {
+                message.NotifyClientId = ControlDictionary.bmu(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89884)))
             {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Jalrora;
 using Jalrora.Core;
 
@@ -29,6 +30,26 @@ if(bdc != null)
 		/// </summary>
 		private int ClearClient(QueueLayout<EditorFactory> queue, Dictionary<string, object> data, VALMEBEX.WebSync.Message message, int index)
 {
+// A presence notice carries, on the channel, the client (id and bound records) that subscribed to or
+// unsubscribed from it; it goes to the subscription's OnClientSubscribe or OnClientUnsubscribe instead
+// of OnReceive.
+bool joined = message.ClearClient("clientSubscribe") != null;
+if(joined || message.ClearClient("clientUnsubscribe") != null)
+{
+	OptionsOptions options;
+	lock (bcc)
+		options = bcf.Values.FirstOrDefault(o => o.OnReceive == queue && o.EventNames.Contains(message.Channel));
+	var client = new ClientFactory { ClientId = message.ClientId.GetValueOrDefault(), BoundRecords = (message.Records ?? new VALMEBEX.WebSync.Record[0]).ToDictionary(r => r.Key) };
+	MenuHelper notice = joined ? (MenuHelper)new ClientQueue(message.Channel, client) : new ServerSet(message.Channel, client);
+	notice.Date = bwz(message);
+	EditorScopeConditionAttribute.ProcessFunction(notice, this);
+	PackageSite.ProcessFunction(notice, data);
+	if(joined && options?.OnClientSubscribe != null)
+		ClearClient<ClientQueue>(options.OnClientSubscribe, (ClientQueue)notice, "OnClientSubscribe");
+	else if(!joined && options?.OnClientUnsubscribe != null)
+		ClearClient<ServerSet>(options.OnClientUnsubscribe, (ServerSet)notice, "OnClientUnsubscribe");
+	return index;
+}
 var factory = new EditorFactory(TemplateTreeConditionAttribute.ProcessFunction(message), message._DataJson, message._DataBytes, bct, index);
 TemplateDesignerConditionAttribute.ProcessFunction(factory, DialogContextConditionAttribute.QuoteSymbol(message));
 factory.Date = bwz(message);

@@ -3,8 +3,12 @@
 // poll), bind and unbind of records, subscribe (with the already subscribed clients in the
 // "subscribedClients" extension of the reply) and unsubscribe, publish, notify and disconnect. It
 // keeps the clients, their bound records, their subscriptions and the messages waiting for their
-// next connect. Messages are read and written with the library's own message serialization
-// (Message.FromJsonMultiple / Message.ToJson), so the keys are those of the client.
+// next connect. A subscribe or unsubscribe (a disconnect unsubscribes from every channel) is told to
+// the channel's other subscribers on that channel: the client's id and bound records, marked by the
+// "clientSubscribe" or "clientUnsubscribe" extension. A service request goes to the subscribers of
+// its channel without the service prefix; every delivered message carries its publisher. Messages are
+// read and written with the library's own message serialization (Message.FromJsonMultiple /
+// Message.ToJson), so the keys are those of the client.
 //
 // Usage: SignallingServer.exe [address] [port]    (default 127.0.0.1 8090, as in the demo's App.config)
 using System;
@@ -122,10 +126,8 @@ namespace SignallingServer
                         lock (sync)
                         {
                             foreach (var channel in request.Channels ?? new string[0])
-                                if (request.Type == MessageType.Subscribe)
-                                    client.Channels.Add(channel);
-                                else
-                                    client.Channels.Remove(channel);
+                                if (request.Type == MessageType.Subscribe ? client.Channels.Add(channel) : client.Channels.Remove(channel))
+                                    Notice(client, channel, request.Type == MessageType.Subscribe ? "clientSubscribe" : "clientUnsubscribe");
                             if (request.Type == MessageType.Subscribe)
                                 subscribed.ClearClient("subscribedClients", Subscribers(request.Channels ?? new string[0], client), false);
                         }
@@ -134,33 +136,50 @@ namespace SignallingServer
                     Client target = null;
                     lock (sync)
                         if (client != null && request.NotifyClientId.HasValue && clients.TryGetValue(request.NotifyClientId.Value, out target))
-                            Deliver(target, request, client);
+                            Deliver(target, request, client, request.Channel);
                     var notified = Reply(request, target == null ? null : client);
                     return new[] { notified };
                 case MessageType.Disconnect:
                     lock (sync)
-                        if (client != null)
-                            clients.Remove(client.Id);
+                        if (client != null && clients.Remove(client.Id))
+                            foreach (var channel in client.Channels)
+                                Notice(client, channel, "clientUnsubscribe");
                     return new[] { Reply(request, client) };
                 default:
-                    // Publish (and service requests): every other client subscribed to the channel
-                    // gets the message on its next connect.
+                    // Publish (and service requests, on their channel without the service prefix): every
+                    // other client subscribed to the channel gets the message on its next connect.
+                    string routed = request.Type == MessageType.Service ? request.Channel.Substring(Message.ServicePrefix.Length) : request.Channel;
                     lock (sync)
                         if (client != null)
-                            foreach (var other in clients.Values.Where(c => c != client && c.Channels.Contains(request.Channel)))
-                                Deliver(other, request, client);
+                            foreach (var other in clients.Values.Where(c => c != client && c.Channels.Contains(routed)))
+                                Deliver(other, request, client, routed);
                     return new[] { Reply(request, client) };
             }
         }
 
         /// <summary>
-        /// Queues a copy of the message, marked with the sender's id, and wakes the target's poll.
+        /// Queues a copy of the message on the channel, marked with the sender's id and carrying the
+        /// sender as its publishing client, and wakes the target's poll.
         /// </summary>
-        private static void Deliver(Client target, Message message, Client sender)
+        private static void Deliver(Client target, Message message, Client sender, string channel)
         {
-            var copy = new Message(message.Channel) { ClientId = sender.Id, DataJson = message.DataJson, Successful = true };
+            var copy = new Message(channel) { ClientId = sender.Id, DataJson = message.DataJson, Successful = true };
             copy.ClearClient(message);
+            copy.ClearClient(ToolboxLoader.ProcessFunction(82352), ViewConverter.ProcessFunction(new BuilderInfo { ClientId = sender.Id, BoundRecords = new Dictionary<string, Record>(sender.Records) }), false);
             target.Pending.Add(copy);
+            Monitor.PulseAll(sync);
+        }
+
+        /// <summary>
+        /// Tells every other subscriber of the channel, on that channel, that the client (its id and
+        /// bound records) subscribed or unsubscribed, as the named extension says.
+        /// </summary>
+        private static void Notice(Client client, string channel, string name)
+        {
+            var notice = new Message(channel) { ClientId = client.Id, Records = client.Records.Values.ToArray(), Successful = true };
+            notice.ClearClient(name, ControlDictionary.ProcessFunction(new bool?(true)), false);
+            foreach (var other in clients.Values.Where(c => c != client && c.Channels.Contains(channel)))
+                other.Pending.Add(notice);
             Monitor.PulseAll(sync);
         }
 
