@@ -178,7 +178,7 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionProviderConditionAttribute
     {
-        internal static string ProcessFunction(AddressAttribute e)
+        internal static string ProcessFunction(ResourceContext e)
         {
             return e.IPAddress;
         }

@@ -21,7 +21,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DiskScopeConditionAttribute nameHeader;
 
-        internal static void ProcessFunction(AddressAttribute e, string o)
+        internal static void ProcessFunction(ReferenceOptions e, string o)
         {
             e.IPAddress = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileStackConditionAttribute
     {
-        internal static int ProcessFunction(AddressAttribute e)
+        internal static int ProcessFunction(ResourceContext e)
         {
             return e.Port;
         }

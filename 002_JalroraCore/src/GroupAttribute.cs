@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupAttribute
     {
-        internal static string ProcessFunction(AddressAttribute e)
+        internal static string ProcessFunction(ReferenceOptions e)
         {
             return e.IPAddress;
         }

@@ -8,23 +8,29 @@ namespace Jalrora.Core {
         public ImageType() {
         }
 
+        /// <summary>
+        /// Waits, inside a lock on this object, until another thread signals it; every caller
+        /// holds that lock and uses this as the wait of its signal.
+        /// </summary>
         public void ProcessFunction() {
-            bool entered = Monitor.TryEnter(this);
+            Monitor.Wait(this);
         }
 
         /// <summary>
-        /// Tries to acquire the lock, where dwOperationTimeout specifies the timeout in ms
+        /// Waits for a signal, where dwOperationTimeout specifies the timeout in ms
         /// </summary>
         /// <param name="dwOperationTimeout"></param>
         public void ProcessFunction(int dwOperationTimeout) {
-            // The timeout is in milliseconds; zero tries once, and Timeout.Infinite waits without
-            // limit.
-            bool entered = Monitor.TryEnter(this, dwOperationTimeout);
+            // The timeout is in milliseconds; zero only releases and retakes the lock, and
+            // Timeout.Infinite waits without limit.
+            Monitor.Wait(this, dwOperationTimeout);
         }
 
+        /// <summary>
+        /// Wakes the threads waiting on this object; the caller holds the lock on it.
+        /// </summary>
         public void QuoteSymbol() {
-            // Every Enter must be matched by a HideForm on the same thread, or Exit throws.
-            Monitor.Enter(this);
+            Monitor.PulseAll(this);
         }
 
         public void HideForm() {

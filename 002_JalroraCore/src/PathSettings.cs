@@ -23,16 +23,33 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// A local host candidate on the address and port the socket is bound to.
+        /// A local host candidate on the address and port its socket (or, on an emulated adapter,
+        /// its virtual socket) is bound to. Its message broker sends and receives on those sockets
+        /// and passes what it hears to the handlers set on PathList; relayed traffic goes to the
+        /// relayed candidate, so replies go out through the relay.
         /// </summary>
         public PathSettings(ContextHelper socket, TreeNodeSerializer relaySocket, int componentId, string mediaType, int mediaIndex, string networkMask, long adapterSpeed, ResourceScope transport)
-            : base(socket.Address, socket.Port, componentId, mediaType, mediaIndex)
+            : base(socket != null ? socket.Address : relaySocket.LocalIPAddress, socket != null ? socket.Port : relaySocket.LocalPort, componentId, mediaType, mediaIndex)
         {
             this.socket = socket;
             this.relaySocket = relaySocket;
             this.networkMask = networkMask;
             this.adapterSpeed = adapterSpeed;
             this.transport = transport;
+            PageSettings broker = new PageSettings(socket, relaySocket, transport);
+            broker.OnSendRequest = request => OnSendRequest?.Invoke(request);
+            broker.OnSendResponse = response => OnSendResponse?.Invoke(response);
+            broker.OnSendData = (data, local, remote) => OnSendData?.Invoke(data, local, remote);
+            broker.OnSTUNRequest = (message, remote, relayed, channel) => OnSTUNRequest?.Invoke(message, Receiver(relayed), remote, relayed);
+            broker.OnSTUNResponse = (message, remote, relayed, channel) => OnSTUNResponse?.Invoke(message, Receiver(relayed), remote);
+            broker.OnData = (data, remote, relayed, channel) => OnData?.Invoke(data, Receiver(relayed), remote);
+            MessageBroker = broker;
+            broker.QuoteSymbol();
+        }
+
+        private PathList Receiver(bool relayed)
+        {
+            return relayed ? (PathList)RelayedCandidate : this;
         }
 
         public ContextHelper Socket
@@ -89,10 +106,14 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Closes the sockets of a local candidate; a remote one has none.
+        /// Stops the broker and closes the sockets of a local candidate; a remote one has neither.
         /// </summary>
         public void Close()
         {
+            if (MessageBroker != null)
+            {
+                MessageBroker.HideForm();
+            }
             if (socket != null)
             {
                 socket.Close();

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginQueue
     {
-        internal static int ProcessFunction(AddressAttribute e)
+        internal static int ProcessFunction(ReferenceOptions e)
         {
             return e.Port;
         }

@@ -1827,8 +1827,8 @@ namespace Jalrora.Core
 			PcitureTree realm = PluginManagerConditionAttribute.ProcessFunction(response).boa();
 			ProcessSettings lifetime = QueueInvoker.ProcessFunction(response).boo();
 			PathSettings baseCandidate = NetworkTreeConditionAttribute.ProcessFunction(request);
-			ReferenceOptions relayedAddress = QueueInvoker.ProcessFunction(response).bos();
-			ResourceContext mappedAddress = QueueInvoker.ProcessFunction(response).boe();
+			ResourceContext relayedAddress = QueueInvoker.ProcessFunction(response).boe();
+			ReferenceOptions mappedAddress = QueueInvoker.ProcessFunction(response).bos();
 			if (AddinScope.ExitIcon(GroupAttribute.ProcessFunction(mappedAddress)))
 			{
 				DiskScopeConditionAttribute.ProcessFunction(mappedAddress, Addin.ProcessFunction(request.get_ClearClient()));

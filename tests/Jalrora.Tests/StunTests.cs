@@ -167,8 +167,8 @@ namespace Jalrora.Tests
 		{
 			AssemblySet server = new AssemblySet();
 			server.ClearClient(request => request.Username == "user" ? new EmulatorService("secret") : null);
-			var allocates = new System.Collections.Concurrent.ConcurrentQueue<FileDesigner>();
-			server.RequestProcessed += e => { if (e.Allocate != null) allocates.Enqueue(e); };
+			var requests = new System.Collections.Concurrent.ConcurrentQueue<FileDesigner>();
+			server.RequestProcessed += requests.Enqueue;
 			int port = FreeUdpPort();
 			server.DeleteContext("127.0.0.1", port);
 			try
@@ -178,11 +178,22 @@ namespace Jalrora.Tests
 				Assert.NotEqual(first, Assert.IsType<BitmapDesigner>(Probe(port, null, null)).PublicPort);
 				BitmapDesigner relayed = Assert.IsType<BitmapDesigner>(Probe(port, "user", "secret"));
 				Assert.Equal("127.0.0.1", relayed.PublicIPAddress);
-				FileDesigner allocate = Assert.Single(allocates);
+				FileDesigner allocate = Assert.Single(requests, e => e.Allocate != null);
 				Assert.Equal(allocate.ClientAddress.Port, allocate.Allocate.MappedAddress.Port);
 				Assert.InRange(allocate.Allocate.RelayedAddress.Port, server.RangeStart, server.RangeEnd);
-				Assert.IsType<TreeNodeAttribute>(Probe(port, "user", "wrong", 2000));
+
+				// A media stream's host candidate sends its binding request from its own port.
+				RegistryContext stream = new RegistryContext(new[] { new AddinScope("127.0.0.1", port) }, new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
+					default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+				PathList host = null;
+				stream.OnLocalCandidate = candidate => host = host ?? candidate;
+				stream.GatherCandidates(new[] { new OutlineSerializer("127.0.0.1", "255.0.0.0", 0) }, new[] { "user" }, new string[] { null }, new[] { "secret" });
+				for (int i = 0; i < 100 && !requests.Any(e => e.ClientAddress.Port == host.Port); i++)
+					System.Threading.Thread.Sleep(100);
+				Assert.Contains(requests, e => e.ClientAddress.Port == host.Port && e.Allocate == null);
+
 				Assert.IsType<TreeNodeAttribute>(Probe(FreeUdpPort(), null, null, 2000));
+				Assert.IsType<TreeNodeAttribute>(Probe(port, "user", "wrong", 2000));
 			}
 			finally
 			{
