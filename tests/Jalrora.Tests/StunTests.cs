@@ -175,6 +175,7 @@ namespace Jalrora.Tests
 			{
 				Assert.Equal(port, server.LocalPort);
 				int first = Assert.IsType<BitmapDesigner>(Probe(port, null, null)).PublicPort;
+				Assert.Contains(requests, e => e.Allocate == null && e.ClientAddress.Port == first);
 				Assert.NotEqual(first, Assert.IsType<BitmapDesigner>(Probe(port, null, null)).PublicPort);
 				BitmapDesigner relayed = Assert.IsType<BitmapDesigner>(Probe(port, "user", "secret"));
 				Assert.Equal("127.0.0.1", relayed.PublicIPAddress);
