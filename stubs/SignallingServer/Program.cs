@@ -151,7 +151,7 @@ namespace SignallingServer
                     string routed = request.Type == MessageType.Service ? request.Channel.Substring(Message.ServicePrefix.Length) : request.Channel;
                     lock (sync)
                         if (client != null)
-                            foreach (var other in clients.Values.Where(c => c != client && c.Channels.Contains(routed)))
+                            foreach (var other in Others(client, routed))
                                 Deliver(other, request, client, routed);
                     return new[] { Reply(request, client) };
             }
@@ -178,9 +178,17 @@ namespace SignallingServer
         {
             var notice = new Message(channel) { ClientId = client.Id, Records = client.Records.Values.ToArray(), Successful = true };
             notice.ClearClient(name, ControlDictionary.ProcessFunction(new bool?(true)), false);
-            foreach (var other in clients.Values.Where(c => c != client && c.Channels.Contains(channel)))
+            foreach (var other in Others(client, channel))
                 other.Pending.Add(notice);
             Monitor.PulseAll(sync);
+        }
+
+        /// <summary>
+        /// The clients other than self subscribed to the channel.
+        /// </summary>
+        private static IEnumerable<Client> Others(Client self, string channel)
+        {
+            return clients.Values.Where(c => c != self && c.Channels.Contains(channel));
         }
 
         /// <summary>
@@ -189,8 +197,7 @@ namespace SignallingServer
         /// </summary>
         private static string Subscribers(string[] channels, Client self)
         {
-            var map = channels.ToDictionary(channel => channel, channel => clients.Values
-                .Where(c => c != self && c.Channels.Contains(channel))
+            var map = channels.ToDictionary(channel => channel, channel => Others(self, channel)
                 .Select(c => new ClientFactory { ClientId = c.Id, BoundRecords = new Dictionary<string, Record>(c.Records) })
                 .ToArray());
             return ControlDictionary.QuoteSymbol<Dictionary<string, ClientFactory[]>>(map, (m, values) =>
