@@ -108,11 +108,17 @@ namespace Jalrora.Tests
 			}
 		}
 
+		// An RTP audio stream with no codecs or crypto suites, using the given STUN/TURN servers.
+		internal static RegistryContext AudioStream(params AddinScope[] servers)
+		{
+			return new RegistryContext(servers, new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
+				default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+		}
+
 		[Fact]
 		public void IceCredentialsReachTheLocalAndRemoteCandidates()
 		{
-			RegistryContext stream = new RegistryContext(new AddinScope[0], new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
-				default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+			RegistryContext stream = AudioStream();
 			stream.IceUser = "lu";
 			stream.IcePassword = "lp";
 			stream.CanonicalName = "cname";

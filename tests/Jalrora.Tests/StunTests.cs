@@ -184,8 +184,7 @@ namespace Jalrora.Tests
 				Assert.InRange(allocate.Allocate.RelayedAddress.Port, server.RangeStart, server.RangeEnd);
 
 				// A media stream's host candidate sends its binding request from its own port.
-				RegistryContext stream = new RegistryContext(new[] { new AddinScope("127.0.0.1", port) }, new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
-					default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+				RegistryContext stream = IceTests.AudioStream(new AddinScope("127.0.0.1", port));
 				PathList host = null;
 				stream.OnLocalCandidate = candidate => host = host ?? candidate;
 				stream.GatherCandidates(new[] { new OutlineSerializer("127.0.0.1", "255.0.0.0", 0) }, new[] { "user" }, new string[] { null }, new[] { "secret" });
