@@ -258,12 +258,13 @@ namespace Jalrora.Core
 
       // A null request means the data so far is incomplete. The bytes stay in the buffer for the
       // next packet.
-      if (request != null)
+      while (request != null)
       {
         // Only the consumed bytes are removed, so any bytes of a following request that arrived in
         // the same packet stay in the buffer.
         receiveBuffer.ProcessFunction(StreamCollection.ProcessFunction(22976), length);
         Dispatch(request, new QueueLayout<AddinLoader>(OnResponse));
+        request = AddinLoader.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
       }
     }
 
