@@ -104,7 +104,7 @@ namespace Jalrora.Core
 						if (count > 3) generator.Emit(OpCodes.Ldarg_3);
 						// Arguments beyond the first four have no short opcode and are loaded by
 						// index with Ldarg_S.
-						if (count > 4) for (int i = 4; i < count; i++) generator.Emit(OpCodes.Ldarg_S, i);
+						if (count > 4) for (int i = 4; i < count; i++) generator.Emit(OpCodes.Ldarg_S, (byte)i);
 
 						// Fields marked protected-internal get a virtual call; all others get a
 						// direct call.

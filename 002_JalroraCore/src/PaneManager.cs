@@ -88,7 +88,7 @@ namespace Jalrora.Core
 						if (count > 1) generator.Emit(OpCodes.Ldarg_1);
 						if (count > 2) generator.Emit(OpCodes.Ldarg_2);
 						if (count > 3) generator.Emit(OpCodes.Ldarg_3);
-						if (count > 4) for (int i = 4; i < count; i++) generator.Emit(OpCodes.Ldarg_S, i);
+						if (count > 4) for (int i = 4; i < count; i++) generator.Emit(OpCodes.Ldarg_S, (byte)i);
 
 						// Call rather than Newobj runs the constructor on the by-ref target
 						// without allocating.
