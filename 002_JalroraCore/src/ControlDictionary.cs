@@ -53,6 +53,38 @@ namespace Jalrora.Core
             return (char)val;
         }
 
+        /// <summary>
+        /// Splits the text on the separator, skipping separators that fall inside a quoted run.
+        /// </summary>
+        private static string[] SplitOutsideQuotes(string e, char separator) {
+            var parts = new List<string>();
+            bool ins = false;
+            bool escaped = false;
+            char quote = '\0';
+            int start = 0;
+            for (int i = 0; i < e.Length; i++) {
+                char c = e[i];
+                if (ins) {
+                    if (escaped)
+                        escaped = false;
+                    else if (c == StreamCollection.ProcessFunction(5712))
+                        escaped = true;
+                    else if (c == quote)
+                        ins = false;
+                }
+                else if (c == StreamCollection.ProcessFunction(5716) || c == StreamCollection.ProcessFunction(5720)) {
+                    ins = true;
+                    quote = c;
+                }
+                else if (c == separator) {
+                    parts.Add(e.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(e.Substring(start));
+            return parts.ToArray();
+        }
+
         #endregion
 
 
@@ -452,11 +484,11 @@ namespace Jalrora.Core
                     ans = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(5780));
                 else
                 {
-                    // The body is split on one separator character. Unlike the object parser, this
-                    // split ignores quotes, so a separator inside a quoted element splits it.
+                    // The body is split on one separator character. Like the object parser, the
+                    // split skips separators inside a quoted element.
                     var separators = ViewStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(5784));
                     separators[StreamCollection.ProcessFunction(5788)] = (char)StreamCollection.ProcessFunction(5792);
-                    ans = AddinLayout.ProcessFunction(e, separators);
+                    ans = SplitOutsideQuotes(e, separators[StreamCollection.ProcessFunction(5788)]);
                     for (var i = StreamCollection.ProcessFunction(5796); i < (int)ConnectionResolverActionInfo.ProcessFunction(ans); i += StreamCollection.ProcessFunction(5800))
                         ans[i] = ExitIcon(RemoveServer(AssistantHelper.ProcessFunction(ans[i])));
                 }
