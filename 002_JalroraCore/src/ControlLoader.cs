@@ -98,8 +98,12 @@ namespace Jalrora.Core
 			{
 				return StreamCollection.ProcessFunction(33120) != 0;
 			}
+			if (currentParameters.Length != rightParameters.Length)
+			{
+				return StreamCollection.ProcessFunction(33128) != 0;
+			}
 			// The loop walks the left array's length and indexes the right array by the same
-			// position, so it relies on both arrays being the same length.
+			// position; the check above has made both arrays the same length.
 			for (int index = StreamCollection.ProcessFunction(33124); index < (int)FileAttributeConditionAttribute.ProcessFunction(DeploymentQueueConditionAttribute.ProcessFunction(left)); index += StreamCollection.ProcessFunction(33132))
 			{
 				byte leftByte = DeploymentQueueConditionAttribute.ProcessFunction(left)[index];
