@@ -82,6 +82,10 @@ namespace Jalrora.Core
                 return null;
             }
             offset = offset + tagLength;
+            if (offset >= (int)FileAttributeConditionAttribute.ProcessFunction(data)) {
+                length = StreamCollection.ProcessFunction(17064);
+                return null;
+            }
             int lengthSize = RemoveServer(data, offset);
             int contentLength;
             bool indefiniteLength;

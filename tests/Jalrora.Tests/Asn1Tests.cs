@@ -59,6 +59,8 @@ namespace Jalrora.Tests
 		{
 			// A declared length past the end of the data is rejected.
 			Assert.Null(DirectoryResolver.GenerateFile(StunTests.Hex("0c05616263")));
+			// So is a tag with no length field after it.
+			Assert.Null(DirectoryResolver.GenerateFile(StunTests.Hex("30")));
 			// A sequence with a broken element is rejected as a whole.
 			Assert.Null(DirectoryResolver.GenerateFile(StunTests.Hex("3005" + "020105" + "02")));
 			// A context-specific tag, as X.509 uses for [0] version, is kept generically.
