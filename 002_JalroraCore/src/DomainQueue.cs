@@ -215,13 +215,17 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// The single-byte read ignores how many bytes were read. At end of file the returned value
-        /// is whatever the new array already held.
+        /// The single-byte read checks how many bytes were read. At end of file it throws, as the
+        /// buffered reads do on a short read.
         /// </summary>
         public int ProcessFunction()
         {
             byte[] array = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(3568));
-            this.get_ProcessFunction().biu(array, StreamCollection.ProcessFunction(3572), StreamCollection.ProcessFunction(3576));
+            int read = this.get_ProcessFunction().biu(array, StreamCollection.ProcessFunction(3572), StreamCollection.ProcessFunction(3576));
+            if (read != StreamCollection.ProcessFunction(3576))
+            {
+                throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(1703));
+            }
             return (int)array[StreamCollection.ProcessFunction(3580)];
         }
 
