@@ -709,7 +709,7 @@ namespace Jalrora.Core {
         /// <summary>
         /// If the named client does not exist yet, the work item is parked in pendingBuilders and
         /// delivered from OnClientInitialized. The lookup and the queueing use different locks, so
-        /// an item queued just after initialization drained the list stays queued.
+        /// after queueing the name is looked up again and a now registered client gets the list.
         /// </summary>
         public void ClearClient(BuilderCollection e, string o) {
             ClientList p = bpn(o);
@@ -738,9 +738,29 @@ namespace Jalrora.Core {
                 }
 
                 ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(36271));
+                // The client may have registered and taken its list meanwhile.
+                if (bpn(o) != null) {
+                    DeliverPending(o);
+                }
                 return;
             }
             p.ProcessPciture(e);
+        }
+
+        private void DeliverPending(string e) {
+            List<BuilderCollection> pending = PaneListActionInfo.lastName;
+            lock (nameHeader) {
+                if (NetworkLoaderConditionAttribute.ProcessFunction(pendingBuilders, e, ref pending)) {
+                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, e);
+                } else {
+                    pending = PaneListActionInfo.lastName;
+                }
+            }
+            if (pending != null) {
+                foreach (BuilderCollection builder in pending) {
+                    ClearClient(builder, e);
+                }
+            }
         }
 
         /// <summary>
@@ -1417,6 +1437,9 @@ namespace Jalrora.Core {
                 // may itself take nameHeader.
                 if (!NetworkLoaderConditionAttribute.ProcessFunction(pendingBuilders, FormDesigner.ProcessFunction(e), ref validator)) {
                     validator = PaneListActionInfo.lastName;
+                } else {
+                    // Drops the taken list so later items for this name start a new one.
+                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, FormDesigner.ProcessFunction(e));
                 }
             }
             finally
@@ -1429,22 +1452,6 @@ namespace Jalrora.Core {
             if (validator != null) {
                 foreach (BuilderCollection builder in validator) {
                     ClearClient(builder, FormDesigner.ProcessFunction(e));
-                }
-
-                object versionLock = null;
-                bool supportsMchXdt = StreamCollection.ProcessFunction(19172) != 0;
-                try
-                {
-                    versionLock = nameHeader;
-                    ToolbarList.ProcessFunction(versionLock, ref supportsMchXdt);
-                    // Drops the drained list so later items for this name are not held here.
-                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, FormDesigner.ProcessFunction(e));
-                }
-                finally
-                {
-                    if (supportsMchXdt) {
-                        TemplateStack.ProcessFunction(versionLock);
-                    }
                 }
             }
 
