@@ -365,6 +365,9 @@ namespace Jalrora.Core
 		public void AttachContext ()
 		{
 			var mds = MediaDescriptions;
+			if (mds == null) {
+				return;
+			}
 			for (int i = StreamCollection.ProcessFunction(15708); i < (int)MethodInvokerActionInfo.ProcessFunction(mds); i = i + StreamCollection.ProcessFunction(15712)) {
 				mds[i].AttachContext ();
 			}
