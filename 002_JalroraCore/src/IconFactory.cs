@@ -114,7 +114,7 @@ namespace Jalrora.Core
 			try
 			{
 				byte[] buffer = ActivatorTypeConditionAttribute.ProcessFunction(length - offset);
-				PathEditor.bjm(data, offset, buffer, StreamCollection.ProcessFunction(15428), length);
+				PathEditor.bjm(data, offset, buffer, StreamCollection.ProcessFunction(15428), length - offset);
 				int position = StreamCollection.ProcessFunction(15432);
 				int bytesRead = StreamCollection.ProcessFunction(15436);
 				ConditionSettings header = ConditionSettings.ProcessFunction(buffer, out bytesRead);
@@ -128,7 +128,7 @@ namespace Jalrora.Core
 				bool continueParsing = StreamCollection.ProcessFunction(15440) != 0;
 				// Parsing stops on the first chunk that cannot be read, or when an unrecognized
 				// chunk asks for processing to stop.
-				while (position < length && continueParsing)
+				while (position < length - offset && continueParsing)
 				{
 					FormDictionary chunk = FormDictionary.Parse(buffer, position, out bytesRead);
 					if (chunk == null)
