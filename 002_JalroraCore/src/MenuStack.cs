@@ -48,9 +48,12 @@ namespace Jalrora.Core
             
             if (!isHash) return null;
 
-            // Throws FormatException on input that is not valid Base64; the try wrappers below
+            // Throws FormatException on input of odd length; the try wrappers below
             // return false in that case.
-            Byte[] byteArray = System.Convert.FromBase64String(data);
+            if (data.Length % 2 != 0) throw new FormatException();
+            Byte[] byteArray = new Byte[data.Length / 2];
+            for (int i = 0; i < byteArray.Length; i++)
+                byteArray[i] = System.Convert.ToByte(data.Substring(i * 2, 2), 16);
             return byteArray;
         }
 
