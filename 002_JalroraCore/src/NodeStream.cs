@@ -208,7 +208,7 @@ public sealed class NodeStream
 				array = DequeueBatch();
 				// An empty dequeue waits on the signal, then retries after Add or Stop wakes it;
 				// the second result can still be empty after Stop.
-				if ((int)ComponentEditorActionInfo.ProcessFunction(array) == 0)
+				if ((int)ComponentEditorActionInfo.ProcessFunction(array) == 0 && running)
 				{
 					signal.ProcessFunction();
 					array = DequeueBatch();
