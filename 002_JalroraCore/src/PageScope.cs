@@ -510,7 +510,6 @@ namespace Jalrora.Core
                         // the last slot.
                         EmulatorEventArgs[] newOptions = FileInvokerActionInfo.ProcessFunction(StreamCollection.ProcessFunction(14192));
                         EmulatorEventArgs[] options = newOptions;
-                        readLength = StreamCollection.ProcessFunction(14196);
                         if (DatabaseResolver.ProcessFunction(packet) != null)
                         {
                             options = FileInvokerActionInfo.ProcessFunction((int)RegistryTypeActionInfo.ProcessFunction(DatabaseResolver.ProcessFunction(packet)) + StreamCollection.ProcessFunction(14200));
