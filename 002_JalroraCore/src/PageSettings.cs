@@ -23,6 +23,8 @@ namespace Jalrora.Core
         /// </summary>
         private volatile bool isRunning;
 
+        private volatile SymbolDictionary activeWorker;
+
         private QueueLayout<AddinEditor> receivedHandler;
 
         private QueueLayout<AssistantLoader> receiveErrorHandler;
@@ -235,6 +237,7 @@ namespace Jalrora.Core
                     return StreamCollection.ProcessFunction(25776) != 0;
                 }
                 this.isRunning = StreamCollection.ProcessFunction(25780) != 0;
+                this.activeWorker = null;
             }
             finally
             {
@@ -244,8 +247,9 @@ namespace Jalrora.Core
                 }
             }
             // The worker is started after the lock is released. Its loop body runs only while
-            // isRunning stays set.
+            // isRunning stays set and it remains the active worker.
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(this.ProcessFunction));
+            this.activeWorker = worker;
             worker.IsBackground = StreamCollection.ProcessFunction(25784) != 0;
             worker.QuoteSymbol();
             return StreamCollection.ProcessFunction(25788) != 0;
@@ -401,7 +405,7 @@ namespace Jalrora.Core
             List<NetworkCollection> retransmit = ToolboxCollectionConditionAttribute.ProcessFunction();
             List<NetworkCollection> expired = ToolboxCollectionConditionAttribute.ProcessFunction();
             // These lists are reused across passes and cleared at the start of each pass.
-            while (this.isRunning)
+            while (this.isRunning && this.activeWorker == worker)
             {
                 worker.HideForm();
                 long now = this.GetTimestamp();
@@ -550,7 +554,7 @@ namespace Jalrora.Core
                         ToolbarList.ProcessFunction(idleLocked, ref idleLockTaken);
                         // Rechecked under the lock so a stop that lands between passes is not
                         // followed by an unbounded wait.
-                        if (this.isRunning)
+                        if (this.isRunning && this.activeWorker == worker && this.HasNoPending())
                         {
                             this.signal.ProcessFunction();
                         }
@@ -953,6 +957,14 @@ namespace Jalrora.Core
 
         private void ProcessFunction(AssistantLoader e)
         {
+        }
+
+        private bool HasNoPending()
+        {
+            lock (this.pendingLock)
+            {
+                return this.pendingRequests.Count == 0;
+            }
         }
 
         private void ProcessFunction(CommandCollection e)
