@@ -168,6 +168,7 @@ namespace Jalrora.Core
             if (stop)
             {
                 this._lseq = rseq;
+                this._emptyPulls = 0;
                 var aPkt = this._pq.Dequeue();
                 return aPkt;
             }
