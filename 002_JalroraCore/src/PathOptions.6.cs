@@ -222,7 +222,7 @@ namespace Jalrora.Core
                     Object lockObject = default;
                     try
                     {
-                        var cache = bfi; lockObject = cache;
+                        var cache = idCache; lockObject = cache;
                         ToolbarList.ProcessFunction(cache, ref lockTaken);
                         OutlineInfoConditionAttribute.ProcessFunction(bfi, name, result);
                     }
