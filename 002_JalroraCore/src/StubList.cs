@@ -238,7 +238,18 @@ namespace Jalrora.Core
                 }
             }
             // Runs outside devicesLock so the two locks are never held together.
-            AssignAddress(dev);
+            try
+            {
+                AssignAddress(dev);
+            }
+            catch
+            {
+                lock (devicesLock)
+                {
+                    devices.Remove(dev);
+                }
+                throw;
+            }
         }
 
         /// <summary>
@@ -340,7 +351,12 @@ namespace Jalrora.Core
                 Monitor.Enter(text = addressLock, ref taken);
                 // Frees the address before the device's own fields are reset, because the key is
                 // read from the device.
-                addressTable.Remove(FormCollectionConditionAttribute.QuoteSymbol(dev).ToString());
+                string key = FormCollectionConditionAttribute.QuoteSymbol(dev).ToString();
+                FunctionCollection holder;
+                if (addressTable.TryGetValue(key, out holder) && object.ReferenceEquals(holder, dev))
+                {
+                    addressTable.Remove(key);
+                }
                 if (ConnectionTypeConditionAttribute.ProcessFunction(dev))
                 {
                     dev.ProcessFunction(StreamCollection.ProcessFunction(32796), StreamCollection.ProcessFunction(32800), StreamCollection.ProcessFunction(32804), StreamCollection.ProcessFunction(32808), DeploymentEventArgsActionInfo.lastName);

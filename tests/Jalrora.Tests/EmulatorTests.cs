@@ -74,5 +74,24 @@ namespace Jalrora.Tests
 			Assert.NotNull(SendAndReceive(psOtherPort, pa, outside.SourceIPAddress, outside.SourcePort, 2));
 			Assert.Equal(otherHostGetsIn, SendAndReceive(po, pa, outside.SourceIPAddress, outside.SourcePort, 3, 300) != null);
 		}
+
+		[Fact]
+		public void AddressesStayWithTheirDevicesWhenAnAttachFailsOrAnotherSubnetDetaches()
+		{
+			StubList lan = new StubList(DeviceProvider.PbInternlink, 192, 168, 1);
+			DatabaseStack a = new DatabaseStack();
+			lan.ProcessFunction(a);
+			// A fixed address that is already held is refused, and the refused device is not left attached.
+			DatabaseStack twin = new DatabaseStack { UseDhcp = false, IPAddress1 = 192, IPAddress2 = 168, IPAddress3 = 1, IPAddress4 = 100 };
+			Assert.ThrowsAny<System.Exception>(() => lan.ProcessFunction(twin));
+			Assert.False(lan.bup(twin));
+			// A device of another subnet shares the last part of a's address but holds none here.
+			DatabaseStack stranger = new DatabaseStack { UseDhcp = false, IPAddress1 = 10, IPAddress2 = 0, IPAddress3 = 0, IPAddress4 = 100 };
+			lan.ProcessFunction(stranger);
+			Assert.True(lan.bup(stranger));
+			DatabaseStack b = new DatabaseStack();
+			lan.ProcessFunction(b);
+			Assert.Equal("192.168.1.101", b.Name);
+		}
 	}
 }
