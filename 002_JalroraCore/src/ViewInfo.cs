@@ -210,9 +210,9 @@ namespace Jalrora.Core
                 PageLoader.ProcessFunction(returnList, snt);
                 var f = StreamCollection.ProcessFunction(11844);
                 var j = TemplateSerializer.ProcessFunction(snt);
-                // The next packet starts at this packet's header size plus its payload length, and
-                // the remaining bytes are cut from that offset.
-                var qkl = f + (int)FileAttributeConditionAttribute.ProcessFunction(j);
+                // The next packet starts at this packet's header size plus the payload size from its
+                // length field, and the remaining bytes are cut from that offset.
+                var qkl = f + PathEditor.ProcessFunction(rb, StreamCollection.ProcessFunction(11908)) * StreamCollection.ProcessFunction(11916);
                 if (qkl == (int)FileAttributeConditionAttribute.ProcessFunction(rb))
                 {
                     var c = TreeNodeLayout.ProcessFunction(returnList);

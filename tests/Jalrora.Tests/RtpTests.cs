@@ -90,6 +90,9 @@ namespace Jalrora.Tests
 			Reference back = Assert.IsType<Reference>(Assert.Single(got));
 			Assert.Equal(new[] { 0xcafebabeL }, back.SynchronizationAndContributingSources);
 			Assert.Equal("done", back.ReasonForLeaving);
+			// In a compound packet the padded BYE is followed by the next packet at its full length.
+			ViewInfo[] compound = Context(1).bsp(Context(1).ProcessFunction(new ViewInfo[] { bye, new Reference(new[] { 2L }) }));
+			Assert.Equal(new[] { 2L }, Assert.IsType<Reference>(compound[1]).SynchronizationAndContributingSources);
 			srtcp[9] ^= 1;
 			Assert.Null(Context(1).bsp(srtcp));
 		}
