@@ -94,7 +94,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
-		internal static void ProcessFunction(AspectManager e, QueueLayout<RegistryScope> o)
+		internal static void ProcessFunction(ServiceArgs e, QueueLayout<RegistryScope> o)
 		{
 			e.OnComplete = o;
 		}
@@ -118,14 +118,14 @@ namespace Jalrora.Core
 	internal sealed class ClientSerializer {
 		 protected internal static readonly ClientSerializer lastName;
 
-		internal static void ProcessFunction(DomainResolver e, ClientList o)
+		internal static void ProcessFunction(DomainResolver e, ConferenceLink o)
 		{
 			e.Link = o;
 		}
 	}
 	
 	internal sealed class ClientSerializerConditionAttribute {
-		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e)
+		internal static System.Collections.Generic.Dictionary<string, PresenceUser>.ValueCollection ProcessFunction(System.Collections.Generic.Dictionary<string, PresenceUser> e)
 		{
 			return e.Values;
 		}
@@ -265,7 +265,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandConditionAttribute {
-		internal static string ProcessFunction(MemoryLayout e)
+		internal static string ProcessFunction(LeaveConferenceArgs e)
 		{
 			return e.ConferenceChannel;
 		}
@@ -362,7 +362,7 @@ namespace Jalrora.Core
 	internal sealed class CommandEditorConditionAttribute {
 		 protected internal static readonly CommandEditorConditionAttribute lastName;
 
-		 internal static void ProcessFunction(FunctionScope e, DeploymentContext o) { e.ConnectArgs = o; }
+		 internal static void ProcessFunction(FunctionScope e, ConnectArgs o) { e.ConnectArgs = o; }
 	}
 	
 	/// <summary>
@@ -383,7 +383,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandFactory {
 		 internal static readonly CommandFactory lastName;
-		internal static string[] ProcessFunction(RegistryDictionary e)
+		internal static string[] ProcessFunction(LinkSettingsBase e)
 		{
 			return e.ServerAddresses;
 		}
@@ -431,7 +431,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
-		internal static void ProcessFunction(LineManager e, QueueLayout<ProcessType> o)
+		internal static void ProcessFunction(NotifyArgs e, QueueLayout<ProcessType> o)
 		{
 			e.OnSuccess = o;
 		}
@@ -905,7 +905,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentLoaderConditionAttribute {
-		internal static ClientFactory[] ProcessFunction(System.Collections.Generic.Dictionary<string, ClientFactory[]> e, string o)
+		internal static SubscribedClient[] ProcessFunction(System.Collections.Generic.Dictionary<string, SubscribedClient[]> e, string o)
 		{
 			return e[o];
 		}
@@ -923,7 +923,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentManagerConditionAttribute {
 		 protected internal static readonly ComponentManagerConditionAttribute lastName;
 
-		 internal static bool ProcessFunction(TreeNodeSite e) { return e.IsRebind; }
+		 internal static bool ProcessFunction(BindArgs e) { return e.IsRebind; }
 	}
 	
 	internal sealed class ComponentOptions {
@@ -974,7 +974,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentResolverConditionAttribute {
 		 internal static readonly ComponentResolverConditionAttribute lastName;
 
-		 internal static void ProcessFunction(PathOptions e, int o) { e.ServerTimeout = o; }
+		 internal static void ProcessFunction(SignallingClient e, int o) { e.ServerTimeout = o; }
 	}
 	
 	internal sealed class ComponentScopeConditionAttribute {
@@ -1073,7 +1073,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ComponentTableConditionAttribute {
-		internal static System.Threading.Tasks.Task<BuilderSettings> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e)
+		internal static System.Threading.Tasks.Task<ConnectSuccessArgs> ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> e)
 		{
 			return e.Task;
 		}
@@ -1083,7 +1083,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentToken {
 		 protected internal static readonly ComponentToken lastName;
 
-		internal static void ProcessFunction(SolutionSite e, ClientList o)
+		internal static void ProcessFunction(SolutionSite e, ConferenceLink o)
 		{
 			e.Link = o;
 		}
@@ -1166,7 +1166,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionContextConditionAttribute {
 		 protected internal static readonly ConditionContextConditionAttribute lastName;
-		internal static System.Collections.Generic.Dictionary<string, ClientList>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e)
+		internal static System.Collections.Generic.Dictionary<string, ConferenceLink>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, ConferenceLink> e)
 		{
 			return e.Keys;
 		}
@@ -1192,7 +1192,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionEditor {
-		 internal static string QuoteSymbol(RegistryDictionary e)
+		 internal static string QuoteSymbol(LinkSettingsBase e)
 		 {
 		     return e.Cname;
 		 }
@@ -1265,7 +1265,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionInvokerConditionAttribute {
 		 protected internal static readonly ConditionInvokerConditionAttribute lastName;
-		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ClientList> e, string o)
+		internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ConferenceLink> e, string o)
 		{
 			return e.ContainsKey(o);
 		}
@@ -1422,7 +1422,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionSettingsConditionAttribute {
 		 protected internal static readonly ConditionSettingsConditionAttribute lastName;
-		internal static void ProcessFunction(IconHelper<ClientList, object> e, ClientList o, object p)
+		internal static void ProcessFunction(IconHelper<ConferenceLink, object> e, ConferenceLink o, object p)
 		{
 			e(o, p);
 		}
@@ -1438,7 +1438,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConditionStack {
 		 internal static readonly ConditionStack lastName;
-		internal static string[] ProcessFunction(RegistryDictionary e)
+		internal static string[] ProcessFunction(LinkSettingsBase e)
 		{
 			return e.RelayRealms;
 		}
@@ -1491,7 +1491,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {
-		internal static void ProcessFunction(AspectManager e, QueueLayout<ProcessProvider> o)
+		internal static void ProcessFunction(ServiceArgs e, QueueLayout<ProcessProvider> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1521,7 +1521,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigAttributeConditionAttribute {
 		 protected internal static readonly ConfigAttributeConditionAttribute lastName;
 
-		 internal static StoreEventArgs ProcessFunction(DeploymentContext e) { return e.RetryBackoff; }
+		 internal static StoreEventArgs ProcessFunction(ConnectArgs e) { return e.RetryBackoff; }
 	}
 	
 	internal sealed class ConfigCollection {
@@ -1571,7 +1571,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigDesignerConditionAttribute {
 		 protected internal static readonly ConfigDesignerConditionAttribute lastName;
 
-		 internal static bool ProcessFunction(OptionsOptions e) { return e.IsResubscribe; }
+		 internal static bool ProcessFunction(SubscribeArgs e) { return e.IsResubscribe; }
 	}
 	
 	/// <summary>
@@ -1712,7 +1712,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigLayoutConditionAttribute {
 		 protected internal static readonly ConfigLayoutConditionAttribute lastName;
 
-		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e, string o) { return e.Remove(o); }
+		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, BindArgs> e, string o) { return e.Remove(o); }
 	}
 	
 	internal sealed class ConfigList {
@@ -1763,7 +1763,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigProviderConditionAttribute {
 		 protected internal static readonly ConfigProviderConditionAttribute lastName;
 
-		 internal static void ProcessFunction(StubManager e, bool o) { e.IsRetry = o; }
+		 internal static void ProcessFunction(ClientMethodArgs e, bool o) { e.IsRetry = o; }
 	}
 	
 	internal sealed class ConfigQueue {
@@ -1773,7 +1773,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigQueueConditionAttribute {
 		 protected internal static readonly ConfigQueueConditionAttribute lastName;
 
-		 internal static QueueLayout<ActionInvoker> ProcessFunction(OptionsOptions e) { return e.OnComplete; }
+		 internal static QueueLayout<ActionInvoker> ProcessFunction(SubscribeArgs e) { return e.OnComplete; }
 	}
 	
 	internal sealed class ConfigResolverConditionAttribute {
@@ -1880,7 +1880,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStreamConditionAttribute {
 		 protected internal static readonly ConfigStreamConditionAttribute lastName;
-		internal static ClientList ProcessFunction(SolutionSite e)
+		internal static ConferenceLink ProcessFunction(SolutionSite e)
 		{
 			return e.Link;
 		}
@@ -1970,7 +1970,7 @@ namespace Jalrora.Core
 	internal sealed class ConnectionAttributeConditionAttribute {
 		 protected internal static readonly ConnectionAttributeConditionAttribute lastName;
 
-		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o, System.Collections.Generic.List<NodeEditor> p) { e.Add(o, p); }
+		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>> e, string o, System.Collections.Generic.List<QueuedRequest> p) { e.Add(o, p); }
 	}
 	
 	/// <summary>
@@ -1998,7 +1998,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionConditionAttribute {
-		internal static int? ProcessFunction(StubManager e)
+		internal static int? ProcessFunction(ClientMethodArgs e)
 		{
 			return e.RequestTimeout;
 		}

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Completion result for OptionsOptions, marking whether the call was a resubscribe.
+    /// Completion result for SubscribeArgs, marking whether the call was a resubscribe.
     /// </summary>
     [ComVisible(true)]
     public sealed class ActionInvoker : DatabaseTable
@@ -29,7 +29,7 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Completion result for ConnectionSite; the success flag is written through the internal
+    /// Completion result for UnsubscribeArgs; the success flag is written through the internal
     /// field.
     /// </summary>
     [ComVisible(true)]

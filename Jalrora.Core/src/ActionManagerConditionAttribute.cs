@@ -8,6 +8,6 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionManagerConditionAttribute lastName;
 
-		internal static void ProcessFunction(RegistryLoader e, System.Exception o) { e.Exception = o; }
+		internal static void ProcessFunction(RequestResult e, System.Exception o) { e.Exception = o; }
 	}
 }

@@ -7,6 +7,6 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionOptionsConditionAttribute lastName;
 
-		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e) { e.Clear(); }
+		internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, BindArgs> e) { e.Clear(); }
 	}
 }

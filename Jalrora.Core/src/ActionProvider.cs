@@ -7,19 +7,19 @@ public sealed class ActionProvider : ClientQueue
 
 	internal string nameHeader;
 
-	internal XmlFileContext fileContext;
+	internal PresenceUser fileContext;
 
 	public string ClearClient => lastName;
 
 	public string RegisterPath => nameHeader;
 
-	public XmlFileContext FileContext => fileContext;
+	public PresenceUser FileContext => fileContext;
 
 	/// <summary>
 	/// The constructor only forwards name and factory to the base; the three fields below are not
 	/// set here.
 	/// </summary>
-	public ActionProvider(string name, ClientFactory factory)
+	public ActionProvider(string name, SubscribedClient factory)
 		: base(name, factory)
 	{
 	}

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionQueueConditionAttribute
 	{
-		internal static BitmapStack? ProcessFunction(VALMEBEX.WebSync.Message e)
+		internal static ConnectionType? ProcessFunction(VALMEBEX.WebSync.Message e)
 		{
 			return e.ConnectionType;
 		}

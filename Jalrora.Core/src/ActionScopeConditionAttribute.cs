@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionScopeConditionAttribute
 	{
-		internal static PartitionOptions ProcessFunction(ref System.Collections.Generic.List<PartitionOptions>.Enumerator e)
+		internal static UnbindArgs ProcessFunction(ref System.Collections.Generic.List<UnbindArgs>.Enumerator e)
 		{
 			return e.Current;
 		}

@@ -7,6 +7,6 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionSiteConditionAttribute lastName;
 
-		internal static NodeEditor[] ProcessFunction(System.Collections.Generic.List<NodeEditor> e) { return e.ToArray(); }
+		internal static QueuedRequest[] ProcessFunction(System.Collections.Generic.List<QueuedRequest> e) { return e.ToArray(); }
 	}
 }

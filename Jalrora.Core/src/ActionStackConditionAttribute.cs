@@ -8,6 +8,6 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionStackConditionAttribute lastName;
 
-		internal static void ProcessFunction(DatabaseStream e, DeploymentContext o) { e.ConnectArgs = o; }
+		internal static void ProcessFunction(DatabaseStream e, ConnectArgs o) { e.ConnectArgs = o; }
 	}
 }

@@ -7,6 +7,6 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionTreeConditionAttribute lastName;
 
-		internal static bool ProcessFunction(ref System.Collections.Generic.List<ConnectionSite>.Enumerator e) { return e.MoveNext(); }
+		internal static bool ProcessFunction(ref System.Collections.Generic.List<UnsubscribeArgs>.Enumerator e) { return e.MoveNext(); }
 	}
 }

@@ -181,7 +181,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorOptionsConditionAttribute
     {
-        internal static void ProcessFunction(AssistantSet e, string o)
+        internal static void ProcessFunction(JoinArgs e, string o)
         {
             e.UserNickname = o;
         }
@@ -332,7 +332,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorTableConditionAttribute
     {
-        internal static void QuoteSymbol(BuilderInfo e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
+        internal static void QuoteSymbol(PublishingClient e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
         {
             e.BoundRecords = o;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActivatorContextConditionAttribute
 	{
-		internal static GroupEventArgs ProcessFunction(ControlResolver e)
+		internal static Conference ProcessFunction(JoinConferenceArgs e)
 		{
 			return e.Conference;
 		}

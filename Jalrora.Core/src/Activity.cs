@@ -41,7 +41,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivityCollectionConditionAttribute
     {
-        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<BuilderSettings> e, BuilderSettings o)
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> e, ConnectSuccessArgs o)
         {
             e.SetResult(o);
         }
@@ -92,7 +92,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ActivityDesignerActionInfo
     {
-        internal static TreeNodeSite lastName;
+        internal static BindArgs lastName;
     }
 
     internal sealed class ActivityDesignerConditionAttribute
@@ -151,7 +151,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityEventArgsConditionAttribute lastName;
 
-        internal static void ProcessFunction(PathOptions e, bool o) { e.IsConnecting = o; }
+        internal static void ProcessFunction(SignallingClient e, bool o) { e.IsConnecting = o; }
     }
 
     internal sealed class ActivityFactory
@@ -168,7 +168,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityFactoryConditionAttribute lastName;
 
-        internal static void ProcessFunction(PathOptions e, bool o) { e.IsConnected = o; }
+        internal static void ProcessFunction(SignallingClient e, bool o) { e.IsConnected = o; }
     }
 
     /// <summary>
@@ -272,7 +272,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivityManagerConditionAttribute
     {
-        internal static void ProcessFunction(NodeEditor e, VALMEBEX.WebSync.Message o)
+        internal static void ProcessFunction(QueuedRequest e, VALMEBEX.WebSync.Message o)
         {
             e.Message = o;
         }
@@ -332,7 +332,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityResolverConditionAttribute lastName;
 
-        internal static void ProcessFunction(PartitionToken e, PartitionOptions o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(PartitionToken e, UnbindArgs o) { e.MethodArgs = o; }
     }
 
     internal sealed class ActivityScope

@@ -117,7 +117,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinDictionaryConditionAttribute lastName;
 
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e, TreeNodeSite o) { return e.ContainsValue(o); }
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, BindArgs> e, BindArgs o) { return e.ContainsValue(o); }
     }
 
     internal sealed class AddinEditorConditionAttribute
@@ -146,7 +146,7 @@ namespace Jalrora.Core
 
     internal sealed class AddinFactoryConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<PartitionOptions> e, PartitionOptions o)
+        internal static void ProcessFunction(System.Collections.Generic.List<UnbindArgs> e, UnbindArgs o)
         {
             e.Add(o);
         }

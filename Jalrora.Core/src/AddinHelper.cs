@@ -11,8 +11,8 @@ namespace Jalrora.Core
         /// </summary>
         internal string lastName;
         internal string nameHeader;
-        internal XmlFileContext fileContext;
-        public AddinHelper(string e, ClientFactory o) : base(e, o)
+        internal PresenceUser fileContext;
+        public AddinHelper(string e, SubscribedClient o) : base(e, o)
         {
         }
         public string ClearClient
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         {
             get { return nameHeader; }
         }
-        public XmlFileContext FileContext
+        public PresenceUser FileContext
         {
             get { return fileContext; }
         }

@@ -34,7 +34,7 @@ namespace Jalrora.Core
         /// </summary>
         public static AddinTable QuoteSymbol(string e)
         {
-            return ControlDictionary.QuoteSymbol<AddinTable>(e, new ConfigToken<AddinTable>(XmlFileProvider.ProcessFunction), new ActivatorEditor<AddinTable>(XmlFileProvider.ProcessFunction));
+            return JsonTextSerializer.DeserializeObject<AddinTable>(e, new ConfigToken<AddinTable>(XmlFileProvider.ProcessFunction), new ActivatorEditor<AddinTable>(XmlFileProvider.ProcessFunction));
         }
     }
 }

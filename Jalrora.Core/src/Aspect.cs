@@ -313,7 +313,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectProviderConditionAttribute lastName;
 
-        internal static DeploymentContext ProcessFunction(DatabaseStream e) { return e.ConnectArgs; }
+        internal static ConnectArgs ProcessFunction(DatabaseStream e) { return e.ConnectArgs; }
     }
 
     internal sealed class AspectQueue
@@ -444,7 +444,7 @@ namespace Jalrora.Core
 
     internal sealed class AspectStackConditionAttribute
     {
-        internal static QueueLayout<DialogEditor> ProcessFunction(AssistantSet e)
+        internal static QueueLayout<DialogEditor> ProcessFunction(JoinArgs e)
         {
             return e.OnFailure;
         }
@@ -516,7 +516,7 @@ namespace Jalrora.Core
 
     internal sealed class AspectTypeConditionAttribute
     {
-        internal static QueueLayout<AddinHelper> ProcessFunction(AssistantSet e)
+        internal static QueueLayout<AddinHelper> ProcessFunction(JoinArgs e)
         {
             return e.OnUserClientJoin;
         }

@@ -5,11 +5,11 @@ namespace Jalrora.Core
     using Extensible = VALMEBEX.WebSync.Extensible;
 
     /// <summary>
-    /// Mirrors DeviceDictionary: a channel name plus an event id held as text or bytes, with the
+    /// Mirrors PublishArgs: a channel name plus an event id held as text or bytes, with the
     /// same caching and clearing rules.
     /// </summary>
     [ComVisible(true)]
-    public sealed class AspectManager : StubManager
+    public sealed class ServiceArgs : ClientMethodArgs
     {
         internal string name;
         internal string keyText;
@@ -19,12 +19,12 @@ namespace Jalrora.Core
         /// Both two-argument constructors pass StreamQueueConditionAttribute.lastName as the app
         /// key.
         /// </summary>
-        public AspectManager(string channel, string lastEventId)
+        public ServiceArgs(string channel, string lastEventId)
             : this(channel, lastEventId, StreamQueueConditionAttribute.lastName)
         {
         }
 
-        public AspectManager(string channel, byte[] lastEventId)
+        public ServiceArgs(string channel, byte[] lastEventId)
             : this(channel, lastEventId, StreamQueueConditionAttribute.lastName)
         {
         }
@@ -33,14 +33,14 @@ namespace Jalrora.Core
         /// The channel is validated first through Name, so a bad channel throws before the event id
         /// is stored.
         /// </summary>
-        public AspectManager(string channel, string lastEventId, string appKey)
+        public ServiceArgs(string channel, string lastEventId, string appKey)
         {
             Name = channel;
             Key = lastEventId;
             AppKey = appKey;
         }
 
-        public AspectManager(string channel, byte[] lastEventId, string appKey)
+        public ServiceArgs(string channel, byte[] lastEventId, string appKey)
         {
             Name = channel;
             KeyBytes = lastEventId;
@@ -109,8 +109,8 @@ namespace Jalrora.Core
                 {
                     // Converts the bytes once and caches the text; later changes to that same
                     // array are not reflected in the cached text.
-                    var textOld = MenuStack.QuoteSymbol(privateHostBytes);
-                    var textNew = ControlDictionary.bmg(textOld);
+                    var textOld = HashHexConverter.QuoteSymbol(privateHostBytes);
+                    var textNew = JsonTextSerializer.SerializeString(textOld);
                     privateHostVm = textNew;
                     keyText = privateHostVm;
                     return privateHostVm;
@@ -123,11 +123,11 @@ namespace Jalrora.Core
 
             set
             {
-                // Null clears the id with no check; any other text must pass ControlDictionary.bmf
+                // Null clears the id with no check; any other text must pass JsonTextSerializer.bmf
                 // or the setter throws.
                 if (value != null)
                 {
-                    var dashFound = ControlDictionary.bmf(value);
+                    var dashFound = JsonTextSerializer.IsValidJson(value);
 
                     if (!dashFound)
                     {
@@ -158,8 +158,8 @@ namespace Jalrora.Core
                 {
                     // A failed conversion caches ConnectionEventArgsActionInfo.lastName, so the
                     // conversion is not retried on later reads.
-                    var textNew = ControlDictionary.GenerateFile(privateHostVm);
-                    var okMore = MenuStack.ProcessFunction(textNew, out privateHostBytes);
+                    var textNew = JsonTextSerializer.DeserializeString(privateHostVm);
+                    var okMore = HashHexConverter.ProcessFunction(textNew, out privateHostBytes);
                     if (!okMore)
                     {
                         privateHostBytes = ConnectionEventArgsActionInfo.lastName;
@@ -188,7 +188,7 @@ namespace Jalrora.Core
             {
                 // Goes through KeyBytes, so a text id may be converted and cached by this read.
                 var privateHostBytes = KeyBytes;
-                // This uses constant 34068, while DeviceDictionary uses 34076, so the comparison
+                // This uses constant 34068, while PublishArgs uses 34076, so the comparison
                 // can differ between the two types.
                 return (privateHostBytes == ConnectionEventArgsActionInfo.lastName ? 1 : 0) == StreamCollection.ProcessFunction(34068);
             }
@@ -206,8 +206,8 @@ namespace Jalrora.Core
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
                 var text = x.ClearClient(appKeyHeader);
 
-                // A missing header can come back as null here, unlike ConnectionSite.AppKey.
-                var text2 = ControlDictionary.GenerateFile(text);
+                // A missing header can come back as null here, unlike UnsubscribeArgs.AppKey.
+                var text2 = JsonTextSerializer.DeserializeString(text);
                 return text2;
             }
 
@@ -215,9 +215,9 @@ namespace Jalrora.Core
             {
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
 
-                string text2 = ControlDictionary.bmg(value);
+                string text2 = JsonTextSerializer.SerializeString(value);
 
-                // Stored in converted form through ControlDictionary.bmg, and reversed with
+                // Stored in converted form through JsonTextSerializer.bmg, and reversed with
                 // GenerateFile on reading.
                 this.ClearClient(appKeyHeader, text2, StreamCollection.ProcessFunction(34072) != 0);
             }
@@ -225,11 +225,11 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Event-name arguments laid out like OptionsOptions, but without a receive queue or
+    /// Event-name arguments laid out like SubscribeArgs, but without a receive queue or
     /// resubscribe settings.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ConnectionSite : StubManager
+    public sealed class UnsubscribeArgs : ClientMethodArgs
     {
         internal string[] eventNames;
 
@@ -237,23 +237,23 @@ namespace Jalrora.Core
         /// Each constructor sets the names through the property, so the conversion by bvb or
         /// UncheckNode always runs.
         /// </summary>
-        public ConnectionSite(string eventName)
+        public UnsubscribeArgs(string eventName)
         {
             EventName = eventName;
         }
 
-        public ConnectionSite(string[] eventName)
+        public UnsubscribeArgs(string[] eventName)
         {
             EventNames = eventName;
         }
 
-        public ConnectionSite(string eventName, string appKey)
+        public UnsubscribeArgs(string eventName, string appKey)
         {
             EventName = eventName;
             AppKey = appKey;
         }
 
-        public ConnectionSite(string[] eventName, string appKey)
+        public UnsubscribeArgs(string[] eventName, string appKey)
         {
             EventNames = eventName;
             AppKey = appKey;
@@ -289,7 +289,7 @@ namespace Jalrora.Core
 
             set
             {
-                ConnectionSite x = this;
+                UnsubscribeArgs x = this;
                 x.eventNames = Extensible.bvb(value);
             }
         }
@@ -304,7 +304,7 @@ namespace Jalrora.Core
 
             set
             {
-                ConnectionSite x = this;
+                UnsubscribeArgs x = this;
                 x.eventNames = Extensible.UncheckNode(value);
             }
         }
@@ -313,12 +313,12 @@ namespace Jalrora.Core
         {
             get
             {
-                ConnectionSite eventClient = this;
+                UnsubscribeArgs eventClient = this;
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
                 string appKeyValue = eventClient.ClearClient(appKeyHeader);
 
                 // A null header value is returned as an empty string.
-                string appKey = ControlDictionary.GenerateFile(appKeyValue);
+                string appKey = JsonTextSerializer.DeserializeString(appKeyValue);
                 if (appKey == null)
                 {
                     appKey = string.Empty;
@@ -339,9 +339,9 @@ namespace Jalrora.Core
                     appKeyValue = string.Empty;
                 }
 
-                var apptext = ControlDictionary.bmg(appKeyValue);
+                var apptext = JsonTextSerializer.SerializeString(appKeyValue);
 
-                // Uses constant 34088 for the third argument, where OptionsOptions uses 34084.
+                // Uses constant 34088 for the third argument, where SubscribeArgs uses 34084.
                 ClearClient(appKeyHeader, apptext, StreamCollection.ProcessFunction(34088) != 0);
             }
         }

@@ -14,7 +14,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyAttributeConditionAttribute lastName;
 
-        internal static PackageToken ProcessFunction(DeploymentContext e) { return e.RetryMode; }
+        internal static PackageToken ProcessFunction(ConnectArgs e) { return e.RetryMode; }
     }
 
     internal sealed class AssemblyCollection
@@ -29,7 +29,7 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyCollectionConditionAttribute
     {
-        internal static bool ProcessFunction(PathOptions e)
+        internal static bool ProcessFunction(SignallingClient e)
         {
             return e.IsConnected;
         }
@@ -178,7 +178,7 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyList
     {
-        internal static LineEditor QuoteSymbol(RegistryDictionary e)
+        internal static LineEditor QuoteSymbol(LinkSettingsBase e)
         {
             return e.DtlsCertificate;
         }
@@ -222,7 +222,7 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyManagerConditionAttribute
     {
-        internal static bool ProcessFunction(ControlResolver e)
+        internal static bool ProcessFunction(JoinConferenceArgs e)
         {
             return e.UnlinkOnUserLeave;
         }

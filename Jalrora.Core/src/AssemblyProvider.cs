@@ -34,7 +34,7 @@ namespace Jalrora.Core {
 		public string Tag {
 			get {
 				string result = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
-				string result2 = ControlDictionary.GenerateFile(result);
+				string result2 = JsonTextSerializer.DeserializeString(result);
 				if (result2 == null) {
 					result2 = string.Empty;
 				}

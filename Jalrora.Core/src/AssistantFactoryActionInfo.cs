@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantFactoryActionInfo
     {
-        internal static QueueLayout<CommandManager> ProcessFunction(System.Delegate e) { return (QueueLayout<CommandManager>)e; }
+        internal static QueueLayout<PublishSuccessArgs> ProcessFunction(System.Delegate e) { return (QueueLayout<PublishSuccessArgs>)e; }
     }
 }

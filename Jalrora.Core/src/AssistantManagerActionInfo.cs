@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantManagerActionInfo
     {
-        internal static IconHelper<PathOptions, MenuItemProvider> ProcessFunction(System.Delegate e)
+        internal static IconHelper<SignallingClient, MenuItemProvider> ProcessFunction(System.Delegate e)
         {
-            return (IconHelper<PathOptions, MenuItemProvider>)e;
+            return (IconHelper<SignallingClient, MenuItemProvider>)e;
         }
     }
 }

@@ -2,42 +2,42 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantResolver
     {
-        internal static void ProcessFunction(FunctionHelper e, ClientList o)
+        internal static void ProcessFunction(FunctionHelper e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(DatabaseInvoker e, ClientList o)
+        internal static void ProcessFunction(DatabaseInvoker e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(DriveService e, ClientList o)
+        internal static void ProcessFunction(DriveService e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(GroupList e, ClientList o)
+        internal static void ProcessFunction(GroupList e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(Resource e, ClientList o)
+        internal static void ProcessFunction(Resource e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(StreamDictionary e, ClientList o)
+        internal static void ProcessFunction(StreamDictionary e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(FormSet e, ClientList o)
+        internal static void ProcessFunction(FormSet e, ConferenceLink o)
         {
             e.Client = o;
         }
 
-        internal static void ProcessFunction(ServerService e, ClientList o)
+        internal static void ProcessFunction(ServerService e, ConferenceLink o)
         {
             e.Client = o;
         }

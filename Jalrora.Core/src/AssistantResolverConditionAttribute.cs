@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantResolverConditionAttribute
     {
-        internal static bool ProcessFunction(MemoryLayout e)
+        internal static bool ProcessFunction(LeaveConferenceArgs e)
         {
             return e.UnlinkAllOnSuccess;
         }

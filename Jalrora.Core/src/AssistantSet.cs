@@ -10,7 +10,7 @@ namespace Jalrora.Core
     /// join.
     /// </summary>
     [ComVisible(true)]
-    public sealed class AssistantSet : StubManager
+    public sealed class JoinArgs : ClientMethodArgs
     {
         /// <summary>
         /// One backing array serves both Channel and Channels, so setting either replaces whatever
@@ -44,12 +44,12 @@ namespace Jalrora.Core
         /// A single channel goes through the Channel setter, so it is stored in the same array as
         /// the multi-channel form.
         /// </summary>
-        public AssistantSet(string e)
+        public JoinArgs(string e)
         {
             Channel = e;
         }
 
-        public AssistantSet(string[] e)
+        public JoinArgs(string[] e)
         {
             Channels = e;
         }
@@ -58,13 +58,13 @@ namespace Jalrora.Core
         /// Tag is assigned after the channel, so the constructor goes through the same null
         /// handling as the Tag setter.
         /// </summary>
-        public AssistantSet(string e, string o)
+        public JoinArgs(string e, string o)
         {
             Channel = e;
             Tag = o;
         }
 
-        public AssistantSet(string[] e, string o)
+        public JoinArgs(string[] e, string o)
         {
             Channels = e;
             Tag = o;
@@ -150,7 +150,7 @@ namespace Jalrora.Core
             get
             {
                 string e = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
-                string text = ControlDictionary.GenerateFile(e);
+                string text = JsonTextSerializer.DeserializeString(e);
                 // A missing stored tag reads as an empty string, never null.
                 if (text == null)
                 {
@@ -170,7 +170,7 @@ namespace Jalrora.Core
 
                     text = string.Empty;
                 }
-                string e = ControlDictionary.bmg(text);
+                string e = JsonTextSerializer.SerializeString(text);
                 // The third argument is a run-time flag from StreamCollection.ProcessFunction
                 // compared with zero.
                 base.ClearClient(arg, e, StreamCollection.ProcessFunction(33800) != 0);

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTokenConditionAttribute
     {
-        internal static void ProcessFunction(PathOptions e, System.Guid o) { e.InstanceId = o; }
+        internal static void ProcessFunction(SignallingClient e, System.Guid o) { e.InstanceId = o; }
     }
 }

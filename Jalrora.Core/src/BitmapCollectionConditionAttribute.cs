@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapCollectionConditionAttribute
     {
-        internal static XmlFileContext[] ProcessFunction(System.Collections.Generic.List<XmlFileContext> e)
+        internal static PresenceUser[] ProcessFunction(System.Collections.Generic.List<PresenceUser> e)
         {
             return e.ToArray();
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapSerializerConditionAttribute
     {
-        internal static void ProcessFunction(DeviceDictionary e, QueueLayout<ActivatorDictionary> o)
+        internal static void ProcessFunction(PublishArgs e, QueueLayout<ActivatorDictionary> o)
         {
             e.OnComplete = o;
         }

@@ -1,9 +1,9 @@
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Transport a client connects with, in the order of the names written by ViewConverter.
+    /// Transport a client connects with, in the order of the names written by SignallingSerializer.
     /// </summary>
-    public enum BitmapStack
+    public enum ConnectionType
     {
         WebSocket = 0,
         LongPolling = 1,

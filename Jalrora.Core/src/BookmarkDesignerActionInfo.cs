@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkDesignerActionInfo
     {
-        internal static IconHelper<PathOptions, ActivatorConverter> ProcessFunction(System.Delegate e)
+        internal static IconHelper<SignallingClient, ActivatorConverter> ProcessFunction(System.Delegate e)
         {
-            return (IconHelper<PathOptions, ActivatorConverter>)e;
+            return (IconHelper<SignallingClient, ActivatorConverter>)e;
         }
     }
 }

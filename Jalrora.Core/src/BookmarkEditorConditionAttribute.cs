@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkEditorConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<NodeEditor> e, NodeEditor o) { e.Add(o); }
+        internal static void ProcessFunction(System.Collections.Generic.List<QueuedRequest> e, QueuedRequest o) { e.Add(o); }
     }
 }

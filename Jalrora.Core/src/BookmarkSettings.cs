@@ -12,7 +12,7 @@ namespace Jalrora.Core
     /// without is a GET; the reply comes back as bytes and as UTF-8 text with its status code and
     /// headers. Requests still running are aborted by RemoveServer.
     /// </summary>
-    internal class BookmarkSettings : DeviceEventArgs
+    internal class BookmarkSettings : HttpTransfer
     {
         private readonly List<HttpWebRequest> active = new List<HttpWebRequest>();
 

@@ -6,9 +6,9 @@ namespace Jalrora.Core
     /// Argument object whose only member is a completion callback queue.
     /// </summary>
     [ComVisible(true)]
-    public sealed class BookmarkStack : StubManager
+    public sealed class DisconnectArgs : ClientMethodArgs
     {
-        public BookmarkStack()
+        public DisconnectArgs()
         {
         }
 

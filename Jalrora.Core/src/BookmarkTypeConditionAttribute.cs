@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkTypeConditionAttribute
     {
-        internal static System.Guid ProcessFunction(ClientFactory e)
+        internal static System.Guid ProcessFunction(SubscribedClient e)
         {
             return e.ClientId;
         }

@@ -68,7 +68,7 @@ namespace Jalrora.Core
         /// </summary>
         public static BuilderCollection QuoteSymbol(string e)
         {
-            return ControlDictionary.QuoteSymbol<BuilderCollection>(e, new ConfigToken<BuilderCollection>(XmlFileProvider.brn), new ActivatorEditor<BuilderCollection>(XmlFileProvider.ProcessFunction));
+            return JsonTextSerializer.DeserializeObject<BuilderCollection>(e, new ConfigToken<BuilderCollection>(XmlFileProvider.brn), new ActivatorEditor<BuilderCollection>(XmlFileProvider.ProcessFunction));
         }
     }
 }

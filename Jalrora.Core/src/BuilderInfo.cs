@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// <summary>
     /// The client that published a message: its id, when known, and the records it has bound.
     /// </summary>
-    public class BuilderInfo : VALMEBEX.Serializable
+    public class PublishingClient : VALMEBEX.Serializable
     {
         private Guid? clientId;
         private Dictionary<string, Record> boundRecords;
@@ -27,9 +27,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Parses the JSON form; null or empty text gives null.
         /// </summary>
-        public static BuilderInfo RegisterPath(string json)
+        public static PublishingClient RegisterPath(string json)
         {
-            return ControlDictionary.QuoteSymbol<BuilderInfo>(json, new ConfigToken<BuilderInfo>(ViewConverter.byo), new ActivatorEditor<BuilderInfo>(ViewConverter.ProcessFunction));
+            return JsonTextSerializer.DeserializeObject<PublishingClient>(json, new ConfigToken<PublishingClient>(SignallingSerializer.byo), new ActivatorEditor<PublishingClient>(SignallingSerializer.ProcessFunction));
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderSerializerConditionAttribute
     {
-        internal static void ProcessFunction(DeploymentContext e, System.Guid? o)
+        internal static void ProcessFunction(ConnectArgs e, System.Guid? o)
         {
             e.LastSessionId = o;
         }

@@ -3,16 +3,16 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core;
 
 [ComVisible(true)]
-public sealed class BuilderSettings : MenuHelper
+public sealed class ConnectSuccessArgs : MenuHelper
 {
-	private BitmapStack connectionType;
+	private ConnectionType connectionType;
 
 	private bool isReconnect;
 
 	/// <summary>
 	/// ConnectionType and IsReconnect are set only from inside this assembly.
 	/// </summary>
-	public BitmapStack ConnectionType
+	public ConnectionType ConnectionType
 	{
 		get
 		{

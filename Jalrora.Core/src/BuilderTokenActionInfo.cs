@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, DeploymentConverter> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, DeploymentConverter> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, DeploymentConverter>)e;
+            return (IconHelper<SignallingClient, DeploymentConverter>)e;
         }
     }
 }

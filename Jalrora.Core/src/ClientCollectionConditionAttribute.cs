@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ClientCollectionConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<ConnectionSite> e, ConnectionSite o) { e.Add(o); }
+        internal static void ProcessFunction(System.Collections.Generic.List<UnsubscribeArgs> e, UnsubscribeArgs o) { e.Add(o); }
     }
 }

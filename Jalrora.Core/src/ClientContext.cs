@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientContext
     {
-        internal static bool QuoteSymbol(RegistryDictionary e)
+        internal static bool QuoteSymbol(LinkSettingsBase e)
         {
             return e.SuppressPublicCandidates;
         }

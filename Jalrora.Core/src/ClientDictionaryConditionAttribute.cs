@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ClientDictionaryConditionAttribute
     {
-        internal static string ProcessFunction(PathOptions e) { return e.Token; }
+        internal static string ProcessFunction(SignallingClient e) { return e.Token; }
     }
 }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// A client known to the server: its id and the records it has bound.
     /// </summary>
     [ComVisible(true)]
-    public class ClientFactory : VALMEBEX.Serializable
+    public class SubscribedClient : VALMEBEX.Serializable
     {
         private Guid clientId;
         private Dictionary<string, Record> boundRecords;

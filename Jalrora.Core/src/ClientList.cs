@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 namespace Jalrora.Core
 {
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class ClientList : ConfigDictionary
+    public sealed class ConferenceLink : ConfigDictionary
     {
         private static string designerKey;
 
@@ -14,7 +14,7 @@ namespace Jalrora.Core
         private int pendingSlots;
         private object slotLock = new object();
 
-        static ClientList()
+        static ConferenceLink()
         {
             designerKey = ToolboxLoader.ProcessFunction(58043);
         }
@@ -203,7 +203,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal override void ExitIcon(QueueLayout<ClientList> completed)
+        internal override void ExitIcon(QueueLayout<ConferenceLink> completed)
         {
             ActivatorAttribute.QuoteSymbol(ToolboxLoader.ProcessFunction(57283));
             string[] entries = CommandFactory.ProcessFunction(this);
@@ -232,7 +232,7 @@ namespace Jalrora.Core
                 int port = StreamCollection.ProcessFunction(26128);
                 // An entry that fails to parse is logged and still resolved with the default host
                 // and port, so each entry yields exactly one callback.
-                if (!RegistryDictionary.ClearClient(entry, out host, out port))
+                if (!LinkSettingsBase.ClearClient(entry, out host, out port))
                 {
                     host = StreamQueueConditionAttribute.lastName;
                     port = StreamCollection.ProcessFunction(26132);
@@ -434,22 +434,22 @@ namespace Jalrora.Core
             string[] secondEntries = PcitureStack.ProcessFunction(this);
             string[] thirdEntries = ConditionStack.ProcessFunction(this);
             LineEditor editor = AssemblyList.QuoteSymbol(this);
-            StoreAttribute[] attributes = ((RegistryDictionary)this).CandidateTypes;
-            ConfigType firstType = ((RegistryDictionary)this).DefaultConfigType;
-            ConfigType secondType = ((RegistryDictionary)this).IPv6ConfigType;
-            ConfigType thirdType = ((RegistryDictionary)this).IPv4ConfigType;
+            StoreAttribute[] attributes = ((LinkSettingsBase)this).CandidateTypes;
+            ConfigType firstType = ((LinkSettingsBase)this).DefaultConfigType;
+            ConfigType secondType = ((LinkSettingsBase)this).IPv6ConfigType;
+            ConfigType thirdType = ((LinkSettingsBase)this).IPv4ConfigType;
             string firstText = TreeNodeConverter.QuoteSymbol(this);
             string secondText = ResourceOptions.QuoteSymbol(this);
             string thirdText = ConditionEditor.QuoteSymbol(this);
-            AddinService service = ((RegistryDictionary)this).Service;
+            AddinService service = ((LinkSettingsBase)this).Service;
             bool serviceMatches = (int)service == StreamCollection.ProcessFunction(26216);
-            int imageValue = ((RegistryDictionary)this).Timeout;
+            int imageValue = ((LinkSettingsBase)this).Timeout;
             DatabaseStack[] stacks = DirectoryDesigner.QuoteSymbol(this);
             bool firstFlag = BookmarkType.QuoteSymbol(this);
             bool secondFlag = ClientContext.QuoteSymbol(this);
             bool thirdFlag = PackageType.QuoteSymbol(this);
             bool fourthFlag = ContextManager.QuoteSymbol(this);
-            int count = ((RegistryDictionary)this).ServiceNode;
+            int count = ((LinkSettingsBase)this).ServiceNode;
             return new IconEditor(mode, currentSlots, contexts, firstEntries, secondEntries, thirdEntries, editor, attributes, firstType, secondType, thirdType, firstText, secondText, thirdText, serviceMatches, imageValue, stacks, firstFlag, secondFlag, thirdFlag, fourthFlag, count);
         }
 
@@ -544,7 +544,7 @@ namespace Jalrora.Core
             int ordinal = StreamCollection.ProcessFunction(26228);
             List<RegistryContext> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
             int offset = StreamCollection.ProcessFunction(26232);
-            PaneDesigner[] designers = ((RegistryDictionary)this).PreferredFunctionalities;
+            PaneDesigner[] designers = ((LinkSettingsBase)this).PreferredFunctionalities;
             int index = StreamCollection.ProcessFunction(26236);
             while (index < (int)LineFactoryActionInfo.ProcessFunction(designers))
             {
@@ -559,13 +559,13 @@ namespace Jalrora.Core
                 // context.
                 if ((int)scope == StreamCollection.ProcessFunction(26248))
                 {
-                    context.minPort = ((RegistryDictionary)this).TestInterval;
-                    context.maxPort = ((RegistryDictionary)this).TestRto;
+                    context.minPort = ((LinkSettingsBase)this).TestInterval;
+                    context.maxPort = ((LinkSettingsBase)this).TestRto;
                 }
                 else
                 {
-                    context.minPort = ((RegistryDictionary)this).TcpListenPortRangeBegin;
-                    context.maxPort = ((RegistryDictionary)this).TcpListenPortRangeEnd;
+                    context.minPort = ((LinkSettingsBase)this).TcpListenPortRangeBegin;
+                    context.maxPort = ((LinkSettingsBase)this).TcpListenPortRangeEnd;
                 }
                 context.lastName = ActionCollectionConditionAttribute.ProcessFunction(designer);
                 context.DisableAutomaticReports = DialogEditorConditionAttribute.ProcessFunction(designer);

@@ -9,9 +9,9 @@ namespace Jalrora.Core
     public class ClientQueue : MenuHelper
     {
         private string channel;
-        private ClientFactory subscribedClient;
+        private SubscribedClient subscribedClient;
 
-        public ClientQueue(string channel, ClientFactory subscribedClient)
+        public ClientQueue(string channel, SubscribedClient subscribedClient)
         {
             this.channel = channel;
             this.subscribedClient = subscribedClient;
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             get { return channel; }
         }
 
-        public ClientFactory SubscribedClient
+        public SubscribedClient SubscribedClient
         {
             get { return subscribedClient; }
         }

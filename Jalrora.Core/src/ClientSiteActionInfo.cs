@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static PartitionOptions ProcessFunction(object e)
+        internal static UnbindArgs ProcessFunction(object e)
         {
-            return (PartitionOptions)e;
+            return (UnbindArgs)e;
         }
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static TreeNodeSite ProcessFunction(object e)
+		internal static BindArgs ProcessFunction(object e)
         {
-			return e as TreeNodeSite;
+			return e as BindArgs;
         }
     }
 }

@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is PartitionOptions.
+    /// NodeEventArgs type whose item type is UnbindArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class CommandDictionary : NodeEventArgs<PartitionOptions>
+    public sealed class CommandDictionary : NodeEventArgs<UnbindArgs>
     {
         public CommandDictionary()
         {

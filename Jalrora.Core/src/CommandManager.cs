@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core;
 
 [ComVisible(true)]
-public sealed class CommandManager : MenuHelper
+public sealed class PublishSuccessArgs : MenuHelper
 {
 	internal string channel;
 
@@ -35,8 +35,8 @@ public sealed class CommandManager : MenuHelper
 			}
 			if (bytes != null)
 			{
-				string encoded = MenuStack.QuoteSymbol(bytes);
-				json = ControlDictionary.bmg(encoded);
+				string encoded = HashHexConverter.QuoteSymbol(bytes);
+				json = JsonTextSerializer.SerializeString(encoded);
 				dataJson = json;
 				return json;
 			}
@@ -56,10 +56,10 @@ public sealed class CommandManager : MenuHelper
 			}
 			if (json != null)
 			{
-				string encoded = ControlDictionary.GenerateFile(json);
+				string encoded = JsonTextSerializer.DeserializeString(json);
 				// If parsing fails, the shared lastName array stands in for the bytes and is
 				// cached.
-				bool result = MenuStack.ProcessFunction(encoded, out bytes);
+				bool result = HashHexConverter.ProcessFunction(encoded, out bytes);
 				if (!result)
 				{
 					bytes = ConnectionEventArgsActionInfo.lastName;
@@ -86,10 +86,10 @@ public sealed class CommandManager : MenuHelper
 	{
 		get
 		{
-			CommandManager obj = this;
+			PublishSuccessArgs obj = this;
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
-			return ControlDictionary.GenerateFile(tagJson);
+			return JsonTextSerializer.DeserializeString(tagJson);
 		}
 	}
 }

@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is DeploymentContext.
+    /// NodeEventArgs type whose item type is ConnectArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class CommandService : NodeEventArgs<DeploymentContext>
+    public sealed class CommandService : NodeEventArgs<ConnectArgs>
     {
         public CommandService()
         {

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, ConnectionTable> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, ConnectionTable> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, ConnectionTable>)e;
+            return (IconHelper<SignallingClient, ConnectionTable>)e;
         }
     }
 }

@@ -19,6 +19,6 @@ namespace Jalrora.Core
         /// The null-coalescing operator makes this return an empty string when the lookup yields
         /// null.
         /// </summary>
-        public string Tag => (ControlDictionary.GenerateFile(ClearClient(ToolboxLoader.ProcessFunction(81824))) ?? "");
+        public string Tag => (JsonTextSerializer.DeserializeString(ClearClient(ToolboxLoader.ProcessFunction(81824))) ?? "");
     }
 }

@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is ConnectionSite.
+    /// NodeEventArgs type whose item type is UnsubscribeArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ConditionQueue : NodeEventArgs<ConnectionSite>
+    public sealed class ConditionQueue : NodeEventArgs<UnsubscribeArgs>
     {
         public ConditionQueue()
         {
@@ -16,7 +16,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Sets the request arguments and returns this, for use in one expression.
         /// </summary>
-        internal ConditionQueue ComplexCast(ConnectionSite e)
+        internal ConditionQueue ComplexCast(UnsubscribeArgs e)
         {
             MethodArgs = e;
             return this;

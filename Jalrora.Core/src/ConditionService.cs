@@ -3,10 +3,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Collection type whose element type is PartitionOptions.
+    /// Collection type whose element type is UnbindArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ConditionService : AssemblyHelper<PartitionOptions>
+    public sealed class ConditionService : AssemblyHelper<UnbindArgs>
     {
     }
 }

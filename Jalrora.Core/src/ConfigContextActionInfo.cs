@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, ViewSet> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, ViewSet> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, ViewSet>)e;
+            return (IconHelper<SignallingClient, ViewSet>)e;
         }
     }
 }

@@ -9,7 +9,7 @@ using Newtonsoft.Json.Converters;
 
 namespace Jalrora.Core {
     [ComVisible(true)]
-    public abstract partial class ConfigDictionary : RegistryDictionary {
+    public abstract partial class ConfigDictionary : LinkSettingsBase {
 
         private static string lastName;
         private string nameHeader;
@@ -44,14 +44,14 @@ namespace Jalrora.Core {
         private QueueLayout<GroupList> groupListRaised;
         private QueueLayout<StreamDictionary> streamDictionaryRaised;
         private QueueLayout<FormSet> formSetRaised;
-        private QueueLayout<ClientList> clientListCallback;
+        private QueueLayout<ConferenceLink> clientListCallback;
         private bool lockDisposed, idCount, sessionLength;
         private object closeLock;
         private string peerId;
         private object peerState;
-        private GroupEventArgs conference;
+        private Conference conference;
 
-        internal abstract void ExitIcon(QueueLayout<ClientList> selected);
+        internal abstract void ExitIcon(QueueLayout<ConferenceLink> selected);
         internal abstract void UpdateControl(PackageSet target, bool delegated,
             QueueLayout<AddinTable> action, QueueLayout<Exception> f);
         internal abstract void CloneMenuItem(PluginManager target, MenuConverter hook, QueueLayout<Exception> f);
@@ -183,7 +183,7 @@ namespace Jalrora.Core {
             if (handler != null) {
                 try {
                     MethodSite args = new MethodSite();
-                    args.Client = this as ClientList;
+                    args.Client = this as ConferenceLink;
                     args.Conference = Conference;
                     args.Candidate = candidate;
                     args.DynamicProperties = DynamicProperties;
@@ -249,7 +249,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public GroupEventArgs Conference {
+        public Conference Conference {
             get { return conference; }
             internal set { conference = value; }
         }
@@ -430,7 +430,7 @@ namespace Jalrora.Core {
             string[] captionType,
             string[] captionValue,
             PaneDesigner[] elements,
-            QueueLayout<ClientList> captionStream) {
+            QueueLayout<ConferenceLink> captionStream) {
             if (caption != null) {
                 for (int i = 0; i < caption.Length; i++) {
                     string option = caption[i];
@@ -448,17 +448,17 @@ namespace Jalrora.Core {
             EditorTable.ProcessFunction(this, captionCaption);
             FormOptions.ProcessFunction(this, captionType);
             ActivitySite.ProcessFunction(this, captionValue);
-            ((RegistryDictionary)this).PreferredFunctionalities = elements;
+            ((LinkSettingsBase)this).PreferredFunctionalities = elements;
             clientListCallback = captionStream;
-            ExitIcon(new QueueLayout<ClientList>(ClearClient));
+            ExitIcon(new QueueLayout<ConferenceLink>(ClearClient));
         }
         /// <summary>
         /// Completion of ExitIcon. It sets sessionDisposed before the caller's callback runs, so
         /// the offer and answer methods can pass their sessionDisposed check from inside that
         /// callback.
         /// </summary>
-        private void ClearClient(ClientList args) {
-            QueueLayout<ClientList> handler = clientListCallback;
+        private void ClearClient(ConferenceLink args) {
+            QueueLayout<ConferenceLink> handler = clientListCallback;
             // The offer and answer entry points throw until this flag has been set here.
             sessionDisposed = StreamCollection.ProcessFunction(8764) != 0;
             if (handler != null) {
@@ -483,10 +483,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9822));
             }
-            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
+            if (((LinkSettingsBase)this).TestInterval > ((LinkSettingsBase)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
+            if (((LinkSettingsBase)this).TcpListenPortRangeBegin > ((LinkSettingsBase)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
@@ -623,10 +623,10 @@ namespace Jalrora.Core {
             if (target == null) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10314));
             }
-            if (((RegistryDictionary)this).TestInterval > ((RegistryDictionary)this).TestRto) {
+            if (((LinkSettingsBase)this).TestInterval > ((LinkSettingsBase)this).TestRto) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9875));
             }
-            if (((RegistryDictionary)this).TcpListenPortRangeBegin > ((RegistryDictionary)this).TcpListenPortRangeEnd) {
+            if (((LinkSettingsBase)this).TcpListenPortRangeBegin > ((LinkSettingsBase)this).TcpListenPortRangeEnd) {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(9966));
             }
             if (!sessionDisposed) {
@@ -830,7 +830,7 @@ PluginScope location,
                 // lastIndex becomes the position of element in the base pane list. If element is
                 // absent it ends at the full count and fails the bounds check on Panes.
                 int lastIndex = StreamCollection.ProcessFunction(8888);
-                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
+                PaneDesigner[] macros = ((LinkSettingsBase)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     if (option != element) {
                         lastIndex += StreamCollection.ProcessFunction(8896);
@@ -887,7 +887,7 @@ PluginScope location,
                 }
 
                 int lastIndex = StreamCollection.ProcessFunction(8924);
-                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
+                PaneDesigner[] macros = ((LinkSettingsBase)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     // The pane is looked up from e again on each pass. lastIndex counts the panes
                     // before the first match.
@@ -970,7 +970,7 @@ ViewInfo[] locations) {
 
             if (element != null) {
                 int lastIndex = StreamCollection.ProcessFunction(8964);
-                PaneDesigner[] macros = ((RegistryDictionary)this).PreferredFunctionalities;
+                PaneDesigner[] macros = ((LinkSettingsBase)this).PreferredFunctionalities;
                 foreach (PaneDesigner option in macros) {
                     if (option != element) {
                         lastIndex += StreamCollection.ProcessFunction(8972);
@@ -1103,7 +1103,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9020);
             int registerPathIndex = StreamCollection.ProcessFunction(9024);
             int copyPackageIndex = StreamCollection.ProcessFunction(9028);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
+            foreach (PaneDesigner m in ((LinkSettingsBase)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9036);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:
@@ -1192,7 +1192,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9120);
             int registerPathIndex = StreamCollection.ProcessFunction(9124);
             int copyPackageIndex = StreamCollection.ProcessFunction(9128);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
+            foreach (PaneDesigner m in ((LinkSettingsBase)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9136);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:
@@ -1291,7 +1291,7 @@ ViewInfo[] locations) {
             int enableEmulatorIndex = StreamCollection.ProcessFunction(9252);
             int registerPathIndex = StreamCollection.ProcessFunction(9256);
             int copyPackageIndex = StreamCollection.ProcessFunction(9260);
-            foreach (PaneDesigner m in ((RegistryDictionary)this).PreferredFunctionalities) {
+            foreach (PaneDesigner m in ((LinkSettingsBase)this).PreferredFunctionalities) {
                 int kindIndex = StreamCollection.ProcessFunction(9268);
                 switch (AspectSet.ProcessFunction(m)) {
                     case ConfigInvoker.ClearClient:

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// All slots start at default; a negative e throws OverflowException.
         /// </summary>
-        internal static BitmapStack[] ProcessFunction(int e)
+        internal static ConnectionType[] ProcessFunction(int e)
         {
-            return new BitmapStack[e];
+            return new ConnectionType[e];
         }
     }
 }

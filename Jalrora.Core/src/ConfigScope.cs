@@ -13,7 +13,7 @@ namespace Jalrora.Core
     /// caller's args under the keys below.
     /// </summary>
     [ComVisible(true)]
-    public static class ConfigScope
+    public static class PresenceClientExtensions
     {
         private static string firstValueKey = ToolboxLoader.ProcessFunction(81579);
 
@@ -29,15 +29,15 @@ namespace Jalrora.Core
 
         private static string ownerKey = ToolboxLoader.ProcessFunction(81799);
 
-        public static string ProcessFunction(string key)
+        public static string GetUserIdRecordKey(string key)
         {
-            var recordKey = Registry.ProcessFunction(ConfigScope.firstValueKey, key);
+            var recordKey = Registry.ProcessFunction(PresenceClientExtensions.firstValueKey, key);
             return recordKey;
         }
 
-        public static string QuoteSymbol(string key)
+        public static string GetUserNicknameRecordKey(string key)
         {
-            var recordKey = Registry.ProcessFunction(ConfigScope.secondValueKey, key);
+            var recordKey = Registry.ProcessFunction(PresenceClientExtensions.secondValueKey, key);
             return recordKey;
         }
 
@@ -56,35 +56,35 @@ namespace Jalrora.Core
 
         private static string GetFirstValue(Dictionary<string, Record> records, string key)
         {
-            var recordKey = ConfigScope.ProcessFunction(key);
-            var valueJson = ConfigScope.GetRecordValue(records, recordKey);
+            var recordKey = PresenceClientExtensions.GetUserIdRecordKey(key);
+            var valueJson = PresenceClientExtensions.GetRecordValue(records, recordKey);
             if (valueJson == null)
             {
                 return null;
             }
 
-            var value = ControlDictionary.GenerateFile(valueJson);
+            var value = JsonTextSerializer.DeserializeString(valueJson);
             return value;
         }
 
         private static string GetSecondValue(Dictionary<string, Record> records, string key)
         {
-            var recordKey = ConfigScope.QuoteSymbol(key);
-            var valueJson = ConfigScope.GetRecordValue(records, recordKey);
+            var recordKey = PresenceClientExtensions.GetUserNicknameRecordKey(key);
+            var valueJson = PresenceClientExtensions.GetRecordValue(records, recordKey);
             if (valueJson == null)
             {
                 return null;
             }
 
-            var value = ControlDictionary.GenerateFile(valueJson);
+            var value = JsonTextSerializer.DeserializeString(valueJson);
             return value;
         }
 
-        private static XmlFileContext CreateContext(Guid? clientId, Dictionary<string, Record> records, string key)
+        private static PresenceUser CreateContext(Guid? clientId, Dictionary<string, Record> records, string key)
         {
-            string firstValue = ConfigScope.GetFirstValue(records, key);
-            string secondValue = ConfigScope.GetSecondValue(records, key);
-            return new XmlFileContext(firstValue, secondValue, clientId, records);
+            string firstValue = PresenceClientExtensions.GetFirstValue(records, key);
+            string secondValue = PresenceClientExtensions.GetSecondValue(records, key);
+            return new PresenceUser(firstValue, secondValue, clientId, records);
         }
 
         private static string GetRecordValue(Record[] records, string recordKey)
@@ -105,27 +105,27 @@ namespace Jalrora.Core
 
         private static string GetFirstValue(Record[] records, string key)
         {
-            var recordKey = ConfigScope.ProcessFunction(key);
-            var valueJson = ConfigScope.GetRecordValue(records, recordKey);
+            var recordKey = PresenceClientExtensions.GetUserIdRecordKey(key);
+            var valueJson = PresenceClientExtensions.GetRecordValue(records, recordKey);
             if (valueJson == null)
             {
                 return null;
             }
 
-            var value = ControlDictionary.GenerateFile(valueJson);
+            var value = JsonTextSerializer.DeserializeString(valueJson);
             return value;
         }
 
         private static string GetSecondValue(Record[] records, string key)
         {
-            var recordKey = ConfigScope.QuoteSymbol(key);
-            var valueJson = ConfigScope.GetRecordValue(records, recordKey);
+            var recordKey = PresenceClientExtensions.GetUserNicknameRecordKey(key);
+            var valueJson = PresenceClientExtensions.GetRecordValue(records, recordKey);
             if (valueJson == null)
             {
                 return null;
             }
 
-            var value = ControlDictionary.GenerateFile(valueJson);
+            var value = JsonTextSerializer.DeserializeString(valueJson);
             return value;
         }
 
@@ -135,11 +135,11 @@ namespace Jalrora.Core
         /// not exist yet, the client has no first value, or the client belongs to this user. On a
         /// leave for a user who is not in the table it logs a message and returns early.
         /// </summary>
-        private static XmlFileContext UpdateSubscriber(DriveToken changeType, ClientFactory client, string channel, AssistantSet joinArgs, ConnectionStream eventArgs, bool raiseEvents)
+        private static PresenceUser UpdateSubscriber(DriveToken changeType, SubscribedClient client, string channel, JoinArgs joinArgs, ConnectionStream eventArgs, bool raiseEvents)
         {
-            object subscribersValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersKey);
+            object subscribersValue = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersKey);
             var subscribers = ToolboxTableActionInfo.ProcessFunction(subscribersValue);
-            object syncRoot = ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersLockKey);
+            object syncRoot = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersLockKey);
             // The table and its lock are only created in OnSubscribeSuccess. Notifications that
             // arrive before that are ignored.
             if (subscribers == null || syncRoot == null)
@@ -150,10 +150,10 @@ namespace Jalrora.Core
             Guid clientId = BookmarkTypeConditionAttribute.ProcessFunction(client);
             var clientRecords = TreeNodeEditorConditionAttribute.ProcessFunction(client);
             string key = joinArgs.Channel;
-            XmlFileContext context = ConfigScope.CreateContext(new Guid?(clientId), clientRecords, key);
+            PresenceUser context = PresenceClientExtensions.CreateContext(new Guid?(clientId), clientRecords, key);
             // A client without a first value cannot be grouped under a user. It is logged with a
             // join or leave message and skipped.
-            if (context.ReferencePath == null)
+            if (context.UserId == null)
             {
                 if ((int)changeType == StreamCollection.ProcessFunction(33676))
                 {
@@ -169,8 +169,8 @@ namespace Jalrora.Core
                 return null;
             }
 
-            string userValue = context.ReferencePath;
-            object ownValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey);
+            string userValue = context.UserId;
+            object ownValue = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey);
             string ownUserValue = BookmarkStreamActionInfo.ProcessFunction(ownValue);
             // The caller's own clients are left out, so a user is never reported as present to
             // itself.
@@ -192,7 +192,7 @@ namespace Jalrora.Core
                     // Notifications and the success handler may run at the same time.
                     ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                     userClients = ConnectionCollectionActionInfo.lastName;
-                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
+                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.UserId, ref userClients);
                     if (!found)
                     {
                         // This is the user's first known client, so it gets a fresh client map.
@@ -212,7 +212,7 @@ namespace Jalrora.Core
                     context.SetSelections(userClients);
                     if (isFirstClient)
                     {
-                        GroupTypeConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, userClients);
+                        GroupTypeConditionAttribute.ProcessFunction(subscribers, context.UserId, userClients);
                     }
                 }
                 finally
@@ -234,8 +234,8 @@ namespace Jalrora.Core
                     {
                         var userJoinArgs = new ActionProvider(channel, client);
                         userJoinArgs.fileContext = context;
-                        userJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                        userJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                        userJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                        userJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(userJoinArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
                         userJoinArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(userJoinArgs, DeviceContext.ProcessFunction(eventArgs));
@@ -251,8 +251,8 @@ namespace Jalrora.Core
                     {
                         var clientJoinArgs = new AddinHelper(channel, client);
                         clientJoinArgs.fileContext = context;
-                        clientJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                        clientJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                        clientJoinArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                        clientJoinArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(clientJoinArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
                         clientJoinArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(clientJoinArgs, DeviceContext.ProcessFunction(eventArgs));
@@ -269,7 +269,7 @@ namespace Jalrora.Core
                 {
                     ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                     userClients = ConnectionCollectionActionInfo.lastName;
-                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
+                    bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.UserId, ref userClients);
                     if (!found)
                     {
                         var message = ToolboxLoader.ProcessFunction(80525);
@@ -289,7 +289,7 @@ namespace Jalrora.Core
                     isLastClient = clientCount == StreamCollection.ProcessFunction(33704);
                     if (isLastClient)
                     {
-                        QueueContextConditionAttribute.ProcessFunction(subscribers, context.ReferencePath);
+                        QueueContextConditionAttribute.ProcessFunction(subscribers, context.UserId);
                     }
                 }
                 finally
@@ -309,8 +309,8 @@ namespace Jalrora.Core
                     {
                         var clientLeaveArgs = new StreamAttribute(channel, client);
                         clientLeaveArgs.fileContext = context;
-                        clientLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                        clientLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                        clientLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                        clientLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(clientLeaveArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
                         clientLeaveArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(clientLeaveArgs, DeviceContext.ProcessFunction(eventArgs));
@@ -326,8 +326,8 @@ namespace Jalrora.Core
                     {
                         var userLeaveArgs = new ServerConverter(channel, client);
                         userLeaveArgs.fileContext = context;
-                        userLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                        userLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                        userLeaveArgs.lastName = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                        userLeaveArgs.nameHeader = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                         EditorScopeConditionAttribute.ProcessFunction(userLeaveArgs, PaneConditionAttribute.ProcessFunction(eventArgs));
                         userLeaveArgs.Date = eventArgs.Date;
                         PackageSite.ProcessFunction(userLeaveArgs, DeviceContext.ProcessFunction(eventArgs));
@@ -346,50 +346,50 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnClientSubscribe(ClientQueue args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             int changeType = StreamCollection.ProcessFunction(33708);
-            ClientFactory client = args.SubscribedClient;
+            SubscribedClient client = args.SubscribedClient;
             string channel = args.Channel;
-            ConfigScope.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33712) != 0);
+            PresenceClientExtensions.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33712) != 0);
         }
 
         private static void OnClientUnsubscribe(ServerSet args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             int changeType = StreamCollection.ProcessFunction(33716);
-            ClientFactory client = args.UnsubscribedClient;
+            SubscribedClient client = args.UnsubscribedClient;
             string channel = args.Channel;
-            ConfigScope.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33720) != 0);
+            PresenceClientExtensions.UpdateSubscriber((DriveToken)changeType, client, channel, joinArgs, args, StreamCollection.ProcessFunction(33720) != 0);
         }
 
         /// <summary>
         /// Wraps a received message in the add-on's event args. When the publisher has an id and a
         /// first value, the publisher's currently known clients are attached as well.
         /// </summary>
-        private static void OnReceive(EditorFactory args)
+        private static void OnReceive(SubscribeReceiveArgs args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
-            BuilderInfo publisher = args.PublishingClient;
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            PublishingClient publisher = args.PublishingClient;
             Guid? publisherId = TreeNodeInfoConditionAttribute.ProcessFunction(publisher);
-            BuilderInfo publisherInfo = args.PublishingClient;
+            PublishingClient publisherInfo = args.PublishingClient;
             var publisherRecords = FormFactoryConditionAttribute.ProcessFunction(publisherInfo);
             string key = joinArgs.Channel;
-            XmlFileContext context = ConfigScope.CreateContext(publisherId, publisherRecords, key);
-            BuilderInfo checkedPublisher = args.PublishingClient;
+            PresenceUser context = PresenceClientExtensions.CreateContext(publisherId, publisherRecords, key);
+            PublishingClient checkedPublisher = args.PublishingClient;
             Guid? checkedId = TreeNodeInfoConditionAttribute.ProcessFunction(checkedPublisher);
             // Messages with no publisher id get a context that has only the record values and no
             // client list.
             bool hasPublisherId = NetworkInfo.ProcessFunction(ref checkedId);
             if (hasPublisherId)
             {
-                if (context.ReferencePath != null)
+                if (context.UserId != null)
                 {
-                    object subscribersValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersKey);
+                    object subscribersValue = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersKey);
                     var subscribers = ToolboxTableActionInfo.ProcessFunction(subscribersValue);
-                    object syncRoot = ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersLockKey);
+                    object syncRoot = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersLockKey);
                     if (subscribers != null && syncRoot != null)
                     {
                         bool lockTaken = StreamCollection.ProcessFunction(33724) != 0;
@@ -397,7 +397,7 @@ namespace Jalrora.Core
                         {
                             ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
                             Dictionary<string, Dictionary<string, Record>> userClients = ConnectionCollectionActionInfo.lastName;
-                            bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.ReferencePath, ref userClients);
+                            bool found = LineResolverConditionAttribute.ProcessFunction(subscribers, context.UserId, ref userClients);
                             if (!found)
                             {
                                 // An unknown publisher leaves the context without a client map
@@ -424,12 +424,12 @@ namespace Jalrora.Core
             string channel = args.ConnectionName;
             string dataJson = ((ActivityStream)args).DataJson;
             byte[] dataBytes = ((ActivityStream)args).Data;
-            BitmapStack dataTag = ((ActivityStream)args).Bitmaps;
+            ConnectionType dataTag = ((ActivityStream)args).Bitmaps;
             int dataCount = IconConditionAttribute.ProcessFunction(args);
             OptionsTree receiveArgs = new OptionsTree(channel, dataJson, dataBytes, dataTag, dataCount);
             receiveArgs.client = context;
-            receiveArgs.channel = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-            receiveArgs.tag = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+            receiveArgs.channel = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+            receiveArgs.tag = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
             EditorScopeConditionAttribute.ProcessFunction(receiveArgs, PaneConditionAttribute.ProcessFunction(args));
             receiveArgs.Date = ((ConnectionStream)args).Date;
             // The extra state here is taken from the join args, not from the receive args, unlike
@@ -445,7 +445,7 @@ namespace Jalrora.Core
         /// subscribes with presence callbacks. The key and both values must be non-empty, or an
         /// exception is thrown before the client is touched.
         /// </summary>
-        public static PathOptions ProcessFunction(this PathOptions client, AssistantSet args)
+        public static SignallingClient Join(this SignallingClient client, JoinArgs args)
         {
             string key = args.Channel;
             if (BuilderLayout.ProcessFunction(key))
@@ -473,54 +473,54 @@ namespace Jalrora.Core
 
             // The bind and the subscribe are both issued between this call and the closing call at
             // the end. Any early throw above happens before this point, so nothing is half-issued.
-            client.bwh();
+            client.StartBatch();
             Record[] records = DiskStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33728));
             int firstIndex = StreamCollection.ProcessFunction(33732);
-            var firstRecordKey = ConfigScope.ProcessFunction(args.Channel);
-            var firstValueJson = ControlDictionary.bmg(DockingPaneResolverConditionAttribute.ProcessFunction(args));
+            var firstRecordKey = PresenceClientExtensions.GetUserIdRecordKey(args.Channel);
+            var firstValueJson = JsonTextSerializer.SerializeString(DockingPaneResolverConditionAttribute.ProcessFunction(args));
             // The first value goes into the client records under the key derived from the channel
-            // key by ConfigScope.ProcessFunction. Reads later look it up under that same derived
+            // key by PresenceClientExtensions.ProcessFunction. Reads later look it up under that same derived
             // key.
             records[firstIndex] = XmlFileTypeConditionAttribute.ProcessFunction(firstRecordKey, firstValueJson);
             int secondIndex = StreamCollection.ProcessFunction(33736);
-            var secondRecordKey = ConfigScope.QuoteSymbol(args.Channel);
-            var secondValueJson = ControlDictionary.bmg(SymbolConditionAttribute.ProcessFunction(args));
+            var secondRecordKey = PresenceClientExtensions.GetUserNicknameRecordKey(args.Channel);
+            var secondValueJson = JsonTextSerializer.SerializeString(SymbolConditionAttribute.ProcessFunction(args));
             // The second value uses the other derived key, from QuoteSymbol. Keeping the two keys
             // distinct lets each value be read back on its own.
             records[secondIndex] = XmlFileTypeConditionAttribute.ProcessFunction(secondRecordKey, secondValueJson);
 
             // The bind is queued before the subscribe. Its callbacks store the bind state on the
             // join args, and the subscribe callbacks read that state back and remove it.
-            var bindArgs = new TreeNodeSite(records);
+            var bindArgs = new BindArgs(records);
             ViewResolverConditionAttribute.ProcessFunction(bindArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(bindArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(bindArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            ProjectOptionsConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<StoreStack>(ConfigScope.OnBindSuccess));
-            DatabaseInfoConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<FileInfo>(ConfigScope.OnBindFailure));
+            ProjectOptionsConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<StoreStack>(PresenceClientExtensions.OnBindSuccess));
+            DatabaseInfoConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<FileInfo>(PresenceClientExtensions.OnBindFailure));
             PackageSite.ProcessFunction(bindArgs, DeviceContext.ProcessFunction(args));
-            ((Dynamic)bindArgs).ClearClient(ConfigScope.ownerKey, (object)args);
+            ((Dynamic)bindArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             bindArgs.ClearClient((Extensible)args);
-            client.ClearClient(bindArgs);
+            client.Bind(bindArgs);
 
-            OptionsOptions subscribeArgs = new OptionsOptions(args.Channels, args.Tag);
+            SubscribeArgs subscribeArgs = new SubscribeArgs(args.Channels, args.Tag);
             ViewResolverConditionAttribute.ProcessFunction(subscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(subscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(subscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            PaneTreeConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<ImageScope>(ConfigScope.OnSubscribeSuccess));
-            OptionsSiteConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<MenuLayout>(ConfigScope.OnSubscribeFailure));
-            ContextCollectionConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<EditorFactory>(ConfigScope.OnReceive));
+            PaneTreeConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<ImageScope>(PresenceClientExtensions.OnSubscribeSuccess));
+            OptionsSiteConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<MenuLayout>(PresenceClientExtensions.OnSubscribeFailure));
+            ContextCollectionConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<SubscribeReceiveArgs>(PresenceClientExtensions.OnReceive));
             PackageSite.ProcessFunction(subscribeArgs, DeviceContext.ProcessFunction(args));
-            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ClientQueue>(ConfigScope.OnClientSubscribe));
+            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ClientQueue>(PresenceClientExtensions.OnClientSubscribe));
             // Client subscribe and client unsubscribe notifications drive the per-user client
             // tracking in UpdateSubscriber.
-            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ServerSet>(ConfigScope.OnClientUnsubscribe));
-            ((Dynamic)subscribeArgs).ClearClient(ConfigScope.ownerKey, (object)args);
+            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ServerSet>(PresenceClientExtensions.OnClientUnsubscribe));
+            ((Dynamic)subscribeArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             subscribeArgs.ClearClient((Extensible)args);
-            client.ClearClient(subscribeArgs);
+            client.Subscribe(subscribeArgs);
 
-            ((Dynamic)args).ClearClient(ConfigScope.firstValueKey, (object)DockingPaneResolverConditionAttribute.ProcessFunction(args));
-            ((Dynamic)args).ClearClient(ConfigScope.secondValueKey, (object)SymbolConditionAttribute.ProcessFunction(args));
-            client.bwn();
+            ((Dynamic)args).ClearClient(PresenceClientExtensions.firstValueKey, (object)DockingPaneResolverConditionAttribute.ProcessFunction(args));
+            ((Dynamic)args).ClearClient(PresenceClientExtensions.secondValueKey, (object)SymbolConditionAttribute.ProcessFunction(args));
+            client.EndBatch();
             return client;
         }
 
@@ -530,10 +530,10 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnBindFailure(FileInfo args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             TextFileResolver bindState = new TextFileResolver();
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey, (object)bindState);
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.bindStateKey, (object)bindState);
             bindState.SetResult(args);
         }
 
@@ -543,19 +543,19 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnBindSuccess(StoreStack args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
             TextFileResolver bindState = new TextFileResolver();
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey, (object)bindState);
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.bindStateKey, (object)bindState);
             bindState.SetResult(args);
             Record[] firstRecords = args.Records;
             string firstKey = joinArgs.Channel;
-            string firstValue = ConfigScope.GetFirstValue(firstRecords, firstKey);
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey, (object)firstValue);
+            string firstValue = PresenceClientExtensions.GetFirstValue(firstRecords, firstKey);
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey, (object)firstValue);
             Record[] secondRecords = args.Records;
             string secondKey = joinArgs.Channel;
-            string secondValue = ConfigScope.GetSecondValue(secondRecords, secondKey);
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey, (object)secondValue);
+            string secondValue = PresenceClientExtensions.GetSecondValue(secondRecords, secondKey);
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey, (object)secondValue);
         }
 
         /// <summary>
@@ -565,11 +565,11 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnSubscribeFailure(MenuLayout args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
-            object bindStateValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object bindStateValue = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.bindStateKey);
             TextFileResolver bindState = VectorServiceActionInfo.ProcessFunction(bindStateValue);
-            joinArgs.bgj(ConfigScope.bindStateKey);
+            joinArgs.bgj(PresenceClientExtensions.bindStateKey);
             bindState.SetResult(args);
             if (FunctionDesignerConditionAttribute.ProcessFunction(bindState))
             {
@@ -578,7 +578,7 @@ namespace Jalrora.Core
                 string format = ToolboxLoader.ProcessFunction(80850);
                 string subscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
                 string message = DatabaseLayout.ProcessFunction(format, subscribeMessage);
-                ConfigScope.RaiseJoinFailure(joinArgs, args, isResubscribe, channels, DirectoryInfo.ProcessFunction(message));
+                PresenceClientExtensions.RaiseJoinFailure(joinArgs, args, isResubscribe, channels, DirectoryInfo.ProcessFunction(message));
                 return;
             }
 
@@ -589,7 +589,7 @@ namespace Jalrora.Core
             string bindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(bindFailure));
             string failureMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
             string combinedMessage = PathManager.ProcessFunction(combinedFormat, bindMessage, failureMessage);
-            ConfigScope.RaiseJoinFailure(joinArgs, args, resubscribe, failedChannels, DirectoryInfo.ProcessFunction(combinedMessage));
+            PresenceClientExtensions.RaiseJoinFailure(joinArgs, args, resubscribe, failedChannels, DirectoryInfo.ProcessFunction(combinedMessage));
         }
 
         /// <summary>
@@ -598,14 +598,14 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnSubscribeSuccess(ImageScope args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            AssistantSet joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
-            object bindStateValue = ((Dynamic)joinArgs).ClearClient(ConfigScope.bindStateKey);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            JoinArgs joinArgs = DirectorySettingsActionInfo.ProcessFunction(owner);
+            object bindStateValue = ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.bindStateKey);
             TextFileResolver bindState = VectorServiceActionInfo.ProcessFunction(bindStateValue);
-            joinArgs.bgj(ConfigScope.bindStateKey);
+            joinArgs.bgj(PresenceClientExtensions.bindStateKey);
             bindState.SetResult(args);
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersKey, (object)OptionsSetConditionAttribute.ProcessFunction());
-            ((Dynamic)joinArgs).ClearClient(ConfigScope.subscribersLockKey, FileToken.ProcessFunction());
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersKey, (object)OptionsSetConditionAttribute.ProcessFunction());
+            ((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.subscribersLockKey, FileToken.ProcessFunction());
             if (!FunctionDesignerConditionAttribute.ProcessFunction(bindState))
             {
                 FileInfo bindFailure = PartitionStreamConditionAttribute.ProcessFunction(bindState);
@@ -616,37 +616,37 @@ namespace Jalrora.Core
                 string bindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedBind));
                 string message = DatabaseLayout.ProcessFunction(format, bindMessage);
                 // The failure is raised with the bind failure args, not the subscribe args.
-                ConfigScope.RaiseJoinFailure(joinArgs, bindFailure, isResubscribe, channels, DirectoryInfo.ProcessFunction(message));
+                PresenceClientExtensions.RaiseJoinFailure(joinArgs, bindFailure, isResubscribe, channels, DirectoryInfo.ProcessFunction(message));
                 return;
             }
 
             var channelSubscribers = Drive.ProcessFunction(args);
-            ClientFactory[] clients = ComponentLoaderConditionAttribute.ProcessFunction(channelSubscribers, args.Channel);
+            SubscribedClient[] clients = ComponentLoaderConditionAttribute.ProcessFunction(channelSubscribers, args.Channel);
             // Keyed by user, so a user with several clients appears once in the success list.
             var usersByKey = OutlineEditorConditionAttribute.ProcessFunction();
             for (int i = StreamCollection.ProcessFunction(33740); i < (int)FunctionSetActionInfo.ProcessFunction(clients); i = i + StreamCollection.ProcessFunction(33752))
             {
-                ClientFactory subscriber = clients[i];
+                SubscribedClient subscriber = clients[i];
                 int changeType = StreamCollection.ProcessFunction(33744);
                 string channel = args.Channel;
                 // Every existing subscriber is added to presence here. UpdateSubscriber skips the
                 // caller's own clients and any client without a first value, and returns null for
                 // them.
-                XmlFileContext context = ConfigScope.UpdateSubscriber((DriveToken)changeType, subscriber, channel, joinArgs, args, StreamCollection.ProcessFunction(33748) != 0);
+                PresenceUser context = PresenceClientExtensions.UpdateSubscriber((DriveToken)changeType, subscriber, channel, joinArgs, args, StreamCollection.ProcessFunction(33748) != 0);
                 if (context != null)
                 {
-                    LineStreamConditionAttribute.ProcessFunction(usersByKey, context.ReferencePath, context);
+                    LineStreamConditionAttribute.ProcessFunction(usersByKey, context.UserId, context);
                 }
             }
 
-            List<XmlFileContext> users = RegistryInfoConditionAttribute.ProcessFunction();
+            List<PresenceUser> users = RegistryInfoConditionAttribute.ProcessFunction();
             var values = ClientSerializerConditionAttribute.ProcessFunction(usersByKey);
             var enumerator = SymbolSettingsConditionAttribute.ProcessFunction(values);
             try
             {
                 while (SymbolSerializerConditionAttribute.ProcessFunction(ref enumerator))
                 {
-                    XmlFileContext user = PluginDesignerConditionAttribute.ProcessFunction(ref enumerator);
+                    PresenceUser user = PluginDesignerConditionAttribute.ProcessFunction(ref enumerator);
                     DiskInfoConditionAttribute.ProcessFunction(users, user);
                 }
             }
@@ -655,7 +655,7 @@ namespace Jalrora.Core
                 enumerator.Dispose();
             }
 
-            ConfigScope.RaiseJoinSuccess(joinArgs, args, users);
+            PresenceClientExtensions.RaiseJoinSuccess(joinArgs, args, users);
         }
 
         /// <summary>
@@ -663,15 +663,15 @@ namespace Jalrora.Core
         /// client first; if the client does not handle it, it is logged and the completion event
         /// still runs.
         /// </summary>
-        private static void RaiseJoinSuccess(AssistantSet joinArgs, ImageScope args, List<XmlFileContext> users)
+        private static void RaiseJoinSuccess(JoinArgs joinArgs, ImageScope args, List<PresenceUser> users)
         {
             var successHandlers = StubSettingsConditionAttribute.ProcessFunction(joinArgs);
             if (successHandlers != null)
             {
                 var successArgs = new TemplateSettings();
                 successArgs.channels = args.Channels;
-                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                 successArgs.clients = BitmapCollectionConditionAttribute.ProcessFunction(users);
                 successArgs.isRejoin = ComponentTokenConditionAttribute.ProcessFunction(args);
                 EditorScopeConditionAttribute.ProcessFunction(successArgs, PaneConditionAttribute.ProcessFunction(args));
@@ -684,8 +684,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception error)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(error))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(error))
                     {
                         QueueCollection.ProcessFunction(error, ToolboxLoader.ProcessFunction(79633));
                     }
@@ -707,8 +707,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception error)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(error))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(error))
                     {
                         QueueCollection.ProcessFunction(error, ToolboxLoader.ProcessFunction(79688));
                     }
@@ -720,7 +720,7 @@ namespace Jalrora.Core
         /// Raises the failure event and then the completion event, then joins again if a failure
         /// handler asked for a retry. With no failure handlers the retry flag keeps its default.
         /// </summary>
-        private static void RaiseJoinFailure(AssistantSet joinArgs, VectorList args, bool isResubscribe, string[] channels, Exception error)
+        private static void RaiseJoinFailure(JoinArgs joinArgs, VectorList args, bool isResubscribe, string[] channels, Exception error)
         {
             bool retry = StreamCollection.ProcessFunction(33756) != 0;
             var failureHandlers = AspectStackConditionAttribute.ProcessFunction(joinArgs);
@@ -728,8 +728,8 @@ namespace Jalrora.Core
             {
                 var failureArgs = new DialogEditor();
                 failureArgs.channels = channels;
-                failureArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.firstValueKey));
-                failureArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(ConfigScope.secondValueKey));
+                failureArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                failureArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)joinArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                 failureArgs.isRejoin = isResubscribe;
                 BookmarkSerializer.ProcessFunction(failureArgs, ViewEditorConditionAttribute.ProcessFunction(args));
                 EditorScopeConditionAttribute.ProcessFunction(failureArgs, PaneConditionAttribute.ProcessFunction(args));
@@ -743,8 +743,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception handlerError)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(handlerError))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(handlerError))
                     {
                         QueueCollection.ProcessFunction(handlerError, ToolboxLoader.ProcessFunction(79745));
                     }
@@ -769,8 +769,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception handlerError)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(handlerError))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(handlerError))
                     {
                         QueueCollection.ProcessFunction(handlerError, ToolboxLoader.ProcessFunction(79688));
                     }
@@ -782,10 +782,10 @@ namespace Jalrora.Core
                 // The join args are marked before joining again, so the retried attempt can be
                 // told apart from the first one.
                 ConfigProviderConditionAttribute.ProcessFunction(joinArgs, StreamCollection.ProcessFunction(33760) != 0);
-                PathOptions retryClient = PaneConditionAttribute.ProcessFunction(args);
+                SignallingClient retryClient = PaneConditionAttribute.ProcessFunction(args);
                 // The retry reuses the same join args, handlers included, and reissues both the
                 // bind and the subscribe.
-                ConfigScope.ProcessFunction(retryClient, joinArgs);
+                PresenceClientExtensions.Join(retryClient, joinArgs);
             }
         }
 
@@ -793,7 +793,7 @@ namespace Jalrora.Core
         /// Leaves a channel. The unsubscribe is queued first and the unbind second. The unbind
         /// callbacks read the unsubscribe state, so this order has to stay.
         /// </summary>
-        public static PathOptions ProcessFunction(this PathOptions client, VectorDesigner args)
+        public static SignallingClient Leave(this SignallingClient client, LeaveArgs args)
         {
             string key = args.Channel;
             if (BuilderLayout.ProcessFunction(key))
@@ -803,38 +803,38 @@ namespace Jalrora.Core
                 throw error;
             }
 
-            client.bwh();
-            ConnectionSite unsubscribeArgs = new ConnectionSite(args.Channels, args.Tag);
+            client.StartBatch();
+            UnsubscribeArgs unsubscribeArgs = new UnsubscribeArgs(args.Channels, args.Tag);
             ViewResolverConditionAttribute.ProcessFunction(unsubscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(unsubscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(unsubscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            ProcessContextConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<PartitionCollection>(ConfigScope.OnUnsubscribeSuccess));
-            RegistryEditorConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<RegistryDesigner>(ConfigScope.OnUnsubscribeFailure));
+            ProcessContextConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<PartitionCollection>(PresenceClientExtensions.OnUnsubscribeSuccess));
+            RegistryEditorConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<RegistryDesigner>(PresenceClientExtensions.OnUnsubscribeFailure));
             PackageSite.ProcessFunction(unsubscribeArgs, DeviceContext.ProcessFunction(args));
-            ((Dynamic)unsubscribeArgs).ClearClient(ConfigScope.ownerKey, (object)args);
+            ((Dynamic)unsubscribeArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             unsubscribeArgs.ClearClient((Extensible)args);
-            client.ClearClient(unsubscribeArgs);
+            client.Unsubscribe(unsubscribeArgs);
 
             Record[] records = DiskStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33764));
             int firstIndex = StreamCollection.ProcessFunction(33768);
-            var firstRecordKey = ConfigScope.ProcessFunction(args.Channel);
+            var firstRecordKey = PresenceClientExtensions.GetUserIdRecordKey(args.Channel);
             // The unbind records carry only the derived keys and no values.
             records[firstIndex] = ActivatorScopeConditionAttribute.ProcessFunction(firstRecordKey);
             int secondIndex = StreamCollection.ProcessFunction(33772);
-            var secondRecordKey = ConfigScope.QuoteSymbol(args.Channel);
+            var secondRecordKey = PresenceClientExtensions.GetUserNicknameRecordKey(args.Channel);
             records[secondIndex] = ActivatorScopeConditionAttribute.ProcessFunction(secondRecordKey);
 
-            var unbindArgs = new PartitionOptions(records);
+            var unbindArgs = new UnbindArgs(records);
             ViewResolverConditionAttribute.ProcessFunction(unbindArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(unbindArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(unbindArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            MethodServiceConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DriveScope>(ConfigScope.OnUnbindSuccess));
-            StoreOptionsConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DiskDictionary>(ConfigScope.OnUnbindFailure));
+            MethodServiceConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DriveScope>(PresenceClientExtensions.OnUnbindSuccess));
+            StoreOptionsConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DiskDictionary>(PresenceClientExtensions.OnUnbindFailure));
             PackageSite.ProcessFunction(unbindArgs, DeviceContext.ProcessFunction(args));
-            ((Dynamic)unbindArgs).ClearClient(ConfigScope.ownerKey, (object)args);
+            ((Dynamic)unbindArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             unbindArgs.ClearClient((Extensible)args);
-            client.ClearClient(unbindArgs);
-            client.bwn();
+            client.Unbind(unbindArgs);
+            client.EndBatch();
             return client;
         }
 
@@ -843,19 +843,19 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnUnsubscribeFailure(RegistryDesigner args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            LeaveArgs leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
             ClientLayout unsubscribeState = new ClientLayout();
-            ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey, (object)unsubscribeState);
+            ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.unsubscribeStateKey, (object)unsubscribeState);
             unsubscribeState.SetResult(args);
         }
 
         private static void OnUnsubscribeSuccess(PartitionCollection args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            LeaveArgs leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
             ClientLayout unsubscribeState = new ClientLayout();
-            ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey, (object)unsubscribeState);
+            ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.unsubscribeStateKey, (object)unsubscribeState);
             unsubscribeState.SetResult(args);
         }
 
@@ -865,11 +865,11 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnUnbindFailure(DiskDictionary args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
-            object stateValue = ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            LeaveArgs leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
+            object stateValue = ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.unsubscribeStateKey);
             ClientLayout unsubscribeState = ContextListActionInfo.ProcessFunction(stateValue);
-            leaveArgs.bgj(ConfigScope.unsubscribeStateKey);
+            leaveArgs.bgj(PresenceClientExtensions.unsubscribeStateKey);
             unsubscribeState.SetResult(args);
             if (ClientProviderConditionAttribute.ProcessFunction(unsubscribeState))
             {
@@ -878,7 +878,7 @@ namespace Jalrora.Core
                 string format = ToolboxLoader.ProcessFunction(81199);
                 string unbindMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
                 string message = DatabaseLayout.ProcessFunction(format, unbindMessage);
-                ConfigScope.RaiseLeaveFailure(leaveArgs, args, channels, DirectoryInfo.ProcessFunction(message));
+                PresenceClientExtensions.RaiseLeaveFailure(leaveArgs, args, channels, DirectoryInfo.ProcessFunction(message));
                 return;
             }
 
@@ -889,7 +889,7 @@ namespace Jalrora.Core
             string unsubscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedUnsubscribe));
             string failureMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(args));
             string combinedMessage = PathManager.ProcessFunction(combinedFormat, unsubscribeMessage, failureMessage);
-            ConfigScope.RaiseLeaveFailure(leaveArgs, args, failedChannels, DirectoryInfo.ProcessFunction(combinedMessage));
+            PresenceClientExtensions.RaiseLeaveFailure(leaveArgs, args, failedChannels, DirectoryInfo.ProcessFunction(combinedMessage));
         }
 
         /// <summary>
@@ -898,20 +898,20 @@ namespace Jalrora.Core
         /// </summary>
         private static void OnUnbindSuccess(DriveScope args)
         {
-            object owner = ((Dynamic)args).ClearClient(ConfigScope.ownerKey);
-            VectorDesigner leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
-            object stateValue = ((Dynamic)leaveArgs).ClearClient(ConfigScope.unsubscribeStateKey);
+            object owner = ((Dynamic)args).ClearClient(PresenceClientExtensions.ownerKey);
+            LeaveArgs leaveArgs = DirectoryQueueActionInfo.ProcessFunction(owner);
+            object stateValue = ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.unsubscribeStateKey);
             ClientLayout unsubscribeState = ContextListActionInfo.ProcessFunction(stateValue);
-            leaveArgs.bgj(ConfigScope.unsubscribeStateKey);
+            leaveArgs.bgj(PresenceClientExtensions.unsubscribeStateKey);
             unsubscribeState.SetResult(args);
             Record[] firstRecords = args.Records;
             string firstKey = leaveArgs.Channel;
-            string firstValue = ConfigScope.GetFirstValue(firstRecords, firstKey);
-            ((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey, (object)firstValue);
+            string firstValue = PresenceClientExtensions.GetFirstValue(firstRecords, firstKey);
+            ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.firstValueKey, (object)firstValue);
             Record[] secondRecords = args.Records;
             string secondKey = leaveArgs.Channel;
-            string secondValue = ConfigScope.GetSecondValue(secondRecords, secondKey);
-            ((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey, (object)secondValue);
+            string secondValue = PresenceClientExtensions.GetSecondValue(secondRecords, secondKey);
+            ((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.secondValueKey, (object)secondValue);
             if (!ClientProviderConditionAttribute.ProcessFunction(unsubscribeState))
             {
                 RegistryDesigner unsubscribeFailure = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
@@ -921,27 +921,27 @@ namespace Jalrora.Core
                 RegistryDesigner failedUnsubscribe = RegistryHelperConditionAttribute.ProcessFunction(unsubscribeState);
                 string unsubscribeMessage = LineService.ProcessFunction(ActivitySiteConditionAttribute.ProcessFunction(failedUnsubscribe));
                 string message = DatabaseLayout.ProcessFunction(format, unsubscribeMessage);
-                ConfigScope.RaiseLeaveFailure(leaveArgs, unsubscribeFailure, channels, DirectoryInfo.ProcessFunction(message));
+                PresenceClientExtensions.RaiseLeaveFailure(leaveArgs, unsubscribeFailure, channels, DirectoryInfo.ProcessFunction(message));
                 return;
             }
 
             PartitionCollection unsubscribeSuccess = EmulatorStackConditionAttribute.ProcessFunction(unsubscribeState);
-            ConfigScope.RaiseLeaveSuccess(leaveArgs, unsubscribeSuccess);
+            PresenceClientExtensions.RaiseLeaveSuccess(leaveArgs, unsubscribeSuccess);
         }
 
         /// <summary>
         /// Raises the leave success event and then the completion event. Handler exceptions are
         /// handled in the same way as on join.
         /// </summary>
-        private static void RaiseLeaveSuccess(VectorDesigner leaveArgs, PartitionCollection args)
+        private static void RaiseLeaveSuccess(LeaveArgs leaveArgs, PartitionCollection args)
         {
             var successHandlers = BuilderTreeConditionAttribute.ProcessFunction(leaveArgs);
             if (successHandlers != null)
             {
                 AssemblyProvider successArgs = new AssemblyProvider();
                 successArgs.channels = args.Channels;
-                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
-                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
+                successArgs.userId = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                successArgs.userNickname = BookmarkStreamActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                 EditorScopeConditionAttribute.ProcessFunction(successArgs, PaneConditionAttribute.ProcessFunction(args));
                 successArgs.Date = ((ConnectionStream)args).Date;
                 PackageSite.ProcessFunction(successArgs, DeviceContext.ProcessFunction(leaveArgs));
@@ -952,8 +952,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception error)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(error))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(error))
                     {
                         QueueCollection.ProcessFunction(error, ToolboxLoader.ProcessFunction(79800));
                     }
@@ -974,8 +974,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception error)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(error))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(error))
                     {
                         QueueCollection.ProcessFunction(error, ToolboxLoader.ProcessFunction(79857));
                     }
@@ -987,7 +987,7 @@ namespace Jalrora.Core
         /// Same flow as RaiseJoinFailure: failure event, completion event, then an optional retry
         /// of the whole leave with the same args.
         /// </summary>
-        private static void RaiseLeaveFailure(VectorDesigner leaveArgs, VectorList args, string[] channels, Exception error)
+        private static void RaiseLeaveFailure(LeaveArgs leaveArgs, VectorList args, string[] channels, Exception error)
         {
             bool retry = StreamCollection.ProcessFunction(33776) != 0;
             var failureHandlers = ToolbarSettingsConditionAttribute.ProcessFunction(leaveArgs);
@@ -995,8 +995,8 @@ namespace Jalrora.Core
             {
                 GroupProvider failureArgs = new GroupProvider();
                 failureArgs.channels = channels;
-                failureArgs.userId = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.firstValueKey));
-                failureArgs.userNickname = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(ConfigScope.secondValueKey));
+                failureArgs.userId = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.firstValueKey));
+                failureArgs.userNickname = ToolbarDictionaryActionInfo.ProcessFunction(((Dynamic)leaveArgs).ClearClient(PresenceClientExtensions.secondValueKey));
                 BookmarkSerializer.ProcessFunction(failureArgs, ViewEditorConditionAttribute.ProcessFunction(args));
                 EditorScopeConditionAttribute.ProcessFunction(failureArgs, PaneConditionAttribute.ProcessFunction(args));
                 PcitureStackConditionAttribute.ProcessFunction(failureArgs, error);
@@ -1009,8 +1009,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception handlerError)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(handlerError))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(handlerError))
                     {
                         QueueCollection.ProcessFunction(handlerError, ToolboxLoader.ProcessFunction(79916));
                     }
@@ -1033,8 +1033,8 @@ namespace Jalrora.Core
                 }
                 catch (Exception handlerError)
                 {
-                    PathOptions client = PaneConditionAttribute.ProcessFunction(args);
-                    if (!((DomainManager)client).ClearClient(handlerError))
+                    SignallingClient client = PaneConditionAttribute.ProcessFunction(args);
+                    if (!((SignallingClientBase)client).ClearClient(handlerError))
                     {
                         QueueCollection.ProcessFunction(handlerError, ToolboxLoader.ProcessFunction(79857));
                     }
@@ -1044,8 +1044,8 @@ namespace Jalrora.Core
             if (retry)
             {
                 ConfigProviderConditionAttribute.ProcessFunction(leaveArgs, StreamCollection.ProcessFunction(33780) != 0);
-                PathOptions retryClient = PaneConditionAttribute.ProcessFunction(args);
-                ConfigScope.ProcessFunction(retryClient, leaveArgs);
+                SignallingClient retryClient = PaneConditionAttribute.ProcessFunction(args);
+                PresenceClientExtensions.Leave(retryClient, leaveArgs);
             }
         }
 
@@ -1054,13 +1054,13 @@ namespace Jalrora.Core
         /// setting is replaced before joining, so any handlers the caller already set are
         /// overwritten.
         /// </summary>
-        public static Task<TemplateSettings> bux(this PathOptions client, AssistantSet args)
+        public static Task<TemplateSettings> bux(this SignallingClient client, JoinArgs args)
         {
             TaskCompletionSource<TemplateSettings> completion = MenuItemEventArgsConditionAttribute.ProcessFunction();
             ContextStreamConditionAttribute.ProcessFunction(args, new QueueLayout<TemplateSettings>(successArgs => VectorOptionsConditionAttribute.ProcessFunction(completion, successArgs)));
             TemplateSetConditionAttribute.ProcessFunction(args, new QueueLayout<DialogEditor>(failureArgs => PathContextConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
             ClientInfoConditionAttribute.ProcessFunction(args, IconEditorActionInfo.lastName);
-            ConfigScope.ProcessFunction(client, args);
+            PresenceClientExtensions.Join(client, args);
             var task = OutlineFactoryConditionAttribute.ProcessFunction(completion);
             return task;
         }
@@ -1068,13 +1068,13 @@ namespace Jalrora.Core
         /// <summary>
         /// Task form of the leave, with the same handler and retry replacement as the join wrapper.
         /// </summary>
-        public static Task<AssemblyProvider> buy(this PathOptions client, VectorDesigner args)
+        public static Task<AssemblyProvider> buy(this SignallingClient client, LeaveArgs args)
         {
             TaskCompletionSource<AssemblyProvider> completion = ActivatorLoaderConditionAttribute.ProcessFunction();
             PartitionSettingsConditionAttribute.ProcessFunction(args, new QueueLayout<AssemblyProvider>(successArgs => ComponentStreamConditionAttribute.ProcessFunction(completion, successArgs)));
             PcitureAttributeConditionAttribute.ProcessFunction(args, new QueueLayout<GroupProvider>(failureArgs => ToolboxProviderConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
             DialogSettingsConditionAttribute.ProcessFunction(args, DiskLoaderActionInfo.lastName);
-            ConfigScope.ProcessFunction(client, args);
+            PresenceClientExtensions.Leave(client, args);
             var task = DomainOptionsConditionAttribute.ProcessFunction(completion);
             return task;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static AspectManager ProcessFunction(object e)
+        internal static ServiceArgs ProcessFunction(object e)
         {
-            return (AspectManager)e;
+            return (ServiceArgs)e;
         }
     }
 }

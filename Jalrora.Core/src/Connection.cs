@@ -38,7 +38,7 @@ namespace Jalrora.Core
         /// </summary>
         protected static internal readonly ConnectionEditorConditionAttribute lastName;
 
-        internal static void ProcessFunction(DeploymentFactory e, bool o) { e.IsReconnect = o; }
+        internal static void ProcessFunction(ConnectFailureArgs e, bool o) { e.IsReconnect = o; }
     }
 
     internal sealed class ConnectionEventArgsActionInfo
@@ -259,7 +259,7 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSetConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o)
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> e, string o)
         {
             return e[o];
         }
@@ -406,12 +406,12 @@ namespace Jalrora.Core
         static internal readonly ContextCollection lastName;
         protected static internal readonly ContextCollection nameHeader;
 
-        internal static GroupEventArgs ProcessFunction(ConfigDictionary e)
+        internal static Conference ProcessFunction(ConfigDictionary e)
         {
             return e.Conference;
         }
 
-        internal static GroupEventArgs QuoteSymbol(ClientList e)
+        internal static Conference QuoteSymbol(ConferenceLink e)
         {
             return e.Conference;
         }
@@ -421,7 +421,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextCollectionConditionAttribute lastName;
 
-        internal static void ProcessFunction(OptionsOptions e, QueueLayout<EditorFactory> o) { e.OnReceive = o; }
+        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<SubscribeReceiveArgs> o) { e.OnReceive = o; }
     }
 
     internal sealed class ContextConditionAttribute
@@ -653,7 +653,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextManager
     {
-        internal static bool QuoteSymbol(RegistryDictionary e)
+        internal static bool QuoteSymbol(LinkSettingsBase e)
         {
             return e.DisableAutomaticReports;
         }
@@ -663,7 +663,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextManagerConditionAttribute
     {
-        internal static QueueLayout<ServerConverter> ProcessFunction(AssistantSet e)
+        internal static QueueLayout<ServerConverter> ProcessFunction(JoinArgs e)
         {
             return e.OnUserLeave;
         }
@@ -772,7 +772,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextServiceConditionAttribute
     {
-        internal static QueueLayout<AssistantInvoker> ProcessFunction(ControlResolver e)
+        internal static QueueLayout<AssistantInvoker> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnComplete;
         }
@@ -843,7 +843,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextStreamConditionAttribute
     {
-        internal static void ProcessFunction(AssistantSet e, QueueLayout<TemplateSettings> o)
+        internal static void ProcessFunction(JoinArgs e, QueueLayout<TemplateSettings> o)
         {
             e.OnSuccess = o;
         }
@@ -885,7 +885,7 @@ namespace Jalrora.Core
         /// A queue stored in both places is one shared object, so a change made through one is seen
         /// through the other.
         /// </summary>
-        static internal QueueLayout<EditorFactory> lastName;
+        static internal QueueLayout<SubscribeReceiveArgs> lastName;
     }
 
     internal sealed class ContextTypeConditionAttribute
@@ -997,7 +997,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlFactoryConditionAttribute
     {
-        internal static bool ProcessFunction(ControlResolver e)
+        internal static bool ProcessFunction(JoinConferenceArgs e)
         {
             return e.UnlinkExistingOnUserJoin;
         }
@@ -1134,7 +1134,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlQueueConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection e)
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection e)
         {
             return e.GetEnumerator();
         }
@@ -1308,7 +1308,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlTokenConditionAttribute lastName;
 
-        internal static void ProcessFunction(Store e, DeploymentContext o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(Store e, ConnectArgs o) { e.MethodArgs = o; }
     }
 
     internal sealed class ControlTreeConditionAttribute
@@ -1423,7 +1423,7 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseDesignerConditionAttribute
     {
-        internal static void ProcessFunction(AssistantSet e, QueueLayout<OptionsTree> o)
+        internal static void ProcessFunction(JoinArgs e, QueueLayout<OptionsTree> o)
         {
             e.OnReceive = o;
         }
@@ -1511,7 +1511,7 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseInfoConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<FileInfo> o)
+        internal static void ProcessFunction(BindArgs e, QueueLayout<FileInfo> o)
         {
             e.OnFailure = o;
         }
@@ -1555,7 +1555,7 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseListConditionAttribute lastName;
 
-        internal static int ProcessFunction(PathOptions e) { return e.RequestTimeout; }
+        internal static int ProcessFunction(SignallingClient e) { return e.RequestTimeout; }
     }
 
     internal sealed class DatabaseLoader
@@ -1658,7 +1658,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DatabaseScopeConditionAttribute lastName;
 
-        internal static QueueLayout<ActivatorDictionary> ProcessFunction(DeviceDictionary e) { return e.OnComplete; }
+        internal static QueueLayout<ActivatorDictionary> ProcessFunction(PublishArgs e) { return e.OnComplete; }
     }
 
     internal sealed class DatabaseSerializer
@@ -1745,7 +1745,7 @@ namespace Jalrora.Core
         /// with an existing key throws ArgumentException, whereas the indexer overwrites. The
         /// default comparer is ordinal and case-sensitive, so "A" and "a" are separate entries.
         /// </summary>
-        static internal Dictionary<string, QueueLayout<EditorFactory>> lastName;
+        static internal Dictionary<string, QueueLayout<SubscribeReceiveArgs>> lastName;
     }
 
     internal sealed class DatabaseSiteConditionAttribute
@@ -1987,7 +1987,7 @@ namespace Jalrora.Core
     internal sealed class DeploymentHelperConditionAttribute
     {
         static internal readonly DeploymentHelperConditionAttribute lastName;
-        internal static bool ProcessFunction(GroupEventArgs e)
+        internal static bool ProcessFunction(Conference e)
         {
             return e.RandomizeServers;
         }
@@ -2064,7 +2064,7 @@ namespace Jalrora.Core
         /// The field starts as null and is not readonly, so any code in the assembly can replace
         /// it.
         /// </summary>
-        static internal NodeEditor lastName;
+        static internal QueuedRequest lastName;
     }
 
     internal sealed class DeploymentManagerConditionAttribute

@@ -4,18 +4,18 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Collection type whose element type is DeploymentContext.
+    /// Collection type whose element type is ConnectArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ConnectionTable : AssemblyHelper<DeploymentContext>
+    public sealed class ConnectionTable : AssemblyHelper<ConnectArgs>
     {
     }
 
     /// <summary>
-    /// Collection type whose element type is TreeNodeSite.
+    /// Collection type whose element type is BindArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ClientTable : AssemblyHelper<TreeNodeSite>
+    public sealed class ClientTable : AssemblyHelper<BindArgs>
     {
     }
 }

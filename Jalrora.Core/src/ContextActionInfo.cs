@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static DeploymentContext ProcessFunction(object e)
+        internal static ConnectArgs ProcessFunction(object e)
         {
-            return (DeploymentContext)e;
+            return (ConnectArgs)e;
         }
     }
 }

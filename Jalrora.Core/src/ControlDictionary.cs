@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     [ComVisible(true)]
-    public sealed partial class ControlDictionary
+    public sealed partial class JsonTextSerializer
     {
         #region IO/serialization util
 
@@ -102,7 +102,7 @@ namespace Jalrora.Core
                 return ToolboxLoader.ProcessFunction(2804);
 
             if (!e.IsSerialized || e.IsDirty)
-                e.Serialized = QuoteSymbol<A>(e, o);
+                e.Serialized = SerializeObject<A>(e, o);
 
             return e.Serialized;
         }
@@ -111,7 +111,7 @@ namespace Jalrora.Core
         /// Always serializes afresh, bypassing the cache. Writer o fills the property map h. Each
         /// key is quoted through bmg, and each value is written as already-serialized text.
         /// </summary>
-        public static string QuoteSymbol<A>(A e, ComponentContext<A> o)
+        public static string SerializeObject<A>(A e, ComponentContext<A> o)
         {
             if (e == null)
                 return ToolboxLoader.ProcessFunction(2804);
@@ -132,7 +132,7 @@ namespace Jalrora.Core
                 {
                     string key = SolutionSettings.ProcessFunction(ref enumSym);
                     AssemblySite.ProcessFunction(posMap,
-                        DomainInfo.ProcessFunction(bmg(key), ToolboxLoader.ProcessFunction(2985), LineList.ProcessFunction(h, key)));
+                        DomainInfo.ProcessFunction(SerializeString(key), ToolboxLoader.ProcessFunction(2985), LineList.ProcessFunction(h, key)));
                 }
             }
             finally
@@ -176,7 +176,7 @@ namespace Jalrora.Core
                 return ToolboxLoader.ProcessFunction(2997);
             var q8 = SolutionConditionAttribute.ProcessFunction(e.Length);
             for (int i = StreamCollection.ProcessFunction(5636); i < e.Length; i += StreamCollection.ProcessFunction(5640))
-                q8[i] = QuoteSymbol<A>(e[i], o);
+                q8[i] = SerializeObject<A>(e[i], o);
             return DomainInfo.ProcessFunction(ToolboxLoader.ProcessFunction(3002),
                 ToolboxDesigner.ProcessFunction(ToolboxLoader.ProcessFunction(2991), q8),
                 ToolboxLoader.ProcessFunction(3005));
@@ -201,7 +201,7 @@ namespace Jalrora.Core
         /// and the setter p receives each top-level key and value pair as strings. Null input or
         /// text below the minimum length yields default(A) instead of an empty instance.
         /// </summary>
-        public static A QuoteSymbol<A>(string e, ConfigToken<A> o, ActivatorEditor<A> p)
+        public static A DeserializeObject<A>(string e, ConfigToken<A> o, ActivatorEditor<A> p)
         {
             if (e == null)
                 return default(A);
@@ -318,7 +318,7 @@ namespace Jalrora.Core
                                 value = AssistantHelper.ProcessFunction(ControlInfo.ProcessFunction(e, valueStart, i - valueStart));
                                 // GenerateFile is applied to the key before the setter sees it.
                                 // Keys written by bmg arrive quoted and escaped.
-                                p(ans, GenerateFile(key), value);
+                                p(ans, DeserializeString(key), value);
                                 // The last pair is only emitted if the body ends with a separator.
                                 // Without a trailing separator the final value is never passed to
                                 // p.
@@ -457,7 +457,7 @@ namespace Jalrora.Core
 
             var em = SolutionConditionAttribute.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(e));
             for (var i = StreamCollection.ProcessFunction(5756); i < (int)ConnectionResolverActionInfo.ProcessFunction(e); i += StreamCollection.ProcessFunction(5760))
-                em[i] = bmg(e[i]);
+                em[i] = SerializeString(e[i]);
 
             return DomainInfo.ProcessFunction(ToolboxLoader.ProcessFunction(3002),
                 ToolboxDesigner.ProcessFunction(ToolboxLoader.ProcessFunction(2991), em),
@@ -517,7 +517,7 @@ namespace Jalrora.Core
         /// Reads a string value: null, empty text and the null token give null; otherwise the
         /// outer quotes are stripped and the escapes decoded.
         /// </summary>
-        public static string GenerateFile(string e) {
+        public static string DeserializeString(string e) {
             if (BuilderLayout.ProcessFunction(e)) return null;
             e = AssistantHelper.ProcessFunction(e);
             if (StubLayout.ProcessFunction(e, ToolboxLoader.ProcessFunction(2804))) return null;
@@ -528,7 +528,7 @@ namespace Jalrora.Core
         /// Wraps the escaped text in the same quote character on both sides. Null becomes the
         /// unquoted null token, so it stays distinct from any quoted string.
         /// </summary>
-        public static string bmg(string e) {
+        public static string SerializeString(string e) {
             if (e == null) return ToolboxLoader.ProcessFunction(2804);
             return DomainInfo.ProcessFunction(ToolboxLoader.ProcessFunction(3008), QuoteDockingPane(e), ToolboxLoader.ProcessFunction(3008));
         }
@@ -543,7 +543,7 @@ namespace Jalrora.Core
 
             var em = SolutionConditionAttribute.ProcessFunction((int)ProjectTypeActionInfo.ProcessFunction(e));
             for (var i = StreamCollection.ProcessFunction(5820); i < (int)ProjectTypeActionInfo.ProcessFunction(e); i += StreamCollection.ProcessFunction(5824))
-                em[i] = ProcessFunction(e[i]);
+                em[i] = SerializeBoolean(e[i]);
 
             return DomainInfo.ProcessFunction(ToolboxLoader.ProcessFunction(3002),
                 ToolboxDesigner.ProcessFunction(ToolboxLoader.ProcessFunction(2991), em),
@@ -575,7 +575,7 @@ namespace Jalrora.Core
                     ans = SolutionLayoutActionInfo.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(q));
                     for (var i = StreamCollection.ProcessFunction(5860); i < (int)ConnectionResolverActionInfo.ProcessFunction(q); i += StreamCollection.ProcessFunction(5864))
                     {
-                        bool? item = bmi(AssistantHelper.ProcessFunction(q[i]));
+                        bool? item = DeserializeBoolean(AssistantHelper.ProcessFunction(q[i]));
                         ans[i] = NetworkResolver.ProcessFunction(ref item);
                     }
                 }
@@ -586,7 +586,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Writes the null token when there is no value, otherwise one of two literal tokens.
         /// </summary>
-        public static string ProcessFunction(bool? e) {
+        public static string SerializeBoolean(bool? e) {
             if (!BitmapInfo.ProcessFunction(ref e)) return ToolboxLoader.ProcessFunction(2804);
             return NetworkResolver.ProcessFunction(ref e) ? ToolboxLoader.ProcessFunction(2813) : ToolboxLoader.ProcessFunction(2822);
         }
@@ -595,7 +595,7 @@ namespace Jalrora.Core
         /// Null, empty, the null token and unparsable text all produce the same result from
         /// WindowTokenActionInfo. A caller cannot tell a bad value from an explicit null.
         /// </summary>
-        public static bool? bmi(string e) {
+        public static bool? DeserializeBoolean(string e) {
             if (BuilderLayout.ProcessFunction(e)) {
                 bool? _sb = default(bool?);
                 WindowTokenActionInfo.ProcessFunction(ref _sb);
@@ -1014,7 +1014,7 @@ namespace Jalrora.Core
             Guid _ck = Guid.Empty;
             // GenerateFile is applied before parsing so that quoted and escaped Guid text is
             // accepted.
-            if (BuilderLoader.ProcessFunction(GenerateFile(e), out _ck))
+            if (BuilderLoader.ProcessFunction(DeserializeString(e), out _ck))
                 return _ck;
             else {
                 Guid? _m = default(Guid?);
@@ -1200,7 +1200,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Delegates to a fresh StoreType on every call, so no state is shared between calls.
         /// </summary>
-        public static bool bmf(string e) {
+        public static bool IsValidJson(string e) {
             return new StoreType().ProcessFunction(e);
         }
     }

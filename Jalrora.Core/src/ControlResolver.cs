@@ -7,9 +7,9 @@ namespace Jalrora.Core
     /// callbacks raised for the join, for data received on the channel and for remote clients.
     /// </summary>
     [ComVisible(true)]
-    public class ControlResolver : StubManager
+    public class JoinConferenceArgs : ClientMethodArgs
     {
-        public ControlResolver(string conferenceChannel, GroupEventArgs conference)
+        public JoinConferenceArgs(string conferenceChannel, Conference conference)
         {
             ConferenceChannel = conferenceChannel;
             Conference = conference;
@@ -17,7 +17,7 @@ namespace Jalrora.Core
 
         public string ConferenceChannel { get; set; }
 
-        public GroupEventArgs Conference { get; set; }
+        public Conference Conference { get; set; }
 
         public QueueLayout<EditorService> OnSuccess { get; set; }
 

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, PartitionToken> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, PartitionToken> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, PartitionToken>)e;
+            return (IconHelper<SignallingClient, PartitionToken>)e;
         }
     }
 }

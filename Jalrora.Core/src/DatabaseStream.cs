@@ -2,14 +2,14 @@ namespace Jalrora.Core;
 
 internal sealed class DatabaseStream
 {
-	private DeploymentContext connectArgs;
+	private ConnectArgs connectArgs;
 
 	/// <summary>
 	/// Plain holder, with no validation of the timeout value or of ConnectArgs.
 	/// </summary>
 	private int backoffTimeout;
 
-	public DeploymentContext? ConnectArgs
+	public ConnectArgs? ConnectArgs
 	{
 		get
 		{

@@ -7,13 +7,13 @@ namespace Jalrora.Core
     /// between reconnects.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class DeploymentContext : StubManager
+    public sealed class ConnectArgs : ClientMethodArgs
     {
         public QueueLayout<MemoryHelper> OnComplete { get; set; }
 
-        public QueueLayout<DeploymentFactory> OnFailure { get; set; }
+        public QueueLayout<ConnectFailureArgs> OnFailure { get; set; }
 
-        public QueueLayout<BuilderSettings> OnSuccess { get; set; }
+        public QueueLayout<ConnectSuccessArgs> OnSuccess { get; set; }
 
         public QueueLayout<FunctionScope> OnStreamFailure { get; set; }
 
@@ -59,7 +59,7 @@ namespace Jalrora.Core
         /// Sets a default retry mode and the built-in backoff, either of which a caller may
         /// replace.
         /// </summary>
-        public DeploymentContext()
+        public ConnectArgs()
         {
             StoreTableConditionAttribute.ProcessFunction(this, (PackageToken)StreamCollection.ProcessFunction(34064));
             DirectoryLayoutConditionAttribute.ProcessFunction(this, new StoreEventArgs(CalculateRetryBackoff));

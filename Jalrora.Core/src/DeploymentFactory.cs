@@ -6,14 +6,14 @@ namespace Jalrora.Core
     /// Result with a reconnect flag that only this assembly can set.
     /// </summary>
     [ComVisible(true)]
-    public sealed class DeploymentFactory : VectorList
+    public sealed class ConnectFailureArgs : VectorList
     {
         /// <summary>
         /// False by default until it is set from inside this assembly.
         /// </summary>
         private bool isReconnect;
 
-        public DeploymentFactory()
+        public ConnectFailureArgs()
         {
         }
 

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, NodeQueue> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, NodeQueue> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, NodeQueue>)e;
+            return (IconHelper<SignallingClient, NodeQueue>)e;
         }
     }
 }

@@ -3,18 +3,18 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Collection type whose element type is DeviceDictionary.
+    /// Collection type whose element type is PublishArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ViewList : AssemblyHelper<DeviceDictionary>
+    public sealed class ViewList : AssemblyHelper<PublishArgs>
     {
     }
 
     /// <summary>
-    /// NodeEventArgs type whose item type is DeviceDictionary.
+    /// NodeEventArgs type whose item type is PublishArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class NodeQueue : NodeEventArgs<DeviceDictionary>
+    public sealed class NodeQueue : NodeEventArgs<PublishArgs>
     {
         public NodeQueue()
         {
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Sets the request arguments and returns this, for use in one expression.
         /// </summary>
-        internal NodeQueue ComplexCast(DeviceDictionary e)
+        internal NodeQueue ComplexCast(PublishArgs e)
         {
             MethodArgs = e;
             return this;

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// or as bytes, and whichever is read second is derived from the other and cached.
     /// </summary>
     [ComVisible(true)]
-    public sealed class DeviceDictionary : StubManager
+    public sealed class PublishArgs : ClientMethodArgs
     {
         internal string name;
         internal string keyText;
@@ -19,12 +19,12 @@ namespace Jalrora.Core
         /// Both two-argument constructors pass StreamQueueConditionAttribute.lastName as the app
         /// key, so they run the same setters as the three-argument forms.
         /// </summary>
-        public DeviceDictionary(string name, string key)
+        public PublishArgs(string name, string key)
             : this(name, key, StreamQueueConditionAttribute.lastName)
         {
         }
 
-        public DeviceDictionary(string name, byte[] key)
+        public PublishArgs(string name, byte[] key)
             : this(name, key, StreamQueueConditionAttribute.lastName)
         {
         }
@@ -33,14 +33,14 @@ namespace Jalrora.Core
         /// Name is assigned first, so a name that fails validation throws before the key or app key
         /// is examined.
         /// </summary>
-        public DeviceDictionary(string name, string key, string appKey)
+        public PublishArgs(string name, string key, string appKey)
         {
             Name = name;
             Key = key;
             AppKey = appKey;
         }
 
-        public DeviceDictionary(string name, byte[] key, string appKey)
+        public PublishArgs(string name, byte[] key, string appKey)
         {
             Name = name;
             KeyBytes = key;
@@ -59,7 +59,7 @@ namespace Jalrora.Core
             set;
         }
 
-        public QueueLayout<CommandManager> OnSuccess
+        public QueueLayout<PublishSuccessArgs> OnSuccess
         {
             get;
             set;
@@ -112,8 +112,8 @@ namespace Jalrora.Core
                 {
                     // The bytes are converted to text once and cached in keyText, so later reads
                     // skip the conversion and both fields are then filled.
-                    var textOld = MenuStack.QuoteSymbol(privateHostBytes);
-                    var textNew = ControlDictionary.bmg(textOld);
+                    var textOld = HashHexConverter.QuoteSymbol(privateHostBytes);
+                    var textNew = JsonTextSerializer.SerializeString(textOld);
                     privateHostVm = textNew;
                     keyText = privateHostVm;
                     return privateHostVm;
@@ -127,10 +127,10 @@ namespace Jalrora.Core
             set
             {
                 // Null is accepted without the format check and clears the key; any other value
-                // must pass ControlDictionary.bmf or the setter throws.
+                // must pass JsonTextSerializer.bmf or the setter throws.
                 if (value != null)
                 {
-                    var dashFound = ControlDictionary.bmf(value);
+                    var dashFound = JsonTextSerializer.IsValidJson(value);
 
                     if (!dashFound)
                     {
@@ -162,8 +162,8 @@ namespace Jalrora.Core
                 {
                     // When the text cannot be converted, the byte form falls back to
                     // ConnectionEventArgsActionInfo.lastName, and that fallback is cached as well.
-                    var textNew = ControlDictionary.GenerateFile(privateHostVm);
-                    var okMore = MenuStack.ProcessFunction(textNew, out privateHostBytes);
+                    var textNew = JsonTextSerializer.DeserializeString(privateHostVm);
+                    var okMore = HashHexConverter.ProcessFunction(textNew, out privateHostBytes);
                     if (!okMore)
                     {
                         privateHostBytes = ConnectionEventArgsActionInfo.lastName;
@@ -210,9 +210,9 @@ namespace Jalrora.Core
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
                 var text = x.ClearClient(appKeyHeader);
 
-                // Unlike OptionsOptions.AppKey, a null result is passed on here and is not
+                // Unlike SubscribeArgs.AppKey, a null result is passed on here and is not
                 // replaced with an empty string.
-                var text2 = ControlDictionary.GenerateFile(text);
+                var text2 = JsonTextSerializer.DeserializeString(text);
                 return text2;
             }
 
@@ -220,9 +220,9 @@ namespace Jalrora.Core
             {
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
 
-                string text2 = ControlDictionary.bmg(value);
+                string text2 = JsonTextSerializer.SerializeString(value);
 
-                // The value is converted with ControlDictionary.bmg before it is stored, and
+                // The value is converted with JsonTextSerializer.bmg before it is stored, and
                 // GenerateFile is applied on reading it back.
                 this.ClearClient(appKeyHeader, text2, StreamCollection.ProcessFunction(34080) != 0);
             }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only by this class's static initialization.
         /// </summary>
         internal static readonly DeviceHelperConditionAttribute lastName;
-        internal static void ProcessFunction(GroupEventArgs e, int o)
+        internal static void ProcessFunction(Conference e, int o)
         {
             e.Timeout = o;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, AspectSettings> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, AspectSettings> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, AspectSettings>)e;
+            return (IconHelper<SignallingClient, AspectSettings>)e;
         }
     }
 }

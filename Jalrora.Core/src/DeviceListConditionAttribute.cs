@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Readonly, so only this class's static initialization can assign it.
         /// </summary>
         protected internal static readonly DeviceListConditionAttribute lastName;
-        internal static ClientList ProcessFunction(FormStream e)
+        internal static ConferenceLink ProcessFunction(FormStream e)
         {
             return e.Link;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, SelectionResolver> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, SelectionResolver> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, SelectionResolver>)e;
+            return (IconHelper<SignallingClient, SelectionResolver>)e;
         }
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, MenuItemConverter> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, MenuItemConverter> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, MenuItemConverter>)e;
+            return (IconHelper<SignallingClient, MenuItemConverter>)e;
         }
     }
 }

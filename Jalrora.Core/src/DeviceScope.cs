@@ -31,6 +31,6 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DeviceScopeConditionAttribute lastName;
 
-        internal static void ProcessFunction(BuilderSettings e, BitmapStack o) { e.ConnectionType = o; }
+        internal static void ProcessFunction(ConnectSuccessArgs e, ConnectionType o) { e.ConnectionType = o; }
     }
 }

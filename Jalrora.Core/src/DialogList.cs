@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The dialog list condition attribute.</summary>
     internal sealed class DialogListConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e, QueueLayout<EditorFactory> o)
+        internal static void ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e, QueueLayout<SubscribeReceiveArgs> o)
         {
             e.Add(o);
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static DeviceDictionary ProcessFunction(object e)
+        internal static PublishArgs ProcessFunction(object e)
         {
-            return (DeviceDictionary)e;
+            return (PublishArgs)e;
         }
     }
 }

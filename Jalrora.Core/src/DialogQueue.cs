@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The dialog queue condition attribute.</summary>
     internal sealed class DialogQueueConditionAttribute
     {
-        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection.Enumerator e)
+        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator e)
         {
             return e.MoveNext();
         }

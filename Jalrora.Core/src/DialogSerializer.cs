@@ -368,10 +368,10 @@ namespace Jalrora.Core
 					StoreTable.ProcessFunction(imageInvoker2, paneDesigner);
 					DirectoryLayout.ProcessFunction(imageInvoker, index);
 					ImageInvoker imageInvoker3 = imageInvoker;
-					GroupEventArgs groupEventArgs = LineToken.ProcessFunction(request);
+					Conference groupEventArgs = LineToken.ProcessFunction(request);
 					EditorScope.ProcessFunction(imageInvoker3, groupEventArgs);
 					ImageInvoker imageInvoker4 = imageInvoker;
-					ClientList clientList = PcitureInvoker.QuoteSymbol(request);
+					ConferenceLink clientList = PcitureInvoker.QuoteSymbol(request);
 					AssistantResolver.ProcessFunction(imageInvoker4, clientList);
 					ImageInvoker imageInvoker5 = imageInvoker;
 					Dictionary<string, object> capabilities = DeviceContext.QuoteSymbol(this);
@@ -418,10 +418,10 @@ namespace Jalrora.Core
 				ControlSettings.ProcessFunction(referenceLoader2, paneDesigner);
 				FileQueue.ProcessFunction(referenceLoader, index);
 				ReferenceLoader referenceLoader3 = referenceLoader;
-				GroupEventArgs groupEventArgs = LineToken.ProcessFunction(response);
+				Conference groupEventArgs = LineToken.ProcessFunction(response);
 				EditorScope.ProcessFunction(referenceLoader3, groupEventArgs);
 				ReferenceLoader referenceLoader4 = referenceLoader;
-				ClientList clientList = PcitureInvoker.QuoteSymbol(response);
+				ConferenceLink clientList = PcitureInvoker.QuoteSymbol(response);
 				AssistantResolver.ProcessFunction(referenceLoader4, clientList);
 				ReferenceLoader referenceLoader5 = referenceLoader;
 				Dictionary<string, object> capabilities = DeviceContext.QuoteSymbol(this);
@@ -466,10 +466,10 @@ namespace Jalrora.Core
 					PackageInvoker.ProcessFunction(solutionLoader2, paneDesigner);
 					ActivatorSerializer.ProcessFunction(solutionLoader, index);
 					SolutionLoader solutionLoader3 = solutionLoader;
-					GroupEventArgs groupEventArgs = LineToken.ProcessFunction(transaction);
+					Conference groupEventArgs = LineToken.ProcessFunction(transaction);
 					EditorScope.ProcessFunction(solutionLoader3, groupEventArgs);
 					SolutionLoader solutionLoader4 = solutionLoader;
-					ClientList clientList = PcitureInvoker.QuoteSymbol(transaction);
+					ConferenceLink clientList = PcitureInvoker.QuoteSymbol(transaction);
 					AssistantResolver.ProcessFunction(solutionLoader4, clientList);
 					SolutionLoader solutionLoader5 = solutionLoader;
 					bool subscriptionPending = NodeResolver.ProcessFunction(transaction);

@@ -23,6 +23,6 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DirectoryConditionAttribute lastName;
 
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o) { return e.ContainsKey(o); }
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>> e, string o) { return e.ContainsKey(o); }
     }
 }

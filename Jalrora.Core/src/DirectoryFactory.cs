@@ -3,9 +3,9 @@ namespace Jalrora.Core
     /// <summary>The directory factory.</summary>
     internal sealed class DirectoryFactory
     {
-        internal static void ProcessFunction(ConfigToken<DeviceEventArgs> e)
+        internal static void ProcessFunction(ConfigToken<HttpTransfer> e)
         {
-            AssistantType.CreateHttpTransfer = e;
+            HttpTransferFactory.CreateHttpTransfer = e;
         }
         /// <summary>
         /// Shared factory instance. Readonly, so it cannot change after type initialization.

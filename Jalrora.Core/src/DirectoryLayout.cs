@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryLayoutConditionAttribute lastName;
 
-        internal static void ProcessFunction(DeploymentContext e, StoreEventArgs o)
+        internal static void ProcessFunction(ConnectArgs e, StoreEventArgs o)
         {
             e.RetryBackoff = o;
         }

@@ -22,6 +22,6 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryListConditionAttribute lastName;
 
-        internal static System.Collections.Generic.List<NodeEditor> ProcessFunction() { return new System.Collections.Generic.List<NodeEditor>(); }
+        internal static System.Collections.Generic.List<QueuedRequest> ProcessFunction() { return new System.Collections.Generic.List<QueuedRequest>(); }
     }
 }

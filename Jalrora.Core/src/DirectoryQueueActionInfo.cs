@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static VectorDesigner ProcessFunction(object e)
+        internal static LeaveArgs ProcessFunction(object e)
         {
-            return (VectorDesigner)e;
+            return (LeaveArgs)e;
         }
     }
 }

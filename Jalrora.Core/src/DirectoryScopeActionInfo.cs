@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, Store> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, Store> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, Store>)e;
+            return (IconHelper<SignallingClient, Store>)e;
         }
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static AssistantSet ProcessFunction(object e)
+        internal static JoinArgs ProcessFunction(object e)
         {
-            return (AssistantSet)e;
+            return (JoinArgs)e;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The directory site condition attribute.</summary>
     internal sealed class DirectorySiteConditionAttribute
     {
-        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator e)
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator e)
         {
             return e.Current;
         }

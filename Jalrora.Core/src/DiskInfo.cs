@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskInfo lastName;
 
-        internal static void ProcessFunction(FormStream e, ClientList o)
+        internal static void ProcessFunction(FormStream e, ConferenceLink o)
         {
             e.Link = o;
         }
@@ -17,7 +17,7 @@ namespace Jalrora.Core
     /// <summary>The disk information condition attribute.</summary>
     internal sealed class DiskInfoConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<XmlFileContext> e, XmlFileContext o)
+        internal static void ProcessFunction(System.Collections.Generic.List<PresenceUser> e, PresenceUser o)
         {
             e.Add(o);
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Readonly static, so it is fixed after type initialization.
         /// </summary>
         internal static readonly DiskLayoutConditionAttribute lastName;
-        internal static int ProcessFunction(GroupEventArgs e)
+        internal static int ProcessFunction(Conference e)
         {
             return e.MaxLinks;
         }

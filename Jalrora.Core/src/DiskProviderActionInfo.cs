@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static OptionsOptions ProcessFunction(object e)
+        internal static SubscribeArgs ProcessFunction(object e)
         {
-            return (OptionsOptions)e;
+            return (SubscribeArgs)e;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The disk queue condition attribute.</summary>
     internal sealed class DiskQueueConditionAttribute
     {
-        internal static bool ProcessFunction(PathOptions e)
+        internal static bool ProcessFunction(SignallingClient e)
         {
             return e.IsDisconnecting;
         }

@@ -79,7 +79,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneTreeConditionAttribute lastName;
 
-        internal static void ProcessFunction(DialogService e, BookmarkStack o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(DialogService e, DisconnectArgs o) { e.MethodArgs = o; }
     }
     internal sealed class DockingPaneService
     {
@@ -122,9 +122,9 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneSetConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> ProcessFunction()
+        internal static System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> ProcessFunction()
         {
-            return new System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>();
+            return new System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>();
         }
         internal static readonly DockingPaneSetConditionAttribute lastName;
     }
@@ -147,7 +147,7 @@ namespace Jalrora.Core
     }
     internal sealed class DockingPaneResolverConditionAttribute
     {
-        internal static string ProcessFunction(AssistantSet e)
+        internal static string ProcessFunction(JoinArgs e)
         {
             return e.UserId;
         }
@@ -183,7 +183,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneSiteConditionAttribute lastName;
 
-        internal static QueueLayout<ImageScope> ProcessFunction(OptionsOptions e) { return e.OnSuccess; }
+        internal static QueueLayout<ImageScope> ProcessFunction(SubscribeArgs e) { return e.OnSuccess; }
     }
     internal sealed class DockingPaneScopeConditionAttribute
     {

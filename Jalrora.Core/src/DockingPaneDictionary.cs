@@ -17,7 +17,7 @@ namespace Jalrora.Core
     /// <summary>The docking pane dictionary condition attribute.</summary>
     internal sealed class DockingPaneDictionaryConditionAttribute
     {
-        internal static SymbolAttribute ProcessFunction(ControlResolver e)
+        internal static SymbolAttribute ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnRemoteClient;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, ConditionService> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, ConditionService> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, ConditionService>)e;
+            return (IconHelper<SignallingClient, ConditionService>)e;
         }
     }
 }

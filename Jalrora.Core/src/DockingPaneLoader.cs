@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// payload.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class DockingPaneLoader : VectorList
+    public sealed class NotifyFailureArgs : VectorList
     {
         internal string lastName;
         internal byte[] azc;
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             // Parsed from the stored string on every read; Guid.Empty is returned when that string
             // is missing or invalid.
             string v = ClearClient(ToolboxLoader.ProcessFunction(82271));
-            System.Guid? value = ControlDictionary.bmu(v);
+            System.Guid? value = JsonTextSerializer.bmu(v);
             if (NetworkInfo.ProcessFunction(ref value))
             {
               return BuilderTable.ProcessFunction(ref value);
@@ -43,8 +43,8 @@ namespace Jalrora.Core
                 return v;
             if (data != null)
             {
-                string q = MenuStack.QuoteSymbol(data);
-                v = ControlDictionary.bmg(q);
+                string q = HashHexConverter.QuoteSymbol(data);
+                v = JsonTextSerializer.SerializeString(q);
                 // Stores the converted text so the conversion runs once.
                 lastName = v;
                 return v;
@@ -65,10 +65,10 @@ namespace Jalrora.Core
                     return v;
                 if (dataString != null)
                 {
-                    string r = ControlDictionary.GenerateFile(dataString);
+                    string r = JsonTextSerializer.DeserializeString(dataString);
 
                     // When conversion fails, a fixed fallback value is stored rather than null.
-                    if (!MenuStack.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
+                    if (!HashHexConverter.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
 
                     azc = v;
 
@@ -91,7 +91,7 @@ namespace Jalrora.Core
 
         public string Tag
         {
-            get { return ControlDictionary.GenerateFile(ClearClient(ToolboxLoader.ProcessFunction(81824))); }
+            get { return JsonTextSerializer.DeserializeString(ClearClient(ToolboxLoader.ProcessFunction(81824))); }
         }
     }
 }

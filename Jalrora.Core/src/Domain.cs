@@ -269,7 +269,7 @@ namespace Jalrora.Core
     internal sealed class DomainSiteConditionAttribute
     {
         protected internal static readonly DomainSiteConditionAttribute lastName;
-        internal static void ProcessFunction(System.Collections.Generic.List<ClientList> e, ClientList o)
+        internal static void ProcessFunction(System.Collections.Generic.List<ConferenceLink> e, ConferenceLink o)
         {
             e.Add(o);
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
     internal class DomainEditor : VALMEBEX.Dynamic
     {
         /// <summary>The link that raised the callback.</summary>
-        public ClientList Link { get; set; }
+        public ConferenceLink Link { get; set; }
         /// <summary>The exception that caused the failure.</summary>
         public Exception Exception { get; set; }
     }

@@ -10,7 +10,7 @@ namespace Jalrora.Core
     /// every send, and the hooks raised around each request and HTTP exchange.
     /// </summary>
     [ComVisible(true)]
-    public class DomainManager : VALMEBEX.Dynamic
+    public class SignallingClientBase : VALMEBEX.Dynamic
     {
         private static QueueLayout<MenuTable> unhandledException;
 

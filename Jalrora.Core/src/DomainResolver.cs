@@ -8,6 +8,6 @@ namespace Jalrora.Core
     internal class DomainResolver : VALMEBEX.Dynamic
     {
         /// <summary>The link that raised the callback.</summary>
-        public ClientList Link { get; set; }
+        public ConferenceLink Link { get; set; }
     }
 }

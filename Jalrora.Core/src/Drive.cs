@@ -124,7 +124,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveTableConditionAttribute lastName;
 
-        internal static QueueLayout<ProcessProvider> ProcessFunction(AspectManager e) { return e.OnFailure; }
+        internal static QueueLayout<ProcessProvider> ProcessFunction(ServiceArgs e) { return e.OnFailure; }
     }
     internal sealed class DriveConditionAttribute
     {
@@ -377,7 +377,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveDesignerConditionAttribute lastName;
 
-        internal static QueueLayout<CommandManager> ProcessFunction(DeviceDictionary e) { return e.OnSuccess; }
+        internal static QueueLayout<PublishSuccessArgs> ProcessFunction(PublishArgs e) { return e.OnSuccess; }
     }
     internal sealed class DriveEditorConditionAttribute
     {
@@ -398,11 +398,11 @@ namespace Jalrora.Core
         /// The clients already subscribed, per channel, as the server lists them in the
         /// "subscribedClients" extension of the subscribe response.
         /// </summary>
-        internal static System.Collections.Generic.Dictionary<string, ClientFactory[]> ProcessFunction(ImageScope e)
+        internal static System.Collections.Generic.Dictionary<string, SubscribedClient[]> ProcessFunction(ImageScope e)
         {
-            return ControlDictionary.QuoteSymbol<System.Collections.Generic.Dictionary<string, ClientFactory[]>>(e.ClearClient("subscribedClients"),
-                () => new System.Collections.Generic.Dictionary<string, ClientFactory[]>(),
-                (d, k, v) => d[k] = (ControlDictionary.ProcessFunction(v) ?? new System.Collections.Generic.List<string>()).ConvertAll(c => ControlDictionary.QuoteSymbol<ClientFactory>(c, ViewConverter.byn, ViewConverter.ProcessFunction)).ToArray());
+            return JsonTextSerializer.DeserializeObject<System.Collections.Generic.Dictionary<string, SubscribedClient[]>>(e.ClearClient("subscribedClients"),
+                () => new System.Collections.Generic.Dictionary<string, SubscribedClient[]>(),
+                (d, k, v) => d[k] = (JsonTextSerializer.ProcessFunction(v) ?? new System.Collections.Generic.List<string>()).ConvertAll(c => JsonTextSerializer.DeserializeObject<SubscribedClient>(c, SignallingSerializer.byn, SignallingSerializer.ProcessFunction)).ToArray());
         }
     }
 }

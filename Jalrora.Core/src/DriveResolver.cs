@@ -9,16 +9,16 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public class DriveResolver : VALMEBEX.Dynamic
     {
-        private GroupEventArgs arguments;
-        private ClientList client;
+        private Conference arguments;
+        private ConferenceLink client;
 
-        public GroupEventArgs Arguments
+        public Conference Arguments
         {
             get { return arguments; }
             internal set { arguments = value; }
         }
 
-        public ClientList Client
+        public ConferenceLink Client
         {
             get { return client; }
             internal set { client = value; }

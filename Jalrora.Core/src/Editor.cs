@@ -142,7 +142,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorResolverConditionAttribute
     {
-        internal static System.Guid ProcessFunction(PathOptions e)
+        internal static System.Guid ProcessFunction(SignallingClient e)
         {
             return e.SessionId;
         }
@@ -234,7 +234,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorDesignerConditionAttribute lastName;
 
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e) { return e.Keys; }
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>> e) { return e.Keys; }
     }
     internal sealed class EditorDesigner
     {
@@ -266,53 +266,53 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorScopeConditionAttribute lastName;
 
-        internal static void ProcessFunction(ConnectionStream e, PathOptions o) { e.Client = o; }
+        internal static void ProcessFunction(ConnectionStream e, SignallingClient o) { e.Client = o; }
     }
     internal sealed class EditorScope
     {
         protected internal static readonly EditorScope lastName;
 
-        internal static void ProcessFunction(FunctionHelper e, GroupEventArgs o)
+        internal static void ProcessFunction(FunctionHelper e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(DatabaseInvoker e, GroupEventArgs o)
+        internal static void ProcessFunction(DatabaseInvoker e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(DriveService e, GroupEventArgs o)
+        internal static void ProcessFunction(DriveService e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(GroupList e, GroupEventArgs o)
+        internal static void ProcessFunction(GroupList e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(Resource e, GroupEventArgs o)
+        internal static void ProcessFunction(Resource e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(StreamDictionary e, GroupEventArgs o)
+        internal static void ProcessFunction(StreamDictionary e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(FormSet e, GroupEventArgs o)
+        internal static void ProcessFunction(FormSet e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(ServerService e, GroupEventArgs o)
+        internal static void ProcessFunction(ServerService e, Conference o)
         {
             e.Conference = o;
         }
 
-        internal static void ProcessFunction(MethodSite e, GroupEventArgs o)
+        internal static void ProcessFunction(MethodSite e, Conference o)
         {
             e.Conference = o;
         }
@@ -359,7 +359,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorSettingsConditionAttribute lastName;
 
-        internal static System.Collections.Generic.List<ConnectionSite>.Enumerator ProcessFunction(System.Collections.Generic.List<ConnectionSite> e) { return e.GetEnumerator(); }
+        internal static System.Collections.Generic.List<UnsubscribeArgs>.Enumerator ProcessFunction(System.Collections.Generic.List<UnsubscribeArgs> e) { return e.GetEnumerator(); }
     }
     internal sealed class EditorSettings
     {

@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core;
 
 [ComVisible(true)]
-public class EditorFactory : ActivityStream
+public class SubscribeReceiveArgs : ActivityStream
 {
 	internal string connectionName;
 
-	public EditorFactory(string connectionName, string clientId, byte[] presenceData, BitmapStack connectionType, int nextDelayMs)
+	public SubscribeReceiveArgs(string connectionName, string clientId, byte[] presenceData, ConnectionType connectionType, int nextDelayMs)
 		: base(clientId, presenceData, connectionType, nextDelayMs)
 	{
 		this.connectionName = connectionName;
@@ -30,10 +30,10 @@ public class EditorFactory : ActivityStream
 	{
 		get
 		{
-			BuilderInfo publishingClient = PublishingClient;
+			PublishingClient publishingClient = PublishingClient;
 			if (publishingClient != null)
 			{
-				PathOptions client = PaneConditionAttribute.QuoteSymbol(this);
+				SignallingClient client = PaneConditionAttribute.QuoteSymbol(this);
 				if (client != null)
 				{
 					Guid? publisherId = TreeNodeInfoConditionAttribute.ProcessFunction(PublishingClient);
@@ -54,16 +54,16 @@ public class EditorFactory : ActivityStream
 		}
 	}
 
-	public BuilderInfo? PublishingClient
+	public PublishingClient? PublishingClient
 	{
 		get
 		{
-			EditorFactory obj = this;
+			SubscribeReceiveArgs obj = this;
 			// The publishing client is parsed from the tagged JSON every time it is read, not
 			// cached.
 			string key = ToolboxLoader.ProcessFunction(82352);
 			string clientJson = obj.ClearClient(key);
-			return BuilderInfo.RegisterPath(clientJson);
+			return PublishingClient.RegisterPath(clientJson);
 		}
 	}
 }

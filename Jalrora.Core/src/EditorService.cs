@@ -11,7 +11,7 @@ namespace Jalrora.Core
 	{
 		internal string lastName;
 
-		internal XmlFileContext[] avp;
+		internal PresenceUser[] avp;
 
 		internal bool avq;
 
@@ -27,7 +27,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public XmlFileContext[] Items
+		public PresenceUser[] Items
 		{
 			get
 			{

@@ -209,7 +209,7 @@ namespace Jalrora.Core
     internal sealed class EmulatorDesignerConditionAttribute
     {
         internal static readonly EmulatorDesignerConditionAttribute lastName;
-        internal static int ProcessFunction(GroupEventArgs e)
+        internal static int ProcessFunction(Conference e)
         {
             return e.Timeout;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Both generic arguments must match exactly, or the cast throws.
         /// </summary>
-        internal static IconHelper<PathOptions, VectorLoader> ProcessFunction(object e)
+        internal static IconHelper<SignallingClient, VectorLoader> ProcessFunction(object e)
         {
-            return (IconHelper<PathOptions, VectorLoader>)e;
+            return (IconHelper<SignallingClient, VectorLoader>)e;
         }
     }
 }

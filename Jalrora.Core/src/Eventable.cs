@@ -32,12 +32,12 @@ namespace Jalrora.Core
 		}
 		private DateTime? date;
 
-		public PathOptions Client
+		public SignallingClient Client
 		{
 			get { return client; }
 			set { client = value; }
 		}
-		private PathOptions client;
+		private SignallingClient client;
 
 		#endregion
 	}
@@ -135,12 +135,12 @@ namespace Jalrora.Core
 	{
 		#region Properties
 
-		public PathOptions Client
+		public SignallingClient Client
 		{
 			get { return client; }
 			set { client = value; }
 		}
-		private PathOptions client;
+		private SignallingClient client;
 
 		#endregion
 	}
@@ -228,12 +228,12 @@ namespace Jalrora.Core
 	}
 
 	[ComVisible(true)]
-	public sealed class ProjectLoader : NodeEventArgs<LineManager>
+	public sealed class ProjectLoader : NodeEventArgs<NotifyArgs>
 	{
 		/// <summary>
 		/// Sets the request arguments and returns this, for use in one expression.
 		/// </summary>
-		internal ProjectLoader ComplexCast(LineManager e)
+		internal ProjectLoader ComplexCast(NotifyArgs e)
 		{
 		    MethodArgs = e;
 		    return this;
@@ -275,7 +275,7 @@ namespace Jalrora.Core
 		/// Either the text form e or the byte form o may be null; each property makes the missing
 		/// form from the other on first read and caches it.
 		/// </summary>
-		public ActivityStream(String e, byte[] o, BitmapStack p, int ReconnectAfter)
+		public ActivityStream(String e, byte[] o, ConnectionType p, int ReconnectAfter)
 		{
 			dataJson = e;
 			data = o;
@@ -289,7 +289,7 @@ namespace Jalrora.Core
 
 		internal string dataJson;
 		internal byte[] data;
-		internal BitmapStack bitmaps;
+		internal ConnectionType bitmaps;
 
 		/// <summary>
 		/// The text form takes priority. When only bytes exist, the bytes are turned into text once
@@ -307,8 +307,8 @@ namespace Jalrora.Core
 
 				if (d is not null)
 				{
-					string a = MenuStack.QuoteSymbol(d);
-					var b = ControlDictionary.bmg(a);
+					string a = HashHexConverter.QuoteSymbol(d);
+					var b = JsonTextSerializer.SerializeString(a);
 
 					c = b;
 					dataJson = c;
@@ -336,9 +336,9 @@ namespace Jalrora.Core
 
 				if (b is not null)
 				{
-					var c = ControlDictionary.GenerateFile(b);
+					var c = JsonTextSerializer.DeserializeString(b);
 
-					if (!MenuStack.ProcessFunction(c, out a))
+					if (!HashHexConverter.ProcessFunction(c, out a))
 						a = ConnectionEventArgsActionInfo.lastName;
 
 					data = a;
@@ -374,12 +374,12 @@ namespace Jalrora.Core
 
 				var name = ToolboxLoader.ProcessFunction(81824);
 				var str = me.ClearClient(name);
-				var value = ControlDictionary.GenerateFile(str);
+				var value = JsonTextSerializer.DeserializeString(str);
 				return value;
 			}
 		}
 
-		public BitmapStack Bitmaps
+		public ConnectionType Bitmaps
 		{
 			get { return bitmaps; }
 		}
@@ -440,7 +440,7 @@ namespace Jalrora.Core
 	#region AssemblyStack
 
 	[ComVisible(true)]
-	public sealed class AssemblyStack : AssemblyHelper<LineManager>
+	public sealed class AssemblyStack : AssemblyHelper<NotifyArgs>
 	{
 	}
 
@@ -449,7 +449,7 @@ namespace Jalrora.Core
 	#region SelectionResolver
 
 	[ComVisible(true)]
-	public sealed class SelectionResolver : PcitureEditor<OptionsOptions>
+	public sealed class SelectionResolver : PcitureEditor<SubscribeArgs>
 	{
 	}
 
@@ -458,7 +458,7 @@ namespace Jalrora.Core
 	#region LineHelper
 
 	[ComVisible(true)]
-	public sealed class LineHelper : PcitureEditor<TreeNodeSite>
+	public sealed class LineHelper : PcitureEditor<BindArgs>
 	{
 	}
 
@@ -467,7 +467,7 @@ namespace Jalrora.Core
 	#region Store
 
 	[ComVisible(true)]
-	public sealed class Store : PcitureEditor<DeploymentContext>
+	public sealed class Store : PcitureEditor<ConnectArgs>
 	{
 	}
 
@@ -476,7 +476,7 @@ namespace Jalrora.Core
 	#region DialogService
 
 	[ComVisible(true)]
-	public sealed class DialogService : PcitureEditor<BookmarkStack>
+	public sealed class DialogService : PcitureEditor<DisconnectArgs>
 	{
 	}
 
@@ -485,12 +485,12 @@ namespace Jalrora.Core
 	#region ActivatorConverter
 
 	[ComVisible(true)]
-	public sealed class ActivatorConverter : PcitureEditor<LineManager>
+	public sealed class ActivatorConverter : PcitureEditor<NotifyArgs>
 	{
 		/// <summary>
 		/// Sets the request arguments and returns this, for use in one expression.
 		/// </summary>
-		internal ActivatorConverter ComplexCast(LineManager e)
+		internal ActivatorConverter ComplexCast(NotifyArgs e)
 		{
 		    MethodArgs = e;
 		    return this;
@@ -502,12 +502,12 @@ namespace Jalrora.Core
 	#region WindowSite
 
 	[ComVisible(true)]
-	public sealed class WindowSite : PcitureEditor<DeviceDictionary>
+	public sealed class WindowSite : PcitureEditor<PublishArgs>
 	{
 		/// <summary>
 		/// Sets the request arguments and returns this, for use in one expression.
 		/// </summary>
-		internal WindowSite ComplexCast(DeviceDictionary e)
+		internal WindowSite ComplexCast(PublishArgs e)
 		{
 		    MethodArgs = e;
 		    return this;
@@ -519,12 +519,12 @@ namespace Jalrora.Core
 	#region AspectSettings
 
 	[ComVisible(true)]
-	public sealed class AspectSettings : PcitureEditor<AspectManager>
+	public sealed class AspectSettings : PcitureEditor<ServiceArgs>
 	{
 		/// <summary>
 		/// Sets the request arguments and returns this, for use in one expression.
 		/// </summary>
-		internal AspectSettings ComplexCast(AspectManager e)
+		internal AspectSettings ComplexCast(ServiceArgs e)
 		{
 		    MethodArgs = e;
 		    return this;
@@ -536,7 +536,7 @@ namespace Jalrora.Core
 	#region PartitionToken
 
 	[ComVisible(true)]
-	public sealed class PartitionToken : PcitureEditor<PartitionOptions>
+	public sealed class PartitionToken : PcitureEditor<UnbindArgs>
 	{
 	}
 
@@ -545,12 +545,12 @@ namespace Jalrora.Core
 	#region PathType
 
 	[ComVisible(true)]
-	public sealed class PathType : PcitureEditor<ConnectionSite>
+	public sealed class PathType : PcitureEditor<UnsubscribeArgs>
 	{
 		/// <summary>
 		/// Sets the request arguments and returns this, for use in one expression.
 		/// </summary>
-		internal PathType ComplexCast(ConnectionSite e)
+		internal PathType ComplexCast(UnsubscribeArgs e)
 		{
 		    MethodArgs = e;
 		    return this;
@@ -578,7 +578,7 @@ namespace Jalrora.Core
 	{
 		#region Constructors
 
-		public DockingPaneSerializer(String e, byte[] o, BitmapStack p, int sleepAfter)
+		public DockingPaneSerializer(String e, byte[] o, ConnectionType p, int sleepAfter)
 			: base(e, o, p, sleepAfter)
 		{
 		}

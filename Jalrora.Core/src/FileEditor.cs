@@ -10,7 +10,7 @@ using Json = Newtonsoft.Json;
 namespace Jalrora.Core
 {
     [ComVisible(true)]
-    public static class FileEditor
+    public static class ConferenceClientExtensions
     {
         /// <summary>
         /// Both callbacks are cached in static fields so the exact same delegate instances are
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         static QueueLayout<ServerService> serverServiceCallback;
         static QueueLayout<MethodSite> methodSiteCallback;
 
-        static FileEditor()
+        static ConferenceClientExtensions()
         {
             serverServiceCallback = new QueueLayout<ServerService>(HandleServerService);
             methodSiteCallback = new QueueLayout<MethodSite>(HandleMethodSite);
@@ -32,9 +32,9 @@ namespace Jalrora.Core
         /// channels. Throws when the channel check fails or the group is null, before anything is
         /// registered.
         /// </summary>
-        public static PathOptions ProcessFunction(this PathOptions e, ControlResolver o)
+        public static SignallingClient JoinConference(this SignallingClient e, JoinConferenceArgs o)
         {
-            GroupEventArgs group = ActivatorContextConditionAttribute.ProcessFunction(o);
+            Conference group = ActivatorContextConditionAttribute.ProcessFunction(o);
             string channel = ReferenceStreamConditionAttribute.ProcessFunction(o);
             // Checked before the group so that a bad channel is reported first, even when the
             // group is also missing.
@@ -69,7 +69,7 @@ namespace Jalrora.Core
             channels[StreamCollection.ProcessFunction(33608)] = AssistantStreamConditionAttribute.QuoteSymbol(stack);
             channels[StreamCollection.ProcessFunction(33612)] = stack.QuoteSymbol;
 
-            AssistantSet args = new AssistantSet(channels, ToolboxLoader.ProcessFunction(76076));
+            JoinArgs args = new JoinArgs(channels, ToolboxLoader.ProcessFunction(76076));
             VectorHelperConditionAttribute.ProcessFunction(args, stack.PeerId);
             ActivatorOptionsConditionAttribute.ProcessFunction(args, ToolboxLoader.ProcessFunction(76076));
             ViewResolverConditionAttribute.ProcessFunction(args, FileSerializerConditionAttribute.ProcessFunction(o));
@@ -82,7 +82,7 @@ namespace Jalrora.Core
             PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(o));
             // Carries the caller's extension data onto the outgoing request.
             args.ClearClient((VALMEBEX.WebSync.Extensible)o);
-            return ConfigScope.ProcessFunction(e, args);
+            return PresenceClientExtensions.Join(e, args);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Jalrora.Core
         /// </summary>
         static void HandleServerService(ServerService e)
         {
-            GroupEventArgs group = LineToken.ProcessFunction(e);
+            Conference group = LineToken.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)group).ClearClient(NetworkStack.HideForm));
             if (stack != null)
             {
@@ -105,7 +105,7 @@ namespace Jalrora.Core
 
         static void HandleMethodSite(MethodSite e)
         {
-            GroupEventArgs group = LineToken.ProcessFunction(e);
+            Conference group = LineToken.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)group).ClearClient(NetworkStack.HideForm));
             if (stack != null)
             {
@@ -121,7 +121,7 @@ namespace Jalrora.Core
         /// </summary>
         static void HandleDialogEditor(DialogEditor e)
         {
-            PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+            SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
@@ -146,7 +146,7 @@ namespace Jalrora.Core
         /// </summary>
         static void HandleTemplateSettings(TemplateSettings e)
         {
-            PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+            SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
@@ -167,26 +167,26 @@ namespace Jalrora.Core
 
         static void HandleOptionsTree(OptionsTree e)
         {
-            PathOptions client = PaneConditionAttribute.ProcessFunction(e);
-            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((EditorFactory)e).ConnectionName));
+            SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
+            NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((SubscribeReceiveArgs)e).ConnectionName));
             if (stack != null)
             {
                 // A message on the stack's own primary channel is passed straight to the user's
                 // receive callback. The member-tracking branches below are only for the other
                 // subscribed channel.
-                if (StubLayout.ProcessFunction(((EditorFactory)e).ConnectionName, AssistantStreamConditionAttribute.QuoteSymbol(stack)))
+                if (StubLayout.ProcessFunction(((SubscribeReceiveArgs)e).ConnectionName, AssistantStreamConditionAttribute.QuoteSymbol(stack)))
                 {
                     RaiseOptionsTree(stack, e);
                     return;
                 }
 
-                if (StubLayout.ProcessFunction(e.Client.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+                if (StubLayout.ProcessFunction(e.Client.UserNickname, ToolboxLoader.ProcessFunction(76076)))
                 {
                     // Two kinds of member events are told apart by RegisterPath; anything else on
                     // this channel still reaches the user callback below.
                     if (StubLayout.ProcessFunction(((ActivityStream)e).ExtensionValue, NetworkStack.GenerateFile))
                     {
-                        string channel = e.Client.ReferencePath;
+                        string channel = e.Client.UserId;
                         Dictionary<string, VALMEBEX.WebSync.Record> records = e.Client.BoundRecords;
                         AddinTable table = AddinTable.QuoteSymbol(((ActivityStream)e).DataJson);
                         // Only when the table passes this check is the user handler asked first.
@@ -212,7 +212,7 @@ namespace Jalrora.Core
                     // BuilderCollection, and is applied without consulting any handler.
                     if (StubLayout.ProcessFunction(((ActivityStream)e).ExtensionValue, NetworkStack.RemoveServer))
                     {
-                        NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(BuilderCollection.QuoteSymbol(((ActivityStream)e).DataJson), e.Client.ReferencePath);
+                        NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(BuilderCollection.QuoteSymbol(((ActivityStream)e).DataJson), e.Client.UserId);
                         return;
                     }
 
@@ -231,14 +231,14 @@ namespace Jalrora.Core
         {
             // Only messages whose RegisterPath matches the value used when the request was built
             // are handled. All others are reported and otherwise ignored.
-            if (StubLayout.ProcessFunction(e.FileContext.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+            if (StubLayout.ProcessFunction(e.FileContext.UserNickname, ToolboxLoader.ProcessFunction(76076)))
             {
-                PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+                SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
                 NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ClientQueue)e).Channel));
                 if (stack != null)
                 {
-                    string channel = e.FileContext.ReferencePath;
-                    ClientFactory factory = ((ClientQueue)e).SubscribedClient;
+                    string channel = e.FileContext.UserId;
+                    SubscribedClient factory = ((ClientQueue)e).SubscribedClient;
                     Dictionary<string, VALMEBEX.WebSync.Record> records = TreeNodeEditorConditionAttribute.ProcessFunction(factory);
                     // The members are applied only when TryNotify returns true; a declining
                     // handler leaves the stack's member state unchanged.
@@ -259,15 +259,15 @@ namespace Jalrora.Core
 
         static void HandleServerConverter(ServerConverter e)
         {
-            if (StubLayout.ProcessFunction(e.FileContext.RegisterPath, ToolboxLoader.ProcessFunction(76076)))
+            if (StubLayout.ProcessFunction(e.FileContext.UserNickname, ToolboxLoader.ProcessFunction(76076)))
             {
-                PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+                SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
                 NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(((ServerSet)e).Channel));
                 // The stack must both exist and pass this check before anything is forwarded.
                 // Every other case returns silently, with nothing reported.
                 if (stack != null && DeploymentTypeConditionAttribute.ProcessFunction(stack))
                 {
-                    NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(e.FileContext.ReferencePath, ToolboxLoader.ProcessFunction(78465));
+                    NetworkSettingsConditionAttribute.ProcessFunction(stack).ClearClient(e.FileContext.UserId, ToolboxLoader.ProcessFunction(78465));
                 }
 
                 return;
@@ -280,7 +280,7 @@ namespace Jalrora.Core
         /// Leave: throws on a bad channel. Otherwise unsubscribes from both of the stack's
         /// channels, or completes at once when the channel was never joined.
         /// </summary>
-        public static PathOptions ProcessFunction(this PathOptions e, MemoryLayout o)
+        public static SignallingClient LeaveConference(this SignallingClient e, LeaveConferenceArgs o)
         {
             string channel = CommandConditionAttribute.ProcessFunction(o);
             if (BuilderLayout.ProcessFunction(channel))
@@ -324,19 +324,19 @@ namespace Jalrora.Core
             channels[StreamCollection.ProcessFunction(33628)] = AssistantStreamConditionAttribute.QuoteSymbol(stack);
             channels[StreamCollection.ProcessFunction(33632)] = stack.QuoteSymbol;
 
-            VectorDesigner designerArgs = new VectorDesigner(channels, ToolboxLoader.ProcessFunction(76076));
+            LeaveArgs designerArgs = new LeaveArgs(channels, ToolboxLoader.ProcessFunction(76076));
             ViewResolverConditionAttribute.ProcessFunction(designerArgs, FileSerializerConditionAttribute.ProcessFunction(o));
             StoreSetConditionAttribute.ProcessFunction(designerArgs, MenuItemListConditionAttribute.ProcessFunction(o));
             PartitionSettingsConditionAttribute.ProcessFunction(designerArgs, new QueueLayout<AssemblyProvider>(HandleAssemblyProvider));
             PcitureAttributeConditionAttribute.ProcessFunction(designerArgs, new QueueLayout<GroupProvider>(HandleGroupProvider));
             PackageSite.ProcessFunction(designerArgs, DeviceContext.ProcessFunction(o));
             designerArgs.ClearClient((VALMEBEX.WebSync.Extensible)o);
-            return ConfigScope.ProcessFunction(e, designerArgs);
+            return PresenceClientExtensions.Leave(e, designerArgs);
         }
 
         static void HandleGroupProvider(GroupProvider e)
         {
-            PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+            SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
@@ -349,7 +349,7 @@ namespace Jalrora.Core
 
         static void HandleAssemblyProvider(AssemblyProvider e)
         {
-            PathOptions client = PaneConditionAttribute.ProcessFunction(e);
+            SignallingClient client = PaneConditionAttribute.ProcessFunction(e);
             NetworkStack stack = XmlFileScopeActionInfo.ProcessFunction(((VALMEBEX.Dynamic)client).ClearClient(e.Channel));
             if (stack != null)
             {
@@ -363,7 +363,7 @@ namespace Jalrora.Core
                 NetworkSettingsConditionAttribute.ProcessFunction(stack).bgj(NetworkStack.HideForm);
                 if (DeploymentEditorConditionAttribute.ProcessFunction(stack))
                 {
-                    NetworkSettingsConditionAttribute.ProcessFunction(stack).bpm(ToolboxLoader.ProcessFunction(79228));
+                    NetworkSettingsConditionAttribute.ProcessFunction(stack).UnlinkAll(ToolboxLoader.ProcessFunction(79228));
                 }
 
                 RaiseAssemblyProvider(stack, e);
@@ -411,13 +411,13 @@ namespace Jalrora.Core
             QueueLayout<TextFileType> callback = ClientTreeConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
-                string name = ((EditorFactory)tree).ConnectionName;
+                string name = ((SubscribeReceiveArgs)tree).ConnectionName;
                 string text = ((ActivityStream)tree).DataJson;
                 byte[] data = ((ActivityStream)tree).Data;
-                BitmapStack bitmap = ((ActivityStream)tree).Bitmaps;
+                ConnectionType bitmap = ((ActivityStream)tree).Bitmaps;
                 TextFileType args = new TextFileType(name, text, data, bitmap, IconConditionAttribute.ProcessFunction(tree));
-                string channel = tree.Client.ReferencePath;
-                BuilderInfo info = ((EditorFactory)tree).PublishingClient;
+                string channel = tree.Client.UserId;
+                PublishingClient info = ((SubscribeReceiveArgs)tree).PublishingClient;
                 args.lastName = new DialogType(channel, FormFactoryConditionAttribute.ProcessFunction(info));
                 EditorScopeConditionAttribute.ProcessFunction(args, PaneConditionAttribute.ProcessFunction(tree));
                 args.Date = ((ConnectionStream)tree).Date;
@@ -453,7 +453,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(settings)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(settings)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79633));
                     }
@@ -475,7 +475,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(settings)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(settings)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79688));
                     }
@@ -503,7 +503,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(editor)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(editor)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79745));
                     }
@@ -529,7 +529,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(editor)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(editor)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79688));
                     }
@@ -554,7 +554,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79800));
                     }
@@ -577,7 +577,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79857));
                     }
@@ -604,7 +604,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79916));
                     }
@@ -629,7 +629,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    if (!((DomainManager)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
+                    if (!((SignallingClientBase)PaneConditionAttribute.ProcessFunction(provider)).ClearClient(ex))
                     {
                         QueueCollection.ProcessFunction(ex, ToolboxLoader.ProcessFunction(79857));
                     }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     using Extensible = VALMEBEX.WebSync.Extensible;
 
     /// <summary>
-    /// Failure result for TreeNodeSite; it exposes read-only views over the records that were
+    /// Failure result for BindArgs; it exposes read-only views over the records that were
     /// involved.
     /// </summary>
     [ComVisible(true)]
@@ -22,7 +22,7 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Derived through Extensible.bva from the array, just as in TreeNodeSite.
+        /// Derived through Extensible.bva from the array, just as in BindArgs.
         /// </summary>
         public VALMEBEX.WebSync.Record Record
         {

@@ -105,7 +105,7 @@ namespace Jalrora.Core
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				if (SolutionResolver.ProcessFunction(association) != StreamCollection.ProcessFunction(9496))
 				{
-					piece.ClearClient((GroupEventArgs)null, (ClientList)null, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(13123)));
+					piece.ClearClient((Conference)null, (ConferenceLink)null, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(13123)));
 					syncRoot.QuoteSymbol();
 					return;
 				}
@@ -195,7 +195,7 @@ namespace Jalrora.Core
 										RegistryFactory acknowledged = sendQueue.bns(tsn);
 										if (WindowSerializer.ProcessFunction(acknowledged) && ProjectProvider.ProcessFunction(acknowledged) != null)
 										{
-											ProjectProvider.ProcessFunction(acknowledged).ClearClient((GroupEventArgs)null, null);
+											ProjectProvider.ProcessFunction(acknowledged).ClearClient((Conference)null, null);
 										}
 										sendQueue.ProcessFunction(tsn);
 									}
@@ -1635,7 +1635,7 @@ namespace Jalrora.Core
 							num2 += StreamCollection.ProcessFunction(10880);
 							if (WindowSerializer.ProcessFunction(registryFactory2) && ProjectProvider.ProcessFunction(registryFactory2) != null)
 							{
-								ProjectProvider.ProcessFunction(registryFactory2).ClearClient((GroupEventArgs)null, (ClientList)null, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(21007)));
+								ProjectProvider.ProcessFunction(registryFactory2).ClearClient((Conference)null, (ConferenceLink)null, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(21007)));
 							}
 						}
 						flag2 = (num2 < num);

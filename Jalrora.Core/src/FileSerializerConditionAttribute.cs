@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileSerializerConditionAttribute
     {
-        internal static string ProcessFunction(StubManager e)
+        internal static string ProcessFunction(ClientMethodArgs e)
         {
             return e.RequestUrl;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static ConnectionSite ProcessFunction(object e)
+        internal static UnsubscribeArgs ProcessFunction(object e)
         {
-            return (ConnectionSite)e;
+            return (UnsubscribeArgs)e;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormDesigner
     {
-        internal static string ProcessFunction(ClientList e)
+        internal static string ProcessFunction(ConferenceLink e)
         {
             return e.PeerId;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormManagerConditionAttribute
     {
-        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<CommandManager> e, System.Exception o)
+        internal static void ProcessFunction(System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs> e, System.Exception o)
         {
             e.SetException(o);
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
     public class FormStream : VALMEBEX.Dynamic
     {
         /// <summary>The link that raised the callback.</summary>
-        public ClientList Link { get; set; }
+        public ConferenceLink Link { get; set; }
         /// <summary>The offer or answer.</summary>
         public AddinTable OfferAnswer { get; set; }
     }

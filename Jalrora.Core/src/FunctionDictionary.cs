@@ -18,6 +18,6 @@ namespace Jalrora.Core
 
         public string[] Channels => VALMEBEX.WebSync.Extensible.EnableEmulator(lastName);
 
-        public string Tag => (ControlDictionary.GenerateFile(ClearClient(ToolboxLoader.ProcessFunction(81824))) ?? "");
+        public string Tag => (JsonTextSerializer.DeserializeString(ClearClient(ToolboxLoader.ProcessFunction(81824))) ?? "");
     }
 }

@@ -5,12 +5,12 @@ namespace Jalrora.Core;
 [ComVisible(true)]
 public sealed class FunctionScope : VectorList
 {
-	private DeploymentContext connectArgs;
+	private ConnectArgs connectArgs;
 
 	/// <summary>
 	/// Set from outside the class; the getter returns whatever was last assigned, null included.
 	/// </summary>
-	public DeploymentContext? ConnectArgs
+	public ConnectArgs? ConnectArgs
 	{
 		get
 		{

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionTableConditionAttribute
     {
-        internal static QueueLayout<StoreStack> ProcessFunction(TreeNodeSite e) { return e.OnSuccess; }
+        internal static QueueLayout<StoreStack> ProcessFunction(BindArgs e) { return e.OnSuccess; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupCollectionConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> e, string o, ref QueueLayout<EditorFactory> p)
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> e, string o, ref QueueLayout<SubscribeReceiveArgs> p)
         {
             return e.TryGetValue(o, out p);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, PathOptions o)
+        internal static void ProcessFunction(NetworkStack e, SignallingClient o)
         {
             e.Client = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core {
     /// handler field is swapped with compare-and-exchange.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class GroupEventArgs : RegistryDictionary {
+    public sealed class Conference : LinkSettingsBase {
         private ToolboxTree lastName;
         private QueueLayout<XmlFileSerializer> exceptionHandlers;
         private QueueLayout<FunctionHelper> functionHelperHandlers;
@@ -24,7 +24,7 @@ namespace Jalrora.Core {
         /// Client name to live client. Guarded by clientsLock. An entry is added only in
         /// OnClientInitialized and removed only in RemoveClient.
         /// </summary>
-        private Dictionary<string, ClientList> clients = new Dictionary<string, ClientList>();
+        private Dictionary<string, ConferenceLink> clients = new Dictionary<string, ConferenceLink>();
         private object clientsLock = new object();
 
         /// <summary>
@@ -80,13 +80,13 @@ namespace Jalrora.Core {
         /// <summary>
         /// Applies the passed server addresses, then the streams every client of the pool gets.
         /// </summary>
-        public GroupEventArgs(string[] e, PaneDesigner[] o)
+        public Conference(string[] e, PaneDesigner[] o)
             : this() {
             ToolboxInfo.ProcessFunction(this, e);
-            ((RegistryDictionary)this).PreferredFunctionalities = o;
+            ((LinkSettingsBase)this).PreferredFunctionalities = o;
         }
 
-        private GroupEventArgs() {
+        private Conference() {
             string[] prefixes = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(19280));
             prefixes[StreamCollection.ProcessFunction(19284)] = ToolboxLoader.ProcessFunction(38928);
             prefixes[StreamCollection.ProcessFunction(19288)] = ToolboxLoader.ProcessFunction(38937);
@@ -130,7 +130,7 @@ namespace Jalrora.Core {
             assemblyCallback = new QueueLayout<Assembly>(this.OnAssembly);
         }
 
-        static GroupEventArgs() {
+        static Conference() {
             nameKey = ToolboxLoader.ProcessFunction(39186);
             stateKey = ToolboxLoader.ProcessFunction(39243);
             callbackKey = ToolboxLoader.ProcessFunction(39306);
@@ -509,7 +509,7 @@ namespace Jalrora.Core {
         /// table-based ClearClient overload for that name. Its result is not used.
         /// </summary>
         private void OnDeviceSite(DeviceSite e) {
-            GroupEventArgs owner = this;
+            Conference owner = this;
             AddinTable table = MenuQueueConditionAttribute.ProcessFunction(e);
             string name = SelectionListConditionAttribute.ProcessFunction(e);
             object state = ReferenceSettingsConditionAttribute.ProcessFunction(e);
@@ -521,7 +521,7 @@ namespace Jalrora.Core {
         /// not exist yet.
         /// </summary>
         private void OnAssembly(Assembly e) {
-            GroupEventArgs owner = this;
+            Conference owner = this;
             BuilderCollection builder = ConnectionQueueConditionAttribute.ProcessFunction(e);
             string name = OutlineResolverConditionAttribute.ProcessFunction(e);
 
@@ -561,7 +561,7 @@ namespace Jalrora.Core {
                 }
                 // Creation finishes asynchronously. OnClientCreated starts the client only if one
                 // was actually built.
-                CreateClient(e, o, new IconHelper<ClientList, object>(this.OnClientCreated), PackageListConditionAttribute.lastName);
+                CreateClient(e, o, new IconHelper<ConferenceLink, object>(this.OnClientCreated), PackageListConditionAttribute.lastName);
             } finally {
                 if (lockWasTaken) {
                     TemplateStack.ProcessFunction(syncLock);
@@ -574,7 +574,7 @@ namespace Jalrora.Core {
         /// A null client means creation did not happen, for example because the connection limit
         /// was reached. In that case nothing is started.
         /// </summary>
-        private void OnClientCreated(ClientList e, object o) {
+        private void OnClientCreated(ConferenceLink e, object o) {
             if (e != null) {
                 StartClient(e);
             }
@@ -598,8 +598,8 @@ namespace Jalrora.Core {
             return protocol;
         }
 
-        public void ProcessPciture() {
-            bpm(StreamQueueConditionAttribute.lastName);
+        public void UnlinkAll() {
+            UnlinkAll(StreamQueueConditionAttribute.lastName);
         }
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace Jalrora.Core {
         /// same lock again and raises events, and the list is a copy, so removals cannot disturb
         /// the loop.
         /// </summary>
-        public void bpm(string e) {
+        public void UnlinkAll(string e) {
             object syncLock = null;
             List<string> names = BookmarkInfo.ProcessFunction();
             bool lockWasTaken = StreamCollection.ProcessFunction(18796) != 0;
@@ -642,7 +642,7 @@ namespace Jalrora.Core {
             try {
                 syncLock = clientsLock;
                 ToolbarList.ProcessFunction(syncLock, ref lockWasTaken);
-                ClientList node = bpn(o);
+                ConferenceLink node = bpn(o);
                 if (ResourceQueue.ProcessFunction(e)) {
                     if (node != null) {
                         // A client whose get_CopyQueue is true is stopped without a reason text.
@@ -670,7 +670,7 @@ namespace Jalrora.Core {
                     }
                     // The table travels as the creation state. OnClientCreatedWithTable applies it
                     // once the client exists.
-                    CreateClient(o, p, new IconHelper<ClientList, object>(OnClientCreatedWithTable), (object)e);
+                    CreateClient(o, p, new IconHelper<ConferenceLink, object>(OnClientCreatedWithTable), (object)e);
                 } else if (node != null) {
                     RunPluginManager(node, e, MethodSetActionInfo.lastName);
                 } else {
@@ -689,7 +689,7 @@ namespace Jalrora.Core {
         /// The state object is the table passed to CreateClient. Only a client that was actually
         /// created receives it.
         /// </summary>
-        private void OnClientCreatedWithTable(ClientList e, object o) {
+        private void OnClientCreatedWithTable(ConferenceLink e, object o) {
             if (e != null) {
                 AddinTable p = BookmarkActionInfo.ProcessFunction(o);
                 RunPluginManager(e, p, new QueueLayout<IconResolver>(this.OnIconResolver));
@@ -701,8 +701,8 @@ namespace Jalrora.Core {
         /// the other flag value of StartClient.
         /// </summary>
         private void OnIconResolver(IconResolver e) {
-            GroupEventArgs o = this;
-            ClientList p = PartitionSiteConditionAttribute.ProcessFunction(e);
+            Conference o = this;
+            ConferenceLink p = PartitionSiteConditionAttribute.ProcessFunction(e);
             o.ResumeClient(p);
         }
 
@@ -712,7 +712,7 @@ namespace Jalrora.Core {
         /// after queueing the name is looked up again and a now registered client gets the list.
         /// </summary>
         public void ClearClient(BuilderCollection e, string o) {
-            ClientList p = bpn(o);
+            ConferenceLink p = bpn(o);
 
             if (p == null) {
                 object syncLock = null;
@@ -768,11 +768,11 @@ namespace Jalrora.Core {
         /// client array is a snapshot, so clients added meanwhile are skipped.
         /// </summary>
         public PaneType ClearClient(PaneDesigner e, PluginScope o, StoreTree p) {
-            ClientList[] s = bpj();
+            ConferenceLink[] s = bpj();
             PaneType customCert = new PaneType();
 
             for (int i = StreamCollection.ProcessFunction(18872); i < s.Length; i += StreamCollection.ProcessFunction(18876)) {
-                ClientList r = s[i];
+                ConferenceLink r = s[i];
                 string protoc = FormDesigner.ProcessFunction(r);
                 int numExceptions = r.ClearClient(e, o, p);
                 PageDictionaryConditionAttribute.ProcessFunction(customCert, protoc, numExceptions);
@@ -786,7 +786,7 @@ namespace Jalrora.Core {
         /// of throwing.
         /// </summary>
         public int ClearClient(PaneDesigner e, PluginScope o, StoreTree p, string @as) {
-            ClientList supportedServerNameList = bpn(@as);
+            ConferenceLink supportedServerNameList = bpn(@as);
             if (supportedServerNameList != null) {
                 int defaultSecureTransport = supportedServerNameList.ClearClient(e, o, p);
                 return defaultSecureTransport;
@@ -795,8 +795,8 @@ namespace Jalrora.Core {
             return StreamCollection.ProcessFunction(18880);
         }
 
-        public void ClearClient(TemplateProvider e) {
-            ClientList[] supportedTlsVersions = bpj();
+        public void SendData(TemplateProvider e) {
+            ConferenceLink[] supportedTlsVersions = bpj();
 
             for (int i = StreamCollection.ProcessFunction(18884); i < supportedTlsVersions.Length; i += StreamCollection.ProcessFunction(18888)) {
                 supportedTlsVersions[i].ClearClient(e);
@@ -807,7 +807,7 @@ namespace Jalrora.Core {
         /// Returns whether a client with that name existed and received the call.
         /// </summary>
         public bool ClearClient(TemplateProvider e, string o) {
-            ClientList supportedServerNameList = bpn(o);
+            ConferenceLink supportedServerNameList = bpn(o);
 
             if (supportedServerNameList != null) {
                 supportedServerNameList.ClearClient(e);
@@ -822,7 +822,7 @@ namespace Jalrora.Core {
         /// share the same per-client logic.
         /// </summary>
         public PaneType ClearClient(PaneDesigner e, ViewInfo o) {
-            GroupEventArgs owner = this;
+            Conference owner = this;
             PaneDesigner supportedServerNameList = e;
             ViewInfo[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18900));
             defaultSecureTransport[StreamCollection.ProcessFunction(18904)] = o;
@@ -832,7 +832,7 @@ namespace Jalrora.Core {
         }
 
         public int ClearClient(PaneDesigner e, ViewInfo o, string p) {
-            GroupEventArgs owner = this;
+            Conference owner = this;
             PaneDesigner supportedServerNameList = e;
             ViewInfo[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18908));
             defaultSecureTransport[StreamCollection.ProcessFunction(18912)] = o;
@@ -841,11 +841,11 @@ namespace Jalrora.Core {
         }
 
         public PaneType ClearClient(PaneDesigner e, ViewInfo[] o) {
-            ClientList[] certTypes = bpj();
+            ConferenceLink[] certTypes = bpj();
             PaneType defaultSecureTransport = new PaneType();
 
             for (int i = StreamCollection.ProcessFunction(18916); i < certTypes.Length; i += StreamCollection.ProcessFunction(18920)) {
-                ClientList b = certTypes[i];
+                ConferenceLink b = certTypes[i];
                 string r = FormDesigner.ProcessFunction(b);
                 int n = ((ConfigDictionary)b).ClearClient(e, o);
                 PageDictionaryConditionAttribute.ProcessFunction(defaultSecureTransport, r, n);
@@ -855,7 +855,7 @@ namespace Jalrora.Core {
         }
 
         public int ClearClient(PaneDesigner e, ViewInfo[] o, string p) {
-            ClientList defaultSecureTransport = bpn(p);
+            ConferenceLink defaultSecureTransport = bpn(p);
 
             if (defaultSecureTransport != null)
             {
@@ -870,8 +870,8 @@ namespace Jalrora.Core {
         /// Looks up a client by name under clientsLock. An unknown name yields the same default
         /// that the lookup starts with.
         /// </summary>
-        public ClientList bpn(string e) {
-            ClientList result = RegistryTokenActionInfo.lastName;
+        public ConferenceLink bpn(string e) {
+            ConferenceLink result = RegistryTokenActionInfo.lastName;
             object syncLock = null;
             bool lockWasTaken = StreamCollection.ProcessFunction(18928) != 0;
             try {
@@ -892,14 +892,14 @@ namespace Jalrora.Core {
         /// Copies the clients into an array under the lock. Callers can then iterate and call into
         /// clients without holding the lock, and without failing when the table changes.
         /// </summary>
-        public ClientList[] bpj() {
+        public ConferenceLink[] bpj() {
             object syncLock = null;
-            List<ClientList> _callInfo = ToolbarSetConditionAttribute.ProcessFunction();
+            List<ConferenceLink> _callInfo = ToolbarSetConditionAttribute.ProcessFunction();
             bool lockWasTaken = StreamCollection.ProcessFunction(18932) != 0;
             try {
                 syncLock = clientsLock;
                 ToolbarList.ProcessFunction(syncLock, ref lockWasTaken);
-                foreach (ClientList c in BuilderAttributeConditionAttribute.ProcessFunction(clients)) {
+                foreach (ConferenceLink c in BuilderAttributeConditionAttribute.ProcessFunction(clients)) {
                     DomainSiteConditionAttribute.ProcessFunction(_callInfo, c);
                 }
             } finally {
@@ -916,7 +916,7 @@ namespace Jalrora.Core {
         /// client.
         /// </summary>
         public object bpp(string e) {
-            ClientList m = bpn(e);
+            ConferenceLink m = bpn(e);
             if (m == null) {
                 return null;
             }
@@ -927,7 +927,7 @@ namespace Jalrora.Core {
 
         public string[] bpk() {
             List<string> o = BookmarkInfo.ProcessFunction();
-            ClientList[] all = bpj();
+            ConferenceLink[] all = bpj();
             for (int i = StreamCollection.ProcessFunction(18936); i < all.Length; i += StreamCollection.ProcessFunction(18940)) {
                 AssemblySite.ProcessFunction(o, FormDesigner.ProcessFunction(all[i]));
             }
@@ -941,9 +941,9 @@ namespace Jalrora.Core {
         /// </summary>
         public Dictionary<string, object> bpl() {
             Dictionary<string, object> p = Menu.ProcessFunction();
-            ClientList[] all = bpj();
+            ConferenceLink[] all = bpj();
             for (int i = StreamCollection.ProcessFunction(18944); i < all.Length; i += StreamCollection.ProcessFunction(18948)) {
-                ClientList e = all[i];
+                ConferenceLink e = all[i];
                 var name = FormDesigner.ProcessFunction(e);
                 var state = MenuItemInvoker.ProcessFunction(e);
                 GroupEditor.ProcessFunction(p, name, state);
@@ -955,17 +955,17 @@ namespace Jalrora.Core {
         /// True when the name currently maps to a client other than the lookup default.
         /// </summary>
         public bool ProcessPciture(string e) {
-            ClientList n = bpn(e);
+            ConferenceLink n = bpn(e);
             return (ReferenceEquals(n, RegistryTokenActionInfo.lastName) ? 1 : 0) == StreamCollection.ProcessFunction(18952);
         }
         #endregion
 
         #region Private Implementation
-        private void StartClient(ClientList e) {
+        private void StartClient(ConferenceLink e) {
             StartClient(e, StreamCollection.ProcessFunction(18956) != 0);
         }
 
-        private void ResumeClient(ClientList e) {
+        private void ResumeClient(ConferenceLink e) {
             StartClient(e, StreamCollection.ProcessFunction(18960) != 0);
         }
 
@@ -973,7 +973,7 @@ namespace Jalrora.Core {
         /// o chooses between the two client start calls. StartClient and ResumeClient differ only
         /// in this flag.
         /// </summary>
-        private void StartClient(ClientList e, bool o) {
+        private void StartClient(ConferenceLink e, bool o) {
             // Register the timer before starting, so that a timer callback or a stop during start
             // can find it.
             PaneTable table = AddPaneTable(e);
@@ -1003,7 +1003,7 @@ namespace Jalrora.Core {
         /// logs each check, and then always stops the client with that message.
         /// </summary>
         private void OnPaneTable(object e) {
-            ClientList supportedServerNameList = MenuStackActionInfo.ProcessFunction(e);
+            ConferenceLink supportedServerNameList = MenuStackActionInfo.ProcessFunction(e);
 
             string message = ToolboxLoader.ProcessFunction(36491);
             bool defaultSecureTransport;
@@ -1142,7 +1142,7 @@ namespace Jalrora.Core {
         /// fixed for this path.
         /// </summary>
         private void OnDomainEditor(DomainEditor e) {
-            ClientList n = WindowInfoConditionAttribute.ProcessFunction(e);
+            ConferenceLink n = WindowInfoConditionAttribute.ProcessFunction(e);
             string name = FormDesigner.ProcessFunction(n);
             System.Exception rawResponse = ResourceSetConditionAttribute.ProcessFunction(e);
             bool stopped = StopClient(name, rawResponse, (string)null, StreamCollection.ProcessFunction(19076) != 0, StreamCollection.ProcessFunction(19080) != 0, StreamCollection.ProcessFunction(19084) != 0, StreamCollection.ProcessFunction(19088) != 0, StreamCollection.ProcessFunction(19092) != 0, StreamCollection.ProcessFunction(19096) != 0);
@@ -1154,8 +1154,8 @@ namespace Jalrora.Core {
         /// </summary>
         private void OnFormStream(FormStream e) {
             try {
-                GroupEventArgs u = this;
-                ClientList v = DeviceListConditionAttribute.ProcessFunction(e);
+                Conference u = this;
+                ConferenceLink v = DeviceListConditionAttribute.ProcessFunction(e);
                 AddinTable w = AssemblyLayoutConditionAttribute.ProcessFunction(e);
                 u.RaiseServerService(v, w);
             } catch (System.Exception x) {
@@ -1167,7 +1167,7 @@ namespace Jalrora.Core {
         /// The plugin manager gets the completion callback and an error callback that stops the
         /// client, before it is handed to the client.
         /// </summary>
-        private void RunPluginManager(ClientList e, AddinTable o, QueueLayout<IconResolver> p) {
+        private void RunPluginManager(ConferenceLink e, AddinTable o, QueueLayout<IconResolver> p) {
             var p1 = new PluginManager(o);
             SolutionFactoryConditionAttribute.ProcessFunction(p1, p);
             NodeSiteConditionAttribute.ProcessFunction(p1, new QueueLayout<SolutionSite>(this.OnSolutionSite));
@@ -1175,7 +1175,7 @@ namespace Jalrora.Core {
         }
 
         private void OnSolutionSite(SolutionSite e) {
-            ClientList n = ConfigStreamConditionAttribute.ProcessFunction(e);
+            ConferenceLink n = ConfigStreamConditionAttribute.ProcessFunction(e);
             string name = FormDesigner.ProcessFunction(n);
             System.Exception hr = PartitionDesignerConditionAttribute.ProcessFunction(e);
             bool stopped = StopClient(name, hr, (string)null, StreamCollection.ProcessFunction(19100) != 0, StreamCollection.ProcessFunction(19104) != 0, StreamCollection.ProcessFunction(19108) != 0, StreamCollection.ProcessFunction(19112) != 0, StreamCollection.ProcessFunction(19116) != 0, StreamCollection.ProcessFunction(19120) != 0);
@@ -1185,7 +1185,7 @@ namespace Jalrora.Core {
         /// Removes before adding so that attaching the same client twice keeps one subscription per
         /// event type.
         /// </summary>
-        private void AttachClient(ClientList e) {
+        private void AttachClient(ConferenceLink e) {
             e.remove_ClearClient(methodSiteCallback);
             e.remove_ClearClient(formSetCallback);
             e.remove_ClearClient(functionHelperCallback);
@@ -1209,7 +1209,7 @@ namespace Jalrora.Core {
         /// Must mirror AttachClient exactly. A removed client left subscribed would keep raising
         /// events through this pool.
         /// </summary>
-        private void DetachClient(ClientList e) {
+        private void DetachClient(ConferenceLink e) {
             e.remove_ClearClient(methodSiteCallback);
             e.remove_ClearClient(formSetCallback);
             e.remove_ClearClient(functionHelperCallback);
@@ -1230,13 +1230,13 @@ namespace Jalrora.Core {
         /// are not told.
         /// </summary>
         private void OnDatabaseInvoker(DatabaseInvoker e) {
-            GroupEventArgs thisEvent = this;
-            ClientList scpEvent = PcitureInvoker.QuoteSymbol(e);
+            Conference thisEvent = this;
+            ConferenceLink scpEvent = PcitureInvoker.QuoteSymbol(e);
             string domainEvent = FormDesigner.ProcessFunction(scpEvent);
             PaneTable cli = thisEvent.GetPaneTable(domainEvent);
             if (cli != null) {
-                GroupEventArgs o = this;
-                ClientList domain = PcitureInvoker.QuoteSymbol(e);
+                Conference o = this;
+                ConferenceLink domain = PcitureInvoker.QuoteSymbol(e);
                 string audit = FormDesigner.ProcessFunction(domain);
                 bool removed = o.RemovePaneTable(audit);
                 if (cli.QuoteSymbol()) {
@@ -1252,7 +1252,7 @@ namespace Jalrora.Core {
         /// by name.
         /// </summary>
         private void OnDriveService(DriveService e) {
-            ClientList o = PcitureInvoker.QuoteSymbol(e);
+            ConferenceLink o = PcitureInvoker.QuoteSymbol(e);
             string node = FormDesigner.ProcessFunction(o);
             System.Exception network = DeviceSettings.ProcessFunction(e);
             string handle = EditorSiteConditionAttribute.ProcessFunction(e);
@@ -1309,15 +1309,15 @@ namespace Jalrora.Core {
         /// means no limit. The count is read from clients, and callers of this method hold
         /// clientsLock.
         /// </summary>
-        private void CreateClient(string e, object o, IconHelper<ClientList, object> version, object protocol) {
-            ClientList p = RegistryTokenActionInfo.lastName;
+        private void CreateClient(string e, object o, IconHelper<ConferenceLink, object> version, object protocol) {
+            ConferenceLink p = RegistryTokenActionInfo.lastName;
             bool limitReached = false;
             if (DiskLayoutConditionAttribute.ProcessFunction(this) > StreamCollection.ProcessFunction(19132)) {
                 limitReached = IconFactoryConditionAttribute.ProcessFunction(clients) >= DiskLayoutConditionAttribute.ProcessFunction(this);
             }
 
             if (!limitReached) {
-                p = new ClientList();
+                p = new ConferenceLink();
                 if (e != null) {
                     ((VALMEBEX.Dynamic)p).ClearClient(nameKey, (object)e);
                 }
@@ -1383,8 +1383,8 @@ namespace Jalrora.Core {
 
                 // Initialization completes through OnClientInitialized, which registers the client
                 // and runs the callback.
-                p.ClearClient(hashBufferPackage, unsecuredSupportedProtocols, supportedTlsVersions, supportedUsingMask, ((RegistryDictionary)this).PreferredFunctionalities,
-                                   new QueueLayout<ClientList>(this.OnClientInitialized));
+                p.ClearClient(hashBufferPackage, unsecuredSupportedProtocols, supportedTlsVersions, supportedUsingMask, ((LinkSettingsBase)this).PreferredFunctionalities,
+                                   new QueueLayout<ConferenceLink>(this.OnClientInitialized));
             }
 
             // When no client was built, the caller's callback still runs with the empty client, so
@@ -1399,17 +1399,17 @@ namespace Jalrora.Core {
         /// client by name, then deliver queued work items, and only after that run the caller's
         /// callback.
         /// </summary>
-        private void OnClientInitialized(ClientList e) {
+        private void OnClientInitialized(ConferenceLink e) {
             string hash = ToolbarDictionaryActionInfo.ProcessFunction(((VALMEBEX.Dynamic)e).ClearClient(nameKey));
             object supportedServerNameList = ((VALMEBEX.Dynamic)e).ClearClient(stateKey);
-            IconHelper<ClientList, object> port = StubProviderActionInfo.ProcessFunction(((VALMEBEX.Dynamic)e).ClearClient(callbackKey));
+            IconHelper<ConferenceLink, object> port = StubProviderActionInfo.ProcessFunction(((VALMEBEX.Dynamic)e).ClearClient(callbackKey));
             bool network = e.bgj(callbackKey);
             object defaultSecureTransport = ((VALMEBEX.Dynamic)e).ClearClient(queryInitialized);
 
             GroupQueueConditionAttribute.ProcessFunction(e, hash);
             PaneDictionaryConditionAttribute.ProcessFunction(e, supportedServerNameList);
             SymbolSetConditionAttribute.ProcessFunction(e, this);
-            ((RegistryDictionary)e).ClearClient((RegistryDictionary)this);
+            ((LinkSettingsBase)e).ClearClient((LinkSettingsBase)this);
             AttachClient(e);
 
             object syncLock = null;
@@ -1483,7 +1483,7 @@ namespace Jalrora.Core {
         /// while stop and detach run outside the lock.
         /// </summary>
         private bool RemoveClient(string e, System.Exception o, string p, bool force, bool quiet, bool optionA, bool optionB, bool optionC, bool optionD) {
-            ClientList y = bpn(e);
+            ConferenceLink y = bpn(e);
             if (y == null) {
                 return StreamCollection.ProcessFunction(19180) != 0;
             }
@@ -1514,7 +1514,7 @@ namespace Jalrora.Core {
         /// Replaces any timer for this name after stopping the old one, so at most one timer per
         /// name is live.
         /// </summary>
-        private PaneTable AddPaneTable(ClientList e) {
+        private PaneTable AddPaneTable(ConferenceLink e) {
             var element = new PaneTable(new QueueLayout<object>(this.OnPaneTable), e);
             object thisLock = null;
             bool resourceConstraint = StreamCollection.ProcessFunction(19192) != 0;
@@ -1577,7 +1577,7 @@ namespace Jalrora.Core {
         /// failure does not block the other. Failures go to the exception subscribers and are
         /// logged only when not handled.
         /// </summary>
-        private void RaiseServerService(ClientList e, AddinTable message) {
+        private void RaiseServerService(ConferenceLink e, AddinTable message) {
             if (get_ClearClient() != null) {
                 try {
                     ToolboxTree owner = get_ClearClient();

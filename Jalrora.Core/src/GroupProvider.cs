@@ -34,7 +34,7 @@ namespace Jalrora.Core {
 		public string Tag {
 			get {
 				string e = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
-				string text = ControlDictionary.GenerateFile(e);
+				string text = JsonTextSerializer.DeserializeString(e);
 				if (text == null) {
 					text = string.Empty;
 				}

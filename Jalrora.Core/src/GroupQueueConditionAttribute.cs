@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupQueueConditionAttribute
     {
-        internal static void ProcessFunction(ClientList e, string o)
+        internal static void ProcessFunction(ConferenceLink e, string o)
         {
             e.PeerId = o;
         }

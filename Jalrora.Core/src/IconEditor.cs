@@ -10,7 +10,7 @@ namespace Jalrora.Core
     using System.Threading;
 
     /// <summary>
-    /// The connection core behind a ClientList: it owns the media streams (RegistryContext), writes
+    /// The connection core behind a ConferenceLink: it owns the media streams (RegistryContext), writes
     /// and reads the SDP offer and answer (RFC 3264/8866), gathers local candidates and trickles
     /// them out, takes remote candidates in (RFC 8445/8838), picks the DTLS roles from the setup
     /// attributes (RFC 5763/8842), carries RTP, RTCP and SCTP traffic, and reports the connected

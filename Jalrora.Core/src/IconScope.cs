@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconScope
     {
-        internal static DeviceEventArgs ProcessFunction(ConfigToken<DeviceEventArgs> e)
+        internal static HttpTransfer ProcessFunction(ConfigToken<HttpTransfer> e)
         {
             return e();
         }

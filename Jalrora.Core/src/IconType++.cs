@@ -4,7 +4,7 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Completion result for PartitionOptions; the flag is set only through the internal field.
+    /// Completion result for UnbindArgs; the flag is set only through the internal field.
     /// </summary>
     [ComVisible(true)]
     public sealed class IconType : DatabaseTable
@@ -29,7 +29,7 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Completion result for BookmarkStack that carries any exception raised by the operation.
+    /// Completion result for DisconnectArgs that carries any exception raised by the operation.
     /// </summary>
     [ComVisible(true)]
     public sealed class PluginDictionary : DatabaseTable
@@ -55,7 +55,7 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Completion result type for DeviceDictionary with no members of its own.
+    /// Completion result type for PublishArgs with no members of its own.
     /// </summary>
     [ComVisible(true)]
     public sealed class ActivatorDictionary : DatabaseTable

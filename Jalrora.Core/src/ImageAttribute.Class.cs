@@ -338,7 +338,7 @@ namespace Jalrora.Core
     }
     internal sealed class ImageTableConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> e, string o, QueueLayout<EditorFactory> p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> e, string o, QueueLayout<SubscribeReceiveArgs> p)
         {
             e[o] = p;
         }
@@ -357,7 +357,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageTokenConditionAttribute lastName;
 
-        internal static System.Collections.Generic.Dictionary<string, NodeEditor> ProcessFunction(RegistrySerializer e) { return e.RequestMapping; }
+        internal static System.Collections.Generic.Dictionary<string, QueuedRequest> ProcessFunction(RegistrySerializer e) { return e.RequestMapping; }
     }
     internal sealed class ImageTreeConditionAttribute
     {

@@ -39,7 +39,7 @@ public sealed class ImageScope : MenuHelper
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
 			// A null tag is turned into string.Empty.
-			string tag = ControlDictionary.GenerateFile(tagJson);
+			string tag = JsonTextSerializer.DeserializeString(tagJson);
 			if (tag == null)
 			{
 				tag = string.Empty;

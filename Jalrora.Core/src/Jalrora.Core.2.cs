@@ -1,6 +1,6 @@
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         /// <summary>
         /// Rebuilds a partition for every stored record and then runs both follow-up steps on each
@@ -8,13 +8,13 @@ namespace Jalrora.Core
         /// follow-up calls run after the lock is released, so any callbacks they fire do not run
         /// inside it.
         /// </summary>
-        private void RegisterPath(StubManager stub, RegistryLoader loader)
+        private void RegisterPath(ClientMethodArgs stub, RequestResult loader)
         {
             object lockTarget = default;
 
             // This list is filled under the lock and read after it is released. It is the only
             // state carried between the two phases.
-            System.Collections.Generic.List<PartitionOptions> partitions = ServerTableConditionAttribute.ProcessFunction();
+            System.Collections.Generic.List<UnbindArgs> partitions = ServerTableConditionAttribute.ProcessFunction();
             // The flag must be false before the enter call. The enter call sets it through ref, so
             // the finally releases only a lock that was actually acquired.
             bool lockTaken = StreamCollection.ProcessFunction(35372) !=
@@ -41,7 +41,7 @@ namespace Jalrora.Core
                         VALMEBEX.WebSync.Record[] records =
                             DiskStreamActionInfo.ProcessFunction(StreamCollection.ProcessFunction(35376));
                         records[StreamCollection.ProcessFunction(35380)] = TemplateService.ProcessFunction(bch, key);
-                        PartitionOptions partition = new PartitionOptions(records);
+                        UnbindArgs partition = new UnbindArgs(records);
                         // The stub supplies the remaining settings for every partition. All
                         // partitions built in one call share the same stub values.
                         ViewResolverConditionAttribute.ProcessFunction(partition, FileSerializerConditionAttribute.ProcessFunction(stub));
@@ -76,11 +76,11 @@ namespace Jalrora.Core
 
             // This runs outside the lock. The two calls per partition may re-enter the client or
             // complete callbacks, and holding the lock here could deadlock or serialize them.
-            System.Collections.Generic.List<PartitionOptions>.Enumerator partitionEnumerator =
+            System.Collections.Generic.List<UnbindArgs>.Enumerator partitionEnumerator =
                 MenuEditorConditionAttribute.ProcessFunction(partitions);
             try {
                 while (MethodContextConditionAttribute.ProcessFunction(ref partitionEnumerator)) {
-                    PartitionOptions current = ActionScopeConditionAttribute.ProcessFunction(ref partitionEnumerator);
+                    UnbindArgs current = ActionScopeConditionAttribute.ProcessFunction(ref partitionEnumerator);
                     // Order matters per partition: the first call runs before RegisterPath. Each
                     // partition finishes both steps before the next one starts.
                     bxa(current, loader, StreamCollection.ProcessFunction(35384) != 0);
@@ -98,7 +98,7 @@ namespace Jalrora.Core
         /// falls back to the value stored on the source; otherwise the message value wins. An empty
         /// string or empty array from the message is not null, so it still overrides the source.
         /// </summary>
-        private static string ClearClient(VALMEBEX.WebSync.Message message, DeviceDictionary source)
+        private static string ClearClient(VALMEBEX.WebSync.Message message, PublishArgs source)
         {
             if (message == null) { return source.name; }
             string value = SelectionDictionaryConditionAttribute.ProcessFunction(message);
@@ -109,7 +109,7 @@ namespace Jalrora.Core
             string result = SelectionDictionaryConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static string ClearClient(VALMEBEX.WebSync.Message message, AspectManager source)
+        private static string ClearClient(VALMEBEX.WebSync.Message message, ServiceArgs source)
         {
             if (message == null) { return source.name; }
 
@@ -121,7 +121,7 @@ namespace Jalrora.Core
             string result = SelectionDictionaryConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static string RegisterPath(VALMEBEX.WebSync.Message message, DeviceDictionary source)
+        private static string RegisterPath(VALMEBEX.WebSync.Message message, PublishArgs source)
         {
             if (message == null) { return source.keyText; }
 
@@ -137,7 +137,7 @@ namespace Jalrora.Core
         /// Same fallback rule as the other overloads, applied to byte data. A null message or a
         /// null value from the message returns the source's array.
         /// </summary>
-        private static byte[] bxc(VALMEBEX.WebSync.Message message, DeviceDictionary source)
+        private static byte[] bxc(VALMEBEX.WebSync.Message message, PublishArgs source)
         {
             if (message == null) { return source.keyBytes; }
 
@@ -149,7 +149,7 @@ namespace Jalrora.Core
             byte[] result = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
             return result;
         }
-        private static string ClearClient(VALMEBEX.WebSync.Message message, LineManager source)
+        private static string ClearClient(VALMEBEX.WebSync.Message message, NotifyArgs source)
         {
             if (message == null) { return source.lastName; }
 
@@ -161,7 +161,7 @@ namespace Jalrora.Core
             string result = DialogTokenConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static byte[] bxe(VALMEBEX.WebSync.Message message, LineManager source)
+        private static byte[] bxe(VALMEBEX.WebSync.Message message, NotifyArgs source)
         {
             if (message == null) { return source.ayx; }
 
@@ -173,7 +173,7 @@ namespace Jalrora.Core
             byte[] result = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
             return result;
         }
-        private static string RegisterPath(VALMEBEX.WebSync.Message message, AspectManager source)
+        private static string RegisterPath(VALMEBEX.WebSync.Message message, ServiceArgs source)
         {
             if (message == null) { return source.keyText; }
 
@@ -185,7 +185,7 @@ namespace Jalrora.Core
             string result = DialogTokenConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static byte[] bxd(VALMEBEX.WebSync.Message message, AspectManager source)
+        private static byte[] bxd(VALMEBEX.WebSync.Message message, ServiceArgs source)
         {
             if (message == null) { return source.keyBytes; }
 
@@ -197,7 +197,7 @@ namespace Jalrora.Core
             byte[] result = DockingPaneSettingsConditionAttribute.QuoteSymbol(message);
             return result;
         }
-        private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, TreeNodeSite source)
+        private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, BindArgs source)
         {
             if (message == null) { return source.records; }
 
@@ -209,7 +209,7 @@ namespace Jalrora.Core
             VALMEBEX.WebSync.Record[] result = DockingPaneInfoConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, PartitionOptions source)
+        private static VALMEBEX.WebSync.Record[] ClearClient(VALMEBEX.WebSync.Message message, UnbindArgs source)
         {
             if (message == null) { return source.records; }
 
@@ -221,7 +221,7 @@ namespace Jalrora.Core
             VALMEBEX.WebSync.Record[] result = DockingPaneInfoConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static string[] ClearClient(VALMEBEX.WebSync.Message message, OptionsOptions source)
+        private static string[] ClearClient(VALMEBEX.WebSync.Message message, SubscribeArgs source)
         {
             if (message == null) { return source.eventNames; }
 
@@ -233,7 +233,7 @@ namespace Jalrora.Core
             string[] result = ContextOptionsConditionAttribute.ProcessFunction(message);
             return result;
         }
-        private static string[] ClearClient(VALMEBEX.WebSync.Message message, ConnectionSite source)
+        private static string[] ClearClient(VALMEBEX.WebSync.Message message, UnsubscribeArgs source)
         {
             if (message == null) { return source.eventNames; }
 
@@ -278,7 +278,7 @@ namespace Jalrora.Core
         /// Raises an event with this client stamped on the arguments. Client is set even when no
         /// handler is attached, so the arguments always carry their sender.
         /// </summary>
-        private void ClearClient<TArgs>(IconHelper<PathOptions, TArgs> handler, TArgs args, string eventName) where TArgs : ToolbarType
+        private void ClearClient<TArgs>(IconHelper<SignallingClient, TArgs> handler, TArgs args, string eventName) where TArgs : ToolbarType
         {
             args.Client = this;
             if (handler != null) {
@@ -413,7 +413,7 @@ namespace Jalrora.Core
         /// Returns a new dictionary of copied records. Callers can change the result without
         /// touching the stored records, and the copy is not affected by later changes.
         /// </summary>
-        public System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> bvp()
+        public System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> GetBoundRecords()
         {
             object lockTarget = default;
 
@@ -456,9 +456,9 @@ namespace Jalrora.Core
         /// Runs the operation with default arguments. Use the overload to supply callbacks or
         /// options.
         /// </summary>
-        public System.Threading.Tasks.Task<BuilderSettings> bvq()
+        public System.Threading.Tasks.Task<ConnectSuccessArgs> bvq()
         {
-            System.Threading.Tasks.Task<BuilderSettings> task = bwc(new DeploymentContext());
+            System.Threading.Tasks.Task<ConnectSuccessArgs> task = bwc(new ConnectArgs());
             return task;
         }
         /// <summary>
@@ -466,10 +466,10 @@ namespace Jalrora.Core
         /// attached before the operation starts, because a synchronous completion would otherwise
         /// find no callback and leave the task pending forever.
         /// </summary>
-        public System.Threading.Tasks.Task<BuilderSettings> bwc(DeploymentContext e)
+        public System.Threading.Tasks.Task<ConnectSuccessArgs> bwc(ConnectArgs e)
         {
             ToolbarToken state = new ToolbarToken();
-            System.Threading.Tasks.TaskCompletionSource<BuilderSettings> source =
+            System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> source =
                 ToolbarLayoutConditionAttribute.ProcessFunction();
             state.lastName = source;
             MethodSerializerConditionAttribute.ProcessFunction(e, state.ProcessFunction);
@@ -479,26 +479,26 @@ namespace Jalrora.Core
             LineScopeConditionAttribute.ProcessFunction(e, PaneEventArgsActionInfo.lastName);
             // Starts the operation. The task returned below completes only through one of the two
             // callbacks wired above.
-            ClearClient(e);
-            System.Threading.Tasks.Task<BuilderSettings> task = ComponentTableConditionAttribute.ProcessFunction(state.lastName);
+            Connect(e);
+            System.Threading.Tasks.Task<ConnectSuccessArgs> task = ComponentTableConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
         public System.Threading.Tasks.Task<PluginDictionary> bvr()
         {
-            System.Threading.Tasks.Task<PluginDictionary> task = bwe(new BookmarkStack());
+            System.Threading.Tasks.Task<PluginDictionary> task = bwe(new DisconnectArgs());
             return task;
         }
         /// <summary>
         /// Same task pattern, but with a single callback. Success and failure both arrive through
         /// the result object.
         /// </summary>
-        public System.Threading.Tasks.Task<PluginDictionary> bwe(BookmarkStack e)
+        public System.Threading.Tasks.Task<PluginDictionary> bwe(DisconnectArgs e)
         {
             ConnectionInvoker state = new ConnectionInvoker();
             System.Threading.Tasks.TaskCompletionSource<PluginDictionary> source = ConnectionHelperConditionAttribute.ProcessFunction();
             state.lastName = source;
             OutlineServiceConditionAttribute.ProcessFunction(e, state.ProcessFunction);
-            ClearClient(e);
+            Disconnect(e);
             System.Threading.Tasks.Task<PluginDictionary> task = ProcessEditorConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
@@ -506,7 +506,7 @@ namespace Jalrora.Core
         /// Same task pattern as above: the callbacks are attached first, then the operation starts.
         /// The remaining wrappers below follow the identical order for their own argument types.
         /// </summary>
-        public System.Threading.Tasks.Task<ImageScope> bwm(OptionsOptions e)
+        public System.Threading.Tasks.Task<ImageScope> bwm(SubscribeArgs e)
         {
             ResourceService state = new ResourceService();
             System.Threading.Tasks.TaskCompletionSource<ImageScope> source = TemplateSerializerConditionAttribute.ProcessFunction();
@@ -514,11 +514,11 @@ namespace Jalrora.Core
             PaneTreeConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             OptionsSiteConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             MemoryTreeConditionAttribute.ProcessFunction(e, ControlHelperActionInfo.lastName);
-            ClearClient(e);
+            Subscribe(e);
             System.Threading.Tasks.Task<ImageScope> task = DiskHelperConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<PartitionCollection> bwr(ConnectionSite e)
+        public System.Threading.Tasks.Task<PartitionCollection> bwr(UnsubscribeArgs e)
         {
             MethodLayout state = new MethodLayout();
             System.Threading.Tasks.TaskCompletionSource<PartitionCollection> source = ReferenceTableConditionAttribute.ProcessFunction();
@@ -526,11 +526,11 @@ namespace Jalrora.Core
             ProcessContextConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             RegistryEditorConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             SolutionAttributeConditionAttribute.ProcessFunction(e, PageSiteActionInfo.lastName);
-            ClearClient(e);
+            Unsubscribe(e);
             System.Threading.Tasks.Task<PartitionCollection> task = TextFileDictionaryConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<StoreStack> bwg(TreeNodeSite e)
+        public System.Threading.Tasks.Task<StoreStack> bwg(BindArgs e)
         {
             ComponentService state = new ComponentService();
             System.Threading.Tasks.TaskCompletionSource<StoreStack> source = IconConverterConditionAttribute.ProcessFunction();
@@ -538,11 +538,11 @@ namespace Jalrora.Core
             ProjectOptionsConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             DatabaseInfoConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             PageLoaderConditionAttribute.ProcessFunction(e, TextFileHelperActionInfo.lastName);
-            ClearClient(e);
+            Bind(e);
             System.Threading.Tasks.Task<StoreStack> task = TreeNodeLayoutConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<DriveScope> bwk(PartitionOptions e)
+        public System.Threading.Tasks.Task<DriveScope> bwk(UnbindArgs e)
         {
             DatabaseOptions state = new DatabaseOptions();
             System.Threading.Tasks.TaskCompletionSource<DriveScope> source = ConditionSetConditionAttribute.ProcessFunction();
@@ -550,23 +550,23 @@ namespace Jalrora.Core
             MethodServiceConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             StoreOptionsConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             StoreInvokerConditionAttribute.ProcessFunction(e, DialogResolverActionInfo.lastName);
-            ClearClient(e);
+            Unbind(e);
             System.Threading.Tasks.Task<DriveScope> task = ProjectEditorConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<CommandManager> bwt(DeviceDictionary e)
+        public System.Threading.Tasks.Task<PublishSuccessArgs> bwt(PublishArgs e)
         {
             BuilderDictionary state = new BuilderDictionary();
-            System.Threading.Tasks.TaskCompletionSource<CommandManager> source = MenuItemTreeConditionAttribute.ProcessFunction();
+            System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs> source = MenuItemTreeConditionAttribute.ProcessFunction();
             state.lastName = source;
             SelectionTreeConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             ResourceLayoutConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             BitmapSerializerConditionAttribute.ProcessFunction(e, ToolboxInvokerActionInfo.lastName);
-            ClearClient(e);
-            System.Threading.Tasks.Task<CommandManager> task = PathTableConditionAttribute.ProcessFunction(state.lastName);
+            Publish(e);
+            System.Threading.Tasks.Task<PublishSuccessArgs> task = PathTableConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<ProcessType> bwv(LineManager e)
+        public System.Threading.Tasks.Task<ProcessType> bwv(NotifyArgs e)
         {
             MenuSite state = new MenuSite();
             System.Threading.Tasks.TaskCompletionSource<ProcessType> source = PageCollectionConditionAttribute.ProcessFunction();
@@ -574,11 +574,11 @@ namespace Jalrora.Core
             CommandInfoConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             TemplateSiteConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             TextFileInfoConditionAttribute.ProcessFunction(e, ContextAttributeActionInfo.lastName);
-            ClearClient(e);
+            Notify(e);
             System.Threading.Tasks.Task<ProcessType> task = ServerAttributeConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
-        public System.Threading.Tasks.Task<PartitionLayout> bwx(AspectManager e)
+        public System.Threading.Tasks.Task<PartitionLayout> bwx(ServiceArgs e)
         {
             ToolboxAttribute state = new ToolboxAttribute();
             System.Threading.Tasks.TaskCompletionSource<PartitionLayout> source =
@@ -587,7 +587,7 @@ namespace Jalrora.Core
             PackageServiceConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             ConditionTokenConditionAttribute.ProcessFunction(e, state.ProcessFunction);
             ClientResolverConditionAttribute.ProcessFunction(e, EditorContextActionInfo.lastName);
-            ClearClient(e);
+            Service(e);
             System.Threading.Tasks.Task<PartitionLayout> task = MenuDesignerConditionAttribute.ProcessFunction(state.lastName);
             return task;
         }
@@ -598,11 +598,11 @@ namespace Jalrora.Core
         /// </summary>
         private sealed class ToolbarToken
         {
-            public System.Threading.Tasks.TaskCompletionSource<BuilderSettings> lastName;
+            public System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> lastName;
             public ToolbarToken()
             {
             }
-            public void ProcessFunction(BuilderSettings result)
+            public void ProcessFunction(ConnectSuccessArgs result)
             {
                 ActivityCollectionConditionAttribute.ProcessFunction(lastName, result);
             }
@@ -610,9 +610,9 @@ namespace Jalrora.Core
             /// The failure arguments are turned into an exception, and the task faults with it
             /// rather than completing with a result.
             /// </summary>
-            public void ProcessFunction(DeploymentFactory failure)
+            public void ProcessFunction(ConnectFailureArgs failure)
             {
-                System.Threading.Tasks.TaskCompletionSource<BuilderSettings> source = lastName;
+                System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> source = lastName;
                 System.Exception exception = ActivitySiteConditionAttribute.ProcessFunction(failure);
                 ServerTokenConditionAttribute.ProcessFunction(source, exception);
             }
@@ -716,17 +716,17 @@ namespace Jalrora.Core
 
         private sealed class BuilderDictionary
         {
-            public System.Threading.Tasks.TaskCompletionSource<CommandManager> lastName;
+            public System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs> lastName;
             public BuilderDictionary()
             {
             }
-            public void ProcessFunction(CommandManager result)
+            public void ProcessFunction(PublishSuccessArgs result)
             {
                 AssistantServiceConditionAttribute.ProcessFunction(lastName, result);
             }
             public void ProcessFunction(SolutionInfo failure)
             {
-                System.Threading.Tasks.TaskCompletionSource<CommandManager> source = lastName;
+                System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs> source = lastName;
                 System.Exception exception = ActivitySiteConditionAttribute.ProcessFunction(failure);
                 FormManagerConditionAttribute.ProcessFunction(source, exception);
             }
@@ -742,7 +742,7 @@ namespace Jalrora.Core
             {
                 ServerListConditionAttribute.ProcessFunction(lastName, result);
             }
-            public void ProcessFunction(DockingPaneLoader failure)
+            public void ProcessFunction(NotifyFailureArgs failure)
             {
                 System.Threading.Tasks.TaskCompletionSource<ProcessType> source = lastName;
                 System.Exception exception = ActivitySiteConditionAttribute.ProcessFunction(failure);
@@ -774,13 +774,13 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class RegistrySerializer
     {
-        private NodeEditor[] requests;
-        private System.Collections.Generic.Dictionary<string, NodeEditor> requestMapping;
+        private QueuedRequest[] requests;
+        private System.Collections.Generic.Dictionary<string, QueuedRequest> requestMapping;
         private bool isStream;
         public RegistrySerializer()
         {
         }
-        public NodeEditor[] Requests
+        public QueuedRequest[] Requests
         {
             get
             {
@@ -791,7 +791,7 @@ namespace Jalrora.Core
                 requests = value;
             }
         }
-        public System.Collections.Generic.Dictionary<string, NodeEditor> RequestMapping
+        public System.Collections.Generic.Dictionary<string, QueuedRequest> RequestMapping
         {
             get
             {

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 
 namespace Jalrora.Core
 {
-    internal sealed partial class ViewConverter
+    internal sealed partial class SignallingSerializer
     {
         /// <summary>
         /// Reads a record map written by the first ProcessFunction overload.
         /// </summary>
         internal static Dictionary<string, VALMEBEX.WebSync.Record> QuoteSymbol(string value)
         {
-            return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(value, ProcessFunction, ProcessFunction);
+            return JsonTextSerializer.DeserializeObject<Dictionary<string, VALMEBEX.WebSync.Record>>(value, ProcessFunction, ProcessFunction);
         }
 
         /// <summary>
@@ -18,12 +18,12 @@ namespace Jalrora.Core
         /// </summary>
         internal static VALMEBEX.WebSync.BaseAdvice byf(string value)
         {
-            return ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.BaseAdvice>(value, byv, ProcessFunction);
+            return JsonTextSerializer.DeserializeObject<VALMEBEX.WebSync.BaseAdvice>(value, byv, ProcessFunction);
         }
 
         public static string ProcessFunction(Dictionary<string, VALMEBEX.WebSync.Record> records)
         {
-            return ControlDictionary.QuoteSymbol<Dictionary<string, VALMEBEX.WebSync.Record>>(records, new ComponentContext<Dictionary<string, VALMEBEX.WebSync.Record>>(ProcessFunction));
+            return JsonTextSerializer.SerializeObject<Dictionary<string, VALMEBEX.WebSync.Record>>(records, new ComponentContext<Dictionary<string, VALMEBEX.WebSync.Record>>(ProcessFunction));
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Jalrora.Core
                 {
                     string key = CommandSiteConditionAttribute.ProcessFunction(ref enumerator);
                     VALMEBEX.WebSync.Record record = TemplateService.ProcessFunction(records, key);
-                    OutlineInfoConditionAttribute.ProcessFunction(values, key, ControlDictionary.bmd(ServerSite.ProcessFunction(record)));
+                    OutlineInfoConditionAttribute.ProcessFunction(values, key, JsonTextSerializer.bmd(ServerSite.ProcessFunction(record)));
                 }
             }
             finally
@@ -58,7 +58,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(Dictionary<string, VALMEBEX.WebSync.Record> records, string key, string value)
         {
-            VALMEBEX.WebSync.Record record = XmlFileTypeConditionAttribute.ProcessFunction(key, ControlDictionary.QuoteSymbol(value));
+            VALMEBEX.WebSync.Record record = XmlFileTypeConditionAttribute.ProcessFunction(key, JsonTextSerializer.QuoteSymbol(value));
             StubSerializerConditionAttribute.ProcessFunction(records, key, record);
         }
 
@@ -67,14 +67,14 @@ namespace Jalrora.Core
             return StreamStreamConditionAttribute.ProcessFunction();
         }
 
-        public static string ProcessFunction(ClientFactory factory)
+        public static string ProcessFunction(SubscribedClient factory)
         {
-            return ControlDictionary.ProcessFunction<ClientFactory>(factory, new ComponentContext<ClientFactory>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<SubscribedClient>(factory, new ComponentContext<SubscribedClient>(ProcessFunction));
         }
 
-        internal static void ProcessFunction(ClientFactory factory, Dictionary<string, string> values)
+        internal static void ProcessFunction(SubscribedClient factory, Dictionary<string, string> values)
         {
-            OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), ControlDictionary.ProcessFunction(new Guid?(BookmarkTypeConditionAttribute.ProcessFunction(factory))));
+            OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), JsonTextSerializer.ProcessFunction(new Guid?(BookmarkTypeConditionAttribute.ProcessFunction(factory))));
             if (TreeNodeEditorConditionAttribute.ProcessFunction(factory) != null)
             {
                 OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89837), ProcessFunction(TreeNodeEditorConditionAttribute.ProcessFunction(factory)));
@@ -85,7 +85,7 @@ namespace Jalrora.Core
         /// A null key is ignored. Unknown keys are also skipped silently, so extra entries in the
         /// input do not fail the read.
         /// </summary>
-        internal static void ProcessFunction(ClientFactory factory, string key, string value)
+        internal static void ProcessFunction(SubscribedClient factory, string key, string value)
         {
             if (key == null)
             {
@@ -93,7 +93,7 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
             {
-                Guid? id = ControlDictionary.bmu(value);
+                Guid? id = JsonTextSerializer.bmu(value);
                 // The parsed id is nullable. The helper turns it into the form the factory setter
                 // expects, and that helper decides what missing or malformed text becomes.
                 NetworkOptionsConditionAttribute.ProcessFunction(factory, BuilderTable.ProcessFunction(ref id));
@@ -104,31 +104,31 @@ namespace Jalrora.Core
             }
         }
 
-        internal static ClientFactory byn()
+        internal static SubscribedClient byn()
         {
-            return new ClientFactory();
+            return new SubscribedClient();
         }
 
-        public static string ProcessFunction(ClientFactory[] factories)
+        public static string SerializeSubscribedClients(SubscribedClient[] factories)
         {
-            return ControlDictionary.ProcessFunction<ClientFactory>(factories, new ComponentContext<ClientFactory>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<SubscribedClient>(factories, new ComponentContext<SubscribedClient>(ProcessFunction));
         }
 
-        public static string ProcessFunction(BuilderInfo info)
+        public static string SerializePublishingClient(PublishingClient info)
         {
-            return ControlDictionary.ProcessFunction<BuilderInfo>(info, new ComponentContext<BuilderInfo>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<PublishingClient>(info, new ComponentContext<PublishingClient>(ProcessFunction));
         }
 
         /// <summary>
         /// The id is written only when it has a value, unlike the factory writer, which always
         /// writes its id.
         /// </summary>
-        internal static void ProcessFunction(BuilderInfo info, Dictionary<string, string> values)
+        internal static void ProcessFunction(PublishingClient info, Dictionary<string, string> values)
         {
             Guid? id = TreeNodeInfoConditionAttribute.ProcessFunction(info);
             if (NetworkInfo.ProcessFunction(ref id))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), ControlDictionary.ProcessFunction(TreeNodeInfoConditionAttribute.ProcessFunction(info)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), JsonTextSerializer.ProcessFunction(TreeNodeInfoConditionAttribute.ProcessFunction(info)));
             }
             if (FormFactoryConditionAttribute.ProcessFunction(info) != null)
             {
@@ -136,7 +136,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal static void ProcessFunction(BuilderInfo info, string key, string value)
+        internal static void ProcessFunction(PublishingClient info, string key, string value)
         {
             if (key == null)
             {
@@ -144,7 +144,7 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
             {
-                MenuListConditionAttribute.QuoteSymbol(info, ControlDictionary.bmu(value));
+                MenuListConditionAttribute.QuoteSymbol(info, JsonTextSerializer.bmu(value));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89837)))
             {
@@ -152,14 +152,14 @@ namespace Jalrora.Core
             }
         }
 
-        internal static BuilderInfo byo()
+        internal static PublishingClient byo()
         {
-            return new BuilderInfo();
+            return new PublishingClient();
         }
 
         public static string ProcessFunction(WindowDictionary window)
         {
-            return ControlDictionary.ProcessFunction<WindowDictionary>(window, new ComponentContext<WindowDictionary>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<WindowDictionary>(window, new ComponentContext<WindowDictionary>(ProcessFunction));
         }
 
         internal static void ProcessFunction(WindowDictionary window, Dictionary<string, string> values)
@@ -167,7 +167,7 @@ namespace Jalrora.Core
             Guid? id = SolutionHelperConditionAttribute.ProcessFunction(window);
             if (NetworkInfo.ProcessFunction(ref id))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), ControlDictionary.ProcessFunction(SolutionHelperConditionAttribute.ProcessFunction(window)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), JsonTextSerializer.ProcessFunction(SolutionHelperConditionAttribute.ProcessFunction(window)));
             }
             if (PartitionSetConditionAttribute.QuoteSymbol(window) != null)
             {
@@ -183,7 +183,7 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
             {
-                PluginLoaderConditionAttribute.QuoteSymbol(window, ControlDictionary.bmu(value));
+                PluginLoaderConditionAttribute.QuoteSymbol(window, JsonTextSerializer.bmu(value));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89837)))
             {
@@ -198,7 +198,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(VALMEBEX.WebSync.Extensions extensions)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Extensions>(extensions, new ComponentContext<VALMEBEX.WebSync.Extensions>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Extensions>(extensions, new ComponentContext<VALMEBEX.WebSync.Extensions>(ProcessFunction));
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Jalrora.Core
                 while (ActivityScope.ProcessFunction(ref enumerator))
                 {
                     string name = SymbolService.ProcessFunction(ref enumerator);
-                    OutlineInfoConditionAttribute.ProcessFunction(values, name, ControlDictionary.bmd(extensions.ClearClient(name)));
+                    OutlineInfoConditionAttribute.ProcessFunction(values, name, JsonTextSerializer.bmd(extensions.ClearClient(name)));
                 }
             }
             finally
@@ -227,7 +227,7 @@ namespace Jalrora.Core
         {
             // The flag passed here comes from a fixed value and is the same for every extension
             // that is read.
-            extensions.ClearClient(name, ControlDictionary.QuoteSymbol(value), StreamCollection.ProcessFunction(36060) != 0);
+            extensions.ClearClient(name, JsonTextSerializer.QuoteSymbol(value), StreamCollection.ProcessFunction(36060) != 0);
         }
 
         internal static VALMEBEX.WebSync.Extensions byq()
@@ -237,12 +237,12 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(VALMEBEX.WebSync.Subscription subscription)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Subscription>(subscription, new ComponentContext<VALMEBEX.WebSync.Subscription>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Subscription>(subscription, new ComponentContext<VALMEBEX.WebSync.Subscription>(ProcessFunction));
         }
 
         public static string ProcessFunction(VALMEBEX.WebSync.Subscription[] subscriptions)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Subscription>(subscriptions, new ComponentContext<VALMEBEX.WebSync.Subscription>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Subscription>(subscriptions, new ComponentContext<VALMEBEX.WebSync.Subscription>(ProcessFunction));
         }
 
         /// <summary>
@@ -251,10 +251,10 @@ namespace Jalrora.Core
         /// </summary>
         private static void ProcessFunction(VALMEBEX.WebSync.Subscription subscription, Dictionary<string, string> values)
         {
-            OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(WindowEditorConditionAttribute.ProcessFunction(subscription)));
+            OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), JsonTextSerializer.SerializeString(WindowEditorConditionAttribute.ProcessFunction(subscription)));
             if (MethodTokenConditionAttribute.ProcessFunction(subscription) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89877), ControlDictionary.bmg(MethodTokenConditionAttribute.ProcessFunction(subscription)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89877), JsonTextSerializer.SerializeString(MethodTokenConditionAttribute.ProcessFunction(subscription)));
             }
         }
 
@@ -266,11 +266,11 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89862)))
             {
-                DomainListConditionAttribute.ProcessFunction(subscription, ControlDictionary.GenerateFile(value));
+                DomainListConditionAttribute.ProcessFunction(subscription, JsonTextSerializer.DeserializeString(value));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89877)))
             {
-                ToolbarEditorConditionAttribute.ProcessFunction(subscription, ControlDictionary.GenerateFile(value));
+                ToolbarEditorConditionAttribute.ProcessFunction(subscription, JsonTextSerializer.DeserializeString(value));
             }
         }
 
@@ -283,28 +283,28 @@ namespace Jalrora.Core
             return DialogLoaderConditionAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(241));
         }
 
-        public static string ProcessFunction(VALMEBEX.WebSync.Message message)
+        public static string SerializeMessage(VALMEBEX.WebSync.Message message)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Message>(message, new ComponentContext<VALMEBEX.WebSync.Message>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Message>(message, new ComponentContext<VALMEBEX.WebSync.Message>(WriteMessageProperties));
         }
 
         /// <summary>
         /// Message fields are written only when present. Absent keys mean "unset" to the reader.
         /// </summary>
-        internal static void ProcessFunction(VALMEBEX.WebSync.Message message, Dictionary<string, string> values)
+        internal static void WriteMessageProperties(VALMEBEX.WebSync.Message message, Dictionary<string, string> values)
         {
             Guid? clientId = BitmapLayoutConditionAttribute.ProcessFunction(message);
             if (NetworkInfo.ProcessFunction(ref clientId))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), ControlDictionary.ProcessFunction(BitmapLayoutConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89820), JsonTextSerializer.ProcessFunction(BitmapLayoutConditionAttribute.ProcessFunction(message)));
             }
             if (message.SessionId.HasValue)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, "sessionId", ControlDictionary.ProcessFunction(message.SessionId));
+                OutlineInfoConditionAttribute.ProcessFunction(values, "sessionId", JsonTextSerializer.ProcessFunction(message.SessionId));
             }
             if (message.NotifyClientId.HasValue)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, "notifyClientId", ControlDictionary.ProcessFunction(message.NotifyClientId));
+                OutlineInfoConditionAttribute.ProcessFunction(values, "notifyClientId", JsonTextSerializer.ProcessFunction(message.NotifyClientId));
             }
             DateTime? timestamp = ToolboxTypeConditionAttribute.ProcessFunction(message);
             if (DatabaseLayoutConditionAttribute.ProcessFunction(ref timestamp))
@@ -327,24 +327,24 @@ namespace Jalrora.Core
             }
             if (TemplateTreeConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(TemplateTreeConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), JsonTextSerializer.SerializeString(TemplateTreeConditionAttribute.ProcessFunction(message)));
             }
-            BitmapStack? adviceType = ActionQueueConditionAttribute.ProcessFunction(message);
+            ConnectionType? adviceType = ActionQueueConditionAttribute.ProcessFunction(message);
             if (PluginTypeConditionAttribute.ProcessFunction(ref adviceType))
             {
                 string key = ToolboxLoader.ProcessFunction(89931);
                 // Read again after the presence check, because the checked nullable was passed by
                 // ref. The value written is taken from this fresh copy.
-                BitmapStack? currentType = ActionQueueConditionAttribute.ProcessFunction(message);
+                ConnectionType? currentType = ActionQueueConditionAttribute.ProcessFunction(message);
                 OutlineInfoConditionAttribute.ProcessFunction(values, key, ProcessFunction(PageTableConditionAttribute.ProcessFunction(ref currentType)));
             }
             if (DialogTokenConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), ControlDictionary.bmd(DialogTokenConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), JsonTextSerializer.bmd(DialogTokenConditionAttribute.ProcessFunction(message)));
             }
             if (DeploymentConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), ControlDictionary.bmg(DeploymentConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), JsonTextSerializer.SerializeString(DeploymentConditionAttribute.ProcessFunction(message)));
             }
             // The collection is written only when its count is above the threshold, so an empty
             // collection produces no key.
@@ -354,24 +354,24 @@ namespace Jalrora.Core
             }
             if (AssistantQueueConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89987), ControlDictionary.bmg(AssistantQueueConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89987), JsonTextSerializer.SerializeString(AssistantQueueConditionAttribute.ProcessFunction(message)));
             }
             if (ClientTypeConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89992), ControlDictionary.bmg(ClientTypeConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89992), JsonTextSerializer.SerializeString(ClientTypeConditionAttribute.ProcessFunction(message)));
             }
             // As above, these options are written only for two particular message types.
             if (ContextOptionsConditionAttribute.ProcessFunction(message) != null
                 && ((int)ConditionInfoConditionAttribute.QuoteSymbol(message) == StreamCollection.ProcessFunction(36076)
                     || (int)ConditionInfoConditionAttribute.QuoteSymbol(message) == StreamCollection.ProcessFunction(36080)))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90021), ControlDictionary.QuoteSymbol(ContextOptionsConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90021), JsonTextSerializer.QuoteSymbol(ContextOptionsConditionAttribute.ProcessFunction(message)));
             }
             // The flag is written only when true. On reading, a missing key leaves the default,
             // which is false.
             if (EmulatorConditionAttribute.ProcessFunction(message))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), ControlDictionary.ProcessFunction(new bool?(EmulatorConditionAttribute.ProcessFunction(message))));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), JsonTextSerializer.SerializeBoolean(new bool?(EmulatorConditionAttribute.ProcessFunction(message))));
             }
             if (LineEventArgsConditionAttribute.ProcessFunction(message) != null)
             {
@@ -379,7 +379,7 @@ namespace Jalrora.Core
             }
             if (PluginResolverConditionAttribute.ProcessFunction(message) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90116), ControlDictionary.bmg(PluginResolverConditionAttribute.ProcessFunction(message)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90116), JsonTextSerializer.SerializeString(PluginResolverConditionAttribute.ProcessFunction(message)));
             }
         }
 
@@ -387,7 +387,7 @@ namespace Jalrora.Core
         /// Reverse of the message writer: each key it writes sets the same field, read with the
         /// reader that matches its writer. A null or unknown key is skipped.
         /// </summary>
-        internal static void ProcessFunction(VALMEBEX.WebSync.Message message, string key, string value)
+        internal static void ReadMessageProperty(VALMEBEX.WebSync.Message message, string key, string value)
         {
             if (key == null)
             {
@@ -395,15 +395,15 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89820)))
             {
-                message.ClientId = ControlDictionary.bmu(value);
+                message.ClientId = JsonTextSerializer.bmu(value);
             }
             else if (StubLayout.ProcessFunction(key, "sessionId"))
             {
-                message.SessionId = ControlDictionary.bmu(value);
+                message.SessionId = JsonTextSerializer.bmu(value);
             }
             else if (StubLayout.ProcessFunction(key, "notifyClientId"))
             {
-                message.NotifyClientId = ControlDictionary.bmu(value);
+                message.NotifyClientId = JsonTextSerializer.bmu(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89884)))
             {
@@ -411,7 +411,7 @@ namespace Jalrora.Core
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89903)))
             {
-                message.Advice = ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Advice>(value, byu, ProcessFunction);
+                message.Advice = JsonTextSerializer.DeserializeObject<VALMEBEX.WebSync.Advice>(value, byu, ProcessFunction);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89916)))
             {
@@ -419,39 +419,39 @@ namespace Jalrora.Core
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89862)))
             {
-                message.Channel = ControlDictionary.GenerateFile(value);
+                message.Channel = JsonTextSerializer.DeserializeString(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89931)))
             {
-                QueueQueueConditionAttribute.ProcessFunction(message, new BitmapStack?(byh(value)));
+                QueueQueueConditionAttribute.ProcessFunction(message, new ConnectionType?(byh(value)));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89960)))
             {
-                message.DataJson = ControlDictionary.QuoteSymbol(value);
+                message.DataJson = JsonTextSerializer.QuoteSymbol(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89969)))
             {
-                message.Error = ControlDictionary.GenerateFile(value);
+                message.Error = JsonTextSerializer.DeserializeString(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89980)))
             {
-                TemplateDesignerConditionAttribute.ProcessFunction(message, ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Extensions>(value, byq, ProcessFunction));
+                TemplateDesignerConditionAttribute.ProcessFunction(message, JsonTextSerializer.DeserializeObject<VALMEBEX.WebSync.Extensions>(value, byq, ProcessFunction));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89987)))
             {
-                message.Id = ControlDictionary.GenerateFile(value);
+                message.Id = JsonTextSerializer.DeserializeString(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(89992)))
             {
-                message.MinimumVersion = ControlDictionary.GenerateFile(value);
+                message.MinimumVersion = JsonTextSerializer.DeserializeString(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90021)))
             {
-                message.Channels = ControlDictionary.HideForm(value);
+                message.Channels = JsonTextSerializer.HideForm(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90046)))
             {
-                message.Successful = ControlDictionary.bmi(value) == true;
+                message.Successful = JsonTextSerializer.DeserializeBoolean(value) == true;
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90067)))
             {
@@ -459,16 +459,16 @@ namespace Jalrora.Core
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90116)))
             {
-                message.Version = ControlDictionary.GenerateFile(value);
+                message.Version = JsonTextSerializer.DeserializeString(value);
             }
         }
 
         /// <summary>
         /// Reads one message written by the message writer; null text or the null token gives null.
         /// </summary>
-        internal static VALMEBEX.WebSync.Message byy(string value)
+        internal static VALMEBEX.WebSync.Message DeserializeMessage(string value)
         {
-            return ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Message>(value, bys, ProcessFunction);
+            return JsonTextSerializer.DeserializeObject<VALMEBEX.WebSync.Message>(value, bys, ReadMessageProperty);
         }
 
         /// <summary>
@@ -477,8 +477,8 @@ namespace Jalrora.Core
         /// </summary>
         internal static VALMEBEX.WebSync.Message[] bza(string value)
         {
-            List<string> items = ControlDictionary.ProcessFunction(value);
-            return items == null ? null : items.ConvertAll(byy).ToArray();
+            List<string> items = JsonTextSerializer.ProcessFunction(value);
+            return items == null ? null : items.ConvertAll(DeserializeMessage).ToArray();
         }
 
         internal static VALMEBEX.WebSync.Message bys()
@@ -488,12 +488,12 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(VALMEBEX.WebSync.Message[] messages)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Message>(messages, new ComponentContext<VALMEBEX.WebSync.Message>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Message>(messages, new ComponentContext<VALMEBEX.WebSync.Message>(WriteMessageProperties));
         }
 
         public static string ProcessFunction(VALMEBEX.WebSync.Record record)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Record>(record, new ComponentContext<VALMEBEX.WebSync.Record>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Record>(record, new ComponentContext<VALMEBEX.WebSync.Record>(ProcessFunction));
         }
 
         /// <summary>
@@ -504,15 +504,15 @@ namespace Jalrora.Core
         {
             if (AssemblyListConditionAttribute.ProcessFunction(record) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90131), ControlDictionary.bmg(AssemblyListConditionAttribute.ProcessFunction(record)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90131), JsonTextSerializer.SerializeString(AssemblyListConditionAttribute.ProcessFunction(record)));
             }
             if (ImageProviderConditionAttribute.QuoteSymbol(record))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(24005), ControlDictionary.ProcessFunction(new bool?(ImageProviderConditionAttribute.QuoteSymbol(record))));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(24005), JsonTextSerializer.SerializeBoolean(new bool?(ImageProviderConditionAttribute.QuoteSymbol(record))));
             }
             if (ServerSite.ProcessFunction(record) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(40162), ControlDictionary.bmd(ServerSite.ProcessFunction(record)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(40162), JsonTextSerializer.bmd(ServerSite.ProcessFunction(record)));
             }
         }
 
@@ -527,15 +527,15 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90131)))
             {
-                record.Key = ControlDictionary.GenerateFile(value);
+                record.Key = JsonTextSerializer.DeserializeString(value);
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(24005)))
             {
-                record.Private = ControlDictionary.bmi(value) == true;
+                record.Private = JsonTextSerializer.DeserializeBoolean(value) == true;
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(40162)))
             {
-                record.ValueJson = ControlDictionary.QuoteSymbol(value);
+                record.ValueJson = JsonTextSerializer.QuoteSymbol(value);
             }
         }
 
@@ -544,8 +544,8 @@ namespace Jalrora.Core
         /// </summary>
         internal static VALMEBEX.WebSync.Record[] byz(string value)
         {
-            List<string> items = ControlDictionary.ProcessFunction(value);
-            return items == null ? null : items.ConvertAll(item => ControlDictionary.QuoteSymbol<VALMEBEX.WebSync.Record>(item, byt, ProcessFunction)).ToArray();
+            List<string> items = JsonTextSerializer.ProcessFunction(value);
+            return items == null ? null : items.ConvertAll(item => JsonTextSerializer.DeserializeObject<VALMEBEX.WebSync.Record>(item, byt, ProcessFunction)).ToArray();
         }
 
         /// <summary>
@@ -559,12 +559,12 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(VALMEBEX.WebSync.Record[] records)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Record>(records, new ComponentContext<VALMEBEX.WebSync.Record>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Record>(records, new ComponentContext<VALMEBEX.WebSync.Record>(ProcessFunction));
         }
 
         public static string ProcessFunction(VALMEBEX.WebSync.Advice advice)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.Advice>(advice, new ComponentContext<VALMEBEX.WebSync.Advice>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.Advice>(advice, new ComponentContext<VALMEBEX.WebSync.Advice>(ProcessFunction));
         }
 
         /// <summary>
@@ -628,7 +628,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(VALMEBEX.WebSync.BaseAdvice advice)
         {
-            return ControlDictionary.ProcessFunction<VALMEBEX.WebSync.BaseAdvice>(advice, new ComponentContext<VALMEBEX.WebSync.BaseAdvice>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<VALMEBEX.WebSync.BaseAdvice>(advice, new ComponentContext<VALMEBEX.WebSync.BaseAdvice>(ProcessFunction));
         }
 
         /// <summary>
@@ -639,12 +639,12 @@ namespace Jalrora.Core
         {
             if (PackageDictionaryConditionAttribute.ProcessFunction(advice) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90196), ControlDictionary.QuoteSymbol(PackageDictionaryConditionAttribute.ProcessFunction(advice)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90196), JsonTextSerializer.QuoteSymbol(PackageDictionaryConditionAttribute.ProcessFunction(advice)));
             }
             int? interval = MenuItemOptionsConditionAttribute.ProcessFunction(advice);
             if (PathStream.ProcessFunction(ref interval))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90207), ControlDictionary.ProcessFunction(MenuItemOptionsConditionAttribute.ProcessFunction(advice)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90207), JsonTextSerializer.ProcessFunction(MenuItemOptionsConditionAttribute.ProcessFunction(advice)));
             }
             WindowLoader? mode = DeploymentStreamConditionAttribute.ProcessFunction(advice);
             if (PageServiceConditionAttribute.ProcessFunction(ref mode))
@@ -665,11 +665,11 @@ namespace Jalrora.Core
             }
             if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90196)))
             {
-                OptionsScopeConditionAttribute.ProcessFunction(advice, ControlDictionary.HideForm(value));
+                OptionsScopeConditionAttribute.ProcessFunction(advice, JsonTextSerializer.HideForm(value));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90207)))
             {
-                NetworkTypeConditionAttribute.ProcessFunction(advice, ControlDictionary.bmk(value));
+                NetworkTypeConditionAttribute.ProcessFunction(advice, JsonTextSerializer.bmk(value));
             }
             else if (StubLayout.ProcessFunction(key, ToolboxLoader.ProcessFunction(90224)))
             {
@@ -704,7 +704,7 @@ namespace Jalrora.Core
                     name = ToolboxLoader.ProcessFunction(90273);
                     break;
             }
-            return ControlDictionary.bmg(name);
+            return JsonTextSerializer.SerializeString(name);
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace Jalrora.Core
         /// </summary>
         public static WindowLoader byg(string value)
         {
-            string name = ControlDictionary.GenerateFile(value);
+            string name = JsonTextSerializer.DeserializeString(value);
             if (name != null)
             {
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(90243)))
@@ -737,7 +737,7 @@ namespace Jalrora.Core
         /// Same offset scheme as the mode writer, with five named cases. Advice types outside that
         /// range keep the initial name.
         /// </summary>
-        public static string ProcessFunction(BitmapStack adviceType)
+        public static string ProcessFunction(ConnectionType adviceType)
         {
             string name = StreamQueueConditionAttribute.lastName;
             switch ((int)adviceType - StreamCollection.ProcessFunction(36196))
@@ -758,7 +758,7 @@ namespace Jalrora.Core
                     name = ToolboxLoader.ProcessFunction(90346);
                     break;
             }
-            return ControlDictionary.bmg(name);
+            return JsonTextSerializer.SerializeString(name);
         }
 
         /// <summary>
@@ -766,38 +766,38 @@ namespace Jalrora.Core
         /// they map to one fixed fallback value. The order of checks here differs from the writer's
         /// switch, so each name must keep its own result when either side is changed.
         /// </summary>
-        public static BitmapStack byh(string value)
+        public static ConnectionType byh(string value)
         {
-            string name = ControlDictionary.GenerateFile(value);
+            string name = JsonTextSerializer.DeserializeString(value);
             if (name != null)
             {
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(90138)))
                 {
-                    return (BitmapStack)StreamCollection.ProcessFunction(36200);
+                    return (ConnectionType)StreamCollection.ProcessFunction(36200);
                 }
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(90163)))
                 {
-                    return (BitmapStack)StreamCollection.ProcessFunction(36204);
+                    return (ConnectionType)StreamCollection.ProcessFunction(36204);
                 }
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(4776)))
                 {
-                    return (BitmapStack)StreamCollection.ProcessFunction(36208);
+                    return (ConnectionType)StreamCollection.ProcessFunction(36208);
                 }
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(90333)))
                 {
-                    return (BitmapStack)StreamCollection.ProcessFunction(36212);
+                    return (ConnectionType)StreamCollection.ProcessFunction(36212);
                 }
                 if (StubLayout.ProcessFunction(name, ToolboxLoader.ProcessFunction(90346)))
                 {
-                    return (BitmapStack)StreamCollection.ProcessFunction(36216);
+                    return (ConnectionType)StreamCollection.ProcessFunction(36216);
                 }
             }
             // Fallback for unrecognised text, so reading a newer or misspelled advice type
             // degrades quietly rather than failing.
-            return (BitmapStack)StreamCollection.ProcessFunction(36220);
+            return (ConnectionType)StreamCollection.ProcessFunction(36220);
         }
 
-        public static string ProcessFunction(BitmapStack[] adviceTypes)
+        public static string ProcessFunction(ConnectionType[] adviceTypes)
         {
             // Each advice type is written by name, joined with a separator, and wrapped in opening
             // and closing text. byi expects exactly this layout.
@@ -815,7 +815,7 @@ namespace Jalrora.Core
         /// expected opening and closing characters. Callers must therefore treat null as "no list",
         /// not as an empty list.
         /// </summary>
-        public static BitmapStack[] byi(string value)
+        public static ConnectionType[] byi(string value)
         {
             if (BuilderLayout.ProcessFunction(value)
                 || StubLayout.ProcessFunction(value, ToolboxLoader.ProcessFunction(2804))
@@ -833,7 +833,7 @@ namespace Jalrora.Core
             // character, so entries must not contain it.
             separators[StreamCollection.ProcessFunction(36264)] = (char)StreamCollection.ProcessFunction(36268);
             string[] parts = AddinLayout.ProcessFunction(value, separators);
-            BitmapStack[] adviceTypes = ConfigInfoActionInfo.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(parts));
+            ConnectionType[] adviceTypes = ConfigInfoActionInfo.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(parts));
             for (int index = StreamCollection.ProcessFunction(36272); index < (int)ConnectionResolverActionInfo.ProcessFunction(parts); index += StreamCollection.ProcessFunction(36276))
             {
                 // Each entry goes through byh, so an unknown name becomes that method's fallback
@@ -845,7 +845,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(ResourceEditor resource)
         {
-            return ControlDictionary.ProcessFunction<ResourceEditor>(resource, new ComponentContext<ResourceEditor>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<ResourceEditor>(resource, new ComponentContext<ResourceEditor>(ProcessFunction));
         }
 
         /// <summary>
@@ -856,15 +856,15 @@ namespace Jalrora.Core
         {
             if (resource.Channel != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), ControlDictionary.bmg(resource.Channel));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89862), JsonTextSerializer.SerializeString(resource.Channel));
             }
             if (DeploymentConditionAttribute.ProcessFunction(resource) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), ControlDictionary.bmg(DeploymentConditionAttribute.ProcessFunction(resource)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), JsonTextSerializer.SerializeString(DeploymentConditionAttribute.ProcessFunction(resource)));
             }
             if (EmulatorConditionAttribute.ProcessFunction(resource))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), ControlDictionary.ProcessFunction(new bool?(EmulatorConditionAttribute.ProcessFunction(resource))));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), JsonTextSerializer.SerializeBoolean(new bool?(EmulatorConditionAttribute.ProcessFunction(resource))));
             }
             DateTime? timestamp = ToolboxTypeConditionAttribute.ProcessFunction(resource);
             if (DatabaseLayoutConditionAttribute.ProcessFunction(ref timestamp))
@@ -877,7 +877,7 @@ namespace Jalrora.Core
             }
             if (DialogTokenConditionAttribute.ProcessFunction(resource) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), ControlDictionary.bmd(DialogTokenConditionAttribute.ProcessFunction(resource)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), JsonTextSerializer.bmd(DialogTokenConditionAttribute.ProcessFunction(resource)));
             }
         }
 
@@ -888,12 +888,12 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(ResourceEditor[] resources)
         {
-            return ControlDictionary.ProcessFunction<ResourceEditor>(resources, new ComponentContext<ResourceEditor>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<ResourceEditor>(resources, new ComponentContext<ResourceEditor>(ProcessFunction));
         }
 
         public static string ProcessFunction(CommandQueue command)
         {
-            return ControlDictionary.ProcessFunction<CommandQueue>(command, new ComponentContext<CommandQueue>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<CommandQueue>(command, new ComponentContext<CommandQueue>(ProcessFunction));
         }
 
         /// <summary>
@@ -903,11 +903,11 @@ namespace Jalrora.Core
         {
             if (DeploymentConditionAttribute.ProcessFunction(command) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), ControlDictionary.bmg(DeploymentConditionAttribute.ProcessFunction(command)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89969), JsonTextSerializer.SerializeString(DeploymentConditionAttribute.ProcessFunction(command)));
             }
             if (EmulatorConditionAttribute.ProcessFunction(command))
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), ControlDictionary.ProcessFunction(new bool?(EmulatorConditionAttribute.ProcessFunction(command))));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(90046), JsonTextSerializer.SerializeBoolean(new bool?(EmulatorConditionAttribute.ProcessFunction(command))));
             }
             DateTime? timestamp = ToolboxTypeConditionAttribute.ProcessFunction(command);
             if (DatabaseLayoutConditionAttribute.ProcessFunction(ref timestamp))
@@ -920,7 +920,7 @@ namespace Jalrora.Core
             }
             if (DialogTokenConditionAttribute.ProcessFunction(command) != null)
             {
-                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), ControlDictionary.bmd(DialogTokenConditionAttribute.ProcessFunction(command)));
+                OutlineInfoConditionAttribute.ProcessFunction(values, ToolboxLoader.ProcessFunction(89960), JsonTextSerializer.bmd(DialogTokenConditionAttribute.ProcessFunction(command)));
             }
         }
 
@@ -931,7 +931,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(CommandQueue[] commands)
         {
-            return ControlDictionary.ProcessFunction<CommandQueue>(commands, new ComponentContext<CommandQueue>(ProcessFunction));
+            return JsonTextSerializer.ProcessFunction<CommandQueue>(commands, new ComponentContext<CommandQueue>(ProcessFunction));
         }
 
         /// <summary>
@@ -1004,7 +1004,7 @@ namespace Jalrora.Core
                 parts[StreamCollection.ProcessFunction(36360)] = second;
                 text = EmulatorTree.ProcessFunction(format, parts);
             }
-            return ControlDictionary.bmg(text);
+            return JsonTextSerializer.SerializeString(text);
         }
 
         /// <summary>
@@ -1014,7 +1014,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static DateTime ProcessFunction(string value)
         {
-            string text = ControlDictionary.GenerateFile(value);
+            string text = JsonTextSerializer.DeserializeString(value);
             DateTime result = MemoryTable.ProcessFunction();
             if (BuilderLayout.ProcessFunction(text))
             {

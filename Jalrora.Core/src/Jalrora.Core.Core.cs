@@ -51,9 +51,9 @@ internal sealed class FunctionCollectionActionInfo
     /// Both type arguments must match the runtime object. An IconHelper built with a different
     /// second argument throws InvalidCastException here.
     /// </summary>
-    internal static IconHelper<PathOptions, ProcessTree> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ProcessTree> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ProcessTree>)e;
+        return (IconHelper<SignallingClient, ProcessTree>)e;
     }
 }
 
@@ -153,7 +153,7 @@ internal sealed class FunctionServiceActionInfo
 [StandardModule]
 internal sealed class FunctionSetActionInfo
 {
-    internal static nuint ProcessFunction(ClientFactory[] e)
+    internal static nuint ProcessFunction(SubscribedClient[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -322,9 +322,9 @@ internal sealed class IconTokenActionInfo
 [StandardModule]
 internal sealed class IconTreeActionInfo
 {
-    internal static TreeNodeSite ProcessFunction(object e)
+    internal static BindArgs ProcessFunction(object e)
     {
-        return (TreeNodeSite)e;
+        return (BindArgs)e;
     }
 }
 
@@ -465,9 +465,9 @@ internal sealed class LineInvokerActionInfo
 [StandardModule]
 internal sealed class LineLayoutActionInfo
 {
-    internal static IconHelper<PathOptions, AssemblyStack> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, AssemblyStack> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, AssemblyStack>)e;
+        return (IconHelper<SignallingClient, AssemblyStack>)e;
     }
 }
 
@@ -544,7 +544,7 @@ internal sealed class MemoryTypeActionInfo
 [StandardModule]
 internal sealed class MenuContextActionInfo
 {
-    internal static nuint ProcessFunction(NodeEditor[] e)
+    internal static nuint ProcessFunction(QueuedRequest[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -623,9 +623,9 @@ internal sealed class MenuSerializerActionInfo
 [StandardModule]
 internal sealed class MenuStackActionInfo
 {
-    internal static ClientList ProcessFunction(object e)
+    internal static ConferenceLink ProcessFunction(object e)
     {
-        return (ClientList)e;
+        return (ConferenceLink)e;
     }
 }
 
@@ -707,9 +707,9 @@ internal sealed class NetworkCollectionActionInfo
 [StandardModule]
 internal sealed class NetworkConverterActionInfo
 {
-    internal static IconHelper<PathOptions, ConditionQueue> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ConditionQueue> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ConditionQueue>)e;
+        return (IconHelper<SignallingClient, ConditionQueue>)e;
     }
 }
 
@@ -1012,9 +1012,9 @@ internal sealed class OutlineInfoActionInfo
 [StandardModule]
 internal sealed class OutlineListActionInfo
 {
-    internal static QueueLayout<BuilderSettings> ProcessFunction(object e)
+    internal static QueueLayout<ConnectSuccessArgs> ProcessFunction(object e)
     {
-        return (QueueLayout<BuilderSettings>)e;
+        return (QueueLayout<ConnectSuccessArgs>)e;
     }
 }
 
@@ -1120,9 +1120,9 @@ internal sealed class PackageResolverActionInfo
 [StandardModule]
 internal sealed class PackageScopeActionInfo
 {
-    internal static BookmarkStack ProcessFunction(object e)
+    internal static DisconnectArgs ProcessFunction(object e)
     {
-        return (BookmarkStack)e;
+        return (DisconnectArgs)e;
     }
 }
 
@@ -1165,9 +1165,9 @@ internal sealed class PageScopeActionInfo
 [StandardModule]
 internal sealed class PageSetActionInfo
 {
-    internal static IconHelper<PathOptions, ConfigLoader> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ConfigLoader> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ConfigLoader>)e;
+        return (IconHelper<SignallingClient, ConfigLoader>)e;
     }
 }
 
@@ -1395,9 +1395,9 @@ internal sealed class PathLoaderActionInfo
 [StandardModule]
 internal sealed class PathQueueActionInfo
 {
-    internal static IconHelper<PathOptions, WindowSite> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, WindowSite> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, WindowSite>)e;
+        return (IconHelper<SignallingClient, WindowSite>)e;
     }
 }
 
@@ -1427,9 +1427,9 @@ internal sealed class PcitureContextActionInfo
 [StandardModule]
 internal sealed class PcitureDesignerActionInfo
 {
-    internal static IconHelper<PathOptions, ControlType> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ControlType> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ControlType>)e;
+        return (IconHelper<SignallingClient, ControlType>)e;
     }
 }
 
@@ -1457,9 +1457,9 @@ internal sealed class PcitureLayoutActionInfo
 [StandardModule]
 internal sealed class PcitureSerializerActionInfo
 {
-    internal static IconHelper<PathOptions, CommandDictionary> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, CommandDictionary> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, CommandDictionary>)e;
+        return (IconHelper<SignallingClient, CommandDictionary>)e;
     }
 }
 
@@ -1538,9 +1538,9 @@ internal sealed class PluginTableActionInfo
 [StandardModule]
 internal sealed class PluginTokenActionInfo
 {
-    internal static IconHelper<PathOptions, CommandService> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, CommandService> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, CommandService>)e;
+        return (IconHelper<SignallingClient, CommandService>)e;
     }
 }
 
@@ -1715,9 +1715,9 @@ internal sealed class QueueTreeActionInfo
 [StandardModule]
 internal sealed class ReferenceCollectionActionInfo
 {
-    internal static IconHelper<PathOptions, ProjectLoader> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ProjectLoader> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ProjectLoader>)e;
+        return (IconHelper<SignallingClient, ProjectLoader>)e;
     }
 }
 
@@ -1747,11 +1747,11 @@ internal sealed class ReferenceLoaderActionInfo
 internal sealed class ReferenceOptionsActionInfo
 {
     /// <summary>
-    /// NodeEditor slots start as null. Callers must fill every index before reading it.
+    /// QueuedRequest slots start as null. Callers must fill every index before reading it.
     /// </summary>
-    internal static NodeEditor[] ProcessFunction(int e)
+    internal static QueuedRequest[] ProcessFunction(int e)
     {
-        return new NodeEditor[e];
+        return new QueuedRequest[e];
     }
 }
 
@@ -1767,9 +1767,9 @@ internal sealed class ReferenceProviderActionInfo
 [StandardModule]
 internal sealed class ReferenceSetActionInfo
 {
-    internal static IconHelper<PathOptions, ClientTable> ProcessFunction(object e)
+    internal static IconHelper<SignallingClient, ClientTable> ProcessFunction(object e)
     {
-        return (IconHelper<PathOptions, ClientTable>)e;
+        return (IconHelper<SignallingClient, ClientTable>)e;
     }
 }
 

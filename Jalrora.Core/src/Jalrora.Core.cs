@@ -9,7 +9,7 @@ namespace Jalrora.Core {
 	using Microsoft.VisualBasic;
 	using Newtonsoft.Json;
 
-	public sealed partial class PathOptions : DomainManager {
+	public sealed partial class SignallingClient : SignallingClientBase {
 		/// <summary>
 		/// Address the connect requests and the stream go to.
 		/// </summary>
@@ -23,15 +23,15 @@ namespace Jalrora.Core {
 		/// another thread changed the field in between, the exchange returns that newer value and
 		/// the loop retries against it, so no concurrent add or remove is lost.
 		/// </summary>
-		public static void add_ClearClient(IconHelper<PathOptions, ActivatorConverter> handler)
+		public static void add_ClearClient(IconHelper<SignallingClient, ActivatorConverter> handler)
 		{
-			IconHelper<PathOptions, ActivatorConverter> current = bfb;
-			IconHelper<PathOptions, ActivatorConverter> previous;
+			IconHelper<SignallingClient, ActivatorConverter> current = bfb;
+			IconHelper<SignallingClient, ActivatorConverter> previous;
 			do {
 				previous = current;
 				Delegate combined = DriveSettings.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, ActivatorConverter> updated = BookmarkDesignerActionInfo.ProcessFunction(combined);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, ActivatorConverter>>(ref bfb, updated, previous);
+				IconHelper<SignallingClient, ActivatorConverter> updated = BookmarkDesignerActionInfo.ProcessFunction(combined);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, ActivatorConverter>>(ref bfb, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
@@ -39,105 +39,105 @@ namespace Jalrora.Core {
 		/// Lock-free remove, same retry pattern as the add: the reduced delegate is only published
 		/// if the field still holds the snapshot it was computed from.
 		/// </summary>
-		public static void remove_ClearClient(IconHelper<PathOptions, ActivatorConverter> handler)
+		public static void remove_ClearClient(IconHelper<SignallingClient, ActivatorConverter> handler)
 		{
-			IconHelper<PathOptions, ActivatorConverter> current = bfb;
-			IconHelper<PathOptions, ActivatorConverter> previous;
+			IconHelper<SignallingClient, ActivatorConverter> current = bfb;
+			IconHelper<SignallingClient, ActivatorConverter> previous;
 			do {
 				previous = current;
 				Delegate reduced = ComponentSet.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, ActivatorConverter> updated = BookmarkDesignerActionInfo.ProcessFunction(reduced);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, ActivatorConverter>>(ref bfb, updated, previous);
+				IconHelper<SignallingClient, ActivatorConverter> updated = BookmarkDesignerActionInfo.ProcessFunction(reduced);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, ActivatorConverter>>(ref bfb, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap add as above, for the handler list kept in bfc.
 		/// </summary>
-		public static void add_ClearClient(IconHelper<PathOptions, ControlType> handler)
+		public static void add_ClearClient(IconHelper<SignallingClient, ControlType> handler)
 		{
-			IconHelper<PathOptions, ControlType> current = bfc;
-			IconHelper<PathOptions, ControlType> previous;
+			IconHelper<SignallingClient, ControlType> current = bfc;
+			IconHelper<SignallingClient, ControlType> previous;
 			do {
 				previous = current;
 				Delegate combined = DriveSettings.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, ControlType> updated = PcitureDesignerActionInfo.ProcessFunction(combined);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, ControlType>>(ref bfc, updated, previous);
+				IconHelper<SignallingClient, ControlType> updated = PcitureDesignerActionInfo.ProcessFunction(combined);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, ControlType>>(ref bfc, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap remove as above, for bfc.
 		/// </summary>
-		public static void remove_ClearClient(IconHelper<PathOptions, ControlType> handler)
+		public static void remove_ClearClient(IconHelper<SignallingClient, ControlType> handler)
 		{
-			IconHelper<PathOptions, ControlType> current = bfc;
-			IconHelper<PathOptions, ControlType> previous;
+			IconHelper<SignallingClient, ControlType> current = bfc;
+			IconHelper<SignallingClient, ControlType> previous;
 			do {
 				previous = current;
 				Delegate reduced = ComponentSet.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, ControlType> updated = PcitureDesignerActionInfo.ProcessFunction(reduced);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, ControlType>>(ref bfc, updated, previous);
+				IconHelper<SignallingClient, ControlType> updated = PcitureDesignerActionInfo.ProcessFunction(reduced);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, ControlType>>(ref bfc, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap add as above, for bfd.
 		/// </summary>
-		public static void add_ClearClient(IconHelper<PathOptions, MenuItemProvider> handler)
+		public static void add_ClearClient(IconHelper<SignallingClient, MenuItemProvider> handler)
 		{
-			IconHelper<PathOptions, MenuItemProvider> current = bfd;
-			IconHelper<PathOptions, MenuItemProvider> previous;
+			IconHelper<SignallingClient, MenuItemProvider> current = bfd;
+			IconHelper<SignallingClient, MenuItemProvider> previous;
 			do {
 				previous = current;
 				Delegate combined = DriveSettings.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, MenuItemProvider> updated = AssistantManagerActionInfo.ProcessFunction(combined);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, MenuItemProvider>>(ref bfd, updated, previous);
+				IconHelper<SignallingClient, MenuItemProvider> updated = AssistantManagerActionInfo.ProcessFunction(combined);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, MenuItemProvider>>(ref bfd, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap remove as above, for bfd.
 		/// </summary>
-		public static void remove_ClearClient(IconHelper<PathOptions, MenuItemProvider> handler)
+		public static void remove_ClearClient(IconHelper<SignallingClient, MenuItemProvider> handler)
 		{
-			IconHelper<PathOptions, MenuItemProvider> current = bfd;
-			IconHelper<PathOptions, MenuItemProvider> previous;
+			IconHelper<SignallingClient, MenuItemProvider> current = bfd;
+			IconHelper<SignallingClient, MenuItemProvider> previous;
 			do {
 				previous = current;
 				Delegate reduced = ComponentSet.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, MenuItemProvider> updated = AssistantManagerActionInfo.ProcessFunction(reduced);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, MenuItemProvider>>(ref bfd, updated, previous);
+				IconHelper<SignallingClient, MenuItemProvider> updated = AssistantManagerActionInfo.ProcessFunction(reduced);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, MenuItemProvider>>(ref bfd, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap add as above, for bfe.
 		/// </summary>
-		public static void add_ClearClient(IconHelper<PathOptions, AspectSettings> handler)
+		public static void add_ClearClient(IconHelper<SignallingClient, AspectSettings> handler)
 		{
-			IconHelper<PathOptions, AspectSettings> current = bfe;
-			IconHelper<PathOptions, AspectSettings> previous;
+			IconHelper<SignallingClient, AspectSettings> current = bfe;
+			IconHelper<SignallingClient, AspectSettings> previous;
 			do {
 				previous = current;
 				Delegate combined = DriveSettings.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, AspectSettings> updated = DeviceLayoutActionInfo.ProcessFunction(combined);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, AspectSettings>>(ref bfe, updated, previous);
+				IconHelper<SignallingClient, AspectSettings> updated = DeviceLayoutActionInfo.ProcessFunction(combined);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, AspectSettings>>(ref bfe, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
 		/// <summary>
 		/// Same compare-and-swap remove as above, for bfe.
 		/// </summary>
-		public static void remove_ClearClient(IconHelper<PathOptions, AspectSettings> handler)
+		public static void remove_ClearClient(IconHelper<SignallingClient, AspectSettings> handler)
 		{
-			IconHelper<PathOptions, AspectSettings> current = bfe;
-			IconHelper<PathOptions, AspectSettings> previous;
+			IconHelper<SignallingClient, AspectSettings> current = bfe;
+			IconHelper<SignallingClient, AspectSettings> previous;
 			do {
 				previous = current;
 				Delegate reduced = ComponentSet.ProcessFunction(previous, handler);
-				IconHelper<PathOptions, AspectSettings> updated = DeviceLayoutActionInfo.ProcessFunction(reduced);
-				current = Interlocked.CompareExchange<IconHelper<PathOptions, AspectSettings>>(ref bfe, updated, previous);
+				IconHelper<SignallingClient, AspectSettings> updated = DeviceLayoutActionInfo.ProcessFunction(reduced);
+				current = Interlocked.CompareExchange<IconHelper<SignallingClient, AspectSettings>>(ref bfe, updated, previous);
 			} while (!ReferenceEquals(current, previous));
 		}
 
@@ -165,7 +165,7 @@ namespace Jalrora.Core {
 		/// <summary>
 		/// Registers the handler on the default channel, which is the empty string.
 		/// </summary>
-		public void ClearClient(string key, QueueLayout<EditorFactory> handler)
+		public void ClearClient(string key, QueueLayout<SubscribeReceiveArgs> handler)
 		{
 			this.ClearClient(key, string.Empty, handler);
 		}
@@ -174,7 +174,7 @@ namespace Jalrora.Core {
 		/// Registers or replaces the handler for key on channel; a null key or handler throws, and
 		/// a null channel is treated as the empty channel.
 		/// </summary>
-		public void ClearClient(string key, string channel, QueueLayout<EditorFactory> handler)
+		public void ClearClient(string key, string channel, QueueLayout<SubscribeReceiveArgs> handler)
 		{
 			if (key == null) {
 				string message = ToolboxLoader.ProcessFunction(80701);
@@ -191,7 +191,7 @@ namespace Jalrora.Core {
 			}
 			bool lockTaken = StreamCollection.ProcessFunction(34388) != 0;
 			object lockObject = null;
-			Dictionary<string, QueueLayout<EditorFactory>> handlers;
+			Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers;
 			// The per-channel dictionary is looked up and, if absent, created and stored under the
 			// same lock, so two concurrent registrations on a new channel cannot each create their
 			// own dictionary.
@@ -202,7 +202,7 @@ namespace Jalrora.Core {
 				handlers = DatabaseSiteActionInfo.lastName;
 				bool found = WindowSerializerConditionAttribute.ProcessFunction(this.bcn, channel, ref handlers);
 				if (!found) {
-					Dictionary<string, QueueLayout<EditorFactory>> created = DockingPaneSetConditionAttribute.ProcessFunction();
+					Dictionary<string, QueueLayout<SubscribeReceiveArgs>> created = DockingPaneSetConditionAttribute.ProcessFunction();
 					handlers = created;
 					MenuItemStackConditionAttribute.ProcessFunction(this.bcn, channel, handlers);
 				}
@@ -222,9 +222,9 @@ namespace Jalrora.Core {
 			int result = this.ClearClient(keys, this.queryInitialized);
 		}
 
-		public QueueLayout<EditorFactory> ClearClient(string key)
+		public QueueLayout<SubscribeReceiveArgs> ClearClient(string key)
 		{
-			QueueLayout<EditorFactory> handler = this.ClearClient(key, string.Empty);
+			QueueLayout<SubscribeReceiveArgs> handler = this.ClearClient(key, string.Empty);
 			return handler;
 		}
 
@@ -232,7 +232,7 @@ namespace Jalrora.Core {
 		/// Returns the handler registered for key on channel, or the default when the channel or
 		/// key is unknown; a null key throws and a null channel means the empty channel.
 		/// </summary>
-		public QueueLayout<EditorFactory> ClearClient(string key, string channel)
+		public QueueLayout<SubscribeReceiveArgs> ClearClient(string key, string channel)
 		{
 			if (key == null) {
 				string message = ToolboxLoader.ProcessFunction(80701);
@@ -242,14 +242,14 @@ namespace Jalrora.Core {
 			if (channel == null) {
 				channel = string.Empty;
 			}
-			QueueLayout<EditorFactory> handler = ContextTypeActionInfo.lastName;
+			QueueLayout<SubscribeReceiveArgs> handler = ContextTypeActionInfo.lastName;
 			bool lockTaken = StreamCollection.ProcessFunction(34400) != 0;
 			object lockObject = null;
 			try {
 				object syncRoot = this.windowEnabled;
 				lockObject = syncRoot;
 				ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
-				Dictionary<string, QueueLayout<EditorFactory>> handlers = DatabaseSiteActionInfo.lastName;
+				Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers = DatabaseSiteActionInfo.lastName;
 				bool found = WindowSerializerConditionAttribute.ProcessFunction(this.bcn, channel, ref handlers);
 				if (found) {
 					bool hasHandler = GroupCollectionConditionAttribute.ProcessFunction(handlers, key, ref handler);
@@ -289,7 +289,7 @@ namespace Jalrora.Core {
 				channel = string.Empty;
 			}
 			bool lockTaken = StreamCollection.ProcessFunction(34404) != 0;
-			Dictionary<string, QueueLayout<EditorFactory>> handlers;
+			Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers;
 			try {
 				object syncRoot = this.windowEnabled;
 				lockObject = syncRoot;
@@ -322,17 +322,17 @@ namespace Jalrora.Core {
 		/// under nameDisposed, and clears bco under sessionCollection; only on success are the
 		/// client and session ids stamped onto the context before continuing with it.
 		/// </summary>
-		private void ClearClient(DeploymentContext context, RegistryLoader response)
+		private void ClearClient(ConnectArgs context, RequestResult response)
 		{
-			DeploymentContext resultContext = SelectionTypeActionInfo.lastName;
+			ConnectArgs resultContext = SelectionTypeActionInfo.lastName;
 			bool succeeded = this.ClearClient(context, response, StreamCollection.ProcessFunction(34420) != 0, out resultContext);
 			// When no result context comes back, the original context is used so later steps
 			// always have one.
 			if (resultContext == null) {
 				resultContext = context;
 			}
-			this.ClearClient((StubManager)context, response);
-			this.RegisterPath((StubManager)context, response);
+			this.ClearClient((ClientMethodArgs)context, response);
+			this.RegisterPath((ClientMethodArgs)context, response);
 			bool stateLockTaken = StreamCollection.ProcessFunction(34424) != 0;
 			object stateLockObject = null;
 			try {
@@ -365,14 +365,14 @@ namespace Jalrora.Core {
 				ToolbarInfoConditionAttribute.ProcessFunction(context, new Guid?(clientId));
 				Guid sessionId = EditorResolverConditionAttribute.ProcessFunction(this);
 				BuilderSerializerConditionAttribute.ProcessFunction(context, new Guid?(sessionId));
-				this.ClearClient(context);
+				this.Connect(context);
 			}
 		}
 
 		/// <summary>
 		/// Schedules the next request; the delay is never below queryInitialized.
 		/// </summary>
-		private void ClearClient(DeploymentContext context, bool isReconnect, int delay)
+		private void ClearClient(ConnectArgs context, bool isReconnect, int delay)
 		{
 			if (delay < this.queryInitialized) {
 				delay = this.queryInitialized;
@@ -399,7 +399,7 @@ namespace Jalrora.Core {
 		private void ClearClient(object state)
 		{
 			NetworkLayout layout = ConditionSiteActionInfo.ProcessFunction(state);
-			DeploymentContext context = MenuDictionaryConditionAttribute.ProcessFunction(layout);
+			ConnectArgs context = MenuDictionaryConditionAttribute.ProcessFunction(layout);
 			bool isReconnect = TemplateEventArgsConditionAttribute.ProcessFunction(layout);
 			this.ClearClient(context, isReconnect);
 		}
@@ -408,15 +408,15 @@ namespace Jalrora.Core {
 		/// Sends one request on the fixed channel carrying bct and the reconnect flag; the context
 		/// is attached under bff so the response handler can recover it.
 		/// </summary>
-		private void ClearClient(DeploymentContext context, bool isReconnect)
+		private void ClearClient(ConnectArgs context, bool isReconnect)
 		{
-			NodeEditor editor = new NodeEditor();
+			QueuedRequest editor = new QueuedRequest();
 			string channel = ToolboxLoader.ProcessFunction(83128);
 			VALMEBEX.WebSync.Message message = OptionsLayoutConditionAttribute.ProcessFunction(channel);
-			QueueQueueConditionAttribute.ProcessFunction(message, new BitmapStack?(this.bct));
+			QueueQueueConditionAttribute.ProcessFunction(message, new ConnectionType?(this.bct));
 			DirectoryLoaderConditionAttribute.ProcessFunction(message, new bool?(isReconnect));
 			ActivityManagerConditionAttribute.ProcessFunction(editor, message);
-			SolutionTypeConditionAttribute.ProcessFunction(editor, new QueueLayout<RegistryLoader>(this.ClearClient));
+			SolutionTypeConditionAttribute.ProcessFunction(editor, new QueueLayout<RequestResult>(this.ClearClient));
 			editor.ClearClient(bff, (object)context);
 			string address = get_ClearClient();
 			RemoveServer(editor, address, StreamCollection.ProcessFunction(34452) != 0, StreamCollection.ProcessFunction(34456));
@@ -427,10 +427,10 @@ namespace Jalrora.Core {
 		/// messages it either retries immediately in the matching status or falls back to the
 		/// connect handling, and without messages always falls back.
 		/// </summary>
-		private void ClearClient(RegistryLoader response)
+		private void ClearClient(RequestResult response)
 		{
 			object state = response.ClearClient(bff);
-			DeploymentContext context = ContextActionInfo.ProcessFunction(state);
+			ConnectArgs context = ContextActionInfo.ProcessFunction(state);
 			bool proceed = AssemblyCollectionConditionAttribute.ProcessFunction(this)
 				&& !DiskQueueConditionAttribute.ProcessFunction(this)
 				&& !QueueDictionaryConditionAttribute.ProcessFunction(this);
@@ -478,7 +478,7 @@ namespace Jalrora.Core {
 				VALMEBEX.WebSync.Message[] messages = MenuManagerConditionAttribute.QuoteSymbol(response);
 				for (int index = StreamCollection.ProcessFunction(34480); index < (int)LineOptionsActionInfo.ProcessFunction(messages); index = index + StreamCollection.ProcessFunction(34484)) {
 					VALMEBEX.WebSync.Message message = messages[index];
-					delay = this.ClearClient(message, delay);
+					delay = this.DispatchReceivedMessage(message, delay);
 				}
 			} finally {
 				this.ProcessPciture(batch);
@@ -493,7 +493,7 @@ namespace Jalrora.Core {
 		/// messages are unwrapped and dispatched as their inner message, other service messages go
 		/// to bcy if set.
 		/// </summary>
-		private int ClearClient(VALMEBEX.WebSync.Message message, int delay)
+		private int DispatchReceivedMessage(VALMEBEX.WebSync.Message message, int delay)
 		{
 			string channel = TemplateTreeConditionAttribute.ProcessFunction(message);
 			string serviceChannel = ToolboxLoader.ProcessFunction(83300);
@@ -516,7 +516,7 @@ namespace Jalrora.Core {
 				// Handlers from bcn get a fresh state each; handlers from bck get the state saved
 				// in bcl under the key built from handler key and channel, or a fresh one when
 				// none is saved.
-				List<QueueLayout<EditorFactory>> handlers = SelectionSettingsConditionAttribute.ProcessFunction();
+				List<QueueLayout<SubscribeReceiveArgs>> handlers = SelectionSettingsConditionAttribute.ProcessFunction();
 				List<Dictionary<string, object>> states = PaneContextConditionAttribute.ProcessFunction();
 				bool handlerLockTaken = StreamCollection.ProcessFunction(34492) != 0;
 				object handlerLockObject = null;
@@ -527,21 +527,21 @@ namespace Jalrora.Core {
 					object syncRoot = this.windowEnabled;
 					handlerLockObject = syncRoot;
 					ToolbarList.ProcessFunction(syncRoot, ref handlerLockTaken);
-					Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bcn);
-					Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
+					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bcn);
+					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
 					try {
 						while (ReferenceHelperConditionAttribute.ProcessFunction(ref channelEnumerator)) {
 							string channelKey = DirectorySiteConditionAttribute.ProcessFunction(ref channelEnumerator);
-							Dictionary<string, QueueLayout<EditorFactory>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bcn, channelKey);
-							Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
-							Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bcn, channelKey);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
 							try {
 								while (DialogQueueConditionAttribute.ProcessFunction(ref keyEnumerator)) {
 									string handlerKey = AssistantOptionsConditionAttribute.ProcessFunction(ref keyEnumerator);
 									string messageKey = SelectionDictionaryConditionAttribute.ProcessFunction(message);
 									bool matches = StubLayout.ProcessFunction(handlerKey, messageKey);
 									if (matches) {
-										QueueLayout<EditorFactory> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
+										QueueLayout<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
 										// handlers and states are appended together, so index i in
 										// one matches index i in the other.
 										DialogListConditionAttribute.ProcessFunction(handlers, handler);
@@ -567,21 +567,21 @@ namespace Jalrora.Core {
 					object syncRoot = this.nodeCache;
 					cacheLockObject = syncRoot;
 					ToolbarList.ProcessFunction(syncRoot, ref cacheLockTaken);
-					Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bck);
-					Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
+					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bck);
+					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
 					try {
 						while (ReferenceHelperConditionAttribute.ProcessFunction(ref channelEnumerator)) {
 							string channelKey = DirectorySiteConditionAttribute.ProcessFunction(ref channelEnumerator);
-							Dictionary<string, QueueLayout<EditorFactory>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bck, channelKey);
-							Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
-							Dictionary<string, QueueLayout<EditorFactory>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bck, channelKey);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
+							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
 							try {
 								while (DialogQueueConditionAttribute.ProcessFunction(ref keyEnumerator)) {
 									string handlerKey = AssistantOptionsConditionAttribute.ProcessFunction(ref keyEnumerator);
 									string messageKey = SelectionDictionaryConditionAttribute.ProcessFunction(message);
 									bool matches = StubLayout.ProcessFunction(handlerKey, messageKey);
 									if (matches) {
-										QueueLayout<EditorFactory> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
+										QueueLayout<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
 										DialogListConditionAttribute.ProcessFunction(handlers, handler);
 										Dictionary<string, object> state = NetworkScopeActionInfo.lastName;
 										Dictionary<string, Dictionary<string, object>> savedStates = this.bcl;
@@ -625,7 +625,7 @@ namespace Jalrora.Core {
 					}
 				}
 				for (int index = StreamCollection.ProcessFunction(34500); index < TextFileStreamConditionAttribute.ProcessFunction(handlers); index = index + StreamCollection.ProcessFunction(34504)) {
-					QueueLayout<EditorFactory> handler = StreamLoaderConditionAttribute.ProcessFunction(handlers, index);
+					QueueLayout<SubscribeReceiveArgs> handler = StreamLoaderConditionAttribute.ProcessFunction(handlers, index);
 					Dictionary<string, object> state = NetworkScopeActionInfo.lastName;
 					int stateCount = ActivatorStackConditionAttribute.ProcessFunction(states);
 					// The index guard falls back to the default state should the two lists ever
@@ -646,7 +646,7 @@ namespace Jalrora.Core {
 		/// The context is kept for the reconnects that follow, and the ids of an earlier session
 		/// are offered again so the server can keep them.
 		/// </summary>
-		private void bwb(DeploymentContext e)
+		private void bwb(ConnectArgs e)
 		{
 			var request = new ConnectionTable { MethodArgs = e };
 			this.ClearClient<ConnectionTable>(bee, request, "OnConnectRequest");
@@ -662,13 +662,13 @@ namespace Jalrora.Core {
 				message.ClientId = e.LastClientId;
 				message.SessionId = e.LastSessionId;
 			}
-			var editor = this.CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.RegisterPath));
+			var editor = this.CreateRequest(message, e, new QueueLayout<RequestResult>(this.RegisterPath));
 			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
 		}
 
-		public PathOptions bvo()
+		public SignallingClient Connect()
 		{
-			PathOptions result = this.ClearClient(new DeploymentContext());
+			SignallingClient result = this.Connect(new ConnectArgs());
 			return result;
 		}
 
@@ -676,7 +676,7 @@ namespace Jalrora.Core {
 		/// Starts the session with the given context and returns this instance so calls can be
 		/// chained.
 		/// </summary>
-		public PathOptions ClearClient(DeploymentContext context)
+		public SignallingClient Connect(ConnectArgs context)
 		{
 			this.bwb(context);
 			return this;

@@ -10,18 +10,18 @@ namespace Jalrora.Core
     /// Provides the request base instance to use.
     /// </summary>
     [ComVisible(true)]
-    public sealed class AssistantType
+    public sealed class HttpTransferFactory
     {
         /// <summary>
         /// The factory.
         /// </summary>
-        private static ConfigToken<DeviceEventArgs> lastName;
+        private static ConfigToken<HttpTransfer> lastName;
 
         /// <summary>
         /// Gets or sets the factory.
         /// </summary>
         /// <value>The factory.</value>
-        public static ConfigToken<DeviceEventArgs> CreateHttpTransfer
+        public static ConfigToken<HttpTransfer> CreateHttpTransfer
         {
             // Returns whatever was last set, which may be null.
             get
@@ -41,25 +41,25 @@ namespace Jalrora.Core
         /// <returns>
         /// Returns the request base instance.
         /// </returns>
-        public static DeviceEventArgs ProcessFunction()
+        public static HttpTransfer ProcessFunction()
         {
             // A missing factory is replaced by one that makes the default instance, so later calls
             // find a factory.
-            ConfigToken<DeviceEventArgs> factory = ProcessInvoker.ProcessFunction();
+            ConfigToken<HttpTransfer> factory = ProcessInvoker.ProcessFunction();
             if (factory == null)
             {
                 DirectoryFactory.ProcessFunction(
-                    new ConfigToken<DeviceEventArgs>(QuoteSymbol));
+                    new ConfigToken<HttpTransfer>(QuoteSymbol));
             }
 
-            ConfigToken<DeviceEventArgs> currentFactory = ProcessInvoker.ProcessFunction();
-            DeviceEventArgs created = IconScope.ProcessFunction(currentFactory);
-            DeviceEventArgs instance = created;
+            ConfigToken<HttpTransfer> currentFactory = ProcessInvoker.ProcessFunction();
+            HttpTransfer created = IconScope.ProcessFunction(currentFactory);
+            HttpTransfer instance = created;
             // If the factory returns null, the default instance is used, so this method never
             // returns null.
             if (instance == null)
             {
-                DeviceEventArgs fallback = QuoteSymbol();
+                HttpTransfer fallback = QuoteSymbol();
                 instance = fallback;
             }
 
@@ -68,10 +68,10 @@ namespace Jalrora.Core
 
         /// <summary>
         /// Returns a new default instance of a class derived from 
-        /// DeviceEventArgs.
+        /// HttpTransfer.
         /// </summary>
-        /// <returns>An instance of a derived class from DeviceEventArgs</returns>
-        internal static DeviceEventArgs QuoteSymbol()
+        /// <returns>An instance of a derived class from HttpTransfer</returns>
+        internal static HttpTransfer QuoteSymbol()
         {
             // Each call makes a new instance; none is cached.
             return new BookmarkSettings();

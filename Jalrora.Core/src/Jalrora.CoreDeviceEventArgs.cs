@@ -13,7 +13,7 @@ namespace Jalrora.Core
     /// This is the base class for request factories and more the base for all other specific request factories.
     /// </summary>
     [ComVisible(true)]
-    public abstract class DeviceEventArgs
+    public abstract class HttpTransfer
     {
         #region static variables
 
@@ -89,18 +89,18 @@ namespace Jalrora.Core
         #endregion
 
         /// <summary>
-        /// Initializes static members of the <see cref="DeviceEventArgs"/> class.
+        /// Initializes static members of the <see cref="HttpTransfer"/> class.
         /// </summary>
-        static DeviceEventArgs()
+        static HttpTransfer()
         {
             nameHeader = ToolboxLoader.ProcessFunction(2347);
         }
         #region constructors and destructors
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="DeviceEventArgs"/> class.
+        /// Initializes a new instance of the <see cref="HttpTransfer"/> class.
         /// </summary>
-        protected DeviceEventArgs()
+        protected HttpTransfer()
         {
             string key = ToolboxLoader.ProcessFunction(2298);
             callbackKey = key;
@@ -232,7 +232,7 @@ namespace Jalrora.Core
         /// <returns>
         /// Returns the message model after the online handled the request.
         /// </returns>
-        public MenuItemLayout QuoteDockingPane(PackageResolver requestArgs)
+        public MenuItemLayout Send(PackageResolver requestArgs)
         {
             // Before-send handlers are told first, so they see the request even when building or
             // sending it then throws.
@@ -281,7 +281,7 @@ namespace Jalrora.Core
         /// <param name="callback">
         /// The callback.
         /// </param>
-        public void QuoteDockingPane(PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
+        public void SendAsync(PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
         {
             // Handlers are told before the callback is stored, matching the synchronous path.
             RaiseRequestStarting(requestArgs);

@@ -25,7 +25,7 @@ namespace Jalrora.Core
     
     /// <summary>
     /// Plain holder with no setter side effects and not Serializable, unlike Selection and
-    /// XmlFileContext.
+    /// PresenceUser.
     /// </summary>
     [ComVisible(true)]
     public sealed class DialogType
@@ -112,7 +112,7 @@ namespace Jalrora.Core
     }
     
     [ComVisible(true)]
-    public sealed class XmlFileContext : Serializable
+    public sealed class PresenceUser : Serializable
     {
         private string referencePath;
         private string rootElement;
@@ -128,15 +128,15 @@ namespace Jalrora.Core
         /// the two paths are assigned through their properties and so run the setter call at
         /// construction.
         /// </summary>
-        public XmlFileContext(string referencePath, string rootElement, Nullable<Guid> instanceId, Dictionary<string, Record> boundRecords)
+        public PresenceUser(string referencePath, string rootElement, Nullable<Guid> instanceId, Dictionary<string, Record> boundRecords)
         {
-            this.ReferencePath = referencePath;
-            this.RegisterPath = rootElement;
+            this.UserId = referencePath;
+            this.UserNickname = rootElement;
             this.instanceId = instanceId;
             this.boundRecords = boundRecords;
         }
         
-        public string ReferencePath
+        public string UserId
         {
             get
             {
@@ -149,7 +149,7 @@ namespace Jalrora.Core
             }
         }
         
-        public string RegisterPath
+        public string UserNickname
         {
             get
             {

@@ -79,7 +79,7 @@ namespace Jalrora.Core
     {
         internal static readonly LineDictionaryConditionAttribute lastName;
 
-        internal static int ProcessFunction(PathOptions e) { return e.ServerTimeout; }
+        internal static int ProcessFunction(SignallingClient e) { return e.ServerTimeout; }
     }
     internal sealed class LineEditorActionInfo
     {
@@ -109,7 +109,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineEventArgsConditionAttribute
     {
-        internal static BitmapStack[] ProcessFunction(VALMEBEX.WebSync.Message e)
+        internal static ConnectionType[] ProcessFunction(VALMEBEX.WebSync.Message e)
         {
             return e.SupportedConnectionTypes;
         }
@@ -226,14 +226,14 @@ namespace Jalrora.Core
     }
     internal sealed class LineQueueConditionAttribute
     {
-        internal static void ProcessFunction(RegistryLoader e, VALMEBEX.WebSync.Message[] o)
+        internal static void ProcessFunction(RequestResult e, VALMEBEX.WebSync.Message[] o)
         {
             e.Responses = o;
         }
         internal static readonly LineQueueConditionAttribute lastName;
         protected internal static readonly LineQueueConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(RegistryLoader e, VALMEBEX.WebSync.Message[] o) { e.Responses = o; }
+        internal static void QuoteSymbol(RequestResult e, VALMEBEX.WebSync.Message[] o) { e.Responses = o; }
     }
     internal sealed class LineResolver
     {
@@ -261,7 +261,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineScopeConditionAttribute
     {
-        internal static void ProcessFunction(DeploymentContext e, QueueLayout<MemoryHelper> o)
+        internal static void ProcessFunction(ConnectArgs e, QueueLayout<MemoryHelper> o)
         {
             e.OnComplete = o;
         }
@@ -312,7 +312,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineSettingsConditionAttribute lastName;
 
-        internal static QueueLayout<DiskDictionary> ProcessFunction(PartitionOptions e) { return e.OnFailure; }
+        internal static QueueLayout<DiskDictionary> ProcessFunction(UnbindArgs e) { return e.OnFailure; }
     }
     internal sealed class LineSite
     {
@@ -350,7 +350,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineStreamConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext> e, string o, XmlFileContext p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, PresenceUser> e, string o, PresenceUser p)
         {
             e[o] = p;
         }
@@ -377,36 +377,36 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineToken lastName;
 
-        internal static GroupEventArgs ProcessFunction(FunctionHelper e)
+        internal static Conference ProcessFunction(FunctionHelper e)
         {
             return e.Conference;
         }
 
-        internal static GroupEventArgs ProcessFunction(DatabaseInvoker e)
+        internal static Conference ProcessFunction(DatabaseInvoker e)
         {
             return e.Conference;
         }
 
-        internal static GroupEventArgs ProcessFunction(DriveService e)
+        internal static Conference ProcessFunction(DriveService e)
         {
             return e.Conference;
         }
 
-        internal static GroupEventArgs ProcessFunction(DriveResolver e)
+        internal static Conference ProcessFunction(DriveResolver e)
         {
             return e.Arguments;
         }
     }
     internal sealed class LineTokenConditionAttribute
     {
-        internal static System.Exception ProcessFunction(RegistryLoader e)
+        internal static System.Exception ProcessFunction(RequestResult e)
         {
             return e.Exception;
         }
         internal static readonly LineTokenConditionAttribute lastName;
         protected internal static readonly LineTokenConditionAttribute nameHeader;
 
-        internal static System.Exception QuoteSymbol(RegistryLoader e) { return e.Exception; }
+        internal static System.Exception QuoteSymbol(RequestResult e) { return e.Exception; }
     }
     internal sealed class LineTreeActionInfo
     {

@@ -8,7 +8,7 @@ namespace Jalrora.Core
     /// bytes, and the other form is built lazily on demand.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class LineManager : StubManager
+    public sealed class NotifyArgs : ClientMethodArgs
     {
         /// <summary>
         /// Cached JSON form of the data; it may be filled lazily from the bytes.
@@ -22,8 +22,8 @@ namespace Jalrora.Core
         public QueueLayout<EditorTree> OnComplete { get { return onComplete; } set { onComplete = value; } }
         private QueueLayout<EditorTree> onComplete;
 
-        public QueueLayout<DockingPaneLoader> OnFailure { get { return onFailure; } set { onFailure = value; } }
-        private QueueLayout<DockingPaneLoader> onFailure;
+        public QueueLayout<NotifyFailureArgs> OnFailure { get { return onFailure; } set { onFailure = value; } }
+        private QueueLayout<NotifyFailureArgs> onFailure;
 
         public QueueLayout<ProcessType> OnSuccess { get { return onSuccess; } set { onSuccess = value; } }
         private QueueLayout<ProcessType> onSuccess;
@@ -38,14 +38,14 @@ namespace Jalrora.Core
             // The id is stored as a string under a key and parsed back on every read; if parsing
             // fails, Guid.Empty is returned.
             string v = ClearClient(ToolboxLoader.ProcessFunction(82271));
-            System.Guid? value = ControlDictionary.bmu(v);
+            System.Guid? value = JsonTextSerializer.bmu(v);
             if (NetworkInfo.ProcessFunction(ref value))
             {
               return BuilderTable.ProcessFunction(ref value);
             }
             return System.Guid.Empty;
           }
-          set { ClearClient(ToolboxLoader.ProcessFunction(82271), ControlDictionary.ProcessFunction(new System.Guid?(value)), (StreamCollection.ProcessFunction(34000) != 0)); }
+          set { ClearClient(ToolboxLoader.ProcessFunction(82271), JsonTextSerializer.ProcessFunction(new System.Guid?(value)), (StreamCollection.ProcessFunction(34000) != 0)); }
         }
 
         public string DataJson
@@ -61,8 +61,8 @@ namespace Jalrora.Core
                 return v;
             if (data != null)
             {
-                string q = MenuStack.QuoteSymbol(data);
-                v = ControlDictionary.bmg(q);
+                string q = HashHexConverter.QuoteSymbol(data);
+                v = JsonTextSerializer.SerializeString(q);
                 // Caches the converted text so later reads skip the conversion.
                 lastName = v;
                 return v;
@@ -74,7 +74,7 @@ namespace Jalrora.Core
             // Null is allowed and clears the data; any other value must pass validation or an
             // exception is thrown.
             if (value != null)
-                if (!ControlDictionary.bmf(value)) throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(82290));
+                if (!JsonTextSerializer.IsValidJson(value)) throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(82290));
             lastName = value;
             // Setting JSON resets the byte form, so a stale byte value can never be returned.
             ayx = ConnectionEventArgsActionInfo.lastName;
@@ -93,11 +93,11 @@ namespace Jalrora.Core
                     return v;
                 if (dataString != null)
                 {
-                    string r = ControlDictionary.GenerateFile(dataString);
+                    string r = JsonTextSerializer.DeserializeString(dataString);
 
                     // When conversion fails, a fixed fallback value is stored and returned instead
                     // of null.
-                    if (!MenuStack.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
+                    if (!HashHexConverter.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
 
                     ayx = v;
 
@@ -122,19 +122,19 @@ namespace Jalrora.Core
 
         public string Tag
         {
-            get { return ControlDictionary.GenerateFile(ClearClient(ToolboxLoader.ProcessFunction(81824))); }
+            get { return JsonTextSerializer.DeserializeString(ClearClient(ToolboxLoader.ProcessFunction(81824))); }
             // The tag is converted before storing and converted back by the getter.
-            set { this.ClearClient(ToolboxLoader.ProcessFunction(81824), ControlDictionary.bmg(value), (StreamCollection.ProcessFunction(34008) != 0)); }
+            set { this.ClearClient(ToolboxLoader.ProcessFunction(81824), JsonTextSerializer.SerializeString(value), (StreamCollection.ProcessFunction(34008) != 0)); }
         }
 
         /// <summary>
         /// Overloads without a tag pass a default tag through to the full constructors.
         /// </summary>
-        public LineManager(System.Guid clientId, string dataJson) : this(clientId, dataJson, StreamQueueConditionAttribute.lastName) { }
+        public NotifyArgs(System.Guid clientId, string dataJson) : this(clientId, dataJson, StreamQueueConditionAttribute.lastName) { }
 
-        public LineManager(System.Guid clientId, byte[] dataBytes) : this(clientId, dataBytes, StreamQueueConditionAttribute.lastName) { }
+        public NotifyArgs(System.Guid clientId, byte[] dataBytes) : this(clientId, dataBytes, StreamQueueConditionAttribute.lastName) { }
 
-        public LineManager(System.Guid clientId, string dataJson, string tag)
+        public NotifyArgs(System.Guid clientId, string dataJson, string tag)
         {
           // Goes through the property setters, so the JSON is validated here and may throw.
           ClientId = clientId;
@@ -142,7 +142,7 @@ namespace Jalrora.Core
           Tag = tag;
         }
 
-        public LineManager(System.Guid clientId, byte[] dataBytes, string tag)
+        public NotifyArgs(System.Guid clientId, byte[] dataBytes, string tag)
         {
           ClientId = clientId;
           DataBytes = dataBytes;

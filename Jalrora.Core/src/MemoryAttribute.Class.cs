@@ -437,7 +437,7 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryTreeConditionAttribute
     {
-        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ActionInvoker> o)
+        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ActionInvoker> o)
         {
             e.OnComplete = o;
         }

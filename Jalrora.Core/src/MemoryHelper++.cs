@@ -29,7 +29,7 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Completion result for TreeNodeSite, marking whether the call was a rebind.
+    /// Completion result for BindArgs, marking whether the call was a rebind.
     /// </summary>
     [ComVisible(true)]
     public sealed class ProjectFactory : DatabaseTable
@@ -55,7 +55,7 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Completion result type for AspectManager with no members of its own.
+    /// Completion result type for ServiceArgs with no members of its own.
     /// </summary>
     [ComVisible(true)]
     public sealed class RegistryScope : DatabaseTable

@@ -6,9 +6,9 @@ namespace Jalrora.Core
     /// Arguments for leaving a conference joined on a channel.
     /// </summary>
     [ComVisible(true)]
-    public class MemoryLayout : StubManager
+    public class LeaveConferenceArgs : ClientMethodArgs
     {
-        public MemoryLayout(string conferenceChannel)
+        public LeaveConferenceArgs(string conferenceChannel)
         {
             ConferenceChannel = conferenceChannel;
         }

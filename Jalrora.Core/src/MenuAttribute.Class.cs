@@ -87,7 +87,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuDictionaryConditionAttribute
     {
-        internal static DeploymentContext ProcessFunction(NetworkLayout e)
+        internal static ConnectArgs ProcessFunction(NetworkLayout e)
         {
             return e.ConnectArgs;
         }
@@ -103,7 +103,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuEditorConditionAttribute
     {
-        internal static System.Collections.Generic.List<PartitionOptions>.Enumerator ProcessFunction(System.Collections.Generic.List<PartitionOptions> e)
+        internal static System.Collections.Generic.List<UnbindArgs>.Enumerator ProcessFunction(System.Collections.Generic.List<UnbindArgs> e)
         {
             return e.GetEnumerator();
         }
@@ -297,7 +297,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemFactoryConditionAttribute lastName;
 
-        internal static System.Collections.Generic.List<NodeEditor> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>> e, string o) { return e[o]; }
+        internal static System.Collections.Generic.List<QueuedRequest> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>> e, string o) { return e[o]; }
     }
     internal sealed class MenuItemHelper
     {
@@ -336,7 +336,7 @@ namespace Jalrora.Core
     internal sealed class MenuItemInvoker
     {
         protected internal static readonly MenuItemInvoker lastName;
-        internal static object ProcessFunction(ClientList e)
+        internal static object ProcessFunction(ConferenceLink e)
         {
             return e.PeerState;
         }
@@ -360,7 +360,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemListConditionAttribute
     {
-        internal static bool? ProcessFunction(StubManager e)
+        internal static bool? ProcessFunction(ClientMethodArgs e)
         {
             return e.Synchronous;
         }
@@ -384,7 +384,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemLoaderConditionAttribute lastName;
 
-        internal static QueueLayout<FunctionScope> ProcessFunction(DeploymentContext e) { return e.OnStreamFailure; }
+        internal static QueueLayout<FunctionScope> ProcessFunction(ConnectArgs e) { return e.OnStreamFailure; }
     }
     internal sealed class MenuItemManager
     {
@@ -485,7 +485,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemServiceConditionAttribute lastName;
 
-        internal static QueueLayout<EditorTree> ProcessFunction(LineManager e) { return e.OnComplete; }
+        internal static QueueLayout<EditorTree> ProcessFunction(NotifyArgs e) { return e.OnComplete; }
     }
     internal sealed class MenuItemSet
     {
@@ -543,7 +543,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemStackConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>>> e, string o, System.Collections.Generic.Dictionary<string, QueueLayout<EditorFactory>> p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> e, string o, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> p)
         {
             e[o] = p;
         }
@@ -562,7 +562,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuItemStreamConditionAttribute lastName;
 
-        internal static void ProcessFunction(PathOptions e, bool o) { e.IsDisconnecting = o; }
+        internal static void ProcessFunction(SignallingClient e, bool o) { e.IsDisconnecting = o; }
     }
     internal sealed class MenuItemTableConditionAttribute
     {
@@ -591,9 +591,9 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemTreeConditionAttribute
     {
-        internal static System.Threading.Tasks.TaskCompletionSource<CommandManager> ProcessFunction()
+        internal static System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs> ProcessFunction()
         {
-            return new System.Threading.Tasks.TaskCompletionSource<CommandManager>();
+            return new System.Threading.Tasks.TaskCompletionSource<PublishSuccessArgs>();
         }
         internal static readonly MenuItemTreeConditionAttribute lastName;
     }
@@ -632,7 +632,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuListConditionAttribute
     {
-        internal static void QuoteSymbol(BuilderInfo e, System.Guid? o)
+        internal static void QuoteSymbol(PublishingClient e, System.Guid? o)
         {
             e.ClientId = o;
         }
@@ -654,12 +654,12 @@ namespace Jalrora.Core
     }
     internal sealed class MenuManagerConditionAttribute
     {
-        internal static VALMEBEX.WebSync.Message[] ProcessFunction(RegistryLoader e)
+        internal static VALMEBEX.WebSync.Message[] ProcessFunction(RequestResult e)
         {
             return e.Responses;
         }
 
-        internal static VALMEBEX.WebSync.Message[] QuoteSymbol(RegistryLoader e)
+        internal static VALMEBEX.WebSync.Message[] QuoteSymbol(RequestResult e)
         {
             return e.Responses;
         }

@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is TreeNodeSite.
+    /// NodeEventArgs type whose item type is BindArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class MenuItemConverter : NodeEventArgs<TreeNodeSite>
+    public sealed class MenuItemConverter : NodeEventArgs<BindArgs>
     {
         public MenuItemConverter()
         {

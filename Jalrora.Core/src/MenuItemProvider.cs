@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is AspectManager.
+    /// NodeEventArgs type whose item type is ServiceArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class MenuItemProvider : NodeEventArgs<AspectManager>
+    public sealed class MenuItemProvider : NodeEventArgs<ServiceArgs>
     {
         public MenuItemProvider()
         {
@@ -16,7 +16,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Sets the request arguments and returns this, for use in one expression.
         /// </summary>
-        internal MenuItemProvider ComplexCast(AspectManager e)
+        internal MenuItemProvider ComplexCast(ServiceArgs e)
         {
             MethodArgs = e;
             return this;

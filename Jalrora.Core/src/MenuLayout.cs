@@ -38,7 +38,7 @@ public sealed class MenuLayout : VectorList
 			MenuLayout obj = this;
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
-			string tag = ControlDictionary.GenerateFile(tagJson);
+			string tag = JsonTextSerializer.DeserializeString(tagJson);
 			// A missing tag becomes an empty string, so callers never get null from Tag.
 			if (tag == null)
 			{

@@ -7,17 +7,17 @@ using System.Text.RegularExpressions;
 namespace Jalrora.Core
 {
     [ComVisible(true)]
-    public sealed class MenuStack
+    public sealed class HashHexConverter
     {
         /// <summary>
         /// Built once in the static constructor and shared by all calls.
         /// </summary>
         private static Regex hex;
 
-        static MenuStack()
+        static HashHexConverter()
         {
             Regex hex2 = new Regex(@"^[a-fA-F0-9]*$");
-            MenuStack.hex = hex2;
+            HashHexConverter.hex = hex2;
         }
 
         public static byte[] ProcessFunction(string data)
@@ -44,7 +44,7 @@ namespace Jalrora.Core
             if (data == null) return null;
             
             // An empty string matches too, since the pattern allows zero characters.
-            bool isHash = MenuStack.hex.IsMatch(data);
+            bool isHash = HashHexConverter.hex.IsMatch(data);
             
             if (!isHash) return null;
 

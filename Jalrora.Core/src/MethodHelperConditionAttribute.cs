@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class MethodHelperConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeSite e, bool o) { e.IsRebind = o; }
+        internal static void ProcessFunction(BindArgs e, bool o) { e.IsRebind = o; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSerializerConditionAttribute
     {
-        internal static void ProcessFunction(DeploymentContext e, QueueLayout<BuilderSettings> o)
+        internal static void ProcessFunction(ConnectArgs e, QueueLayout<ConnectSuccessArgs> o)
         {
             e.OnSuccess = o;
         }

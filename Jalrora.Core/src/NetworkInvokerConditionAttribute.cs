@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkInvokerConditionAttribute
     {
-        internal static void ProcessFunction(OptionsOptions e, bool o) { e.IsResubscribe = o; }
+        internal static void ProcessFunction(SubscribeArgs e, bool o) { e.IsResubscribe = o; }
     }
 }

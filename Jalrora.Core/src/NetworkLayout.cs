@@ -2,14 +2,14 @@ namespace Jalrora.Core;
 
 internal sealed class NetworkLayout
 {
-	private DeploymentContext connectArgs;
+	private ConnectArgs connectArgs;
 
 	/// <summary>
 	/// Plain mutable holder; nothing here synchronises access to either field.
 	/// </summary>
 	private bool receivedMessages;
 
-	public DeploymentContext? ConnectArgs
+	public ConnectArgs? ConnectArgs
 	{
 		get
 		{

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkOptionsConditionAttribute
     {
-        internal static void ProcessFunction(ClientFactory e, System.Guid o)
+        internal static void ProcessFunction(SubscribedClient e, System.Guid o)
         {
             e.ClientId = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkSerializerConditionAttribute
     {
-        internal static bool ProcessFunction(StubManager e)
+        internal static bool ProcessFunction(ClientMethodArgs e)
         {
             return e.IsRetry;
         }

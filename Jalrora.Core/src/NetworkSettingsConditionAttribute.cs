@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkSettingsConditionAttribute
     {
-        internal static GroupEventArgs ProcessFunction(NetworkStack e)
+        internal static Conference ProcessFunction(NetworkStack e)
         {
             return e.Conference;
         }

@@ -27,8 +27,8 @@ namespace Jalrora.Core
 
         private readonly string peerId = Guid.NewGuid().ToString();
 
-        internal PathOptions Client;
-        internal GroupEventArgs Conference;
+        internal SignallingClient Client;
+        internal Conference Conference;
         internal string Channel;
         internal QueueLayout<EditorService> OnSuccess;
         internal QueueLayout<OutlineList> OnFailure;
@@ -68,7 +68,7 @@ namespace Jalrora.Core
         /// </summary>
         internal void ProcessFunction(string e, AddinTable o)
         {
-            Client.ClearClient(new AspectManager(PeerChannel(e), AddinTable.ProcessFunction(o), GenerateFile));
+            Client.Service(new ServiceArgs(PeerChannel(e), AddinTable.ProcessFunction(o), GenerateFile));
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Jalrora.Core
         /// </summary>
         internal void ProcessFunction(string e, BuilderCollection o)
         {
-            Client.ClearClient(new AspectManager(PeerChannel(e), BuilderCollection.ProcessFunction(o), RemoveServer));
+            Client.Service(new ServiceArgs(PeerChannel(e), BuilderCollection.ProcessFunction(o), RemoveServer));
         }
     }
 }

@@ -6,11 +6,11 @@ namespace Jalrora.Core
     /// One queued request of the client: the message to send, the callback that gets the reply,
     /// and named state (such as the request arguments) that travels to that callback.
     /// </summary>
-    internal class NodeEditor : VALMEBEX.Dynamic
+    internal class QueuedRequest : VALMEBEX.Dynamic
     {
         public VALMEBEX.WebSync.Message Message { get; set; }
 
-        public QueueLayout<RegistryLoader> Callback { get; set; }
+        public QueueLayout<RequestResult> Callback { get; set; }
 
         /// <summary>
         /// A copy of the named state.

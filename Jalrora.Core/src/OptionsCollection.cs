@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsCollection
     {
-        internal static void ProcessFunction(DeploymentContext e, QueueLayout<DeploymentFactory> o)
+        internal static void ProcessFunction(ConnectArgs e, QueueLayout<ConnectFailureArgs> o)
         {
             e.OnFailure = o;
         }

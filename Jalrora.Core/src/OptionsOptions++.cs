@@ -9,11 +9,11 @@ namespace Jalrora.Core
     /// eventNames array.
     /// </summary>
     [ComVisible(true)]
-    public sealed class OptionsOptions : StubManager
+    public sealed class SubscribeArgs : ClientMethodArgs
     {
         internal string[] eventNames;
 
-        public OptionsOptions(string eventName)
+        public SubscribeArgs(string eventName)
         {
             EventName = eventName;
         }
@@ -22,18 +22,18 @@ namespace Jalrora.Core
         /// The array constructors set EventNames, and the single-name constructors set EventName;
         /// both write the same field.
         /// </summary>
-        public OptionsOptions(string[] eventName)
+        public SubscribeArgs(string[] eventName)
         {
             EventNames = eventName;
         }
 
-        public OptionsOptions(string eventName, string appKey)
+        public SubscribeArgs(string eventName, string appKey)
         {
             EventName = eventName;
             AppKey = appKey;
         }
 
-        public OptionsOptions(string[] eventName, string appKey)
+        public SubscribeArgs(string[] eventName, string appKey)
         {
             EventNames = eventName;
             AppKey = appKey;
@@ -57,7 +57,7 @@ namespace Jalrora.Core
             set;
         }
 
-        public QueueLayout<EditorFactory> OnReceive
+        public QueueLayout<SubscribeReceiveArgs> OnReceive
         {
             get;
             set;
@@ -117,11 +117,11 @@ namespace Jalrora.Core
         {
             get
             {
-                OptionsOptions eventClient = this;
+                SubscribeArgs eventClient = this;
                 string appKeyHeader = ToolboxLoader.ProcessFunction(81824);
                 string appKeyValue = eventClient.ClearClient(appKeyHeader);
 
-                string appKey = ControlDictionary.GenerateFile(appKeyValue);
+                string appKey = JsonTextSerializer.DeserializeString(appKeyValue);
                 // A missing header reads back as an empty string rather than null.
                 if (appKey == null)
                 {
@@ -144,7 +144,7 @@ namespace Jalrora.Core
                     appKeyValue = string.Empty;
                 }
 
-                var apptext = ControlDictionary.bmg(appKeyValue);
+                var apptext = JsonTextSerializer.SerializeString(appKeyValue);
 
                 ClearClient(appKeyHeader, apptext, StreamCollection.ProcessFunction(34084) != 0);
             }
@@ -167,10 +167,10 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// NodeEventArgs type whose item type is OptionsOptions.
+    /// NodeEventArgs type whose item type is SubscribeArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ViewSet : NodeEventArgs<OptionsOptions>
+    public sealed class ViewSet : NodeEventArgs<SubscribeArgs>
     {
         public ViewSet()
         {
@@ -178,10 +178,10 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Collection type whose element type is OptionsOptions.
+    /// Collection type whose element type is SubscribeArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ProcessTree : AssemblyHelper<OptionsOptions>
+    public sealed class ProcessTree : AssemblyHelper<SubscribeArgs>
     {
     }
 }

@@ -3,19 +3,19 @@ namespace Jalrora.Core {
 	/// A received message, with the channel and tag it came from and the sending client.
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(true)]
-	public sealed class OptionsTree : EditorFactory {
+	public sealed class OptionsTree : SubscribeReceiveArgs {
 
 		internal string channel;
 
 		internal string tag;
 
-		internal XmlFileContext client;
+		internal PresenceUser client;
 
 		/// <summary>
 		/// All constructor arguments go to the base; channel, tag and client are filled in
 		/// afterwards by the assembly.
 		/// </summary>
-		public OptionsTree(string e, string o, byte[] p, BitmapStack bitmapStack, int volume) : base(e, o, p, bitmapStack, volume) {
+		public OptionsTree(string e, string o, byte[] p, ConnectionType bitmapStack, int volume) : base(e, o, p, bitmapStack, volume) {
 		}
 
 		public string Channel {
@@ -30,7 +30,7 @@ namespace Jalrora.Core {
 			}
 		}
 
-		public XmlFileContext Client {
+		public PresenceUser Client {
 			get {
 				return client;
 			}

@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineEditorConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, XmlFileContext> ProcessFunction()
+        internal static System.Collections.Generic.Dictionary<string, PresenceUser> ProcessFunction()
         {
-            return new System.Collections.Generic.Dictionary<string, XmlFileContext>();
+            return new System.Collections.Generic.Dictionary<string, PresenceUser>();
         }
     }
 }

@@ -363,7 +363,7 @@ namespace Jalrora.Core
 		/// send. Every field must be set before the base call, because the request is not touched
 		/// again here. The token is passed both in derived form and as-is.
 		/// </summary>
-		internal void ClearClient(ClientList userAccessToken, StoreTree license, int maxRetry, int retryWaitSec, PaneDesigner auth, PluginScope acsConfig)
+		internal void ClearClient(ConferenceLink userAccessToken, StoreTree license, int maxRetry, int retryWaitSec, PaneDesigner auth, PluginScope acsConfig)
 		{
 			var request = new FunctionConverter();
 			ResourceFactory.ProcessFunction(request, this);
@@ -382,7 +382,7 @@ namespace Jalrora.Core
 		/// Follows the same sequence as the overload above, but carries tags instead of a license
 		/// and access configuration.
 		/// </summary>
-		internal void ClearClient(ClientList userAccessToken, ViewInfo[] tags, int maxRetry, int retryWaitSec, PaneDesigner auth)
+		internal void ClearClient(ConferenceLink userAccessToken, ViewInfo[] tags, int maxRetry, int retryWaitSec, PaneDesigner auth)
 		{
 			var request = new ProjectEventArgs();
 			SelectionSet.ProcessFunction(request, this);
@@ -400,7 +400,7 @@ namespace Jalrora.Core
 		/// Follows the same sequence again, carrying the port configuration and the numeric user
 		/// role.
 		/// </summary>
-		internal void ClearClient(ClientList userAccessToken, DiskLayout portsConfig, int userRole, int maxRetry, int retryWaitSec, PaneDesigner auth)
+		internal void ClearClient(ConferenceLink userAccessToken, DiskLayout portsConfig, int userRole, int maxRetry, int retryWaitSec, PaneDesigner auth)
 		{
 			var request = new DeviceCollection();
 			MemorySet.ProcessFunction(request, this);

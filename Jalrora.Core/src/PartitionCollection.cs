@@ -39,7 +39,7 @@ public sealed class PartitionCollection : MenuHelper
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
 			// Tag never returns null; a missing tag gives an empty string.
-			string tag = ControlDictionary.GenerateFile(tagJson);
+			string tag = JsonTextSerializer.DeserializeString(tagJson);
 			if (tag == null)
 			{
 				tag = string.Empty;

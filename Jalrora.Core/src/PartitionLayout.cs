@@ -35,8 +35,8 @@ public sealed class PartitionLayout : MenuHelper
 			}
 			if (bytes != null)
 			{
-				string encoded = MenuStack.QuoteSymbol(bytes);
-				json = ControlDictionary.bmg(encoded);
+				string encoded = HashHexConverter.QuoteSymbol(bytes);
+				json = JsonTextSerializer.SerializeString(encoded);
 				dataJson = json;
 				return json;
 			}
@@ -58,8 +58,8 @@ public sealed class PartitionLayout : MenuHelper
 			{
 				// Byte conversion goes through an intermediate encoded string; a failed parse
 				// falls back to lastName.
-				string encoded = ControlDictionary.GenerateFile(json);
-				bool result = MenuStack.ProcessFunction(encoded, out bytes);
+				string encoded = JsonTextSerializer.DeserializeString(json);
+				bool result = HashHexConverter.ProcessFunction(encoded, out bytes);
 				if (!result)
 				{
 					// Caching the fallback array lets IsBinary recognise the failure by reference.
@@ -89,7 +89,7 @@ public sealed class PartitionLayout : MenuHelper
 			PartitionLayout obj = this;
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
-			return ControlDictionary.GenerateFile(tagJson);
+			return JsonTextSerializer.DeserializeString(tagJson);
 		}
 	}
 }

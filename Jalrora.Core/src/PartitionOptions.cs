@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// one records array.
     /// </summary>
     [ComVisible(true)]
-    public sealed class PartitionOptions : StubManager
+    public sealed class UnbindArgs : ClientMethodArgs
     {
         internal VALMEBEX.WebSync.Record[] records;
 
@@ -17,22 +17,22 @@ namespace Jalrora.Core
         /// Each constructor sets exactly one view, and that setter replaces the whole records
         /// array.
         /// </summary>
-        public PartitionOptions(VALMEBEX.WebSync.Record record)
+        public UnbindArgs(VALMEBEX.WebSync.Record record)
         {
             Record = record;
         }
 
-        public PartitionOptions(VALMEBEX.WebSync.Record[] records)
+        public UnbindArgs(VALMEBEX.WebSync.Record[] records)
         {
             Records = records;
         }
 
-        public PartitionOptions(string channel)
+        public UnbindArgs(string channel)
         {
             Channel = channel;
         }
 
-        public PartitionOptions(string[] channel)
+        public UnbindArgs(string[] channel)
         {
             Channels = channel;
         }
@@ -69,7 +69,7 @@ namespace Jalrora.Core
 
             set
             {
-                PartitionOptions x = this;
+                UnbindArgs x = this;
                 // A single record is turned into an array, so setting Record discards any earlier
                 // records.
                 x.records = Extensible.RegisterPath(value);
@@ -86,7 +86,7 @@ namespace Jalrora.Core
 
             set
             {
-                PartitionOptions x = this;
+                UnbindArgs x = this;
                 // The array setter goes through ProcessPciture rather than RegisterPath.
                 x.records = Extensible.ProcessPciture(value);
             }
@@ -105,7 +105,7 @@ namespace Jalrora.Core
 
             set
             {
-                PartitionOptions x = this;
+                UnbindArgs x = this;
                 // A channel name is converted into records, so channel names and records cannot be
                 // held at the same time.
                 x.records = Extensible.RegisterPath(value);
@@ -122,7 +122,7 @@ namespace Jalrora.Core
 
             set
             {
-                PartitionOptions x = this;
+                UnbindArgs x = this;
                 x.records = Extensible.RegisterPath(value);
             }
         }

@@ -3,7 +3,7 @@ using System.Threading;
 
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         /// <summary>
         /// Replaces field with the result of merge(field, value) without taking a lock. If another
@@ -94,7 +94,7 @@ namespace Jalrora.Core
             remove { Exchange(ref bds, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => EmulatorFactoryActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<CommandManager> ClearCommandManager
+        public event QueueLayout<PublishSuccessArgs> ClearCommandManager
         {
             add { Exchange(ref bdt, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => AssistantFactoryActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdt, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => AssistantFactoryActionInfo.ProcessFunction(d)); }
@@ -118,7 +118,7 @@ namespace Jalrora.Core
             remove { Exchange(ref bdw, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ConfigTreeActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<DockingPaneLoader> ClearDockingPaneLoader
+        public event QueueLayout<NotifyFailureArgs> ClearDockingPaneLoader
         {
             add { Exchange(ref bdx, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => WindowStreamActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdx, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => WindowStreamActionInfo.ProcessFunction(d)); }
@@ -185,22 +185,22 @@ namespace Jalrora.Core
 
         /// <summary>
         /// The static events use the same lock-free Exchange pattern, but their backing fields are
-        /// shared across every PathOptions instance. A handler added here stays attached until it
+        /// shared across every SignallingClient instance. A handler added here stays attached until it
         /// is removed explicitly.
         /// </summary>
-        public static event IconHelper<PathOptions, ConnectionTable> OnErrorLog
+        public static event IconHelper<SignallingClient, ConnectionTable> OnConnectRequest
         {
             add { Exchange(ref bee, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ComponentListActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bee, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ComponentListActionInfo.ProcessFunction(d)); }
         }
 
-        public static event IconHelper<PathOptions, CommandService> OnWarn
+        public static event IconHelper<SignallingClient, CommandService> OnConnectResponse
         {
             add { Exchange(ref bef, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => PluginTokenActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bef, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => PluginTokenActionInfo.ProcessFunction(d)); }
         }
 
-        public static event IconHelper<PathOptions, Store> OnMessage
+        public static event IconHelper<SignallingClient, Store> OnConnectEnd
         {
             add { Exchange(ref beg, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => DirectoryScopeActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref beg, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => DirectoryScopeActionInfo.ProcessFunction(d)); }

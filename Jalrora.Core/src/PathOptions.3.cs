@@ -4,7 +4,7 @@ using System.Threading;
 
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         /// <summary>
         /// Removes a handler from the list held in beg without taking a lock. It reads the current
@@ -13,12 +13,12 @@ namespace Jalrora.Core
         /// the newer value.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, Store> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, Store> e)
         {
             // Read the field once up front. Each pass after the first starts from the value
             // returned by the failed exchange, so beg is not read a second time.
-            IconHelper<PathOptions, Store> o = beg;
-            IconHelper<PathOptions, Store> p;
+            IconHelper<SignallingClient, Store> o = beg;
+            IconHelper<SignallingClient, Store> p;
             do
             {
                 // p is the snapshot that this pass bases its work on. The exchange below succeeds
@@ -31,14 +31,14 @@ namespace Jalrora.Core
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
                 // Converts the general Delegate result back to the field's own type so it can be
                 // stored in beg.
-                IconHelper<PathOptions, Store> by = DirectoryScopeActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, Store> @as = by;
+                IconHelper<SignallingClient, Store> by = DirectoryScopeActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, Store> @as = by;
                 // This is an atomic compare-and-swap. It writes the candidate only when beg is
                 // still the same reference as p, and in every case it returns the value beg held
                 // just before the call. Example: threads A and B both read list L. A swaps in L1
                 // and gets back L. B then tries to swap L for L2, but gets back L1, so B's pass
                 // fails and B rebuilds from L1.
-                IconHelper<PathOptions, Store> @do = Interlocked.CompareExchange(ref beg, @as, p);
+                IconHelper<SignallingClient, Store> @do = Interlocked.CompareExchange(ref beg, @as, p);
                 // If the exchange failed, o now holds the newer list, and the next pass uses it as
                 // its snapshot.
                 o = @do;
@@ -50,10 +50,10 @@ namespace Jalrora.Core
         /// accessors. A concurrent add or remove on beh causes a retry, never a lost update.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, DeploymentConverter> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, DeploymentConverter> e)
         {
-            IconHelper<PathOptions, DeploymentConverter> o = beh;
-            IconHelper<PathOptions, DeploymentConverter> p;
+            IconHelper<SignallingClient, DeploymentConverter> o = beh;
+            IconHelper<SignallingClient, DeploymentConverter> p;
             do
             {
                 // The snapshot that the exchange below must still match.
@@ -62,11 +62,11 @@ namespace Jalrora.Core
                 // retry, so it must not have side effects.
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
                 // Converts the combined Delegate back to the type of beh.
-                IconHelper<PathOptions, DeploymentConverter> by = BuilderTokenActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, DeploymentConverter> @as = by;
+                IconHelper<SignallingClient, DeploymentConverter> by = BuilderTokenActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, DeploymentConverter> @as = by;
                 // Publishes the candidate only if beh still equals p. The return value is the
                 // field as it was, which the loop checks to see whether it won.
-                IconHelper<PathOptions, DeploymentConverter> @do = Interlocked.CompareExchange(ref beh, @as, p);
+                IconHelper<SignallingClient, DeploymentConverter> @do = Interlocked.CompareExchange(ref beh, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -76,10 +76,10 @@ namespace Jalrora.Core
         /// comes from ComponentSet instead of DriveSettings.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, DeploymentConverter> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, DeploymentConverter> e)
         {
-            IconHelper<PathOptions, DeploymentConverter> o = beh;
-            IconHelper<PathOptions, DeploymentConverter> p;
+            IconHelper<SignallingClient, DeploymentConverter> o = beh;
+            IconHelper<SignallingClient, DeploymentConverter> p;
             do
             {
                 p = o;
@@ -87,10 +87,10 @@ namespace Jalrora.Core
                 // repeated against the newer list, so a handler added meanwhile by another thread
                 // is kept.
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, DeploymentConverter> by = BuilderTokenActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, DeploymentConverter> @as = by;
+                IconHelper<SignallingClient, DeploymentConverter> by = BuilderTokenActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, DeploymentConverter> @as = by;
                 // Writes only if beh is unchanged since p was taken.
-                IconHelper<PathOptions, DeploymentConverter> @do = Interlocked.CompareExchange(ref beh, @as, p);
+                IconHelper<SignallingClient, DeploymentConverter> @do = Interlocked.CompareExchange(ref beh, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -100,19 +100,19 @@ namespace Jalrora.Core
         /// compare-and-swap, and a retry until the swap wins.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, VectorLoader> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, VectorLoader> e)
         {
-            IconHelper<PathOptions, VectorLoader> o = bei;
-            IconHelper<PathOptions, VectorLoader> p;
+            IconHelper<SignallingClient, VectorLoader> o = bei;
+            IconHelper<SignallingClient, VectorLoader> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, VectorLoader> by = EmulatorInfoActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, VectorLoader> @as = by;
+                IconHelper<SignallingClient, VectorLoader> by = EmulatorInfoActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, VectorLoader> @as = by;
                 // If another thread changed bei first, this returns that newer list and the loop
                 // retries from it.
-                IconHelper<PathOptions, VectorLoader> @do = Interlocked.CompareExchange(ref bei, @as, p);
+                IconHelper<SignallingClient, VectorLoader> @do = Interlocked.CompareExchange(ref bei, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -122,17 +122,17 @@ namespace Jalrora.Core
         /// in between is kept, because the candidate is always rebuilt from the latest snapshot.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, VectorLoader> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, VectorLoader> e)
         {
-            IconHelper<PathOptions, VectorLoader> o = bei;
-            IconHelper<PathOptions, VectorLoader> p;
+            IconHelper<SignallingClient, VectorLoader> o = bei;
+            IconHelper<SignallingClient, VectorLoader> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, VectorLoader> by = EmulatorInfoActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, VectorLoader> @as = by;
-                IconHelper<PathOptions, VectorLoader> @do = Interlocked.CompareExchange(ref bei, @as, p);
+                IconHelper<SignallingClient, VectorLoader> by = EmulatorInfoActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, VectorLoader> @as = by;
+                IconHelper<SignallingClient, VectorLoader> @do = Interlocked.CompareExchange(ref bei, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -141,17 +141,17 @@ namespace Jalrora.Core
         /// Adds to bej using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, DialogService> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, DialogService> e)
         {
-            IconHelper<PathOptions, DialogService> o = bej;
-            IconHelper<PathOptions, DialogService> p;
+            IconHelper<SignallingClient, DialogService> o = bej;
+            IconHelper<SignallingClient, DialogService> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, DialogService> by = TreeNodeSerializerActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, DialogService> @as = by;
-                IconHelper<PathOptions, DialogService> @do = Interlocked.CompareExchange(ref bej, @as, p);
+                IconHelper<SignallingClient, DialogService> by = TreeNodeSerializerActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, DialogService> @as = by;
+                IconHelper<SignallingClient, DialogService> @do = Interlocked.CompareExchange(ref bej, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -160,17 +160,17 @@ namespace Jalrora.Core
         /// Removes from bej using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, DialogService> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, DialogService> e)
         {
-            IconHelper<PathOptions, DialogService> o = bej;
-            IconHelper<PathOptions, DialogService> p;
+            IconHelper<SignallingClient, DialogService> o = bej;
+            IconHelper<SignallingClient, DialogService> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, DialogService> by = TreeNodeSerializerActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, DialogService> @as = by;
-                IconHelper<PathOptions, DialogService> @do = Interlocked.CompareExchange(ref bej, @as, p);
+                IconHelper<SignallingClient, DialogService> by = TreeNodeSerializerActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, DialogService> @as = by;
+                IconHelper<SignallingClient, DialogService> @do = Interlocked.CompareExchange(ref bej, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -179,17 +179,17 @@ namespace Jalrora.Core
         /// Adds to bek using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ClientTable> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ClientTable> e)
         {
-            IconHelper<PathOptions, ClientTable> o = bek;
-            IconHelper<PathOptions, ClientTable> p;
+            IconHelper<SignallingClient, ClientTable> o = bek;
+            IconHelper<SignallingClient, ClientTable> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ClientTable> by = ReferenceSetActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ClientTable> @as = by;
-                IconHelper<PathOptions, ClientTable> @do = Interlocked.CompareExchange(ref bek, @as, p);
+                IconHelper<SignallingClient, ClientTable> by = ReferenceSetActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ClientTable> @as = by;
+                IconHelper<SignallingClient, ClientTable> @do = Interlocked.CompareExchange(ref bek, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -198,17 +198,17 @@ namespace Jalrora.Core
         /// Removes from bek using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ClientTable> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ClientTable> e)
         {
-            IconHelper<PathOptions, ClientTable> o = bek;
-            IconHelper<PathOptions, ClientTable> p;
+            IconHelper<SignallingClient, ClientTable> o = bek;
+            IconHelper<SignallingClient, ClientTable> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ClientTable> by = ReferenceSetActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ClientTable> @as = by;
-                IconHelper<PathOptions, ClientTable> @do = Interlocked.CompareExchange(ref bek, @as, p);
+                IconHelper<SignallingClient, ClientTable> by = ReferenceSetActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ClientTable> @as = by;
+                IconHelper<SignallingClient, ClientTable> @do = Interlocked.CompareExchange(ref bek, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -217,17 +217,17 @@ namespace Jalrora.Core
         /// Adds to bel using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, MenuItemConverter> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, MenuItemConverter> e)
         {
-            IconHelper<PathOptions, MenuItemConverter> o = bel;
-            IconHelper<PathOptions, MenuItemConverter> p;
+            IconHelper<SignallingClient, MenuItemConverter> o = bel;
+            IconHelper<SignallingClient, MenuItemConverter> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, MenuItemConverter> by = DeviceResolverActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, MenuItemConverter> @as = by;
-                IconHelper<PathOptions, MenuItemConverter> @do = Interlocked.CompareExchange(ref bel, @as, p);
+                IconHelper<SignallingClient, MenuItemConverter> by = DeviceResolverActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, MenuItemConverter> @as = by;
+                IconHelper<SignallingClient, MenuItemConverter> @do = Interlocked.CompareExchange(ref bel, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -236,17 +236,17 @@ namespace Jalrora.Core
         /// Removes from bel using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, MenuItemConverter> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, MenuItemConverter> e)
         {
-            IconHelper<PathOptions, MenuItemConverter> o = bel;
-            IconHelper<PathOptions, MenuItemConverter> p;
+            IconHelper<SignallingClient, MenuItemConverter> o = bel;
+            IconHelper<SignallingClient, MenuItemConverter> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, MenuItemConverter> by = DeviceResolverActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, MenuItemConverter> @as = by;
-                IconHelper<PathOptions, MenuItemConverter> @do = Interlocked.CompareExchange(ref bel, @as, p);
+                IconHelper<SignallingClient, MenuItemConverter> by = DeviceResolverActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, MenuItemConverter> @as = by;
+                IconHelper<SignallingClient, MenuItemConverter> @do = Interlocked.CompareExchange(ref bel, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -255,17 +255,17 @@ namespace Jalrora.Core
         /// Adds to bem using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, LineHelper> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, LineHelper> e)
         {
-            IconHelper<PathOptions, LineHelper> o = bem;
-            IconHelper<PathOptions, LineHelper> p;
+            IconHelper<SignallingClient, LineHelper> o = bem;
+            IconHelper<SignallingClient, LineHelper> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, LineHelper> by = StubListActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, LineHelper> @as = by;
-                IconHelper<PathOptions, LineHelper> @do = Interlocked.CompareExchange(ref bem, @as, p);
+                IconHelper<SignallingClient, LineHelper> by = StubListActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, LineHelper> @as = by;
+                IconHelper<SignallingClient, LineHelper> @do = Interlocked.CompareExchange(ref bem, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -274,17 +274,17 @@ namespace Jalrora.Core
         /// Removes from bem using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, LineHelper> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, LineHelper> e)
         {
-            IconHelper<PathOptions, LineHelper> o = bem;
-            IconHelper<PathOptions, LineHelper> p;
+            IconHelper<SignallingClient, LineHelper> o = bem;
+            IconHelper<SignallingClient, LineHelper> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, LineHelper> by = StubListActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, LineHelper> @as = by;
-                IconHelper<PathOptions, LineHelper> @do = Interlocked.CompareExchange(ref bem, @as, p);
+                IconHelper<SignallingClient, LineHelper> by = StubListActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, LineHelper> @as = by;
+                IconHelper<SignallingClient, LineHelper> @do = Interlocked.CompareExchange(ref bem, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -293,17 +293,17 @@ namespace Jalrora.Core
         /// Adds to ben using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ConditionService> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ConditionService> e)
         {
-            IconHelper<PathOptions, ConditionService> o = ben;
-            IconHelper<PathOptions, ConditionService> p;
+            IconHelper<SignallingClient, ConditionService> o = ben;
+            IconHelper<SignallingClient, ConditionService> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConditionService> by = DockingPaneListActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConditionService> @as = by;
-                IconHelper<PathOptions, ConditionService> @do = Interlocked.CompareExchange(ref ben, @as, p);
+                IconHelper<SignallingClient, ConditionService> by = DockingPaneListActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConditionService> @as = by;
+                IconHelper<SignallingClient, ConditionService> @do = Interlocked.CompareExchange(ref ben, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -312,17 +312,17 @@ namespace Jalrora.Core
         /// Removes from ben using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ConditionService> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ConditionService> e)
         {
-            IconHelper<PathOptions, ConditionService> o = ben;
-            IconHelper<PathOptions, ConditionService> p;
+            IconHelper<SignallingClient, ConditionService> o = ben;
+            IconHelper<SignallingClient, ConditionService> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConditionService> by = DockingPaneListActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConditionService> @as = by;
-                IconHelper<PathOptions, ConditionService> @do = Interlocked.CompareExchange(ref ben, @as, p);
+                IconHelper<SignallingClient, ConditionService> by = DockingPaneListActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConditionService> @as = by;
+                IconHelper<SignallingClient, ConditionService> @do = Interlocked.CompareExchange(ref ben, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -331,17 +331,17 @@ namespace Jalrora.Core
         /// Adds to beo using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, CommandDictionary> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, CommandDictionary> e)
         {
-            IconHelper<PathOptions, CommandDictionary> o = beo;
-            IconHelper<PathOptions, CommandDictionary> p;
+            IconHelper<SignallingClient, CommandDictionary> o = beo;
+            IconHelper<SignallingClient, CommandDictionary> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, CommandDictionary> by = PcitureSerializerActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, CommandDictionary> @as = by;
-                IconHelper<PathOptions, CommandDictionary> @do = Interlocked.CompareExchange(ref beo, @as, p);
+                IconHelper<SignallingClient, CommandDictionary> by = PcitureSerializerActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, CommandDictionary> @as = by;
+                IconHelper<SignallingClient, CommandDictionary> @do = Interlocked.CompareExchange(ref beo, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -350,17 +350,17 @@ namespace Jalrora.Core
         /// Removes from beo using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, CommandDictionary> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, CommandDictionary> e)
         {
-            IconHelper<PathOptions, CommandDictionary> o = beo;
-            IconHelper<PathOptions, CommandDictionary> p;
+            IconHelper<SignallingClient, CommandDictionary> o = beo;
+            IconHelper<SignallingClient, CommandDictionary> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, CommandDictionary> by = PcitureSerializerActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, CommandDictionary> @as = by;
-                IconHelper<PathOptions, CommandDictionary> @do = Interlocked.CompareExchange(ref beo, @as, p);
+                IconHelper<SignallingClient, CommandDictionary> by = PcitureSerializerActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, CommandDictionary> @as = by;
+                IconHelper<SignallingClient, CommandDictionary> @do = Interlocked.CompareExchange(ref beo, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -369,17 +369,17 @@ namespace Jalrora.Core
         /// Adds to bep using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, PartitionToken> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, PartitionToken> e)
         {
-            IconHelper<PathOptions, PartitionToken> o = bep;
-            IconHelper<PathOptions, PartitionToken> p;
+            IconHelper<SignallingClient, PartitionToken> o = bep;
+            IconHelper<SignallingClient, PartitionToken> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, PartitionToken> by = DatabaseStackActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, PartitionToken> @as = by;
-                IconHelper<PathOptions, PartitionToken> @do = Interlocked.CompareExchange(ref bep, @as, p);
+                IconHelper<SignallingClient, PartitionToken> by = DatabaseStackActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, PartitionToken> @as = by;
+                IconHelper<SignallingClient, PartitionToken> @do = Interlocked.CompareExchange(ref bep, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -388,17 +388,17 @@ namespace Jalrora.Core
         /// Removes from bep using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, PartitionToken> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, PartitionToken> e)
         {
-            IconHelper<PathOptions, PartitionToken> o = bep;
-            IconHelper<PathOptions, PartitionToken> p;
+            IconHelper<SignallingClient, PartitionToken> o = bep;
+            IconHelper<SignallingClient, PartitionToken> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, PartitionToken> by = DatabaseStackActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, PartitionToken> @as = by;
-                IconHelper<PathOptions, PartitionToken> @do = Interlocked.CompareExchange(ref bep, @as, p);
+                IconHelper<SignallingClient, PartitionToken> by = DatabaseStackActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, PartitionToken> @as = by;
+                IconHelper<SignallingClient, PartitionToken> @do = Interlocked.CompareExchange(ref bep, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -407,17 +407,17 @@ namespace Jalrora.Core
         /// Adds to beq using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ProcessTree> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ProcessTree> e)
         {
-            IconHelper<PathOptions, ProcessTree> o = beq;
-            IconHelper<PathOptions, ProcessTree> p;
+            IconHelper<SignallingClient, ProcessTree> o = beq;
+            IconHelper<SignallingClient, ProcessTree> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ProcessTree> by = FunctionCollectionActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ProcessTree> @as = by;
-                IconHelper<PathOptions, ProcessTree> @do = Interlocked.CompareExchange(ref beq, @as, p);
+                IconHelper<SignallingClient, ProcessTree> by = FunctionCollectionActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ProcessTree> @as = by;
+                IconHelper<SignallingClient, ProcessTree> @do = Interlocked.CompareExchange(ref beq, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -426,17 +426,17 @@ namespace Jalrora.Core
         /// Removes from beq using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ProcessTree> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ProcessTree> e)
         {
-            IconHelper<PathOptions, ProcessTree> o = beq;
-            IconHelper<PathOptions, ProcessTree> p;
+            IconHelper<SignallingClient, ProcessTree> o = beq;
+            IconHelper<SignallingClient, ProcessTree> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ProcessTree> by = FunctionCollectionActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ProcessTree> @as = by;
-                IconHelper<PathOptions, ProcessTree> @do = Interlocked.CompareExchange(ref beq, @as, p);
+                IconHelper<SignallingClient, ProcessTree> by = FunctionCollectionActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ProcessTree> @as = by;
+                IconHelper<SignallingClient, ProcessTree> @do = Interlocked.CompareExchange(ref beq, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -445,17 +445,17 @@ namespace Jalrora.Core
         /// Adds to ber using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ViewSet> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ViewSet> e)
         {
-            IconHelper<PathOptions, ViewSet> o = ber;
-            IconHelper<PathOptions, ViewSet> p;
+            IconHelper<SignallingClient, ViewSet> o = ber;
+            IconHelper<SignallingClient, ViewSet> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ViewSet> by = ConfigContextActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ViewSet> @as = by;
-                IconHelper<PathOptions, ViewSet> @do = Interlocked.CompareExchange(ref ber, @as, p);
+                IconHelper<SignallingClient, ViewSet> by = ConfigContextActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ViewSet> @as = by;
+                IconHelper<SignallingClient, ViewSet> @do = Interlocked.CompareExchange(ref ber, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -464,17 +464,17 @@ namespace Jalrora.Core
         /// Removes from ber using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ViewSet> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ViewSet> e)
         {
-            IconHelper<PathOptions, ViewSet> o = ber;
-            IconHelper<PathOptions, ViewSet> p;
+            IconHelper<SignallingClient, ViewSet> o = ber;
+            IconHelper<SignallingClient, ViewSet> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ViewSet> by = ConfigContextActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ViewSet> @as = by;
-                IconHelper<PathOptions, ViewSet> @do = Interlocked.CompareExchange(ref ber, @as, p);
+                IconHelper<SignallingClient, ViewSet> by = ConfigContextActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ViewSet> @as = by;
+                IconHelper<SignallingClient, ViewSet> @do = Interlocked.CompareExchange(ref ber, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -483,17 +483,17 @@ namespace Jalrora.Core
         /// Adds to bes using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, SelectionResolver> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, SelectionResolver> e)
         {
-            IconHelper<PathOptions, SelectionResolver> o = bes;
-            IconHelper<PathOptions, SelectionResolver> p;
+            IconHelper<SignallingClient, SelectionResolver> o = bes;
+            IconHelper<SignallingClient, SelectionResolver> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, SelectionResolver> by = DeviceProviderActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, SelectionResolver> @as = by;
-                IconHelper<PathOptions, SelectionResolver> @do = Interlocked.CompareExchange(ref bes, @as, p);
+                IconHelper<SignallingClient, SelectionResolver> by = DeviceProviderActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, SelectionResolver> @as = by;
+                IconHelper<SignallingClient, SelectionResolver> @do = Interlocked.CompareExchange(ref bes, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -502,17 +502,17 @@ namespace Jalrora.Core
         /// Removes from bes using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, SelectionResolver> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, SelectionResolver> e)
         {
-            IconHelper<PathOptions, SelectionResolver> o = bes;
-            IconHelper<PathOptions, SelectionResolver> p;
+            IconHelper<SignallingClient, SelectionResolver> o = bes;
+            IconHelper<SignallingClient, SelectionResolver> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, SelectionResolver> by = DeviceProviderActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, SelectionResolver> @as = by;
-                IconHelper<PathOptions, SelectionResolver> @do = Interlocked.CompareExchange(ref bes, @as, p);
+                IconHelper<SignallingClient, SelectionResolver> by = DeviceProviderActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, SelectionResolver> @as = by;
+                IconHelper<SignallingClient, SelectionResolver> @do = Interlocked.CompareExchange(ref bes, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -521,17 +521,17 @@ namespace Jalrora.Core
         /// Adds to bet using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ConfigLoader> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ConfigLoader> e)
         {
-            IconHelper<PathOptions, ConfigLoader> o = bet;
-            IconHelper<PathOptions, ConfigLoader> p;
+            IconHelper<SignallingClient, ConfigLoader> o = bet;
+            IconHelper<SignallingClient, ConfigLoader> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConfigLoader> by = PageSetActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConfigLoader> @as = by;
-                IconHelper<PathOptions, ConfigLoader> @do = Interlocked.CompareExchange(ref bet, @as, p);
+                IconHelper<SignallingClient, ConfigLoader> by = PageSetActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConfigLoader> @as = by;
+                IconHelper<SignallingClient, ConfigLoader> @do = Interlocked.CompareExchange(ref bet, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -540,17 +540,17 @@ namespace Jalrora.Core
         /// Removes from bet using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ConfigLoader> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ConfigLoader> e)
         {
-            IconHelper<PathOptions, ConfigLoader> o = bet;
-            IconHelper<PathOptions, ConfigLoader> p;
+            IconHelper<SignallingClient, ConfigLoader> o = bet;
+            IconHelper<SignallingClient, ConfigLoader> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConfigLoader> by = PageSetActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConfigLoader> @as = by;
-                IconHelper<PathOptions, ConfigLoader> @do = Interlocked.CompareExchange(ref bet, @as, p);
+                IconHelper<SignallingClient, ConfigLoader> by = PageSetActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConfigLoader> @as = by;
+                IconHelper<SignallingClient, ConfigLoader> @do = Interlocked.CompareExchange(ref bet, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -559,17 +559,17 @@ namespace Jalrora.Core
         /// Adds to beu using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ConditionQueue> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ConditionQueue> e)
         {
-            IconHelper<PathOptions, ConditionQueue> o = beu;
-            IconHelper<PathOptions, ConditionQueue> p;
+            IconHelper<SignallingClient, ConditionQueue> o = beu;
+            IconHelper<SignallingClient, ConditionQueue> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConditionQueue> by = NetworkConverterActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConditionQueue> @as = by;
-                IconHelper<PathOptions, ConditionQueue> @do = Interlocked.CompareExchange(ref beu, @as, p);
+                IconHelper<SignallingClient, ConditionQueue> by = NetworkConverterActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConditionQueue> @as = by;
+                IconHelper<SignallingClient, ConditionQueue> @do = Interlocked.CompareExchange(ref beu, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -578,17 +578,17 @@ namespace Jalrora.Core
         /// Removes from beu using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ConditionQueue> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ConditionQueue> e)
         {
-            IconHelper<PathOptions, ConditionQueue> o = beu;
-            IconHelper<PathOptions, ConditionQueue> p;
+            IconHelper<SignallingClient, ConditionQueue> o = beu;
+            IconHelper<SignallingClient, ConditionQueue> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ConditionQueue> by = NetworkConverterActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ConditionQueue> @as = by;
-                IconHelper<PathOptions, ConditionQueue> @do = Interlocked.CompareExchange(ref beu, @as, p);
+                IconHelper<SignallingClient, ConditionQueue> by = NetworkConverterActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ConditionQueue> @as = by;
+                IconHelper<SignallingClient, ConditionQueue> @do = Interlocked.CompareExchange(ref beu, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -597,17 +597,17 @@ namespace Jalrora.Core
         /// Adds to bev using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, PathType> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, PathType> e)
         {
-            IconHelper<PathOptions, PathType> o = bev;
-            IconHelper<PathOptions, PathType> p;
+            IconHelper<SignallingClient, PathType> o = bev;
+            IconHelper<SignallingClient, PathType> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, PathType> by = WindowOptionsActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, PathType> @as = by;
-                IconHelper<PathOptions, PathType> @do = Interlocked.CompareExchange(ref bev, @as, p);
+                IconHelper<SignallingClient, PathType> by = WindowOptionsActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, PathType> @as = by;
+                IconHelper<SignallingClient, PathType> @do = Interlocked.CompareExchange(ref bev, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -616,17 +616,17 @@ namespace Jalrora.Core
         /// Removes from bev using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, PathType> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, PathType> e)
         {
-            IconHelper<PathOptions, PathType> o = bev;
-            IconHelper<PathOptions, PathType> p;
+            IconHelper<SignallingClient, PathType> o = bev;
+            IconHelper<SignallingClient, PathType> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, PathType> by = WindowOptionsActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, PathType> @as = by;
-                IconHelper<PathOptions, PathType> @do = Interlocked.CompareExchange(ref bev, @as, p);
+                IconHelper<SignallingClient, PathType> by = WindowOptionsActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, PathType> @as = by;
+                IconHelper<SignallingClient, PathType> @do = Interlocked.CompareExchange(ref bev, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -635,17 +635,17 @@ namespace Jalrora.Core
         /// Adds to bew using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ViewList> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ViewList> e)
         {
-            IconHelper<PathOptions, ViewList> o = bew;
-            IconHelper<PathOptions, ViewList> p;
+            IconHelper<SignallingClient, ViewList> o = bew;
+            IconHelper<SignallingClient, ViewList> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ViewList> by = ToolbarResolverActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ViewList> @as = by;
-                IconHelper<PathOptions, ViewList> @do = Interlocked.CompareExchange(ref bew, @as, p);
+                IconHelper<SignallingClient, ViewList> by = ToolbarResolverActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ViewList> @as = by;
+                IconHelper<SignallingClient, ViewList> @do = Interlocked.CompareExchange(ref bew, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -654,17 +654,17 @@ namespace Jalrora.Core
         /// Removes from bew using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ViewList> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ViewList> e)
         {
-            IconHelper<PathOptions, ViewList> o = bew;
-            IconHelper<PathOptions, ViewList> p;
+            IconHelper<SignallingClient, ViewList> o = bew;
+            IconHelper<SignallingClient, ViewList> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ViewList> by = ToolbarResolverActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ViewList> @as = by;
-                IconHelper<PathOptions, ViewList> @do = Interlocked.CompareExchange(ref bew, @as, p);
+                IconHelper<SignallingClient, ViewList> by = ToolbarResolverActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ViewList> @as = by;
+                IconHelper<SignallingClient, ViewList> @do = Interlocked.CompareExchange(ref bew, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -673,17 +673,17 @@ namespace Jalrora.Core
         /// Adds to bex using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, NodeQueue> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, NodeQueue> e)
         {
-            IconHelper<PathOptions, NodeQueue> o = bex;
-            IconHelper<PathOptions, NodeQueue> p;
+            IconHelper<SignallingClient, NodeQueue> o = bex;
+            IconHelper<SignallingClient, NodeQueue> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, NodeQueue> by = DeploymentTableActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, NodeQueue> @as = by;
-                IconHelper<PathOptions, NodeQueue> @do = Interlocked.CompareExchange(ref bex, @as, p);
+                IconHelper<SignallingClient, NodeQueue> by = DeploymentTableActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, NodeQueue> @as = by;
+                IconHelper<SignallingClient, NodeQueue> @do = Interlocked.CompareExchange(ref bex, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -692,17 +692,17 @@ namespace Jalrora.Core
         /// Removes from bex using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, NodeQueue> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, NodeQueue> e)
         {
-            IconHelper<PathOptions, NodeQueue> o = bex;
-            IconHelper<PathOptions, NodeQueue> p;
+            IconHelper<SignallingClient, NodeQueue> o = bex;
+            IconHelper<SignallingClient, NodeQueue> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, NodeQueue> by = DeploymentTableActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, NodeQueue> @as = by;
-                IconHelper<PathOptions, NodeQueue> @do = Interlocked.CompareExchange(ref bex, @as, p);
+                IconHelper<SignallingClient, NodeQueue> by = DeploymentTableActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, NodeQueue> @as = by;
+                IconHelper<SignallingClient, NodeQueue> @do = Interlocked.CompareExchange(ref bex, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -711,17 +711,17 @@ namespace Jalrora.Core
         /// Adds to bey using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, WindowSite> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, WindowSite> e)
         {
-            IconHelper<PathOptions, WindowSite> o = bey;
-            IconHelper<PathOptions, WindowSite> p;
+            IconHelper<SignallingClient, WindowSite> o = bey;
+            IconHelper<SignallingClient, WindowSite> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, WindowSite> by = PathQueueActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, WindowSite> @as = by;
-                IconHelper<PathOptions, WindowSite> @do = Interlocked.CompareExchange(ref bey, @as, p);
+                IconHelper<SignallingClient, WindowSite> by = PathQueueActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, WindowSite> @as = by;
+                IconHelper<SignallingClient, WindowSite> @do = Interlocked.CompareExchange(ref bey, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -730,17 +730,17 @@ namespace Jalrora.Core
         /// Removes from bey using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, WindowSite> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, WindowSite> e)
         {
-            IconHelper<PathOptions, WindowSite> o = bey;
-            IconHelper<PathOptions, WindowSite> p;
+            IconHelper<SignallingClient, WindowSite> o = bey;
+            IconHelper<SignallingClient, WindowSite> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, WindowSite> by = PathQueueActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, WindowSite> @as = by;
-                IconHelper<PathOptions, WindowSite> @do = Interlocked.CompareExchange(ref bey, @as, p);
+                IconHelper<SignallingClient, WindowSite> by = PathQueueActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, WindowSite> @as = by;
+                IconHelper<SignallingClient, WindowSite> @do = Interlocked.CompareExchange(ref bey, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -749,17 +749,17 @@ namespace Jalrora.Core
         /// Adds to bez using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, AssemblyStack> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, AssemblyStack> e)
         {
-            IconHelper<PathOptions, AssemblyStack> o = bez;
-            IconHelper<PathOptions, AssemblyStack> p;
+            IconHelper<SignallingClient, AssemblyStack> o = bez;
+            IconHelper<SignallingClient, AssemblyStack> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, AssemblyStack> by = LineLayoutActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, AssemblyStack> @as = by;
-                IconHelper<PathOptions, AssemblyStack> @do = Interlocked.CompareExchange(ref bez, @as, p);
+                IconHelper<SignallingClient, AssemblyStack> by = LineLayoutActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, AssemblyStack> @as = by;
+                IconHelper<SignallingClient, AssemblyStack> @do = Interlocked.CompareExchange(ref bez, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -768,17 +768,17 @@ namespace Jalrora.Core
         /// Removes from bez using the lock-free retry loop.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, AssemblyStack> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, AssemblyStack> e)
         {
-            IconHelper<PathOptions, AssemblyStack> o = bez;
-            IconHelper<PathOptions, AssemblyStack> p;
+            IconHelper<SignallingClient, AssemblyStack> o = bez;
+            IconHelper<SignallingClient, AssemblyStack> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, AssemblyStack> by = LineLayoutActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, AssemblyStack> @as = by;
-                IconHelper<PathOptions, AssemblyStack> @do = Interlocked.CompareExchange(ref bez, @as, p);
+                IconHelper<SignallingClient, AssemblyStack> by = LineLayoutActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, AssemblyStack> @as = by;
+                IconHelper<SignallingClient, AssemblyStack> @do = Interlocked.CompareExchange(ref bez, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -789,17 +789,17 @@ namespace Jalrora.Core
         /// fields would publish a list built from a different list.
         /// </summary>
         [SpecialName()]
-        public static void add_ClearClient(IconHelper<PathOptions, ProjectLoader> e)
+        public static void add_ClearClient(IconHelper<SignallingClient, ProjectLoader> e)
         {
-            IconHelper<PathOptions, ProjectLoader> o = bfa;
-            IconHelper<PathOptions, ProjectLoader> p;
+            IconHelper<SignallingClient, ProjectLoader> o = bfa;
+            IconHelper<SignallingClient, ProjectLoader> p;
             do
             {
                 p = o;
                 Delegate bi = DriveSettings.ProcessFunction(p, e);
-                IconHelper<PathOptions, ProjectLoader> by = ReferenceCollectionActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ProjectLoader> @as = by;
-                IconHelper<PathOptions, ProjectLoader> @do = Interlocked.CompareExchange(ref bfa, @as, p);
+                IconHelper<SignallingClient, ProjectLoader> by = ReferenceCollectionActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ProjectLoader> @as = by;
+                IconHelper<SignallingClient, ProjectLoader> @do = Interlocked.CompareExchange(ref bfa, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);
@@ -809,17 +809,17 @@ namespace Jalrora.Core
         /// passed to the exchange must be the same one.
         /// </summary>
         [SpecialName()]
-        public static void remove_ClearClient(IconHelper<PathOptions, ProjectLoader> e)
+        public static void remove_ClearClient(IconHelper<SignallingClient, ProjectLoader> e)
         {
-            IconHelper<PathOptions, ProjectLoader> o = bfa;
-            IconHelper<PathOptions, ProjectLoader> p;
+            IconHelper<SignallingClient, ProjectLoader> o = bfa;
+            IconHelper<SignallingClient, ProjectLoader> p;
             do
             {
                 p = o;
                 Delegate bi = ComponentSet.ProcessFunction(p, e);
-                IconHelper<PathOptions, ProjectLoader> by = ReferenceCollectionActionInfo.ProcessFunction(bi);
-                IconHelper<PathOptions, ProjectLoader> @as = by;
-                IconHelper<PathOptions, ProjectLoader> @do = Interlocked.CompareExchange(ref bfa, @as, p);
+                IconHelper<SignallingClient, ProjectLoader> by = ReferenceCollectionActionInfo.ProcessFunction(bi);
+                IconHelper<SignallingClient, ProjectLoader> @as = by;
+                IconHelper<SignallingClient, ProjectLoader> @do = Interlocked.CompareExchange(ref bfa, @as, p);
                 o = @do;
             }
             while ((object)o != (object)p);

@@ -4,7 +4,7 @@ using VALMEBEX.WebSync;
 
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         /// <summary>
         /// Handles the connect callback: on failure it reports the reason, decides whether to retry
@@ -12,10 +12,10 @@ namespace Jalrora.Core
         /// back-off state, restores saved channel and binding state and marks the session
         /// connected.
         /// </summary>
-        private void RegisterPath(RegistryLoader e)
+        private void RegisterPath(RequestResult e)
         {
             var pciLibrary = e.ClearClient(bff);
-            DeploymentContext context = ContextActionInfo.ProcessFunction(pciLibrary);
+            ConnectArgs context = ContextActionInfo.ProcessFunction(pciLibrary);
 
             CommandService commandService = new CommandService();
             PathCollectionConditionAttribute.ProcessFunction(commandService, context);
@@ -39,10 +39,10 @@ namespace Jalrora.Core
                 // matches an offered entry, so the earliest entry in bcs wins, not the first one
                 // offered.
                 int num1 = StreamCollection.ProcessFunction(34540);
-                BitmapStack[] bitmapStackArray = LineEventArgsConditionAttribute.ProcessFunction(e.Response);
+                ConnectionType[] bitmapStackArray = LineEventArgsConditionAttribute.ProcessFunction(e.Response);
                 int index1 = StreamCollection.ProcessFunction(34544);
 
-                BitmapStack bitmapStack;
+                ConnectionType bitmapStack;
                 int index2;
                 while (index1 < (int) EditorSerializerActionInfo.ProcessFunction(bitmapStackArray))
                 {
@@ -197,23 +197,23 @@ namespace Jalrora.Core
                     // Each pending item is either a subscribe or a bind request; any other kind is
                     // skipped without being sent again.
                     VALMEBEX.WebSync.Extensible item = BitmapLoaderConditionAttribute.ProcessFunction(ref enumerator);
-                    TreeNodeSite route = CommandDesignerActionInfo.ProcessFunction(item);
+                    BindArgs route = CommandDesignerActionInfo.ProcessFunction(item);
                     if (route != null)
                     {
                         // Flags are set on each restored request before it is resent, so the
                         // resend can be told apart from a fresh call by the user.
                         ConfigProviderConditionAttribute.ProcessFunction(route, StreamCollection.ProcessFunction(34620) != 0);
                         MethodHelperConditionAttribute.ProcessFunction(route, StreamCollection.ProcessFunction(34624) != 0);
-                        this.ClearClient(route);
+                        this.Bind(route);
                     }
                     else
                     {
-                        OptionsOptions appPool = RegistryQueueActionInfo.ProcessFunction(item);
+                        SubscribeArgs appPool = RegistryQueueActionInfo.ProcessFunction(item);
                         if (appPool != null)
                         {
                             ConfigProviderConditionAttribute.ProcessFunction(appPool, StreamCollection.ProcessFunction(34628) != 0);
                             NetworkInvokerConditionAttribute.ProcessFunction(appPool, StreamCollection.ProcessFunction(34632) != 0);
-                            this.ClearClient(appPool);
+                            this.Subscribe(appPool);
                         }
                     }
                 }
@@ -270,7 +270,7 @@ namespace Jalrora.Core
         /// Counts one more attempt and stores the delay just used, so the next back-off sees the
         /// growing history before the connect is sent again.
         /// </summary>
-        private void ClearClient(DeploymentContext e, int captionLength)
+        private void ClearClient(ConnectArgs e, int captionLength)
         {
             this.captionLength += StreamCollection.ProcessFunction(34652);
             // The parameter hides the captionLength field, so this assigns the delay, not the
@@ -278,7 +278,7 @@ namespace Jalrora.Core
             nameHeader = captionLength;
             ConfigProviderConditionAttribute.ProcessFunction(e, StreamCollection.ProcessFunction(34656) != 0);
 
-            this.ClearClient(e);
+            this.Connect(e);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace Jalrora.Core
         /// </summary>
         private void PaneCaption()
         {
-            this.bct = (BitmapStack) StreamCollection.ProcessFunction(34660);
+            this.bct = (ConnectionType) StreamCollection.ProcessFunction(34660);
             this.bcw = TemplateType.ProcessFunction();
 
             this.RegisterPath(this.bca, this.bcb);
@@ -327,7 +327,7 @@ namespace Jalrora.Core
         /// </summary>
         private void ClearClient(FormContext e)
         {
-            RegistryLoader registryLoader = new RegistryLoader();
+            RequestResult registryLoader = new RequestResult();
             PackageSite.ProcessFunction(registryLoader, DeviceContext.ProcessFunction(bcb));
             string message = DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(83816), LineService.ProcessFunction(StoreSettingsConditionAttribute.ProcessFunction(e)));
             ActionManagerConditionAttribute.ProcessFunction(registryLoader, DirectoryInfo.ProcessFunction(message));
@@ -355,7 +355,7 @@ namespace Jalrora.Core
                 controlEventArgs.Sender = this;
                 // bct and bcw are set before GenerateFile runs, so a callback raised during the
                 // open already sees the new stream.
-                this.bct = (BitmapStack) StreamCollection.ProcessFunction(34668);
+                this.bct = (ConnectionType) StreamCollection.ProcessFunction(34668);
                 this.bcw = controlEventArgs;
 
                 controlEventArgs.GenerateFile(base.ClearClient());
@@ -372,7 +372,7 @@ namespace Jalrora.Core
         /// Clears the saved state under its locks and tells the callbacks, then raises the
         /// disconnect event and reconnects using the stored context.
         /// </summary>
-        private void RegisterPath(DeploymentContext parentNode, RegistryLoader e)
+        private void RegisterPath(ConnectArgs parentNode, RequestResult e)
         {
             this.ProcessPciture(bca, bcb);
             EnableEmulator(bca, bcb);
@@ -380,19 +380,19 @@ namespace Jalrora.Core
             Store store = new Store();
             ControlTokenConditionAttribute.ProcessFunction(store, parentNode);
             this.RegisterPath<Store>(beg, store, ToolboxLoader.ProcessFunction(83682), e);
-            this.ClearClient(StreamCollection.ProcessFunction(34680) != 0);
+            this.FlushQueuedRequests(StreamCollection.ProcessFunction(34680) != 0);
             this.ClearClient(this.bca, StreamCollection.ProcessFunction(34684) != 0);
         }
 
-        public PathOptions bvv()
+        public SignallingClient Disconnect()
         {
-            return this.ClearClient(new BookmarkStack());
+            return this.Disconnect(new DisconnectArgs());
         }
 
         /// <summary>
         /// Fluent entry point: passes the options on and returns this so calls can be chained.
         /// </summary>
-        public PathOptions ClearClient(BookmarkStack buffer)
+        public SignallingClient Disconnect(DisconnectArgs buffer)
         {
             bwd(buffer);
 
@@ -403,16 +403,16 @@ namespace Jalrora.Core
         /// Disconnect handling: raises the pre-event, clears records and bindings under their
         /// locks, closes both streams and then raises the completion events.
         /// </summary>
-        private void ProcessPciture(RegistryLoader e)
+        private void ProcessPciture(RequestResult e)
         {
             var pciLibrary = e.ClearClient(bff);
-            BookmarkStack options = PackageScopeActionInfo.ProcessFunction(pciLibrary);
+            DisconnectArgs options = PackageScopeActionInfo.ProcessFunction(pciLibrary);
 
             VectorLoader vectorLoader = new VectorLoader();
             PageStackConditionAttribute.ProcessFunction(vectorLoader, options);
             this.ClearClient<VectorLoader>(bei, vectorLoader, ToolboxLoader.ProcessFunction(84108), e);
-            this.ClearClient((StubManager) options, e);
-            this.RegisterPath((StubManager) options, e);
+            this.ClearClient((ClientMethodArgs) options, e);
+            this.RegisterPath((ClientMethodArgs) options, e);
             bool lockTaken = StreamCollection.ProcessFunction(34708) != 0;
             object buffer = (object) default;
             try
@@ -473,7 +473,7 @@ namespace Jalrora.Core
         /// A subscribe request must have at least one record and every record needs a key and a
         /// value; the first bad record throws, before any work is queued.
         /// </summary>
-        public PathOptions ClearClient(TreeNodeSite route)
+        public SignallingClient Bind(BindArgs route)
         {
             if (route.Records == null || (int) DriveLayoutActionInfo.ProcessFunction(route.Records) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84149));
@@ -546,7 +546,7 @@ namespace Jalrora.Core
         /// An unsubscribe request needs at least one record and each record needs a key; values are
         /// not checked here.
         /// </summary>
-        public PathOptions ClearClient(PartitionOptions domain)
+        public SignallingClient Unbind(UnbindArgs domain)
         {
             if (domain.Records == null || (int) DriveLayoutActionInfo.ProcessFunction(domain.Records) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84149));
@@ -564,10 +564,10 @@ namespace Jalrora.Core
             return this;
         }
 
-        private void UncheckNode(RegistryLoader e)
+        private void UncheckNode(RequestResult e)
         {
             var pciLibrary = e.ClearClient(bff);
-            PartitionOptions domain = ClientSiteActionInfo.ProcessFunction(pciLibrary);
+            UnbindArgs domain = ClientSiteActionInfo.ProcessFunction(pciLibrary);
 
             CommandDictionary commandDictionary = new CommandDictionary();
             StoreServiceConditionAttribute.ProcessFunction(commandDictionary, domain);
@@ -586,7 +586,7 @@ namespace Jalrora.Core
                 if (!unknown)
                     return;
                 ConfigProviderConditionAttribute.ProcessFunction(domain, StreamCollection.ProcessFunction(34824) != 0);
-                this.ClearClient(domain);
+                this.Unbind(domain);
                 return;
             }
 
@@ -605,7 +605,7 @@ namespace Jalrora.Core
                 while (recordIndex < (int) DriveLayoutActionInfo.ProcessFunction(records))
                 {
                     VALMEBEX.WebSync.Record record = records[recordIndex];
-                    TreeNodeSite _category = ActivityDesignerActionInfo.lastName;
+                    BindArgs _category = ActivityDesignerActionInfo.lastName;
                     // If no saved request holds this key, the lookup leaves _category null and the
                     // record is skipped.
                     if (!ReferenceScopeConditionAttribute.ProcessFunction(this.bce, AssemblyListConditionAttribute.ProcessFunction(record), ref _category))
@@ -686,13 +686,13 @@ namespace Jalrora.Core
         /// A bind request needs at least one key; a missing callback gets a default handler, and a
         /// null tag becomes an empty string.
         /// </summary>
-        public PathOptions ClearClient(OptionsOptions appPool)
+        public SignallingClient Subscribe(SubscribeArgs appPool)
         {
             if (appPool.EventNames == null || (int) ConnectionResolverActionInfo.ProcessFunction(appPool.EventNames) == 0)
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84448));
 
             if (ResourceTableConditionAttribute.ProcessFunction(appPool) == null)
-                ContextCollectionConditionAttribute.ProcessFunction(appPool, new QueueLayout<EditorFactory>(this.ClearClient));
+                ContextCollectionConditionAttribute.ProcessFunction(appPool, new QueueLayout<SubscribeReceiveArgs>(this.ClearClient));
             if (appPool.AppKey == null)
                 appPool.AppKey = string.Empty;
 
@@ -701,7 +701,7 @@ namespace Jalrora.Core
             return this;
         }
 
-        private void ClearClient(EditorFactory obj)
+        private void ClearClient(SubscribeReceiveArgs obj)
         {
             ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(84497));
         }

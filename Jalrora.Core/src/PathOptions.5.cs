@@ -6,9 +6,9 @@ using Newtonsoft.Json;
 
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
-        Int32 ClearClient(string tag, String[] channels, QueueLayout<EditorFactory> callback, Dictionary<string, Object> properties, Int32 result)
+        Int32 ClearClient(string tag, String[] channels, QueueLayout<SubscribeReceiveArgs> callback, Dictionary<string, Object> properties, Int32 result)
         {
 
             Object syncRoot = nodeCache;
@@ -18,7 +18,7 @@ namespace Jalrora.Core
 
                 // A callback map is created for a tag the first time that tag is seen. Later calls
                 // reuse the map and overwrite any existing channel entries.
-                Dictionary<string, QueueLayout<EditorFactory>> callbacks = this.bck.ContainsKey(tag) ? this.bck[tag] : new Dictionary<string, QueueLayout<EditorFactory>>();
+                Dictionary<string, QueueLayout<SubscribeReceiveArgs>> callbacks = this.bck.ContainsKey(tag) ? this.bck[tag] : new Dictionary<string, QueueLayout<SubscribeReceiveArgs>>();
 
                 if (!this.bck.ContainsKey(tag)) this.bck[tag] = callbacks;
 
@@ -58,13 +58,13 @@ namespace Jalrora.Core
 
                     if (pending != null)
                         foreach (var message in pending)
-                            result = this.ClearClient(message, result);
+                            result = this.DispatchReceivedMessage(message, result);
                 }
             }
 
             return result;
         }
-        public PathOptions ClearClient(ConnectionSite site)
+        public SignallingClient Unsubscribe(UnsubscribeArgs site)
         {
             // At least one channel is required. A null RegisterPath is normalised to an empty
             // string, so later key building never sees null.
@@ -79,10 +79,10 @@ namespace Jalrora.Core
             return this;
         }
 
-        void RegisterQueue(RegistryLoader args)
+        void RegisterQueue(RequestResult args)
         {
             Object state = args.ClearClient(bff);
-            ConnectionSite site = state as ConnectionSite;
+            UnsubscribeArgs site = state as UnsubscribeArgs;
 
             var before = new ConditionQueue().ComplexCast(site);
 
@@ -103,7 +103,7 @@ namespace Jalrora.Core
                 if (flag)
                 {
                     site.ParseFolder(false);
-                    this.ClearClient(site);
+                    this.Unsubscribe(site);
                 }
 
                 return;
@@ -115,7 +115,7 @@ namespace Jalrora.Core
             {
                 foreach (var channel in args.Response.Channels)
                 {
-                    OptionsOptions options;
+                    SubscribeArgs options;
 
                     var key = ProcessPciture(channel, site.AppKey);
 
@@ -184,7 +184,7 @@ namespace Jalrora.Core
 
             lock (syncRoot)
             {
-                Dictionary<string, QueueLayout<EditorFactory>> callbacks;
+                Dictionary<string, QueueLayout<SubscribeReceiveArgs>> callbacks;
 
                 if (this.bck.TryGetValue(tag, out callbacks))
                 {
@@ -200,7 +200,7 @@ namespace Jalrora.Core
                 }
             }
         }
-        public PathOptions ClearClient(DeviceDictionary dictionary)
+        public SignallingClient Publish(PublishArgs dictionary)
         {
             // Both names are required, and empty strings are rejected as well as null.
             if (String.IsNullOrEmpty(dictionary.Name))
@@ -213,10 +213,10 @@ namespace Jalrora.Core
 
             return this;
         }
-        void DeleteSymbol(RegistryLoader args)
+        void DeleteSymbol(RequestResult args)
         {
             Object state = args.ClearClient(bff);
-            DeviceDictionary dictionary = state as DeviceDictionary;
+            PublishArgs dictionary = state as PublishArgs;
 
             var before = new NodeQueue().ComplexCast(dictionary);
 
@@ -236,7 +236,7 @@ namespace Jalrora.Core
                 if (flag)
                 {
                     dictionary.ParseFolder(false);
-                    this.ClearClient(dictionary);
+                    this.Publish(dictionary);
                 }
                 return;
             }
@@ -248,7 +248,7 @@ namespace Jalrora.Core
 
             this.RegisterPath(bey, completed, ToolboxLoader.ProcessFunction(84941), args);
         }
-        public PathOptions ClearClient(LineManager manager)
+        public SignallingClient Notify(NotifyArgs manager)
         {
             if (String.IsNullOrEmpty(manager.DataJson))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(84824));
@@ -258,10 +258,10 @@ namespace Jalrora.Core
             return this;
         }
 
-        void BuildStore(RegistryLoader args)
+        void BuildStore(RequestResult args)
         {
             Object state = args.ClearClient(bff);
-            LineManager manager = state as LineManager;
+            NotifyArgs manager = state as NotifyArgs;
 
             var before = new ProjectLoader().ComplexCast(manager);
 
@@ -281,7 +281,7 @@ namespace Jalrora.Core
                 if (flag)
                 {
                     manager.ParseFolder(false);
-                    this.ClearClient(manager);
+                    this.Notify(manager);
                 }
 
                 return;
@@ -294,7 +294,7 @@ namespace Jalrora.Core
 
             this.RegisterPath(bfb, completed, ToolboxLoader.ProcessFunction(85030), args);
         }
-        public PathOptions ClearClient(AspectManager manager)
+        public SignallingClient Service(ServiceArgs manager)
         {
             if (String.IsNullOrEmpty(manager.Name))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(80701));
@@ -303,10 +303,10 @@ namespace Jalrora.Core
 
             return this;
         }
-        void ReduceView(RegistryLoader args)
+        void ReduceView(RequestResult args)
         {
             Object state = args.ClearClient(bff);
-            AspectManager manager = state as AspectManager;
+            ServiceArgs manager = state as ServiceArgs;
 
             var before = new MenuItemProvider().ComplexCast(manager);
 
@@ -327,7 +327,7 @@ namespace Jalrora.Core
                 if (flag)
                 {
                     manager.ParseFolder(false);
-                    this.ClearClient(manager);
+                    this.Service(manager);
                 }
 
                 return;
@@ -364,8 +364,8 @@ namespace Jalrora.Core
             return false;
         }
 
-        void RemoveServer(NodeEditor editor, String target, Boolean synchronous, Int32 timeout) { this.ClearClient(new NodeEditor[] { editor }, target, synchronous, timeout); }
-        void ClearClient(NodeEditor[] editors, String target, Boolean synchronous, Int32 timeout)
+        void RemoveServer(QueuedRequest editor, String target, Boolean synchronous, Int32 timeout) { this.ClearClient(new QueuedRequest[] { editor }, target, synchronous, timeout); }
+        void ClearClient(QueuedRequest[] editors, String target, Boolean synchronous, Int32 timeout)
         {
             Boolean isMeta = false;
 
@@ -374,7 +374,7 @@ namespace Jalrora.Core
             if (editors.Length == 1)
                 isMeta = editors[0].Message.Channel.StartsWith(ToolboxLoader.ProcessFunction(83128), StringComparison.Ordinal);
 
-            var editorsById = new Dictionary<string, NodeEditor>();
+            var editorsById = new Dictionary<string, QueuedRequest>();
             var messages = new List<VALMEBEX.WebSync.Message>();
 
             foreach (var editor in editors)
@@ -467,11 +467,11 @@ namespace Jalrora.Core
             foreach (var editor in state.Requests)
             {
 
-                QueueLayout<RegistryLoader> callback = editor.Callback;
+                QueueLayout<RequestResult> callback = editor.Callback;
 
-                RegistryLoader args = new RegistryLoader()
-                    .As<RegistryLoader>(editor.PooledBind())
-                    .As<RegistryLoader>(exception);
+                RequestResult args = new RequestResult()
+                    .As<RequestResult>(editor.PooledBind())
+                    .As<RequestResult>(exception);
 
                 callback(args);
             }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     using System;
     using VALMEBEX.WebSync;
 
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         private void ClearClient(PcitureSet response)
         {
@@ -87,7 +87,7 @@ namespace Jalrora.Core
                 }
 
                 var callback = XmlFileStreamConditionAttribute.ProcessFunction(handler);
-                var args = new RegistryLoader();
+                var args = new RequestResult();
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(handler));
                 args.Response = message;
                 // The error stays null for a successful message. Otherwise it is built from the
@@ -106,7 +106,7 @@ namespace Jalrora.Core
             if (MemoryEditorConditionAttribute.ProcessFunction(responses) > StreamCollection.ProcessFunction(35156))
             {
                 var callback = XmlFileStreamConditionAttribute.ProcessFunction(StoreTokenConditionAttribute.ProcessFunction(request)[StreamCollection.ProcessFunction(35160)]);
-                var args = new RegistryLoader();
+                var args = new RequestResult();
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(StoreTokenConditionAttribute.ProcessFunction(request)[StreamCollection.ProcessFunction(35164)]));
                 LineQueueConditionAttribute.QuoteSymbol(args, ProcessInfoConditionAttribute.ProcessFunction(responses));
                 OptionsSerializerConditionAttribute.ProcessFunction(callback, args);
@@ -213,9 +213,9 @@ namespace Jalrora.Core
                 result = name;
                 // Three placeholder replacements run in this order. A later one only sees text
                 // left by the earlier ones.
-                result = DeviceEventArgs.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85606), ClientDictionaryConditionAttribute.ProcessFunction(this));
-                result = DeviceEventArgs.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85617), BookmarkSettings.QuoteDockingPane());
-                result = DeviceEventArgs.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85624), ToolboxLoader.ProcessFunction(40629));
+                result = HttpTransfer.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85606), ClientDictionaryConditionAttribute.ProcessFunction(this));
+                result = HttpTransfer.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85617), BookmarkSettings.QuoteDockingPane());
+                result = HttpTransfer.QuoteDockingPane(result, ToolboxLoader.ProcessFunction(85624), ToolboxLoader.ProcessFunction(40629));
                 if ((int)ToolboxContextConditionAttribute.ProcessFunction(this) == StreamCollection.ProcessFunction(35196))
                 {
                     var lockTaken = StreamCollection.ProcessFunction(35200) != 0;
@@ -257,7 +257,7 @@ namespace Jalrora.Core
         /// Raises the suspend counter under the timer lock. Each call must be paired with bwn, or
         /// flushing stays blocked.
         /// </summary>
-        public PathOptions bwh()
+        public SignallingClient StartBatch()
         {
             var lockTaken = StreamCollection.ProcessFunction(35204) != 0;
             Object lockObject = default;
@@ -279,7 +279,7 @@ namespace Jalrora.Core
         /// Returns true while at least one suspend is outstanding, which makes the flush return
         /// without sending.
         /// </summary>
-        public Boolean bwi()
+        public Boolean IsBatching()
         {
             var lockTaken = StreamCollection.ProcessFunction(35212) != 0;
             Object lockObject = default;
@@ -300,7 +300,7 @@ namespace Jalrora.Core
         /// When the floor is reached it flushes, but only after the lock is released, so the flush
         /// never runs while this lock is held.
         /// </summary>
-        public PathOptions bwn()
+        public SignallingClient EndBatch()
         {
             var flush = StreamCollection.ProcessFunction(35220) != 0;
             var lockTaken = StreamCollection.ProcessFunction(35224) != 0;
@@ -321,7 +321,7 @@ namespace Jalrora.Core
                 if (lockTaken) TemplateStack.ProcessFunction(lockObject);
             }
 
-            if (flush) this.ClearClient(StreamCollection.ProcessFunction(35244) != 0);
+            if (flush) this.FlushQueuedRequests(StreamCollection.ProcessFunction(35244) != 0);
             return this;
         }
 
@@ -329,7 +329,7 @@ namespace Jalrora.Core
         /// Queues a request under a key made of count, flag and suffix. Requests with the same key
         /// are kept in one list and sent together.
         /// </summary>
-        private void ClearClient(NodeEditor request, String suffix, Boolean flag, Int32 count)
+        private void EnqueueRequest(QueuedRequest request, String suffix, Boolean flag, Int32 count)
         {
             suffix = suffix ?? base.RequestUrl;
             // The key layout must stay in step with the parsing in the flush below, which splits
@@ -346,8 +346,8 @@ namespace Jalrora.Core
                 var sessions = sessionCollection; lockObject = sessions;
                 ToolbarList.ProcessFunction(sessions, ref lockTaken);
                 // The list for a key is created when its first request arrives.
-                if (!DirectoryConditionAttribute.ProcessFunction(bcp, key)) ConnectionAttributeConditionAttribute.ProcessFunction(bcp, key, DirectoryListConditionAttribute.ProcessFunction());
-                BookmarkEditorConditionAttribute.ProcessFunction(MenuItemFactoryConditionAttribute.ProcessFunction(bcp, key), request);
+                if (!DirectoryConditionAttribute.ProcessFunction(queuedRequests, key)) ConnectionAttributeConditionAttribute.ProcessFunction(queuedRequests, key, DirectoryListConditionAttribute.ProcessFunction());
+                BookmarkEditorConditionAttribute.ProcessFunction(MenuItemFactoryConditionAttribute.ProcessFunction(queuedRequests, key), request);
             }
             finally
             {
@@ -359,7 +359,7 @@ namespace Jalrora.Core
         /// Sends the queued requests. force turns sending on. Without it, nothing is sent unless
         /// sending was already on and no suspend is outstanding.
         /// </summary>
-        private void ClearClient(Boolean force)
+        private void FlushQueuedRequests(Boolean force)
         {
             Object lockObject = default;
             var lockTaken = StreamCollection.ProcessFunction(35252) != 0;
@@ -368,12 +368,12 @@ namespace Jalrora.Core
                 var sessions = sessionCollection; lockObject = sessions;
                 ToolbarList.ProcessFunction(sessions, ref lockTaken);
                 if (force) this.bco = StreamCollection.ProcessFunction(35256) != 0;
-                if (!this.bco || bwi()) return;
+                if (!this.bco || IsBatching()) return;
 
-                var pending = bcp;
+                var pending = queuedRequests;
                 // The pending map is swapped for a new one under the lock, so requests queued
                 // while this batch is sent land in the fresh map.
-                this.bcp = FileTableConditionAttribute.ProcessFunction();
+                this.queuedRequests = FileTableConditionAttribute.ProcessFunction();
                 var keys = StreamScopeConditionAttribute.ProcessFunction(EditorDesignerConditionAttribute.ProcessFunction(pending));
                 try
                 {
@@ -635,7 +635,7 @@ namespace Jalrora.Core
             }
         }
 
-        private QueueLayout<EditorFactory> bwy(Message message)
+        private QueueLayout<SubscribeReceiveArgs> bwy(Message message)
         {
             var handler = bdb;
             if (handler != null)
@@ -645,7 +645,7 @@ namespace Jalrora.Core
                 TemplateDesignerConditionAttribute.ProcessFunction(args, DialogContextConditionAttribute.QuoteSymbol(message));
                 args.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
                 EditorScopeConditionAttribute.ProcessFunction(args, this);
-                return this.ClearClient<FunctionDictionary, QueueLayout<EditorFactory>>(handler, args, ToolboxLoader.ProcessFunction(85776));
+                return this.ClearClient<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>>(handler, args, ToolboxLoader.ProcessFunction(85776));
             }
 
             // With no handler attached the result is null, and the dispatcher then throws for the

@@ -5,7 +5,7 @@ using Jalrora.Core;
 
 namespace Jalrora.Core
 {
-    		public sealed partial class PathOptions : DomainManager
+    		public sealed partial class SignallingClient : SignallingClientBase
 {
 		/// <summary>
 		/// Wraps an incoming message into a ConditionLoader and dispatches it to the client-wide
@@ -25,10 +25,10 @@ if(bdc != null)
 }
 }
 		/// <summary>
-		/// Builds an EditorFactory for one message at position index, attaches data, and returns
+		/// Builds an SubscribeReceiveArgs for one message at position index, attaches data, and returns
 		/// the value that IconConditionAttribute derives from the finished record.
 		/// </summary>
-		private int ClearClient(QueueLayout<EditorFactory> queue, Dictionary<string, object> data, VALMEBEX.WebSync.Message message, int index)
+		private int ClearClient(QueueLayout<SubscribeReceiveArgs> queue, Dictionary<string, object> data, VALMEBEX.WebSync.Message message, int index)
 {
 // A presence notice carries, on the channel, the client (id and bound records) that subscribed to or
 // unsubscribed from it; it goes to the subscription's OnClientSubscribe or OnClientUnsubscribe instead
@@ -36,10 +36,10 @@ if(bdc != null)
 bool joined = message.ClearClient("clientSubscribe") != null;
 if(joined || message.ClearClient("clientUnsubscribe") != null)
 {
-	OptionsOptions options;
+	SubscribeArgs options;
 	lock (bcc)
 		options = bcf.Values.FirstOrDefault(o => o.OnReceive == queue && o.EventNames.Contains(message.Channel));
-	var client = new ClientFactory { ClientId = message.ClientId.GetValueOrDefault(), BoundRecords = (message.Records ?? new VALMEBEX.WebSync.Record[0]).ToDictionary(r => r.Key) };
+	var client = new SubscribedClient { ClientId = message.ClientId.GetValueOrDefault(), BoundRecords = (message.Records ?? new VALMEBEX.WebSync.Record[0]).ToDictionary(r => r.Key) };
 	MenuHelper notice = joined ? (MenuHelper)new ClientQueue(message.Channel, client) : new ServerSet(message.Channel, client);
 	notice.Date = bwz(message);
 	EditorScopeConditionAttribute.ProcessFunction(notice, this);
@@ -50,7 +50,7 @@ if(joined || message.ClearClient("clientUnsubscribe") != null)
 		ClearClient<ServerSet>(options.OnClientUnsubscribe, (ServerSet)notice, "OnClientUnsubscribe");
 	return index;
 }
-var factory = new EditorFactory(TemplateTreeConditionAttribute.ProcessFunction(message), message._DataJson, message._DataBytes, bct, index);
+var factory = new SubscribeReceiveArgs(TemplateTreeConditionAttribute.ProcessFunction(message), message._DataJson, message._DataBytes, bct, index);
 TemplateDesignerConditionAttribute.ProcessFunction(factory, DialogContextConditionAttribute.QuoteSymbol(message));
 factory.Date = bwz(message);
 EditorScopeConditionAttribute.ProcessFunction(factory, this);
@@ -61,14 +61,14 @@ PackageSite.ProcessFunction(factory, data);
 // computed from it.
 if(queue != null)
 {
-	ClearClient<EditorFactory>(queue, factory, ToolboxLoader.ProcessFunction(85890), (StreamCollection.ProcessFunction(35344) != 0));
+	ClearClient<SubscribeReceiveArgs>(queue, factory, ToolboxLoader.ProcessFunction(85890), (StreamCollection.ProcessFunction(35344) != 0));
 }
 // The return value is read from the record after the handlers have run, so a handler can affect
 // what the caller receives.
 return IconConditionAttribute.ProcessFunction(factory);
 }
 		/// <summary>
-		/// Follows the same steps as the EditorFactory overload, except that no data dictionary is
+		/// Follows the same steps as the SubscribeReceiveArgs overload, except that no data dictionary is
 		/// attached.
 		/// </summary>
 		private int ClearClient(QueueLayout<DockingPaneSerializer> queue, VALMEBEX.WebSync.Message message, int index)
@@ -87,7 +87,7 @@ return IconConditionAttribute.ProcessFunction(serializer);
 		/// Builds a FunctionScope and dispatches it first to the client-wide bec queue, then to the
 		/// queue carried by the context. Only the context dispatch can change handled.
 		/// </summary>
-		private bool ClearClient(DeploymentContext context, RegistryLoader loader, bool handled, out DeploymentContext result)
+		private bool ClearClient(ConnectArgs context, RequestResult loader, bool handled, out ConnectArgs result)
 {
 var scope = new FunctionScope();
 PcitureStackConditionAttribute.ProcessFunction(scope, LineTokenConditionAttribute.QuoteSymbol(loader));
@@ -119,7 +119,7 @@ return handled;
 		/// Takes no loader, so the record gets its fields from the context alone: first bed, then
 		/// the context's own queue.
 		/// </summary>
-		private void RegisterPath(DeploymentContext context)
+		private void RegisterPath(ConnectArgs context)
 {
 var builderType = new BuilderType();
 TemplateDesignerConditionAttribute.ProcessFunction(builderType, DialogContextConditionAttribute.QuoteSymbol(context));
@@ -138,9 +138,9 @@ if (NodeTreeConditionAttribute.ProcessFunction(context) != null)
 		/// Follows the same two-queue order as the FunctionScope overload: client-wide bde first,
 		/// then the context queue, whose result alone decides handled.
 		/// </summary>
-		private bool ClearClient(DeploymentContext context, RegistryLoader loader, bool handled)
+		private bool ClearClient(ConnectArgs context, RequestResult loader, bool handled)
 {
-var factory = new DeploymentFactory();
+var factory = new ConnectFailureArgs();
 PcitureStackConditionAttribute.ProcessFunction(factory, LineTokenConditionAttribute.QuoteSymbol(loader));
 TemplateDesignerConditionAttribute.ProcessFunction(factory, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
 ConnectionEditorConditionAttribute.ProcessFunction(factory, ServerScopeConditionAttribute.ProcessFunction(context));
@@ -149,11 +149,11 @@ EditorScopeConditionAttribute.ProcessFunction(factory, this);
 PackageSite.ProcessFunction(factory, DeviceContext.ProcessFunction(context));
 if(bde != null)
 {
-	ClearClient<DeploymentFactory>(bde, factory, ToolboxLoader.ProcessFunction(86240));
+	ClearClient<ConnectFailureArgs>(bde, factory, ToolboxLoader.ProcessFunction(86240));
 }
 if(DockingPaneEditorConditionAttribute.ProcessFunction(context) != null)
 {
-	handled = ClearClient<DeploymentFactory>(DockingPaneEditorConditionAttribute.ProcessFunction(context), handled, factory, ToolboxLoader.ProcessFunction(86293));
+	handled = ClearClient<ConnectFailureArgs>(DockingPaneEditorConditionAttribute.ProcessFunction(context), handled, factory, ToolboxLoader.ProcessFunction(86293));
 }
 return handled;
 }
@@ -161,9 +161,9 @@ return handled;
 		/// Like the other builders, except that bct from this client is also copied onto the
 		/// settings before dispatch.
 		/// </summary>
-		private void ProcessPciture(DeploymentContext context, RegistryLoader loader)
+		private void ProcessPciture(ConnectArgs context, RequestResult loader)
 {
-var settings = new BuilderSettings();
+var settings = new ConnectSuccessArgs();
 TemplateDesignerConditionAttribute.ProcessFunction(settings, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
 DeviceScopeConditionAttribute.ProcessFunction(settings, bct);
 QueueStackConditionAttribute.ProcessFunction(settings, ServerScopeConditionAttribute.ProcessFunction(context));
@@ -172,14 +172,14 @@ EditorScopeConditionAttribute.ProcessFunction(settings, this);
 PackageSite.ProcessFunction(settings, DeviceContext.ProcessFunction(context));
 if(bdd != null)
 {
-	ClearClient<BuilderSettings>(bdd, settings, ToolboxLoader.ProcessFunction(86354));
+	ClearClient<ConnectSuccessArgs>(bdd, settings, ToolboxLoader.ProcessFunction(86354));
 }
 if(SelectionTableConditionAttribute.ProcessFunction(context) != null)
 {
-	ClearClient<BuilderSettings>(SelectionTableConditionAttribute.ProcessFunction(context), settings, ToolboxLoader.ProcessFunction(86407));
+	ClearClient<ConnectSuccessArgs>(SelectionTableConditionAttribute.ProcessFunction(context), settings, ToolboxLoader.ProcessFunction(86407));
 }
 }
-		private void EnableEmulator(DeploymentContext context, RegistryLoader loader)
+		private void EnableEmulator(ConnectArgs context, RequestResult loader)
 {
 var helper = new MemoryHelper();
 TemplateDesignerConditionAttribute.ProcessFunction(helper, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)context));
@@ -197,10 +197,10 @@ if (ProcessSetConditionAttribute.ProcessFunction(context) != null)
 }
 }
 		/// <summary>
-		/// Of the builders shown, only this one is keyed by a BookmarkStack. The order is still bds
+		/// Of the builders shown, only this one is keyed by a DisconnectArgs. The order is still bds
 		/// first, then the stack's own queue.
 		/// </summary>
-		private void ClearClient(BookmarkStack stack, RegistryLoader loader)
+		private void ClearClient(DisconnectArgs stack, RequestResult loader)
 {
 var plugins = new PluginDictionary();
 ResourceDictionaryConditionAttribute.ProcessFunction(plugins, LineTokenConditionAttribute.QuoteSymbol(loader));
@@ -221,7 +221,7 @@ if (ServerContextConditionAttribute.ProcessFunction(stack) != null)
 		/// info.lastName is set from the message and site before any other field, so later steps
 		/// can overwrite it only on purpose.
 		/// </summary>
-		private bool ClearClient(TreeNodeSite site, RegistryLoader loader, bool handled)
+		private bool ClearClient(BindArgs site, RequestResult loader, bool handled)
 {
 var info = new FileInfo();
 info.records = ClearClient(loader.Response, site);
@@ -243,7 +243,7 @@ if(MethodDictionaryConditionAttribute.ProcessFunction(site) != null)
 }
 return handled;
 }
-		private void ClearClient(TreeNodeSite site, RegistryLoader loader)
+		private void ClearClient(BindArgs site, RequestResult loader)
 {
 var store = new StoreStack();
 store.records = ClearClient(loader.Response, site);
@@ -261,7 +261,7 @@ if(FunctionTableConditionAttribute.ProcessFunction(site) != null)
 	ClearClient<StoreStack>(FunctionTableConditionAttribute.ProcessFunction(site), store, ToolboxLoader.ProcessFunction(86865));
 }
 }
-		private void RegisterPath(TreeNodeSite site, RegistryLoader loader)
+		private void RegisterPath(BindArgs site, RequestResult loader)
 {
 var project = new ProjectFactory();
 TemplateDesignerConditionAttribute.ProcessFunction(project, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)site));
@@ -278,7 +278,7 @@ if (StoreDictionaryConditionAttribute.ProcessFunction(site) != null)
 	ClearClient<ProjectFactory>(StoreDictionaryConditionAttribute.ProcessFunction(site), project, ToolboxLoader.ProcessFunction(86969));
 }
 }
-		private bool ClearClient(PartitionOptions partition, RegistryLoader loader, bool handled)
+		private bool ClearClient(UnbindArgs partition, RequestResult loader, bool handled)
 {
 var disk = new DiskDictionary();
 disk.records = ClearClient(loader.Response, partition);
@@ -301,7 +301,7 @@ return handled;
 		/// flag is stored on the record after the shared fields are filled, so it is in place
 		/// before either queue sees the record.
 		/// </summary>
-		private void bxa(PartitionOptions partition, RegistryLoader loader, bool flag)
+		private void bxa(UnbindArgs partition, RequestResult loader, bool flag)
 {
 var drive = new DriveScope();
 drive.records = ClearClient(loader.Response, partition);
@@ -319,7 +319,7 @@ if(ReferenceDesignerConditionAttribute.ProcessFunction(partition) != null)
 	ClearClient<DriveScope>(ReferenceDesignerConditionAttribute.ProcessFunction(partition), drive, ToolboxLoader.ProcessFunction(87187));
 }
 }
-		private void RegisterPath(PartitionOptions partition, RegistryLoader loader, bool flag)
+		private void RegisterPath(UnbindArgs partition, RequestResult loader, bool flag)
 {
 var icon = new IconType();
 TemplateDesignerConditionAttribute.ProcessFunction(icon, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)partition));
@@ -337,10 +337,10 @@ if(StubInfoConditionAttribute.ProcessFunction(partition) != null)
 }
 }
 		/// <summary>
-		/// Both of these OptionsOptions overloads read ConfigDesignerConditionAttribute from
+		/// Both of these SubscribeArgs overloads read ConfigDesignerConditionAttribute from
 		/// options, but only this bool overload reports back through handled.
 		/// </summary>
-		private bool ClearClient(OptionsOptions options, RegistryLoader loader, bool handled)
+		private bool ClearClient(SubscribeArgs options, RequestResult loader, bool handled)
 {
 var menu = new MenuLayout();
 menu.channels = ClearClient(loader.Response, options);
@@ -360,7 +360,7 @@ if (WindowSetConditionAttribute.ProcessFunction(options) != null)
 }
 return handled;
 }
-		private void ClearClient(OptionsOptions options, RegistryLoader loader)
+		private void ClearClient(SubscribeArgs options, RequestResult loader)
 {
 var image = new ImageScope();
 image.channels = ClearClient(loader.Response, options);

@@ -3,13 +3,13 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.Devices;
 namespace Jalrora.Core
 {
-    public sealed partial class PathOptions : DomainManager
+    public sealed partial class SignallingClient : SignallingClientBase
     {
         /// <summary>
         /// Builds the event record from source and notifies handlers without any veto: nothing is
         /// returned, so handler results have no effect on the request.
         /// </summary>
-        void RegisterPath(OptionsOptions source, RegistryLoader loader)
+        void RegisterPath(SubscribeArgs source, RequestResult loader)
         {
             ActionInvoker item = new ActionInvoker();
             // The sender details are read from source and the loader's value before the record is
@@ -46,7 +46,7 @@ namespace Jalrora.Core
         /// notified but cannot change it, and only handlers attached to source can override it.
         /// With no source handlers the incoming value is returned unchanged.
         /// </summary>
-        bool ClearClient(ConnectionSite source, RegistryLoader loader, bool allowed)
+        bool ClearClient(UnsubscribeArgs source, RequestResult loader, bool allowed)
         {
             RegistryDesigner item = new RegistryDesigner();
             item.channels = ClearClient(loader.Response, source);
@@ -79,7 +79,7 @@ namespace Jalrora.Core
         /// Notification only; flag is copied into the record unchanged so handlers can tell the two
         /// kinds of call apart. Called for every synthetic site built from stored subscriptions.
         /// </summary>
-        void PublishPartitionCollection(ConnectionSite source, RegistryLoader loader, bool flag)
+        void PublishPartitionCollection(UnsubscribeArgs source, RequestResult loader, bool flag)
         {
             PartitionCollection item = new PartitionCollection();
             item.channels = ClearClient(loader.Response, source);
@@ -107,7 +107,7 @@ namespace Jalrora.Core
         /// Notification only, like the method above; flag goes into the record as given. Called
         /// right after the PartitionCollection event for each synthetic site.
         /// </summary>
-        void RegisterPath(ConnectionSite source, RegistryLoader loader, bool flag)
+        void RegisterPath(UnsubscribeArgs source, RequestResult loader, bool flag)
         {
             ContextTree item = new ContextTree();
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
@@ -134,7 +134,7 @@ namespace Jalrora.Core
         /// Same veto rule as the other bool overloads: shared handlers are notified only, source
         /// handlers decide, and allowed is returned unchanged when source has none.
         /// </summary>
-        bool ClearClient(DeviceDictionary source, RegistryLoader loader, bool allowed)
+        bool ClearClient(PublishArgs source, RequestResult loader, bool allowed)
         {
             SolutionInfo item = new SolutionInfo();
             // The first three fields are all taken from the same loader value and source, so they
@@ -169,9 +169,9 @@ namespace Jalrora.Core
         /// Notification counterpart of the bool overload for the same source type: the record is
         /// filled in the same way, but handlers cannot veto.
         /// </summary>
-        void ClearClient(DeviceDictionary source, RegistryLoader loader)
+        void ClearClient(PublishArgs source, RequestResult loader)
         {
-            CommandManager item = new CommandManager();
+            PublishSuccessArgs item = new PublishSuccessArgs();
             item.channel = ClearClient(loader.Response, source);
             item.dataJson = RegisterPath(loader.Response, source);
             item.dataBytes = bxc(loader.Response, source);
@@ -179,18 +179,18 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<CommandManager> sharedQueue = bdt;
+            QueueLayout<PublishSuccessArgs> sharedQueue = bdt;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88238);
-                ClearClient<CommandManager>(sharedQueue, item, name);
+                ClearClient<PublishSuccessArgs>(sharedQueue, item, name);
             }
-            QueueLayout<CommandManager> sourceQueue = DriveDesignerConditionAttribute.ProcessFunction(source);
+            QueueLayout<PublishSuccessArgs> sourceQueue = DriveDesignerConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<CommandManager> queue = DriveDesignerConditionAttribute.ProcessFunction(source);
+                QueueLayout<PublishSuccessArgs> queue = DriveDesignerConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88291);
-                ClearClient<CommandManager>(queue, item, name);
+                ClearClient<PublishSuccessArgs>(queue, item, name);
             }
         }
 
@@ -198,7 +198,7 @@ namespace Jalrora.Core
         /// Builds a smaller record than the other two overloads for this source type, with only the
         /// common fields, and notifies handlers without veto.
         /// </summary>
-        void RegisterPath(DeviceDictionary source, RegistryLoader loader)
+        void RegisterPath(PublishArgs source, RequestResult loader)
         {
             ActivatorDictionary item = new ActivatorDictionary();
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
@@ -224,9 +224,9 @@ namespace Jalrora.Core
         /// Same veto rule: the shared queue cannot change allowed; only the queue taken from source
         /// can.
         /// </summary>
-        bool ClearClient(LineManager source, RegistryLoader loader, bool allowed)
+        bool ClearClient(NotifyArgs source, RequestResult loader, bool allowed)
         {
-            DockingPaneLoader item = new DockingPaneLoader();
+            NotifyFailureArgs item = new NotifyFailureArgs();
             item.lastName = ClearClient(loader.Response, source);
             item.azc = bxe(loader.Response, source);
             PcitureStackConditionAttribute.ProcessFunction(item, LineTokenConditionAttribute.QuoteSymbol(loader));
@@ -234,19 +234,19 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<DockingPaneLoader> sharedQueue = bdx;
+            QueueLayout<NotifyFailureArgs> sharedQueue = bdx;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88470);
-                ClearClient<DockingPaneLoader>(sharedQueue, item, name);
+                ClearClient<NotifyFailureArgs>(sharedQueue, item, name);
             }
-            QueueLayout<DockingPaneLoader> sourceQueue = TextFileSiteConditionAttribute.ProcessFunction(source);
+            QueueLayout<NotifyFailureArgs> sourceQueue = TextFileSiteConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<DockingPaneLoader> queue = TextFileSiteConditionAttribute.ProcessFunction(source);
+                QueueLayout<NotifyFailureArgs> queue = TextFileSiteConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88521);
                 // The source handlers' result becomes the return value directly.
-                allowed = ClearClient<DockingPaneLoader>(queue, allowed, item, name);
+                allowed = ClearClient<NotifyFailureArgs>(queue, allowed, item, name);
             }
             return allowed;
         }
@@ -254,7 +254,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Notification-only event for this source type; handlers' answers are ignored.
         /// </summary>
-        void ClearClient(LineManager source, RegistryLoader loader)
+        void ClearClient(NotifyArgs source, RequestResult loader)
         {
             ProcessType item = new ProcessType();
             item.lastName = ClearClient(loader.Response, source);
@@ -281,7 +281,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Like the other minimal overloads, fills only the common fields before notifying.
         /// </summary>
-        void RegisterPath(LineManager source, RegistryLoader loader)
+        void RegisterPath(NotifyArgs source, RequestResult loader)
         {
             EditorTree item = new EditorTree();
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
@@ -307,7 +307,7 @@ namespace Jalrora.Core
         /// Same veto rule as the other bool overloads; allowed passes through untouched when source
         /// has no handlers.
         /// </summary>
-        bool ClearClient(AspectManager source, RegistryLoader loader, bool allowed)
+        bool ClearClient(ServiceArgs source, RequestResult loader, bool allowed)
         {
             ProcessProvider item = new ProcessProvider();
             item.channel = ClearClient(loader.Response, source);
@@ -339,7 +339,7 @@ namespace Jalrora.Core
         /// Notification-only event for this source type; record fields mirror the bool overload
         /// above apart from the veto.
         /// </summary>
-        void ClearClient(AspectManager source, RegistryLoader loader)
+        void ClearClient(ServiceArgs source, RequestResult loader)
         {
             PartitionLayout item = new PartitionLayout();
             item.channel = ClearClient(loader.Response, source);
@@ -367,7 +367,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Minimal record with only the common fields; handlers cannot veto.
         /// </summary>
-        void RegisterPath(AspectManager source, RegistryLoader loader)
+        void RegisterPath(ServiceArgs source, RequestResult loader)
         {
             RegistryScope item = new RegistryScope();
             TemplateDesignerConditionAttribute.ProcessFunction(item, ClearClient(loader.Response, (VALMEBEX.WebSync.Extensible)source));
@@ -393,10 +393,10 @@ namespace Jalrora.Core
         /// Emits synthetic events for every stored subscription entry. Works in two phases: collect
         /// sites under the lock, then raise events with the lock released.
         /// </summary>
-        void ClearClient(StubManager source, RegistryLoader loader)
+        void ClearClient(ClientMethodArgs source, RequestResult loader)
         {
             object lockTarget = null;
-            List<ConnectionSite> sites = ViewEventArgsConditionAttribute.ProcessFunction();
+            List<UnsubscribeArgs> sites = ViewEventArgsConditionAttribute.ProcessFunction();
             bool lockTaken = StreamCollection.ProcessFunction(35352) != 0;
             try
             {
@@ -410,7 +410,7 @@ namespace Jalrora.Core
                 try
                 {
                     // Walks every group and every key inside it; each key becomes one synthetic
-                    // ConnectionSite. If there are no groups, or all groups are empty, sites stays
+                    // UnsubscribeArgs. If there are no groups, or all groups are empty, sites stays
                     // empty and no events are raised.
                     while (ConditionFactoryConditionAttribute.ProcessFunction(ref groups))
                     {
@@ -430,7 +430,7 @@ namespace Jalrora.Core
                                 // The group name becomes the site's second constructor argument,
                                 // and the path array carries the key, so one site is produced per
                                 // group and key pair.
-                                ConnectionSite site = new ConnectionSite(path, group);
+                                UnsubscribeArgs site = new UnsubscribeArgs(path, group);
                                 // The synthetic site takes its remaining details and extensions
                                 // from the request in source, so every site built here carries the
                                 // same sender context.
@@ -467,12 +467,12 @@ namespace Jalrora.Core
             // Events are raised only after the lock is released, from the snapshot in sites, so
             // handlers never run while the lock is held and changes they make to the stored groups
             // cannot disturb the enumeration above.
-            List<ConnectionSite>.Enumerator siteEnumerator = EditorSettingsConditionAttribute.ProcessFunction(sites);
+            List<UnsubscribeArgs>.Enumerator siteEnumerator = EditorSettingsConditionAttribute.ProcessFunction(sites);
             try
             {
                 while (ActionTreeConditionAttribute.ProcessFunction(ref siteEnumerator))
                 {
-                    ConnectionSite current = PartitionContextConditionAttribute.ProcessFunction(ref siteEnumerator);
+                    UnsubscribeArgs current = PartitionContextConditionAttribute.ProcessFunction(ref siteEnumerator);
                     // Each stored entry yields two events in a fixed order: first the
                     // PartitionCollection event, then the ContextTree event. Handlers that pair
                     // them can rely on that order for the same site.

@@ -6,7 +6,7 @@ using VALMEBEX.WebSync;
 namespace Jalrora.Core
 {
 	[ComVisible(true)]
-	public sealed partial class PathOptions : DomainManager
+	public sealed partial class SignallingClient : SignallingClientBase
 	{
 		private string endpoint;
 
@@ -24,17 +24,17 @@ namespace Jalrora.Core
 
 		private WindowLoader? bbz;
 
-		private DeploymentContext bca;
+		private ConnectArgs bca;
 
-		private RegistryLoader bcb;
+		private RequestResult bcb;
 
 		private object bcc;
 
 		private List<Extensible> bcd;
 
-		private Dictionary<string, TreeNodeSite> bce;
+		private Dictionary<string, BindArgs> bce;
 
-		private Dictionary<string, OptionsOptions> bcf;
+		private Dictionary<string, SubscribeArgs> bcf;
 
 		private object bcg;
 
@@ -46,7 +46,7 @@ namespace Jalrora.Core
 
 		private object nodeCache;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> bck;
+		private Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> bck;
 
 		private Dictionary<string, Dictionary<string, object>> bcl;
 
@@ -54,7 +54,7 @@ namespace Jalrora.Core
 
 		private object windowEnabled;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>> bcn;
+		private Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> bcn;
 
 		private object nameDisposed;
 
@@ -62,15 +62,15 @@ namespace Jalrora.Core
 
 		private bool bco;
 
-		private Dictionary<string, List<NodeEditor>> bcp;
+		private Dictionary<string, List<QueuedRequest>> queuedRequests;
 
 		private static string sessionToken;
 
 		private static string syncDelegate;
 
-		private BitmapStack[] bcs;
+		private ConnectionType[] bcs;
 
-		private BitmapStack bct;
+		private ConnectionType bct;
 
 		private int bcu;
 
@@ -96,13 +96,13 @@ namespace Jalrora.Core
 
 		public event QueueLayout<XmlFileCollection> bda;
 
-		public event ControlContext<FunctionDictionary, QueueLayout<EditorFactory>> bdb;
+		public event ControlContext<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>> bdb;
 
 		public event QueueLayout<ConditionLoader> bdc;
 
-		public event QueueLayout<BuilderSettings> bdd;
+		public event QueueLayout<ConnectSuccessArgs> bdd;
 
-		public event QueueLayout<DeploymentFactory> bde;
+		public event QueueLayout<ConnectFailureArgs> bde;
 
 		public event QueueLayout<MemoryHelper> bdf;
 
@@ -132,7 +132,7 @@ namespace Jalrora.Core
 
 		private QueueLayout<PluginDictionary> bds;
 
-		private QueueLayout<CommandManager> bdt;
+		private QueueLayout<PublishSuccessArgs> bdt;
 
 		private QueueLayout<SolutionInfo> bdu;
 
@@ -140,7 +140,7 @@ namespace Jalrora.Core
 
 		private QueueLayout<ProcessType> bdw;
 
-		private QueueLayout<DockingPaneLoader> bdx;
+		private QueueLayout<NotifyFailureArgs> bdx;
 
 		private QueueLayout<EditorTree> bdy;
 
@@ -154,59 +154,59 @@ namespace Jalrora.Core
 
 		private QueueLayout<BuilderType> bed;
 
-		private static IconHelper<PathOptions, ConnectionTable> bee;
+		private static IconHelper<SignallingClient, ConnectionTable> bee;
 
-		private static IconHelper<PathOptions, CommandService> bef;
+		private static IconHelper<SignallingClient, CommandService> bef;
 
-		private static IconHelper<PathOptions, Store> beg;
+		private static IconHelper<SignallingClient, Store> beg;
 
-		private static IconHelper<PathOptions, DeploymentConverter> beh;
+		private static IconHelper<SignallingClient, DeploymentConverter> beh;
 
-		private static IconHelper<PathOptions, VectorLoader> bei;
+		private static IconHelper<SignallingClient, VectorLoader> bei;
 
-		private static IconHelper<PathOptions, DialogService> bej;
+		private static IconHelper<SignallingClient, DialogService> bej;
 
-		private static IconHelper<PathOptions, ClientTable> bek;
+		private static IconHelper<SignallingClient, ClientTable> bek;
 
-		private static IconHelper<PathOptions, MenuItemConverter> bel;
+		private static IconHelper<SignallingClient, MenuItemConverter> bel;
 
-		private static IconHelper<PathOptions, LineHelper> bem;
+		private static IconHelper<SignallingClient, LineHelper> bem;
 
-		private static IconHelper<PathOptions, ConditionService> ben;
+		private static IconHelper<SignallingClient, ConditionService> ben;
 
-		private static IconHelper<PathOptions, CommandDictionary> beo;
+		private static IconHelper<SignallingClient, CommandDictionary> beo;
 
-		private static IconHelper<PathOptions, PartitionToken> bep;
+		private static IconHelper<SignallingClient, PartitionToken> bep;
 
-		private static IconHelper<PathOptions, ProcessTree> beq;
+		private static IconHelper<SignallingClient, ProcessTree> beq;
 
-		private static IconHelper<PathOptions, ViewSet> ber;
+		private static IconHelper<SignallingClient, ViewSet> ber;
 
-		private static IconHelper<PathOptions, SelectionResolver> bes;
+		private static IconHelper<SignallingClient, SelectionResolver> bes;
 
-		private static IconHelper<PathOptions, ConfigLoader> bet;
+		private static IconHelper<SignallingClient, ConfigLoader> bet;
 
-		private static IconHelper<PathOptions, ConditionQueue> beu;
+		private static IconHelper<SignallingClient, ConditionQueue> beu;
 
-		private static IconHelper<PathOptions, PathType> bev;
+		private static IconHelper<SignallingClient, PathType> bev;
 
-		private static IconHelper<PathOptions, ViewList> bew;
+		private static IconHelper<SignallingClient, ViewList> bew;
 
-		private static IconHelper<PathOptions, NodeQueue> bex;
+		private static IconHelper<SignallingClient, NodeQueue> bex;
 
-		private static IconHelper<PathOptions, WindowSite> bey;
+		private static IconHelper<SignallingClient, WindowSite> bey;
 
-		private static IconHelper<PathOptions, AssemblyStack> bez;
+		private static IconHelper<SignallingClient, AssemblyStack> bez;
 
-		private static IconHelper<PathOptions, ProjectLoader> bfa;
+		private static IconHelper<SignallingClient, ProjectLoader> bfa;
 
-		private static IconHelper<PathOptions, ActivatorConverter> bfb;
+		private static IconHelper<SignallingClient, ActivatorConverter> bfb;
 
-		private static IconHelper<PathOptions, ControlType> bfc;
+		private static IconHelper<SignallingClient, ControlType> bfc;
 
-		private static IconHelper<PathOptions, MenuItemProvider> bfd;
+		private static IconHelper<SignallingClient, MenuItemProvider> bfd;
 
-		private static IconHelper<PathOptions, AspectSettings> bfe;
+		private static IconHelper<SignallingClient, AspectSettings> bfe;
 
 		private static string bff;
 
@@ -224,7 +224,7 @@ namespace Jalrora.Core
 		/// The single-argument form passes the same string both to the base client setting and to
 		/// Endpoint.
 		/// </summary>
-		public PathOptions(string syncDelegate) : this(syncDelegate, syncDelegate)
+		public SignallingClient(string syncDelegate) : this(syncDelegate, syncDelegate)
 		{
 		}
 
@@ -233,7 +233,7 @@ namespace Jalrora.Core
 		/// Endpoint are applied to a fully built object. A null second argument therefore throws
 		/// only after all that setup has run.
 		/// </summary>
-		public PathOptions(string syncDelegate, string delegates) : this()
+		public SignallingClient(string syncDelegate, string delegates) : this()
 		{
 			base.RequestUrl = syncDelegate;
 			this.Endpoint = delegates;
@@ -243,7 +243,7 @@ namespace Jalrora.Core
 		/// The lock objects, dictionaries and lists are all created here. Every public constructor
 		/// chains through this one, so none of them is ever null once construction finishes.
 		/// </summary>
-		private PathOptions()
+		private SignallingClient()
 		{
 			this.captionLength = StreamCollection.ProcessFunction(35408);
 			this.bbx = new PaneType();
@@ -251,28 +251,28 @@ namespace Jalrora.Core
 			ControlResolverActionInfo.ProcessFunction(ref this.bbz);
 			this.bcc = new object();
 			this.bcd = new List<Extensible>();
-			this.bce = new Dictionary<string, TreeNodeSite>();
-			this.bcf = new Dictionary<string, OptionsOptions>();
+			this.bce = new Dictionary<string, BindArgs>();
+			this.bcf = new Dictionary<string, SubscribeArgs>();
 			this.bcg = new object();
 			this.bch = new Dictionary<string, Record>();
 			this.bci = new object();
 			this.bcj = new Dictionary<string, Dictionary<string, object>>();
 			this.nodeCache = new object();
-			this.bck = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
+			this.bck = new Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>();
 			this.bcl = new Dictionary<string, Dictionary<string, object>>();
 			this.bcm = new Dictionary<string, List<Message>>();
 			this.windowEnabled = new object();
-			this.bcn = new Dictionary<string, Dictionary<string, QueueLayout<EditorFactory>>>();
+			this.bcn = new Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>();
 			this.nameDisposed = new object();
 			this.sessionCollection = new object();
-			this.bcp = new Dictionary<string, List<NodeEditor>>();
-			BitmapStack[] destinationArray = ConfigInfoActionInfo.ProcessFunction(StreamCollection.ProcessFunction(35412));
+			this.queuedRequests = new Dictionary<string, List<QueuedRequest>>();
+			ConnectionType[] destinationArray = ConfigInfoActionInfo.ProcessFunction(StreamCollection.ProcessFunction(35412));
 			// The supported connection types, in order of preference; the handshake picks the first
 			// one the server also offers.
-			destinationArray[0] = BitmapStack.WebSocket;
-			destinationArray[1] = BitmapStack.LongPolling;
+			destinationArray[0] = ConnectionType.WebSocket;
+			destinationArray[1] = ConnectionType.LongPolling;
 			this.bcs = destinationArray;
-			this.bct = (BitmapStack)StreamCollection.ProcessFunction(35416);
+			this.bct = (ConnectionType)StreamCollection.ProcessFunction(35416);
 			this.timerSet = new object();
 			this.timerMethod = new object();
 			this.uri = new object();
@@ -301,24 +301,24 @@ namespace Jalrora.Core
 			}
 		}
 
-		static PathOptions()
+		static SignallingClient()
 		{
 			// sessionToken and syncDelegate are filled from the same key, so both start with equal
 			// values.
 			string original = ToolboxLoader.ProcessFunction(89177);
-			PathOptions.sessionToken = original;
+			SignallingClient.sessionToken = original;
 			string original2 = ToolboxLoader.ProcessFunction(89177);
-			PathOptions.syncDelegate = original2;
+			SignallingClient.syncDelegate = original2;
 			string original3 = ToolboxLoader.ProcessFunction(89184);
-			PathOptions.bff = original3;
+			SignallingClient.bff = original3;
 			string original4 = ToolboxLoader.ProcessFunction(89199);
-			PathOptions.bfh = original4;
+			SignallingClient.bfh = original4;
 			// These static values are set once per AppDomain, before first use of the type, and
 			// are shared by all instances.
 			Dictionary<string, string> value = OptionsInfo.ProcessFunction();
-			PathOptions.bfi = value;
+			SignallingClient.bfi = value;
 			object value2 = FileToken.ProcessFunction();
-			PathOptions.idCache = value2;
+			SignallingClient.idCache = value2;
 		}
 
 		public Guid ClientId { get; internal set; }
@@ -353,7 +353,7 @@ namespace Jalrora.Core
 				}
 				// The stored value is the result of the conversion, not the raw string, so the
 				// getter may return text that differs from what was assigned.
-				this.endpoint = DeviceEventArgs.ExitIcon(value);
+				this.endpoint = HttpTransfer.ExitIcon(value);
 			}
 		}
 
@@ -413,7 +413,7 @@ namespace Jalrora.Core
 			{
 				// The field is copied to a local before the null check, so the check and the call
 				// use the same reference even if the field is reassigned meanwhile.
-				DeploymentContext outputService = this.bca;
+				ConnectArgs outputService = this.bca;
 				if (outputService != null)
 				{
 					this.RegisterPath(outputService);
@@ -454,7 +454,7 @@ namespace Jalrora.Core
 		/// Raises a static response event: the reply and exception of the request go onto args
 		/// before the handlers run.
 		/// </summary>
-		private void ClearClient<TArgs>(IconHelper<PathOptions, TArgs> handler, TArgs args, string eventName, RegistryLoader e) where TArgs : PaneProvider
+		private void ClearClient<TArgs>(IconHelper<SignallingClient, TArgs> handler, TArgs args, string eventName, RequestResult e) where TArgs : PaneProvider
 		{
 			args.Response = e.Response;
 			args.Exception = e.Exception;
@@ -464,7 +464,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Raises a static end event, filled like the response event.
 		/// </summary>
-		private void RegisterPath<TArgs>(IconHelper<PathOptions, TArgs> handler, TArgs args, string eventName, RegistryLoader e) where TArgs : IconStream
+		private void RegisterPath<TArgs>(IconHelper<SignallingClient, TArgs> handler, TArgs args, string eventName, RequestResult e) where TArgs : IconStream
 		{
 			args.Response = e.Response;
 			args.Exception = e.Exception;
@@ -476,11 +476,11 @@ namespace Jalrora.Core
 		/// (already checked when they were set), and the arguments travel with the request under
 		/// bff for the reply handler.
 		/// </summary>
-		private NodeEditor CreateRequest(Message message, StubManager args, QueueLayout<RegistryLoader> callback)
+		private QueuedRequest CreateRequest(Message message, ClientMethodArgs args, QueueLayout<RequestResult> callback)
 		{
 			foreach (var name in args.ExtensionNames)
 				message.ClearClient(name, args.ClearClient(name), false);
-			var editor = new NodeEditor { Message = message, Callback = callback };
+			var editor = new QueuedRequest { Message = message, Callback = callback };
 			editor.ClearClient(bff, (object)args);
 			return editor;
 		}
@@ -489,16 +489,16 @@ namespace Jalrora.Core
 		/// Queues the request under its url, synchronous mode and timeout, then sends the queue if
 		/// the client is connected and not suspended.
 		/// </summary>
-		private void QueueRequest(NodeEditor editor, StubManager args)
+		private void QueueRequest(QueuedRequest editor, ClientMethodArgs args)
 		{
-			this.ClearClient(editor, args.RequestUrl, this.ClearClient(args.Synchronous), args.RequestTimeout ?? 0);
-			this.ClearClient(false);
+			this.EnqueueRequest(editor, args.RequestUrl, this.ClearClient(args.Synchronous), args.RequestTimeout ?? 0);
+			this.FlushQueuedRequests(false);
 		}
 
 		/// <summary>
 		/// Sends the disconnect request at once; the reply is handled by the disconnect handler.
 		/// </summary>
-		private void bwd(BookmarkStack e)
+		private void bwd(DisconnectArgs e)
 		{
 			var request = new DeploymentConverter { MethodArgs = e };
 			this.ClearClient<DeploymentConverter>(beh, request, "OnDisconnectRequest");
@@ -506,79 +506,79 @@ namespace Jalrora.Core
 				return;
 			lock (this.nameDisposed)
 				this.IsDisconnecting = true;
-			var editor = CreateRequest(new Message(Message.DisconnectChannel), e, new QueueLayout<RegistryLoader>(this.ProcessPciture));
+			var editor = CreateRequest(new Message(Message.DisconnectChannel), e, new QueueLayout<RequestResult>(this.ProcessPciture));
 			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
 		}
 
 		/// <summary>
 		/// Queues a bind request carrying the records.
 		/// </summary>
-		private void bwf(TreeNodeSite e)
+		private void bwf(BindArgs e)
 		{
 			var request = new ClientTable { MethodArgs = e };
 			this.ClearClient<ClientTable>(bek, request, "OnBindRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.BindChannel) { Records = e.Records };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReceiveBind)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReceiveBind)), e);
 		}
 
 		/// <summary>
 		/// Queues an unbind request carrying the records.
 		/// </summary>
-		private void bwj(PartitionOptions e)
+		private void bwj(UnbindArgs e)
 		{
 			var request = new ConditionService { MethodArgs = e };
 			this.ClearClient<ConditionService>(ben, request, "OnUnbindRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.UnbindChannel) { Records = e.Records };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.UncheckNode)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.UncheckNode)), e);
 		}
 
 		/// <summary>
 		/// Queues a subscribe request carrying the channels; the tag travels in the extensions.
 		/// </summary>
-		private void bwl(OptionsOptions e)
+		private void bwl(SubscribeArgs e)
 		{
 			var request = new ProcessTree { MethodArgs = e };
 			this.ClearClient<ProcessTree>(beq, request, "OnSubscribeRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.SubscribeChannel) { Channels = e.EventNames };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReceiveSubscribe)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReceiveSubscribe)), e);
 		}
 
 		/// <summary>
 		/// Queues an unsubscribe request carrying the channels.
 		/// </summary>
-		private void bwq(ConnectionSite e)
+		private void bwq(UnsubscribeArgs e)
 		{
 			var request = new ConfigLoader { MethodArgs = e };
 			this.ClearClient<ConfigLoader>(bet, request, "OnUnsubscribeRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.UnsubscribeChannel) { Channels = e.EventNames };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.RegisterQueue)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.RegisterQueue)), e);
 		}
 
 		/// <summary>
 		/// Queues a publish: the message goes out on the channel itself, with the data.
 		/// </summary>
-		private void bws(DeviceDictionary e)
+		private void bws(PublishArgs e)
 		{
 			var request = new ViewList { MethodArgs = e };
 			this.ClearClient<ViewList>(bew, request, "OnPublishRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(e.Name, e.Key);
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.DeleteSymbol)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.DeleteSymbol)), e);
 		}
 
 		/// <summary>
 		/// Queues a notify: the data goes to one client, named in NotifyClientId.
 		/// </summary>
-		private void bwu(LineManager e)
+		private void bwu(NotifyArgs e)
 		{
 			var request = new AssemblyStack { MethodArgs = e };
 			this.ClearClient<AssemblyStack>(bez, request, "OnNotifyRequest");
@@ -589,21 +589,21 @@ namespace Jalrora.Core
 				message.DataBytes = e.DataBytes;
 			else
 				message.DataJson = e.DataJson;
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.BuildStore)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.BuildStore)), e);
 		}
 
 		/// <summary>
 		/// Queues a service request: the data goes to the server only, on the service form of the
 		/// channel.
 		/// </summary>
-		private void bww(AspectManager e)
+		private void bww(ServiceArgs e)
 		{
 			var request = new ControlType { MethodArgs = e };
 			this.ClearClient<ControlType>(bfc, request, "OnServiceRequest");
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.ServicePrefix + e.Name, e.Key);
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RegistryLoader>(this.ReduceView)), e);
+			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReduceView)), e);
 		}
 
 		/// <summary>
@@ -611,9 +611,9 @@ namespace Jalrora.Core
 		/// request is saved for rebinding after a reconnect); on failure the failure handlers
 		/// decide whether to send again.
 		/// </summary>
-		private void ReceiveBind(RegistryLoader e)
+		private void ReceiveBind(RequestResult e)
 		{
-			var route = (TreeNodeSite)e.ClearClient(bff);
+			var route = (BindArgs)e.ClearClient(bff);
 			this.ClearClient<MenuItemConverter>(bel, new MenuItemConverter { MethodArgs = route }, "OnBindResponse", e);
 			if (e.Exception != null)
 			{
@@ -625,7 +625,7 @@ namespace Jalrora.Core
 				if (retry)
 				{
 					route.IsRetry = true;
-					this.ClearClient(route);
+					this.Bind(route);
 				}
 				return;
 			}
@@ -653,9 +653,9 @@ namespace Jalrora.Core
 		/// unless auto-resubscribe is off, the request is saved for resubscribing after a
 		/// reconnect); on failure the failure handlers decide whether to send again.
 		/// </summary>
-		private void ReceiveSubscribe(RegistryLoader e)
+		private void ReceiveSubscribe(RequestResult e)
 		{
-			var options = (OptionsOptions)e.ClearClient(bff);
+			var options = (SubscribeArgs)e.ClearClient(bff);
 			this.ClearClient<ViewSet>(ber, new ViewSet { MethodArgs = options }, "OnSubscribeResponse", e);
 			if (e.Exception != null)
 			{
@@ -667,7 +667,7 @@ namespace Jalrora.Core
 				if (retry)
 				{
 					options.IsRetry = true;
-					this.ClearClient(options);
+					this.Subscribe(options);
 				}
 				return;
 			}

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class PathSerializerConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, OptionsOptions> e) { e.Clear(); }
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, SubscribeArgs> e) { e.Clear(); }
     }
 }

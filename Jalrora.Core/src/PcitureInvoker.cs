@@ -2,42 +2,42 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureInvoker
     {
-        internal static ClientList QuoteSymbol(FunctionHelper e)
+        internal static ConferenceLink QuoteSymbol(FunctionHelper e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(DatabaseInvoker e)
+        internal static ConferenceLink QuoteSymbol(DatabaseInvoker e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(DriveService e)
+        internal static ConferenceLink QuoteSymbol(DriveService e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(ServerService e)
+        internal static ConferenceLink QuoteSymbol(ServerService e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(MethodSite e)
+        internal static ConferenceLink QuoteSymbol(MethodSite e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(GroupList e)
+        internal static ConferenceLink QuoteSymbol(GroupList e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(Resource e)
+        internal static ConferenceLink QuoteSymbol(Resource e)
         {
             return e.Client;
         }
 
-        internal static ClientList QuoteSymbol(StreamDictionary e)
+        internal static ConferenceLink QuoteSymbol(StreamDictionary e)
         {
             return e.Client;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureStack
     {
-        internal static string[] ProcessFunction(RegistryDictionary e)
+        internal static string[] ProcessFunction(LinkSettingsBase e)
         {
             return e.RelayPasswords;
         }

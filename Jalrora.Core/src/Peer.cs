@@ -32,8 +32,8 @@ namespace Jalrora.Core
         /// </summary>
         private const string DisplayNameKey = "displayName";
 
-        private PathOptions client;
-        private GroupEventArgs conference;
+        private SignallingClient client;
+        private Conference conference;
         private PaneDesigner stream;
         private string displayName;
         private Guid conferenceId;
@@ -61,9 +61,9 @@ namespace Jalrora.Core
         /// </summary>
         public void Initialize()
         {
-            client = new PathOptions(ConfigurationManager.AppSettings[UrlSetting]);
+            client = new SignallingClient(ConfigurationManager.AppSettings[UrlSetting]);
             stream = PaneDesigner.ClearClient();
-            conference = new GroupEventArgs(new string[0], new PaneDesigner[] { stream });
+            conference = new Conference(new string[0], new PaneDesigner[] { stream });
             conference.DtlsCertificate = LineEditor.Create();
             conference.add_ClearClient(new QueueLayout<FunctionHelper>(e => LinkUp?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
             conference.add_ClearClient(new QueueLayout<DriveService>(e => LinkDown?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
@@ -77,7 +77,7 @@ namespace Jalrora.Core
         {
             this.displayName = displayName;
             this.conferenceId = conferenceId;
-            client.ClearClient(new DeploymentContext
+            client.Connect(new ConnectArgs
             {
                 OnSuccess = OnConnectSuccess,
                 OnFailure = OnConnectFailure,
@@ -89,34 +89,34 @@ namespace Jalrora.Core
         /// </summary>
         public void Send(byte[] payload)
         {
-            conference.ClearClient(new TemplateProvider(stream, 0, new DiskLayout(payload)));
+            conference.SendData(new TemplateProvider(stream, 0, new DiskLayout(payload)));
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing && client != null)
             {
-                conference.ProcessPciture();
-                client.bvv();
+                conference.UnlinkAll();
+                client.Disconnect();
             }
             base.Dispose(disposing);
         }
 
-        private void OnConnectSuccess(BuilderSettings e)
+        private void OnConnectSuccess(ConnectSuccessArgs e)
         {
             LoginSuccess?.Invoke();
             if (joined)
                 return;
             joined = true;
-            client.ClearClient(new TreeNodeSite(new VALMEBEX.WebSync.Record(DisplayNameKey, ControlDictionary.bmg(displayName))));
-            client.ProcessFunction(new ControlResolver(ToolboxLoader.ProcessFunction(241) + conferenceId.ToString(), conference));
+            client.Bind(new BindArgs(new VALMEBEX.WebSync.Record(DisplayNameKey, JsonTextSerializer.SerializeString(displayName))));
+            client.JoinConference(new JoinConferenceArgs(ToolboxLoader.ProcessFunction(241) + conferenceId.ToString(), conference));
         }
 
         /// <summary>
         /// A failure the client would retry asks LoginRetry, whose Cancel decides; a failure that
         /// is not retried raises LoginFailure.
         /// </summary>
-        private void OnConnectFailure(DeploymentFactory e)
+        private void OnConnectFailure(ConnectFailureArgs e)
         {
             if (e.Retry)
             {
@@ -137,7 +137,7 @@ namespace Jalrora.Core
             var records = state as Dictionary<string, VALMEBEX.WebSync.Record>;
             VALMEBEX.WebSync.Record record;
             if (records != null && records.TryGetValue(DisplayNameKey, out record))
-                return ControlDictionary.GenerateFile(record.ValueJson);
+                return JsonTextSerializer.DeserializeString(record.ValueJson);
             return state;
         }
     }

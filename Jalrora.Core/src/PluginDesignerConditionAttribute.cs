@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginDesignerConditionAttribute
     {
-        internal static XmlFileContext ProcessFunction(ref System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator e)
+        internal static PresenceUser ProcessFunction(ref System.Collections.Generic.Dictionary<string, PresenceUser>.ValueCollection.Enumerator e)
         {
             return e.Current;
         }

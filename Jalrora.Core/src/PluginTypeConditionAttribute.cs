@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginTypeConditionAttribute
     {
-        internal static bool ProcessFunction(ref BitmapStack? e)
+        internal static bool ProcessFunction(ref ConnectionType? e)
         {
             return e.HasValue;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessContext
     {
-        internal static void ProcessFunction(EmulatorSite e, ClientList o)
+        internal static void ProcessFunction(EmulatorSite e, ConferenceLink o)
         {
             e.Link = o;
         }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ProcessFactory
     {
-        public QueueLayout<ClientList> Complete { get; set; }
+        public QueueLayout<ConferenceLink> Complete { get; set; }
         public string Host { get; set; }
         public int Port { get; set; }
         public int Index { get; set; }

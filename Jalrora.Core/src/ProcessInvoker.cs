@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessInvoker
     {
-        internal static ConfigToken<DeviceEventArgs> ProcessFunction()
+        internal static ConfigToken<HttpTransfer> ProcessFunction()
         {
-            return AssistantType.CreateHttpTransfer;
+            return HttpTransferFactory.CreateHttpTransfer;
         }
     }
 }

@@ -37,8 +37,8 @@ public sealed class ProcessProvider : VectorList
 			}
 			if (bytes != null)
 			{
-				string encoded = MenuStack.QuoteSymbol(bytes);
-				json = ControlDictionary.bmg(encoded);
+				string encoded = HashHexConverter.QuoteSymbol(bytes);
+				json = JsonTextSerializer.SerializeString(encoded);
 				dataJson = json;
 				return json;
 			}
@@ -58,8 +58,8 @@ public sealed class ProcessProvider : VectorList
 			}
 			if (json != null)
 			{
-				string encoded = ControlDictionary.GenerateFile(json);
-				bool result = MenuStack.ProcessFunction(encoded, out bytes);
+				string encoded = JsonTextSerializer.DeserializeString(json);
+				bool result = HashHexConverter.ProcessFunction(encoded, out bytes);
 				if (!result)
 				{
 					// When the JSON cannot be turned into bytes, the shared lastName array is
@@ -91,7 +91,7 @@ public sealed class ProcessProvider : VectorList
 			ProcessProvider obj = this;
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
-			return ControlDictionary.GenerateFile(tagJson);
+			return JsonTextSerializer.DeserializeString(tagJson);
 		}
 	}
 }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSerializerConditionAttribute
     {
-        internal static DeploymentContext ProcessFunction(FunctionScope e) { return e.ConnectArgs; }
+        internal static ConnectArgs ProcessFunction(FunctionScope e) { return e.ConnectArgs; }
     }
 }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessTableConditionAttribute
     {
-        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>>.KeyCollection.Enumerator e) { return e.Current; }
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>>.KeyCollection.Enumerator e) { return e.Current; }
     }
 }

@@ -18,7 +18,7 @@ namespace Jalrora.Core
                 // Parsed from the stored string on every read; Guid.Empty is returned when that
                 // string is missing or invalid.
                 var v = this.ClearClient(ToolboxLoader.ProcessFunction(82271));
-                System.Guid? value = ControlDictionary.bmu(v);
+                System.Guid? value = JsonTextSerializer.bmu(v);
                 if (NetworkInfo.ProcessFunction(ref value))
                 {
                     return BuilderTable.ProcessFunction(ref value);
@@ -39,8 +39,8 @@ namespace Jalrora.Core
                     return v;
                 if (array != null)
                 {
-                    string s = MenuStack.QuoteSymbol(array);
-                    v = ControlDictionary.bmg(s);
+                    string s = HashHexConverter.QuoteSymbol(array);
+                    v = JsonTextSerializer.SerializeString(s);
 
                     // Stores the converted text so the conversion runs once.
                     lastName = v;
@@ -62,10 +62,10 @@ namespace Jalrora.Core
                     return v;
                 if (dataString != null)
                 {
-                    string r = ControlDictionary.GenerateFile(dataString);
+                    string r = JsonTextSerializer.DeserializeString(dataString);
 
                     // When conversion fails, a fixed fallback value is stored rather than null.
-                    if (!MenuStack.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
+                    if (!HashHexConverter.ProcessFunction(r, out v)) v = ConnectionEventArgsActionInfo.lastName;
 
                     azd = v;
 
@@ -88,7 +88,7 @@ namespace Jalrora.Core
 
         public string Tag
         {
-            get { return ControlDictionary.GenerateFile(this.ClearClient(ToolboxLoader.ProcessFunction(81824))); }
+            get { return JsonTextSerializer.DeserializeString(this.ClearClient(ToolboxLoader.ProcessFunction(81824))); }
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueDictionaryConditionAttribute
     {
-        internal static bool ProcessFunction(PathOptions e)
+        internal static bool ProcessFunction(SignallingClient e)
         {
             return e.IsConnecting;
         }

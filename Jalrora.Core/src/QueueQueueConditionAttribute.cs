@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueQueueConditionAttribute
     {
-        internal static void ProcessFunction(VALMEBEX.WebSync.Message e, BitmapStack? o)
+        internal static void ProcessFunction(VALMEBEX.WebSync.Message e, ConnectionType? o)
         {
             e.ConnectionType = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueStackConditionAttribute
     {
-        internal static void ProcessFunction(BuilderSettings e, bool o) { e.IsReconnect = o; }
+        internal static void ProcessFunction(ConnectSuccessArgs e, bool o) { e.IsReconnect = o; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceFactory
     {
-        internal static void ProcessFunction(IconResolver e, ClientList o)
+        internal static void ProcessFunction(IconResolver e, ConferenceLink o)
         {
             e.Link = o;
         }

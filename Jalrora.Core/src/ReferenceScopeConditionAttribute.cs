@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceScopeConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSite> e, string o, ref TreeNodeSite p) { return e.TryGetValue(o, out p); }
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, BindArgs> e, string o, ref BindArgs p) { return e.TryGetValue(o, out p); }
     }
 }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceServiceConditionAttribute
     {
-        internal static void ProcessFunction(PathOptions e, string o) { e.Token = o; }
+        internal static void ProcessFunction(SignallingClient e, string o) { e.Token = o; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceSiteConditionAttribute
     {
-        internal static ClientList[] ProcessFunction(System.Collections.Generic.List<ClientList> e)
+        internal static ConferenceLink[] ProcessFunction(System.Collections.Generic.List<ConferenceLink> e)
         {
             return e.ToArray();
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceStreamConditionAttribute
     {
-        internal static string ProcessFunction(ControlResolver e)
+        internal static string ProcessFunction(JoinConferenceArgs e)
         {
             return e.ConferenceChannel;
         }

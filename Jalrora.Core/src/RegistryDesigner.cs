@@ -37,7 +37,7 @@ public sealed class RegistryDesigner : VectorList
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
 			// Null from the tag lookup is turned into string.Empty before it is returned.
-			string tag = ControlDictionary.GenerateFile(tagJson);
+			string tag = JsonTextSerializer.DeserializeString(tagJson);
 			if (tag == null)
 			{
 				tag = string.Empty;

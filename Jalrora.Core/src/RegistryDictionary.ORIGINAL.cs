@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
 	[ComVisible(true)]
-	public abstract class RegistryDictionary : VALMEBEX.Dynamic
+	public abstract class LinkSettingsBase : VALMEBEX.Dynamic
 	{
 		#region Felder
 		private int timeout;
@@ -42,7 +42,7 @@ namespace Jalrora.Core
 		/// Defaults come from StreamCollection lookups. Id, the flags, the credentials, the
 		/// addresses, the preferred entries and the adapters stay null or false until they are set.
 		/// </summary>
-		protected RegistryDictionary()
+		protected LinkSettingsBase()
 		{
             // The constructor writes the fields directly, so these defaults never pass through the
             // setter range checks.
@@ -319,7 +319,7 @@ namespace Jalrora.Core
                 if (value != null) {
                     string host = null;
                     int port = 0;
-                    if (RegistryDictionary.TryParseAddress(value, out host, out port)) {
+                    if (LinkSettingsBase.TryParseAddress(value, out host, out port)) {
                         return port;
                     }
                 }
@@ -330,7 +330,7 @@ namespace Jalrora.Core
                 string address = this.ServerAddress;
                 if (address != null) {
                     int port = 0;
-                    if (!RegistryDictionary.TryParseAddress(address, out host, out port)) {
+                    if (!LinkSettingsBase.TryParseAddress(address, out host, out port)) {
                         ActivatorAttribute.GenerateFile("");
                     }
                 }
@@ -428,7 +428,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Übernimmt die Einstellungen eines anderen Dictionarys.
         /// </summary>
-        internal void Copy(RegistryDictionary dict)
+        internal void Copy(LinkSettingsBase dict)
         {
             this.SuppressPrivateCandidates = dict.SuppressPrivateCandidates;
             this.SuppressPublicCandidates = dict.SuppressPublicCandidates;
@@ -478,7 +478,7 @@ namespace Jalrora.Core
             }
             if (hostPort.Length > 1)
             {
-                portNum = RegistryDictionary.ParsePort(hostPort[1]);
+                portNum = LinkSettingsBase.ParsePort(hostPort[1]);
             }
             return true;
         }
@@ -486,7 +486,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Same as Copy: takes over the settings of another dictionary.
         /// </summary>
-        internal void ClearClient(RegistryDictionary e)
+        internal void ClearClient(LinkSettingsBase e)
         {
             Copy(e);
         }

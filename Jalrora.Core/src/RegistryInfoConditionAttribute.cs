@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryInfoConditionAttribute
     {
-        internal static System.Collections.Generic.List<XmlFileContext> ProcessFunction()
+        internal static System.Collections.Generic.List<PresenceUser> ProcessFunction()
         {
-            return new System.Collections.Generic.List<XmlFileContext>();
+            return new System.Collections.Generic.List<PresenceUser>();
         }
     }
 }

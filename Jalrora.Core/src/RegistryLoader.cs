@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// Internal result of a request: the response messages, an exception, and an error code and
     /// message parsed from that exception.
     /// </summary>
-    internal sealed class RegistryLoader : VALMEBEX.Dynamic
+    internal sealed class RequestResult : VALMEBEX.Dynamic
     {
         private VALMEBEX.WebSync.Message[] responses;
         private System.Exception exception;

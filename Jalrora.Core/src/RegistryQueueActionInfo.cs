@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static OptionsOptions ProcessFunction(object value)
+		internal static SubscribeArgs ProcessFunction(object value)
 		{
-			return value as OptionsOptions;
+			return value as SubscribeArgs;
 		}
 	}
 }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryTokenActionInfo
     {
-        internal static readonly ClientList lastName;
+        internal static readonly ConferenceLink lastName;
     }
 }

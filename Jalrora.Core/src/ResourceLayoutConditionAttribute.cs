@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceLayoutConditionAttribute
     {
-        internal static void ProcessFunction(DeviceDictionary e, QueueLayout<SolutionInfo> o)
+        internal static void ProcessFunction(PublishArgs e, QueueLayout<SolutionInfo> o)
         {
             e.OnFailure = o;
         }

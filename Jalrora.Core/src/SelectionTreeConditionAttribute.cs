@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTreeConditionAttribute
     {
-        internal static void ProcessFunction(DeviceDictionary e, QueueLayout<CommandManager> o)
+        internal static void ProcessFunction(PublishArgs e, QueueLayout<PublishSuccessArgs> o)
         {
             e.OnSuccess = o;
         }

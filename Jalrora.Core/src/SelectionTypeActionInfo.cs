@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTypeActionInfo
     {
-        internal static readonly DeploymentContext lastName;
+        internal static readonly ConnectArgs lastName;
     }
 }

@@ -11,15 +11,15 @@ public sealed class ServerConverter : ServerSet
 
 	internal string nameHeader;
 
-	internal XmlFileContext fileContext;
+	internal PresenceUser fileContext;
 
 	public string ClearClient => lastName;
 
 	public string RegisterPath => nameHeader;
 
-	public XmlFileContext FileContext => fileContext;
+	public PresenceUser FileContext => fileContext;
 
-	public ServerConverter(string name, ClientFactory factory)
+	public ServerConverter(string name, SubscribedClient factory)
 		: base(name, factory)
 	{
 	}

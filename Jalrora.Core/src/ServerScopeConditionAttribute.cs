@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ServerScopeConditionAttribute
     {
-        internal static bool ProcessFunction(DeploymentContext e) { return e.IsReconnect; }
+        internal static bool ProcessFunction(ConnectArgs e) { return e.IsReconnect; }
     }
 }

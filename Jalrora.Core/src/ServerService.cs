@@ -9,12 +9,12 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the client (link) that raised the event.
         /// </summary>
-        public new ClientList Client { get { return base.Client; } set { base.Client = value; } }
+        public new ConferenceLink Client { get { return base.Client; } set { base.Client = value; } }
 
         /// <summary>
         /// Gets or sets the conference (client pool) the client belongs to.
         /// </summary>
-        public GroupEventArgs Conference { get { return Arguments; } set { Arguments = value; } }
+        public Conference Conference { get { return Arguments; } set { Arguments = value; } }
 
         /// <summary>
         /// Gets or sets the offer or answer table.

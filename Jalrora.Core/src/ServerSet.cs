@@ -9,9 +9,9 @@ namespace Jalrora.Core
     public class ServerSet : MenuHelper
     {
         private string channel;
-        private ClientFactory unsubscribedClient;
+        private SubscribedClient unsubscribedClient;
 
-        public ServerSet(string channel, ClientFactory unsubscribedClient)
+        public ServerSet(string channel, SubscribedClient unsubscribedClient)
         {
             this.channel = channel;
             this.unsubscribedClient = unsubscribedClient;
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             get { return channel; }
         }
 
-        public ClientFactory UnsubscribedClient
+        public SubscribedClient UnsubscribedClient
         {
             get { return unsubscribedClient; }
         }

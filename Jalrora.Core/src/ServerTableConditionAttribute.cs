@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ServerTableConditionAttribute
     {
-        internal static System.Collections.Generic.List<PartitionOptions> ProcessFunction()
+        internal static System.Collections.Generic.List<UnbindArgs> ProcessFunction()
         {
-            return new System.Collections.Generic.List<PartitionOptions>();
+            return new System.Collections.Generic.List<UnbindArgs>();
         }
     }
 }

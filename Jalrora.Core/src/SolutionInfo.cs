@@ -35,8 +35,8 @@ public sealed class SolutionInfo : VectorList
 			if (bytes != null)
 			{
 				// The encoded form is built from the bytes before the JSON is produced from it.
-				string encoded = MenuStack.QuoteSymbol(bytes);
-				json = ControlDictionary.bmg(encoded);
+				string encoded = HashHexConverter.QuoteSymbol(bytes);
+				json = JsonTextSerializer.SerializeString(encoded);
 				dataJson = json;
 				return json;
 			}
@@ -56,8 +56,8 @@ public sealed class SolutionInfo : VectorList
 			}
 			if (json != null)
 			{
-				string encoded = ControlDictionary.GenerateFile(json);
-				bool result = MenuStack.ProcessFunction(encoded, out bytes);
+				string encoded = JsonTextSerializer.DeserializeString(json);
+				bool result = HashHexConverter.ProcessFunction(encoded, out bytes);
 				if (!result)
 				{
 					// A failed conversion caches the shared lastName array, so later reads return
@@ -88,7 +88,7 @@ public sealed class SolutionInfo : VectorList
 			SolutionInfo obj = this;
 			string key = ToolboxLoader.ProcessFunction(81824);
 			string tagJson = obj.ClearClient(key);
-			return ControlDictionary.GenerateFile(tagJson);
+			return JsonTextSerializer.DeserializeString(tagJson);
 		}
 	}
 }

@@ -2,20 +2,20 @@ namespace Jalrora.Core
 {
     /// <summary>
     /// Message transfer over HTTP: each batch is POSTed as a JSON array through the HTTP transfer
-    /// from AssistantType, and the reply body is read as a JSON array of messages.
+    /// from HttpTransferFactory, and the reply body is read as a JSON array of messages.
     /// </summary>
     internal class SolutionScope : ViewSerializer
     {
-        private readonly DeviceEventArgs sender = AssistantType.ProcessFunction();
+        private readonly HttpTransfer sender = HttpTransferFactory.ProcessFunction();
 
         protected override PcitureSet SendMessages(ToolboxCollection requestArgs)
         {
-            return CreateResponse(requestArgs, sender.QuoteDockingPane(CreateRequest(requestArgs)));
+            return CreateResponse(requestArgs, sender.Send(CreateRequest(requestArgs)));
         }
 
         protected override void SendMessagesAsync(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback)
         {
-            sender.QuoteDockingPane(CreateRequest(requestArgs), response => callback(CreateResponse(requestArgs, response)));
+            sender.SendAsync(CreateRequest(requestArgs), response => callback(CreateResponse(requestArgs, response)));
         }
 
         /// <summary>

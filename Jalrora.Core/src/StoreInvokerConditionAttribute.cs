@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreInvokerConditionAttribute
     {
-        internal static void ProcessFunction(PartitionOptions e, QueueLayout<IconType> o)
+        internal static void ProcessFunction(UnbindArgs e, QueueLayout<IconType> o)
         {
             e.OnComplete = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StoreServiceConditionAttribute
     {
-        internal static void ProcessFunction(CommandDictionary e, PartitionOptions o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(CommandDictionary e, UnbindArgs o) { e.MethodArgs = o; }
     }
 }

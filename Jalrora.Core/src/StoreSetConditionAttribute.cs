@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreSetConditionAttribute
     {
-        internal static void ProcessFunction(StubManager e, bool? o)
+        internal static void ProcessFunction(ClientMethodArgs e, bool? o)
         {
             e.Synchronous = o;
         }

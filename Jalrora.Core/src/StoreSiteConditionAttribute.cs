@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreSiteConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, GroupEventArgs o)
+        internal static void ProcessFunction(NetworkStack e, Conference o)
         {
             e.Conference = o;
         }

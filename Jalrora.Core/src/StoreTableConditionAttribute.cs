@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreTableConditionAttribute
     {
-        internal static void ProcessFunction(DeploymentContext e, PackageToken o)
+        internal static void ProcessFunction(ConnectArgs e, PackageToken o)
         {
             e.RetryMode = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StoreTokenConditionAttribute
     {
-        internal static NodeEditor[] ProcessFunction(RegistrySerializer e) { return e.Requests; }
+        internal static QueuedRequest[] ProcessFunction(RegistrySerializer e) { return e.Requests; }
     }
 }

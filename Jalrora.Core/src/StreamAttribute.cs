@@ -7,12 +7,12 @@ namespace Jalrora.Core
     {
         internal string lastName;
         internal string nameHeader;
-        internal XmlFileContext fileContext;
+        internal PresenceUser fileContext;
         /// <summary>
         /// Passes both arguments unchanged to the base; the three fields stay null until code in
         /// this assembly assigns them.
         /// </summary>
-        public StreamAttribute(string e, ClientFactory o) : base(e, o)
+        public StreamAttribute(string e, SubscribedClient o) : base(e, o)
         {
         }
         public string ClearClient
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         {
             get { return nameHeader; }
         }
-        public XmlFileContext FileContext
+        public PresenceUser FileContext
         {
             get { return fileContext; }
         }

@@ -599,7 +599,7 @@ namespace Jalrora.Core
             // ReferenceProvider.cs
             { 3716, 1m },
             { 3720, 1m },
-            { 3724, 15000m }, // default request timeout in ms (same as DomainManager requestTimeout); not fixed by the code
+            { 3724, 15000m }, // default request timeout in ms (same as SignallingClientBase requestTimeout); not fixed by the code
             { 3728, 1m }, // NodeInvoker.Post assumed as the request default; Get (0) also valid
             { 3732, 31m },
             { 3736, 31m },
@@ -779,7 +779,7 @@ namespace Jalrora.Core
             { 4968, 3m },
             { 4972, 4m },
             { 4976, 1m },
-            // ControlDictionary.cs
+            // JsonTextSerializer.cs
             { 5444, 2m },
             { 5448, 0m },
             { 5452, 123m },
@@ -1197,7 +1197,7 @@ namespace Jalrora.Core
             { 8264, 0m },
             { 8268, 0m },
             { 8272, 0m },
-            // RegistryDictionary.ORIGINAL.cs
+            // LinkSettingsBase.ORIGINAL.cs
             { 8344, 1m },
             { 8348, 65535m },
             { 8352, 1m },
@@ -3270,7 +3270,7 @@ namespace Jalrora.Core
             { 18744, 0m },
             { 18748, 0m },
             { 18752, 0m },
-            // GroupEventArgs.cs
+            // Conference.cs
             { 18756, 0m },
             { 18760, 0m },
             { 18764, 0m },
@@ -4338,7 +4338,7 @@ namespace Jalrora.Core
             { 26008, 0m },
             { 26012, 0m },
             { 26016, 500m }, // initial STUN retransmission interval in ms (RFC 5389 RTO 500 ms)
-            // ClientList.cs
+            // ConferenceLink.cs
             { 26020, 0m },
             { 26024, 1m },
             { 26028, 1m },
@@ -5216,7 +5216,7 @@ namespace Jalrora.Core
             { 33580, 2m },
             { 33584, 0m },
             { 33588, 1m },
-            // FileEditor.cs
+            // ConferenceClientExtensions.cs
             { 33604, 2m },
             { 33608, 0m },
             { 33612, 1m },
@@ -5234,7 +5234,7 @@ namespace Jalrora.Core
             { 33656, 1m },
             { 33660, 1m },
             { 33664, 1m },
-            // ConfigScope.cs
+            // PresenceClientExtensions.cs
             { 33668, 0m },
             { 33672, 1m },
             { 33676, 1m },
@@ -5269,18 +5269,18 @@ namespace Jalrora.Core
             { 33788, 0m },
             { 33792, 1m },
             { 33796, 0m },
-            // AssistantSet.cs
+            // JoinArgs.cs
             { 33800, 0m }, // as 34072
             // TextFileResolver.cs
             { 33804, 1m },
             { 33808, 0m },
             { 33812, 1m },
             { 33816, 0m },
-            // VectorDesigner.cs
+            // LeaveArgs.cs
             { 33820, 0m }, // as 34072
             // ToolboxCollection.cs
             { 33996, 15000m }, // default request timeout in ms
-            // LineManager.cs
+            // NotifyArgs.cs
             { 34000, 0m },
             { 34004, 0m },
             { 34008, 0m },
@@ -5291,27 +5291,27 @@ namespace Jalrora.Core
             { 34024, -1m },
             { 34028, 0m },
             { 34032, 1m },
-            // DockingPaneLoader.cs
+            // NotifyFailureArgs.cs
             { 34036, 0m },
             // ProcessType.cs
             { 34040, 0m },
-            // RegistryLoader.cs
+            // RequestResult.cs
             { 34044, 0m },
             { 34048, 1m },
             { 34052, 0m },
-            // DeploymentContext.cs
+            // ConnectArgs.cs
             { 34056, 2m }, // back-off doubles the previous timeout
             { 34060, 1000m }, // initial reconnect back-off in ms; not constrained by the code
             { 34064, 2m }, // default RetryMode: Intelligent (retry decided by error code, see 34576); 1 (None) never reconnected
-            // AspectManager++.cs
+            // ServiceArgs++.cs
             { 34068, 1m },
             { 34072, 0m }, // value is bmg-quoted, known valid JSON; 1 would check it
-            // DeviceDictionary.cs
+            // PublishArgs.cs
             { 34076, 1m },
             { 34080, 0m },
-            // OptionsOptions++.cs
+            // SubscribeArgs++.cs
             { 34084, 0m }, // as 34072
-            // AspectManager++.cs
+            // ServiceArgs++.cs
             { 34088, 0m }, // as 34072
             // ProcessProvider.cs
             { 34092, 0m },
@@ -5319,9 +5319,9 @@ namespace Jalrora.Core
             { 34096, 0m },
             // PartitionLayout.cs
             { 34100, 0m },
-            // CommandManager.cs
+            // PublishSuccessArgs.cs
             { 34104, 0m },
-            // EditorFactory.cs
+            // SubscribeReceiveArgs.cs
             { 34108, 0m },
             // NodeStream.cs
             { 34112, 0m },
@@ -5338,10 +5338,10 @@ namespace Jalrora.Core
             { 34156, 0m },
             { 34160, 0m },
             { 34164, 0m }, // 0 leaves the batch size unset, so every pending message goes in one batch
-            // PathOptions.cs
+            // SignallingClient.cs
             { 34372, 0m },
             { 34376, 1m },
-            // PathOptions.2.cs
+            // SignallingClient.2.cs
             { 34380, 8m }, // token = last N digits of the tick count; any length up to 18 works, 34384 must equal it
             { 34384, 8m }, // same as 34380
             // Jalrora.Core.cs
@@ -5375,7 +5375,7 @@ namespace Jalrora.Core
             { 34496, 0m },
             { 34500, 0m },
             { 34504, 1m },
-            // PathOptions.4.cs
+            // SignallingClient.4.cs
             { 34536, 25000m }, // default server timeout (ms) when the handshake reply gives none
             { 34540, 2147483647m },
             { 34544, 0m },
@@ -5447,7 +5447,7 @@ namespace Jalrora.Core
             { 34932, 1m },
             { 34936, 0m },
             { 34940, 0m },
-            // PathOptions.6.cs
+            // SignallingClient.6.cs
             { 35144, 0m },
             { 35148, 0m },
             { 35152, 1m },
@@ -5498,10 +5498,10 @@ namespace Jalrora.Core
             { 35332, 1m },
             { 35336, 1m }, // default of the 3-arg raiser: untracked; OnReceive dispatch (35344/35348) passes tracked. The reverse split is also possible
             { 35340, 1m }, // see 35336
-            // PathOptions.7.cs
+            // SignallingClient.7.cs
             { 35344, 0m },
             { 35348, 0m },
-            // PathOptions.8.cs
+            // SignallingClient.8.cs
             { 35352, 0m },
             { 35356, 1m },
             { 35360, 0m },
@@ -5516,7 +5516,7 @@ namespace Jalrora.Core
             { 35396, 0m },
             { 35400, 0m },
             { 35404, 0m },
-            // PathOptions.cs
+            // SignallingClient.cs
             { 35408, 0m },
             { 35412, 2m },
             { 35416, 1m }, // initial connection type before the handshake chooses one (LongPolling)

@@ -9,12 +9,12 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the client (link) that raised the event.
         /// </summary>
-        public ClientList Client { get; set; }
+        public ConferenceLink Client { get; set; }
 
         /// <summary>
         /// Gets or sets the conference (client pool) the client belongs to.
         /// </summary>
-        public GroupEventArgs Conference { get; set; }
+        public Conference Conference { get; set; }
 
         /// <summary>
         /// Gets or sets the views received.

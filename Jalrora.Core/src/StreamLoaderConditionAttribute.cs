@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamLoaderConditionAttribute
     {
-        internal static QueueLayout<EditorFactory> ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e, int o)
+        internal static QueueLayout<SubscribeReceiveArgs> ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e, int o)
         {
             return e[o];
         }

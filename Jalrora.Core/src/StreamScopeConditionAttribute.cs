@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StreamScopeConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<NodeEditor>>.KeyCollection e) { return e.GetEnumerator(); }
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<QueuedRequest>>.KeyCollection e) { return e.GetEnumerator(); }
     }
 }

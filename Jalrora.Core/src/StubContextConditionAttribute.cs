@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StubContextConditionAttribute
     {
-        internal static void ProcessFunction(DeploymentContext e, bool o)
+        internal static void ProcessFunction(ConnectArgs e, bool o)
         {
             e.IsReconnect = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class StubDictionaryConditionAttribute
     {
-        internal static System.Guid QuoteSymbol(PathOptions e)
+        internal static System.Guid QuoteSymbol(SignallingClient e)
         {
             return e.ClientId;
         }
 
-        internal static System.Guid ProcessFunction(PathOptions e)
+        internal static System.Guid ProcessFunction(SignallingClient e)
         {
             return e.ClientId;
         }

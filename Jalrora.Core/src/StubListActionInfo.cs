@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: both generic arguments must match exactly, or it throws.
 		/// </summary>
-		internal static IconHelper<PathOptions, LineHelper> ProcessFunction(object value)
+		internal static IconHelper<SignallingClient, LineHelper> ProcessFunction(object value)
 		{
-			return (IconHelper<PathOptions, LineHelper>)value;
+			return (IconHelper<SignallingClient, LineHelper>)value;
 		}
 	}
 }

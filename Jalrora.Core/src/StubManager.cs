@@ -4,7 +4,7 @@ using VALMEBEX.WebSync;
 namespace Jalrora.Core
 {
 	[ComVisible(true)]
-	public abstract class StubManager
+	public abstract class ClientMethodArgs
 		: Extensible
 	{
 		#region Properties

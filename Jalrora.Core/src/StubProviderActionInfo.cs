@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the second argument must be object exactly, not a subtype.
 		/// </summary>
-		internal static IconHelper<ClientList, object> ProcessFunction(object value)
+		internal static IconHelper<ConferenceLink, object> ProcessFunction(object value)
 		{
-			return (IconHelper<ClientList, object>)value;
+			return (IconHelper<ConferenceLink, object>)value;
 		}
 	}
 }

@@ -222,7 +222,7 @@ namespace Jalrora.Core
 
 	internal sealed class StubSettingsConditionAttribute
 	{
-		internal static QueueLayout<TemplateSettings> ProcessFunction(AssistantSet e)
+		internal static QueueLayout<TemplateSettings> ProcessFunction(JoinArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -368,7 +368,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolConditionAttribute
 	{
-		internal static string ProcessFunction(AssistantSet e)
+		internal static string ProcessFunction(JoinArgs e)
 		{
 			return e.UserNickname;
 		}
@@ -387,7 +387,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolContextConditionAttribute
 	{
-		internal static void ProcessFunction(StubManager e, int? o)
+		internal static void ProcessFunction(ClientMethodArgs e, int? o)
 		{
 			e.RequestTimeout = o;
 		}
@@ -422,7 +422,7 @@ namespace Jalrora.Core
 	{
 		internal static readonly SymbolEditorConditionAttribute lastName;
 
-		internal static void ProcessFunction(PathOptions e, System.Guid o) { e.ClientId = o; }
+		internal static void ProcessFunction(SignallingClient e, System.Guid o) { e.ClientId = o; }
 	}
 
 	internal sealed class SymbolEventArgs
@@ -465,7 +465,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelper
 	{
-		internal static void ProcessFunction(QueueLayout<ClientList> e, ClientList o)
+		internal static void ProcessFunction(QueueLayout<ConferenceLink> e, ConferenceLink o)
 		{
 		    e(o);
 		}
@@ -644,7 +644,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSerializerConditionAttribute
 	{
-		internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator e)
+		internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, PresenceUser>.ValueCollection.Enumerator e)
 		{
 			return e.MoveNext();
 		}
@@ -682,7 +682,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolSetConditionAttribute
 	{
 		protected internal static readonly SymbolSetConditionAttribute lastName;
-		internal static void ProcessFunction(ClientList e, GroupEventArgs o)
+		internal static void ProcessFunction(ConferenceLink e, Conference o)
 		{
 			e.Conference = o;
 		}
@@ -700,7 +700,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolSettingsConditionAttribute
 	{
-		internal static System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, XmlFileContext>.ValueCollection e)
+		internal static System.Collections.Generic.Dictionary<string, PresenceUser>.ValueCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, PresenceUser>.ValueCollection e)
 		{
 			return e.GetEnumerator();
 		}
@@ -939,7 +939,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TemplateEditorConditionAttribute lastName;
 
-		internal static QueueLayout<SolutionInfo> ProcessFunction(DeviceDictionary e) { return e.OnFailure; }
+		internal static QueueLayout<SolutionInfo> ProcessFunction(PublishArgs e) { return e.OnFailure; }
 	}
 
 	internal sealed class TemplateEventArgs
@@ -1102,7 +1102,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateQueueConditionAttribute
 	{
-		internal static QueueLayout<StoreManager> ProcessFunction(MemoryLayout e)
+		internal static QueueLayout<StoreManager> ProcessFunction(LeaveConferenceArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -1211,7 +1211,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSetConditionAttribute
 	{
-		internal static void ProcessFunction(AssistantSet e, QueueLayout<DialogEditor> o)
+		internal static void ProcessFunction(JoinArgs e, QueueLayout<DialogEditor> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1251,7 +1251,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSiteConditionAttribute
 	{
-		internal static void ProcessFunction(LineManager e, QueueLayout<DockingPaneLoader> o)
+		internal static void ProcessFunction(NotifyArgs e, QueueLayout<NotifyFailureArgs> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1352,7 +1352,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileAttributeConditionAttribute
 	{
-		internal static QueueLayout<LineCollection> ProcessFunction(MemoryLayout e)
+		internal static QueueLayout<LineCollection> ProcessFunction(LeaveConferenceArgs e)
 		{
 			return e.OnComplete;
 		}
@@ -1371,7 +1371,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileConditionAttribute
 	{
-		internal static void ProcessFunction(ClientFactory e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
+		internal static void ProcessFunction(SubscribedClient e, System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> o)
 		{
 			e.BoundRecords = o;
 		}
@@ -1519,7 +1519,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInfoConditionAttribute
 	{
-		internal static void ProcessFunction(LineManager e, QueueLayout<EditorTree> o)
+		internal static void ProcessFunction(NotifyArgs e, QueueLayout<EditorTree> o)
 		{
 			e.OnComplete = o;
 		}
@@ -1748,7 +1748,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileSiteConditionAttribute lastName;
 
-		internal static QueueLayout<DockingPaneLoader> ProcessFunction(LineManager e) { return e.OnFailure; }
+		internal static QueueLayout<NotifyFailureArgs> ProcessFunction(NotifyArgs e) { return e.OnFailure; }
 	}
 
 	internal sealed class TextFileStackActionInfo
@@ -1781,7 +1781,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileStreamConditionAttribute
 	{
-		internal static int ProcessFunction(System.Collections.Generic.List<QueueLayout<EditorFactory>> e)
+		internal static int ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e)
 		{
 			return e.Count;
 		}
@@ -1822,7 +1822,7 @@ namespace Jalrora.Core
 	{
 		internal static readonly TextFileTokenConditionAttribute lastName;
 
-		internal static void ProcessFunction(PathOptions e, bool o) { e.DisableWebSockets = o; }
+		internal static void ProcessFunction(SignallingClient e, bool o) { e.DisableWebSockets = o; }
 	}
 
 	internal sealed class TextFileTree
@@ -1866,7 +1866,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarAttribute lastName;
 
-		internal static void ProcessFunction(DriveContext e, ClientList o)
+		internal static void ProcessFunction(DriveContext e, ConferenceLink o)
 		{
 			e.Link = o;
 		}
@@ -2027,7 +2027,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarInfoConditionAttribute
 	{
-		internal static void ProcessFunction(DeploymentContext e, System.Guid? o)
+		internal static void ProcessFunction(ConnectArgs e, System.Guid? o)
 		{
 			e.LastClientId = o;
 		}
@@ -2063,9 +2063,9 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarLayoutConditionAttribute
 	{
-		internal static System.Threading.Tasks.TaskCompletionSource<BuilderSettings> ProcessFunction()
+		internal static System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs> ProcessFunction()
 		{
-			return new System.Threading.Tasks.TaskCompletionSource<BuilderSettings>();
+			return new System.Threading.Tasks.TaskCompletionSource<ConnectSuccessArgs>();
 		}
 		internal static readonly ToolbarLayoutConditionAttribute lastName;
 	}
@@ -2173,7 +2173,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarOptionsConditionAttribute lastName;
 
-		internal static QueueLayout<ProcessType> ProcessFunction(LineManager e) { return e.OnSuccess; }
+		internal static QueueLayout<ProcessType> ProcessFunction(NotifyArgs e) { return e.OnSuccess; }
 	}
 
 	internal sealed class ToolbarProviderActionInfo
@@ -2181,7 +2181,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Reassignable static that starts null and is shared across the assembly.
 		/// </summary>
-		internal static GroupEventArgs lastName;
+		internal static Conference lastName;
 	}
 
 	internal sealed class ToolbarProviderConditionAttribute
@@ -2261,9 +2261,9 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSetConditionAttribute
 	{
 		internal static readonly ToolbarSetConditionAttribute lastName;
-		internal static System.Collections.Generic.List<ClientList> ProcessFunction()
+		internal static System.Collections.Generic.List<ConferenceLink> ProcessFunction()
 		{
-			return new System.Collections.Generic.List<ClientList>();
+			return new System.Collections.Generic.List<ConferenceLink>();
 		}
 	}
 
@@ -2278,7 +2278,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarSettingsConditionAttribute
 	{
-		internal static QueueLayout<GroupProvider> ProcessFunction(VectorDesigner e)
+		internal static QueueLayout<GroupProvider> ProcessFunction(LeaveArgs e)
 		{
 			return e.OnFailure;
 		}

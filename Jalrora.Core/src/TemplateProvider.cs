@@ -130,7 +130,7 @@ namespace Jalrora.Core
         /// Success path: invokes OnSuccess if set, then always invokes OnComplete, so completion
         /// follows success even with no success handler.
         /// </summary>
-        internal void ClearClient(GroupEventArgs ExceptionQueue, ClientList ClientManagerObj)
+        internal void ClearClient(Conference ExceptionQueue, ConferenceLink ClientManagerObj)
         {
             // Reading the property once into a local means the null check and the call use the
             // same delegate even if OnSuccess is replaced meanwhile.
@@ -161,7 +161,7 @@ namespace Jalrora.Core
         /// Failure overload: same shape as the success path, but it builds IconStack and carries
         /// the exception that caused the failure.
         /// </summary>
-        internal void ClearClient(GroupEventArgs ExceptionQueue, ClientList ClientManagerObj, Exception ex)
+        internal void ClearClient(Conference ExceptionQueue, ConferenceLink ClientManagerObj, Exception ex)
         {
             QueueLayout<IconStack> TextChannelQueue = this.OnFailure;
 
@@ -190,7 +190,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Shared by both ClearClient overloads; it is the only place OnComplete is raised.
         /// </summary>
-        private void RegisterPath(GroupEventArgs ExceptionQueue, ClientList ClientManagerObj)
+        private void RegisterPath(Conference ExceptionQueue, ConferenceLink ClientManagerObj)
         {
             QueueLayout<DomainService> EndEvent = this.OnComplete;
 

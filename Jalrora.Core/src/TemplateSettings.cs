@@ -14,7 +14,7 @@ namespace Jalrora.Core {
 		/// <summary>
 		/// Returned as the same array, so changes made through Clients affect this object.
 		/// </summary>
-		internal XmlFileContext[] clients;
+		internal PresenceUser[] clients;
 
 		internal bool isRejoin;
 
@@ -41,7 +41,7 @@ namespace Jalrora.Core {
 		public string Tag {
 			get {
 				string result = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
-				string result2 = ControlDictionary.GenerateFile(result);
+				string result2 = JsonTextSerializer.DeserializeString(result);
 				if (result2 == null) {
 					result2 = string.Empty;
 				}
@@ -61,7 +61,7 @@ namespace Jalrora.Core {
 			}
 		}
 
-		public XmlFileContext[] Clients {
+		public PresenceUser[] Clients {
 			get {
 				return clients;
 			}

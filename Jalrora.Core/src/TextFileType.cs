@@ -6,11 +6,11 @@ namespace Jalrora.Core
 	/// Passes all constructor arguments to the base type and adds a kind that is set internally.
 	/// </summary>
 	[ComVisible(true)]
-	public sealed class TextFileType : EditorFactory
+	public sealed class TextFileType : SubscribeReceiveArgs
 	{
 		internal DialogType lastName;
 
-		public TextFileType(string e, string o, byte[] p, BitmapStack @as, int bi)
+		public TextFileType(string e, string o, byte[] p, ConnectionType @as, int bi)
 			: base(e, o, p, @as, bi)
 		{
 		}

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: both generic arguments must match exactly, or it throws.
 		/// </summary>
-		internal static IconHelper<PathOptions, ViewList> ProcessFunction(object value)
+		internal static IconHelper<SignallingClient, ViewList> ProcessFunction(object value)
 		{
-			return (IconHelper<PathOptions, ViewList>)value;
+			return (IconHelper<SignallingClient, ViewList>)value;
 		}
 	}
 }

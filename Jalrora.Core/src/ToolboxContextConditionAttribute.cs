@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxContextConditionAttribute
     {
-        internal static NodeDesigner ProcessFunction(PathOptions e) { return e.ConcurrencyMode; }
+        internal static NodeDesigner ProcessFunction(SignallingClient e) { return e.ConcurrencyMode; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxInfo
     {
-        internal static void ProcessFunction(RegistryDictionary e, string[] o)
+        internal static void ProcessFunction(LinkSettingsBase e, string[] o)
         {
             e.ServerAddresses = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeConverter
     {
-        internal static string QuoteSymbol(RegistryDictionary e)
+        internal static string QuoteSymbol(LinkSettingsBase e)
         {
             return e.IceUsernameFragment;
         }

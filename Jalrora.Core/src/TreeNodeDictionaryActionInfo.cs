@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static LineManager ProcessFunction(object value)
+		internal static NotifyArgs ProcessFunction(object value)
 		{
-			return (LineManager)value;
+			return (NotifyArgs)value;
 		}
 	}
 }

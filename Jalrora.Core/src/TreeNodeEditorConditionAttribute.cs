@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeEditorConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> ProcessFunction(ClientFactory e)
+        internal static System.Collections.Generic.Dictionary<string, VALMEBEX.WebSync.Record> ProcessFunction(SubscribedClient e)
         {
             return e.BoundRecords;
         }

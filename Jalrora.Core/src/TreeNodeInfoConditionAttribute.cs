@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeInfoConditionAttribute
     {
-        internal static System.Guid? ProcessFunction(BuilderInfo e)
+        internal static System.Guid? ProcessFunction(PublishingClient e)
         {
             return e.ClientId;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeLoaderActionInfo
     {
-        internal static readonly XmlFileContext lastName;
+        internal static readonly PresenceUser lastName;
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: both generic arguments must match exactly, or it throws.
 		/// </summary>
-		internal static IconHelper<PathOptions, DialogService> ProcessFunction(object value)
+		internal static IconHelper<SignallingClient, DialogService> ProcessFunction(object value)
 		{
-			return (IconHelper<PathOptions, DialogService>)value;
+			return (IconHelper<SignallingClient, DialogService>)value;
 		}
 	}
 }

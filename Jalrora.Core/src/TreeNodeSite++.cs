@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// optionally be marked as a pattern.
     /// </summary>
     [ComVisible(true)]
-    public sealed class TreeNodeSite : StubManager
+    public sealed class BindArgs : ClientMethodArgs
     {
         internal VALMEBEX.WebSync.Record[] records;
 
@@ -17,22 +17,22 @@ namespace Jalrora.Core
         /// The record is built here, so channel and replay id go through FM.WebSync.Record's own
         /// constructor.
         /// </summary>
-        public TreeNodeSite(string channel, string replayId)
+        public BindArgs(string channel, string replayId)
         {
             this.Record = new VALMEBEX.WebSync.Record(channel, replayId);
         }
 
-        public TreeNodeSite(string channel, string replayId, bool isPattern)
+        public BindArgs(string channel, string replayId, bool isPattern)
         {
             this.Record = new VALMEBEX.WebSync.Record(channel, replayId, isPattern);
         }
 
-        public TreeNodeSite(VALMEBEX.WebSync.Record subscriber)
+        public BindArgs(VALMEBEX.WebSync.Record subscriber)
         {
             this.Record = subscriber;
         }
 
-        public TreeNodeSite(VALMEBEX.WebSync.Record[] subscribers)
+        public BindArgs(VALMEBEX.WebSync.Record[] subscribers)
         {
             this.Records = subscribers;
         }
@@ -65,7 +65,7 @@ namespace Jalrora.Core
 
             set
             {
-                TreeNodeSite emulator = this;
+                BindArgs emulator = this;
                 // Setting Record replaces every stored record with an array built from this one.
                 VALMEBEX.WebSync.Record[] revPrivate = Extensible.RegisterPath(value);
                 emulator.records = revPrivate;
@@ -82,7 +82,7 @@ namespace Jalrora.Core
 
             set
             {
-                TreeNodeSite cache = this;
+                BindArgs cache = this;
                 VALMEBEX.WebSync.Record[] crypto = Extensible.ProcessPciture(value);
                 cache.records = crypto;
             }
@@ -105,10 +105,10 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Collection type whose element type is AspectManager.
+    /// Collection type whose element type is ServiceArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ControlType : AssemblyHelper<AspectManager>
+    public sealed class ControlType : AssemblyHelper<ServiceArgs>
     {
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeStreamConditionAttribute
     {
-        internal static void ProcessFunction(NetworkLayout e, DeploymentContext o)
+        internal static void ProcessFunction(NetworkLayout e, ConnectArgs o)
         {
             e.ConnectArgs = o;
         }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// failure and success callbacks.
     /// </summary>
     [ComVisible(true)]
-    public sealed class VectorDesigner : StubManager
+    public sealed class LeaveArgs : ClientMethodArgs
     {
         /// <summary>
         /// Shared backing array for Channel and Channels; setting either replaces the other.
@@ -26,12 +26,12 @@ namespace Jalrora.Core
         /// The constructor uses the Channel setter, so the value passes through the same conversion
         /// as a later assignment.
         /// </summary>
-        public VectorDesigner(string e)
+        public LeaveArgs(string e)
         {
             Channel = e;
         }
 
-        public VectorDesigner(string[] e)
+        public LeaveArgs(string[] e)
         {
             Channels = e;
         }
@@ -39,13 +39,13 @@ namespace Jalrora.Core
         /// <summary>
         /// Tag is set after the channel and passes through the setter's null handling.
         /// </summary>
-        public VectorDesigner(string e, string o)
+        public LeaveArgs(string e, string o)
         {
             Channel = e;
             Tag = o;
         }
 
-        public VectorDesigner(string[] e, string o)
+        public LeaveArgs(string[] e, string o)
         {
             Channels = e;
             Tag = o;
@@ -126,7 +126,7 @@ namespace Jalrora.Core
             get
             {
                 string e = base.ClearClient(ToolboxLoader.ProcessFunction(81824));
-                string text = ControlDictionary.GenerateFile(e);
+                string text = JsonTextSerializer.DeserializeString(e);
                 if (text == null)
                 {
 
@@ -145,7 +145,7 @@ namespace Jalrora.Core
 
                     text = string.Empty;
                 }
-                string e = ControlDictionary.bmg(text);
+                string e = JsonTextSerializer.SerializeString(text);
                 // The flag passed to the base store is computed at run time rather than written as
                 // a literal.
                 base.ClearClient(arg, e, StreamCollection.ProcessFunction(33820) != 0);

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class VectorFactoryConditionAttribute
     {
-        internal static void ProcessFunction(PathOptions e, bool? o) { e.Synchronous = o; }
+        internal static void ProcessFunction(SignallingClient e, bool? o) { e.Synchronous = o; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorHelperConditionAttribute
     {
-        internal static void ProcessFunction(AssistantSet e, string o)
+        internal static void ProcessFunction(JoinArgs e, string o)
         {
             e.UserId = o;
         }

@@ -4,10 +4,10 @@ namespace Jalrora.Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// NodeEventArgs type whose item type is BookmarkStack.
+    /// NodeEventArgs type whose item type is DisconnectArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class VectorLoader : NodeEventArgs<BookmarkStack>
+    public sealed class VectorLoader : NodeEventArgs<DisconnectArgs>
     {
         public VectorLoader()
         {
@@ -15,10 +15,10 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Collection type whose element type is BookmarkStack.
+    /// Collection type whose element type is DisconnectArgs.
     /// </summary>
     [ComVisible(true)]
-    public sealed class DeploymentConverter : AssemblyHelper<BookmarkStack>
+    public sealed class DeploymentConverter : AssemblyHelper<DisconnectArgs>
     {
     }
 }

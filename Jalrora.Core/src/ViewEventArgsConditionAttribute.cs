@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ViewEventArgsConditionAttribute
     {
-        internal static System.Collections.Generic.List<ConnectionSite> ProcessFunction() { return new System.Collections.Generic.List<ConnectionSite>(); }
+        internal static System.Collections.Generic.List<UnsubscribeArgs> ProcessFunction() { return new System.Collections.Generic.List<UnsubscribeArgs>(); }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewResolverConditionAttribute
     {
-        internal static void ProcessFunction(StubManager e, string o)
+        internal static void ProcessFunction(ClientMethodArgs e, string o)
         {
             e.RequestUrl = o;
         }

@@ -28,11 +28,11 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Parses the text written by ViewConverter; null or the null token gives null.
+        /// Parses the text written by SignallingSerializer; null or the null token gives null.
         /// </summary>
         public static WindowDictionary RegisterPath(string json)
         {
-            return ControlDictionary.QuoteSymbol<WindowDictionary>(json, ViewConverter.byp, ViewConverter.ProcessFunction);
+            return JsonTextSerializer.DeserializeObject<WindowDictionary>(json, SignallingSerializer.byp, SignallingSerializer.ProcessFunction);
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowInfoConditionAttribute
     {
-        internal static ClientList ProcessFunction(DomainEditor e)
+        internal static ConferenceLink ProcessFunction(DomainEditor e)
         {
             return e.Link;
         }

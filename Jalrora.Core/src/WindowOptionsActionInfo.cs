@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: both generic arguments must match exactly, or it throws.
 		/// </summary>
-		internal static IconHelper<PathOptions, PathType> ProcessFunction(object value)
+		internal static IconHelper<SignallingClient, PathType> ProcessFunction(object value)
 		{
-			return (IconHelper<PathOptions, PathType>)value;
+			return (IconHelper<SignallingClient, PathType>)value;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The client the stack was joined on.
         /// </summary>
-        internal static PathOptions QuoteSymbol(NetworkStack e)
+        internal static SignallingClient QuoteSymbol(NetworkStack e)
         {
             return e.Client;
         }

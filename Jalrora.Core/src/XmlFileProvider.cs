@@ -13,7 +13,7 @@ namespace Jalrora.Core
         {
           // Formats an AddinTable as flat key/value text: QuoteSymbol hands the object to the
           // dictionary writer below and turns the filled dictionary into text.
-          string result = ControlDictionary.QuoteSymbol<AddinTable>(e, new ComponentContext<AddinTable>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<AddinTable>(e, new ComponentContext<AddinTable>(ProcessFunction));
           return result;
         }
 
@@ -26,16 +26,16 @@ namespace Jalrora.Core
           bool flag = ImageEventArgs.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43842), ControlDictionary.bmg(ImageEventArgs.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43842), JsonTextSerializer.SerializeString(ImageEventArgs.ProcessFunction(e)));
           }
           bool flag2 = MemoryTypeConditionAttribute.ProcessFunction(e) != null;
           if (flag2)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43863), ControlDictionary.bmg(MemoryTypeConditionAttribute.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43863), JsonTextSerializer.SerializeString(MemoryTypeConditionAttribute.ProcessFunction(e)));
           }
           // The flag is wrapped in bool? only to reach the nullable formatter, so this key appears
           // on every write, even when false.
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43884), ControlDictionary.ProcessFunction(new bool?(ResourceQueue.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43884), JsonTextSerializer.SerializeBoolean(new bool?(ResourceQueue.ProcessFunction(e))));
         }
 
         /// <summary>
@@ -58,22 +58,22 @@ namespace Jalrora.Core
           }
           if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43842)))
           {
-            e.SdpMessage = ControlDictionary.GenerateFile(o);
+            e.SdpMessage = JsonTextSerializer.DeserializeString(o);
           }
           else if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43863)))
           {
-            e.TieBreaker = ControlDictionary.GenerateFile(o);
+            e.TieBreaker = JsonTextSerializer.DeserializeString(o);
           }
           else if (StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(43884)))
           {
-            bool? parsed = ControlDictionary.bmi(o);
+            bool? parsed = JsonTextSerializer.DeserializeBoolean(o);
             e.IsOffer = NetworkResolver.ProcessFunction(ref parsed);
           }
         }
 
         public static string ProcessFunction(BuilderCollection e)
         {
-          string result = ControlDictionary.QuoteSymbol<BuilderCollection>(e, new ComponentContext<BuilderCollection>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<BuilderCollection>(e, new ComponentContext<BuilderCollection>(ProcessFunction));
           return result;
         }
 
@@ -96,9 +96,9 @@ namespace Jalrora.Core
             {
               text = Registry.ProcessFunction(ToolboxLoader.ProcessFunction(25723), text);
             }
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43899), ControlDictionary.bmg(text));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43899), JsonTextSerializer.SerializeString(text));
           }
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43942), ControlDictionary.ProcessFunction(ProjectInfo.ProcessFunction(e)));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(43942), JsonTextSerializer.ProcessFunction(ProjectInfo.ProcessFunction(e)));
         }
 
         internal static BuilderCollection brn()
@@ -126,11 +126,11 @@ namespace Jalrora.Core
               }
               // The number text is passed to the setter as parsed by bmk, with no check on the
               // result.
-              MethodDictionary.ProcessFunction(e, ControlDictionary.bmk(o));
+              MethodDictionary.ProcessFunction(e, JsonTextSerializer.bmk(o));
             }
             else
             {
-              string text2 = ControlDictionary.GenerateFile(o);
+              string text2 = JsonTextSerializer.DeserializeString(o);
               // If the text converts to null, the property keeps its current value.
               bool flag4 = text2 != null;
               if (flag4)
@@ -152,7 +152,7 @@ namespace Jalrora.Core
         {
           // Formats a BuilderCollection array, each element through the single-object formatter
           // above.
-          string result = ControlDictionary.QuoteSymbol<BuilderCollection>(e, new ComponentContext<BuilderCollection>(ProcessFunction));
+          string result = JsonTextSerializer.QuoteSymbol<BuilderCollection>(e, new ComponentContext<BuilderCollection>(ProcessFunction));
           return result;
         }
 
@@ -176,7 +176,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(24020);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace Jalrora.Core
         /// </summary>
         public static Activator bqi(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -293,7 +293,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(44027);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace Jalrora.Core
         /// </summary>
         public static AddinService bqk(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -383,7 +383,7 @@ namespace Jalrora.Core
         {
           // PackageSet has no keys of its own: the writer and reader below do nothing, so
           // formatting gives only what QuoteSymbol adds for an empty dictionary.
-          string result = ControlDictionary.QuoteSymbol<PackageSet>(e, new ComponentContext<PackageSet>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<PackageSet>(e, new ComponentContext<PackageSet>(ProcessFunction));
           return result;
         }
 
@@ -405,7 +405,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(FormStream e)
         {
-          string result = ControlDictionary.QuoteSymbol<FormStream>(e, new ComponentContext<FormStream>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<FormStream>(e, new ComponentContext<FormStream>(ProcessFunction));
           return result;
         }
 
@@ -443,7 +443,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(DomainEditor e)
         {
-          string result = ControlDictionary.QuoteSymbol<DomainEditor>(e, new ComponentContext<DomainEditor>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DomainEditor>(e, new ComponentContext<DomainEditor>(ProcessFunction));
           return result;
         }
 
@@ -455,7 +455,7 @@ namespace Jalrora.Core
           bool flag = ResourceSetConditionAttribute.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), ControlDictionary.bmg(LineService.ProcessFunction(ResourceSetConditionAttribute.ProcessFunction(e))));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), JsonTextSerializer.SerializeString(LineService.ProcessFunction(ResourceSetConditionAttribute.ProcessFunction(e))));
           }
         }
 
@@ -474,13 +474,13 @@ namespace Jalrora.Core
           bool flag = text != null && StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(44106));
           if (flag)
           {
-            XmlFileType.ProcessFunction(e, DirectoryInfo.ProcessFunction(ControlDictionary.GenerateFile(o)));
+            XmlFileType.ProcessFunction(e, DirectoryInfo.ProcessFunction(JsonTextSerializer.DeserializeString(o)));
           }
         }
 
         public static string ProcessFunction(DomainResolver e)
         {
-          string result = ControlDictionary.QuoteSymbol<DomainResolver>(e, new ComponentContext<DomainResolver>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DomainResolver>(e, new ComponentContext<DomainResolver>(ProcessFunction));
           return result;
         }
 
@@ -502,7 +502,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(PluginManager e)
         {
-          string result = ControlDictionary.QuoteSymbol<PluginManager>(e, new ComponentContext<PluginManager>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<PluginManager>(e, new ComponentContext<PluginManager>(ProcessFunction));
           return result;
         }
 
@@ -543,7 +543,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(IconResolver e)
         {
-          string result = ControlDictionary.QuoteSymbol<IconResolver>(e, new ComponentContext<IconResolver>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<IconResolver>(e, new ComponentContext<IconResolver>(ProcessFunction));
           return result;
         }
 
@@ -573,7 +573,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(SolutionSite e)
         {
-          string result = ControlDictionary.QuoteSymbol<SolutionSite>(e, new ComponentContext<SolutionSite>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<SolutionSite>(e, new ComponentContext<SolutionSite>(ProcessFunction));
           return result;
         }
 
@@ -591,7 +591,7 @@ namespace Jalrora.Core
           bool flag2 = PartitionDesignerConditionAttribute.ProcessFunction(e) != null;
           if (flag2)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), ControlDictionary.bmg(LineService.ProcessFunction(PartitionDesignerConditionAttribute.ProcessFunction(e))));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), JsonTextSerializer.SerializeString(LineService.ProcessFunction(PartitionDesignerConditionAttribute.ProcessFunction(e))));
           }
         }
 
@@ -617,7 +617,7 @@ namespace Jalrora.Core
               {
                 return;
               }
-              OutlineEditor.ProcessFunction(e, DirectoryInfo.ProcessFunction(ControlDictionary.GenerateFile(o)));
+              OutlineEditor.ProcessFunction(e, DirectoryInfo.ProcessFunction(JsonTextSerializer.DeserializeString(o)));
             }
             else
             {
@@ -628,7 +628,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(DriveContext e)
         {
-          string result = ControlDictionary.QuoteSymbol<DriveContext>(e, new ComponentContext<DriveContext>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DriveContext>(e, new ComponentContext<DriveContext>(ProcessFunction));
           return result;
         }
 
@@ -658,7 +658,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(DialogTree e)
         {
-          string result = ControlDictionary.QuoteSymbol<DialogTree>(e, new ComponentContext<DialogTree>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DialogTree>(e, new ComponentContext<DialogTree>(ProcessFunction));
           return result;
         }
 
@@ -670,7 +670,7 @@ namespace Jalrora.Core
           bool flag = RegistryEditor.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44139), ControlDictionary.bmg(RegistryEditor.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44139), JsonTextSerializer.SerializeString(RegistryEditor.ProcessFunction(e)));
           }
         }
 
@@ -688,13 +688,13 @@ namespace Jalrora.Core
           bool flag = text != null && StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(44139));
           if (flag)
           {
-            BuilderConverter.QuoteSymbol(e, ControlDictionary.GenerateFile(o));
+            BuilderConverter.QuoteSymbol(e, JsonTextSerializer.DeserializeString(o));
           }
         }
 
         public static string ProcessFunction(EmulatorSite e)
         {
-          string result = ControlDictionary.QuoteSymbol<EmulatorSite>(e, new ComponentContext<EmulatorSite>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<EmulatorSite>(e, new ComponentContext<EmulatorSite>(ProcessFunction));
           return result;
         }
 
@@ -703,12 +703,12 @@ namespace Jalrora.Core
           bool flag = DockingPaneTypeConditionAttribute.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44139), ControlDictionary.bmg(DockingPaneTypeConditionAttribute.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44139), JsonTextSerializer.SerializeString(DockingPaneTypeConditionAttribute.ProcessFunction(e)));
           }
           bool flag2 = DriveInvokerConditionAttribute.ProcessFunction(e) != null;
           if (flag2)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), ControlDictionary.bmg(LineService.ProcessFunction(DriveInvokerConditionAttribute.ProcessFunction(e))));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), JsonTextSerializer.SerializeString(LineService.ProcessFunction(DriveInvokerConditionAttribute.ProcessFunction(e))));
           }
         }
 
@@ -735,18 +735,18 @@ namespace Jalrora.Core
               {
                 return;
               }
-              MethodService.ProcessFunction(e, DirectoryInfo.ProcessFunction(ControlDictionary.GenerateFile(o)));
+              MethodService.ProcessFunction(e, DirectoryInfo.ProcessFunction(JsonTextSerializer.DeserializeString(o)));
             }
             else
             {
-              ActivatorScope.ProcessFunction(e, ControlDictionary.GenerateFile(o));
+              ActivatorScope.ProcessFunction(e, JsonTextSerializer.DeserializeString(o));
             }
           }
         }
 
         public static string ProcessFunction(FunctionHelper e)
         {
-          string result = ControlDictionary.QuoteSymbol<FunctionHelper>(e, new ComponentContext<FunctionHelper>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<FunctionHelper>(e, new ComponentContext<FunctionHelper>(ProcessFunction));
           return result;
         }
 
@@ -755,7 +755,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(FunctionHelper e, Dictionary<string, string> p)
         {
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44152), ControlDictionary.ProcessFunction(new bool?(LineQueue.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44152), JsonTextSerializer.SerializeBoolean(new bool?(LineQueue.ProcessFunction(e))));
         }
 
         internal static FunctionHelper bry()
@@ -773,7 +773,7 @@ namespace Jalrora.Core
           bool flag = text != null && StubLayout.ProcessFunction(text, ToolboxLoader.ProcessFunction(44152));
           if (flag)
           {
-            bool? flag2 = ControlDictionary.bmi(o);
+            bool? flag2 = JsonTextSerializer.DeserializeBoolean(o);
             bool? flag3 = flag2;
             bool flag4 = BitmapInfo.ProcessFunction(ref flag3);
             if (flag4)
@@ -785,7 +785,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(ServerService e)
         {
-          string result = ControlDictionary.QuoteSymbol<ServerService>(e, new ComponentContext<ServerService>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<ServerService>(e, new ComponentContext<ServerService>(ProcessFunction));
           return result;
         }
 
@@ -818,7 +818,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(MethodSite e)
         {
-          string result = ControlDictionary.QuoteSymbol<MethodSite>(e, new ComponentContext<MethodSite>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<MethodSite>(e, new ComponentContext<MethodSite>(ProcessFunction));
           return result;
         }
 
@@ -852,7 +852,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(DatabaseInvoker e)
         {
-          string result = ControlDictionary.QuoteSymbol<DatabaseInvoker>(e, new ComponentContext<DatabaseInvoker>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DatabaseInvoker>(e, new ComponentContext<DatabaseInvoker>(ProcessFunction));
           return result;
         }
 
@@ -874,7 +874,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(DriveService e)
         {
-          string result = ControlDictionary.QuoteSymbol<DriveService>(e, new ComponentContext<DriveService>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<DriveService>(e, new ComponentContext<DriveService>(ProcessFunction));
           return result;
         }
 
@@ -887,13 +887,13 @@ namespace Jalrora.Core
           bool flag = DeviceSettings.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), ControlDictionary.bmg(LineService.ProcessFunction(DeviceSettings.ProcessFunction(e))));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44106), JsonTextSerializer.SerializeString(LineService.ProcessFunction(DeviceSettings.ProcessFunction(e))));
           }
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44171), ControlDictionary.ProcessFunction(new bool?(NodeResolver.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44188), ControlDictionary.ProcessFunction(new bool?(DialogTable.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44221), ControlDictionary.ProcessFunction(new bool?(EditorEditor.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44258), ControlDictionary.ProcessFunction(new bool?(ActivatorToken.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44299), ControlDictionary.ProcessFunction(new bool?(DriveManager.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44171), JsonTextSerializer.SerializeBoolean(new bool?(NodeResolver.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44188), JsonTextSerializer.SerializeBoolean(new bool?(DialogTable.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44221), JsonTextSerializer.SerializeBoolean(new bool?(EditorEditor.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44258), JsonTextSerializer.SerializeBoolean(new bool?(ActivatorToken.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44299), JsonTextSerializer.SerializeBoolean(new bool?(DriveManager.ProcessFunction(e))));
         }
 
         internal static DriveService bsc()
@@ -931,7 +931,7 @@ namespace Jalrora.Core
                       {
                         return;
                       }
-                      bool? flag19 = ControlDictionary.bmi(o);
+                      bool? flag19 = JsonTextSerializer.DeserializeBoolean(o);
                       bool flag20 = BitmapInfo.ProcessFunction(ref flag19);
                       if (!flag20)
                       {
@@ -941,7 +941,7 @@ namespace Jalrora.Core
                     }
                     else
                     {
-                      bool? flag8 = ControlDictionary.bmi(o);
+                      bool? flag8 = JsonTextSerializer.DeserializeBoolean(o);
                       bool flag9 = BitmapInfo.ProcessFunction(ref flag8);
                       if (!flag9)
                       {
@@ -952,7 +952,7 @@ namespace Jalrora.Core
                   }
                   else
                   {
-                    bool? flag10 = ControlDictionary.bmi(o);
+                    bool? flag10 = JsonTextSerializer.DeserializeBoolean(o);
                     bool? flag11 = flag10;
                     bool flag12 = BitmapInfo.ProcessFunction(ref flag11);
                     if (!flag12)
@@ -964,7 +964,7 @@ namespace Jalrora.Core
                 }
                 else
                 {
-                  bool? flag13 = ControlDictionary.bmi(o);
+                  bool? flag13 = JsonTextSerializer.DeserializeBoolean(o);
                   bool? flag14 = flag13;
                   bool flag15 = BitmapInfo.ProcessFunction(ref flag14);
                   if (!flag15)
@@ -976,7 +976,7 @@ namespace Jalrora.Core
               }
               else
               {
-                bool? flag16 = ControlDictionary.bmi(o);
+                bool? flag16 = JsonTextSerializer.DeserializeBoolean(o);
                 bool? flag17 = flag16;
                 bool flag18 = BitmapInfo.ProcessFunction(ref flag17);
                 if (!flag18)
@@ -988,14 +988,14 @@ namespace Jalrora.Core
             }
             else
             {
-              ActivityOptions.ProcessFunction(e, DirectoryInfo.ProcessFunction(ControlDictionary.GenerateFile(o)));
+              ActivityOptions.ProcessFunction(e, DirectoryInfo.ProcessFunction(JsonTextSerializer.DeserializeString(o)));
             }
           }
         }
 
         public static string ProcessFunction(PluginScope e)
         {
-          string result = ControlDictionary.QuoteSymbol<PluginScope>(e, new ComponentContext<PluginScope>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<PluginScope>(e, new ComponentContext<PluginScope>(ProcessFunction));
           return result;
         }
 
@@ -1004,17 +1004,17 @@ namespace Jalrora.Core
         /// </summary>
         internal static void ProcessFunction(PluginScope e, Dictionary<string, string> p)
         {
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44332), ControlDictionary.ProcessFunction(new int?(DockingPaneResolver.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44332), JsonTextSerializer.ProcessFunction(new int?(DockingPaneResolver.ProcessFunction(e))));
           bool flag = DirectoryEditorConditionAttribute.ProcessFunction(e) != null;
           if (flag)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44355), ControlDictionary.bmg(DirectoryEditorConditionAttribute.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44355), JsonTextSerializer.SerializeString(DirectoryEditorConditionAttribute.ProcessFunction(e)));
           }
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44380), ControlDictionary.ProcessFunction(new int?(ToolboxConditionAttribute.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44380), JsonTextSerializer.ProcessFunction(new int?(ToolboxConditionAttribute.ProcessFunction(e))));
           bool flag2 = PathSiteConditionAttribute.ProcessFunction(e) != null;
           if (flag2)
           {
-            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44399), ControlDictionary.bmg(PathSiteConditionAttribute.ProcessFunction(e)));
+            OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44399), JsonTextSerializer.SerializeString(PathSiteConditionAttribute.ProcessFunction(e)));
           }
         }
 
@@ -1028,7 +1028,7 @@ namespace Jalrora.Core
         /// </summary>
         public static PluginScope[] brc(string value)
         {
-            List<string> items = ControlDictionary.ProcessFunction(value);
+            List<string> items = JsonTextSerializer.ProcessFunction(value);
             if (items == null)
             {
                 return null;
@@ -1036,7 +1036,7 @@ namespace Jalrora.Core
             PluginScope[] result = new PluginScope[items.Count];
             for (int i = 0; i < items.Count; i++)
             {
-                result[i] = ControlDictionary.QuoteSymbol<PluginScope>(items[i], new ConfigToken<PluginScope>(bsd), new ActivatorEditor<PluginScope>(ProcessFunction));
+                result[i] = JsonTextSerializer.DeserializeObject<PluginScope>(items[i], new ConfigToken<PluginScope>(bsd), new ActivatorEditor<PluginScope>(ProcessFunction));
             }
             return result;
         }
@@ -1065,22 +1065,22 @@ namespace Jalrora.Core
                   {
                     return;
                   }
-                  CommandScopeConditionAttribute.ProcessFunction(e, ControlDictionary.GenerateFile(o));
+                  CommandScopeConditionAttribute.ProcessFunction(e, JsonTextSerializer.DeserializeString(o));
                 }
                 else
                 {
-                  int? number = ControlDictionary.bmk(o);
+                  int? number = JsonTextSerializer.bmk(o);
                   ConnectionSerializerConditionAttribute.ProcessFunction(e, SelectionContext.ProcessFunction(ref number));
                 }
               }
               else
               {
-                AssemblyLoaderConditionAttribute.ProcessFunction(e, ControlDictionary.GenerateFile(o));
+                AssemblyLoaderConditionAttribute.ProcessFunction(e, JsonTextSerializer.DeserializeString(o));
               }
             }
             else
             {
-              int? number2 = ControlDictionary.bmk(o);
+              int? number2 = JsonTextSerializer.bmk(o);
               XmlFileAttributeConditionAttribute.ProcessFunction(e, SelectionContext.ProcessFunction(ref number2));
             }
           }
@@ -1090,13 +1090,13 @@ namespace Jalrora.Core
         {
           // Formats a PluginScope array through the generic list helper, a different helper from
           // the one used for single objects.
-          string result = ControlDictionary.ProcessFunction<PluginScope>(e, new ComponentContext<PluginScope>(ProcessFunction));
+          string result = JsonTextSerializer.ProcessFunction<PluginScope>(e, new ComponentContext<PluginScope>(ProcessFunction));
           return result;
         }
 
         public static string ProcessFunction(PaneDesigner e)
         {
-          string result = ControlDictionary.QuoteSymbol<PaneDesigner>(e, new ComponentContext<PaneDesigner>(ProcessFunction));
+          string result = JsonTextSerializer.SerializeObject<PaneDesigner>(e, new ComponentContext<PaneDesigner>(ProcessFunction));
           return result;
         }
 
@@ -1109,8 +1109,8 @@ namespace Jalrora.Core
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(25750), XmlFileProvider.ProcessFunction(AspectSet.ProcessFunction(e)));
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44436), XmlFileProvider.ProcessFunction(DiskSiteConditionAttribute.ProcessFunction(e)));
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44453), XmlFileProvider.ProcessFunction(DeviceDesignerConditionAttribute.ProcessFunction(e)));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44468), ControlDictionary.ProcessFunction(new bool?(DriveLoaderConditionAttribute.ProcessFunction(e))));
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44487), ControlDictionary.ProcessFunction(new bool?(PathSetConditionAttribute.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44468), JsonTextSerializer.SerializeBoolean(new bool?(DriveLoaderConditionAttribute.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44487), JsonTextSerializer.SerializeBoolean(new bool?(PathSetConditionAttribute.ProcessFunction(e))));
           bool flag = e.ClientCertificates != null;
           if (flag)
           {
@@ -1121,7 +1121,7 @@ namespace Jalrora.Core
           {
             OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44551), XmlFileProvider.ProcessFunction(e.Clients));
           }
-          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44566), ControlDictionary.ProcessFunction(new int?(ActionCollectionConditionAttribute.ProcessFunction(e))));
+          OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44566), JsonTextSerializer.ProcessFunction(new int?(ActionCollectionConditionAttribute.ProcessFunction(e))));
           OutlineInfoConditionAttribute.ProcessFunction(p, ToolboxLoader.ProcessFunction(44599), XmlFileProvider.ProcessFunction(e.TcpSettings));
         }
 
@@ -1195,7 +1195,7 @@ namespace Jalrora.Core
                   PaneDesigner paneDesigner4 = e;
                   // Here the parsed flag is passed on with no BitmapInfo check, unlike the other
                   // readers in this class.
-                  bool? parsed = ControlDictionary.bmi(o);
+                  bool? parsed = JsonTextSerializer.DeserializeBoolean(o);
                   bool flag4 = NetworkResolver.ProcessFunction(ref parsed);
                   OptionsServiceConditionAttribute.ProcessFunction(paneDesigner4, flag4);
                   return;
@@ -1203,7 +1203,7 @@ namespace Jalrora.Core
                 case 4:
                 {
                   PaneDesigner paneDesigner5 = e;
-                  bool? parsed2 = ControlDictionary.bmi(o);
+                  bool? parsed2 = JsonTextSerializer.DeserializeBoolean(o);
                   bool flag5 = NetworkResolver.ProcessFunction(ref parsed2);
                   BookmarkQueueConditionAttribute.ProcessFunction(paneDesigner5, flag5);
                   return;
@@ -1226,7 +1226,7 @@ namespace Jalrora.Core
                 case 7:
                 {
                   PaneDesigner paneDesigner8 = e;
-                  int? parsed3 = ControlDictionary.bmk(o);
+                  int? parsed3 = JsonTextSerializer.bmk(o);
                   int value4 = SelectionContext.ProcessFunction(ref parsed3);
                   DeploymentEventArgsConditionAttribute.ProcessFunction(paneDesigner8, value4);
                   return;
@@ -1245,7 +1245,7 @@ namespace Jalrora.Core
 
         public static string ProcessFunction(PaneDesigner[] e)
         {
-          string result = ControlDictionary.ProcessFunction<PaneDesigner>(e, new ComponentContext<PaneDesigner>(ProcessFunction));
+          string result = JsonTextSerializer.ProcessFunction<PaneDesigner>(e, new ComponentContext<PaneDesigner>(ProcessFunction));
           return result;
         }
 
@@ -1274,7 +1274,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(44662);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -1282,7 +1282,7 @@ namespace Jalrora.Core
         /// </summary>
         public static ConfigInvoker brf(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -1395,7 +1395,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(44805);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -1403,7 +1403,7 @@ namespace Jalrora.Core
         /// </summary>
         public static SolutionInvoker brh(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -1508,7 +1508,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(31861);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -1516,7 +1516,7 @@ namespace Jalrora.Core
         /// </summary>
         public static BitmapSettings brj(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -1608,7 +1608,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(44931);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -1616,7 +1616,7 @@ namespace Jalrora.Core
         /// </summary>
         public static ServerInfo brl(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -1649,7 +1649,7 @@ namespace Jalrora.Core
               result = ToolboxLoader.ProcessFunction(44990);
               break;
           }
-          return ControlDictionary.bmg(result);
+          return JsonTextSerializer.SerializeString(result);
         }
 
         /// <summary>
@@ -1657,7 +1657,7 @@ namespace Jalrora.Core
         /// </summary>
         public static ResourceScope brm(string value)
         {
-          string text = ControlDictionary.GenerateFile(value);
+          string text = JsonTextSerializer.DeserializeString(value);
           bool flag = text != null;
           if (flag)
           {
@@ -1680,7 +1680,7 @@ namespace Jalrora.Core
 	    /// </summary>
 	    public static PaneDesigner brd(string value)
 	    {
-	        return ControlDictionary.QuoteSymbol<PaneDesigner>(value, new ConfigToken<PaneDesigner>(bse), new ActivatorEditor<PaneDesigner>(ProcessFunction));
+	        return JsonTextSerializer.DeserializeObject<PaneDesigner>(value, new ConfigToken<PaneDesigner>(bse), new ActivatorEditor<PaneDesigner>(ProcessFunction));
 	    }
 
 	    /// <summary>
@@ -1688,7 +1688,7 @@ namespace Jalrora.Core
 	    /// </summary>
 	    public static PaneDesigner[] bre(string value)
 	    {
-	        List<string> items = ControlDictionary.ProcessFunction(value);
+	        List<string> items = JsonTextSerializer.ProcessFunction(value);
 	        if (items == null)
 	        {
 	            return null;

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileStreamConditionAttribute
     {
-        internal static QueueLayout<RegistryLoader> ProcessFunction(NodeEditor e) { return e.Callback; }
+        internal static QueueLayout<RequestResult> ProcessFunction(QueuedRequest e) { return e.Callback; }
     }
 }

@@ -39,7 +39,7 @@ namespace Jalrora.Core
     
     internal sealed class OutlineServiceConditionAttribute
     {
-        internal static void ProcessFunction(BookmarkStack e, QueueLayout<PluginDictionary> o)
+        internal static void ProcessFunction(DisconnectArgs e, QueueLayout<PluginDictionary> o)
         {
             e.OnComplete = o;
         }
@@ -98,7 +98,7 @@ namespace Jalrora.Core
         
         protected internal static readonly OutlineSiteConditionAttribute lastName;
 
-        internal static QueueLayout<PartitionLayout> ProcessFunction(AspectManager e) { return e.OnSuccess; }
+        internal static QueueLayout<PartitionLayout> ProcessFunction(ServiceArgs e) { return e.OnSuccess; }
     }
     
     internal sealed class OutlineStack
@@ -384,7 +384,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgsConditionAttribute
     {
-        internal static QueueLayout<ActionProvider> ProcessFunction(AssistantSet e)
+        internal static QueueLayout<ActionProvider> ProcessFunction(JoinArgs e)
         {
             return e.OnUserJoin;
         }
@@ -537,7 +537,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageLoaderConditionAttribute
     {
-        internal static QueueLayout<ConfigInfo> ProcessFunction(MemoryLayout e)
+        internal static QueueLayout<ConfigInfo> ProcessFunction(LeaveConferenceArgs e)
         {
             return e.OnFailure;
         }
@@ -590,7 +590,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageProviderConditionAttribute
     {
-        internal static QueueLayout<TextFileType> ProcessFunction(ControlResolver e)
+        internal static QueueLayout<TextFileType> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnReceive;
         }
@@ -665,7 +665,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageServiceConditionAttribute
     {
-        internal static void ProcessFunction(AspectManager e, QueueLayout<PartitionLayout> o)
+        internal static void ProcessFunction(ServiceArgs e, QueueLayout<PartitionLayout> o)
         {
             e.OnSuccess = o;
         }
@@ -832,7 +832,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageType
     {
-        internal static bool QuoteSymbol(RegistryDictionary e)
+        internal static bool QuoteSymbol(LinkSettingsBase e)
         {
             return e.SuppressRelayCandidates;
         }
@@ -848,7 +848,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageTypeConditionAttribute
     {
-        internal static QueueLayout<StreamAttribute> ProcessFunction(AssistantSet e)
+        internal static QueueLayout<StreamAttribute> ProcessFunction(JoinArgs e)
         {
             return e.OnUserClientLeave;
         }
@@ -1059,7 +1059,7 @@ namespace Jalrora.Core
         
         internal static readonly PageInfoConditionAttribute lastName;
 
-        internal static bool ProcessFunction(PathOptions e) { return e.DisableWebSockets; }
+        internal static bool ProcessFunction(SignallingClient e) { return e.DisableWebSockets; }
     }
     
     internal sealed class PageInvokerConditionAttribute
@@ -1115,7 +1115,7 @@ namespace Jalrora.Core
     
     internal sealed class PageLoaderConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeSite e, QueueLayout<ProjectFactory> o)
+        internal static void ProcessFunction(BindArgs e, QueueLayout<ProjectFactory> o)
         {
             e.OnComplete = o;
         }
@@ -1338,7 +1338,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageStackConditionAttribute lastName;
 
-        internal static void ProcessFunction(VectorLoader e, BookmarkStack o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(VectorLoader e, DisconnectArgs o) { e.MethodArgs = o; }
     }
     
     internal sealed class PageStream
@@ -1365,7 +1365,7 @@ namespace Jalrora.Core
     
     internal sealed class PageTableConditionAttribute
     {
-        internal static BitmapStack ProcessFunction(ref BitmapStack? e)
+        internal static ConnectionType ProcessFunction(ref ConnectionType? e)
         {
             return e.Value;
         }
@@ -1474,7 +1474,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The client that raised the arguments.
         /// </summary>
-        internal static PathOptions ProcessFunction(ConnectionStream e)
+        internal static SignallingClient ProcessFunction(ConnectionStream e)
         {
             return e.Client;
         }
@@ -1482,7 +1482,7 @@ namespace Jalrora.Core
         protected internal static readonly PaneConditionAttribute lastName;
         
         internal static readonly PaneConditionAttribute nameHeader;
-        internal static PathOptions QuoteSymbol(EditorFactory e)
+        internal static SignallingClient QuoteSymbol(SubscribeReceiveArgs e)
         {
             return e.Client;
         }
@@ -1548,7 +1548,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneDictionaryConditionAttribute lastName;
-        internal static void ProcessFunction(ClientList e, object o)
+        internal static void ProcessFunction(ConferenceLink e, object o)
         {
             e.PeerState = o;
         }
@@ -1948,7 +1948,7 @@ namespace Jalrora.Core
     
     internal sealed class PaneTreeConditionAttribute
     {
-        internal static void ProcessFunction(OptionsOptions e, QueueLayout<ImageScope> o)
+        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ImageScope> o)
         {
             e.OnSuccess = o;
         }
@@ -2023,7 +2023,7 @@ namespace Jalrora.Core
         
         internal static readonly PartitionContextConditionAttribute lastName;
 
-        internal static ConnectionSite ProcessFunction(ref System.Collections.Generic.List<ConnectionSite>.Enumerator e) { return e.Current; }
+        internal static UnsubscribeArgs ProcessFunction(ref System.Collections.Generic.List<UnsubscribeArgs>.Enumerator e) { return e.Current; }
     }
     
     internal sealed class PartitionConverterConditionAttribute
@@ -2222,7 +2222,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionOptionsConditionAttribute
     {
-        internal static void ProcessFunction(ProcessFactory e, QueueLayout<ClientList> o)
+        internal static void ProcessFunction(ProcessFactory e, QueueLayout<ConferenceLink> o)
         {
             e.Complete = o;
         }
@@ -2355,7 +2355,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSettingsConditionAttribute
     {
-        internal static void ProcessFunction(VectorDesigner e, QueueLayout<AssemblyProvider> o)
+        internal static void ProcessFunction(LeaveArgs e, QueueLayout<AssemblyProvider> o)
         {
             e.OnSuccess = o;
         }
@@ -2367,7 +2367,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionSiteConditionAttribute lastName;
-        internal static ClientList ProcessFunction(IconResolver e)
+        internal static ConferenceLink ProcessFunction(IconResolver e)
         {
             return e.Link;
         }
@@ -2395,7 +2395,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionStream lastName;
 
-        internal static void ProcessFunction(DomainEditor e, ClientList o)
+        internal static void ProcessFunction(DomainEditor e, ConferenceLink o)
         {
             e.Link = o;
         }
@@ -2492,7 +2492,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PathCollectionConditionAttribute lastName;
 
-        internal static void ProcessFunction(CommandService e, DeploymentContext o) { e.MethodArgs = o; }
+        internal static void ProcessFunction(CommandService e, ConnectArgs o) { e.MethodArgs = o; }
     }
     
     internal sealed class PathConditionAttribute
@@ -2656,6 +2656,6 @@ namespace Jalrora.Core
         
         protected internal static readonly PathInfoConditionAttribute lastName;
 
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, NodeEditor> e, string o, ref NodeEditor p) { return e.TryGetValue(o, out p); }
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, QueuedRequest> e, string o, ref QueuedRequest p) { return e.TryGetValue(o, out p); }
     }
 }

@@ -101,7 +101,7 @@ namespace SignallingServer
                     lock (sync)
                         clients[client.Id] = client;
                     var handshake = Reply(request, client);
-                    handshake.SupportedConnectionTypes = new[] { BitmapStack.LongPolling };
+                    handshake.SupportedConnectionTypes = new[] { ConnectionType.LongPolling };
                     handshake.Version = request.Version;
                     return new[] { handshake };
                 case MessageType.Stream:
@@ -165,7 +165,7 @@ namespace SignallingServer
         {
             var copy = new Message(channel) { ClientId = sender.Id, DataJson = message.DataJson, Successful = true };
             copy.ClearClient(message);
-            copy.ClearClient(ToolboxLoader.ProcessFunction(82352), ViewConverter.ProcessFunction(new BuilderInfo { ClientId = sender.Id, BoundRecords = new Dictionary<string, Record>(sender.Records) }), false);
+            copy.ClearClient(ToolboxLoader.ProcessFunction(82352), SignallingSerializer.SerializePublishingClient(new PublishingClient { ClientId = sender.Id, BoundRecords = new Dictionary<string, Record>(sender.Records) }), false);
             target.Pending.Add(copy);
             Monitor.PulseAll(sync);
         }
@@ -177,7 +177,7 @@ namespace SignallingServer
         private static void Notice(Client client, string channel, string name)
         {
             var notice = new Message(channel) { ClientId = client.Id, Records = client.Records.Values.ToArray(), Successful = true };
-            notice.ClearClient(name, ControlDictionary.ProcessFunction(new bool?(true)), false);
+            notice.ClearClient(name, JsonTextSerializer.SerializeBoolean(new bool?(true)), false);
             foreach (var other in Others(client, channel))
                 other.Pending.Add(notice);
             Monitor.PulseAll(sync);
@@ -198,12 +198,12 @@ namespace SignallingServer
         private static string Subscribers(string[] channels, Client self)
         {
             var map = channels.ToDictionary(channel => channel, channel => Others(self, channel)
-                .Select(c => new ClientFactory { ClientId = c.Id, BoundRecords = new Dictionary<string, Record>(c.Records) })
+                .Select(c => new SubscribedClient { ClientId = c.Id, BoundRecords = new Dictionary<string, Record>(c.Records) })
                 .ToArray());
-            return ControlDictionary.QuoteSymbol<Dictionary<string, ClientFactory[]>>(map, (m, values) =>
+            return JsonTextSerializer.SerializeObject<Dictionary<string, SubscribedClient[]>>(map, (m, values) =>
             {
                 foreach (var pair in m)
-                    values[pair.Key] = ViewConverter.ProcessFunction(pair.Value);
+                    values[pair.Key] = SignallingSerializer.SerializeSubscribedClients(pair.Value);
             });
         }
 

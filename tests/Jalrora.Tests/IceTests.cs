@@ -10,7 +10,7 @@ namespace Jalrora.Tests
 {
 	/// <summary>
 	/// ICE candidate priority (PathList) and the SDP candidate attribute (DatabaseToken); a
-	/// conference's link (GroupEventArgs), its ICE credentials and its DTLS role.
+	/// conference's link (Conference), its ICE credentials and its DTLS role.
 	/// </summary>
 	public class IceTests
 	{
@@ -92,7 +92,7 @@ namespace Jalrora.Tests
 			// link; the link gathers on an emulated adapter, not on this machine's interfaces.
 			DatabaseStack adapter = new DatabaseStack();
 			new StubList(DeviceProvider.PbInternlink, 192, 168, 1).ProcessFunction(adapter);
-			GroupEventArgs conference = new GroupEventArgs(new string[0], new[] { PaneDesigner.ClearClient(ConfigInvoker.Export, new PluginScope(0, "PCMU", 8000, null)) });
+			Conference conference = new Conference(new string[0], new[] { PaneDesigner.ClearClient(ConfigInvoker.Export, new PluginScope(0, "PCMU", 8000, null)) });
 			conference.VirtualAdapters = new[] { adapter };
 			Signalling signalling = new Signalling();
 			conference.set_ClearClient(signalling);
@@ -104,7 +104,7 @@ namespace Jalrora.Tests
 			}
 			finally
 			{
-				conference.ProcessPciture();
+				conference.UnlinkAll();
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace VALMEBEX.WebSync
         {
             if (name == null)
                 throw new ArgumentNullException(nameof(name));
-            if (validate && valueJson != null && !ControlDictionary.bmf(valueJson))
+            if (validate && valueJson != null && !JsonTextSerializer.IsValidJson(valueJson))
                 throw new ArgumentException(ToolboxLoader.ProcessFunction(82290));
             lock (valuesLock)
             {

@@ -67,8 +67,8 @@ namespace VALMEBEX.WebSync
         private string error;
         private Advice advice;
         private DateTime? timestamp;
-        private BitmapStack? connectionType;
-        private BitmapStack[] supportedConnectionTypes;
+        private ConnectionType? connectionType;
+        private ConnectionType[] supportedConnectionTypes;
         private string version;
         private string minimumVersion;
         private Record[] records;
@@ -194,7 +194,7 @@ namespace VALMEBEX.WebSync
         /// <summary>
         /// Connection type used for a connect request.
         /// </summary>
-        public BitmapStack? ConnectionType
+        public ConnectionType? ConnectionType
         {
             get { return connectionType; }
             set { connectionType = value; IsDirty = true; }
@@ -203,7 +203,7 @@ namespace VALMEBEX.WebSync
         /// <summary>
         /// Connection types offered at handshake.
         /// </summary>
-        public BitmapStack[] SupportedConnectionTypes
+        public ConnectionType[] SupportedConnectionTypes
         {
             get { return supportedConnectionTypes; }
             set { supportedConnectionTypes = value; IsDirty = true; }
@@ -292,9 +292,9 @@ namespace VALMEBEX.WebSync
             get
             {
                 var text = ClearClient(ToolboxLoader.ProcessFunction(81824));
-                return text == null ? null : ControlDictionary.GenerateFile(text);
+                return text == null ? null : JsonTextSerializer.DeserializeString(text);
             }
-            set { ClearClient(ToolboxLoader.ProcessFunction(81824), value == null ? null : ControlDictionary.bmg(value), false); IsDirty = true; }
+            set { ClearClient(ToolboxLoader.ProcessFunction(81824), value == null ? null : JsonTextSerializer.SerializeString(value), false); IsDirty = true; }
         }
 
         /// <summary>
@@ -375,19 +375,19 @@ namespace VALMEBEX.WebSync
         #region JSON
 
         /// <summary>
-        /// Writes the message through ViewConverter's message writer; only set fields are written.
+        /// Writes the message through SignallingSerializer's message writer; only set fields are written.
         /// </summary>
         public string ToJson()
         {
-            return ViewConverter.ProcessFunction(this);
+            return SignallingSerializer.SerializeMessage(this);
         }
 
         /// <summary>
-        /// Writes the messages as one list through ViewConverter's array writer.
+        /// Writes the messages as one list through SignallingSerializer's array writer.
         /// </summary>
         public static string ToJson(Message[] messages)
         {
-            return ViewConverter.ProcessFunction(messages);
+            return SignallingSerializer.ProcessFunction(messages);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace VALMEBEX.WebSync
         /// </summary>
         public static Message FromJson(string json)
         {
-            return ViewConverter.byy(json);
+            return SignallingSerializer.DeserializeMessage(json);
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace VALMEBEX.WebSync
         /// </summary>
         public static Message[] FromJsonMultiple(string json)
         {
-            return ViewConverter.bza(json);
+            return SignallingSerializer.bza(json);
         }
 
         /// <summary>
