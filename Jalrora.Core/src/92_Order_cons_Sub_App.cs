@@ -166,7 +166,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientSiteConditionAttribute {
-		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o)
+		 internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, VirtualUdpSocket> e, string o)
 		 {
 		     return e.Remove(o);
 		 }
@@ -198,7 +198,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTableConditionAttribute {
-		 internal static OutlineSerializer ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, int o)
+		 internal static NetworkAdapterInfo ProcessFunction(System.Collections.Generic.List<NetworkAdapterInfo> e, int o)
 		 {
 		     return e[o];
 		 }
@@ -212,7 +212,7 @@ namespace Jalrora.Core
 	internal sealed class ClientTokenConditionAttribute {
 		 protected internal static readonly ClientTokenConditionAttribute lastName;
 
-		internal static void ProcessFunction(DiskStream e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+		internal static void ProcessFunction(IceComponent e, NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> o)
 		{
 			e.OnSTUNRequest = o;
 		}
@@ -311,7 +311,7 @@ namespace Jalrora.Core
 		 internal static readonly CommandContextConditionAttribute lastName;
 		internal static void ProcessFunction(string e)
 		{
-			TextFileSet.BlankIPv4Address = e;
+			StunAttribute.BlankIPv4Address = e;
 		}
 	}
 	
@@ -353,7 +353,7 @@ namespace Jalrora.Core
 	internal sealed class CommandEditor {
 		 protected internal static readonly CommandEditor lastName;
 
-		internal static long ProcessFunction(PathList e)
+		internal static long ProcessFunction(IceCandidate e)
 		{
 			return e.Priority;
 		}
@@ -370,11 +370,11 @@ namespace Jalrora.Core
 	/// read from another, so a reader can see null or an older value.
 	/// </summary>
 	internal sealed class CommandEventArgsActionInfo {
-		internal static ContextHelper lastName;
+		internal static UdpSocket lastName;
 	}
 	
 	internal sealed class CommandEventArgsConditionAttribute {
-		 internal static void ProcessFunction(PathList e, string o)
+		 internal static void ProcessFunction(IceCandidate e, string o)
 		 {
 		     e.Username = o;
 		 }
@@ -408,7 +408,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandHelperConditionAttribute {
 		 internal static readonly CommandHelperConditionAttribute lastName;
-		internal static string ProcessFunction(FunctionEventArgs e)
+		internal static string ProcessFunction(RelayedCandidate e)
 		{
 			return e.TurnRealm;
 		}
@@ -440,7 +440,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandInvoker {
 		 internal static readonly CommandInvoker lastName;
-		internal static void ProcessFunction(FileInvoker e, DiskStream o)
+		internal static void ProcessFunction(FileInvoker e, IceComponent o)
 		{
 			e.Component = o;
 		}
@@ -455,7 +455,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandLayoutConditionAttribute {
-		 internal static string ProcessFunction(CommandSettings e)
+		 internal static string ProcessFunction(StunClientSettings e)
 		 {
 		     return e.RelayRealm;
 		 }
@@ -488,7 +488,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandManagerConditionAttribute {
-		 internal static RegistryContext ProcessFunction(XmlFileService e)
+		 internal static MediaStream ProcessFunction(XmlFileService e)
 		 {
 		     return e.MediaStream;
 		 }
@@ -559,7 +559,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSerializerConditionAttribute {
 		 protected internal static readonly CommandSerializerConditionAttribute lastName;
-		internal static void ProcessFunction(PathList e, QueueLayout<ActivityHelper> o)
+		internal static void ProcessFunction(IceCandidate e, QueueLayout<ActivityHelper> o)
 		{
 			e.OnSendResponse = o;
 		}
@@ -583,7 +583,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSetConditionAttribute {
 		 protected internal static readonly CommandSetConditionAttribute lastName;
-		internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+		internal static void ProcessFunction(IceCandidate e, QueueLayout<CandidatePair> o)
 		{
 			e.OnValidPairFound = o;
 		}
@@ -672,7 +672,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTreeConditionAttribute {
 		 internal static readonly CommandTreeConditionAttribute lastName;
-		internal static string ProcessFunction(FunctionEventArgs e)
+		internal static string ProcessFunction(RelayedCandidate e)
 		{
 			return e.TurnUsername;
 		}
@@ -730,7 +730,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentConverter {
 		 protected internal static readonly ComponentConverter lastName;
 
-		internal static void ProcessFunction(FormService e, AddinScope o)
+		internal static void ProcessFunction(FormService e, TransportAddress o)
 		{
 			e.Address = o;
 		}
@@ -767,7 +767,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentEventArgs {
 		 internal static readonly ComponentEventArgs lastName;
-		internal static DiskStream ProcessFunction(FileInvoker e)
+		internal static IceComponent ProcessFunction(FileInvoker e)
 		{
 			return e.Component;
 		}
@@ -813,7 +813,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentHelperConditionAttribute {
 		 protected internal static readonly ComponentHelperConditionAttribute lastName;
 
-		internal static void ProcessFunction(BitmapList e, AssemblyType o)
+		internal static void ProcessFunction(BitmapList e, ServerReflexiveCandidate o)
 		{
 			e.ServerReflexiveCandidate = o;
 		}
@@ -1066,7 +1066,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentTable {
 		 protected internal static readonly ComponentTable lastName;
-		internal static void ProcessFunction(DriveList e, AddinScope o)
+		internal static void ProcessFunction(DriveList e, TransportAddress o)
 		{
 			e.RemoteAddress = o;
 		}
@@ -1328,7 +1328,7 @@ namespace Jalrora.Core
 	internal sealed class ConditionOptions {
 		 protected internal static readonly ConditionOptions lastName;
 
-		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		internal static void ProcessFunction(ActivitySerializer e, TransportAddress o)
 		{
 			e.TurnRelay = o;
 		}
@@ -1351,7 +1351,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionQueueConditionAttribute {
-		 internal static void ProcessFunction(System.Collections.Generic.List<RegistryContext> e, RegistryContext o)
+		 internal static void ProcessFunction(System.Collections.Generic.List<MediaStream> e, MediaStream o)
 		 {
 		     e.Add(o);
 		 }
@@ -1386,7 +1386,7 @@ namespace Jalrora.Core
 	internal sealed class ConditionSerializer {
 		 protected internal static readonly ConditionSerializer lastName;
 
-		internal static void ProcessFunction(ToolboxSerializer e, AddinScope o)
+		internal static void ProcessFunction(ToolboxSerializer e, TransportAddress o)
 		{
 			e.Address = o;
 		}
@@ -1397,7 +1397,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionServiceConditionAttribute {
-		 internal static int ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 internal static int ProcessFunction(System.Collections.Generic.List<NetworkAdapterInfo> e)
 		 {
 		     return e.Count;
 		 }
@@ -1429,7 +1429,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionSiteConditionAttribute {
-		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ContextHelper p)
+		 internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, UdpSocket> e, string o, UdpSocket p)
 		 {
 		     e[o] = p;
 		 }
@@ -1470,12 +1470,12 @@ namespace Jalrora.Core
 		
 		 internal static readonly ConditionTableConditionAttribute nameHeader;
 
-		internal static ContextEventArgs QuoteSymbol(RegistryContext e)
+		internal static MediaDirection QuoteSymbol(MediaStream e)
 		{
 			return e.Direction;
 		}
 
-		internal static ContextEventArgs ProcessFunction(RegistryContext e)
+		internal static MediaDirection ProcessFunction(MediaStream e)
 		{
 			return e.Direction;
 		}
@@ -1638,7 +1638,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
-		 internal static void ProcessFunction(QueueLayout<TreeNodeAttribute> e, TreeNodeAttribute o)
+		 internal static void ProcessFunction(QueueLayout<StunClientFailureArgs> e, StunClientFailureArgs o)
 		 {
 		     e(o);
 		 }
@@ -1721,14 +1721,14 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigListConditionAttribute {
 		 internal static readonly ConfigListConditionAttribute lastName;
-		internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+		internal static void ProcessFunction(ToolbarResolver e, VirtualUdpSocket o)
 		{
 			e.VirtualServerSocket = o;
 		}
 	}
 	
 	internal sealed class ConfigLoaderConditionAttribute {
-		 internal static System.Collections.Generic.List<OutlineSerializer>.Enumerator ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e)
+		 internal static System.Collections.Generic.List<NetworkAdapterInfo>.Enumerator ProcessFunction(System.Collections.Generic.List<NetworkAdapterInfo> e)
 		 {
 		     return e.GetEnumerator();
 		 }
@@ -1736,7 +1736,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigManagerConditionAttribute {
-		 internal static bool ProcessFunction(ContextList e)
+		 internal static bool ProcessFunction(CandidatePair e)
 		 {
 		     return e.UseCandidateReceived;
 		 }
@@ -1820,7 +1820,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSet {
 		 protected internal static readonly ConfigSet lastName;
-		internal static object ProcessFunction(CommandLoader e)
+		internal static object ProcessFunction(UdpReceiveArgs e)
 		{
 			return e.State;
 		}
@@ -1828,7 +1828,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSetConditionAttribute {
 		 protected internal static readonly ConfigSetConditionAttribute lastName;
-		internal static void ProcessFunction(PathList e, bool o)
+		internal static void ProcessFunction(IceCandidate e, bool o)
 		{
 			e.Closing = o;
 		}
@@ -1836,7 +1836,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigSettings {
 		 protected internal static readonly ConfigSettings lastName;
-		internal static long ProcessFunction(DiskFactory e)
+		internal static long ProcessFunction(Int64Holder e)
 		{
 			return e.Value;
 		}
@@ -1847,7 +1847,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigSiteConditionAttribute {
-		 internal static void ProcessFunction(FileDesigner e, ToolbarManager o)
+		 internal static void ProcessFunction(TurnRequestEventArgs e, ToolbarManager o)
 		 {
 		     e.RequestType = o;
 		 }
@@ -1912,7 +1912,7 @@ namespace Jalrora.Core
 	public delegate A ConfigToken<A>();
 	
 	internal sealed class ConfigTreeConditionAttribute {
-		 internal static string QuoteSymbol(CommandSettings e)
+		 internal static string QuoteSymbol(StunClientSettings e)
 		 {
 		     return e.ServerIPAddress;
 		 }
@@ -1920,7 +1920,7 @@ namespace Jalrora.Core
 		
 		 protected internal static readonly ConfigTreeConditionAttribute nameHeader;
 
-		internal static string ProcessFunction(CommandSettings e)
+		internal static string ProcessFunction(StunClientSettings e)
 		{
 			return e.ServerIPAddress;
 		}
@@ -1942,7 +1942,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigTypeConditionAttribute {
 		 internal static readonly ConfigTypeConditionAttribute lastName;
 
-		internal static LineEditor ProcessFunction(ToolbarLoader e)
+		internal static SelfSignedCertificate ProcessFunction(ToolbarLoader e)
 		{
 			return e.Certificate;
 		}
@@ -1961,7 +1961,7 @@ namespace Jalrora.Core
 		/// Hash of a candidate pair, consistent with its Equals: it combines the hashes of both
 		/// candidates.
 		/// </summary>
-		internal static int QuoteSymbol(ContextList e)
+		internal static int QuoteSymbol(CandidatePair e)
 		{
 			return e.LocalCandidate.GetHashCode() ^ e.RemoteCandidate.GetHashCode();
 		}
@@ -1988,7 +1988,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConnectionCollectionConditionAttribute {
-		 internal static long QuoteSymbol(AspectHelper e)
+		 internal static long QuoteSymbol(TurnTcpConnection e)
 		 {
 		     return e.ConnectionId;
 		 }
@@ -2039,7 +2039,7 @@ namespace Jalrora.Core
 	internal sealed class ConnectionDesignerConditionAttribute {
 		 internal static readonly ConnectionDesignerConditionAttribute lastName;
 
-		internal static void ProcessFunction(RegistryContext e, ContextEventArgs o)
+		internal static void ProcessFunction(MediaStream e, MediaDirection o)
 		{
 			e.Direction = o;
 		}

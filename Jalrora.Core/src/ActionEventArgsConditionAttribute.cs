@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionEventArgsConditionAttribute lastName;
 
-		internal static void ProcessFunction(LineLayout e, AddinScope o)
+		internal static void ProcessFunction(LineLayout e, TransportAddress o)
 		{
 			e.ClientAddress = o;
 		}

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionServiceConditionAttribute lastName;
 
-		internal static void ProcessFunction(DiskStream e, bool o)
+		internal static void ProcessFunction(IceComponent e, bool o)
 		{
 			e.SuppressPrivateCandidates = o;
 		}

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionSite lastName;
 
-		internal static void ProcessFunction(PathList e, string o)
+		internal static void ProcessFunction(IceCandidate e, string o)
 		{
 			e.BaseCandidateString = o;
 		}

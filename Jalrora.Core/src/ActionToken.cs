@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ActionToken : Dynamic
     {
-        public RegistryContext MediaStream { get; internal set; }
+        public MediaStream MediaStream { get; internal set; }
 
         public DiskLayout Message { get; internal set; }
 

@@ -6,7 +6,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActionTree lastName;
-		internal static void ProcessFunction(DriveHelper e, ResourceInvoker o)
+		internal static void ProcessFunction(TcpHostCandidate e, ResourceInvoker o)
 		{
 			e.RelayedCandidate = o;
 		}

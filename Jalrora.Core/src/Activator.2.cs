@@ -133,7 +133,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorHelperConditionAttribute lastName;
 
-        internal static long ProcessFunction(PathList e)
+        internal static long ProcessFunction(IceCandidate e)
         {
             return e.TieBreaker;
         }
@@ -154,12 +154,12 @@ namespace Jalrora.Core
         protected internal static readonly ActivatorListConditionAttribute lastName;
         internal static readonly ActivatorListConditionAttribute nameHeader;
 
-        internal static PageSettings ProcessFunction(DirectoryQueue e)
+        internal static StunTransactionBroker ProcessFunction(UdpCandidate e)
         {
             return e.MessageBroker;
         }
 
-        internal static PageSettings QuoteSymbol(FunctionEventArgs e)
+        internal static StunTransactionBroker QuoteSymbol(RelayedCandidate e)
         {
             return e.MessageBroker;
         }
@@ -204,7 +204,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ActivatorResolverActionInfo
     {
-        internal static DiskStream lastName;
+        internal static IceComponent lastName;
     }
 
     internal sealed class ActivatorResolverConditionAttribute
@@ -271,7 +271,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivatorSettingsConditionAttribute
     {
-        internal static void ProcessFunction(AssemblyType e, AddinScope o)
+        internal static void ProcessFunction(ServerReflexiveCandidate e, TransportAddress o)
         {
             e.ServerAddress = o;
         }
@@ -315,7 +315,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivatorStreamConditionAttribute lastName;
 
-        internal static void ProcessFunction(RegistryContext e, BitmapSettings o)
+        internal static void ProcessFunction(MediaStream e, BitmapSettings o)
         {
             e.EncryptionRole = o;
         }

@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivatorActionInfo
     {
-        internal static AssistantManager ProcessFunction(AddinLoader e)
+        internal static AllocateRequest ProcessFunction(StunMessage e)
         {
-            return (AssistantManager)e;
+            return (AllocateRequest)e;
         }
     }
 }

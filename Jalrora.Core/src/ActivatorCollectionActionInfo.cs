@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivatorCollectionActionInfo
     {
-        internal static PathSettings ProcessFunction(DirectoryQueue e)
+        internal static HostCandidate ProcessFunction(UdpCandidate e)
         {
-            return (PathSettings)e;
+            return (HostCandidate)e;
         }
     }
 }

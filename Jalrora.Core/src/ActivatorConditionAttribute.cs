@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActivatorConditionAttribute
 	{
-		internal static MenuConverter ProcessFunction(PathList e)
+		internal static MenuConverter ProcessFunction(IceCandidate e)
 		{
 		    return e.OnNominatedPairFound;
 		}

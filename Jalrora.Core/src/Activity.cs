@@ -24,7 +24,7 @@ namespace Jalrora.Core
     internal sealed class ActivityAttributeConditionAttribute
     {
         protected internal static readonly ActivityAttributeConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, NodeAttribute<AddinLoader, PathList, AddinScope, bool> o)
+        internal static void ProcessFunction(IceCandidate e, NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> o)
         {
             e.OnSTUNRequest = o;
         }
@@ -97,7 +97,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivityDesignerConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o, ref TreeNodeSerializer p)
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, VirtualUdpSocket> e, string o, ref VirtualUdpSocket p)
         {
             return e.TryGetValue(o, out p);
         }
@@ -307,7 +307,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityProviderConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, bool o)
+        internal static void ProcessFunction(IceComponent e, bool o)
         {
             e.UseDtls = o;
         }
@@ -322,7 +322,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityResolver lastName;
 
-        internal static AddinScope ProcessFunction(NetworkCollection e)
+        internal static TransportAddress ProcessFunction(NetworkCollection e)
         {
             return e.Address;
         }
@@ -392,9 +392,9 @@ namespace Jalrora.Core
     {
         internal static readonly ActivitySettingsConditionAttribute lastName;
 
-        internal static System.Collections.Generic.List<AssemblySet> ProcessFunction()
+        internal static System.Collections.Generic.List<TurnServer> ProcessFunction()
         {
-            return new System.Collections.Generic.List<AssemblySet>();
+            return new System.Collections.Generic.List<TurnServer>();
         }
     }
 
@@ -429,7 +429,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityStack lastName;
 
-        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        internal static void ProcessFunction(TemplateStream e, TransportAddress o)
         {
             e.Address = o;
         }
@@ -465,7 +465,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityToken lastName;
 
-        internal static QueueLayout<NetworkCollection> ProcessFunction(ReferenceToken e)
+        internal static QueueLayout<NetworkCollection> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSendRequest;
         }

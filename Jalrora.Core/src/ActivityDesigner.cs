@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class ActivityDesigner : ChannelBindMethod
     {
-        public ActivityDesigner() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        public ActivityDesigner() : base(StunMessageClass.BindingRequest, StunMessage.CreateTransactionId())
         {
         }
     }

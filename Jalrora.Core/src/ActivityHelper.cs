@@ -7,11 +7,11 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class ActivityHelper : VALMEBEX.Dynamic {
         
-        private AddinLoader ResponseField;
+        private StunMessage ResponseField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
         
         private QueueLayout<TemplateStream> OnSuccessField;
         
@@ -19,7 +19,7 @@ namespace Jalrora.Core {
         
         private QueueLayout<StreamToken> OnCompleteField;
         
-        public ActivityHelper(AddinLoader e, AddinScope o) {
+        public ActivityHelper(StunMessage e, TransportAddress o) {
             if ((e == null)) {
                 string p = ToolboxLoader.ProcessFunction(40691);
                 throw new System.Exception(p);
@@ -34,7 +34,7 @@ namespace Jalrora.Core {
             this.Address = o;
         }
         
-        public AddinLoader Response {
+        public StunMessage Response {
             get {
                 return this.ResponseField;
             }
@@ -43,7 +43,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -52,7 +52,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

@@ -9,11 +9,11 @@ namespace Jalrora.Core
     {
         #region Properties
         private RegistryType messageBroker;
-        private AddinLoader request;
-        private AddinScope address;
+        private StunMessage request;
+        private TransportAddress address;
         private int attempt;
         private int maxAttempts;
-        private AddinScope turnRelay;
+        private TransportAddress turnRelay;
         private System.Exception exception;
         /// <summary>
         /// Set when the transaction was stopped instead of failing, so Exception may be null.
@@ -27,12 +27,12 @@ namespace Jalrora.Core
             get { return messageBroker; }
             internal set { messageBroker = value; }
         }
-        public AddinLoader Request
+        public StunMessage Request
         {
             get { return request; }
             internal set { request = value; }
         }
-        public AddinScope Address
+        public TransportAddress Address
         {
             get { return address; }
             internal set { address = value; }
@@ -50,7 +50,7 @@ namespace Jalrora.Core
             get { return maxAttempts; }
             internal set { maxAttempts = value; }
         }
-        public AddinScope TurnRelay
+        public TransportAddress TurnRelay
         {
             get { return turnRelay; }
             internal set { turnRelay = value; }

@@ -3,12 +3,12 @@ namespace Jalrora.Core
 {
     internal sealed class Addin
     {
-        internal static string ProcessFunction(AddinScope e)
+        internal static string ProcessFunction(TransportAddress e)
         {
             return e.IPAddress;
         }
 
-        internal static string QuoteSymbol(AddinScope e)
+        internal static string QuoteSymbol(TransportAddress e)
         {
             return e.IPAddress;
         }
@@ -155,7 +155,7 @@ namespace Jalrora.Core
 
     internal sealed class AddinHelperConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, int o)
+        internal static void ProcessFunction(StunClientFailureArgs e, int o)
         {
             e.ServerPort = o;
         }
@@ -196,7 +196,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinLayoutConditionAttribute lastName;
 
-        internal static void ProcessFunction(List<PathSettings> e, PathSettings[] o)
+        internal static void ProcessFunction(List<HostCandidate> e, HostCandidate[] o)
         {
             e.AddRange(o);
         }
@@ -282,7 +282,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinResolver lastName;
 
-        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        internal static void ProcessFunction(ControlCollection e, TransportAddress o)
         {
             e.RemoteAddress = o;
         }
@@ -306,7 +306,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinSerializer lastName;
 
-        internal static void ProcessFunction(ControlCollection e, AddinLoader o)
+        internal static void ProcessFunction(ControlCollection e, StunMessage o)
         {
             e.Response = o;
         }
@@ -351,7 +351,7 @@ namespace Jalrora.Core
         internal static readonly AddinSetConditionAttribute lastName;
         internal static void ProcessFunction(byte[] e)
         {
-            TextFileSet.BlankIPv4AddressBytes = e;
+            StunAttribute.BlankIPv4AddressBytes = e;
         }
     }
 
@@ -426,7 +426,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises a stream event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<RegistryContext> e, RegistryContext o)
+        internal static void ProcessFunction(QueueLayout<MediaStream> e, MediaStream o)
         {
             if (e != null)
             {
@@ -447,7 +447,7 @@ namespace Jalrora.Core
     internal sealed class AddinTypeConditionAttribute
     {
         internal static readonly AddinTypeConditionAttribute lastName;
-        internal static MenuConverter ProcessFunction(DiskStream e)
+        internal static MenuConverter ProcessFunction(IceComponent e)
         {
             return e.OnRelayFailure;
         }

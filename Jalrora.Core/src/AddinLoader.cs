@@ -14,35 +14,35 @@ namespace Jalrora.Core
     /// attributes, keeps a static registry of message types with their ids and factories, and
     /// writes and reads the wire format.
     /// </summary>
-    internal abstract class AddinLoader
+    internal abstract class StunMessage
     {
         private static Dictionary<string, TextFileHelper> registry = new Dictionary<string, TextFileHelper>();
         private static object syncRoot = new object();
         private static byte[] magicCookie;
-        private PageSite messageType;
+        private StunMessageClass messageType;
         private byte[] transactionId;
-        private List<TextFileSet> attributeList;
+        private List<StunAttribute> attributeList;
 
         /// <summary>
         /// Sets the magic cookie (RFC 5389 section 6) and registers the STUN/TURN methods: each
         /// abstract method class with its method number (RFC 5389, 5766 and 6062) and its factory.
         /// </summary>
-        static AddinLoader()
+        static StunMessage()
         {
-            AddinLoader.MagicCookie = new byte[] { 0x21, 0x12, 0xA4, 0x42 };
-            AddinLoader.Register(typeof(StreamContext), 0x01, new ToolboxInvoker(NetworkTableFactory));
-            AddinLoader.Register(typeof(AllocateMethod), 0x03, new ToolboxInvoker(AssistantManagerFactory));
-            AddinLoader.Register(typeof(RefreshMethod), 0x04, new ToolboxInvoker(ConditionSiteFactory));
-            AddinLoader.Register(typeof(SendMethod), 0x06, new ToolboxInvoker(CommandDesignerFactory));
-            AddinLoader.Register(typeof(DataMethod), 0x07, new ToolboxInvoker(ContextFactory));
-            AddinLoader.Register(typeof(CreatePermissionMethod), 0x08, new ToolboxInvoker(EditorAttributeFactory));
-            AddinLoader.Register(typeof(ChannelBindMethod), 0x09, new ToolboxInvoker(ActivityDesignerFactory));
-            AddinLoader.Register(typeof(ProcessHelper), 0x0A, new ToolboxInvoker(PaneListFactory));
-            AddinLoader.Register(typeof(ToolbarDictionary), 0x0B, new ToolboxInvoker(FileLoaderFactory));
-            AddinLoader.Register(typeof(DockingPaneStream), 0x0C, new ToolboxInvoker(ServerEditorFactory));
+            StunMessage.MagicCookie = new byte[] { 0x21, 0x12, 0xA4, 0x42 };
+            StunMessage.Register(typeof(StreamContext), 0x01, new ToolboxInvoker(NetworkTableFactory));
+            StunMessage.Register(typeof(AllocateMethod), 0x03, new ToolboxInvoker(AssistantManagerFactory));
+            StunMessage.Register(typeof(RefreshMethod), 0x04, new ToolboxInvoker(ConditionSiteFactory));
+            StunMessage.Register(typeof(SendMethod), 0x06, new ToolboxInvoker(CommandDesignerFactory));
+            StunMessage.Register(typeof(DataMethod), 0x07, new ToolboxInvoker(ContextFactory));
+            StunMessage.Register(typeof(CreatePermissionMethod), 0x08, new ToolboxInvoker(EditorAttributeFactory));
+            StunMessage.Register(typeof(ChannelBindMethod), 0x09, new ToolboxInvoker(ActivityDesignerFactory));
+            StunMessage.Register(typeof(ProcessHelper), 0x0A, new ToolboxInvoker(PaneListFactory));
+            StunMessage.Register(typeof(ToolbarDictionary), 0x0B, new ToolboxInvoker(FileLoaderFactory));
+            StunMessage.Register(typeof(DockingPaneStream), 0x0C, new ToolboxInvoker(ServerEditorFactory));
         }
 
-        protected AddinLoader(PageSite messageType, byte[] transactionId)
+        protected StunMessage(StunMessageClass messageType, byte[] transactionId)
         {
             // The transaction id must be exactly 12 bytes. Any other length throws, and a null id
             // throws when its length is read.
@@ -55,64 +55,64 @@ namespace Jalrora.Core
             this.MessageType = messageType;
             this.TransactionId = transactionId;
 
-            this.AttributeList = new List<TextFileSet>();
+            this.AttributeList = new List<StunAttribute>();
         }
 
         /// <summary>
         /// Each factory picks the response subclass with the error flag for response kinds, and a
         /// plain instance otherwise, which does not take the transaction id.
         /// </summary>
-        private static AddinLoader NetworkTableFactory(DialogResolver resolver)
+        private static StunMessage NetworkTableFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingIndication:
+                case StunMessageClass.BindingIndication:
                     {
                         return new RegistryList();
                     }
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
-                        return new SelectionSerializer(resolver.TransactionId, false);
+                        return new BindingResponse(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
-                        return new SelectionSerializer(resolver.TransactionId, true);
+                        return new BindingResponse(resolver.TransactionId, true);
                     }
                 default:
                     {
-                        return new NetworkTable();
+                        return new BindingRequest();
                     }
             }
         }
 
-        private static AddinLoader AssistantManagerFactory(DialogResolver resolver)
+        private static StunMessage AssistantManagerFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new DeviceLayout(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new DeviceLayout(resolver.TransactionId, true);
                     }
                 default:
                     {
-                        return new AssistantManager();
+                        return new AllocateRequest();
                     }
             }
         }
 
-        private static AddinLoader ConditionSiteFactory(DialogResolver resolver)
+        private static StunMessage ConditionSiteFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new SelectionType(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new SelectionType(resolver.TransactionId, true);
                     }
@@ -123,25 +123,25 @@ namespace Jalrora.Core
             }
         }
 
-        private static AddinLoader CommandDesignerFactory(DialogResolver resolver)
+        private static StunMessage CommandDesignerFactory(DialogResolver resolver)
         {
             return new CommandDesigner();
         }
 
-        private static AddinLoader ContextFactory(DialogResolver resolver)
+        private static StunMessage ContextFactory(DialogResolver resolver)
         {
             return new Context();
         }
 
-        private static AddinLoader EditorAttributeFactory(DialogResolver resolver)
+        private static StunMessage EditorAttributeFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new PackageScope(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new PackageScope(resolver.TransactionId, true);
                     }
@@ -152,15 +152,15 @@ namespace Jalrora.Core
             }
         }
 
-        private static AddinLoader ActivityDesignerFactory(DialogResolver resolver)
+        private static StunMessage ActivityDesignerFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new ClientSite(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new ClientSite(resolver.TransactionId, true);
                     }
@@ -171,15 +171,15 @@ namespace Jalrora.Core
             }
         }
 
-        private static AddinLoader PaneListFactory(DialogResolver resolver)
+        private static StunMessage PaneListFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new StubProvider(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new StubProvider(resolver.TransactionId, true);
                     }
@@ -190,15 +190,15 @@ namespace Jalrora.Core
             }
         }
 
-        private static AddinLoader FileLoaderFactory(DialogResolver resolver)
+        private static StunMessage FileLoaderFactory(DialogResolver resolver)
         {
             switch (resolver.MessageType)
             {
-                case PageSite.BindingResponse:
+                case StunMessageClass.BindingResponse:
                     {
                         return new FunctionService(resolver.TransactionId, false);
                     }
-                case PageSite.BindingErrorResponse:
+                case StunMessageClass.BindingErrorResponse:
                     {
                         return new FunctionService(resolver.TransactionId, true);
                     }
@@ -209,7 +209,7 @@ namespace Jalrora.Core
             }
         }
 
-        private static AddinLoader ServerEditorFactory(DialogResolver resolver)
+        private static StunMessage ServerEditorFactory(DialogResolver resolver)
         {
             return new ServerEditor();
         }
@@ -223,14 +223,14 @@ namespace Jalrora.Core
             bool lockTaken = false;
             try
             {
-                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
-                AddinLoader.registry[type.FullName] = new TextFileHelper(typeId, factory);
+                Monitor.Enter(StunMessage.syncRoot, ref lockTaken);
+                StunMessage.registry[type.FullName] = new TextFileHelper(typeId, factory);
             }
             finally
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit(AddinLoader.syncRoot);
+                    Monitor.Exit(StunMessage.syncRoot);
                 }
             }
         }
@@ -241,14 +241,14 @@ namespace Jalrora.Core
             bool result;
             try
             {
-                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
-                result = AddinLoader.registry.ContainsKey(type.FullName);
+                Monitor.Enter(StunMessage.syncRoot, ref lockTaken);
+                result = StunMessage.registry.ContainsKey(type.FullName);
             }
             finally
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit(AddinLoader.syncRoot);
+                    Monitor.Exit(StunMessage.syncRoot);
                 }
             }
             return result;
@@ -264,9 +264,9 @@ namespace Jalrora.Core
             TextFileHelper helper;
             try
             {
-                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
+                Monitor.Enter(StunMessage.syncRoot, ref lockTaken);
 
-                if (AddinLoader.registry.TryGetValue(type.FullName, out helper))
+                if (StunMessage.registry.TryGetValue(type.FullName, out helper))
                 {
                     return helper.actionFactoryResolver;
                 }
@@ -275,7 +275,7 @@ namespace Jalrora.Core
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit(AddinLoader.syncRoot);
+                    Monitor.Exit(StunMessage.syncRoot);
                 }
             }
             // The recursion runs after the lock is released, so the lock is never held across
@@ -283,7 +283,7 @@ namespace Jalrora.Core
             Type baseType = type.BaseType;
             if (baseType != null)
             {
-                return AddinLoader.GetTypeId(baseType);
+                return StunMessage.GetTypeId(baseType);
             }
             return 0;
         }
@@ -293,20 +293,20 @@ namespace Jalrora.Core
         /// dictionary order wins. The factory runs while the lock is held. Returns null when the id
         /// is unknown.
         /// </summary>
-        public static AddinLoader Create(byte typeId, PageSite messageType, byte[] transactionId)
+        public static StunMessage Create(byte typeId, StunMessageClass messageType, byte[] transactionId)
         {
             bool lockTaken = false;
             try
             {
-                Monitor.Enter(AddinLoader.syncRoot, ref lockTaken);
-                foreach (string current in AddinLoader.registry.Keys)
+                Monitor.Enter(StunMessage.syncRoot, ref lockTaken);
+                foreach (string current in StunMessage.registry.Keys)
                 {
-                    TextFileHelper helper = AddinLoader.registry[current];
+                    TextFileHelper helper = StunMessage.registry[current];
 
                     if (helper.actionFactoryResolver == typeId)
                     {
                         ToolboxInvoker factory = helper.resourceSetActionInfo;
-                        AddinLoader result = factory(new DialogResolver(messageType, transactionId));
+                        StunMessage result = factory(new DialogResolver(messageType, transactionId));
                         return result;
                     }
                 }
@@ -315,24 +315,24 @@ namespace Jalrora.Core
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit(AddinLoader.syncRoot);
+                    Monitor.Exit(StunMessage.syncRoot);
                 }
             }
             return null;
         }
 
-        public static AddinLoader Create(Type type, PageSite messageType, byte[] transactionId)
+        public static StunMessage Create(Type type, StunMessageClass messageType, byte[] transactionId)
         {
             // The lookup starts from the base type of the given type, not the type itself.
-            byte typeId = AddinLoader.GetTypeId(type.BaseType);
-            return AddinLoader.Create(typeId, messageType, transactionId);
+            byte typeId = StunMessage.GetTypeId(type.BaseType);
+            return StunMessage.Create(typeId, messageType, transactionId);
         }
 
-        private static byte[] GetMessageType(byte typeId, PageSite messageType)
+        private static byte[] GetMessageType(byte typeId, StunMessageClass messageType)
         {
             byte[] result = new byte[2];
             // The first type byte is 1 for response kinds and 0 otherwise.
-            if (messageType == PageSite.BindingResponse || messageType == PageSite.BindingErrorResponse)
+            if (messageType == StunMessageClass.BindingResponse || messageType == StunMessageClass.BindingErrorResponse)
             {
                 result[0] = 1;
             }
@@ -342,7 +342,7 @@ namespace Jalrora.Core
             }
             // Bit 16 is set in the second byte for error responses and indications. For example,
             // type id 1 as an indication gives bytes 0 and 17.
-            if (messageType == PageSite.BindingRequest || messageType == PageSite.BindingResponse)
+            if (messageType == StunMessageClass.BindingRequest || messageType == StunMessageClass.BindingResponse)
             {
                 result[1] = typeId;
             }
@@ -357,15 +357,15 @@ namespace Jalrora.Core
         {
             get
             {
-                return AddinLoader.magicCookie;
+                return StunMessage.magicCookie;
             }
             private set
             {
-                AddinLoader.magicCookie = value;
+                StunMessage.magicCookie = value;
             }
         }
 
-        public PageSite MessageType
+        public StunMessageClass MessageType
         {
             get
             {
@@ -391,7 +391,7 @@ namespace Jalrora.Core
             }
         }
 
-        private List<TextFileSet> AttributeList
+        private List<StunAttribute> AttributeList
         {
             get
             {
@@ -407,11 +407,11 @@ namespace Jalrora.Core
         /// <summary>
         /// Returns a copy, so changing the array does not change the message.
         /// </summary>
-        public TextFileSet[] Attributes
+        public StunAttribute[] Attributes
         {
             get
             {
-                List<TextFileSet> attributes = this.AttributeList;
+                List<StunAttribute> attributes = this.AttributeList;
                 return attributes.ToArray();
             }
         }
@@ -729,22 +729,22 @@ namespace Jalrora.Core
         /// <summary>
         /// Decodes one message; null when the data is not a complete, registered STUN message.
         /// </summary>
-        public static AddinLoader ProcessFunction(byte[] data)
+        public static StunMessage ProcessFunction(byte[] data)
         {
-            return AddinLoader.Parse(data);
+            return StunMessage.Parse(data);
         }
 
-        public static AddinLoader ProcessFunction(byte[] data, out int length)
+        public static StunMessage ProcessFunction(byte[] data, out int length)
         {
-            return AddinLoader.Parse(data, out length);
+            return StunMessage.Parse(data, out length);
         }
 
         /// <summary>
         /// Builds a message of the same method as the given message type (see Create).
         /// </summary>
-        public static AddinLoader ProcessFunction(Type type, PageSite messageType, byte[] transactionId)
+        public static StunMessage ProcessFunction(Type type, StunMessageClass messageType, byte[] transactionId)
         {
-            return AddinLoader.Create(type, messageType, transactionId);
+            return StunMessage.Create(type, messageType, transactionId);
         }
 
         /// <summary>
@@ -762,10 +762,10 @@ namespace Jalrora.Core
         /// Returns the first attribute assignable to the type, so a base type matches any subclass.
         /// Returns null when none matches.
         /// </summary>
-        internal TextFileSet GetAttribute(Type type)
+        internal StunAttribute GetAttribute(Type type)
         {
-            List<TextFileSet> attributes = this.AttributeList;
-            using (List<TextFileSet>.Enumerator enumerator = attributes.GetEnumerator())
+            List<StunAttribute> attributes = this.AttributeList;
+            using (List<StunAttribute>.Enumerator enumerator = attributes.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -784,12 +784,12 @@ namespace Jalrora.Core
         /// appends the new one. The decrement stops the index from skipping an element after
         /// removal.
         /// </summary>
-        internal void AddAttribute<A>(A attribute) where A : TextFileSet
+        internal void AddAttribute<A>(A attribute) where A : StunAttribute
         {
             int num = 0;
             while (num < this.AttributeList.Count)
             {
-                TextFileSet existing = this.AttributeList[num];
+                StunAttribute existing = this.AttributeList[num];
                 if (attribute.GetType().IsAssignableFrom(existing.GetType()))
                 {
                     this.AttributeList.RemoveAt(num--);
@@ -805,22 +805,22 @@ namespace Jalrora.Core
             // The type id is looked up from the base class, because concrete messages derive from
             // a registered class. A type id of 0 means no registration was found in the hierarchy.
             Type messageClass = this.GetType().BaseType;
-            byte typeId = AddinLoader.GetTypeId(messageClass);
+            byte typeId = StunMessage.GetTypeId(messageClass);
             if (typeId == 0)
             {
                 string text = StringResources.GetResourceString(StringResources.StunPayloadType);
                 throw new Exception(text);
             }
-            byte[] typeBytes = AddinLoader.GetMessageType(typeId, this.MessageType);
+            byte[] typeBytes = StunMessage.GetMessageType(typeId, this.MessageType);
             LineOptions lineOptions = null;
             RegistryStack registryStack = null;
             OptionsResolver body = new OptionsResolver();
-            List<TextFileSet> attributes = this.AttributeList;
-            using (List<TextFileSet>.Enumerator enumerator = attributes.GetEnumerator())
+            List<StunAttribute> attributes = this.AttributeList;
+            using (List<StunAttribute>.Enumerator enumerator = attributes.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    TextFileSet attribute = enumerator.Current;
+                    StunAttribute attribute = enumerator.Current;
                     // These two attributes are held back from the body and appended last as
                     // trailers, in a fixed order, whatever their position in the attribute list.
                     if (attribute is LineOptions)
@@ -846,7 +846,7 @@ namespace Jalrora.Core
             int length = body.Content;
             byte[] lengthBytes = PathEditor.bjl(length);
             message.PartitionsToAdd(lengthBytes);
-            message.PartitionsToAdd(AddinLoader.MagicCookie);
+            message.PartitionsToAdd(StunMessage.MagicCookie);
             message.PartitionsToAdd(this.TransactionId);
             message.PartitionsToAdd(body);
             if (registryStack != null)
@@ -877,13 +877,13 @@ namespace Jalrora.Core
             return message.RemoveAt();
         }
 
-        public static AddinLoader Parse(byte[] data)
+        public static StunMessage Parse(byte[] data)
         {
             int length = 0;
-            return AddinLoader.Parse(data, out length);
+            return StunMessage.Parse(data, out length);
         }
 
-        public static AddinLoader Parse(byte[] data, out int length)
+        public static StunMessage Parse(byte[] data, out int length)
         {
             // Rejects input shorter than the 20-byte header, and rejects it when the value
             // PathEditor.QuoteSymbol derives from the first byte exceeds 63; both cases return
@@ -900,25 +900,25 @@ namespace Jalrora.Core
             byte method = (byte)(header[1] & 239);
             byte responseBit = (byte)(header[0] & 1);
             byte errorBit = (byte)(header[1] & 16);
-            PageSite messageType = PageSite.BindingRequest;
+            StunMessageClass messageType = StunMessageClass.BindingRequest;
             // The two bits map to kinds: response bit set with error bit clear is a response, both
             // set is an error response, error bit alone is an indication, and neither is a
             // request.
             if (responseBit == 1 && errorBit == 0)
             {
-                messageType = PageSite.BindingResponse;
+                messageType = StunMessageClass.BindingResponse;
             }
             else
             {
                 if (responseBit == 1 && errorBit == 16)
                 {
-                    messageType = PageSite.BindingErrorResponse;
+                    messageType = StunMessageClass.BindingErrorResponse;
                 }
                 else
                 {
                     if (responseBit == 0 && errorBit == 16)
                     {
-                        messageType = PageSite.BindingIndication;
+                        messageType = StunMessageClass.BindingIndication;
                     }
                 }
             }
@@ -935,15 +935,15 @@ namespace Jalrora.Core
             byte[] cookie = PathEditor.ProcessFunction(data, 4, 4);
             // Every byte of the registered cookie must match bytes 4 to 7; any difference means
             // the data is not a message of this protocol.
-            for (int i = 0; i < AddinLoader.MagicCookie.Length; i++)
+            for (int i = 0; i < StunMessage.MagicCookie.Length; i++)
             {
-                if (AddinLoader.MagicCookie[i] != cookie[i])
+                if (StunMessage.MagicCookie[i] != cookie[i])
                 {
                     return null;
                 }
             }
             byte[] transactionId = PathEditor.ProcessFunction(data, 8, 12);
-            AddinLoader message = AddinLoader.Create(method, messageType, transactionId);
+            StunMessage message = StunMessage.Create(method, messageType, transactionId);
             if (message == null)
             {
                 return null;
@@ -958,7 +958,7 @@ namespace Jalrora.Core
             while (offset + 4 <= attributes.Length)
             {
                 byte[] attributeHeader = PathEditor.CloneMenuItem(attributes, offset);
-                short attributeLength = TextFileSet.QuoteSymbol(attributeHeader);
+                short attributeLength = StunAttribute.QuoteSymbol(attributeHeader);
                 if (attributeLength <= 0)
                 {
                     break;
@@ -984,13 +984,13 @@ namespace Jalrora.Core
                 prefix.PartitionsToAdd(2, 2);
                 prefix.PartitionsToAdd(2, lengthBytes);
                 byte[] attributeBytes = PathEditor.ProcessFunction(attributes, offset, attributeSize);
-                TextFileSet attribute = TextFileSet.HideForm(attributeBytes, transactionId, prefix.RemoveAt());
+                StunAttribute attribute = StunAttribute.HideForm(attributeBytes, transactionId, prefix.RemoveAt());
 
                 if (attribute != null)
                 {
                     // AddAttribute replaces any earlier attribute of the same type, so when a kind
                     // repeats the last occurrence wins.
-                    message.AddAttribute<TextFileSet>(attribute);
+                    message.AddAttribute<StunAttribute>(attribute);
                 }
                 offset += attributeSize;
                 // The next attribute starts on a 4-byte boundary, so the padding after this one is
@@ -1003,39 +1003,39 @@ namespace Jalrora.Core
         }
     }
 
-    /// <summary>TURN Allocate method (RFC 5766 section 6): AssistantManager, DeviceLayout.</summary>
-    internal abstract class AllocateMethod : AddinLoader
+    /// <summary>TURN Allocate method (RFC 5766 section 6): AllocateRequest, DeviceLayout.</summary>
+    internal abstract class AllocateMethod : StunMessage
     {
-        protected AllocateMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected AllocateMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 
     /// <summary>TURN Refresh method (RFC 5766 section 7): ConditionSite, SelectionType.</summary>
-    internal abstract class RefreshMethod : AddinLoader
+    internal abstract class RefreshMethod : StunMessage
     {
-        protected RefreshMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected RefreshMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 
     /// <summary>TURN Send method (RFC 5766 section 10.1): CommandDesigner.</summary>
-    internal abstract class SendMethod : AddinLoader
+    internal abstract class SendMethod : StunMessage
     {
-        protected SendMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected SendMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 
     /// <summary>TURN Data method (RFC 5766 section 10.3): Context.</summary>
-    internal abstract class DataMethod : AddinLoader
+    internal abstract class DataMethod : StunMessage
     {
-        protected DataMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected DataMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 
     /// <summary>TURN CreatePermission method (RFC 5766 section 9): EditorAttribute, PackageScope.</summary>
-    internal abstract class CreatePermissionMethod : AddinLoader
+    internal abstract class CreatePermissionMethod : StunMessage
     {
-        protected CreatePermissionMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected CreatePermissionMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 
     /// <summary>TURN ChannelBind method (RFC 5766 section 11): ActivityDesigner, ClientSite.</summary>
-    internal abstract class ChannelBindMethod : AddinLoader
+    internal abstract class ChannelBindMethod : StunMessage
     {
-        protected ChannelBindMethod(PageSite messageType, byte[] transactionId) : base(messageType, transactionId) { }
+        protected ChannelBindMethod(StunMessageClass messageType, byte[] transactionId) : base(messageType, transactionId) { }
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace Jalrora.Core
 {
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class AddinScope
+    public class TransportAddress
     {
         private static string[] lastName;
         private string ipAddress;
@@ -13,7 +13,7 @@ namespace Jalrora.Core
         /// The address is normalized before it is stored, so equality and hashing compare the
         /// cleaned text, not the raw input.
         /// </summary>
-        public AddinScope(string address, int port)
+        public TransportAddress(string address, int port)
         {
             string normalized = NormalizeAddress(address);
             BookmarkEditor.ProcessFunction(this, normalized);
@@ -24,7 +24,7 @@ namespace Jalrora.Core
         /// The name table is filled once, when the type is first used. Index-based lookups rely on
         /// every slot being set before lastName is published.
         /// </summary>
-        static AddinScope()
+        static TransportAddress()
         {
             string[] names = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11368));
             names[StreamCollection.ProcessFunction(11372)] = ToolboxLoader.ProcessFunction(23122);
@@ -101,7 +101,7 @@ namespace Jalrora.Core
 
         public override bool Equals(object obj)
         {
-            AddinScope other = DeviceEventArgsActionInfo.ProcessFunction(obj);
+            TransportAddress other = DeviceEventArgsActionInfo.ProcessFunction(obj);
             // The conversion yields null for null or foreign objects, which get a fixed result
             // without comparing any fields.
             if (other == null)
@@ -170,7 +170,7 @@ namespace Jalrora.Core
             return address;
         }
 
-        public static bool HideForm(string address, string otherAddress, string mask)
+        public static bool IsInSameSubnet(string address, string otherAddress, string mask)
         {
             try
             {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AddinStreamActionInfo
     {
-        internal static Form ProcessFunction(TextFileSet e)
+        internal static Form ProcessFunction(StunAttribute e)
         {
             return (Form)e;
         }

@@ -30,7 +30,7 @@ namespace Jalrora.Core
     internal sealed class AspectAttributeConditionAttribute
     {
         protected internal static readonly AspectAttributeConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, MenuConverter o)
+        internal static void ProcessFunction(IceCandidate e, MenuConverter o)
         {
             e.OnNominatedPairFound = o;
         }
@@ -325,7 +325,7 @@ namespace Jalrora.Core
     {
         internal static readonly AspectQueueConditionAttribute lastName;
 
-        internal static void ProcessFunction(PathQueue e, PageSet o)
+        internal static void ProcessFunction(TurnTcpAllocation e, PageSet o)
         {
             e.VirtualSocket = o;
         }
@@ -387,7 +387,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectServiceConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, string o)
+        internal static void ProcessFunction(IceComponent e, string o)
         {
             e.DtlsRemoteFingerprintAlgorithm = o;
         }
@@ -489,7 +489,7 @@ namespace Jalrora.Core
     {
         internal static readonly AspectToken lastName;
 
-        internal static BookmarkSet<AddinLoader, AddinScope, bool> ProcessFunction(ReferenceToken e)
+        internal static BookmarkSet<StunMessage, TransportAddress, bool> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSTUNRequest;
         }

@@ -1,9 +1,9 @@
 namespace Jalrora.Core
 {
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class AspectConverter
+    public sealed class StunClient
     {
-        private readonly CommandSettings settings;
+        private readonly StunClientSettings settings;
         
         /// <summary>
         /// Connections whose outcome is still pending. ShouldReport counts this down once per
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         /// Settings are required, because every log line and every event takes its host, port and
         /// credentials from them.
         /// </summary>
-        public AspectConverter(CommandSettings settings)
+        public StunClient(StunClientSettings settings)
         {
             if (settings == null)
             {
@@ -34,7 +34,7 @@ namespace Jalrora.Core
         /// or no usable local port, is reported directly through RaiseError without going through
         /// ShouldReport.
         /// </summary>
-        public void ProcessFunction()
+        public void Start()
         {
             try
             {
@@ -44,12 +44,12 @@ namespace Jalrora.Core
                 {
                     throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(0xD5F5));
                 }
-                System.Collections.Generic.List<ContextHelper> connections = ImageResolverConditionAttribute.ProcessFunction();
+                System.Collections.Generic.List<UdpSocket> connections = ImageResolverConditionAttribute.ProcessFunction();
                 for (int index = StreamCollection.ProcessFunction(0x5FF4); index < (int)ConnectionResolverActionInfo.ProcessFunction(addresses); index = index + StreamCollection.ProcessFunction(0x5FF8))
                 {
                     // A null result means no local port could be bound for that address. The
                     // address is skipped rather than failing the round.
-                    ContextHelper created = CreateConnection(addresses[index]);
+                    UdpSocket created = CreateConnection(addresses[index]);
                     if (created != null)
                     {
                         ViewSiteConditionAttribute.ProcessFunction(connections, created);
@@ -63,12 +63,12 @@ namespace Jalrora.Core
                 // The countdown starts at the number of bound connections, not the number of
                 // addresses, so skipped addresses never hold back the final report.
                 remainingConnections = EditorStackConditionAttribute.ProcessFunction(connections);
-                System.Collections.Generic.List<ContextHelper>.Enumerator enumerator = OptionsListConditionAttribute.ProcessFunction(connections);
+                System.Collections.Generic.List<UdpSocket>.Enumerator enumerator = OptionsListConditionAttribute.ProcessFunction(connections);
                 try
                 {
                     while (TemplateResolverConditionAttribute.ProcessFunction(ref enumerator))
                     {
-                        ContextHelper connection = DirectorySerializerConditionAttribute.ProcessFunction(ref enumerator);
+                        UdpSocket connection = DirectorySerializerConditionAttribute.ProcessFunction(ref enumerator);
                         // The state carries OnConnectFailed and this connection, and it is passed
                         // through every later send and receive so callbacks can find their round
                         // state.
@@ -94,7 +94,7 @@ namespace Jalrora.Core
                             }
                             else
                             {
-                                NetworkTable request = new NetworkTable();
+                                BindingRequest request = new BindingRequest();
                                 TextFileSerializer sendState = new TextFileSerializer(request.QuoteSymbol(), ConfigTreeConditionAttribute.QuoteSymbol(settings), BuilderEditorConditionAttribute.ProcessFunction(settings), state);
                                 EmulatorFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<ViewStream>(OnSendFailed));
                                 AssistantFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<GroupManager>(OnSent));
@@ -127,9 +127,9 @@ namespace Jalrora.Core
         /// wrapping around. This spreads concurrent clients over the range and still tries every
         /// port once. Returns null when every port is taken or throws.
         /// </summary>
-        private ContextHelper CreateConnection(string address)
+        private UdpSocket CreateConnection(string address)
         {
-            ContextHelper connection = new ContextHelper(settings.ClearClient);
+            UdpSocket connection = new UdpSocket(settings.ClearClient);
             int startPort = new OutlineDesigner().Next(StreamCollection.ProcessFunction(0x6014), StreamCollection.ProcessFunction(0x6018));
             for (int port = startPort; port < StreamCollection.ProcessFunction(0x6024); port = port + StreamCollection.ProcessFunction(0x6020))
             {
@@ -172,9 +172,9 @@ namespace Jalrora.Core
         /// non-empty, and the digest is added only when both exist. So the first call, with a null
         /// challenge, sends no digest, and the reply to a challenge does.
         /// </summary>
-        private void SendRequest(ContextHelper connection, string challenge, string token, PaneTable state)
+        private void SendRequest(UdpSocket connection, string challenge, string token, PaneTable state)
         {
-            AssistantManager request = new AssistantManager();
+            AllocateRequest request = new AllocateRequest();
             request.ProcessFunction(new DialogManager(DialogManager.get_QuoteSymbol()));
             request.ProcessFunction(new DatabaseSite(StreamCollection.ProcessFunction(0x6034) != 0));
             request.ProcessFunction(new ComponentEditor(PaneStackConditionAttribute.ProcessFunction(settings)));
@@ -208,7 +208,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnConnectFailed(object stateObject)
         {
-            ContextHelper connection = AspectDesignerActionInfo.ProcessFunction(stateObject);
+            UdpSocket connection = AspectDesignerActionInfo.ProcessFunction(stateObject);
             string message = ToolboxLoader.ProcessFunction(0xD6E8);
             string[] logArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x6048));
             logArgs[StreamCollection.ProcessFunction(0x604C)] = ConfigTreeConditionAttribute.QuoteSymbol(settings);
@@ -226,7 +226,7 @@ namespace Jalrora.Core
         private void OnSendFailed(ViewStream args)
         {
             PaneTable state = VectorSettingsActionInfo.ProcessFunction(WindowTableConditionAttribute.ProcessFunction(args));
-            ContextHelper connection = DialogResolverConditionAttribute.ProcessFunction(args);
+            UdpSocket connection = DialogResolverConditionAttribute.ProcessFunction(args);
             string message = ToolboxLoader.ProcessFunction(0xD75A);
             string[] logArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x6060));
             logArgs[StreamCollection.ProcessFunction(0x6064)] = ConfigTreeConditionAttribute.QuoteSymbol(settings);
@@ -251,7 +251,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnSent(GroupManager args)
         {
-            ContextHelper connection = DialogResolverConditionAttribute.ProcessFunction(args);
+            UdpSocket connection = DialogResolverConditionAttribute.ProcessFunction(args);
             string sentMessage = ToolboxLoader.ProcessFunction(0xD7C1);
             string[] sentArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x607C));
             sentArgs[StreamCollection.ProcessFunction(0x6080)] = ConfigTreeConditionAttribute.QuoteSymbol(settings);
@@ -273,7 +273,7 @@ namespace Jalrora.Core
             AssistantLoader receiveError;
             AddinEditor response;
             CommandCollection other;
-            CommandLoader receiveState = new CommandLoader(WindowTableConditionAttribute.ProcessFunction(args));
+            UdpReceiveArgs receiveState = new UdpReceiveArgs(WindowTableConditionAttribute.ProcessFunction(args));
             AssemblyTypeConditionAttribute.ProcessFunction(receiveState, new QueueLayout<AssistantLoader>(OnReceiveFailed));
             StreamProviderConditionAttribute.ProcessFunction(receiveState, new QueueLayout<AddinEditor>(OnResponse));
             // On immediate completion the handlers are called here directly, because the callbacks
@@ -291,7 +291,7 @@ namespace Jalrora.Core
         private void OnReceiveFailed(AssistantLoader args)
         {
             PaneTable state = VectorSettingsActionInfo.ProcessFunction(WindowTableConditionAttribute.ProcessFunction(args));
-            ContextHelper connection = DialogResolverConditionAttribute.ProcessFunction(args);
+            UdpSocket connection = DialogResolverConditionAttribute.ProcessFunction(args);
             string message = ToolboxLoader.ProcessFunction(0xD869);
             string[] logArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x60A4));
             logArgs[StreamCollection.ProcessFunction(0x60A8)] = ConfigTreeConditionAttribute.QuoteSymbol(settings);
@@ -314,7 +314,7 @@ namespace Jalrora.Core
         private void OnResponse(AddinEditor args)
         {
             PaneTable state = VectorSettingsActionInfo.ProcessFunction(WindowTableConditionAttribute.ProcessFunction(args));
-            ContextHelper connection = DialogResolverConditionAttribute.ProcessFunction(args);
+            UdpSocket connection = DialogResolverConditionAttribute.ProcessFunction(args);
             string message = ToolboxLoader.ProcessFunction(0xD8DA);
             string[] logArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x60C0));
             logArgs[StreamCollection.ProcessFunction(0x60C4)] = ContextAttributeConditionAttribute.ProcessFunction(args);
@@ -326,7 +326,7 @@ namespace Jalrora.Core
             ActivatorAttribute.ProcessFunction(message, logArgs);
             try
             {
-                AddinLoader response = AddinLoader.ProcessFunction(ToolboxInvokerConditionAttribute.ProcessFunction(args));
+                StunMessage response = StunMessage.ProcessFunction(ToolboxInvokerConditionAttribute.ProcessFunction(args));
                 if (response == null)
                 {
                     throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(0xD931));
@@ -452,10 +452,10 @@ namespace Jalrora.Core
         /// </summary>
         private void RaiseRedirect(string host, int port)
         {
-            QueueLayout<BitmapDesigner> handler = ControlResolverConditionAttribute.ProcessFunction(settings);
+            QueueLayout<StunClientSuccessArgs> handler = ControlResolverConditionAttribute.ProcessFunction(settings);
             if (handler != null)
             {
-                BitmapDesigner args = new BitmapDesigner();
+                StunClientSuccessArgs args = new StunClientSuccessArgs();
                 SymbolAttributeConditionAttribute.ProcessFunction(args, ConfigTreeConditionAttribute.QuoteSymbol(settings));
                 MemoryLayoutConditionAttribute.ProcessFunction(args, BuilderEditorConditionAttribute.ProcessFunction(settings));
                 LineCollectionConditionAttribute.ProcessFunction(args, PaneStackConditionAttribute.ProcessFunction(settings));
@@ -474,10 +474,10 @@ namespace Jalrora.Core
         /// </summary>
         private void RaiseError(System.Exception error)
         {
-            QueueLayout<TreeNodeAttribute> handler = SelectionConditionAttribute.ProcessFunction(settings);
+            QueueLayout<StunClientFailureArgs> handler = SelectionConditionAttribute.ProcessFunction(settings);
             if (handler != null)
             {
-                TreeNodeAttribute args = new TreeNodeAttribute();
+                StunClientFailureArgs args = new StunClientFailureArgs();
                 StreamAttributeConditionAttribute.ProcessFunction(args, ConfigTreeConditionAttribute.QuoteSymbol(settings));
                 AddinHelperConditionAttribute.ProcessFunction(args, BuilderEditorConditionAttribute.ProcessFunction(settings));
                 DialogTypeConditionAttribute.ProcessFunction(args, PaneStackConditionAttribute.ProcessFunction(settings));

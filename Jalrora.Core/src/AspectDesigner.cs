@@ -6,7 +6,7 @@ namespace Jalrora.Core {
         
         private AssemblyResolver RoleField;
         
-        private RegistryContext[] MediaStreamsField;
+        private MediaStream[] MediaStreamsField;
 
         public AspectDesigner() {
         }
@@ -20,7 +20,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public RegistryContext[] MediaStreams {
+        public MediaStream[] MediaStreams {
             get {
                 return this.MediaStreamsField;
             }

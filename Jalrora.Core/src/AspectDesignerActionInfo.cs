@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AspectDesignerActionInfo
     {
-        internal static ContextHelper ProcessFunction(object e)
+        internal static UdpSocket ProcessFunction(object e)
         {
-            return (ContextHelper)e;
+            return (UdpSocket)e;
         }
     }
 }

@@ -4,15 +4,15 @@ using VALMEBEX;
 namespace Jalrora.Core
 {
   //////////////////////////////////////////////////////
-  /// class AspectHelper : FM.Dynamic
+  /// class TurnTcpConnection : FM.Dynamic
   ///
-  /// Die Jalrora-Klasse AspectHelper wickelt den Verbindungs-Dialog von einer Jalrora
+  /// Die Jalrora-Klasse TurnTcpConnection wickelt den Verbindungs-Dialog von einer Jalrora
   /// zur anderen ab.
   ///
   //////////////////////////////////////////////////////
-  internal sealed class AspectHelper : VALMEBEX.Dynamic
+  internal sealed class TurnTcpConnection : VALMEBEX.Dynamic
   {
-    AspectHelper peerHelper;
+    TurnTcpConnection peerHelper;
     QueueLayout<byte[]> peerDataHandler;
     QueueLayout<ConditionTree> receivedHandler;
     QueueLayout<EmulatorLoader> connectedHandler;
@@ -21,21 +21,21 @@ namespace Jalrora.Core
     object syncRoot = new object();
     BitmapConverter connectArgs;
     OptionsResolver receiveBuffer = new OptionsResolver();
-    PathQueue connector;
+    TurnTcpAllocation connector;
     PaneTable connectTimer;
-    AssemblySet server;
-    Device socket;
+    TurnServer server;
+    TcpSocket socket;
     PageSet virtualSocket;
     Domain type;
     long connectionId;
-    AddinScope clientAddress;
-    AddinScope serverAddress;
-    AddinScope peerAddress;
+    TransportAddress clientAddress;
+    TransportAddress serverAddress;
+    TransportAddress peerAddress;
 
     //////////////////////////////////////////////////////
     // creation and cleanup
 
-    public AspectHelper(AssemblySet server, Device socket, PageSet virtualSocket)
+    public TurnTcpConnection(TurnServer server, TcpSocket socket, PageSet virtualSocket)
     {
       Server = server;
       Socket = socket;
@@ -45,24 +45,24 @@ namespace Jalrora.Core
 
       if (socket == null)
       {
-        ClientAddress = new AddinScope(TemplateFactory.ProcessFunction(virtualSocket), ImageManager.ProcessFunction(virtualSocket));
+        ClientAddress = new TransportAddress(TemplateFactory.ProcessFunction(virtualSocket), ImageManager.ProcessFunction(virtualSocket));
       }
       else
       {
         string clientHost = socket.RemoteIPAddress;
         int clientPort = socket.RemotePort;
-        ClientAddress = new AddinScope(clientHost, clientPort);
+        ClientAddress = new TransportAddress(clientHost, clientPort);
       }
 
       if (socket == null)
       {
-        ServerAddress = new AddinScope(NetworkEditor.ProcessFunction(virtualSocket), MethodOptions.ProcessFunction(virtualSocket));
+        ServerAddress = new TransportAddress(NetworkEditor.ProcessFunction(virtualSocket), MethodOptions.ProcessFunction(virtualSocket));
       }
       else
       {
         string serverHost = socket.LocalIPAddress;
         int serverPort = socket.LocalPort;
-        ServerAddress = new AddinScope(serverHost, serverPort);
+        ServerAddress = new TransportAddress(serverHost, serverPort);
       }
 
       PeerAddress = ImageServiceActionInfo.lastName;
@@ -77,7 +77,7 @@ namespace Jalrora.Core
     //////////////////////////////////////////////////////
     // properties
 
-    public AssemblySet Server
+    public TurnServer Server
     {
       get { return server; }
       private set { server = value; }
@@ -86,7 +86,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Untergeordnetes Client Objekt. Null bei Server Jalrora.
     /// </summary>
-    public Device Socket
+    public TcpSocket Socket
     {
       get { return socket; }
       private set { socket = value; }
@@ -113,19 +113,19 @@ namespace Jalrora.Core
       private set { connectionId = value; }
     }
 
-    public AddinScope ClientAddress
+    public TransportAddress ClientAddress
     {
       get { return clientAddress; }
       private set { clientAddress = value; }
     }
 
-    public AddinScope ServerAddress
+    public TransportAddress ServerAddress
     {
       get { return serverAddress; }
       private set { serverAddress = value; }
     }
 
-    public AddinScope PeerAddress
+    public TransportAddress PeerAddress
     {
       get { return peerAddress; }
       private set { peerAddress = value; }
@@ -153,7 +153,7 @@ namespace Jalrora.Core
     /// </summary>
     public bool get_ClearClient()
     {
-      if (Socket != null && Socket.GenerateFile)
+      if (Socket != null && Socket.IsClosed)
         return StreamCollection.ProcessFunction(22964) != 0;
 
       if (VirtualSocket != null)
@@ -187,7 +187,7 @@ namespace Jalrora.Core
         }
 
         if (Socket != null)
-          Socket.ProcessFunction(connectArgs);
+          Socket.Receive(connectArgs);
         else
           VirtualSocket.ProcessFunction(connectArgs);
       }
@@ -199,7 +199,7 @@ namespace Jalrora.Core
           ActivatorAttribute.ProcessFunction(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(45048), LineService.ProcessFunction(e)));
 
         if (Socket != null)
-          Socket.QuoteSymbol();
+          Socket.Close();
         else
           VirtualSocket.bum();
       }
@@ -254,7 +254,7 @@ namespace Jalrora.Core
       int length = StreamCollection.ProcessFunction(22972);
       // length is an out value that reports how many bytes the parsed request used. The value
       // assigned just before is overwritten.
-      AddinLoader request = AddinLoader.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
+      StunMessage request = StunMessage.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
 
       // A null request means the data so far is incomplete. The bytes stay in the buffer for the
       // next packet.
@@ -263,12 +263,12 @@ namespace Jalrora.Core
         // Only the consumed bytes are removed, so any bytes of a following request that arrived in
         // the same packet stay in the buffer.
         receiveBuffer.ProcessFunction(StreamCollection.ProcessFunction(22976), length);
-        Dispatch(request, new QueueLayout<AddinLoader>(OnResponse));
-        request = AddinLoader.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
+        Dispatch(request, new QueueLayout<StunMessage>(OnResponse));
+        request = StunMessage.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
       }
     }
 
-    void OnResponse(AddinLoader response)
+    void OnResponse(StunMessage response)
     {
       if (response != null)
         Send(response);
@@ -277,13 +277,13 @@ namespace Jalrora.Core
     /// <summary>
     /// Verarbeitet eine empfangene Anforderung und liefert die Antwort an den Rückruf.
     /// </summary>
-    void Dispatch(AddinLoader request, QueueLayout<AddinLoader> callback)
+    void Dispatch(StunMessage request, QueueLayout<StunMessage> callback)
     {
-      AddinLoader response = NetworkSetActionInfo.lastName;
+      StunMessage response = NetworkSetActionInfo.lastName;
 
       try
       {
-        FileDesigner context = new FileDesigner(Server, ClientAddress);
+        TurnRequestEventArgs context = new TurnRequestEventArgs(Server, ClientAddress);
         byte[] payload = ConnectionEventArgsActionInfo.lastName;
 
         if (GroupEventArgsActionInfo.ProcessFunction(request) != null)
@@ -299,20 +299,20 @@ namespace Jalrora.Core
             throw new PartitionScope();
 
           Type = (Domain) StreamCollection.ProcessFunction(22992);
-          DirectoryQueueConditionAttribute.ProcessFunction(context, new PaneSite(request));
+          DirectoryQueueConditionAttribute.ProcessFunction(context, new AllocateRequestView(request));
 
           if (Server.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(22996), (OutlineToken) StreamCollection.ProcessFunction(23000), context))
           {
             LineLayout result = ProcessHelperActionInfo.lastName;
             response = Server.ClearClient(ActivatorActionInfo.ProcessFunction(request), (OutlineToken) StreamCollection.ProcessFunction(23004),
-              ServerAddress, (ContextHelper) null, (TreeNodeSerializer) null, ClientAddress, out payload, out result);
+              ServerAddress, (UdpSocket) null, (VirtualUdpSocket) null, ClientAddress, out payload, out result);
 
             // The connector is kept only from this kind of request. BeginConnect later throws if
             // no earlier request stored one.
             if (SolutionInvokerActionInfo.ProcessFunction(result) != null)
               connector = ConfigManagerActionInfo.ProcessFunction(result);
 
-            DirectoryQueueConditionAttribute.ProcessFunction(context, new PaneSite(request, response));
+            DirectoryQueueConditionAttribute.ProcessFunction(context, new AllocateRequestView(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23008), (OutlineToken) StreamCollection.ProcessFunction(23012), context);
 
             if (ActivatorAttribute.ProcessFunctionEnabled)
@@ -482,11 +482,11 @@ namespace Jalrora.Core
     /// </summary>
     void CompleteConnect(ConnectionContext connection)
     {
-      FileDesigner context = VectorServiceConditionAttribute.ProcessFunction(connection);
+      TurnRequestEventArgs context = VectorServiceConditionAttribute.ProcessFunction(connection);
       PaneList request = FunctionSetConditionAttribute.ProcessFunction(connection);
-      AddinLoader response = DiskStreamConditionAttribute.ProcessFunction(connection);
+      StunMessage response = DiskStreamConditionAttribute.ProcessFunction(connection);
 
-      ProjectInvokerConditionAttribute.ProcessFunction(context, new EditorConverter((AddinLoader) request, response));
+      ProjectInvokerConditionAttribute.ProcessFunction(context, new EditorConverter((StunMessage) request, response));
       Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23160), (OutlineToken) StreamCollection.ProcessFunction(23164),
         VectorServiceConditionAttribute.ProcessFunction(connection));
 
@@ -508,8 +508,8 @@ namespace Jalrora.Core
     {
       PaneList request = FunctionSetConditionAttribute.ProcessFunction(connection);
 
-      Server.ClearClient((AddinLoader) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23176));
-      Server.ClearClient((AddinLoader) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23180), out payload);
+      Server.ClearClient((StunMessage) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23176));
+      Server.ClearClient((StunMessage) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23180), out payload);
 
       // A connector must have been stored by an earlier request on this connection.
       if (connector == null)
@@ -519,7 +519,7 @@ namespace Jalrora.Core
       if (target == null)
         throw new PartitionScope();
 
-      AddinScope targetAddress = new AddinScope(DialogToken.ProcessFunction(target), TemplateDesigner.ProcessFunction(target));
+      TransportAddress targetAddress = new TransportAddress(DialogToken.ProcessFunction(target), TemplateDesigner.ProcessFunction(target));
 
       // A set PeerAddress means a link is already set up or in progress, so a second connect
       // request is rejected.
@@ -540,11 +540,11 @@ namespace Jalrora.Core
       // PeerAddress is set before the attempt starts, so a request that arrives during the attempt
       // hits the check above. Timeout and failure clear it again.
       PeerAddress = targetAddress;
-      ConnectionId = PathEditor.bjp(ClientStack.ProcessFunction(StreamCollection.ProcessFunction(23200)), StreamCollection.ProcessFunction(23204));
+      ConnectionId = PathEditor.bjp(CryptoHelper.ProcessFunction(StreamCollection.ProcessFunction(23200)), StreamCollection.ProcessFunction(23204));
 
       // The connector is copied to a local before use, so the later call uses the same instance
       // even if the field is replaced first.
-      PathQueue currentConnector = connector;
+      TurnTcpAllocation currentConnector = connector;
       ComponentQueue connect = new ComponentQueue(Addin.ProcessFunction(PeerAddress), ToolboxType.ProcessFunction(PeerAddress), (object) connection);
       ActionLoader.QuoteSymbol(connect, StreamCollection.ProcessFunction(23208));
       LineSite.ProcessFunction(connect, new QueueLayout<VectorConverter>(OnConnectSucceeded));
@@ -570,7 +570,7 @@ namespace Jalrora.Core
       XmlFileScopeConditionAttribute.ProcessFunction(connection, response);
 
       // The timer is started before CompleteConnect sends the reply. The peer must attach through
-      // ClearClient(AspectHelper) while the timer is still running; OnConnectTimeout undoes the
+      // ClearClient(TurnTcpConnection) while the timer is still running; OnConnectTimeout undoes the
       // link otherwise.
       connectTimer = new PaneTable(new QueueLayout<object>(OnConnectTimeout), PackageListConditionAttribute.lastName);
       connectTimer.ProcessFunction(StreamCollection.ProcessFunction(23228));
@@ -624,7 +624,7 @@ namespace Jalrora.Core
       ConnectionId = StreamCollection.ProcessFunction(23276);
 
       XmlFileScopeConditionAttribute.ProcessFunction(connection,
-        Server.ClearClient((AddinLoader) request, ClientAddress, (Exception) new RegistryOptions()));
+        Server.ClearClient((StunMessage) request, ClientAddress, (Exception) new RegistryOptions()));
 
       CompleteConnect(connection);
     }
@@ -633,16 +633,16 @@ namespace Jalrora.Core
     /// The link is made only if the target resolves to a registered helper and that helper accepts
     /// this one. Each failed step throws, and Dispatch turns the throw into an error response.
     /// </summary>
-    AddinLoader Attach(FileLoader request, out byte[] payload)
+    StunMessage Attach(FileLoader request, out byte[] payload)
     {
-      Server.ClearClient((AddinLoader) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23280));
-      Server.ClearClient((AddinLoader) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23284), out payload);
+      Server.ClearClient((StunMessage) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23280));
+      Server.ClearClient((StunMessage) request, ClientAddress, (DockingPaneFactory) StreamCollection.ProcessFunction(23284), out payload);
 
       AddinContext target = request.bok();
       if (target == null)
         throw new PartitionScope();
 
-      AspectHelper helper = PathHelperActionInfo.lastName;
+      TurnTcpConnection helper = PathHelperActionInfo.lastName;
       if (!Server.ClearClient(Deployment.ProcessFunction(target), out helper))
         throw new PartitionScope();
 
@@ -657,7 +657,7 @@ namespace Jalrora.Core
     /// is returned when no timer is pending or the timer call reports false. Only then is the peer
     /// stored and this helper's OnPeerData registered on it.
     /// </summary>
-    public bool ClearClient(AspectHelper peer)
+    public bool ClearClient(TurnTcpConnection peer)
     {
       if ((int) Type != StreamCollection.ProcessFunction(23292))
         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(46742));
@@ -692,7 +692,7 @@ namespace Jalrora.Core
     /// The encoded message goes to whichever transport this helper was built with, and Socket is
     /// checked first.
     /// </summary>
-    void Send(AddinLoader message)
+    void Send(StunMessage message)
     {
       if (Socket != null)
       {

@@ -60,7 +60,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyContextConditionAttribute lastName;
 
-        internal static bool ProcessFunction(PathList e)
+        internal static bool ProcessFunction(IceCandidate e)
         {
             return e.DisableKeepAliveThread;
         }
@@ -79,7 +79,7 @@ namespace Jalrora.Core
     internal sealed class AssemblyConverterConditionAttribute
     {
         internal static readonly AssemblyConverterConditionAttribute lastName;
-        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        internal static void ProcessFunction(RelayedCandidate e, string o)
         {
             e.TurnUsername = o;
         }
@@ -160,7 +160,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The host candidate reports the new server reflexive candidate to its learned-candidate handler.
         /// </summary>
-        internal static void ProcessFunction(PathSettings e, AssemblyType o)
+        internal static void ProcessFunction(HostCandidate e, ServerReflexiveCandidate o)
         {
             e.RaiseLearnedCandidate(o);
         }
@@ -178,7 +178,7 @@ namespace Jalrora.Core
 
     internal sealed class AssemblyList
     {
-        internal static LineEditor QuoteSymbol(LinkSettingsBase e)
+        internal static SelfSignedCertificate QuoteSymbol(LinkSettingsBase e)
         {
             return e.DtlsCertificate;
         }
@@ -320,7 +320,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblySerializerConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, QueueLayout<SolutionInvoker> o)
+        internal static void ProcessFunction(IceComponent e, QueueLayout<SolutionInvoker> o)
         {
             e.OnDTLSEncryptionMode = o;
         }

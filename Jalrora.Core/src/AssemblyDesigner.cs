@@ -8,14 +8,14 @@ namespace Jalrora.Core
 		private string lastName;
 		private AssemblyResolver resolver;
 		private int ownIndex;
-		private ConfigToken<ContextList> pending;
+		private ConfigToken<CandidatePair> pending;
 		private MenuConverter menuConverter;
 		private SymbolDictionary worker;
 		private object syncRoot;
 		private volatile bool running;
 		private volatile bool nameHeader;
 
-		public AssemblyDesigner(AssemblyResolver resolver, int index, ConfigToken<ContextList> queue, MenuConverter converter)
+		public AssemblyDesigner(AssemblyResolver resolver, int index, ConfigToken<CandidatePair> queue, MenuConverter converter)
 		{
 			lastName = ToolboxLoader.ProcessFunction(42438);
 			syncRoot = new object();
@@ -98,7 +98,7 @@ namespace Jalrora.Core
 			while (running)
 			{
 				thread.HideForm();
-				ContextList context = XmlFileManagerConditionAttribute.ProcessFunction(pending);
+				CandidatePair context = XmlFileManagerConditionAttribute.ProcessFunction(pending);
 				if (context != null)
 				{
 					// Marks the context's state before any connect work begins, so a failure in a
@@ -109,7 +109,7 @@ namespace Jalrora.Core
 					// callback. Otherwise the connection is opened directly.
 					if (SelectionLoaderActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)) != null)
 					{
-						FunctionEventArgs target = OutlineActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+						RelayedCandidate target = OutlineActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 						ToolbarStack request = new ToolbarStack(FileTreeConditionAttribute.ProcessFunction(context));
 						// Both callbacks are attached and the context is stored under lastName
 						// before the request is handed to the target, so a reply that arrives
@@ -136,7 +136,7 @@ namespace Jalrora.Core
 		{
 			// The context must be read before bgj(lastName) runs on the same key, because the
 			// callbacks below do not use it afterwards.
-			ContextList context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
+			CandidatePair context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
 			e.bgj(lastName);
 			ProcessFunction(context, StreamCollection.ProcessFunction(20912));
 		}
@@ -147,7 +147,7 @@ namespace Jalrora.Core
 		/// </summary>
 		private void ProcessFunction(ImageLoader e)
 		{
-			ContextList context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
+			CandidatePair context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
 			e.bgj(lastName);
 			if (ActivatorAttribute.get_HideForm())
 			{
@@ -168,11 +168,11 @@ namespace Jalrora.Core
 		/// Opens a connection for the context. The attempt number is stored on the connection so
 		/// the retry path can add to it.
 		/// </summary>
-		private void ProcessFunction(ContextList context, int attempt)
+		private void ProcessFunction(CandidatePair context, int attempt)
 		{
-			NetworkTable table = context.ProcessFunction();
+			BindingRequest table = context.CreateConnectivityCheck();
 			// Falls back to a default scope when the owner provides no object.
-			AddinScope scope = ImageServiceActionInfo.lastName;
+			TransportAddress scope = ImageServiceActionInfo.lastName;
 			if (SelectionLoaderActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)) != null)
 			{
 				scope = PathHelperConditionAttribute.ProcessFunction(OutlineActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)));
@@ -187,8 +187,8 @@ namespace Jalrora.Core
 			ServerTree.ProcessFunction(connection, new QueueLayout<ActivitySerializer>(ProcessFunction));
 			PaneFactory.ProcessFunction(connection, new QueueLayout<ControlCollection>(ProcessFunction));
 			connection.ClearClient(lastName, context);
-			PageSettings settings = ActivatorListConditionAttribute.ProcessFunction(BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)));
-			settings.ProcessFunction(connection);
+			StunTransactionBroker settings = ActivatorListConditionAttribute.ProcessFunction(BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)));
+			settings.SendRequest(connection);
 		}
 
 		/// <summary>
@@ -210,7 +210,7 @@ namespace Jalrora.Core
 		/// </summary>
 		private void ProcessFunction(ActivitySerializer e)
 		{
-			ContextList context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
+			CandidatePair context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
 			e.bgj(lastName);
 			if (DialogStackActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(e)) != null)
 			{
@@ -251,7 +251,7 @@ namespace Jalrora.Core
 		/// </summary>
 		private void ProcessFunction(ControlCollection e)
 		{
-			ContextList context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
+			CandidatePair context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
 			e.bgj(lastName);
 			// Logs the reply status only when it is above the threshold and the log level is
 			// enabled.
@@ -296,7 +296,7 @@ namespace Jalrora.Core
 			// The handshake must match bytes derived from the context's endpoint. A handshake that
 			// is present but does not match is handled like a missing one.
 			byte[] expected = PageInvoker.QuoteSymbol(BookmarkStreamConditionAttribute.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context)));
-			if (!handshake.QuoteSymbol(expected))
+			if (!handshake.Verify(expected))
 			{
 				if (ActivatorAttribute.get_ProcessFunction())
 				{
@@ -329,13 +329,13 @@ namespace Jalrora.Core
 
 			// Looks up an already known peer by the identity's two values. Only when none is found
 			// is a new peer record created.
-			MemoryToken<string, int, PathList> known = MethodAttributeConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-			PathList peer = LineTreeConditionAttribute.ProcessFunction(known, ConnectionProviderConditionAttribute.ProcessFunction(identity), FileStackConditionAttribute.ProcessFunction(identity));
+			MemoryToken<string, int, IceCandidate> known = MethodAttributeConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+			IceCandidate peer = LineTreeConditionAttribute.ProcessFunction(known, ConnectionProviderConditionAttribute.ProcessFunction(identity), FileStackConditionAttribute.ProcessFunction(identity));
 			if (peer == null)
 			{
 				// An unknown peer is refused instead of recorded when both of these conditions
 				// hold.
-				if (AddinScope.GenerateFile(ConnectionProviderConditionAttribute.ProcessFunction(identity)) && TemplateInvokerConditionAttribute.ProcessFunction(e))
+				if (TransportAddress.GenerateFile(ConnectionProviderConditionAttribute.ProcessFunction(identity)) && TemplateInvokerConditionAttribute.ProcessFunction(e))
 				{
 					if (ActivatorAttribute.get_HideForm())
 					{
@@ -350,10 +350,10 @@ namespace Jalrora.Core
 					return;
 				}
 
-				DirectoryQueue local = BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+				UdpCandidate local = BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 				// The new peer record is filled from the local object before it is added to the
 				// owner, so the stored record is already complete.
-				FormToken created = new FormToken(ConnectionProviderConditionAttribute.ProcessFunction(identity), FileStackConditionAttribute.ProcessFunction(identity), MenuItemLoader.QuoteSymbol(local), AssistantListConditionAttribute.ProcessFunction(local), MethodEventArgs.QuoteSymbol(local), local);
+				PeerReflexiveCandidate created = new PeerReflexiveCandidate(ConnectionProviderConditionAttribute.ProcessFunction(identity), FileStackConditionAttribute.ProcessFunction(identity), MenuItemLoader.QuoteSymbol(local), AssistantListConditionAttribute.ProcessFunction(local), MethodEventArgs.QuoteSymbol(local), local);
 				AssistantCollectionConditionAttribute.ProcessFunction(created, ToolbarFactoryConditionAttribute.ProcessFunction(local));
 				CommandEventArgsConditionAttribute.ProcessFunction(created, QueueSerializerConditionAttribute.ProcessFunction(local));
 				ServerLayoutConditionAttribute.ProcessFunction(created, BookmarkStreamConditionAttribute.ProcessFunction(local));
@@ -371,22 +371,22 @@ namespace Jalrora.Core
 				peer = created;
 			}
 
-			ContextList session = new ContextList(peer, FileTreeConditionAttribute.ProcessFunction(context));
+			CandidatePair session = new CandidatePair(peer, FileTreeConditionAttribute.ProcessFunction(context));
 			BuilderCollectionConditionAttribute.ProcessFunction(session, ownIndex);
-			ControlContext<ContextList, ContextList> sessions = FormStreamConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+			ControlContext<CandidatePair, CandidatePair> sessions = FormStreamConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 			// If an equal session already exists, it is reused. Only a newly created session gets
 			// the resolver call, so an existing one is never set up twice.
-			ContextList existing = DomainEditorConditionAttribute.ProcessFunction(sessions, session);
+			CandidatePair existing = DomainEditorConditionAttribute.ProcessFunction(sessions, session);
 			if (existing != null)
 			{
 				session = existing;
 			}
 			else
 			{
-				session.ProcessFunction(resolver);
+				session.ComputePriority(resolver);
 			}
 			DomainResolverConditionAttribute.ProcessFunction(session, StreamCollection.ProcessFunction(21120) != 0);
-			QueueLayout<ContextList> notify = IconResolverConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+			QueueLayout<CandidatePair> notify = IconResolverConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 			// Interested parts are notified and the session is attached to the context before the
 			// context is marked with its final state.
 			SolutionSiteConditionAttribute.ProcessFunction(notify, session);

@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     [ComVisible(true)]
-    public sealed partial class AssemblySet : VALMEBEX.Dynamic
+    public sealed partial class TurnServer : VALMEBEX.Dynamic
     {
-        public AssemblySet() : this(StreamCollection.ProcessFunction(24524) != 0) { }
+        public TurnServer() : this(StreamCollection.ProcessFunction(24524) != 0) { }
         private static int lastName;
         private static object sessionLock;
         private static object deviceLock;
@@ -19,18 +19,18 @@ namespace Jalrora.Core
         private int reduceView = StreamCollection.ProcessFunction(24548);
         private Dictionary<string, LineLayout> layouts = new Dictionary<string, LineLayout>();
         private object layoutsLock = new object();
-        private ContextHelper[] contextHelpers;
-        private Dictionary<string, ContextHelper> contextHelperMap = new Dictionary<string, ContextHelper>();
-        private Dictionary<string, TreeNodeSerializer> serializerMap = new Dictionary<string, TreeNodeSerializer>();
+        private UdpSocket[] contextHelpers;
+        private Dictionary<string, UdpSocket> contextHelperMap = new Dictionary<string, UdpSocket>();
+        private Dictionary<string, VirtualUdpSocket> serializerMap = new Dictionary<string, VirtualUdpSocket>();
         private object mapLock = new object();
-        private Device[] devices;
-        private TreeNodeSerializer[] serializers;
+        private TcpSocket[] devices;
+        private VirtualUdpSocket[] serializers;
         private PageSet[] pageSets;
         private volatile bool isStarted;
         private string nonce;
         private PaneTable nonceTimer;
-        private ControlContext<QueueProvider, EmulatorService> processHelper;
-        private Dictionary<string, AspectHelper> aspectHelpers = new Dictionary<string, AspectHelper>();
+        private ControlContext<CredentialRequest, CredentialAnswer> processHelper;
+        private Dictionary<string, TurnTcpConnection> aspectHelpers = new Dictionary<string, TurnTcpConnection>();
         private object aspectHelpersLock = new object();
         private bool autoStart;
         private QueueLayout<AddinEditor> addinEditorHandler;
@@ -39,8 +39,8 @@ namespace Jalrora.Core
         private QueueLayout<LineTable> lineTableHandler;
         private QueueLayout<ConnectionEventArgs> connectionHandler;
         private QueueLayout<FormStack> formStackHandler;
-        private CommandLoader commandLoader;
-        private ClientLoader clientLoader;
+        private UdpReceiveArgs commandLoader;
+        private TcpAcceptArgs clientLoader;
         private int nextContextIndex;
         private int nextDeviceIndex;
         private DatabaseStack virtualAdapter;
@@ -49,7 +49,7 @@ namespace Jalrora.Core
         private bool forceDefaultRefreshLifetime;
         private bool staleNonceSecurity;
         private string publicIPAddress;
-        static AssemblySet()
+        static TurnServer()
         {
             object o = FileToken.ProcessFunction();
             sessionLock = o;
@@ -60,7 +60,7 @@ namespace Jalrora.Core
         /// Passing true is rejected; the parameterless constructor computes its own argument. All
         /// handlers are built here, before anything is received.
         /// </summary>
-        public AssemblySet(bool autoStart)
+        public TurnServer(bool autoStart)
         {
             if (autoStart)
             {
@@ -77,8 +77,8 @@ namespace Jalrora.Core
             this.connectionHandler = new QueueLayout<ConnectionEventArgs>(ClearClient);
             this.formStackHandler = new QueueLayout<FormStack>(ClearClient);
         }
-        public event QueueLayout<FileDesigner> RequestProcessing;
-        public event QueueLayout<FileDesigner> RequestProcessed;
+        public event QueueLayout<TurnRequestEventArgs> RequestProcessing;
+        public event QueueLayout<TurnRequestEventArgs> RequestProcessed;
         public DatabaseStack VirtualAdapter
         {
             get
@@ -189,10 +189,10 @@ namespace Jalrora.Core
             {
                 // The helper sockets take priority; the serializers are read only when there are
                 // no helpers.
-                ContextHelper[] helpers = this.contextHelpers;
+                UdpSocket[] helpers = this.contextHelpers;
                 if (helpers == null)
                 {
-                    TreeNodeSerializer[] items = this.serializers;
+                    VirtualUdpSocket[] items = this.serializers;
                     if (items == null)
                     {
                         return null;
@@ -227,10 +227,10 @@ namespace Jalrora.Core
         {
             get
             {
-                ContextHelper[] helpers = this.contextHelpers;
+                UdpSocket[] helpers = this.contextHelpers;
                 if (helpers == null)
                 {
-                    TreeNodeSerializer[] items = this.serializers;
+                    VirtualUdpSocket[] items = this.serializers;
                     if (items == null)
                     {
                         return null;
@@ -250,7 +250,7 @@ namespace Jalrora.Core
                 return buf;
             }
         }
-        public int UncheckNode
+        public int DefaultAllocateLifetime
         {
             get
             {
@@ -259,8 +259,8 @@ namespace Jalrora.Core
             // Bounded below by RemoveImage and above by RegisterQueue.
             set
             {
-                int maximum = this.RegisterQueue;
-                int minimum = this.RemoveImage;
+                int maximum = this.MaximumAllocateLifetime;
+                int minimum = this.MinimumAllocateLifetime;
                 int bounded = AspectResolver.ProcessFunction(minimum, value);
                 this.uncheckNode = AspectResolver.QuoteSymbol(maximum, bounded);
             }
@@ -276,14 +276,14 @@ namespace Jalrora.Core
                 this.forceDefaultAllocateLifetime = value;
             }
         }
-        public int RemoveImage
+        public int MinimumAllocateLifetime
         {
             get
             {
                 return StreamCollection.ProcessFunction(23388);
             }
         }
-        public int RegisterQueue
+        public int MaximumAllocateLifetime
         {
             get
             {
@@ -291,11 +291,11 @@ namespace Jalrora.Core
             }
             set
             {
-                int minimum = this.RemoveImage;
+                int minimum = this.MinimumAllocateLifetime;
                 this.registerQueue = AspectResolver.ProcessFunction(minimum, value);
             }
         }
-        public int DeleteSymbol
+        public int DefaultRefreshLifetime
         {
             get
             {
@@ -304,8 +304,8 @@ namespace Jalrora.Core
             // Bounded below by BuildStore and above by ReduceView.
             set
             {
-                int maximum = this.ReduceView;
-                int minimum = this.BuildStore;
+                int maximum = this.MaximumRefreshLifetime;
+                int minimum = this.MinimumRefreshLifetime;
                 int bounded = AspectResolver.ProcessFunction(minimum, value);
                 this.deleteSymbol = AspectResolver.QuoteSymbol(maximum, bounded);
             }
@@ -321,14 +321,14 @@ namespace Jalrora.Core
                 this.forceDefaultRefreshLifetime = value;
             }
         }
-        public int BuildStore
+        public int MinimumRefreshLifetime
         {
             get
             {
                 return StreamCollection.ProcessFunction(23392);
             }
         }
-        public int ReduceView
+        public int MaximumRefreshLifetime
         {
             get
             {
@@ -336,7 +336,7 @@ namespace Jalrora.Core
             }
             set
             {
-                int minimum = this.BuildStore;
+                int minimum = this.MinimumRefreshLifetime;
                 this.reduceView = AspectResolver.ProcessFunction(minimum, value);
             }
         }
@@ -354,7 +354,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Sets the credential handler. Without one, every authenticated request fails.
         /// </summary>
-        public void ClearClient(ControlContext<QueueProvider, EmulatorService> processHelper)
+        public void SetCredentialHandler(ControlContext<CredentialRequest, CredentialAnswer> processHelper)
         {
             this.processHelper = processHelper;
             bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
@@ -365,7 +365,7 @@ namespace Jalrora.Core
                 ActivatorAttribute.QuoteSymbol(message, param);
             }
         }
-        public void ClearClient()
+        public void ClearCredentialHandler()
         {
             this.processHelper = FormServiceActionInfo.lastName;
             bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
@@ -387,11 +387,11 @@ namespace Jalrora.Core
                 this.publicIPAddress = value;
             }
         }
-        public void DeleteContext()
+        public void Start()
         {
-            this.DeleteContext(StreamCollection.ProcessFunction(23404));
+            this.Start(StreamCollection.ProcessFunction(23404));
         }
-        public void DeleteContext(int index)
+        public void Start(int index)
         {
             string[] connectionStrings = BookmarkSite.ProcessFunction(StreamCollection.ProcessFunction(23408) != 0, StreamCollection.ProcessFunction(23412) != 0);
             if ((connectionStrings == null) || ((int)ConnectionResolverActionInfo.ProcessFunction(connectionStrings) == 0))
@@ -400,24 +400,24 @@ namespace Jalrora.Core
                 Exception exception = DirectoryInfo.ProcessFunction(name);
                 throw exception;
             }
-            this.DeleteContext(connectionStrings, index);
+            this.Start(connectionStrings, index);
         }
-        public void DeleteContext(string connectionString)
+        public void Start(string connectionString)
         {
             string[] buf = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23416));
             buf[StreamCollection.ProcessFunction(23420)] = connectionString;
-            this.DeleteContext(buf);
+            this.Start(buf);
         }
-        public void DeleteContext(string[] connectionStrings)
+        public void Start(string[] connectionStrings)
         {
-            this.DeleteContext(connectionStrings, StreamCollection.ProcessFunction(23424));
+            this.Start(connectionStrings, StreamCollection.ProcessFunction(23424));
         }
         /// <summary>
         /// Starts the server on the given local addresses and port: one datagram socket per address
         /// (or one virtual socket on VirtualAdapter), each with its receive loop, the stream
         /// listeners when AutoStart is set, and the nonce rotation. A second call does nothing.
         /// </summary>
-        public void DeleteContext(string[] connectionStrings, int index)
+        public void Start(string[] connectionStrings, int index)
         {
             if (this.isStarted)
             {
@@ -427,14 +427,14 @@ namespace Jalrora.Core
             this.RegisterPath();
             if (this.virtualAdapter == null)
             {
-                this.contextHelpers = new ContextHelper[connectionStrings.Length];
+                this.contextHelpers = new UdpSocket[connectionStrings.Length];
                 for (int i = 0; i < connectionStrings.Length; i++)
                 {
                     this.contextHelpers[i] = this.ClearClient(connectionStrings[i], index);
                 }
                 if (this.autoStart)
                 {
-                    this.devices = new Device[connectionStrings.Length];
+                    this.devices = new TcpSocket[connectionStrings.Length];
                     for (int i = 0; i < connectionStrings.Length; i++)
                     {
                         this.devices[i] = this.CreateDevice(connectionStrings[i], index);
@@ -443,7 +443,7 @@ namespace Jalrora.Core
             }
             else
             {
-                this.serializers = new TreeNodeSerializer[] { this.ClearClient(index) };
+                this.serializers = new VirtualUdpSocket[] { this.ClearClient(index) };
                 if (this.autoStart)
                 {
                     this.pageSets = new PageSet[] { this.CreatePageSet(index) };
@@ -451,21 +451,21 @@ namespace Jalrora.Core
             }
             if (this.contextHelpers != null)
             {
-                foreach (ContextHelper helper in this.contextHelpers)
+                foreach (UdpSocket helper in this.contextHelpers)
                 {
-                    this.ClearClient(helper, (TreeNodeSerializer) null);
+                    this.ClearClient(helper, (VirtualUdpSocket) null);
                 }
             }
             else
             {
-                foreach (TreeNodeSerializer serializer in this.serializers)
+                foreach (VirtualUdpSocket serializer in this.serializers)
                 {
-                    this.ClearClient((ContextHelper) null, serializer);
+                    this.ClearClient((UdpSocket) null, serializer);
                 }
             }
             if (this.devices != null)
             {
-                foreach (Device listener in this.devices)
+                foreach (TcpSocket listener in this.devices)
                 {
                     this.ClearClient(listener, (PageSet) null);
                 }
@@ -474,21 +474,21 @@ namespace Jalrora.Core
             {
                 foreach (PageSet listener in this.pageSets)
                 {
-                    this.ClearClient((Device) null, listener);
+                    this.ClearClient((TcpSocket) null, listener);
                 }
             }
         }
-        public void DeleteContext(string connectionString, int index)
+        public void Start(string connectionString, int index)
         {
             string[] buf = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23428));
             buf[StreamCollection.ProcessFunction(23432)] = connectionString;
-            this.DeleteContext(buf, index);
+            this.Start(buf, index);
         }
-        private ContextHelper ClearClient(string connectionString, int pid)
+        private UdpSocket ClearClient(string connectionString, int pid)
         {
             bool error = StreamCollection.ProcessFunction(23608) != 0;
             PluginEventArgs a = BookmarkSite.ProcessFunction(connectionString);
-            ContextHelper buf = new ContextHelper((int)a == StreamCollection.ProcessFunction(23612));
+            UdpSocket buf = new UdpSocket((int)a == StreamCollection.ProcessFunction(23612));
             buf.ProcessFunction(connectionString, pid, out error);
             if (error)
             {
@@ -498,12 +498,12 @@ namespace Jalrora.Core
             }
             return buf;
         }
-        private Device CreateDevice(string connectionString, int pid)
+        private TcpSocket CreateDevice(string connectionString, int pid)
         {
             bool error = StreamCollection.ProcessFunction(23616) != 0;
             PluginEventArgs a = BookmarkSite.ProcessFunction(connectionString);
-            Device function = new Device(StreamCollection.ProcessFunction(23624) != 0, (int)a == StreamCollection.ProcessFunction(23620), StreamCollection.ProcessFunction(23628) != 0);
-            function.ProcessFunction(connectionString, pid, out error);
+            TcpSocket function = new TcpSocket(StreamCollection.ProcessFunction(23624) != 0, (int)a == StreamCollection.ProcessFunction(23620), StreamCollection.ProcessFunction(23628) != 0);
+            function.Listen(connectionString, pid, out error);
             if (error)
             {
                 string name = ToolboxLoader.ProcessFunction(49249);
@@ -512,10 +512,10 @@ namespace Jalrora.Core
             }
             return function;
         }
-        private TreeNodeSerializer ClearClient(int pid)
+        private VirtualUdpSocket ClearClient(int pid)
         {
             DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
-            TreeNodeSerializer local = new TreeNodeSerializer(databaseStack);
+            VirtualUdpSocket local = new VirtualUdpSocket(databaseStack);
             DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
             string connectionString = stack.Name;
             local.ProcessFunction(connectionString, pid);
@@ -535,7 +535,7 @@ namespace Jalrora.Core
         /// receives. Then the nonce timer, the sockets, the reservations and the relays are torn
         /// down in that order. A second call only logs.
         /// </summary>
-        public void AttachContext()
+        public void Stop()
         {
             if (!this.isStarted)
             {
@@ -554,7 +554,7 @@ namespace Jalrora.Core
             bool ok = this.nonceTimer.QuoteSymbol();
             if (this.contextHelpers != null)
             {
-                ContextHelper[] helpers = this.contextHelpers;
+                UdpSocket[] helpers = this.contextHelpers;
                 for (int i = StreamCollection.ProcessFunction(23640); i < (int)TextFileLayoutActionInfo.ProcessFunction(helpers); i += StreamCollection.ProcessFunction(23644))
                 {
                     helpers[i].ProcessFunction();
@@ -562,7 +562,7 @@ namespace Jalrora.Core
             }
             else if (this.serializers != null)
             {
-                TreeNodeSerializer[] items = this.serializers;
+                VirtualUdpSocket[] items = this.serializers;
                 for (int i = StreamCollection.ProcessFunction(23648); i < (int)SolutionEditorActionInfo.ProcessFunction(items); i += StreamCollection.ProcessFunction(23652))
                 {
                     items[i].ProcessFunction();
@@ -572,10 +572,10 @@ namespace Jalrora.Core
             {
                 if (this.devices != null)
                 {
-                    Device[] listeners = this.devices;
+                    TcpSocket[] listeners = this.devices;
                     for (int i = StreamCollection.ProcessFunction(23656); i < (int)XmlFileServiceActionInfo.ProcessFunction(listeners); i += StreamCollection.ProcessFunction(23660))
                     {
-                        listeners[i].QuoteSymbol();
+                        listeners[i].Close();
                     }
                 }
                 else if (this.pageSets != null)
@@ -644,7 +644,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Receive loop. It stops when the socket reports closed or when a step returns false.
         /// </summary>
-        private void ClearClient(ContextHelper provider, TreeNodeSerializer cache)
+        private void ClearClient(UdpSocket provider, VirtualUdpSocket cache)
         {
             while (true)
             {
@@ -671,13 +671,13 @@ namespace Jalrora.Core
         /// bound to it. Returns true to keep looping. On an exception the socket is closed and the
         /// loop ends.
         /// </summary>
-        private bool ReceiveNext(ContextHelper provider, TreeNodeSerializer cache)
+        private bool ReceiveNext(UdpSocket provider, VirtualUdpSocket cache)
         {
             try
             {
                 if (this.commandLoader == null)
                 {
-                    CommandLoader local = new CommandLoader(PackageListConditionAttribute.lastName);
+                    UdpReceiveArgs local = new UdpReceiveArgs(PackageListConditionAttribute.lastName);
                     StreamProviderConditionAttribute.ProcessFunction(local, this.addinEditorHandler);
                     AssemblyTypeConditionAttribute.ProcessFunction(local, this.assistantLoaderHandler);
                     FunctionEventArgsConditionAttribute.ProcessFunction(local, this.commandCollectionHandler);
@@ -731,12 +731,12 @@ namespace Jalrora.Core
         {
             try
             {
-                ContextHelper indexer = DialogResolverConditionAttribute.ProcessFunction(editor);
-                TreeNodeSerializer cache = ReferenceSet.ProcessFunction((PcitureContext) editor);
+                UdpSocket indexer = DialogResolverConditionAttribute.ProcessFunction(editor);
+                VirtualUdpSocket cache = ReferenceSet.ProcessFunction((PcitureContext) editor);
                 byte[] scheduledCommand = ToolboxInvokerConditionAttribute.ProcessFunction(editor);
                 string boot = ContextAttributeConditionAttribute.ProcessFunction(editor);
                 int listenerType = EditorContextConditionAttribute.ProcessFunction(editor);
-                this.ClearClient(indexer, cache, scheduledCommand, new AddinScope(boot, listenerType));
+                this.ClearClient(indexer, cache, scheduledCommand, new TransportAddress(boot, listenerType));
             }
             catch (Exception)
             {
@@ -753,25 +753,25 @@ namespace Jalrora.Core
         {
             if (this.isStarted)
             {
-                ContextHelper indexer = DialogResolverConditionAttribute.ProcessFunction(item);
-                TreeNodeSerializer cache = ReferenceSet.ProcessFunction((PcitureContext) item);
+                UdpSocket indexer = DialogResolverConditionAttribute.ProcessFunction(item);
+                VirtualUdpSocket cache = ReferenceSet.ProcessFunction((PcitureContext) item);
                 this.ClearClient(indexer, cache);
             }
         }
-        private void ClearClient(Device listener, PageSet timer)
+        private void ClearClient(TcpSocket listener, PageSet timer)
         {
-            if (((listener == null) || !listener.GenerateFile) && ((timer == null) || !timer.IsClosed))
+            if (((listener == null) || !listener.IsClosed) && ((timer == null) || !timer.IsClosed))
             {
                 this.RegisterPath(listener, timer);
             }
         }
-        private void RegisterPath(Device listener, PageSet timer)
+        private void RegisterPath(TcpSocket listener, PageSet timer)
         {
             try
             {
                 if (this.clientLoader == null)
                 {
-                    ClientLoader local = new ClientLoader(PackageListConditionAttribute.lastName);
+                    TcpAcceptArgs local = new TcpAcceptArgs(PackageListConditionAttribute.lastName);
                     ControlHelperConditionAttribute.ProcessFunction(local, this.lineTableHandler);
                     PageSiteConditionAttribute.ProcessFunction(local, this.connectionHandler);
                     TextFileHelperConditionAttribute.ProcessFunction(local, this.formStackHandler);
@@ -779,7 +779,7 @@ namespace Jalrora.Core
                 }
                 if (listener != null)
                 {
-                    listener.ProcessFunction(this.clientLoader);
+                    listener.Accept(this.clientLoader);
                 }
                 else
                 {
@@ -798,7 +798,7 @@ namespace Jalrora.Core
                 }
                 if (listener != null)
                 {
-                    listener.QuoteSymbol();
+                    listener.Close();
                 }
                 else
                 {
@@ -810,9 +810,9 @@ namespace Jalrora.Core
         {
             try
             {
-                Device function = PaneEventArgsConditionAttribute.ProcessFunction(item);
+                TcpSocket function = PaneEventArgsConditionAttribute.ProcessFunction(item);
                 PageSet function2 = NetworkConverter.ProcessFunction(item);
-                new AspectHelper(this, function, function2);
+                new TurnTcpConnection(this, function, function2);
             }
             catch (Exception)
             {
@@ -825,7 +825,7 @@ namespace Jalrora.Core
         {
             if (this.isStarted)
             {
-                Device function = NetworkScopeConditionAttribute.ProcessFunction(item);
+                TcpSocket function = NetworkScopeConditionAttribute.ProcessFunction(item);
                 PageSet function2 = WindowOptions.ProcessFunction((FileSettings) item);
                 this.ClearClient(function, function2);
             }
@@ -833,12 +833,12 @@ namespace Jalrora.Core
         /// <summary>
         /// A request that cannot be parsed is dropped without a reply.
         /// </summary>
-        private void ClearClient(ContextHelper provider, TreeNodeSerializer cache, byte[] scheduledCommand, AddinScope callbackInfo)
+        private void ClearClient(UdpSocket provider, VirtualUdpSocket cache, byte[] scheduledCommand, TransportAddress callbackInfo)
         {
-            AddinLoader loader = AddinLoader.ProcessFunction(scheduledCommand);
+            StunMessage loader = StunMessage.ProcessFunction(scheduledCommand);
             if (loader != null)
             {
-                AddinLoader parent = this.ClearClient(loader, provider, cache, callbackInfo);
+                StunMessage parent = this.ClearClient(loader, provider, cache, callbackInfo);
                 if (parent != null)
                 {
                     this.ClearClient(provider, cache, parent, callbackInfo);
@@ -850,13 +850,13 @@ namespace Jalrora.Core
         /// handlers cancel, the event's error text becomes the error reply. Except for the first
         /// type, everything needs a credential handler to be set. Otherwise there is no reply.
         /// </summary>
-        private AddinLoader ClearClient(AddinLoader command, ContextHelper provider, TreeNodeSerializer cache, AddinScope callbackInfo)
+        private StunMessage ClearClient(StunMessage command, UdpSocket provider, VirtualUdpSocket cache, TransportAddress callbackInfo)
         {
-            AddinLoader parent = NetworkSetActionInfo.lastName;
+            StunMessage parent = NetworkSetActionInfo.lastName;
             try
             {
-                FileDesigner event2 = new FileDesigner(this, callbackInfo);
-                NetworkTable function = OutlineDesignerActionInfo.ProcessFunction(command);
+                TurnRequestEventArgs event2 = new TurnRequestEventArgs(this, callbackInfo);
+                BindingRequest function = OutlineDesignerActionInfo.ProcessFunction(command);
                 if (function != null)
                 {
                     if (ActivatorAttribute.ProcessFunctionEnabled)
@@ -869,7 +869,7 @@ namespace Jalrora.Core
                     bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23716), (OutlineToken) StreamCollection.ProcessFunction(23720), event2);
                     if (proceed)
                     {
-                        NetworkTable table2 = FileStackActionInfo.ProcessFunction(command);
+                        BindingRequest table2 = FileStackActionInfo.ProcessFunction(command);
                         parent = this.ClearClient(table2, callbackInfo);
                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23724), (OutlineToken) StreamCollection.ProcessFunction(23728), event2);
                         if (ActivatorAttribute.ProcessFunctionEnabled)
@@ -891,7 +891,7 @@ namespace Jalrora.Core
                     if (this.IsProcessHelperSet)
                     {
                         byte[] buffer3 = ConnectionEventArgsActionInfo.lastName;
-                        AssistantManager function9 = GroupEventArgsActionInfo.ProcessFunction(command);
+                        AllocateRequest function9 = GroupEventArgsActionInfo.ProcessFunction(command);
                         if (function9 != null)
                         {
                             if (ActivatorAttribute.ProcessFunctionEnabled)
@@ -901,26 +901,26 @@ namespace Jalrora.Core
                                 param[StreamCollection.ProcessFunction(23744)] = MethodTree.ProcessFunction(callbackInfo);
                                 ActivatorAttribute.ProcessFunction(message, param);
                             }
-                            DirectoryQueueConditionAttribute.ProcessFunction(event2, new PaneSite(command));
+                            DirectoryQueueConditionAttribute.ProcessFunction(event2, new AllocateRequestView(command));
                             bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23748), (OutlineToken) StreamCollection.ProcessFunction(23752), event2);
                             if (proceed)
                             {
-                                AddinScope processorInfo;
+                                TransportAddress processorInfo;
                                 if (provider == null)
                                 {
                                     string str2 = XmlFileDictionaryConditionAttribute.ProcessFunction(cache);
                                     int num = LineOptionsConditionAttribute.ProcessFunction(cache);
-                                    processorInfo = new AddinScope(str2, num);
+                                    processorInfo = new TransportAddress(str2, num);
                                 }
                                 else
                                 {
                                     string str3 = provider.Address;
                                     int num2 = provider.Port;
-                                    processorInfo = new AddinScope(str3, num2);
+                                    processorInfo = new TransportAddress(str3, num2);
                                 }
-                                AssistantManager loader4 = ActivatorActionInfo.ProcessFunction(command);
+                                AllocateRequest loader4 = ActivatorActionInfo.ProcessFunction(command);
                                 parent = this.ClearClient(loader4, (OutlineToken) StreamCollection.ProcessFunction(23756), processorInfo, provider, cache, callbackInfo, out buffer3);
-                                DirectoryQueueConditionAttribute.ProcessFunction(event2, new PaneSite(command, parent));
+                                DirectoryQueueConditionAttribute.ProcessFunction(event2, new AllocateRequestView(command, parent));
                                 this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23760), (OutlineToken) StreamCollection.ProcessFunction(23764), event2);
                                 if (ActivatorAttribute.ProcessFunctionEnabled)
                                 {
@@ -1042,7 +1042,7 @@ namespace Jalrora.Core
             {
                 // On failure, an error reply is built only when the request type allows a reply.
                 // For other types parent stays null and nothing is sent.
-                PageSite function18 = EditorStream.ProcessFunction(command);
+                StunMessageClass function18 = EditorStream.ProcessFunction(command);
                 if (((int) function18) != StreamCollection.ProcessFunction(23856))
                 {
                     parent = this.ClearClient(command, callbackInfo, ex);
@@ -1054,11 +1054,11 @@ namespace Jalrora.Core
         /// Raises RequestProcessing. The result tells whether processing should go on, based on the
         /// processor flag the handlers can change.
         /// </summary>
-        internal bool ClearClient(ToolbarManager evt, OutlineToken dispatcher, FileDesigner processor)
+        internal bool ClearClient(ToolbarManager evt, OutlineToken dispatcher, TurnRequestEventArgs processor)
         {
             ConfigSiteConditionAttribute.ProcessFunction(processor, evt);
             ReferenceOptionsConditionAttribute.ProcessFunction(processor, dispatcher);
-            QueueLayout<FileDesigner> handler = this.RequestProcessing;
+            QueueLayout<TurnRequestEventArgs> handler = this.RequestProcessing;
             if (handler != null)
             {
                 MenuContextConditionAttribute.ProcessFunction(handler, processor);
@@ -1066,20 +1066,20 @@ namespace Jalrora.Core
             bool function = DeploymentManagerConditionAttribute.ProcessFunction(processor);
             return ((function ? 1 : 0) == StreamCollection.ProcessFunction(23860));
         }
-        internal void bsl(ToolbarManager evt, OutlineToken dispatcher, FileDesigner processor)
+        internal void bsl(ToolbarManager evt, OutlineToken dispatcher, TurnRequestEventArgs processor)
         {
             ConfigSiteConditionAttribute.ProcessFunction(processor, evt);
             ReferenceOptionsConditionAttribute.ProcessFunction(processor, dispatcher);
-            QueueLayout<FileDesigner> handler = this.RequestProcessed;
+            QueueLayout<TurnRequestEventArgs> handler = this.RequestProcessed;
             if (handler != null)
             {
                 MenuContextConditionAttribute.ProcessFunction(handler, processor);
             }
         }
-        internal AddinLoader ClearClient(AddinLoader loader, AddinScope callbackInfo, string errorText)
+        internal StunMessage ClearClient(StunMessage loader, TransportAddress callbackInfo, string errorText)
         {
             Exception function4 = DirectoryInfo.ProcessFunction(errorText);
-            AddinLoader loader2 = this.ClearClient(loader, callbackInfo, function4);
+            StunMessage loader2 = this.ClearClient(loader, callbackInfo, function4);
             return loader2;
         }
         /// <summary>
@@ -1087,12 +1087,12 @@ namespace Jalrora.Core
         /// the default code and is logged with its client. For the two codes that need a new
         /// challenge, the current nonce and realm are added so the client can retry.
         /// </summary>
-        internal AddinLoader ClearClient(AddinLoader loader, AddinScope callbackInfo, Exception failure)
+        internal StunMessage ClearClient(StunMessage loader, TransportAddress callbackInfo, Exception failure)
         {
             Type function = StreamFactory.QuoteSymbol(loader);
             int messageType = StreamCollection.ProcessFunction(23864);
             byte[] scheduledCommand = DialogOptions.ProcessFunction(loader);
-            AddinLoader parent = AddinLoader.ProcessFunction(function, (PageSite) messageType, scheduledCommand);
+            StunMessage parent = StunMessage.ProcessFunction(function, (StunMessageClass) messageType, scheduledCommand);
             Type type2 = AddinServiceConditionAttribute.ProcessFunction(failure);
             int num = VectorLayout.bou(type2);
             if (num == 0)
@@ -1197,10 +1197,10 @@ namespace Jalrora.Core
             }
             return null;
         }
-        private SelectionSerializer ClearClient(NetworkTable stream, AddinScope callbackInfo)
+        private BindingResponse ClearClient(BindingRequest stream, TransportAddress callbackInfo)
         {
             byte[] data = DialogOptions.ProcessFunction(stream);
-            SelectionSerializer local = new SelectionSerializer(data, StreamCollection.ProcessFunction(23916) != 0);
+            BindingResponse local = new BindingResponse(data, StreamCollection.ProcessFunction(23916) != 0);
             string str2 = Addin.ProcessFunction(callbackInfo);
             int num = ToolboxType.ProcessFunction(callbackInfo);
             byte[] buffer2 = DialogOptions.ProcessFunction(stream);
@@ -1214,7 +1214,7 @@ namespace Jalrora.Core
         /// Nonce stage of the checks. cancel selects which exception is thrown and so which error
         /// reply the client gets.
         /// </summary>
-        internal void ClearClient(AddinLoader loader, AddinScope callbackInfo, DockingPaneFactory position)
+        internal void ClearClient(StunMessage loader, TransportAddress callbackInfo, DockingPaneFactory position)
         {
             bool symbols = StreamCollection.ProcessFunction(23920) != 0;
             bool flag = this.ClearClient(loader, out symbols);
@@ -1250,7 +1250,7 @@ namespace Jalrora.Core
         /// compared. A missing nonce attribute also fails. Otherwise the result is a plain
         /// comparison with the current nonce, so a nonce from before the last rotation fails.
         /// </summary>
-        internal bool ClearClient(AddinLoader loader, out bool cancel)
+        internal bool ClearClient(StunMessage loader, out bool cancel)
         {
             bool flag = FormTokenConditionAttribute.ProcessFunction(this);
             if (!flag)
@@ -1273,7 +1273,7 @@ namespace Jalrora.Core
         /// Credential stage of the checks. It always throws on failure, but only logs when the
         /// attributes were present.
         /// </summary>
-        internal void ClearClient(AddinLoader loader, AddinScope callbackInfo, DockingPaneFactory position, out byte[] processor)
+        internal void ClearClient(StunMessage loader, TransportAddress callbackInfo, DockingPaneFactory position, out byte[] processor)
         {
             bool error = StreamCollection.ProcessFunction(23968) != 0;
             bool flag = this.ClearClient(loader, position, out error, out processor);
@@ -1300,7 +1300,7 @@ namespace Jalrora.Core
         /// the handler means the user is unknown. The derived key comes out through
         /// scheduledCommand so the reply can be signed with it.
         /// </summary>
-        internal bool ClearClient(AddinLoader loader, DockingPaneFactory position, out bool requiresClient, out byte[] scheduledCommand)
+        internal bool ClearClient(StunMessage loader, DockingPaneFactory position, out bool requiresClient, out byte[] scheduledCommand)
         {
             ComponentEditor editor2 = loader.bod();
             PcitureTree tree2 = loader.boa();
@@ -1312,13 +1312,13 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(23988) != 0);
             }
             requiresClient = StreamCollection.ProcessFunction(23992) != 0;
-            ControlContext<QueueProvider, EmulatorService> helper = this.processHelper;
+            ControlContext<CredentialRequest, CredentialAnswer> helper = this.processHelper;
             if (helper != null)
             {
                 string str = editor2.get_QuoteSymbol();
                 string str2 = tree2.get_QuoteSymbol();
-                QueueProvider property = new QueueProvider(str, str2, position);
-                EmulatorService service2 = FormConditionAttribute.ProcessFunction(helper, property);
+                CredentialRequest property = new CredentialRequest(str, str2, position);
+                CredentialAnswer service2 = FormConditionAttribute.ProcessFunction(helper, property);
                 if (service2 == null)
                 {
                     scheduledCommand = null;
@@ -1336,7 +1336,7 @@ namespace Jalrora.Core
                 {
                     scheduledCommand = DialogManagerConditionAttribute.ProcessFunction(service2);
                 }
-                bool flag2 = stack2.QuoteSymbol(scheduledCommand);
+                bool flag2 = stack2.Verify(scheduledCommand);
                 return flag2;
             }
             scheduledCommand = null;
@@ -1346,7 +1346,7 @@ namespace Jalrora.Core
         /// A request belongs to an existing relay only when both user and realm equal the ones
         /// stored at allocation.
         /// </summary>
-        private bool ClearClient(LineLayout instance, AddinLoader loader)
+        private bool ClearClient(LineLayout instance, StunMessage loader)
         {
             ComponentEditor editor2 = loader.bod();
             PcitureTree tree2 = loader.boa();
@@ -1381,7 +1381,7 @@ namespace Jalrora.Core
                     return ToolboxLoader.ProcessFunction(7192);
             }
         }
-        internal DeviceLayout ClearClient(AssistantManager loader, OutlineToken producer, AddinScope processorInfo, ContextHelper provider, TreeNodeSerializer cache, AddinScope callbackInfo, out byte[] scheduledCommand)
+        internal DeviceLayout ClearClient(AllocateRequest loader, OutlineToken producer, TransportAddress processorInfo, UdpSocket provider, VirtualUdpSocket cache, TransportAddress callbackInfo, out byte[] scheduledCommand)
         {
             LineLayout warehouse = ProcessHelperActionInfo.lastName;
             DeviceLayout layout = this.ClearClient(loader, producer, processorInfo, provider, cache, callbackInfo, out scheduledCommand, out warehouse);
@@ -1393,7 +1393,7 @@ namespace Jalrora.Core
         /// the insertion into layouts happens under one lock, so two copies of one request cannot
         /// both create a relay.
         /// </summary>
-        internal DeviceLayout ClearClient(AssistantManager loader, OutlineToken producer, AddinScope processorInfo, ContextHelper provider, TreeNodeSerializer cache, AddinScope callbackInfo, out byte[] scheduledCommand, out LineLayout warehouse)
+        internal DeviceLayout ClearClient(AllocateRequest loader, OutlineToken producer, TransportAddress processorInfo, UdpSocket provider, VirtualUdpSocket cache, TransportAddress callbackInfo, out byte[] scheduledCommand, out LineLayout warehouse)
         {
             this.ClearClient(loader, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24016));
             this.ClearClient(loader, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24020), out scheduledCommand);
@@ -1527,14 +1527,14 @@ namespace Jalrora.Core
                 }
                 // Lifetime starts at UncheckNode. A requested lifetime is used only when the force
                 // flag is off, and is bounded below by RemoveImage and above by RegisterQueue.
-                int lifetime = this.UncheckNode;
+                int lifetime = this.DefaultAllocateLifetime;
                 if (processSettings != null)
                 {
                     bool forced = EditorAttributeConditionAttribute.ProcessFunction(this);
                     if (!forced)
                     {
-                        int maximum = this.RegisterQueue;
-                        int minimum = this.RemoveImage;
+                        int maximum = this.MaximumAllocateLifetime;
+                        int minimum = this.MinimumAllocateLifetime;
                         int requested = DeploymentToken.ProcessFunction(processSettings);
                         int bounded = AspectResolver.ProcessFunction(minimum, requested);
                         lifetime = AspectResolver.QuoteSymbol(maximum, bounded);
@@ -1542,8 +1542,8 @@ namespace Jalrora.Core
                 }
                 if (((int) producer) == StreamCollection.ProcessFunction(24108))
                 {
-                    ContextHelper helper = CommandEventArgsActionInfo.lastName;
-                    TreeNodeSerializer serializer = QueueSerializerActionInfo.lastName;
+                    UdpSocket helper = CommandEventArgsActionInfo.lastName;
+                    VirtualUdpSocket serializer = QueueSerializerActionInfo.lastName;
                     // A token claims a reservation made earlier. It is removed from the map so the
                     // expiry timer closes nothing and the slot cannot be claimed twice. An unknown
                     // or expired token falls through to a fresh allocation.
@@ -1592,7 +1592,7 @@ namespace Jalrora.Core
                     byte[] buf12 = DialogOptions.ProcessFunction(loader);
                     string a = editor2.get_QuoteSymbol();
                     string str12 = tree2.get_QuoteSymbol();
-                    ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new QueueLayout<BookmarkDesigner>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
+                    ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new QueueLayout<BookmarkDesigner>(this.ClearClient), new QueueLayout<TransportAddress>(this.ClearClient));
                     warehouse = resolver2;
                     string str13 = MethodTree.ProcessFunction(callbackInfo);
                     // Registered under the client address key before GenerateFile starts it, so a
@@ -1603,7 +1603,7 @@ namespace Jalrora.Core
                 }
                 if (((int) producer) == StreamCollection.ProcessFunction(24116))
                 {
-                    Device listener = AssistantCollectionActionInfo.lastName;
+                    TcpSocket listener = AssistantCollectionActionInfo.lastName;
                     PageSet timer = ToolbarFactoryActionInfo.lastName;
                     if ((listener == null) && (timer == null))
                     {
@@ -1612,7 +1612,7 @@ namespace Jalrora.Core
                     byte[] buffer4 = DialogOptions.ProcessFunction(loader);
                     string text = editor2.get_QuoteSymbol();
                     string str16 = tree2.get_QuoteSymbol();
-                    PathQueue queue2 = new PathQueue(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new QueueLayout<ReferenceCollection>(this.ClearClient), new QueueLayout<AddinScope>(this.ClearClient));
+                    TurnTcpAllocation queue2 = new TurnTcpAllocation(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new QueueLayout<ReferenceCollection>(this.ClearClient), new QueueLayout<TransportAddress>(this.ClearClient));
                     warehouse = queue2;
                     string str17 = MethodTree.ProcessFunction(callbackInfo);
                     DiskProviderConditionAttribute.ProcessFunction(this.layouts, str17, warehouse);
@@ -1633,7 +1633,7 @@ namespace Jalrora.Core
         private void ClearClient(ReferenceCollection extension)
         {
         }
-        private DeviceLayout ClearClient(AssistantManager loader, LineLayout warehouse, AddinScope callbackInfo)
+        private DeviceLayout ClearClient(AllocateRequest loader, LineLayout warehouse, TransportAddress callbackInfo)
         {
             byte[] scheduledCommand = DialogOptions.ProcessFunction(loader);
             DeviceLayout parent = new DeviceLayout(scheduledCommand, StreamCollection.ProcessFunction(24120) != 0);
@@ -1673,7 +1673,7 @@ namespace Jalrora.Core
         /// moved the counter, so the loop walks the range. It has no attempt limit, so it keeps
         /// trying for as long as binding fails.
         /// </summary>
-        private void ClearClient(AddinScope callbackInfo, DatabaseSite instance, AddinScope processorInfo, out ContextHelper provider, out TreeNodeSerializer cache, out byte[] scheduledCommand)
+        private void ClearClient(TransportAddress callbackInfo, DatabaseSite instance, TransportAddress processorInfo, out UdpSocket provider, out VirtualUdpSocket cache, out byte[] scheduledCommand)
         {
             while (true)
             {
@@ -1691,7 +1691,7 @@ namespace Jalrora.Core
         /// RangeStart. Returns false when this index could not be bound, so the caller's loop moves
         /// on to the next one.
         /// </summary>
-        private bool TryCreateContextHelper(AddinScope callbackInfo, DatabaseSite instance, AddinScope processorInfo, out ContextHelper provider, out TreeNodeSerializer cache, out byte[] scheduledCommand)
+        private bool TryCreateContextHelper(TransportAddress callbackInfo, DatabaseSite instance, TransportAddress processorInfo, out UdpSocket provider, out VirtualUdpSocket cache, out byte[] scheduledCommand)
         {
             int loaderGroupId = StreamCollection.ProcessFunction(24124);
             bool requestsClient = StreamCollection.ProcessFunction(24128) != 0;
@@ -1759,10 +1759,10 @@ namespace Jalrora.Core
         /// already bound primary slot is closed and its close errors are ignored, so a half
         /// reservation is never left open.
         /// </summary>
-        private bool ClearClient(AddinScope callbackInfo, AddinScope processorInfo, int pid, ContextHelper helper, TreeNodeSerializer processor, out byte[] scheduledCommand)
+        private bool ClearClient(TransportAddress callbackInfo, TransportAddress processorInfo, int pid, UdpSocket helper, VirtualUdpSocket processor, out byte[] scheduledCommand)
         {
-            ContextHelper helper2 = CommandEventArgsActionInfo.lastName;
-            TreeNodeSerializer layout = QueueSerializerActionInfo.lastName;
+            UdpSocket helper2 = CommandEventArgsActionInfo.lastName;
+            VirtualUdpSocket layout = QueueSerializerActionInfo.lastName;
             string cacheKey = Addin.ProcessFunction(callbackInfo);
             this.ClearClient(cacheKey, pid, out helper2, out layout);
             if ((helper2 == null) && (layout == null))
@@ -1785,7 +1785,7 @@ namespace Jalrora.Core
                 return (StreamCollection.ProcessFunction(24168) != 0);
             }
             scheduledCommand = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24172));
-            PartitionManager.ProcessFunction(scheduledCommand);
+            SynchronizedRandom.ProcessFunction(scheduledCommand);
             string str2 = StubCollection.ProcessFunction(scheduledCommand);
             bool server = ActivatorAttribute.ProcessFunctionEnabled;
             if (server)
@@ -1833,7 +1833,7 @@ namespace Jalrora.Core
         /// Retries until a device slot binds. Each failed try has already moved the counter to the
         /// next index.
         /// </summary>
-        private void ClearClient(AddinScope callbackInfo, AddinScope processorInfo, out Device listener, out PageSet timer)
+        private void ClearClient(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out PageSet timer)
         {
             while (true)
             {
@@ -1848,7 +1848,7 @@ namespace Jalrora.Core
         /// Same round-robin as TryCreateContextHelper, but on its own counter under the static
         /// deviceLock, with no step alignment and no reservation.
         /// </summary>
-        private bool TryCreateDevice(AddinScope callbackInfo, AddinScope processorInfo, out Device listener, out PageSet timer)
+        private bool TryCreateDevice(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out PageSet timer)
         {
             int loaderGroupId = StreamCollection.ProcessFunction(24204);
             bool requestsClient = StreamCollection.ProcessFunction(24208) != 0;
@@ -1900,8 +1900,8 @@ namespace Jalrora.Core
         private void RegisterPath(object item)
         {
             string key = BookmarkStreamActionInfo.ProcessFunction(item);
-            ContextHelper helper = CommandEventArgsActionInfo.lastName;
-            TreeNodeSerializer layout = QueueSerializerActionInfo.lastName;
+            UdpSocket helper = CommandEventArgsActionInfo.lastName;
+            VirtualUdpSocket layout = QueueSerializerActionInfo.lastName;
             bool requestsClient = StreamCollection.ProcessFunction(24236) != 0;
             object lockObject = null;
             try
@@ -1967,14 +1967,14 @@ namespace Jalrora.Core
         /// or an exception, leaves provider null so the caller treats the index as taken. In
         /// serializer mode errors from binding are not caught here.
         /// </summary>
-        private void ClearClient(string cacheKey, int processId, out ContextHelper provider, out TreeNodeSerializer cache)
+        private void ClearClient(string cacheKey, int processId, out UdpSocket provider, out VirtualUdpSocket cache)
         {
             if (this.contextHelpers != null)
             {
                 bool context = StreamCollection.ProcessFunction(24248) != 0;
                 PluginEventArgs args = BookmarkSite.ProcessFunction(cacheKey);
                 bool query = ((int) args) == StreamCollection.ProcessFunction(24252);
-                provider = new ContextHelper(query);
+                provider = new UdpSocket(query);
                 cache = null;
                 try
                 {
@@ -1995,8 +1995,8 @@ namespace Jalrora.Core
             {
                 provider = null;
                 DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-                cache = new TreeNodeSerializer(stack);
-                TreeNodeSerializer local = cache;
+                cache = new VirtualUdpSocket(stack);
+                VirtualUdpSocket local = cache;
                 DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
                 string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
@@ -2006,18 +2006,18 @@ namespace Jalrora.Core
         /// Device counterpart of the slot factory above. A failed bind yields a null listener so
         /// the caller tries the next index.
         /// </summary>
-        private void ClearClient(string cacheKey, int processId, out Device listener, out PageSet timer)
+        private void ClearClient(string cacheKey, int processId, out TcpSocket listener, out PageSet timer)
         {
             if (this.devices != null)
             {
                 bool handle = StreamCollection.ProcessFunction(24256) != 0;
                 PluginEventArgs args = BookmarkSite.ProcessFunction(cacheKey);
                 bool flag2 = ((int) args) == StreamCollection.ProcessFunction(24260);
-                listener = new Device(StreamCollection.ProcessFunction(24264) != 0, flag2, StreamCollection.ProcessFunction(24268) != 0);
+                listener = new TcpSocket(StreamCollection.ProcessFunction(24264) != 0, flag2, StreamCollection.ProcessFunction(24268) != 0);
                 timer = null;
                 try
                 {
-                    listener.ProcessFunction(cacheKey, processId, out handle);
+                    listener.Listen(cacheKey, processId, out handle);
                 }
                 catch (Exception error)
                 {
@@ -2049,22 +2049,22 @@ namespace Jalrora.Core
         private void ClearClient(BookmarkDesigner notification)
         {
             LineLayout layout = SelectionTypeConditionAttribute.ProcessFunction(notification);
-            AddinScope scope = PcitureDesignerConditionAttribute.ProcessFunction(notification);
+            TransportAddress scope = PcitureDesignerConditionAttribute.ProcessFunction(notification);
             string str = Addin.ProcessFunction(scope);
             bool flag = layout.RemoveServer(str);
             if (flag)
             {
                 Context resolver = new Context();
-                AddinScope scope2 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
+                TransportAddress scope2 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
                 string str2 = Addin.ProcessFunction(scope2);
-                AddinScope scope3 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
+                TransportAddress scope3 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
                 int num = ToolboxType.ProcessFunction(scope3);
                 byte[] buf = DialogOptions.ProcessFunction(resolver);
                 resolver.ProcessFunction(new Form(str2, num, buf));
                 byte[] buf2 = BookmarkDesignerConditionAttribute.ProcessFunction(notification);
                 resolver.ProcessFunction(new ViewDictionary(buf2));
-                AddinScope scope4 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
-                FileDesigner processor = new FileDesigner(this, scope4);
+                TransportAddress scope4 = PcitureDesignerConditionAttribute.ProcessFunction(notification);
+                TurnRequestEventArgs processor = new TurnRequestEventArgs(this, scope4);
                 LineLayout worker = SelectionTypeConditionAttribute.ProcessFunction(notification);
                 AssistantManagerConditionAttribute.ProcessFunction(processor, new DomainScope(resolver, worker));
                 bool ok = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(24272), (OutlineToken) StreamCollection.ProcessFunction(24276), processor);
@@ -2074,28 +2074,28 @@ namespace Jalrora.Core
                     // The reply goes out through whichever socket the client used, helper or
                     // serializer, to the client's own address.
                     ToolbarResolver disposeResolver = ClientStackActionInfo.ProcessFunction(layout4);
-                    ContextHelper protocolResolver = DeviceLayoutConditionAttribute.ProcessFunction(disposeResolver);
+                    UdpSocket protocolResolver = DeviceLayoutConditionAttribute.ProcessFunction(disposeResolver);
                     if (protocolResolver != null)
                     {
-                        ContextHelper helper3 = DeviceLayoutConditionAttribute.ProcessFunction(disposeResolver);
+                        UdpSocket helper3 = DeviceLayoutConditionAttribute.ProcessFunction(disposeResolver);
                         byte[] buf3 = resolver.QuoteSymbol();
                         LineLayout layout7 = SelectionTypeConditionAttribute.ProcessFunction(notification);
-                        AddinScope scope7 = PartitionStackConditionAttribute.ProcessFunction(layout7);
+                        TransportAddress scope7 = PartitionStackConditionAttribute.ProcessFunction(layout7);
                         string str7 = Addin.ProcessFunction(scope7);
                         LineLayout layout9 = SelectionTypeConditionAttribute.ProcessFunction(notification);
-                        AddinScope scope9 = PartitionStackConditionAttribute.ProcessFunction(layout9);
+                        TransportAddress scope9 = PartitionStackConditionAttribute.ProcessFunction(layout9);
                         int num3 = ToolboxType.ProcessFunction(scope9);
                         int num4 = helper3.ProcessFunction(buf3, str7, num3);
                     }
                     else
                     {
-                        TreeNodeSerializer cacheResolver = ContextTypeConditionAttribute.ProcessFunction(disposeResolver);
+                        VirtualUdpSocket cacheResolver = ContextTypeConditionAttribute.ProcessFunction(disposeResolver);
                         byte[] buf4 = resolver.QuoteSymbol();
                         LineLayout layout12 = SelectionTypeConditionAttribute.ProcessFunction(notification);
-                        AddinScope scope12 = PartitionStackConditionAttribute.ProcessFunction(layout12);
+                        TransportAddress scope12 = PartitionStackConditionAttribute.ProcessFunction(layout12);
                         string str12 = Addin.ProcessFunction(scope12);
                         LineLayout layout14 = SelectionTypeConditionAttribute.ProcessFunction(notification);
-                        AddinScope scope14 = PartitionStackConditionAttribute.ProcessFunction(layout14);
+                        TransportAddress scope14 = PartitionStackConditionAttribute.ProcessFunction(layout14);
                         int num5 = ToolboxType.ProcessFunction(scope14);
                         int num6 = cacheResolver.ProcessFunction(buf4, str12, num5);
                     }
@@ -2103,7 +2103,7 @@ namespace Jalrora.Core
                 }
             }
         }
-        private void ClearClient(AddinScope callbackInfo)
+        private void ClearClient(TransportAddress callbackInfo)
         {
             bool handle2 = StreamCollection.ProcessFunction(24288) != 0;
             object lockObject = null;
@@ -2140,7 +2140,7 @@ namespace Jalrora.Core
         /// release, and its absence never releases. A missing relay is always an error, but it is
         /// only logged when the request is not a release, so a repeated release stays quiet.
         /// </summary>
-        internal SelectionType ClearClient(ConditionSite refresh, AddinScope callbackInfo, out byte[] scheduledCommand)
+        internal SelectionType ClearClient(ConditionSite refresh, TransportAddress callbackInfo, out byte[] scheduledCommand)
         {
             this.ClearClient(refresh, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24300));
             this.ClearClient(refresh, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24304), out scheduledCommand);
@@ -2215,14 +2215,14 @@ namespace Jalrora.Core
             // runs outside the lock.
             if (!release)
             {
-                int lifetime = this.DeleteSymbol;
+                int lifetime = this.DefaultRefreshLifetime;
                 if (settings != null)
                 {
                     bool forced = LineLayoutConditionAttribute.ProcessFunction(this);
                     if (!forced)
                     {
-                        int maximum = this.ReduceView;
-                        int minimum = this.BuildStore;
+                        int maximum = this.MaximumRefreshLifetime;
+                        int minimum = this.MinimumRefreshLifetime;
                         int requested = DeploymentToken.ProcessFunction(settings);
                         int bounded = AspectResolver.ProcessFunction(minimum, requested);
                         lifetime = AspectResolver.QuoteSymbol(maximum, bounded);
@@ -2249,16 +2249,16 @@ namespace Jalrora.Core
         /// Handles a permission request. Only peer address attributes count, and a request with
         /// none is refused before the relay is looked up.
         /// </summary>
-        internal PackageScope ClearClient(EditorAttribute permission, AddinScope callbackInfo, out byte[] scheduledCommand)
+        internal PackageScope ClearClient(EditorAttribute permission, TransportAddress callbackInfo, out byte[] scheduledCommand)
         {
             this.ClearClient(permission, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24360));
             this.ClearClient(permission, callbackInfo, (DockingPaneFactory) StreamCollection.ProcessFunction(24364), out scheduledCommand);
             LineLayout layout = ProcessHelperActionInfo.lastName;
             List<Form> peers = PageSetConditionAttribute.ProcessFunction();
-            TextFileSet[] attributes = permission.Attributes;
+            StunAttribute[] attributes = permission.Attributes;
             for (int i = StreamCollection.ProcessFunction(24368); i < (int)ServerLayoutActionInfo.ProcessFunction(attributes); i += StreamCollection.ProcessFunction(24372))
             {
-                TextFileSet attribute = attributes[i];
+                StunAttribute attribute = attributes[i];
                 Type attributeType = StreamFactory.QuoteSymbol(attribute);
                 Type peerType = PartitionList.ProcessFunction(XmlFileStackActionInfo.ProcessFunction());
                 bool isPeer = ReferenceEventArgsConditionAttribute.ProcessFunction(attributeType, peerType);
@@ -2355,7 +2355,7 @@ namespace Jalrora.Core
         /// data are dropped silently. The send only happens when the peer address is permitted.
         /// Every failure is logged and no error reply is sent.
         /// </summary>
-        private LineLayout ClearClient(CommandDesigner indication, AddinScope callbackInfo)
+        private LineLayout ClearClient(CommandDesigner indication, TransportAddress callbackInfo)
         {
             LineLayout layout = ProcessHelperActionInfo.lastName;
             Form peer = indication.bor();
@@ -2392,7 +2392,7 @@ namespace Jalrora.Core
                         byte[] payload = ResourceTable.ProcessFunction(data);
                         string address = DialogToken.ProcessFunction(peer);
                         int port = TemplateDesigner.ProcessFunction(peer);
-                        bool sent = resolver.GenerateFile(payload, new AddinScope(address, port), out failure);
+                        bool sent = resolver.GenerateFile(payload, new TransportAddress(address, port), out failure);
                         if (!sent)
                         {
                             if (ActivatorAttribute.HideFormEnabled)
@@ -2432,7 +2432,7 @@ namespace Jalrora.Core
             }
             return layout;
         }
-        private void ClearClient(ContextHelper provider, TreeNodeSerializer cache, AddinLoader response, AddinScope callbackInfo)
+        private void ClearClient(UdpSocket provider, VirtualUdpSocket cache, StunMessage response, TransportAddress callbackInfo)
         {
             if (provider != null)
             {
@@ -2451,7 +2451,7 @@ namespace Jalrora.Core
         /// Looks up the relay for a client address. An expired relay is closed and reported as not
         /// found, so every caller sees only live relays.
         /// </summary>
-        private bool ClearClient(AddinScope callbackInfo, out LineLayout layout)
+        private bool ClearClient(TransportAddress callbackInfo, out LineLayout layout)
         {
             layout = null;
             bool lockTaken = StreamCollection.ProcessFunction(24476) != 0;
@@ -2502,7 +2502,7 @@ namespace Jalrora.Core
             {
                 lockObject = this.layoutsLock;
                 ToolbarList.ProcessFunction(lockObject, ref lockTaken);
-                AddinScope scope = PartitionStackConditionAttribute.ProcessFunction(layout);
+                TransportAddress scope = PartitionStackConditionAttribute.ProcessFunction(layout);
                 string key = MethodTree.ProcessFunction(scope);
                 bool removed = DeviceProviderConditionAttribute.ProcessFunction(this.layouts, key);
                 try
@@ -2605,7 +2605,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Aspect helpers are keyed by the string form of their long id.
         /// </summary>
-        internal void ClearClient(AspectHelper proxy)
+        internal void ClearClient(TurnTcpConnection proxy)
         {
             bool handle = StreamCollection.ProcessFunction(24512) != 0;
             object lockObject = null;
@@ -2644,7 +2644,7 @@ namespace Jalrora.Core
                 }
             }
         }
-        internal bool ClearClient(long observer, out AspectHelper proxy)
+        internal bool ClearClient(long observer, out TurnTcpConnection proxy)
         {
             proxy = null;
             bool handle = StreamCollection.ProcessFunction(24520) != 0;

@@ -4,15 +4,15 @@ namespace Jalrora.Core
     /// Connection aimed at a given server endpoint. ProcessFunction takes its address from this
     /// object's own state rather than from the related connection.
     /// </summary>
-    internal sealed class AssemblyType : DirectoryQueue
+    internal sealed class ServerReflexiveCandidate : UdpCandidate
     {
         private static byte relayKind = (byte)StreamCollection.ProcessFunction(31860);
 
-        private AddinScope serverAddress;
+        private TransportAddress serverAddress;
 
-        public AssemblyType(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related, AddinScope serverEndPoint) : base(host, port, localPort, localHost, timeout)
+        public ServerReflexiveCandidate(string host, int port, int localPort, string localHost, int timeout, UdpCandidate related, TransportAddress serverEndPoint) : base(host, port, localPort, localHost, timeout)
         {
-            this.SetBaseCandidate((PathList)related);
+            this.SetBaseCandidate((IceCandidate)related);
 
             // The endpoint is stored before the related connection is checked, so it is set even
             // when related is null.
@@ -24,18 +24,18 @@ namespace Jalrora.Core
 
                 if (FormResolverActionInfo.ProcessFunction(related) != null)
                 {
-                    PathSettings settings = ActivatorCollectionActionInfo.ProcessFunction(related);
+                    HostCandidate settings = ActivatorCollectionActionInfo.ProcessFunction(related);
 
                     AssemblyInvokerConditionAttribute.ProcessFunction(settings, this);
 
                     // Uses this type's own relay kind byte, so settings it shares with the related
                     // connection stay distinguishable.
-                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
+                    this.QuoteSymbol(relayKind, settings.LocalPreference);
                 }
             }
         }
 
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get
             {
@@ -57,7 +57,7 @@ namespace Jalrora.Core
             this.Priority = ComputePriority(typePreference, localPreference, this.ComponentId);
         }
 
-        public override AddinScope GetServerAddress()
+        public override TransportAddress GetServerAddress()
         {
             return PaneInfoConditionAttribute.ProcessFunction(this);
         }

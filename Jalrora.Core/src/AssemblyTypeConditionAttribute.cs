@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyTypeConditionAttribute
     {
-        internal static void ProcessFunction(CommandLoader e, QueueLayout<AssistantLoader> o)
+        internal static void ProcessFunction(UdpReceiveArgs e, QueueLayout<AssistantLoader> o)
         {
             e.OnFailure = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantCollectionActionInfo
     {
-        internal static readonly Device lastName;
+        internal static readonly TcpSocket lastName;
     }
 }

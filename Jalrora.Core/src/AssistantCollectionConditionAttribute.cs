@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantCollectionConditionAttribute
     {
-        internal static void ProcessFunction(PathList e, string o)
+        internal static void ProcessFunction(IceCandidate e, string o)
         {
             e.Username = o;
         }

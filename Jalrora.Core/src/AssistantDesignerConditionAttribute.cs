@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantDesignerConditionAttribute
     {
-        internal static void ProcessFunction(PathQueue e, Device o)
+        internal static void ProcessFunction(TurnTcpAllocation e, TcpSocket o)
         {
             e.Socket = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantInvokerConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, string o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, string o)
         {
             e.PublicIPAddress = o;
         }

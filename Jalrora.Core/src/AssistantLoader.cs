@@ -8,7 +8,7 @@ namespace Jalrora.Core
     public class AssistantLoader : PcitureContext
     {
         /// <summary>The socket that raised the event.</summary>
-        public ContextHelper Socket { get; set; }
+        public UdpSocket Socket { get; set; }
         /// <summary>The state object given with the request.</summary>
         public object State { get; set; }
         /// <summary>The exception that caused the failure.</summary>

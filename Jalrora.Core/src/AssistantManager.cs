@@ -3,9 +3,9 @@ namespace Jalrora.Core
     /// <summary>
     /// TURN Allocate request (RFC 5766 section 6.1). A new message gets a fresh transaction id.
     /// </summary>
-    internal class AssistantManager : AllocateMethod
+    internal class AllocateRequest : AllocateMethod
     {
-        public AssistantManager() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        public AllocateRequest() : base(StunMessageClass.BindingRequest, StunMessage.CreateTransactionId())
         {
         }
     }

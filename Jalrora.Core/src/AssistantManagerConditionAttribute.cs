@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantManagerConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, DomainScope o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, DomainScope o)
         {
             e.Data = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTableConditionAttribute
     {
-        internal static AssemblySet[] ProcessFunction(System.Collections.Generic.List<AssemblySet> e)
+        internal static TurnServer[] ProcessFunction(System.Collections.Generic.List<TurnServer> e)
         {
             return e.ToArray();
         }

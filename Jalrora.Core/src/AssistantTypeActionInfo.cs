@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTypeActionInfo
     {
-        internal static readonly PathList lastName;
+        internal static readonly IceCandidate lastName;
     }
 }

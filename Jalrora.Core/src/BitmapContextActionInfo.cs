@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapContextActionInfo
     {
-        internal static DirectoryQueue ProcessFunction(object e)
+        internal static UdpCandidate ProcessFunction(object e)
         {
-            return (DirectoryQueue)e;
+            return (UdpCandidate)e;
         }
     }
 }

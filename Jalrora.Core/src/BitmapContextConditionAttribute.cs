@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapContextConditionAttribute
     {
-        internal static void ProcessFunction(QueueTable e, AddinScope[] o)
+        internal static void ProcessFunction(QueueTable e, TransportAddress[] o)
         {
             e.ServerAddresses = o;
         }

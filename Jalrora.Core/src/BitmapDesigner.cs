@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 		/// tell which server and relay login produced the public endpoint.
 		/// </summary>
 		[ComVisible(true)]
-		public sealed class BitmapDesigner : VALMEBEX.Dynamic 
+		public sealed class StunClientSuccessArgs : VALMEBEX.Dynamic 
 		{
 			#region Defines
 			

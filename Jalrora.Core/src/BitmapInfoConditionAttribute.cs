@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapInfoConditionAttribute
     {
-        internal static AddinScope[] ProcessFunction(RegistryContext e)
+        internal static TransportAddress[] ProcessFunction(MediaStream e)
         {
             return e.ServerAddresses;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapInvoker
     {
-        internal static void ProcessFunction(ActivitySerializer e, AddinLoader o)
+        internal static void ProcessFunction(ActivitySerializer e, StunMessage o)
         {
             e.Request = o;
         }

@@ -6,23 +6,23 @@ namespace Jalrora.Core
     internal sealed class BitmapList : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
-        private AssemblyType serverReflexiveCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
+        private ServerReflexiveCandidate serverReflexiveCandidate;
         public BitmapList()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }
         }
-        public AssemblyType ServerReflexiveCandidate
+        public ServerReflexiveCandidate ServerReflexiveCandidate
         {
             get { return serverReflexiveCandidate; }
             internal set { serverReflexiveCandidate = value; }

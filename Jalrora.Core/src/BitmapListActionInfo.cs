@@ -3,11 +3,11 @@ namespace Jalrora.Core
     internal sealed class BitmapListActionInfo
     {
         /// <summary>
-        /// Soft conversion; null when e is null or not an AssemblyType.
+        /// Soft conversion; null when e is null or not an ServerReflexiveCandidate.
         /// </summary>
-        internal static AssemblyType ProcessFunction(PathList e)
+        internal static ServerReflexiveCandidate ProcessFunction(IceCandidate e)
         {
-            return e as AssemblyType;
+            return e as ServerReflexiveCandidate;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkCollectionConditionAttribute
     {
-        internal static string ProcessFunction(DiskStream e)
+        internal static string ProcessFunction(IceComponent e)
         {
             return e.DtlsRemoteFingerprintAlgorithm;
         }

@@ -3,10 +3,10 @@ namespace Jalrora.Core
     internal class BookmarkDesigner
     {
         private LineLayout allocation;
-        private AddinScope remoteAddress;
+        private TransportAddress remoteAddress;
         private byte[] data;
 
-        public BookmarkDesigner(LineLayout allocation, AddinScope remoteAddress, byte[] data)
+        public BookmarkDesigner(LineLayout allocation, TransportAddress remoteAddress, byte[] data)
         {
             this.allocation = allocation;
             this.remoteAddress = remoteAddress;
@@ -24,7 +24,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The sender's address.
         /// </summary>
-        public AddinScope RemoteAddress
+        public TransportAddress RemoteAddress
         {
             get { return remoteAddress; }
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkEditor
     {
-        internal static void ProcessFunction(AddinScope e, string o)
+        internal static void ProcessFunction(TransportAddress e, string o)
         {
             e.IPAddress = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkHelper
     {
-        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(ReferenceToken e)
+        internal static BookmarkSet<byte[], TransportAddress, TransportAddress> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSendData;
         }

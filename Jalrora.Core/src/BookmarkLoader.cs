@@ -191,7 +191,7 @@ namespace Jalrora.Core
 
     static BookmarkLoader UncheckNode(XmlFileAttribute ja)
     {
-      return DatabaseToken.QuoteSymbol(MenuList.ProcessFunction(ja));
+      return CandidateAttribute.Parse(MenuList.ProcessFunction(ja));
     }
 
     static BookmarkLoader RemoveImage(XmlFileAttribute la)

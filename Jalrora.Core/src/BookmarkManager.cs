@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkManager
     {
-        internal static ContextEventArgs ProcessFunction(PaneDesigner e)
+        internal static MediaDirection ProcessFunction(PaneDesigner e)
         {
             return e.Direction;
         }

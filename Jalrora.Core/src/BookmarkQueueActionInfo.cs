@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkQueueActionInfo
     {
-        internal static TreeNodeSerializer ProcessFunction(object e)
+        internal static VirtualUdpSocket ProcessFunction(object e)
         {
-            return (TreeNodeSerializer)e;
+            return (VirtualUdpSocket)e;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkScopeConditionAttribute
     {
-        internal static void ProcessFunction(RegistryContext e, AddinScope[] o)
+        internal static void ProcessFunction(MediaStream e, TransportAddress[] o)
         {
             e.ServerAddresses = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkStreamConditionAttribute
     {
-        internal static string ProcessFunction(PathList e)
+        internal static string ProcessFunction(IceCandidate e)
         {
             return e.Password;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderCollectionActionInfo
     {
-        internal static FileLoader ProcessFunction(AddinLoader e)
+        internal static FileLoader ProcessFunction(StunMessage e)
         {
             return (FileLoader)e;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderCollectionConditionAttribute
     {
-        internal static void ProcessFunction(ContextList e, int o)
+        internal static void ProcessFunction(CandidatePair e, int o)
         {
             e.KeepAliveInterval = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderEditorConditionAttribute
     {
-        internal static int ProcessFunction(CommandSettings e)
+        internal static int ProcessFunction(StunClientSettings e)
         {
             return e.ServerPort;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static DriveHelper ProcessFunction(object e)
+        internal static TcpHostCandidate ProcessFunction(object e)
         {
-            return (DriveHelper)e;
+            return (TcpHostCandidate)e;
         }
     }
 }

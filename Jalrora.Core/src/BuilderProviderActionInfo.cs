@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static CommandLoader ProcessFunction(object e)
+        internal static UdpReceiveArgs ProcessFunction(object e)
         {
-            return (CommandLoader)e;
+            return (UdpReceiveArgs)e;
         }
     }
 }

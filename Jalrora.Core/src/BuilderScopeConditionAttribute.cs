@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderScopeConditionAttribute
     {
-        internal static AssemblyType ProcessFunction(BitmapList e)
+        internal static ServerReflexiveCandidate ProcessFunction(BitmapList e)
         {
             return e.ServerReflexiveCandidate;
         }

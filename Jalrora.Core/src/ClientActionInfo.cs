@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static ContextList ProcessFunction(object e)
+        internal static CandidatePair ProcessFunction(object e)
         {
-            return (ContextList)e;
+            return (CandidatePair)e;
         }
     }
 }

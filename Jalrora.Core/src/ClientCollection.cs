@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientCollection
     {
-        internal static void ProcessFunction(ResourceInvoker e, AddinScope o)
+        internal static void ProcessFunction(ResourceInvoker e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

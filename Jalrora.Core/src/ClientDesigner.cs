@@ -3,16 +3,16 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Candidate that owns a message broker; only subclasses may replace the broker.
 	/// </summary>
-	internal abstract class ClientDesigner : PathList
+	internal abstract class ClientDesigner : IceCandidate
 	{
-		private ReferenceToken messageBroker;
+		private TcpStunTransactionBroker messageBroker;
 		public ClientDesigner(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
 			: base(ipAddress, port, componentId, sdpMediaType, mediaStreamIndex)
 		{
 
 		}
 
-		public ReferenceToken MessageBroker
+		public TcpStunTransactionBroker MessageBroker
 		{
 			get
 			{

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientDictionary
     {
-        internal static void ProcessFunction(StreamToken e, AddinScope o)
+        internal static void ProcessFunction(StreamToken e, TransportAddress o)
         {
             e.Address = o;
         }

@@ -9,8 +9,8 @@ namespace Jalrora.Core
     {
         private static string designerKey;
 
-        private IconEditor connection;
-        private AddinScope[] slots;
+        private PeerConnectionCore connection;
+        private TransportAddress[] slots;
         private int pendingSlots;
         private object slotLock = new object();
 
@@ -83,21 +83,21 @@ namespace Jalrora.Core
                 List<Activator> kinds = PackageEventArgs.ProcessFunction();
                 if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.MediaStreams;
+                    MediaStream[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26056);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
-                        DiskStream[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
+                        IceComponent[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
                         int streamIndex = StreamCollection.ProcessFunction(26060);
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
-                            DiskStream stream = streams[streamIndex];
+                            IceComponent stream = streams[streamIndex];
                             // Streams without this value add no entry, so the result can be
                             // shorter than the stream count and need not line up with the
                             // secondary list.
-                            if (stream.DateTimeAppendix != null)
+                            if (stream.SelectedPair != null)
                             {
-                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
+                                IceCandidate path = FunctionInfoConditionAttribute.ProcessFunction(stream.SelectedPair);
                                 ResourceAttribute.ProcessFunction(kinds, ParseKind(DialogHelper.ProcessFunction(path)));
                             }
                             streamIndex = streamIndex + StreamCollection.ProcessFunction(26064);
@@ -116,18 +116,18 @@ namespace Jalrora.Core
                 List<Activator> kinds = PackageEventArgs.ProcessFunction();
                 if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.MediaStreams;
+                    MediaStream[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26072);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
-                        DiskStream[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
+                        IceComponent[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
                         int streamIndex = StreamCollection.ProcessFunction(26076);
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
-                            DiskStream stream = streams[streamIndex];
-                            if (stream.DateTimeAppendix != null)
+                            IceComponent stream = streams[streamIndex];
+                            if (stream.SelectedPair != null)
                             {
-                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
+                                IceCandidate path = FileTreeConditionAttribute.ProcessFunction(stream.SelectedPair);
                                 ResourceAttribute.ProcessFunction(kinds, ParseKind(DialogHelper.ProcessFunction(path)));
                             }
                             streamIndex = streamIndex + StreamCollection.ProcessFunction(26080);
@@ -146,18 +146,18 @@ namespace Jalrora.Core
                 List<BuilderCollection> builders = PageScopeConditionAttribute.ProcessFunction();
                 if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.MediaStreams;
+                    MediaStream[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26088);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
-                        DiskStream[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
+                        IceComponent[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
                         int streamIndex = StreamCollection.ProcessFunction(26092);
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
-                            DiskStream stream = streams[streamIndex];
-                            if (stream.DateTimeAppendix != null)
+                            IceComponent stream = streams[streamIndex];
+                            if (stream.SelectedPair != null)
                             {
-                                PathList path = FunctionInfoConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
+                                IceCandidate path = FunctionInfoConditionAttribute.ProcessFunction(stream.SelectedPair);
                                 // Only non-null paths contribute builders, so the array can be
                                 // shorter than the stream count.
                                 if (path != null)
@@ -179,18 +179,18 @@ namespace Jalrora.Core
                 List<BuilderCollection> builders = PageScopeConditionAttribute.ProcessFunction();
                 if (connection != null && connection.MediaStreams != null)
                 {
-                    RegistryContext[] contexts = connection.MediaStreams;
+                    MediaStream[] contexts = connection.MediaStreams;
                     int contextIndex = StreamCollection.ProcessFunction(26104);
                     while (contextIndex < (int)TemplateStreamActionInfo.ProcessFunction(contexts))
                     {
-                        DiskStream[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
+                        IceComponent[] streams = StoreEventArgsConditionAttribute.ProcessFunction(contexts[contextIndex]);
                         int streamIndex = StreamCollection.ProcessFunction(26108);
                         while (streamIndex < (int)DiskAttributeActionInfo.ProcessFunction(streams))
                         {
-                            DiskStream stream = streams[streamIndex];
-                            if (stream.DateTimeAppendix != null)
+                            IceComponent stream = streams[streamIndex];
+                            if (stream.SelectedPair != null)
                             {
-                                PathList path = FileTreeConditionAttribute.ProcessFunction(stream.DateTimeAppendix);
+                                IceCandidate path = FileTreeConditionAttribute.ProcessFunction(stream.SelectedPair);
                                 if (path != null)
                                     AssemblyToken.ProcessFunction(builders, path.bnl());
                             }
@@ -264,7 +264,7 @@ namespace Jalrora.Core
                 string address = ToolboxLoader.ProcessFunction(4096);
                 // When the entry text passes this check it is used directly as the address.
                 // Otherwise a logged default is used, so the counter never stalls on a bad entry.
-                if (AddinScope.QuoteSymbol(OptionsOptionsConditionAttribute.ProcessFunction(request)))
+                if (TransportAddress.QuoteSymbol(OptionsOptionsConditionAttribute.ProcessFunction(request)))
                 {
                     address = OptionsOptionsConditionAttribute.ProcessFunction(request);
                 }
@@ -280,7 +280,7 @@ namespace Jalrora.Core
                 fallback[StreamCollection.ProcessFunction(26164)] = address;
                 addresses = fallback;
             }
-            AddinScope scope = new AddinScope(addresses[StreamCollection.ProcessFunction(26168)], ConnectionSiteConditionAttribute.ProcessFunction(request));
+            TransportAddress scope = new TransportAddress(addresses[StreamCollection.ProcessFunction(26168)], ConnectionSiteConditionAttribute.ProcessFunction(request));
             if (ClientConverter.ProcessFunction(OptionsOptionsConditionAttribute.ProcessFunction(request), MethodTree.ProcessFunction(scope)))
             {
                 string format = ToolboxLoader.ProcessFunction(57704);
@@ -348,7 +348,7 @@ namespace Jalrora.Core
             // success and failure handlers read them back and remove them before invoking.
             request.ClearClient(ToolboxLoader.ProcessFunction(57779), (object)onSuccess);
             request.ClearClient(ToolboxLoader.ProcessFunction(57794), (object)onFailure);
-            connection.ClearClient(request);
+            connection.CreateLocalDescription(request);
         }
 
         private void OnUpdateFailed(NodeList failure)
@@ -361,7 +361,7 @@ namespace Jalrora.Core
                 description = ToolboxLoader.ProcessFunction(57809);
             else
                 description = ToolboxLoader.ProcessFunction(57856);
-            connection.ClearClient(new XmlFileInfo(description));
+            connection.Close(new XmlFileInfo(description));
             // The failure callback is read before both keys are removed, so the request no longer
             // holds the caller's delegates once it has been handled.
             QueueLayout<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
@@ -395,7 +395,7 @@ namespace Jalrora.Core
             ActionInvokerConditionAttribute.ProcessFunction(request, new QueueLayout<OptionsSettings>(OnCloneSucceeded));
             request.ClearClient(ToolboxLoader.ProcessFunction(57779), (object)onSuccess);
             request.ClearClient(ToolboxLoader.ProcessFunction(57794), (object)onFailure);
-            connection.ClearClient(request);
+            connection.SetRemoteDescription(request);
         }
 
         private void OnCloneFailed(BookmarkTable failure)
@@ -406,7 +406,7 @@ namespace Jalrora.Core
                 description = ToolboxLoader.ProcessFunction(57905);
             else
                 description = ToolboxLoader.ProcessFunction(57954);
-            connection.ClearClient(new XmlFileInfo(description));
+            connection.Close(new XmlFileInfo(description));
             QueueLayout<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
             failure.bgj(ToolboxLoader.ProcessFunction(57779));
             failure.bgj(ToolboxLoader.ProcessFunction(57794));
@@ -422,18 +422,18 @@ namespace Jalrora.Core
             GroupSerializer.ProcessFunction(onSuccess);
         }
 
-        private IconEditor CreateConnection(AssemblyResolver mode)
+        private PeerConnectionCore CreateConnection(AssemblyResolver mode)
         {
             // The connection captures the current slot array. Creating it before the resolution
             // pass has finished passes slots that may still be unfilled.
-            AddinScope[] currentSlots = slots;
+            TransportAddress[] currentSlots = slots;
             // The contexts are built from the slots as they are now. This is the only point where
             // the per-context designer key is attached.
-            RegistryContext[] contexts = BuildContexts();
+            MediaStream[] contexts = BuildContexts();
             string[] firstEntries = ViewEditor.ProcessFunction(this);
             string[] secondEntries = PcitureStack.ProcessFunction(this);
             string[] thirdEntries = ConditionStack.ProcessFunction(this);
-            LineEditor editor = AssemblyList.QuoteSymbol(this);
+            SelfSignedCertificate editor = AssemblyList.QuoteSymbol(this);
             StoreAttribute[] attributes = ((LinkSettingsBase)this).CandidateTypes;
             ConfigType firstType = ((LinkSettingsBase)this).DefaultConfigType;
             ConfigType secondType = ((LinkSettingsBase)this).IPv6ConfigType;
@@ -450,7 +450,7 @@ namespace Jalrora.Core
             bool thirdFlag = PackageType.QuoteSymbol(this);
             bool fourthFlag = ContextManager.QuoteSymbol(this);
             int count = ((LinkSettingsBase)this).ServiceNode;
-            return new IconEditor(mode, currentSlots, contexts, firstEntries, secondEntries, thirdEntries, editor, attributes, firstType, secondType, thirdType, firstText, secondText, thirdText, serviceMatches, imageValue, stacks, firstFlag, secondFlag, thirdFlag, fourthFlag, count);
+            return new PeerConnectionCore(mode, currentSlots, contexts, firstEntries, secondEntries, thirdEntries, editor, attributes, firstType, secondType, thirdType, firstText, secondText, thirdText, serviceMatches, imageValue, stacks, firstFlag, secondFlag, thirdFlag, fourthFlag, count);
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace Jalrora.Core
         /// </summary>
         internal override void SearchRegistry(BuilderCollection builder)
         {
-            connection.ClearClient(builder);
+            connection.AddRemoteCandidate(builder);
         }
 
         internal override void NavigateContext(DialogTree request, QueueLayout<Exception> onFailure)
@@ -473,7 +473,7 @@ namespace Jalrora.Core
             XmlFileInfo message = new XmlFileInfo(RegistryEditor.ProcessFunction(request));
             VectorLoaderConditionAttribute.ProcessFunction(message, new QueueLayout<PageEventArgs>(OnNavigateFailed));
             message.ClearClient(ToolboxLoader.ProcessFunction(58001), (object)onFailure);
-            connection.ClearClient(message);
+            connection.Close(message);
         }
 
         private void OnNavigateFailed(PageEventArgs failure)
@@ -491,7 +491,7 @@ namespace Jalrora.Core
             {
                 return StreamCollection.ProcessFunction(26220);
             }
-            return connection.ClearClient(tree, (byte)value, index);
+            return connection.SendRtp(tree, (byte)value, index);
         }
 
         internal override int UncheckDomain(ViewInfo[] views, int index)
@@ -500,7 +500,7 @@ namespace Jalrora.Core
             {
                 return StreamCollection.ProcessFunction(26224);
             }
-            return connection.ClearClient(views, index);
+            return connection.SendRtcp(views, index);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Jalrora.Core
         /// </summary>
         internal override void CopyView(TemplateProvider provider, int index)
         {
-            connection.ClearClient(provider, index);
+            connection.SendData(provider, index);
         }
 
         /// <summary>
@@ -539,10 +539,10 @@ namespace Jalrora.Core
         /// Offsets chain from one designer to the next: each context starts where the previous one
         /// ended. The ordinal grows by a fixed step, so the order of the designer list matters.
         /// </summary>
-        private RegistryContext[] BuildContexts()
+        private MediaStream[] BuildContexts()
         {
             int ordinal = StreamCollection.ProcessFunction(26228);
-            List<RegistryContext> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
+            List<MediaStream> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
             int offset = StreamCollection.ProcessFunction(26232);
             PaneDesigner[] designers = ((LinkSettingsBase)this).PreferredFunctionalities;
             int index = StreamCollection.ProcessFunction(26236);
@@ -552,7 +552,7 @@ namespace Jalrora.Core
                 int nextOffset = StreamCollection.ProcessFunction(26240);
                 int currentOrdinal = ordinal;
                 ordinal = currentOrdinal + StreamCollection.ProcessFunction(26244);
-                RegistryContext context = PaneDesigner.ClearClient(designer, offset, out nextOffset, slots, currentOrdinal);
+                MediaStream context = PaneDesigner.ClearClient(designer, offset, out nextOffset, slots, currentOrdinal);
                 offset = nextOffset;
                 ResourceScope scope = context.Transport;
                 // The local port range comes from one of two property pairs, chosen by the kind of
@@ -598,7 +598,7 @@ namespace Jalrora.Core
             int index = StreamCollection.ProcessFunction(26260);
             while (index < (int)TemplateStreamActionInfo.ProcessFunction(MenuItemProviderConditionAttribute.ProcessFunction(change)))
             {
-                RegistryContext context = MenuItemProviderConditionAttribute.ProcessFunction(change)[index];
+                MediaStream context = MenuItemProviderConditionAttribute.ProcessFunction(change)[index];
                 if (!ConnectionTableConditionAttribute.ProcessFunction(context))
                 {
                     ViewFactory.ProcessFunction(designers, PaneDesigner.ClearClient(context));
@@ -636,7 +636,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnSerializersReceived(ControlEditor update)
         {
-            List<OutlineSerializer> serializers = ToolboxSiteConditionAttribute.ProcessFunction();
+            List<NetworkAdapterInfo> serializers = ToolboxSiteConditionAttribute.ProcessFunction();
             ControlTypeConditionAttribute.ProcessFunction(serializers, DeploymentFactoryConditionAttribute.ProcessFunction(update));
             string[] names = SolutionConditionAttribute.ProcessFunction(ConditionServiceConditionAttribute.ProcessFunction(serializers));
             int index = StreamCollection.ProcessFunction(26284);
@@ -646,16 +646,16 @@ namespace Jalrora.Core
                 index = index + StreamCollection.ProcessFunction(26288);
             }
             names = RegisterPath(names);
-            OutlineSerializer[] ordered = TemplateOptionsActionInfo.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(names));
+            NetworkAdapterInfo[] ordered = TemplateOptionsActionInfo.ProcessFunction((int)ConnectionResolverActionInfo.ProcessFunction(names));
             int position = StreamCollection.ProcessFunction(26292);
             while (position < (int)ConnectionResolverActionInfo.ProcessFunction(names))
             {
-                List<OutlineSerializer>.Enumerator enumerator = ConfigLoaderConditionAttribute.ProcessFunction(serializers);
+                List<NetworkAdapterInfo>.Enumerator enumerator = ConfigLoaderConditionAttribute.ProcessFunction(serializers);
                 try
                 {
                     while (ViewListConditionAttribute.ProcessFunction(ref enumerator))
                     {
-                        OutlineSerializer serializer = ProcessTreeConditionAttribute.ProcessFunction(ref enumerator);
+                        NetworkAdapterInfo serializer = ProcessTreeConditionAttribute.ProcessFunction(ref enumerator);
                         // If a name appears more than once, the last matching serializer wins. A
                         // name with no match leaves a null in that position.
                         if (StubLayout.ProcessFunction(names[position], TextFileLayoutConditionAttribute.ProcessFunction(serializer)))
@@ -716,7 +716,7 @@ namespace Jalrora.Core
         /// default instead of throwing. The update goes first to the context's own designer and
         /// then to this object.
         /// </summary>
-        private void ForwardStoreTree(StoreTree tree, RegistryContext context, PackageHelper package, int value, int index)
+        private void ForwardStoreTree(StoreTree tree, MediaStream context, PackageHelper package, int value, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PluginScope scope = FindScope(contextDesigner, package);
@@ -730,7 +730,7 @@ namespace Jalrora.Core
             ClearClient(tree, contextDesigner, value, index, target, scope);
         }
 
-        private void ForwardViews(ViewInfo[] views, RegistryContext context, int value, int index)
+        private void ForwardViews(ViewInfo[] views, MediaStream context, int value, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
@@ -743,7 +743,7 @@ namespace Jalrora.Core
             ClearClient(views, contextDesigner, value, index, target);
         }
 
-        private void ForwardDiskLayout(DiskLayout layout, int value, RegistryContext context, int extra, int index)
+        private void ForwardDiskLayout(DiskLayout layout, int value, MediaStream context, int extra, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
@@ -775,7 +775,7 @@ namespace Jalrora.Core
             return null;
         }
 
-        private void AttachDesigner(RegistryContext context, PaneDesigner designer)
+        private void AttachDesigner(MediaStream context, PaneDesigner designer)
         {
             context.ClearClient(designerKey, (object)designer);
         }
@@ -784,7 +784,7 @@ namespace Jalrora.Core
         /// Designers are stored as objects, so the value is converted back when read. A context
         /// built elsewhere may have no entry under the key.
         /// </summary>
-        private PaneDesigner GetDesigner(RegistryContext context)
+        private PaneDesigner GetDesigner(MediaStream context)
         {
             object value = ((VALMEBEX.Dynamic)context).ClearClient(designerKey);
             return StreamTokenActionInfo.ProcessFunction(value);

@@ -4,17 +4,17 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Arguments of a stream socket accept (Device.ProcessFunction(ClientLoader), PageSet.AcceptAsync): the caller's state and the accepted, failed and completed callbacks.
+    /// Arguments of a stream socket accept (Device.ProcessFunction(TcpAcceptArgs), PageSet.AcceptAsync): the caller's state and the accepted, failed and completed callbacks.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ClientLoader : VALMEBEX.Dynamic
+    public sealed class TcpAcceptArgs : VALMEBEX.Dynamic
     {
         private object state;
         private QueueLayout<LineTable> onSuccess;
         private QueueLayout<ConnectionEventArgs> onFailure;
         private QueueLayout<FormStack> onComplete;
 
-        public ClientLoader(object state)
+        public TcpAcceptArgs(object state)
         {
             this.state = state;
         }

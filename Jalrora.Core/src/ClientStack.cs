@@ -8,17 +8,17 @@ namespace Jalrora.Core
 {
     [ComVisible(true)]
     [SecuritySafeCritical]
-    public sealed class ClientStack
+    public sealed class CryptoHelper
     {
         private static bool typeAvailable;
 
-        public ClientStack()
+        public CryptoHelper()
         {
         }
 
-        static ClientStack()
+        static CryptoHelper()
         {
-            ClientStack.typeAvailable = ClientOptions.ProcessFunction(FunctionLoaderConditionAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(40137)), ToolboxServiceActionInfo.lastName);
+            CryptoHelper.typeAvailable = ClientOptions.ProcessFunction(FunctionLoaderConditionAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(40137)), ToolboxServiceActionInfo.lastName);
         }
 
         public static byte[] ProcessFunction(int length)
@@ -30,12 +30,12 @@ namespace Jalrora.Core
 
         public static int ProcessFunction(byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
         {
-            return ClientStack.ProcessFunction(StreamCollection.ProcessFunction(19596), key, iv, input, inputOffset, output, outputOffset, count);
+            return CryptoHelper.ProcessFunction(StreamCollection.ProcessFunction(19596), key, iv, input, inputOffset, output, outputOffset, count);
         }
 
         public static int QuoteSymbol(byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
         {
-            return ClientStack.ProcessFunction(StreamCollection.ProcessFunction(19600), key, iv, input, inputOffset, output, outputOffset, count);
+            return CryptoHelper.ProcessFunction(StreamCollection.ProcessFunction(19600), key, iv, input, inputOffset, output, outputOffset, count);
         }
 
         private static int ProcessFunction(int algorithm, byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
@@ -93,12 +93,12 @@ namespace Jalrora.Core
 
         public static int HideForm(byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
         {
-            return ClientStack.QuoteSymbol(StreamCollection.ProcessFunction(19648), key, iv, input, inputOffset, output, outputOffset, count);
+            return CryptoHelper.QuoteSymbol(StreamCollection.ProcessFunction(19648), key, iv, input, inputOffset, output, outputOffset, count);
         }
 
         public static int GenerateFile(byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
         {
-            return ClientStack.QuoteSymbol(StreamCollection.ProcessFunction(19652), key, iv, input, inputOffset, output, outputOffset, count);
+            return CryptoHelper.QuoteSymbol(StreamCollection.ProcessFunction(19652), key, iv, input, inputOffset, output, outputOffset, count);
         }
 
         private static int QuoteSymbol(int algorithm, byte[] key, byte[] iv, byte[] input, int inputOffset, byte[] output, int outputOffset, int count)
@@ -307,7 +307,7 @@ namespace Jalrora.Core
                 byte[] numArray = RemoveServer(signature, key);
                 if (PathEditor.ProcessFunction(expected, StreamCollection.ProcessFunction(19884), numArray, (int)FileAttributeConditionAttribute.ProcessFunction(numArray) - (int)FileAttributeConditionAttribute.ProcessFunction(expected), (int)FileAttributeConditionAttribute.ProcessFunction(expected)))
                 {
-                    num = ClientStack.ProcessFunction(numArray, (int)FileAttributeConditionAttribute.ProcessFunction(expected), (int)FileAttributeConditionAttribute.ProcessFunction(ConfigStack.ProcessFunction(key)));
+                    num = CryptoHelper.ProcessFunction(numArray, (int)FileAttributeConditionAttribute.ProcessFunction(expected), (int)FileAttributeConditionAttribute.ProcessFunction(ConfigStack.ProcessFunction(key)));
                 }
                 else
                 {
@@ -361,7 +361,7 @@ namespace Jalrora.Core
                 rSAParameter.DQ = PackageContext.ProcessFunction(key);
                 rSAParameter.InverseQ = StoreResolver.ProcessFunction(key);
                 StubProviderConditionAttribute.ProcessFunction(rSACryptoServiceProvider, rSAParameter);
-                num = (ClientStack.typeAvailable ? ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40043)) : ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40070)));
+                num = (CryptoHelper.typeAvailable ? ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40043)) : ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40070)));
             }
             return num;
         }
@@ -376,7 +376,7 @@ namespace Jalrora.Core
                 rSAParameter.Modulus = ConfigStack.ProcessFunction(key);
                 rSAParameter.Exponent = FunctionSerializer.ProcessFunction(key);
                 StubProviderConditionAttribute.ProcessFunction(rSACryptoServiceProvider, rSAParameter);
-                num = (ClientStack.typeAvailable ? PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40043), signature) : PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40070), signature));
+                num = (CryptoHelper.typeAvailable ? PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40043), signature) : PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40070), signature));
             }
             return num;
         }
@@ -397,7 +397,7 @@ namespace Jalrora.Core
                 rSAParameter.DQ = PackageContext.ProcessFunction(key);
                 rSAParameter.InverseQ = StoreResolver.ProcessFunction(key);
                 StubProviderConditionAttribute.ProcessFunction(rSACryptoServiceProvider, rSAParameter);
-                numArray = (ClientStack.typeAvailable ? ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40079)) : ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40124)));
+                numArray = (CryptoHelper.typeAvailable ? ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40079)) : ToolbarDictionaryConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40124)));
             }
             return numArray;
         }
@@ -412,7 +412,7 @@ namespace Jalrora.Core
                 rSAParameter.Modulus = ConfigStack.ProcessFunction(key);
                 rSAParameter.Exponent = FunctionSerializer.ProcessFunction(key);
                 StubProviderConditionAttribute.ProcessFunction(rSACryptoServiceProvider, rSAParameter);
-                num = (ClientStack.typeAvailable ? PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40079), signature) : PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40124), signature));
+                num = (CryptoHelper.typeAvailable ? PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40079), signature) : PaneListConditionAttribute.ProcessFunction(rSACryptoServiceProvider, data, ToolboxLoader.ProcessFunction(40124), signature));
             }
             return num;
         }
@@ -455,7 +455,7 @@ namespace Jalrora.Core
 
         public static byte[] ProcessFunction(string text)
         {
-            return ClientStack.ExitIcon(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
+            return CryptoHelper.ExitIcon(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
         }
 
         public static byte[] ExitIcon(byte[] data)
@@ -470,7 +470,7 @@ namespace Jalrora.Core
 
         public static byte[] QuoteSymbol(string text)
         {
-            return ClientStack.UpdateControl(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
+            return CryptoHelper.UpdateControl(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
         }
 
         public static byte[] UpdateControl(byte[] data)
@@ -485,13 +485,13 @@ namespace Jalrora.Core
 
         public static byte[] HideForm(string text)
         {
-            return ClientStack.CloneMenuItem(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
+            return CryptoHelper.CloneMenuItem(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
         }
 
         public static byte[] CloneMenuItem(byte[] data)
         {
-            byte[] numArray = ClientStack.ExitIcon(data);
-            byte[] numArray1 = ClientStack.UpdateControl(data);
+            byte[] numArray = CryptoHelper.ExitIcon(data);
+            byte[] numArray1 = CryptoHelper.UpdateControl(data);
             byte[] bytes = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(19904));
             PathEditor.bjm(numArray, StreamCollection.ProcessFunction(19908), bytes, StreamCollection.ProcessFunction(19912), StreamCollection.ProcessFunction(19916));
             PathEditor.bjm(numArray1, StreamCollection.ProcessFunction(19920), bytes, StreamCollection.ProcessFunction(19924), StreamCollection.ProcessFunction(19928));
@@ -500,7 +500,7 @@ namespace Jalrora.Core
 
         public static byte[] GenerateFile(string text)
         {
-            return ClientStack.SearchRegistry(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
+            return CryptoHelper.SearchRegistry(ResourceConverter.ProcessFunction(OutlineAttribute.ProcessFunction(), text));
         }
 
         public static byte[] SearchRegistry(byte[] data)

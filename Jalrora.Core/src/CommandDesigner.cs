@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class CommandDesigner : SendMethod
     {
-        public CommandDesigner() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        public CommandDesigner() : base(StunMessageClass.BindingIndication, StunMessage.CreateTransactionId())
         {
         }
     }

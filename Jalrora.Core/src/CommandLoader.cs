@@ -4,17 +4,17 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Arguments of a ContextHelper receive: the caller's state and the received, failed and completed callbacks.
+    /// Arguments of a UdpSocket receive: the caller's state and the received, failed and completed callbacks.
     /// </summary>
     [ComVisible(true)]
-    public sealed class CommandLoader : VALMEBEX.Dynamic
+    public sealed class UdpReceiveArgs : VALMEBEX.Dynamic
     {
         private object state;
         private QueueLayout<AddinEditor> onSuccess;
         private QueueLayout<AssistantLoader> onFailure;
         private QueueLayout<CommandCollection> onComplete;
 
-        public CommandLoader(object state)
+        public UdpReceiveArgs(object state)
         {
             this.state = state;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Size zero gives an empty array; a negative e throws OverflowException.
         /// </summary>
-        internal static DiskStream[] ProcessFunction(int e)
+        internal static IceComponent[] ProcessFunction(int e)
         {
-            return new DiskStream[e];
+            return new IceComponent[e];
         }
     }
 }

@@ -3,12 +3,12 @@ using System.Runtime.InteropServices;
 	namespace Jalrora.Core
 	{
 		/// <summary>
-		/// Settings for one relay server request. The two result classes, BitmapDesigner on success
-		/// and TreeNodeAttribute on failure, carry the same server and relay fields back to the
+		/// Settings for one relay server request. The two result classes, StunClientSuccessArgs on success
+		/// and StunClientFailureArgs on failure, carry the same server and relay fields back to the
 		/// callbacks.
 		/// </summary>
 		[ComVisible(true)]
-		public sealed class CommandSettings : VALMEBEX.Dynamic 
+		public sealed class StunClientSettings : VALMEBEX.Dynamic 
 		{
 			#region Defines
 			
@@ -18,13 +18,13 @@ using System.Runtime.InteropServices;
 			private string relayPassword;
 			private string relayRealm;
 			private int timeout;
-			private QueueLayout<BitmapDesigner> onSuccess;
-			private QueueLayout<TreeNodeAttribute> onFailure;
+			private QueueLayout<StunClientSuccessArgs> onSuccess;
+			private QueueLayout<StunClientFailureArgs> onFailure;
 			
 			#endregion
 			#region Constructors
 
-			public CommandSettings(string serverIPAddress, int serverPort)
+			public StunClientSettings(string serverIPAddress, int serverPort)
 			{
 				this.ServerIPAddress = serverIPAddress;
 				this.ServerPort = serverPort;
@@ -141,10 +141,10 @@ using System.Runtime.InteropServices;
 			}
 
 			/// <summary>
-			/// Receives a BitmapDesigner, which holds the public address and port seen from
+			/// Receives a StunClientSuccessArgs, which holds the public address and port seen from
 			/// outside.
 			/// </summary>
-			public QueueLayout<BitmapDesigner> OnSuccess
+			public QueueLayout<StunClientSuccessArgs> OnSuccess
 			{
 				get
 				{
@@ -157,9 +157,9 @@ using System.Runtime.InteropServices;
 			}
 
 			/// <summary>
-			/// Receives a TreeNodeAttribute, which holds the exception.
+			/// Receives a StunClientFailureArgs, which holds the exception.
 			/// </summary>
-			public QueueLayout<TreeNodeAttribute> OnFailure
+			public QueueLayout<StunClientFailureArgs> OnFailure
 			{
 				get
 				{

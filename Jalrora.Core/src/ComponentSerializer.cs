@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// سمة رسالة بلا قيمة
     /// </summary>
-    internal sealed class ComponentSerializer : TextFileSet
+    internal sealed class ComponentSerializer : StunAttribute
     {
         /// <summary>
         /// مهيئ السمة

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     internal class ConditionSite : RefreshMethod
     {
         public ConditionSite()
-            : base(PageSite.BindingRequest, CreateTransactionId())
+            : base(StunMessageClass.BindingRequest, CreateTransactionId())
         {
         }
 

@@ -11,7 +11,7 @@ namespace Jalrora.Core
     {
         private byte[] buffer;
         private int timeout;
-        private Device socket;
+        private TcpSocket socket;
 
         public ConditionTree()
         {
@@ -29,7 +29,7 @@ namespace Jalrora.Core
             set { this.timeout = value; }
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

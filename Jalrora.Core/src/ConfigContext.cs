@@ -60,7 +60,7 @@ namespace Jalrora.Core
             DockingPaneList forwarding = new DockingPaneList(0, null);
             forwarding.Port = port;
             forwarding.IsForwarding = true;
-            forwarding.InternalAddress = new AddinScope(ipAddress, port);
+            forwarding.InternalAddress = new TransportAddress(ipAddress, port);
             lock (syncRoot)
             {
                 ProcessFunction(port);
@@ -85,8 +85,8 @@ namespace Jalrora.Core
         /// </summary>
         internal void ProcessFunction(out int port, string sourceIPAddress, int sourcePort, string destinationIPAddress, int destinationPort)
         {
-            AddinScope source = new AddinScope(sourceIPAddress, sourcePort);
-            AddinScope destination = new AddinScope(destinationIPAddress, destinationPort);
+            TransportAddress source = new TransportAddress(sourceIPAddress, sourcePort);
+            TransportAddress destination = new TransportAddress(destinationIPAddress, destinationPort);
             lock (syncRoot)
             {
                 foreach (DockingPaneList m in mappings)
@@ -112,7 +112,7 @@ namespace Jalrora.Core
         /// </summary>
         internal bool ProcessFunction(int port, out string ipAddress, out int internalPort, string sourceIPAddress, int sourcePort)
         {
-            AddinScope source = new AddinScope(sourceIPAddress, sourcePort);
+            TransportAddress source = new TransportAddress(sourceIPAddress, sourcePort);
             lock (syncRoot)
             {
                 foreach (DockingPaneList m in mappings)

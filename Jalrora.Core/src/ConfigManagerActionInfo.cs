@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static PathQueue ProcessFunction(object e)
+        internal static TurnTcpAllocation ProcessFunction(object e)
         {
-            return (PathQueue)e;
+            return (TurnTcpAllocation)e;
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// RESERVATION-TOKEN attribute (RFC 5766 section 14.9): an 8-byte token naming a relayed
     /// transport address the server holds in reserve.
     /// </summary>
-    internal sealed class ConfigSite : TextFileSet
+    internal sealed class ConfigSite : StunAttribute
     {
         private byte[] token;
 

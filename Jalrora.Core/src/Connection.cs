@@ -25,7 +25,7 @@ namespace Jalrora.Core
         /// </summary>
         static internal readonly ConnectionEditor nameHeader;
 
-        internal static long ProcessFunction(DatabaseToken e)
+        internal static long ProcessFunction(CandidateAttribute e)
         {
             return e.Priority;
         }
@@ -121,7 +121,7 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionListConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        internal static void ProcessFunction(StunClientFailureArgs e, string o)
         {
             e.RelayPassword = o;
         }
@@ -280,7 +280,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionSettingsConditionAttribute lastName;
 
-        internal static AssemblyType ProcessFunction(PaneLoader e)
+        internal static ServerReflexiveCandidate ProcessFunction(PaneLoader e)
         {
             return e.ServerReflexiveCandidate;
         }
@@ -332,7 +332,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionTableConditionAttribute lastName;
 
-        internal static bool ProcessFunction(RegistryContext e)
+        internal static bool ProcessFunction(MediaStream e)
         {
             return e.Disabled;
         }
@@ -438,7 +438,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextContext lastName;
 
-        internal static AddinScope ProcessFunction(ActivityHelper e)
+        internal static TransportAddress ProcessFunction(ActivityHelper e)
         {
             return e.TurnRelay;
         }
@@ -465,7 +465,7 @@ namespace Jalrora.Core
         protected static internal readonly ContextDesigner lastName;
         static internal readonly ContextDesigner nameHeader;
 
-        internal static int ProcessFunction(DatabaseToken e)
+        internal static int ProcessFunction(CandidateAttribute e)
         {
             return e.Port;
         }
@@ -524,7 +524,7 @@ namespace Jalrora.Core
     /// not exposed to COM whatever attributes they carry.
     /// </summary>
     [ComVisible(true)]
-    public enum ContextEventArgs
+    public enum MediaDirection
     {
         /// <summary>
         /// nodeCache reuses the value 1 that lastName already holds, so the two names are equal at
@@ -536,7 +536,7 @@ namespace Jalrora.Core
         captionLength = 3,
         queryInitialized = 4,
         /// <summary>
-        /// Any value without a name, including default(ContextEventArgs) which is 0, still converts
+        /// Any value without a name, including default(MediaDirection) which is 0, still converts
         /// and compares as a plain int. Enum.IsDefined is the way to reject values outside 1 to 4.
         /// </summary>
         nodeCache = 1,
@@ -621,7 +621,7 @@ namespace Jalrora.Core
     internal sealed class ContextLayoutConditionAttribute
     {
         protected static internal readonly ContextLayoutConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, QueueLayout<ContextList> o)
+        internal static void ProcessFunction(IceCandidate e, QueueLayout<CandidatePair> o)
         {
             e.OnRelayFailure = o;
         }
@@ -674,7 +674,7 @@ namespace Jalrora.Core
     {
         static internal readonly ContextOptions lastName;
 
-        internal static BookmarkSet<byte[], AddinScope, bool> ProcessFunction(ReferenceToken e)
+        internal static BookmarkSet<byte[], TransportAddress, bool> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnData;
         }
@@ -758,7 +758,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextSerializerConditionAttribute
     {
-        internal static void ProcessFunction(NetworkCollection e, AddinScope o)
+        internal static void ProcessFunction(NetworkCollection e, TransportAddress o)
         {
             e.TurnRelay = o;
         }
@@ -782,9 +782,9 @@ namespace Jalrora.Core
     internal sealed class ContextSet
     {
         static internal readonly ContextSet lastName;
-        internal static System.Collections.Generic.List<DiskFactory> ProcessFunction()
+        internal static System.Collections.Generic.List<Int64Holder> ProcessFunction()
         {
-            return new System.Collections.Generic.List<DiskFactory>();
+            return new System.Collections.Generic.List<Int64Holder>();
         }
     }
 
@@ -890,7 +890,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextTypeConditionAttribute
     {
-        internal static TreeNodeSerializer ProcessFunction(ToolbarResolver e)
+        internal static VirtualUdpSocket ProcessFunction(ToolbarResolver e)
         {
             return e.VirtualServerSocket;
         }
@@ -1015,7 +1015,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlHelperConditionAttribute
     {
-        internal static void ProcessFunction(ClientLoader e, QueueLayout<LineTable> o)
+        internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<LineTable> o)
         {
             e.OnSuccess = o;
         }
@@ -1143,7 +1143,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlResolverConditionAttribute
     {
-        internal static QueueLayout<BitmapDesigner> ProcessFunction(CommandSettings e)
+        internal static QueueLayout<StunClientSuccessArgs> ProcessFunction(StunClientSettings e)
         {
             return e.OnSuccess;
         }
@@ -1187,7 +1187,7 @@ namespace Jalrora.Core
     {
         static internal readonly ControlService lastName;
 
-        internal static QueueLayout<ActivityHelper> ProcessFunction(ReferenceToken e)
+        internal static QueueLayout<ActivityHelper> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSendResponse;
         }
@@ -1318,7 +1318,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlTypeConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<OutlineSerializer> e, System.Collections.Generic.IEnumerable<OutlineSerializer> o)
+        internal static void ProcessFunction(System.Collections.Generic.List<NetworkAdapterInfo> e, System.Collections.Generic.IEnumerable<NetworkAdapterInfo> o)
         {
             e.AddRange(o);
         }
@@ -1587,7 +1587,7 @@ namespace Jalrora.Core
     {
         static internal readonly DatabaseManagerConditionAttribute lastName;
 
-        internal static void ProcessFunction(RegistryContext e, ServerInfo o)
+        internal static void ProcessFunction(MediaStream e, ServerInfo o)
         {
             e.RtpMode = o;
         }
@@ -1648,7 +1648,7 @@ namespace Jalrora.Core
     internal sealed class DatabaseScope
     {
         protected static internal readonly DatabaseScope lastName;
-        internal static void ProcessFunction(NodeAttribute<AddinLoader, PathList, AddinScope, bool> e, AddinLoader o, PathList p, AddinScope q, bool r)
+        internal static void ProcessFunction(NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> e, StunMessage o, IceCandidate p, TransportAddress q, bool r)
         {
             e(o, p, q, r);
         }
@@ -1686,7 +1686,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises a candidate event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<PathList> e, PathList o)
+        internal static void ProcessFunction(QueueLayout<IceCandidate> e, IceCandidate o)
         {
             if (e != null)
             {
@@ -1750,7 +1750,7 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseSiteConditionAttribute
     {
-        internal static string ProcessFunction(EmulatorService e)
+        internal static string ProcessFunction(CredentialAnswer e)
         {
             return e.Password;
         }
@@ -1873,7 +1873,7 @@ namespace Jalrora.Core
     {
         static internal readonly DeploymentCollectionConditionAttribute lastName;
 
-        internal static PageSet ProcessFunction(PathQueue e)
+        internal static PageSet ProcessFunction(TurnTcpAllocation e)
         {
             return e.VirtualSocket;
         }
@@ -1909,7 +1909,7 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentConverterConditionAttribute
     {
-        internal static void ProcessFunction(ControlEditor e, OutlineSerializer[] o)
+        internal static void ProcessFunction(ControlEditor e, NetworkAdapterInfo[] o)
         {
             e.LocalAddresses = o;
         }
@@ -1977,7 +1977,7 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentFactoryConditionAttribute
     {
-        internal static OutlineSerializer[] ProcessFunction(ControlEditor e)
+        internal static NetworkAdapterInfo[] ProcessFunction(ControlEditor e)
         {
             return e.LocalAddresses;
         }
@@ -2031,7 +2031,7 @@ namespace Jalrora.Core
     {
         static internal readonly DeploymentList lastName;
 
-        internal static Device ProcessFunction(ReferenceToken e)
+        internal static TcpSocket ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.Socket;
         }
@@ -2069,7 +2069,7 @@ namespace Jalrora.Core
 
     internal sealed class DeploymentManagerConditionAttribute
     {
-        internal static bool ProcessFunction(FileDesigner e)
+        internal static bool ProcessFunction(TurnRequestEventArgs e)
         {
             return e.Cancel;
         }
@@ -2090,7 +2090,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentProvider lastName;
 
-        internal static QueueLayout<AssistantLoader> ProcessFunction(CommandLoader e)
+        internal static QueueLayout<AssistantLoader> ProcessFunction(UdpReceiveArgs e)
         {
             return e.OnFailure;
         }
@@ -2099,7 +2099,7 @@ namespace Jalrora.Core
     internal sealed class DeploymentProviderConditionAttribute
     {
         protected static internal readonly DeploymentProviderConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, QueueLayout<PathList> o)
+        internal static void ProcessFunction(IceCandidate e, QueueLayout<IceCandidate> o)
         {
             e.OnLearnedCandidate = o;
         }

@@ -9,8 +9,8 @@ namespace Jalrora.Core
         public ConnectionContext()
         { }
 
-        FileDesigner _serverArgs;
-        public FileDesigner ServerArgs
+        TurnRequestEventArgs _serverArgs;
+        public TurnRequestEventArgs ServerArgs
         {
             get { return _serverArgs; }
             set { _serverArgs = value; }
@@ -23,18 +23,18 @@ namespace Jalrora.Core
             set { _request = value; }
         }
 
-        AddinLoader _response;
-        public AddinLoader Response
+        StunMessage _response;
+        public StunMessage Response
         {
             get { return _response; }
             set { _response = value; }
         }
 
-        QueueLayout<AddinLoader> _callback;
+        QueueLayout<StunMessage> _callback;
         /// <summary>
         /// Only stored here; whatever fills or drains this queue lies outside this class.
         /// </summary>
-        public QueueLayout<AddinLoader> Callback
+        public QueueLayout<StunMessage> Callback
         {
             get { return _callback; }
             set { _callback = value; }

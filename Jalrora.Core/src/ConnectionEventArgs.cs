@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of ClientLoader.OnFailure: the accept error and the listening Device (null for a PageSet).
+    /// Argument of TcpAcceptArgs.OnFailure: the accept error and the listening Device (null for a PageSet).
     /// </summary>
     [ComVisible(true)]
     public sealed class ConnectionEventArgs : FileSettings
     {
         private Exception exception;
-        private Device socket;
+        private TcpSocket socket;
 
         public ConnectionEventArgs()
         {
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             set { this.exception = value; }
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class Context : DataMethod
     {
-        public Context() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        public Context() : base(StunMessageClass.BindingIndication, StunMessage.CreateTransactionId())
         {
         }
     }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
 	[ComVisible(true)]
-	public sealed class ContextHelper
+	public sealed class UdpSocket
 	{
 		private bool _closed;
 
@@ -140,7 +140,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Starts a receive; see Receive.
 		/// </summary>
-		public bool ProcessFunction(CommandLoader state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
+		public bool ProcessFunction(UdpReceiveArgs state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
 		{
 			return this.Receive(state, out received, out failed, out finished);
 		}
@@ -153,7 +153,7 @@ namespace Jalrora.Core
 			this.Close();
 		}
 
-		public ContextHelper(bool useIPv6)
+		public UdpSocket(bool useIPv6)
 		{
 			this._lock = new object();
 			this._useIPv6 = useIPv6;
@@ -346,7 +346,7 @@ namespace Jalrora.Core
 		/// The out arguments are always null when this returns normally, because results arrive
 		/// later through the events queued on state.
 		/// </summary>
-		public bool Receive(CommandLoader state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
+		public bool Receive(UdpReceiveArgs state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
 		{
 			bool flag;
 			flag = this.Receive(StreamCollection.ProcessFunction(4756), state, out received, out failed, out finished);
@@ -357,7 +357,7 @@ namespace Jalrora.Core
 		/// Retries itself recursively on one specific socket error until attempt passes a fixed
 		/// limit, then rethrows; the depth is bounded by that limit.
 		/// </summary>
-		private bool Receive(int attempt, CommandLoader state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
+		private bool Receive(int attempt, UdpReceiveArgs state, out AddinEditor received, out AssistantLoader failed, out CommandCollection finished)
 		{
 			EndPoint endPoint;
 			bool flag;
@@ -410,7 +410,7 @@ namespace Jalrora.Core
 		{
 			object asyncState;
 			asyncState = MethodStream.ProcessFunction(result);
-			CommandLoader state = BuilderProviderActionInfo.ProcessFunction(asyncState);
+			UdpReceiveArgs state = BuilderProviderActionInfo.ProcessFunction(asyncState);
 			if (this._closed)
 			{
 				this.RaiseReceiveFailed(state, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(2055)));
@@ -542,7 +542,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseDataReceived(CommandLoader state, byte[] data, string address, int port)
+		private void RaiseDataReceived(UdpReceiveArgs state, byte[] data, string address, int port)
 		{
 			QueueLayout<AddinEditor> handlers = OutlineScope.ProcessFunction(state);
 			if (handlers != null)
@@ -559,7 +559,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseReceiveFailed(CommandLoader state, Exception exception)
+		private void RaiseReceiveFailed(UdpReceiveArgs state, Exception exception)
 		{
 			QueueLayout<AssistantLoader> handlers = DeploymentProvider.ProcessFunction(state);
 			if (handlers != null)
@@ -574,7 +574,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseReceiveFinished(CommandLoader state)
+		private void RaiseReceiveFinished(UdpReceiveArgs state)
 		{
 			QueueLayout<CommandCollection> handlers = MemoryStack.ProcessFunction(state);
 			if (handlers != null)

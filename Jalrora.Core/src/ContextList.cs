@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Represents a Candidate Pair
     /// </summary>
-    internal sealed partial class ContextList
+    internal sealed partial class CandidatePair
     {
         /// <summary>
         /// Static, so these values are shared by every pair in the process rather than held per
@@ -48,8 +48,8 @@ namespace Jalrora.Core
         /// Holds an Object for the Lock
         /// </summary>
         private ImageType syncRoot;
-        private PathList localCandidate;
-        private PathList remoteCandidate;
+        private IceCandidate localCandidate;
+        private IceCandidate remoteCandidate;
         /// <summary>
         /// The Priority of the Candidate Pair
         /// </summary>
@@ -65,7 +65,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The valid CandidatePair
         /// </summary>
-        private ContextList validPair;
+        private CandidatePair validPair;
         /// <summary>
         /// Nomination Process (ICE)
         /// </summary>
@@ -84,7 +84,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="localCandidate">Local Candidate</param>
         /// <param name="remoteCandidate">Remote Candidate</param>
-        public ContextList(PathList localCandidate, PathList remoteCandidate)
+        public CandidatePair(IceCandidate localCandidate, IceCandidate remoteCandidate)
         {
             // The initial state comes from a looked-up constant, and bts later overwrites it under
             // syncRoot.
@@ -105,7 +105,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Local Candidate
         /// </summary>
-        public PathList LocalCandidate
+        public IceCandidate LocalCandidate
         {
             get { return localCandidate; }
             private set { localCandidate = value; }
@@ -113,7 +113,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Remote Candidate
         /// </summary>
-        public PathList RemoteCandidate
+        public IceCandidate RemoteCandidate
         {
             get { return remoteCandidate; }
             private set { remoteCandidate = value; }
@@ -163,7 +163,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The valid CandidatePair
         /// </summary>
-        public ContextList ValidPair
+        public CandidatePair ValidPair
         {
             get { return validPair; }
             set { validPair = value; }
@@ -248,7 +248,7 @@ namespace Jalrora.Core
         /// The candidates are assigned to controlling and controlled by role rather than by local
         /// and remote. This lets both agents reach the same priority for the same pair.
         /// </summary>
-        public void ProcessFunction(AssemblyResolver role)
+        public void ComputePriority(AssemblyResolver role)
         {
             long controlling, controlled;
             if ((int)role == StreamCollection.ProcessFunction(28760))
@@ -273,7 +273,7 @@ namespace Jalrora.Core
         /// Builds the Connectivity Check Message for this Pair.
         /// Returns null when the Remote Credentials are Missing.
         /// </summary>
-        public NetworkTable ProcessFunction()
+        public BindingRequest CreateConnectivityCheck()
         {
             // The request needs both remote credential values, and each missing combination is
             // logged with its own message.
@@ -298,7 +298,7 @@ namespace Jalrora.Core
                 // handle it.
                 return null;
             }
-            NetworkTable msg2 = new NetworkTable();
+            BindingRequest msg2 = new BindingRequest();
             string userNameFormat = ToolboxLoader.ProcessFunction(9760);
             // The user name is built from the remote value first and the local value second, and
             // this order matters to the peer that reads it.
@@ -318,14 +318,14 @@ namespace Jalrora.Core
                 msg2.ProcessFunction(new ReferenceInfo(ActivatorHelperConditionAttribute.ProcessFunction(LocalCandidate)));
             }
 
-            // The local candidate is converted to a DirectoryQueue here so that its broker can
+            // The local candidate is converted to a UdpCandidate here so that its broker can
             // supply the local preference.
-            DirectoryQueue local = BitmapContextActionInfo.ProcessFunction(LocalCandidate);
+            UdpCandidate local = BitmapContextActionInfo.ProcessFunction(LocalCandidate);
             int localPreference = DatabaseLoaderConditionAttribute.ProcessFunction(ActivatorListConditionAttribute.ProcessFunction(local));
             int component = MenuItemLoader.QuoteSymbol(LocalCandidate);
             // The priority is computed from the class-wide type preference, so this request
             // priority can differ from the local candidate's own priority.
-            msg2.ProcessFunction(new RegistryLayout(PathList.ComputePriority(typePreference, localPreference, component)));
+            msg2.ProcessFunction(new RegistryLayout(IceCandidate.ComputePriority(typePreference, localPreference, component)));
             // The message-integrity attribute is keyed with the remote candidate's second
             // credential, the same one checked at the top.
             msg2.ProcessFunction(new RegistryStack(PageInvoker.QuoteSymbol(BookmarkStreamConditionAttribute.ProcessFunction(RemoteCandidate))));
@@ -337,7 +337,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Starts the Connectivity Check Worker for this Pair.
         /// </summary>
-        public bool btr()
+        public bool StartConnectivityChecks()
         {
             // qJ records whether the lock was actually taken, so the finally block releases it
             // only in that case.
@@ -390,7 +390,7 @@ namespace Jalrora.Core
         /// Stops the pair. When a worker is running, the caller blocks until the worker reports it
         /// has stopped. Otherwise the callback runs right away on the caller's thread.
         /// </summary>
-        public bool ProcessFunction(AspectInvoker stoppedCallback)
+        public bool Stop(AspectInvoker stoppedCallback)
         {
             bool waitForWorker = (byte)StreamCollection.ProcessFunction(28820) != 0;
             bool qJ = StreamCollection.ProcessFunction(28824) != 0;
@@ -442,7 +442,7 @@ namespace Jalrora.Core
         /// <summary>
         /// This will Stop the ConnectivityCheck Loop
         /// </summary>
-        public void bts()
+        public void StopConnectivityChecks()
         {
             bool qJ = StreamCollection.ProcessFunction(28852) != 0;
             try
@@ -475,7 +475,7 @@ namespace Jalrora.Core
                 while (started)
                 {
                     thread.HideForm();
-                    FunctionEventArgs relay = LocalCandidate as FunctionEventArgs;
+                    RelayedCandidate relay = LocalCandidate as RelayedCandidate;
                     if (relay != null && queryInitialized)
                     {
                         if (relay.QuoteSymbol())

@@ -7,13 +7,13 @@ namespace Jalrora.Core
     /// </summary>
     internal class ContextToken
     {
-        private readonly List<ContextList> links = new List<ContextList>();
+        private readonly List<CandidatePair> links = new List<CandidatePair>();
         private readonly object syncRoot = new object();
 
         /// <summary>
         /// A snapshot of the valid pairs in the order they became valid.
         /// </summary>
-        public ContextList[] ProcessFunction
+        public CandidatePair[] ProcessFunction
         {
             get
             {
@@ -27,7 +27,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Adds the pair unless it is already in the list.
         /// </summary>
-        public void Add(ContextList link)
+        public void Add(CandidatePair link)
         {
             lock (syncRoot)
             {

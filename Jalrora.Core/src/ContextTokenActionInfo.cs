@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static AssemblyType ProcessFunction(object e)
+        internal static ServerReflexiveCandidate ProcessFunction(object e)
         {
-            return (AssemblyType)e;
+            return (ServerReflexiveCandidate)e;
         }
     }
 }

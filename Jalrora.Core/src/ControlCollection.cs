@@ -8,13 +8,13 @@ namespace Jalrora.Core
     {
         #region Properties
         private RegistryType messageBroker;
-        private AddinLoader request;
-        private AddinScope address;
+        private StunMessage request;
+        private TransportAddress address;
         private int attempt;
         private int maxAttempts;
-        private AddinScope turnRelay;
-        private AddinLoader response;
-        private AddinScope remoteAddress;
+        private TransportAddress turnRelay;
+        private StunMessage response;
+        private TransportAddress remoteAddress;
         /// <summary>
         /// True when the response came back through the TURN relay rather than directly from
         /// RemoteAddress.
@@ -32,12 +32,12 @@ namespace Jalrora.Core
             get { return messageBroker; }
             internal set { messageBroker = value; }
         }
-        public AddinLoader Request
+        public StunMessage Request
         {
             get { return request; }
             internal set { request = value; }
         }
-        public AddinScope Address
+        public TransportAddress Address
         {
             get { return address; }
             internal set { address = value; }
@@ -52,17 +52,17 @@ namespace Jalrora.Core
             get { return maxAttempts; }
             internal set { maxAttempts = value; }
         }
-        public AddinScope TurnRelay
+        public TransportAddress TurnRelay
         {
             get { return turnRelay; }
             internal set { turnRelay = value; }
         }
-        public AddinLoader Response
+        public StunMessage Response
         {
             get { return response; }
             internal set { response = value; }
         }
-        public AddinScope RemoteAddress
+        public TransportAddress RemoteAddress
         {
             get { return remoteAddress; }
             internal set { remoteAddress = value; }

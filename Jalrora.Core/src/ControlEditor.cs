@@ -6,13 +6,13 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ControlEditor : VALMEBEX.Dynamic
     {
-        private OutlineSerializer[] localAddresses;
+        private NetworkAdapterInfo[] localAddresses;
 
         public ControlEditor()
         {
         }
 
-        public OutlineSerializer[] LocalAddresses
+        public NetworkAdapterInfo[] LocalAddresses
         {
             get
             {

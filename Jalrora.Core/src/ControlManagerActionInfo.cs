@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// All slots start at default; a negative e throws OverflowException.
         /// </summary>
-        internal static Device[] ProcessFunction(int e)
+        internal static TcpSocket[] ProcessFunction(int e)
         {
-            return new Device[e];
+            return new TcpSocket[e];
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// EVEN-PORT attribute (RFC 5766 section 14.6): one byte whose high bit (R) asks the server to
     /// reserve the next higher port as well.
     /// </summary>
-    internal sealed class DatabaseSite : TextFileSet
+    internal sealed class DatabaseSite : StunAttribute
     {
         private bool reserveNextPort;
 

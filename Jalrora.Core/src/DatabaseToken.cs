@@ -9,16 +9,16 @@ namespace Jalrora.Core
     /// transport priority connection-address port typ candidate-type [raddr related-address
     /// rport related-port]".
     /// </summary>
-    internal class DatabaseToken : BookmarkLoader
+    internal class CandidateAttribute : BookmarkLoader
     {
-        private DatabaseToken()
+        private CandidateAttribute()
         {
         }
 
         /// <summary>
         /// A null or empty related address leaves the raddr and rport parts out of the text form.
         /// </summary>
-        public DatabaseToken(string foundation, int componentId, long priority, string connectionAddress, int port,
+        public CandidateAttribute(string foundation, int componentId, long priority, string connectionAddress, int port,
             string candidateType, string relatedAddress, int relatedPort)
         {
             if (foundation == null)
@@ -66,14 +66,14 @@ namespace Jalrora.Core
         /// Parses the attribute value. Extension name/value pairs after the type are skipped,
         /// apart from raddr and rport.
         /// </summary>
-        public static DatabaseToken QuoteSymbol(string value)
+        public static CandidateAttribute Parse(string value)
         {
             string[] parts = value.Trim().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length < 8 || !string.Equals(parts[6], "typ", StringComparison.OrdinalIgnoreCase))
             {
                 throw new FormatException("Candidate attribute is malformed.");
             }
-            DatabaseToken attribute = new DatabaseToken();
+            CandidateAttribute attribute = new CandidateAttribute();
             attribute.Foundation = parts[0];
             attribute.ComponentId = int.Parse(parts[1], CultureInfo.InvariantCulture);
             attribute.Transport = parts[2];

@@ -6,17 +6,17 @@ namespace Jalrora.Core
     /// Mutable holder for a 64-bit number; the parameterless constructor leaves it at zero.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class DiskFactory
+    public sealed class Int64Holder
     {
         private long storedValue;
 
         // Constructors
 
-        public DiskFactory()
+        public Int64Holder()
         {
         }
 
-        public DiskFactory(long initialValue)
+        public Int64Holder(long initialValue)
         {
             // Initialization goes through an external call rather than assigning storedValue
             // directly.

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// callers on any thread never touch the generator concurrently.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public static class PartitionManager
+    public static class SynchronizedRandom
     {
         /// <summary>
         /// Created once in the static constructor and shared by all callers; it is only reached
@@ -18,7 +18,7 @@ namespace Jalrora.Core
 
         // Constructors
 
-        static PartitionManager()
+        static SynchronizedRandom()
         {
             generator = new OutlineDesigner();
             // The lock object comes from a call rather than a new object, so it must be assigned

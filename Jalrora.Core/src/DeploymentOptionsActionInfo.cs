@@ -5,11 +5,11 @@ namespace Jalrora.Core
     internal sealed class DeploymentOptionsActionInfo
     {
         /// <summary>
-        /// Gives the runtime handle of DatabaseToken without needing an instance.
+        /// Gives the runtime handle of CandidateAttribute without needing an instance.
         /// </summary>
         internal static RuntimeTypeHandle ProcessFunction()
         {
-            return typeof(DatabaseToken).TypeHandle;
+            return typeof(CandidateAttribute).TypeHandle;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DeploymentTreeConditionAttribute lastName;
 
-        internal static bool ProcessFunction(RegistryContext e)
+        internal static bool ProcessFunction(MediaStream e)
         {
             return e.DisableAutomaticReports;
         }

@@ -11,7 +11,7 @@ namespace Jalrora.Core
     /// argument objects: success or failure first, then completion, as PageSet does for the
     /// emulated network.
     /// </summary>
-    internal class Device
+    internal class TcpSocket
     {
         private const int ListenBacklog = 100;
         private const int ReceiveBufferSize = 8192;
@@ -24,7 +24,7 @@ namespace Jalrora.Core
         /// Creates an unbound TCP socket for IPv4 or IPv6; noDelay turns off the Nagle algorithm
         /// and keepAlive turns on TCP keep-alive probes.
         /// </summary>
-        public Device(bool noDelay, bool useIPv6, bool keepAlive)
+        public TcpSocket(bool noDelay, bool useIPv6, bool keepAlive)
         {
             this.socket = new Socket(useIPv6 ? AddressFamily.InterNetworkV6 : AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
@@ -43,7 +43,7 @@ namespace Jalrora.Core
             }
         }
 
-        private Device(Socket accepted)
+        private TcpSocket(Socket accepted)
         {
             this.socket = accepted;
         }
@@ -51,7 +51,7 @@ namespace Jalrora.Core
         /// <summary>
         /// True once the socket is closed.
         /// </summary>
-        public bool GenerateFile
+        public bool IsClosed
         {
             get
             {
@@ -102,7 +102,7 @@ namespace Jalrora.Core
         /// Binds to the address and port and starts listening. addressInUse is true, and nothing
         /// is bound, when the address is taken; any other socket error is thrown.
         /// </summary>
-        public void ProcessFunction(string ipAddress, int port, out bool addressInUse)
+        public void Listen(string ipAddress, int port, out bool addressInUse)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace Jalrora.Core
         /// Accepts one connection. OnSuccess gets the accepted Device, OnFailure the error; then
         /// OnComplete is raised.
         /// </summary>
-        public void ProcessFunction(ClientLoader args)
+        public void Accept(TcpAcceptArgs args)
         {
             try
             {
@@ -137,10 +137,10 @@ namespace Jalrora.Core
 
         private void OnAccept(IAsyncResult result)
         {
-            ClientLoader args = (ClientLoader)result.AsyncState;
+            TcpAcceptArgs args = (TcpAcceptArgs)result.AsyncState;
             try
             {
-                Device accepted = new Device(this.socket.EndAccept(result));
+                TcpSocket accepted = new TcpSocket(this.socket.EndAccept(result));
                 QueueLayout<LineTable> handler = args.OnSuccess;
                 if (handler != null)
                 {
@@ -158,7 +158,7 @@ namespace Jalrora.Core
             this.RaiseAcceptCompleted(args);
         }
 
-        private void RaiseAcceptFailed(ClientLoader args, Exception exception)
+        private void RaiseAcceptFailed(TcpAcceptArgs args, Exception exception)
         {
             QueueLayout<ConnectionEventArgs> handler = args.OnFailure;
             if (handler != null)
@@ -172,7 +172,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void RaiseAcceptCompleted(ClientLoader args)
+        private void RaiseAcceptCompleted(TcpAcceptArgs args)
         {
             QueueLayout<FormStack> handler = args.OnComplete;
             if (handler != null)
@@ -189,7 +189,7 @@ namespace Jalrora.Core
         /// Connects to the address and port of the arguments. OnSuccess or OnFailure is raised,
         /// then OnComplete; a connect that outlasts a set timeout fails as timed out.
         /// </summary>
-        public void ProcessFunction(ComponentQueue args)
+        public void Connect(ComponentQueue args)
         {
             Operation operation = new Operation(this, args, args.Timeout);
             try
@@ -356,7 +356,7 @@ namespace Jalrora.Core
         /// Receives the next bytes of the stream. OnSuccess gets them; OnFailure gets an error, a
         /// closed connection (no bytes) or a timeout; then OnComplete is raised.
         /// </summary>
-        public void ProcessFunction(BitmapConverter args)
+        public void Receive(BitmapConverter args)
         {
             Operation operation = new Operation(this, args, args.Timeout);
             operation.Buffer = new byte[ReceiveBufferSize];
@@ -441,7 +441,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Closes the socket; later calls do nothing.
         /// </summary>
-        public void QuoteSymbol()
+        public void Close()
         {
             lock (this.syncRoot)
             {
@@ -466,11 +466,11 @@ namespace Jalrora.Core
         /// </summary>
         private sealed class Operation
         {
-            private readonly Device owner;
+            private readonly TcpSocket owner;
             private Timer timer;
             private int finished;
 
-            public Operation(Device owner, object args, int timeout)
+            public Operation(TcpSocket owner, object args, int timeout)
             {
                 this.owner = owner;
                 this.Args = args;

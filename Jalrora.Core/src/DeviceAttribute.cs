@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared instance. Readonly, so it is fixed once the type is initialized.
         /// </summary>
         internal static readonly DeviceAttribute lastName;
-        internal static LineEditor ProcessFunction(FunctionOptions e)
+        internal static SelfSignedCertificate ProcessFunction(FunctionOptions e)
         {
             return e.Certificate;
         }

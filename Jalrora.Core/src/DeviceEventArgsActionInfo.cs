@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static AddinScope ProcessFunction(object e)
+		internal static TransportAddress ProcessFunction(object e)
         {
-			return e as AddinScope;
+			return e as TransportAddress;
         }
     }
 }

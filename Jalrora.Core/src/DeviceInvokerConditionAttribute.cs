@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only during static initialization.
         /// </summary>
         protected internal static readonly DeviceInvokerConditionAttribute lastName;
-        internal static TextFileSet ProcessFunction(StreamProvider e, EditorContext o)
+        internal static StunAttribute ProcessFunction(StreamProvider e, EditorContext o)
         {
             return e(o);
         }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     internal class DeviceLayout : AllocateMethod
     {
         public DeviceLayout(byte[] transactionId, bool isError)
-            : base(isError ? PageSite.BindingErrorResponse : PageSite.BindingResponse, transactionId)
+            : base(isError ? StunMessageClass.BindingErrorResponse : StunMessageClass.BindingResponse, transactionId)
         {
         }
     }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The device layout condition attribute.</summary>
     internal sealed class DeviceLayoutConditionAttribute
     {
-        internal static ContextHelper ProcessFunction(ToolbarResolver e)
+        internal static UdpSocket ProcessFunction(ToolbarResolver e)
         {
             return e.ServerSocket;
         }

@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DeviceQueueConditionAttribute lastName;
 
-        internal static void ProcessFunction(FormResolver e, PathSettings o)
+        internal static void ProcessFunction(FormResolver e, HostCandidate o)
         {
             e.HostCandidate = o;
         }

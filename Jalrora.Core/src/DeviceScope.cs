@@ -12,12 +12,12 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DeviceScope nameHeader;
 
-        internal static string ProcessFunction(DiskStream e)
+        internal static string ProcessFunction(IceComponent e)
         {
             return e.SdpMediaType;
         }
 
-        internal static string QuoteSymbol(DiskStream e)
+        internal static string QuoteSymbol(IceComponent e)
         {
             return e.SdpMediaType;
         }

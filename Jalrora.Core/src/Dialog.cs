@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DialogConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskAttribute e, AddinScope o)
+        internal static void ProcessFunction(DiskAttribute e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

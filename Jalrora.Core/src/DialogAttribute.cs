@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The dialog attribute condition attribute.</summary>
     internal sealed class DialogAttributeConditionAttribute
     {
-        internal static string ProcessFunction(AssemblySet e)
+        internal static string ProcessFunction(TurnServer e)
         {
             return e.PublicIPAddress;
         }

@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DialogEventArgsConditionAttribute lastName;
 
-        internal static FunctionEventArgs ProcessFunction(PaneLoader e)
+        internal static RelayedCandidate ProcessFunction(PaneLoader e)
         {
             return e.RelayedCandidate;
         }

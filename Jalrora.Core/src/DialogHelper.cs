@@ -53,24 +53,24 @@ namespace Jalrora.Core
         /// <summary>
         /// أرجع اسم نوع الرسالة
         /// </summary>
-        internal static string ProcessFunction(PathList message)
+        internal static string ProcessFunction(IceCandidate message)
         {
             // The checks run in a fixed order and the first match wins. If a message matched more
             // than one probe, reordering these blocks would change the name returned.
-            PathSettings pathSettings = FormResolverActionInfo.ProcessFunction(message);
+            HostCandidate pathSettings = FormResolverActionInfo.ProcessFunction(message);
             if (pathSettings != null)                                                                   /// إذا كانت الرسالة من هذا النوع
             {
                 string name = get_ProcessFunction();
                 return name;                                                                            /// أرجع الاسم
             }
             // This probe is reached only when the first one returned null.
-            AssemblyType assemblyType = BitmapListActionInfo.ProcessFunction(message);
+            ServerReflexiveCandidate assemblyType = BitmapListActionInfo.ProcessFunction(message);
             if (assemblyType != null)                                                                   /// إذا كانت الرسالة من هذا النوع
             {
                 string name1 = get_QuoteSymbol();
                 return name1;                                                                           /// أرجع الاسم
             }
-            FormToken formToken = NetworkStreamActionInfo.ProcessFunction(message);
+            PeerReflexiveCandidate formToken = NetworkStreamActionInfo.ProcessFunction(message);
             if (formToken != null)                                                                      /// إذا كانت الرسالة من هذا النوع
             {
                 string name2 = get_HideForm();
@@ -78,7 +78,7 @@ namespace Jalrora.Core
             }
             // This is the last known kind; anything that fails all four probes falls through to
             // the exception below.
-            FunctionEventArgs functionArgs = SelectionLoaderActionInfo.ProcessFunction(message);
+            RelayedCandidate functionArgs = SelectionLoaderActionInfo.ProcessFunction(message);
             if (functionArgs != null)                                                                   /// إذا كانت الرسالة من هذا النوع
             {
                 string name3 = get_GenerateFile();

@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DialogLayoutConditionAttribute lastName;
 
-        internal static PathSettings ProcessFunction(BitmapList e)
+        internal static HostCandidate ProcessFunction(BitmapList e)
         {
             return e.HostCandidate;
         }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// REQUESTED-TRANSPORT attribute (RFC 5766 section 14.7): the IP protocol number of the
     /// transport to allocate, followed by three reserved zero bytes.
     /// </summary>
-    internal sealed class DialogManager : TextFileSet
+    internal sealed class DialogManager : StunAttribute
     {
         private byte protocol;
 

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The dialog manager condition attribute.</summary>
     internal sealed class DialogManagerConditionAttribute
     {
-        internal static byte[] ProcessFunction(EmulatorService e)
+        internal static byte[] ProcessFunction(CredentialAnswer e)
         {
             return e.Key;
         }

@@ -12,7 +12,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DialogOptions nameHeader;
 
-        internal static byte[] ProcessFunction(AddinLoader e)
+        internal static byte[] ProcessFunction(StunMessage e)
         {
             return e.TransactionId;
         }

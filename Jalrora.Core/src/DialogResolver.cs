@@ -13,27 +13,27 @@ namespace Jalrora.Core
     /// <summary>The dialog resolver condition attribute.</summary>
     internal sealed class DialogResolverConditionAttribute
     {
-        internal static ContextHelper ProcessFunction(AddinEditor e)
+        internal static UdpSocket ProcessFunction(AddinEditor e)
         {
             return e.Socket;
         }
 
-        internal static ContextHelper ProcessFunction(AssistantLoader e)
+        internal static UdpSocket ProcessFunction(AssistantLoader e)
         {
             return e.Socket;
         }
 
-        internal static ContextHelper ProcessFunction(CommandCollection e)
+        internal static UdpSocket ProcessFunction(CommandCollection e)
         {
             return e.Socket;
         }
 
-        internal static ContextHelper ProcessFunction(GroupManager e)
+        internal static UdpSocket ProcessFunction(GroupManager e)
         {
             return e.Socket;
         }
 
-        internal static ContextHelper ProcessFunction(ViewStream e)
+        internal static UdpSocket ProcessFunction(ViewStream e)
         {
             return e.Socket;
         }
@@ -48,13 +48,13 @@ namespace Jalrora.Core
     /// </summary>
     internal class DialogResolver
     {
-        public DialogResolver(PageSite messageType, byte[] transactionId)
+        public DialogResolver(StunMessageClass messageType, byte[] transactionId)
         {
             this.MessageType = messageType;
             this.TransactionId = transactionId;
         }
 
-        public PageSite MessageType { get; private set; }
+        public StunMessageClass MessageType { get; private set; }
 
         public byte[] TransactionId { get; private set; }
     }

@@ -35,7 +35,7 @@ namespace Jalrora.Core
 
 		private bool offerDtls;
 
-		private ContextEventArgs direction;
+		private MediaDirection direction;
 
 		private bool multiplexRtpRtcp;
 
@@ -300,7 +300,7 @@ namespace Jalrora.Core
 		/// <value>
 		/// Call direction, either outgoing or incoming.
 		/// </value>
-		public ContextEventArgs Direction
+		public MediaDirection Direction
 		{
 			get
 			{

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DialogStackConditionAttribute lastName;
 
-        internal static void ProcessFunction(QueueTable e, PathSettings o)
+        internal static void ProcessFunction(QueueTable e, HostCandidate o)
         {
             e.HostCandidate = o;
         }

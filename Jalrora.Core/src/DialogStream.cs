@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DialogStreamConditionAttribute lastName;
 
-        internal static BookmarkSet<DiskLayout, int, RegistryContext> ProcessFunction(RegistryContext e)
+        internal static BookmarkSet<DiskLayout, int, MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnSCTPMessage;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The dialog type condition attribute.</summary>
     internal sealed class DialogTypeConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        internal static void ProcessFunction(StunClientFailureArgs e, string o)
         {
             e.RelayUsername = o;
         }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly Directory lastName;
 
-        internal static void ProcessFunction(PathList e, string o)
+        internal static void ProcessFunction(IceCandidate e, string o)
         {
             e.SdpMediaType = o;
         }

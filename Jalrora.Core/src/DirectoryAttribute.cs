@@ -25,7 +25,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DirectoryAttributeConditionAttribute lastName;
 
-        internal static PathSettings ProcessFunction(PaneLoader e)
+        internal static HostCandidate ProcessFunction(PaneLoader e)
         {
             return e.HostCandidate;
         }

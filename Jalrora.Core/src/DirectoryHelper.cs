@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DirectoryHelperConditionAttribute lastName;
 
-        internal static PathSettings ProcessFunction(StreamDesigner e)
+        internal static HostCandidate ProcessFunction(StreamDesigner e)
         {
             return e.HostCandidate;
         }

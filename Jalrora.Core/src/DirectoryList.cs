@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryList lastName;
 
-        internal static void ProcessFunction(PathList e, int o)
+        internal static void ProcessFunction(IceCandidate e, int o)
         {
             e.MediaStreamIndex = o;
         }

@@ -2,13 +2,13 @@ namespace Jalrora.Core
 {
     /// <summary>
     /// Base for candidates that carry a MessageBroker in addition to the address, port, component,
-    /// foundation and priority passed to PathList.
+    /// foundation and priority passed to IceCandidate.
     /// </summary>
-    internal abstract class DirectoryQueue : PathList
+    internal abstract class UdpCandidate : IceCandidate
     {
-        private PageSettings messageBroker;
+        private StunTransactionBroker messageBroker;
 
-        public DirectoryQueue(string address, int port, int component, 
+        public UdpCandidate(string address, int port, int component, 
             string foundation, int priority)
             : base(address, port, component, foundation, priority)
         {
@@ -18,7 +18,7 @@ namespace Jalrora.Core
         /// Only derived candidates can assign the broker, and the getter can return null until one
         /// does.
         /// </summary>
-        public PageSettings MessageBroker
+        public StunTransactionBroker MessageBroker
         {
             get { return messageBroker; }
             protected internal set { messageBroker = value; }

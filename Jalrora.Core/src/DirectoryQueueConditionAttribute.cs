@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The directory queue condition attribute.</summary>
     internal sealed class DirectoryQueueConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, PaneSite o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, AllocateRequestView o)
         {
             e.Allocate = o;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The directory serializer condition attribute.</summary>
     internal sealed class DirectorySerializerConditionAttribute
     {
-        internal static ContextHelper ProcessFunction(ref System.Collections.Generic.List<ContextHelper>.Enumerator e)
+        internal static UdpSocket ProcessFunction(ref System.Collections.Generic.List<UdpSocket>.Enumerator e)
         {
             return e.Current;
         }

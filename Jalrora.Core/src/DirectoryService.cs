@@ -22,9 +22,9 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryServiceConditionAttribute lastName;
 
-        internal static List<PathSettings> ProcessFunction()
+        internal static List<HostCandidate> ProcessFunction()
         {
-            return new List<PathSettings>();
+            return new List<HostCandidate>();
         }
     }
 }

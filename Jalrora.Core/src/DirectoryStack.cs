@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// سمة ICE-CONTROLLING
     /// </summary>
-    internal sealed class DirectoryStack : TextFileSet
+    internal sealed class DirectoryStack : StunAttribute
     {
         /// <summary>
         /// The tie-breaker is a full 64-bit value and is stored exactly as given, with no range

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryToken lastName;
 
-        internal static QueueLayout<PathList> ProcessFunction(PathList e)
+        internal static QueueLayout<IceCandidate> ProcessFunction(IceCandidate e)
         {
             return e.OnLearnedCandidate;
         }

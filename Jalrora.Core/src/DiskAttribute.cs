@@ -6,17 +6,17 @@ namespace Jalrora.Core
     internal sealed class DiskAttribute : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
         public DiskAttribute()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }

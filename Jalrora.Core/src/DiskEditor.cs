@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskEditor lastName;
 
-        internal static void ProcessFunction(TemplateOptions e, AddinLoader o)
+        internal static void ProcessFunction(TemplateOptions e, StunMessage o)
         {
             e.Response = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared helper instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DiskHelper lastName;
-        internal static void ProcessFunction(ToolboxSite e, AddinScope o)
+        internal static void ProcessFunction(ToolboxSite e, TransportAddress o)
         {
             e.RemoteAddress = o;
         }

@@ -21,7 +21,7 @@ namespace Jalrora.Core
         /// Readonly, so it can be set only from this class's static initialization.
         /// </summary>
         internal static readonly DiskListConditionAttribute lastName;
-        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        internal static void ProcessFunction(RelayedCandidate e, string o)
         {
             e.TurnPassword = o;
         }

@@ -13,7 +13,7 @@ namespace Jalrora.Core
     /// <summary>The disk loader condition attribute.</summary>
     internal sealed class DiskLoaderConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, ControlConverter o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, ControlConverter o)
         {
             e.CreatePermission = o;
         }

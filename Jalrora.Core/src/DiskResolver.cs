@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskResolver lastName;
 
-        internal static void ProcessFunction(StreamToken e, AddinLoader o)
+        internal static void ProcessFunction(StreamToken e, StunMessage o)
         {
             e.Response = o;
         }

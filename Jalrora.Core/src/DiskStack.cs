@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DiskStack lastName;
 
-        internal static BookmarkSet<AddinLoader, AddinScope, bool> ProcessFunction(ReferenceToken e)
+        internal static BookmarkSet<StunMessage, TransportAddress, bool> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSTUNResponse;
         }

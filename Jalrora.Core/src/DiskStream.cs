@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 namespace Jalrora.Core
 {
-    internal sealed class DiskStream
+    internal sealed class IceComponent
     {
         public int Id { get; private set; }
 
-        public DiskStream(int id)
+        public IceComponent(int id)
         {
             this.Id = id;
             this.CheckList = new DomainType();
@@ -47,19 +47,19 @@ namespace Jalrora.Core
         internal int KeepAliveInterval { get; set; }
 
         private object innerValue = new object();
-        private List<PathSettings> selection = new List<PathSettings>();
-        private List<AssemblyType> file = new List<AssemblyType>();
-        private List<FormToken> buffer = new List<FormToken>();
-        private List<FunctionEventArgs> handle = new List<FunctionEventArgs>();
-        private List<PathSettings> suppressedSelection = new List<PathSettings>();
-        private List<AssemblyType> suppressedFile = new List<AssemblyType>();
-        private List<FunctionEventArgs> suppressedHandle = new List<FunctionEventArgs>();
+        private List<HostCandidate> selection = new List<HostCandidate>();
+        private List<ServerReflexiveCandidate> file = new List<ServerReflexiveCandidate>();
+        private List<PeerReflexiveCandidate> buffer = new List<PeerReflexiveCandidate>();
+        private List<RelayedCandidate> handle = new List<RelayedCandidate>();
+        private List<HostCandidate> suppressedSelection = new List<HostCandidate>();
+        private List<ServerReflexiveCandidate> suppressedFile = new List<ServerReflexiveCandidate>();
+        private List<RelayedCandidate> suppressedHandle = new List<RelayedCandidate>();
 
         private object mediaSettings = new object();
-        private List<PathSettings> id = new List<PathSettings>();
-        private List<AssemblyType> initial = new List<AssemblyType>();
-        private List<FormToken> close = new List<FormToken>();
-        private List<FunctionEventArgs> key = new List<FunctionEventArgs>();
+        private List<HostCandidate> id = new List<HostCandidate>();
+        private List<ServerReflexiveCandidate> initial = new List<ServerReflexiveCandidate>();
+        private List<PeerReflexiveCandidate> close = new List<PeerReflexiveCandidate>();
+        private List<RelayedCandidate> key = new List<RelayedCandidate>();
 
         private AssemblyResolver resolver;
         private string localUsername;
@@ -82,8 +82,8 @@ namespace Jalrora.Core
 
         private object activeLinkLock = new object();
         private bool activeLinkSelected;
-        private ContextList activeLink;
-        private ContextList loggedLink;
+        private CandidatePair activeLink;
+        private CandidatePair loggedLink;
         private long lastActivity;
         private long inactivityTimeout = StreamCollection.ProcessFunction(29572);
 
@@ -95,7 +95,7 @@ namespace Jalrora.Core
         private int pendingLinkCloses;
 
         private SolutionInvoker[] encryptionModes;
-        private LineEditor identity;
+        private SelfSignedCertificate identity;
         private StoreAttribute[] attributes;
         private ConfigType clientHandler;
         private ConfigType clientVerifyHandler;
@@ -196,42 +196,42 @@ namespace Jalrora.Core
 
         internal MenuConverter OnRelayFailure { get; set; }
         internal MenuConverter OnDeadComponent { get; set; }
-        internal NodeAttribute<AddinLoader, PathList, AddinScope, bool> OnSTUNRequest { get; set; }
-        internal BookmarkSet<ViewInfo[], PathList, AddinScope> OnRTCPPackets { get; set; }
-        internal BookmarkSet<StoreTree, PathList, AddinScope> OnRTPPacket { get; set; }
+        internal NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> OnSTUNRequest { get; set; }
+        internal BookmarkSet<ViewInfo[], IceCandidate, TransportAddress> OnRTCPPackets { get; set; }
+        internal BookmarkSet<StoreTree, IceCandidate, TransportAddress> OnRTPPacket { get; set; }
         internal IconHelper<DiskLayout, int> OnSCTPMessage { get; set; }
         internal QueueLayout<SolutionInvoker> OnDTLSEncryptionMode { get; set; }
         internal MenuConverter OnDTLSFinished { get; set; }
         internal MenuConverter OnSCTPFinished { get; set; }
 
         /// <summary>
-        /// Snapshot under innerValue, in the fixed order PathSettings, AssemblyType,
-        /// FunctionEventArgs, FormToken. Suppressed paths are never included, so settings and
+        /// Snapshot under innerValue, in the fixed order HostCandidate, ServerReflexiveCandidate,
+        /// RelayedCandidate, PeerReflexiveCandidate. Suppressed paths are never included, so settings and
         /// handlers are not re-applied to them after they are added.
         /// </summary>
-        public PathList[] Directories
+        public IceCandidate[] LocalCandidates
         {
             get
             {
                 bool lockTaken = false;
-                List<PathList> list = new List<PathList>();
+                List<IceCandidate> list = new List<IceCandidate>();
                 object @lock = this.innerValue;
                 try
                 {
                     System.Threading.Monitor.Enter(@lock, ref lockTaken);
-                    foreach (PathSettings item in this.selection)
+                    foreach (HostCandidate item in this.selection)
                     {
                         list.Add(item);
                     }
-                    foreach (AssemblyType item in this.file)
+                    foreach (ServerReflexiveCandidate item in this.file)
                     {
                         list.Add(item);
                     }
-                    foreach (FunctionEventArgs item in this.handle)
+                    foreach (RelayedCandidate item in this.handle)
                     {
                         list.Add(item);
                     }
-                    foreach (FormToken item in this.buffer)
+                    foreach (PeerReflexiveCandidate item in this.buffer)
                     {
                         list.Add(item);
                     }
@@ -244,7 +244,7 @@ namespace Jalrora.Core
             }
         }
 
-        public PathSettings[] Files
+        public HostCandidate[] Files
         {
             get
             {
@@ -262,7 +262,7 @@ namespace Jalrora.Core
             }
         }
 
-        public AssemblyType[] OrderByList
+        public ServerReflexiveCandidate[] OrderByList
         {
             get
             {
@@ -280,7 +280,7 @@ namespace Jalrora.Core
             }
         }
 
-        public FormToken[] OperatorToList
+        public PeerReflexiveCandidate[] OperatorToList
         {
             get
             {
@@ -298,7 +298,7 @@ namespace Jalrora.Core
             }
         }
 
-        public FunctionEventArgs[] JoinClause
+        public RelayedCandidate[] JoinClause
         {
             get
             {
@@ -319,29 +319,29 @@ namespace Jalrora.Core
         /// <summary>
         /// Remote snapshot under mediaSettings, in the same type order as Directories.
         /// </summary>
-        public PathList[] RemoteDirectories
+        public IceCandidate[] RemoteCandidates
         {
             get
             {
                 bool lockTaken = false;
-                List<PathList> list = new List<PathList>();
+                List<IceCandidate> list = new List<IceCandidate>();
                 object @lock = this.mediaSettings;
                 try
                 {
                     System.Threading.Monitor.Enter(@lock, ref lockTaken);
-                    foreach (PathSettings item in this.id)
+                    foreach (HostCandidate item in this.id)
                     {
                         list.Add(item);
                     }
-                    foreach (AssemblyType item in this.initial)
+                    foreach (ServerReflexiveCandidate item in this.initial)
                     {
                         list.Add(item);
                     }
-                    foreach (FunctionEventArgs item in this.key)
+                    foreach (RelayedCandidate item in this.key)
                     {
                         list.Add(item);
                     }
-                    foreach (FormToken item in this.close)
+                    foreach (PeerReflexiveCandidate item in this.close)
                     {
                         list.Add(item);
                     }
@@ -354,7 +354,7 @@ namespace Jalrora.Core
             }
         }
 
-        public PathSettings[] RemoteFiles
+        public HostCandidate[] RemoteFiles
         {
             get
             {
@@ -372,7 +372,7 @@ namespace Jalrora.Core
             }
         }
 
-        public AssemblyType[] RemoteOrderByList
+        public ServerReflexiveCandidate[] RemoteOrderByList
         {
             get
             {
@@ -390,7 +390,7 @@ namespace Jalrora.Core
             }
         }
 
-        public FormToken[] RemoteOperatorToList
+        public PeerReflexiveCandidate[] RemoteOperatorToList
         {
             get
             {
@@ -408,7 +408,7 @@ namespace Jalrora.Core
             }
         }
 
-        public FunctionEventArgs[] RemoteJoinClause
+        public RelayedCandidate[] RemoteJoinClause
         {
             get
             {
@@ -428,10 +428,10 @@ namespace Jalrora.Core
 
         public void ApplyDirectorySettings()
         {
-            this.ApplySettings(this.Directories);
+            this.ApplySettings(this.LocalCandidates);
         }
 
-        private void ApplySettings(PathList[] paths)
+        private void ApplySettings(IceCandidate[] paths)
         {
             if (paths != null)
             {
@@ -446,7 +446,7 @@ namespace Jalrora.Core
         /// Pushes every shared credential and role value, plus the closed state, onto one path.
         /// Both AddDirectory and the property setters rely on this single place.
         /// </summary>
-        private void ApplySettings(PathList path)
+        private void ApplySettings(IceCandidate path)
         {
             VectorProviderConditionAttribute.ProcessFunction(path, this.Resolver);
             AssistantCollectionConditionAttribute.ProcessFunction(path, this.LocalUsername);
@@ -458,10 +458,10 @@ namespace Jalrora.Core
 
         public void AttachDirectoryHandlers()
         {
-            this.AttachHandlers(this.Directories);
+            this.AttachHandlers(this.LocalCandidates);
         }
 
-        private void AttachHandlers(PathList[] paths)
+        private void AttachHandlers(IceCandidate[] paths)
         {
             if (paths != null)
             {
@@ -476,31 +476,31 @@ namespace Jalrora.Core
         /// Wires one path's callbacks back to this component. It is called only from AddDirectory,
         /// so each path added that way is wired once.
         /// </summary>
-        private void AttachHandlers(PathList path)
+        private void AttachHandlers(IceCandidate path)
         {
-            StubSiteConditionAttribute.ProcessFunction(path, new MemoryToken<string, int, PathList>(this.FindDirectory));
-            IconEventArgsConditionAttribute.ProcessFunction(path, new ControlContext<ContextList, ContextList>(this.FindMatchingLink));
-            CommandSetConditionAttribute.ProcessFunction(path, new QueueLayout<ContextList>(this.AddToValidList));
+            StubSiteConditionAttribute.ProcessFunction(path, new MemoryToken<string, int, IceCandidate>(this.FindDirectory));
+            IconEventArgsConditionAttribute.ProcessFunction(path, new ControlContext<CandidatePair, CandidatePair>(this.FindMatchingLink));
+            CommandSetConditionAttribute.ProcessFunction(path, new QueueLayout<CandidatePair>(this.AddToValidList));
             AspectAttributeConditionAttribute.ProcessFunction(path, new MenuConverter(this.TryStartHandshake));
-            ContextLayoutConditionAttribute.ProcessFunction(path, new QueueLayout<ContextList>(this.HandleLinkLost));
+            ContextLayoutConditionAttribute.ProcessFunction(path, new QueueLayout<CandidatePair>(this.HandleLinkLost));
             FileListConditionAttribute.ProcessFunction(path, new QueueLayout<NetworkCollection>(this.HandleNetworkChange));
             CommandSerializerConditionAttribute.ProcessFunction(path, new QueueLayout<ActivityHelper>(this.HandleActivity));
-            ServerSerializerConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], AddinScope, AddinScope>(this.HandleForwardedData));
-            ActivityAttributeConditionAttribute.ProcessFunction(path, new NodeAttribute<AddinLoader, PathList, AddinScope, bool>(this.HandleStunRequest));
-            MemoryStackConditionAttribute.ProcessFunction(path, new BookmarkSet<AddinLoader, PathList, AddinScope>(this.HandleStunResponse));
-            EditorHelperConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], PathList, AddinScope>(this.HandlePacket));
-            DeploymentProviderConditionAttribute.ProcessFunction(path, new QueueLayout<PathList>(this.HandleNewDirectory));
+            ServerSerializerConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], TransportAddress, TransportAddress>(this.HandleForwardedData));
+            ActivityAttributeConditionAttribute.ProcessFunction(path, new NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool>(this.HandleStunRequest));
+            MemoryStackConditionAttribute.ProcessFunction(path, new BookmarkSet<StunMessage, IceCandidate, TransportAddress>(this.HandleStunResponse));
+            EditorHelperConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], IceCandidate, TransportAddress>(this.HandlePacket));
+            DeploymentProviderConditionAttribute.ProcessFunction(path, new QueueLayout<IceCandidate>(this.HandleNewDirectory));
         }
 
-        private PathList FindDirectory(string source, int value)
+        private IceCandidate FindDirectory(string source, int value)
         {
             var medium = this.CheckList;
             return medium.ProcessFunction(source, value);
         }
 
-        private ContextList FindMatchingLink(ContextList link)
+        private CandidatePair FindMatchingLink(CandidatePair link)
         {
-            foreach (ContextList candidate in this.CheckList.Links)
+            foreach (CandidatePair candidate in this.CheckList.Links)
             {
                 if (SelectionResolverConditionAttribute.ProcessFunction(link, candidate))
                     return candidate;
@@ -508,7 +508,7 @@ namespace Jalrora.Core
             return null;
         }
 
-        private void AddToValidList(ContextList link)
+        private void AddToValidList(CandidatePair link)
         {
             var target = this.ValidList;
             target.Add(link);
@@ -525,9 +525,9 @@ namespace Jalrora.Core
         /// Reacts only when the lost link is the current active or best link; the loss of any other
         /// link is ignored.
         /// </summary>
-        private void HandleLinkLost(ContextList link)
+        private void HandleLinkLost(CandidatePair link)
         {
-            if (object.ReferenceEquals(link, this.DateTimeAppendix))
+            if (object.ReferenceEquals(link, this.SelectedPair))
             {
                 GroupSerializer.ProcessFunction(AddinTypeConditionAttribute.ProcessFunction(this));
             }
@@ -543,7 +543,7 @@ namespace Jalrora.Core
             this.PollInactivity();
         }
 
-        private void HandleForwardedData(byte[] data, AddinScope origin, AddinScope destination)
+        private void HandleForwardedData(byte[] data, TransportAddress origin, TransportAddress destination)
         {
             this.PollInactivity();
         }
@@ -553,7 +553,7 @@ namespace Jalrora.Core
         /// then waits for the flag, so either this call sees closed and skips the work, or Close
         /// waits for it to finish.
         /// </summary>
-        private void HandleStunRequest(AddinLoader node, PathList origin, AddinScope originF, bool attribute)
+        private void HandleStunRequest(StunMessage node, IceCandidate origin, TransportAddress originF, bool attribute)
         {
             if (!this.IsClosed)
             {
@@ -577,7 +577,7 @@ namespace Jalrora.Core
         /// Same flag-then-recheck pattern as HandleStunRequest, so Close can wait for it; a
         /// response only refreshes the activity time.
         /// </summary>
-        private void HandleStunResponse(AddinLoader node, PathList origin, AddinScope originF)
+        private void HandleStunResponse(StunMessage node, IceCandidate origin, TransportAddress originF)
         {
             if (!this.IsClosed)
             {
@@ -602,7 +602,7 @@ namespace Jalrora.Core
         /// minimum length whose checked byte falls in a fixed range go there, and all other packets
         /// are handled as media.
         /// </summary>
-        private void HandlePacket(byte[] data, PathList origin, AddinScope originF)
+        private void HandlePacket(byte[] data, IceCandidate origin, TransportAddress originF)
         {
             if (!this.IsClosed)
             {
@@ -639,50 +639,50 @@ namespace Jalrora.Core
         /// New paths found at run time are registered with the current Resolver; the add result is
         /// discarded.
         /// </summary>
-        private void HandleNewDirectory(PathList destination)
+        private void HandleNewDirectory(IceCandidate destination)
         {
             var handler = this;
             var target = destination;
             var api = this.Resolver;
-            var check = handler.AddDirectory(target, api);
+            var check = handler.AddLocalCandidate(target, api);
         }
 
         /// <summary>
         /// Adds a local path under innerValue: settings and handlers are applied, then the path
         /// goes into its typed list, or into the matching suppressed list when that type is
         /// switched off. Suppressed paths are kept but left out of Directories. Returns false for
-        /// an unknown type. FormToken paths are stored but return false and are never paired.
+        /// an unknown type. PeerReflexiveCandidate paths are stored but return false and are never paired.
         /// </summary>
-        public bool AddDirectory(PathList destination, AssemblyResolver linkResolver)
+        public bool AddLocalCandidate(IceCandidate destination, AssemblyResolver linkResolver)
         {
             lock (this.innerValue)
             {
                 this.ApplySettings(destination);
                 this.AttachHandlers(destination);
-                if (destination is PathSettings)
+                if (destination is HostCandidate)
                 {
                     if (MenuSetConditionAttribute.ProcessFunction(this))
-                        this.suppressedSelection.Add((PathSettings)destination);
+                        this.suppressedSelection.Add((HostCandidate)destination);
                     else
-                        this.selection.Add((PathSettings)destination);
+                        this.selection.Add((HostCandidate)destination);
                 }
-                else if (destination is AssemblyType)
+                else if (destination is ServerReflexiveCandidate)
                 {
                     if (SelectionServiceConditionAttribute.ProcessFunction(this))
-                        this.suppressedFile.Add((AssemblyType)destination);
+                        this.suppressedFile.Add((ServerReflexiveCandidate)destination);
                     else
-                        this.file.Add((AssemblyType)destination);
+                        this.file.Add((ServerReflexiveCandidate)destination);
                 }
-                else if (destination is FormToken)
+                else if (destination is PeerReflexiveCandidate)
                 {
-                    this.buffer.Add((FormToken)destination);
+                    this.buffer.Add((PeerReflexiveCandidate)destination);
                 }
-                else if (destination is FunctionEventArgs)
+                else if (destination is RelayedCandidate)
                 {
                     if (FileConditionAttribute.ProcessFunction(this))
-                        this.suppressedHandle.Add((FunctionEventArgs)destination);
+                        this.suppressedHandle.Add((RelayedCandidate)destination);
                     else
-                        this.handle.Add((FunctionEventArgs)destination);
+                        this.handle.Add((RelayedCandidate)destination);
                 }
                 else
                 {
@@ -690,7 +690,7 @@ namespace Jalrora.Core
                 }
             }
 
-            if (destination is FormToken)
+            if (destination is PeerReflexiveCandidate)
             {
                 return false;
             }
@@ -698,15 +698,15 @@ namespace Jalrora.Core
             // Pairing runs outside innerValue and reads RemoteDirectories under mediaSettings, so
             // the two locks are never held together. A link is made only where both sides give the
             // same value from the same two helpers.
-            foreach (var dest in this.RemoteDirectories)
+            foreach (var dest in this.RemoteCandidates)
             {
                 var source = BookmarkSite.ProcessFunction(Addin.ProcessFunction(destination));
                 var path = BookmarkSite.ProcessFunction(Addin.ProcessFunction(dest));
                 if (source == path)
                 {
-                    var line = new ContextList(destination, dest);
+                    var line = new CandidatePair(destination, dest);
                     BuilderCollectionConditionAttribute.ProcessFunction(line, ToolbarInvokerConditionAttribute.ProcessFunction(this));
-                    line.ProcessFunction(linkResolver);
+                    line.ComputePriority(linkResolver);
                     PaneEditorConditionAttribute.ProcessFunction(line, (StoreFactory)StreamCollection.ProcessFunction(29108));
                     this.CheckList.ProcessFunction(line);
                 }
@@ -719,53 +719,53 @@ namespace Jalrora.Core
         /// Only removes the path from its list. Links already built from it stay in CheckList, and
         /// suppressed lists are not searched.
         /// </summary>
-        public void RemoveDirectory(PathList destination)
+        public void RemoveLocalCandidate(IceCandidate destination)
         {
             lock (this.innerValue)
             {
-                if (destination is PathSettings)
+                if (destination is HostCandidate)
                 {
-                    this.selection.Remove((PathSettings)destination);
+                    this.selection.Remove((HostCandidate)destination);
                 }
-                else if (destination is AssemblyType)
+                else if (destination is ServerReflexiveCandidate)
                 {
-                    this.file.Remove((AssemblyType)destination);
+                    this.file.Remove((ServerReflexiveCandidate)destination);
                 }
-                else if (destination is FormToken)
+                else if (destination is PeerReflexiveCandidate)
                 {
-                    this.buffer.Remove((FormToken)destination);
+                    this.buffer.Remove((PeerReflexiveCandidate)destination);
                 }
-                else if (destination is FunctionEventArgs)
+                else if (destination is RelayedCandidate)
                 {
-                    this.handle.Remove((FunctionEventArgs)destination);
+                    this.handle.Remove((RelayedCandidate)destination);
                 }
             }
         }
 
         /// <summary>
         /// Mirror of AddDirectory for remote paths, under mediaSettings: each stored remote path is
-        /// paired with every local path that gives the same value. FormToken remote paths are
+        /// paired with every local path that gives the same value. PeerReflexiveCandidate remote paths are
         /// stored but not paired.
         /// </summary>
-        public bool AddRemoteDirectory(PathList destination)
+        public bool AddRemoteCandidate(IceCandidate destination)
         {
             lock (this.mediaSettings)
             {
-                if (destination is PathSettings)
+                if (destination is HostCandidate)
                 {
-                    this.id.Add((PathSettings)destination);
+                    this.id.Add((HostCandidate)destination);
                 }
-                else if (destination is AssemblyType)
+                else if (destination is ServerReflexiveCandidate)
                 {
-                    this.initial.Add((AssemblyType)destination);
+                    this.initial.Add((ServerReflexiveCandidate)destination);
                 }
-                else if (destination is FormToken)
+                else if (destination is PeerReflexiveCandidate)
                 {
-                    this.close.Add((FormToken)destination);
+                    this.close.Add((PeerReflexiveCandidate)destination);
                 }
-                else if (destination is FunctionEventArgs)
+                else if (destination is RelayedCandidate)
                 {
-                    this.key.Add((FunctionEventArgs)destination);
+                    this.key.Add((RelayedCandidate)destination);
                 }
                 else
                 {
@@ -773,20 +773,20 @@ namespace Jalrora.Core
                 }
             }
 
-            if (destination is FormToken)
+            if (destination is PeerReflexiveCandidate)
             {
                 return false;
             }
 
-            foreach (var dest in this.Directories)
+            foreach (var dest in this.LocalCandidates)
             {
                 var source = BookmarkSite.ProcessFunction(Addin.ProcessFunction(dest));
                 var path = BookmarkSite.ProcessFunction(Addin.ProcessFunction(destination));
                 if (source == path)
                 {
-                    var line = new ContextList(dest, destination);
+                    var line = new CandidatePair(dest, destination);
                     BuilderCollectionConditionAttribute.ProcessFunction(line, ToolbarInvokerConditionAttribute.ProcessFunction(this));
-                    line.ProcessFunction(this.Resolver);
+                    line.ComputePriority(this.Resolver);
                     PaneEditorConditionAttribute.ProcessFunction(line, (StoreFactory)StreamCollection.ProcessFunction(29140));
                     this.CheckList.ProcessFunction(line);
                 }
@@ -795,25 +795,25 @@ namespace Jalrora.Core
             return true;
         }
 
-        public void RemoveRemoteDirectory(PathList destination)
+        public void RemoveRemoteCandidate(IceCandidate destination)
         {
             lock (this.mediaSettings)
             {
-                if (destination is PathSettings)
+                if (destination is HostCandidate)
                 {
-                    this.id.Remove((PathSettings)destination);
+                    this.id.Remove((HostCandidate)destination);
                 }
-                else if (destination is AssemblyType)
+                else if (destination is ServerReflexiveCandidate)
                 {
-                    this.initial.Remove((AssemblyType)destination);
+                    this.initial.Remove((ServerReflexiveCandidate)destination);
                 }
-                else if (destination is FormToken)
+                else if (destination is PeerReflexiveCandidate)
                 {
-                    this.close.Remove((FormToken)destination);
+                    this.close.Remove((PeerReflexiveCandidate)destination);
                 }
-                else if (destination is FunctionEventArgs)
+                else if (destination is RelayedCandidate)
                 {
-                    this.key.Remove((FunctionEventArgs)destination);
+                    this.key.Remove((RelayedCandidate)destination);
                 }
             }
         }
@@ -845,11 +845,11 @@ namespace Jalrora.Core
         /// Returns only the links from ValidList that pass the filter; ChooseBestLink and Close
         /// both use this same subset.
         /// </summary>
-        public ContextList[] SqlExtractor
+        public CandidatePair[] NominatedPairs
         {
             get
             {
-                var collection = new List<ContextList>();
+                var collection = new List<CandidatePair>();
                 var contexts = this.ValidList.ProcessFunction;
                 foreach (var context in contexts)
                 {
@@ -867,7 +867,7 @@ namespace Jalrora.Core
         /// without storing the result. After SelectActiveLink, reads return the stored link without
         /// taking the lock.
         /// </summary>
-        public ContextList DateTimeAppendix
+        public CandidatePair SelectedPair
         {
             get
             {
@@ -910,9 +910,9 @@ namespace Jalrora.Core
         /// score wins; on a tie the earlier link stays, because only a strictly greater score
         /// replaces it.
         /// </summary>
-        private ContextList ChooseBestLink()
+        private CandidatePair ChooseBestLink()
         {
-            var contexts = this.SqlExtractor;
+            var contexts = this.NominatedPairs;
             if (contexts.Length == 0)
             {
                 return null;
@@ -997,22 +997,22 @@ namespace Jalrora.Core
                     {
                         // DateTimeAppendix may pick a link on demand when none has been fixed yet,
                         // so the target can differ between calls until SelectActiveLink runs.
-                        var context = this.DateTimeAppendix;
+                        var context = this.SelectedPair;
                         if (context != null)
                         {
-                            AddinScope format = null;
+                            TransportAddress format = null;
                             var path = FunctionInfoConditionAttribute.ProcessFunction(context);
-                            // Only paths of type FunctionEventArgs supply an extra address
+                            // Only paths of type RelayedCandidate supply an extra address
                             // argument; for every other path type it stays null.
-                            if (path is FunctionEventArgs)
+                            if (path is RelayedCandidate)
                             {
-                                format = PathHelperConditionAttribute.ProcessFunction((FunctionEventArgs)path);
+                                format = PathHelperConditionAttribute.ProcessFunction((RelayedCandidate)path);
                             }
-                            context.bts();
+                            context.StopConnectivityChecks();
                             var directory = BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
                             var sender = ActivatorListConditionAttribute.ProcessFunction(directory);
                             var remote = FileTreeConditionAttribute.ProcessFunction(context);
-                            var result = sender.ProcessFunction(data, (AddinScope)remote, format);
+                            var result = sender.ProcessFunction(data, (TransportAddress)remote, format);
                             // One specific result value from the sender is treated as failure and
                             // thrown rather than returned.
                             if (result == StreamCollection.ProcessFunction(29244))
@@ -1094,7 +1094,7 @@ namespace Jalrora.Core
         /// as RTCP. An empty RTCP result is only logged, and a null result is silently dropped. Any
         /// exception is logged and swallowed.
         /// </summary>
-        private void ProcessMediaPacket(byte[] buffer, PathList path, AddinScope scope)
+        private void ProcessMediaPacket(byte[] buffer, IceCandidate path, TransportAddress scope)
         {
             if (this.Encryptor != null)
             {
@@ -1161,7 +1161,7 @@ namespace Jalrora.Core
         /// exception is logged together with the source and is not rethrown, so one bad record does
         /// not break the receive path.
         /// </summary>
-        private void ProcessDtlsPacket(byte[] data, PathList origin, AddinScope scope)
+        private void ProcessDtlsPacket(byte[] data, IceCandidate origin, TransportAddress scope)
         {
             try
             {
@@ -1267,7 +1267,7 @@ namespace Jalrora.Core
                 }
                 this.transport = null;
             }
-            var contexts = this.SqlExtractor;
+            var contexts = this.NominatedPairs;
             // pendingLinkCloses is set before any link close is started, so an early completion
             // callback cannot drive the count to zero too soon.
             this.pendingLinkCloses = contexts.Length;
@@ -1277,7 +1277,7 @@ namespace Jalrora.Core
                 {
                     // Each link gets its own callback wrapper; OnLinkClosed counts them down and
                     // only the last one runs FinishClose.
-                    var closing = context.ProcessFunction(new AspectInvoker(new QueueLayout<object>(this.OnLinkClosed), callback));
+                    var closing = context.Stop(new AspectInvoker(new QueueLayout<object>(this.OnLinkClosed), callback));
                 }
             }
             else
@@ -1360,7 +1360,7 @@ namespace Jalrora.Core
         /// no null check. The role rule is the same as in SetRole.
         /// </summary>
         public void Configure(BitmapSettings type, AssemblyResolver timeProvider, SolutionInvoker[] buildTypes,
-            LineEditor buildHandler, StoreAttribute[] rules, ConfigType processHandler, ConfigType showHandler,
+            SelfSignedCertificate buildHandler, StoreAttribute[] rules, ConfigType processHandler, ConfigType showHandler,
             ConfigType errorHandler)
         {
             if (type == (BitmapSettings)StreamCollection.ProcessFunction(29348))
@@ -1760,9 +1760,9 @@ namespace Jalrora.Core
             return this.Send(e);
         }
 
-        internal bool ProcessFunction(PathList e, AssemblyResolver o)
+        internal bool ProcessFunction(IceCandidate e, AssemblyResolver o)
         {
-            return this.AddDirectory(e, o);
+            return this.AddLocalCandidate(e, o);
         }
 
         internal void ProcessFunction(string e, bool o, AspectInvoker p)
@@ -1770,15 +1770,15 @@ namespace Jalrora.Core
             this.Close(e, o, p);
         }
 
-        internal void ProcessFunction(BitmapSettings e, AssemblyResolver o, SolutionInvoker[] p, LineEditor q, StoreAttribute[] r,
+        internal void ProcessFunction(BitmapSettings e, AssemblyResolver o, SolutionInvoker[] p, SelfSignedCertificate q, StoreAttribute[] r,
             ConfigType s, ConfigType t, ConfigType u)
         {
             this.Configure(e, o, p, q, r, s, t, u);
         }
 
-        internal PathList[] ProcessFunction()
+        internal IceCandidate[] ProcessFunction()
         {
-            return this.Directories;
+            return this.LocalCandidates;
         }
 
         internal void QuoteSymbol()

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The disk stream condition attribute.</summary>
     internal sealed class DiskStreamConditionAttribute
     {
-        internal static AddinLoader ProcessFunction(ConnectionContext e)
+        internal static StunMessage ProcessFunction(ConnectionContext e)
         {
             return e.Response;
         }

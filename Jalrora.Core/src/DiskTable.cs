@@ -8,32 +8,32 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskTable lastName;
 
-        internal static void ProcessFunction(GroupManager e, ContextHelper o)
+        internal static void ProcessFunction(GroupManager e, UdpSocket o)
         {
             e.Socket = o;
         }
 
-        internal static void ProcessFunction(ViewStream e, ContextHelper o)
+        internal static void ProcessFunction(ViewStream e, UdpSocket o)
         {
             e.Socket = o;
         }
 
-        internal static void ProcessFunction(AspectTree e, ContextHelper o)
+        internal static void ProcessFunction(AspectTree e, UdpSocket o)
         {
             e.Socket = o;
         }
 
-        internal static void ProcessFunction(AddinEditor e, ContextHelper o)
+        internal static void ProcessFunction(AddinEditor e, UdpSocket o)
         {
             e.Socket = o;
         }
 
-        internal static void ProcessFunction(AssistantLoader e, ContextHelper o)
+        internal static void ProcessFunction(AssistantLoader e, UdpSocket o)
         {
             e.Socket = o;
         }
 
-        internal static void ProcessFunction(CommandCollection e, ContextHelper o)
+        internal static void ProcessFunction(CommandCollection e, UdpSocket o)
         {
             e.Socket = o;
         }

@@ -107,7 +107,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneTableConditionAttribute lastName;
 
-        internal static ServerInfo ProcessFunction(RegistryContext e)
+        internal static ServerInfo ProcessFunction(MediaStream e)
         {
             return e.RtpMode;
         }
@@ -204,7 +204,7 @@ namespace Jalrora.Core
     {
         internal static readonly DockingPaneLoaderConditionAttribute lastName;
 
-        internal static NodeAttribute<AddinLoader, AddinScope, bool, int> ProcessFunction(PageSettings e)
+        internal static NodeAttribute<StunMessage, TransportAddress, bool, int> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSTUNResponse;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static ClientLoader ProcessFunction(object e)
+        internal static TcpAcceptArgs ProcessFunction(object e)
         {
-            return (ClientLoader)e;
+            return (TcpAcceptArgs)e;
         }
     }
 }

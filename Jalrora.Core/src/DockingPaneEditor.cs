@@ -9,7 +9,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DockingPaneEditor lastName;
 
-        internal static int ProcessFunction(PathList e)
+        internal static int ProcessFunction(IceCandidate e)
         {
             return e.BaseCandidatePort;
         }

@@ -28,13 +28,13 @@ namespace Jalrora.Core
         /// Every read and write of this list goes through syncRoot, because the timer callback and
         /// the router can touch it from different threads.
         /// </summary>
-        private List<AddinScope> entries = new List<AddinScope>();
+        private List<TransportAddress> entries = new List<TransportAddress>();
 
         private int port;
 
         private bool isForwarding;
 
-        private AddinScope internalAddress;
+        private TransportAddress internalAddress;
 
         public int Port
         {
@@ -60,7 +60,7 @@ namespace Jalrora.Core
             }
         }
 
-        public AddinScope InternalAddress
+        public TransportAddress InternalAddress
         {
             get
             {
@@ -76,7 +76,7 @@ namespace Jalrora.Core
         /// Returns a snapshot copy taken under the lock, so callers may iterate it while entries
         /// are added or removed.
         /// </summary>
-        public AddinScope[] Entries
+        public TransportAddress[] Entries
         {
             get
             {
@@ -166,9 +166,9 @@ namespace Jalrora.Core
         /// Accepts traffic only when the domain matches the internal address. For PbStacking the
         /// entry must already exist, and the timer must restart before the entry is added.
         /// </summary>
-        internal bool ProcessFunction(AddinScope domainName, AddinScope k, DeviceProvider device)
+        internal bool ProcessFunction(TransportAddress domainName, TransportAddress k, DeviceProvider device)
         {
-            AddinScope delegator = this.InternalAddress;
+            TransportAddress delegator = this.InternalAddress;
             bool flag = SelectionResolverConditionAttribute.ProcessFunction(delegator, domainName);
             if (!flag)
             {
@@ -197,7 +197,7 @@ namespace Jalrora.Core
         /// Adds an entry keyed by the domain's address. PbInternlink adds nothing, and PbCentrelink
         /// takes a fixed value instead of the domain's own.
         /// </summary>
-        internal DockingPaneList ProcessFunction(AddinScope domainName, DeviceProvider device)
+        internal DockingPaneList ProcessFunction(TransportAddress domainName, DeviceProvider device)
         {
             if (device != DeviceProvider.PbInternlink)
             {
@@ -207,7 +207,7 @@ namespace Jalrora.Core
                     try
                     {
                         Monitor.Enter(syncRoot, ref flag);
-                        entries.Add(new AddinScope(Addin.ProcessFunction(domainName), StreamCollection.ProcessFunction(32668)));
+                        entries.Add(new TransportAddress(Addin.ProcessFunction(domainName), StreamCollection.ProcessFunction(32668)));
                         return this;
                     }
                     finally
@@ -222,7 +222,7 @@ namespace Jalrora.Core
                 try
                 {
                     Monitor.Enter(syncRoot, ref flag2);
-                    entries.Add(new AddinScope(Addin.ProcessFunction(domainName), ToolboxType.ProcessFunction(domainName)));
+                    entries.Add(new TransportAddress(Addin.ProcessFunction(domainName), ToolboxType.ProcessFunction(domainName)));
                     return this;
                 }
                 finally
@@ -241,7 +241,7 @@ namespace Jalrora.Core
         /// PbStacking matches on address alone, and other types also need the second component to
         /// be equal.
         /// </summary>
-        internal bool buo(AddinScope domainName, DeviceProvider device)
+        internal bool buo(TransportAddress domainName, DeviceProvider device)
         {
             // PcLinking never keeps entries, so there is nothing to remove.
             if (device != DeviceProvider.PcLinking)
@@ -252,7 +252,7 @@ namespace Jalrora.Core
                     Monitor.Enter(syncRoot, ref flag);
                     for (int i = 0; i < entries.Count; i++)
                     {
-                        AddinScope addinScope = entries[i];
+                        TransportAddress addinScope = entries[i];
                         if (device == DeviceProvider.PbStacking)
                         {
                             if (!StubLayout.ProcessFunction(Addin.ProcessFunction(addinScope), Addin.ProcessFunction(domainName)))
@@ -283,7 +283,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Same matching rules as the removal method but read-only; PcLinking always reports false.
         /// </summary>
-        internal bool QuoteSymbol(AddinScope domainName, DeviceProvider device)
+        internal bool QuoteSymbol(TransportAddress domainName, DeviceProvider device)
         {
             if (device == DeviceProvider.PcLinking)
             {
@@ -295,7 +295,7 @@ namespace Jalrora.Core
                 Monitor.Enter(syncRoot, ref flag);
                 for (int i = 0; i < entries.Count; i++)
                 {
-                    AddinScope addinScope = entries[i];
+                    TransportAddress addinScope = entries[i];
                     if (device == DeviceProvider.PbStacking)
                     {
                         if (!StubLayout.ProcessFunction(Addin.ProcessFunction(addinScope), Addin.ProcessFunction(domainName)))
@@ -325,7 +325,7 @@ namespace Jalrora.Core
             string text = ToolboxLoader.ProcessFunction(74907) + MethodTree.ProcessFunction(this.InternalAddress) + this.Port.ToString();
             List<string> names = new List<string>();
             // Uses the Entries snapshot, so building the text never holds the lock.
-            AddinScope[] array = this.Entries;
+            TransportAddress[] array = this.Entries;
             for (int i = 0; i < array.Length; i++)
             {
                 names.Add(MethodTree.ProcessFunction(array[i]));

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static DatabaseToken ProcessFunction(object e)
+		internal static CandidateAttribute ProcessFunction(object e)
         {
-			return e as DatabaseToken;
+			return e as CandidateAttribute;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DomainAttributeConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        internal static void ProcessFunction(IceComponent e, MenuConverter o)
         {
             e.OnDeadComponent = o;
         }
@@ -83,7 +83,7 @@ namespace Jalrora.Core
     {
         internal static readonly DomainTokenConditionAttribute lastName;
 
-        internal static QueueLayout<RegistryContext> ProcessFunction(RegistryContext e)
+        internal static QueueLayout<MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnDeadStream;
         }
@@ -187,7 +187,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DomainHelperConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, string o)
+        internal static void ProcessFunction(IceComponent e, string o)
         {
             e.DtlsLocalFingerprint = o;
         }
@@ -220,7 +220,7 @@ namespace Jalrora.Core
     }
     internal sealed class DomainResolverConditionAttribute
     {
-        internal static void ProcessFunction(ContextList e, bool o)
+        internal static void ProcessFunction(CandidatePair e, bool o)
         {
             e.Valid = o;
         }
@@ -243,12 +243,12 @@ namespace Jalrora.Core
         internal static readonly DomainManagerConditionAttribute lastName;
         protected internal static readonly DomainManagerConditionAttribute nameHeader;
 
-        internal static long QuoteSymbol(OutlineSerializer e)
+        internal static long QuoteSymbol(NetworkAdapterInfo e)
         {
             return e.AdapterSpeed;
         }
 
-        internal static string ProcessFunction(OutlineSerializer e)
+        internal static string ProcessFunction(NetworkAdapterInfo e)
         {
             return e.Mask;
         }
@@ -306,7 +306,7 @@ namespace Jalrora.Core
     internal sealed class DomainContextConditionAttribute
     {
         internal static readonly DomainContextConditionAttribute lastName;
-        internal static void ProcessFunction(FunctionEventArgs e, string o)
+        internal static void ProcessFunction(RelayedCandidate e, string o)
         {
             e.TurnRealm = o;
         }
@@ -446,7 +446,7 @@ namespace Jalrora.Core
     }
     internal sealed class DomainEditorConditionAttribute
     {
-        internal static ContextList ProcessFunction(ControlContext<ContextList, ContextList> e, ContextList o)
+        internal static CandidatePair ProcessFunction(ControlContext<CandidatePair, CandidatePair> e, CandidatePair o)
         {
             return e(o);
         }

@@ -8,13 +8,13 @@ namespace Jalrora.Core
     /// </summary>
     internal class DomainType
     {
-        private readonly List<ContextList> links = new List<ContextList>();
+        private readonly List<CandidatePair> links = new List<CandidatePair>();
         private readonly object syncRoot = new object();
 
         /// <summary>
         /// A snapshot of the pairs, highest priority first.
         /// </summary>
-        public ContextList[] Links
+        public CandidatePair[] Links
         {
             get
             {
@@ -29,7 +29,7 @@ namespace Jalrora.Core
         /// Inserts the pair after every pair of higher or equal priority; a pair already in the
         /// list is not added again.
         /// </summary>
-        public void ProcessFunction(ContextList link)
+        public void ProcessFunction(CandidatePair link)
         {
             lock (syncRoot)
             {
@@ -49,13 +49,13 @@ namespace Jalrora.Core
         /// <summary>
         /// The local candidate of the first pair whose local address and port match, or null.
         /// </summary>
-        public PathList ProcessFunction(string address, int port)
+        public IceCandidate ProcessFunction(string address, int port)
         {
             lock (syncRoot)
             {
-                foreach (ContextList link in links)
+                foreach (CandidatePair link in links)
                 {
-                    PathList local = link.LocalCandidate;
+                    IceCandidate local = link.LocalCandidate;
                     if (local != null && local.Port == port && local.IPAddress == address)
                     {
                         return local;

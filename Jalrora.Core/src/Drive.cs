@@ -56,7 +56,7 @@ namespace Jalrora.Core
     }
     internal sealed class DriveListActionInfo
     {
-        internal static ContextList lastName;
+        internal static CandidatePair lastName;
     }
     [ComVisible(true)]
     public enum DriveToken
@@ -115,7 +115,7 @@ namespace Jalrora.Core
     internal sealed class DriveTable
     {
         internal static readonly DriveTable lastName;
-        internal static BookmarkSet<AddinLoader, PathList, AddinScope> ProcessFunction(DriveHelper e)
+        internal static BookmarkSet<StunMessage, IceCandidate, TransportAddress> ProcessFunction(TcpHostCandidate e)
         {
             return e.OnSTUNResponse;
         }
@@ -236,7 +236,7 @@ namespace Jalrora.Core
     {
         internal static readonly DriveSite lastName;
 
-        internal static void ProcessFunction(DiskFactory e, long o)
+        internal static void ProcessFunction(Int64Holder e, long o)
         {
             e.Value = o;
         }
@@ -259,7 +259,7 @@ namespace Jalrora.Core
     }
     internal sealed class DriveContextConditionAttribute
     {
-        internal static void ProcessFunction(ContextList e, ContextList o)
+        internal static void ProcessFunction(CandidatePair e, CandidatePair o)
         {
             e.ValidPair = o;
         }
@@ -275,7 +275,7 @@ namespace Jalrora.Core
     }
     internal sealed class DriveLayoutConditionAttribute
     {
-        internal static void ProcessFunction(AssemblySet e, string o)
+        internal static void ProcessFunction(TurnServer e, string o)
         {
             e.Realm = o;
         }
@@ -327,7 +327,7 @@ namespace Jalrora.Core
     }
     internal sealed class DriveStreamActionInfo
     {
-        internal static FunctionEventArgs lastName;
+        internal static RelayedCandidate lastName;
     }
     internal sealed class DriveQueue
     {
@@ -368,7 +368,7 @@ namespace Jalrora.Core
     internal sealed class DriveDesigner
     {
         internal static readonly DriveDesigner lastName;
-        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(DriveHelper e)
+        internal static BookmarkSet<byte[], TransportAddress, TransportAddress> ProcessFunction(TcpHostCandidate e)
         {
             return e.OnSendData;
         }

@@ -1,18 +1,18 @@
 namespace Jalrora.Core
 {
-	internal sealed partial class DriveHelper : ClientDesigner
+	internal sealed partial class TcpHostCandidate : ClientDesigner
 	{
 		/// <summary>
 		/// Local host candidate: its own base, with no server address, and it passes checks and
-		/// data to the handlers set on PathList.
+		/// data to the handlers set on IceCandidate.
 		/// </summary>
 		private int localPreference;
 		private ResourceScope protocol;
 		private PageSet virtualSocket;
-		private Device socket;
+		private TcpSocket socket;
 		private long adapterSpeed;
 		private ResourceInvoker relayedCandidate;
-		public DriveHelper(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
+		public TcpHostCandidate(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
 			:base(ipAddress, port, componentId, sdpMediaType, mediaStreamIndex)
 		{
 			// A host candidate is its own base, so base address and port equal its own.
@@ -35,7 +35,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public override AddinScope GetServerAddress()
+		public override TransportAddress GetServerAddress()
 		{
 			return null;
 		}
@@ -52,7 +52,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public Device Socket
+		public TcpSocket Socket
 		{
 			get
 			{
@@ -87,9 +87,9 @@ namespace Jalrora.Core
 			set
 			{
 				this.localPreference = value;
-				ReferenceToken broker = TreeNodeService.ProcessFunction(this);
+				TcpStunTransactionBroker broker = TreeNodeService.ProcessFunction(this);
 				XmlFileDesigner.ProcessFunction(broker, value);
-				QuoteSymbol(DriveHelper.typePreference, this.localPreference);
+				QuoteSymbol(TcpHostCandidate.typePreference, this.localPreference);
 			}
 		}
 
@@ -117,9 +117,9 @@ namespace Jalrora.Core
 			StoreService.ProcessFunction(handler, response);
 		}
 
-		private void SendData(byte[] data, AddinScope localEndPoint, AddinScope remoteEndPoint)
+		private void SendData(byte[] data, TransportAddress localEndPoint, TransportAddress remoteEndPoint)
 		{
-			BookmarkSet<byte[], AddinScope, AddinScope> handler = DriveDesigner.ProcessFunction(this);
+			BookmarkSet<byte[], TransportAddress, TransportAddress> handler = DriveDesigner.ProcessFunction(this);
 			ToolboxList.ProcessFunction(handler, data, localEndPoint, remoteEndPoint);
 		}
 
@@ -127,9 +127,9 @@ namespace Jalrora.Core
 		/// On relayed traffic the handler receives the relayed candidate instead of this one, so
 		/// replies go out through the relay. The same rule applies to responses and data below.
 		/// </summary>
-		private void HandleStunRequest(AddinLoader message, AddinScope remoteEndPoint, bool relayed)
+		private void HandleStunRequest(StunMessage message, TransportAddress remoteEndPoint, bool relayed)
 		{
-			PathList receiver;
+			IceCandidate receiver;
 			if (!relayed)
 			{
 				receiver = this;
@@ -138,13 +138,13 @@ namespace Jalrora.Core
 			{
 				receiver = ToolbarOptions.ProcessFunction(this);
 			}
-			NodeAttribute<AddinLoader, PathList, AddinScope, bool> handler = TextFileSite.ProcessFunction(this);
+			NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> handler = TextFileSite.ProcessFunction(this);
 			DatabaseScope.ProcessFunction(handler, message, receiver, remoteEndPoint, relayed);
 		}
 
-		private void HandleStunResponse(AddinLoader message, AddinScope remoteEndPoint, bool relayed)
+		private void HandleStunResponse(StunMessage message, TransportAddress remoteEndPoint, bool relayed)
 		{
-			PathList receiver;
+			IceCandidate receiver;
 			if (!relayed)
 			{
 				receiver = this;
@@ -153,13 +153,13 @@ namespace Jalrora.Core
 			{
 				receiver = ToolbarOptions.ProcessFunction(this);
 			}
-			BookmarkSet<AddinLoader, PathList, AddinScope> handler = DriveTable.ProcessFunction(this);
+			BookmarkSet<StunMessage, IceCandidate, TransportAddress> handler = DriveTable.ProcessFunction(this);
 			MenuItemService.ProcessFunction(handler, message, receiver, remoteEndPoint);
 		}
 
-		private void HandleData(byte[] data, AddinScope remoteEndPoint, bool relayed)
+		private void HandleData(byte[] data, TransportAddress remoteEndPoint, bool relayed)
 		{
-			PathList receiver;
+			IceCandidate receiver;
 			if (!relayed)
 			{
 				receiver = this;
@@ -168,7 +168,7 @@ namespace Jalrora.Core
 			{
 				receiver = ToolbarOptions.ProcessFunction(this);
 			}
-			BookmarkSet<byte[], PathList, AddinScope> handler = ViewContext.ProcessFunction(this);
+			BookmarkSet<byte[], IceCandidate, TransportAddress> handler = ViewContext.ProcessFunction(this);
 			OutlineSite.ProcessFunction(handler, data, receiver, remoteEndPoint);
 		}
 

@@ -6,12 +6,12 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class DriveList : VALMEBEX.Dynamic {
         
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
 
         public DriveList() {
         }
         
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

@@ -25,7 +25,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorAttributeConditionAttribute
     {
-        internal static bool ProcessFunction(AssemblySet e)
+        internal static bool ProcessFunction(TurnServer e)
         {
             return e.ForceDefaultAllocateLifetime;
         }
@@ -51,7 +51,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorStackConditionAttribute
     {
-        internal static int ProcessFunction(System.Collections.Generic.List<ContextHelper> e)
+        internal static int ProcessFunction(System.Collections.Generic.List<UdpSocket> e)
         {
             return e.Count;
         }
@@ -102,7 +102,7 @@ namespace Jalrora.Core
     internal sealed class EditorHelperConditionAttribute
     {
         protected internal static readonly EditorHelperConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, BookmarkSet<byte[], PathList, AddinScope> o)
+        internal static void ProcessFunction(IceCandidate e, BookmarkSet<byte[], IceCandidate, TransportAddress> o)
         {
             e.OnData = o;
         }
@@ -204,7 +204,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, int o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, int o)
         {
             e.PublicPort = o;
         }
@@ -241,11 +241,11 @@ namespace Jalrora.Core
         internal static readonly EditorDesigner lastName;
         protected internal static readonly EditorDesigner nameHeader;
 
-        internal static string ProcessFunction(PathList e)
+        internal static string ProcessFunction(IceCandidate e)
         {
             return e.BaseCandidateIPAddress;
         }
-        internal static string QuoteSymbol(PathList e)
+        internal static string QuoteSymbol(IceCandidate e)
         {
             return e.BaseCandidateIPAddress;
         }
@@ -399,7 +399,7 @@ namespace Jalrora.Core
         protected internal static readonly EditorStream lastName;
         internal static readonly EditorStream nameHeader;
 
-        internal static PageSite ProcessFunction(AddinLoader e)
+        internal static StunMessageClass ProcessFunction(StunMessage e)
         {
             return e.MessageType;
         }
@@ -439,7 +439,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorServiceConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, string o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, string o)
         {
             e.RelayPassword = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     internal class EditorAttribute : CreatePermissionMethod
     {
         public EditorAttribute()
-            : base(PageSite.BindingRequest, CreateTransactionId())
+            : base(StunMessageClass.BindingRequest, CreateTransactionId())
         {
         }
 

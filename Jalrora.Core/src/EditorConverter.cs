@@ -8,30 +8,30 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public sealed class EditorConverter
     {
-        private readonly AddinLoader controlLoader;
-        private readonly AddinLoader hostLoader;
+        private readonly StunMessage controlLoader;
+        private readonly StunMessage hostLoader;
 
         /// <summary>
         /// Single-loader form uses a default host loader, which may be null; the host members check
         /// for that.
         /// </summary>
-        internal EditorConverter(AddinLoader root) : this(root, NetworkSetActionInfo.lastName)
+        internal EditorConverter(StunMessage root) : this(root, NetworkSetActionInfo.lastName)
         {
         }
 
-        internal EditorConverter(AddinLoader controlLoader, AddinLoader hostLoader)
+        internal EditorConverter(StunMessage controlLoader, StunMessage hostLoader)
         {
             this.controlLoader = controlLoader;
             this.hostLoader = hostLoader;
         }
 
-        public AddinScope Entry
+        public TransportAddress Entry
         {
             get
             {
                 // Null when nothing is stored.
                 Form form = this.controlLoader.bor();
-                return (form == null) ? null : new AddinScope(DialogToken.ProcessFunction(form), TemplateDesigner.ProcessFunction(form));
+                return (form == null) ? null : new TransportAddress(DialogToken.ProcessFunction(form), TemplateDesigner.ProcessFunction(form));
             }
             // The new stored form keeps a value taken from the existing loader alongside the two
             // parts of the given value.

@@ -125,7 +125,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EmulatorLayout lastName;
 
-        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        internal static void ProcessFunction(ControlCollection e, TransportAddress o)
         {
             e.Address = o;
         }

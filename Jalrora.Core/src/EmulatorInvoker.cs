@@ -15,7 +15,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class EmulatorInvoker : TlsAuthentication
     {
-        public EmulatorInvoker(TlsContext context, LineEditor certificate, string expectedPublicKeyID, string strPrivateKey)
+        public EmulatorInvoker(TlsContext context, SelfSignedCertificate certificate, string expectedPublicKeyID, string strPrivateKey)
         {
             this.context = context;
             PartitionLoader.ProcessFunction(this, certificate);
@@ -49,7 +49,7 @@ namespace Jalrora.Core
             }
         }
 
-        public LineEditor Certificate
+        public SelfSignedCertificate Certificate
         {
             get
             {
@@ -117,7 +117,7 @@ namespace Jalrora.Core
                             case 1:
                             case 2:
                             {
-                                string a2 = PathEditor.bjn(ClientStack.SearchRegistry(VectorSerializer.ProcessFunction(x509CertificateStructure)));
+                                string a2 = PathEditor.bjn(CryptoHelper.SearchRegistry(VectorSerializer.ProcessFunction(x509CertificateStructure)));
                                 algorithmID = a2;
                                 matched = true;
                                 break;
@@ -126,7 +126,7 @@ namespace Jalrora.Core
                             case 4:
                             case 5:
                             {
-                                string a = PathEditor.bjn(ClientStack.UpdateControl(VectorSerializer.ProcessFunction(x509CertificateStructure)));
+                                string a = PathEditor.bjn(CryptoHelper.UpdateControl(VectorSerializer.ProcessFunction(x509CertificateStructure)));
                                 algorithmID = a;
                                 matched = true;
                                 break;
@@ -243,7 +243,7 @@ namespace Jalrora.Core
 
         private string remoteFingerprint;
 
-        private LineEditor certificate;
+        private SelfSignedCertificate certificate;
 
     }
 }

@@ -12,7 +12,7 @@ namespace Jalrora.Core
         private int timeout;
         private Exception exception;
         private bool timedOut;
-        private Device socket;
+        private TcpSocket socket;
 
         public EmulatorLoader()
         {
@@ -36,7 +36,7 @@ namespace Jalrora.Core
             set { this.timedOut = value; }
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

@@ -8,17 +8,17 @@ namespace Jalrora.Core
     /// itself.
     /// </summary>
     [ComVisible(true)]
-    public class EmulatorService
+    public class CredentialAnswer
     {
         private readonly string password;
         private readonly byte[] key;
 
-        public EmulatorService(string password)
+        public CredentialAnswer(string password)
         {
             this.password = password;
         }
 
-        public EmulatorService(byte[] key)
+        public CredentialAnswer(byte[] key)
         {
             this.key = key;
         }

@@ -9,23 +9,23 @@ namespace Jalrora.Core
     /// refuses the request by setting Cancel, with ErrorText as the reason sent back.
     /// </summary>
     [ComVisible(true)]
-    public class FileDesigner
+    public class TurnRequestEventArgs
     {
-        private readonly AssemblySet server;
-        private readonly AddinScope clientAddress;
+        private readonly TurnServer server;
+        private readonly TransportAddress clientAddress;
 
-        public FileDesigner(AssemblySet server, AddinScope clientAddress)
+        public TurnRequestEventArgs(TurnServer server, TransportAddress clientAddress)
         {
             this.server = server;
             this.clientAddress = clientAddress;
         }
 
-        public AssemblySet Server
+        public TurnServer Server
         {
             get { return this.server; }
         }
 
-        public AddinScope ClientAddress
+        public TransportAddress ClientAddress
         {
             get { return this.clientAddress; }
         }
@@ -53,7 +53,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The Allocate request and response.
         /// </summary>
-        public PaneSite Allocate { get; set; }
+        public AllocateRequestView Allocate { get; set; }
 
         /// <summary>
         /// The Refresh request and response.

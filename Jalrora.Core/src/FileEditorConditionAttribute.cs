@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileEditorConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, string o)
+        internal static void ProcessFunction(StunClientFailureArgs e, string o)
         {
             e.RelayRealm = o;
         }

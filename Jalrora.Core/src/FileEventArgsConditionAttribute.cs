@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class FileEventArgsConditionAttribute
     {
-        internal static AddinScope[] QuoteSymbol(StreamDesigner e)
+        internal static TransportAddress[] QuoteSymbol(StreamDesigner e)
         {
             return e.ServerAddresses;
         }
 
-        internal static AddinScope[] ProcessFunction(StreamDesigner e)
+        internal static TransportAddress[] ProcessFunction(StreamDesigner e)
         {
             return e.ServerAddresses;
         }

@@ -31,7 +31,7 @@ namespace Jalrora.Core
 
 		private SymbolDictionary sendThread;
 
-		private DiskStream component;
+		private IceComponent component;
 
 		private IconHelper<DiskLayout, int> messageHandler;
 
@@ -43,7 +43,7 @@ namespace Jalrora.Core
 
 		private DeploymentHelper receiveQueue = new DeploymentHelper();
 
-		public DiskStream Component
+		public IceComponent Component
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public FileInvoker(DiskStream client, int diskStatement, int type, long rating, MenuConverter onRequest, MenuConverter onClientReady)
+		public FileInvoker(IceComponent client, int diskStatement, int type, long rating, MenuConverter onRequest, MenuConverter onClientReady)
 		{
 			CommandInvoker.ProcessFunction(this, client);
 			if (type < StreamCollection.ProcessFunction(10896))
@@ -537,7 +537,7 @@ namespace Jalrora.Core
 
 		private void SendPacket(IconFactory request)
 		{
-			DiskStream transport = ComponentEventArgs.ProcessFunction(this);
+			IceComponent transport = ComponentEventArgs.ProcessFunction(this);
 			if (transport != null)
 			{
 				if (traceEnabled)
@@ -1232,12 +1232,12 @@ namespace Jalrora.Core
 		{
 			bool flag = (byte)StreamCollection.ProcessFunction(10616) != 0;
 			List<RegistryFactory> list = PcitureManager.ProcessFunction();
-			List<DiskFactory> obj = ContextSet.ProcessFunction();
+			List<Int64Holder> obj = ContextSet.ProcessFunction();
 			OptionsResolver optionsResolver = new OptionsResolver();
 			while (!flag)
 			{
 				ActionManager.ProcessFunction(list, receiveQueue.bns(currentGuid));
-				PathCollection.ProcessFunction(obj, new DiskFactory(currentGuid));
+				PathCollection.ProcessFunction(obj, new Int64Holder(currentGuid));
 				if (GroupCollection.ProcessFunction(receiveQueue.bns(currentGuid)))
 				{
 					flag = ((byte)StreamCollection.ProcessFunction(10620) != 0);
@@ -1489,7 +1489,7 @@ namespace Jalrora.Core
 		{
 			long num = StreamCollection.ProcessFunction(10792);
 			double num2 = StreamCollection.bgm(10796);
-			double num3 = PartitionManager.NextDouble();
+			double num3 = SynchronizedRandom.NextDouble();
 			long num4 = AspectResolver.ProcessFunction(num, (long)(num2 * num3));
 			long generateFile = BitmapManager.ProcessFunction(pieceMessage);
 			long mimeType = PageStack.ProcessFunction(pieceMessage);
@@ -1574,7 +1574,7 @@ namespace Jalrora.Core
 					imageType = imageType2;
 					ToolbarList.ProcessFunction(imageType2, ref flag);
 					long seed = StreamCollection.ProcessFunction(10828);
-					QueueLoader.ProcessFunction(association, AspectResolver.ProcessFunction(seed, (long)(StreamCollection.bgm(10832) * PartitionManager.NextDouble())));
+					QueueLoader.ProcessFunction(association, AspectResolver.ProcessFunction(seed, (long)(StreamCollection.bgm(10832) * SynchronizedRandom.NextDouble())));
 					PathDictionary.ProcessFunction(association, MethodHelper.ProcessFunction(association));
 					IconToken win = new IconToken(MethodHelper.ProcessFunction(association), SymbolEditor.ProcessFunction(association), ImageSet.ProcessFunction(association).Count, FileConverter.ProcessFunction(association).Count, PcitureSettings.ProcessFunction(association), (EmulatorEventArgs[])null, ComponentManager.ProcessFunction(association), ConfigEditor.ProcessFunction(association), PartitionEditor.ProcessFunction(association), (ResourceSet)null, (WindowInfo)null, null);
 					ActionOptions.ProcessFunction(association, StreamCollection.ProcessFunction(10840));

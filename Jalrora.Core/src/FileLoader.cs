@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class FileLoader : ToolbarDictionary
     {
-        public FileLoader() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        public FileLoader() : base(StunMessageClass.BindingRequest, StunMessage.CreateTransactionId())
         {
         }
     }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileOptionsConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeSerializer e, string o)
+        internal static void ProcessFunction(VirtualUdpSocket e, string o)
         {
             e.LocalIPAddress = o;
         }

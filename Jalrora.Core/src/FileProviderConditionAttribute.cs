@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileProviderConditionAttribute
     {
-        internal static void ProcessFunction(List<PathSettings> e, PathSettings o)
+        internal static void ProcessFunction(List<HostCandidate> e, HostCandidate o)
         {
             e.Add(o);
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static NetworkTable ProcessFunction(object e)
+        internal static BindingRequest ProcessFunction(object e)
         {
-            return (NetworkTable)e;
+            return (BindingRequest)e;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileTable
     {
-        internal static string ProcessFunction(PathList e)
+        internal static string ProcessFunction(IceCandidate e)
         {
             return e.SdpMediaType;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileTreeConditionAttribute
     {
-        internal static PathList ProcessFunction(ContextList e)
+        internal static IceCandidate ProcessFunction(CandidatePair e)
         {
             return e.RemoteCandidate;
         }

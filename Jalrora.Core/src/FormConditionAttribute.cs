@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormConditionAttribute
     {
-        internal static EmulatorService ProcessFunction(ControlContext<QueueProvider, EmulatorService> e, QueueProvider o)
+        internal static CredentialAnswer ProcessFunction(ControlContext<CredentialRequest, CredentialAnswer> e, CredentialRequest o)
         {
             return e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormHelper
     {
-        internal static AddinLoader ProcessFunction(NetworkCollection e)
+        internal static StunMessage ProcessFunction(NetworkCollection e)
         {
             return e.Request;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormQueueConditionAttribute
     {
-        internal static long ProcessFunction(ContextList e)
+        internal static long ProcessFunction(CandidatePair e)
         {
             return e.Priority;
         }

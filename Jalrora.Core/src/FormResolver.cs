@@ -7,18 +7,18 @@ namespace Jalrora.Core
     internal sealed class FormResolver : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
         private System.Exception exception;
         public FormResolver()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }

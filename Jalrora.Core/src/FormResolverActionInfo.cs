@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static PathSettings ProcessFunction(object e)
+		internal static HostCandidate ProcessFunction(object e)
         {
-			return e as PathSettings;
+			return e as HostCandidate;
         }
     }
 }

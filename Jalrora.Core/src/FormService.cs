@@ -9,13 +9,13 @@ namespace Jalrora.Core {
         
         private RegistryType MessageBrokerField;
         
-        private AddinLoader RequestField;
+        private StunMessage RequestField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
         private int AttemptField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
         
         private bool CancelField;
 
@@ -31,7 +31,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinLoader Request {
+        public StunMessage Request {
             get {
                 return this.RequestField;
             }
@@ -40,7 +40,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -61,7 +61,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

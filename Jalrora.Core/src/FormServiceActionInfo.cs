@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FormServiceActionInfo
     {
-        internal static readonly ControlContext<QueueProvider, EmulatorService> lastName;
+        internal static readonly ControlContext<CredentialRequest, CredentialAnswer> lastName;
     }
 }

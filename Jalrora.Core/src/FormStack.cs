@@ -4,18 +4,18 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of ClientLoader.OnComplete, raised after every accept: the listening Device (null for a PageSet).
+    /// Argument of TcpAcceptArgs.OnComplete, raised after every accept: the listening Device (null for a PageSet).
     /// </summary>
     [ComVisible(true)]
     public sealed class FormStack : FileSettings
     {
-        private Device socket;
+        private TcpSocket socket;
 
         public FormStack()
         {
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

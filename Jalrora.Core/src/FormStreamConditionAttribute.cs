@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormStreamConditionAttribute
     {
-        internal static ControlContext<ContextList, ContextList> ProcessFunction(PathList e)
+        internal static ControlContext<CandidatePair, CandidatePair> ProcessFunction(IceCandidate e)
         {
             return e.FindMatchingCandidatePair;
         }

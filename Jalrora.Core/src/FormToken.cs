@@ -4,15 +4,15 @@ namespace Jalrora.Core
     /// Connection bound to a related connection; it has no endpoint of its own, so ProcessFunction
     /// returns null.
     /// </summary>
-    internal sealed class FormToken : DirectoryQueue
+    internal sealed class PeerReflexiveCandidate : UdpCandidate
     {
         private static byte relayKind = (byte)StreamCollection.ProcessFunction(31700);
 
-        public FormToken(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related) : base(host, port, localPort, localHost, timeout)
+        public PeerReflexiveCandidate(string host, int port, int localPort, string localHost, int timeout, UdpCandidate related) : base(host, port, localPort, localHost, timeout)
         {
             // Links to the related connection before the null check, so a null related is passed
             // through and nothing else below runs.
-            this.SetBaseCandidate((PathList)related);
+            this.SetBaseCandidate((IceCandidate)related);
 
             if (related != null)
             {
@@ -20,18 +20,18 @@ namespace Jalrora.Core
 
                 if (FormResolverActionInfo.ProcessFunction(related) != null)
                 {
-                    PathSettings settings = ActivatorCollectionActionInfo.ProcessFunction(related);
+                    HostCandidate settings = ActivatorCollectionActionInfo.ProcessFunction(related);
 
                     SymbolEventArgsConditionAttribute.ProcessFunction(settings, this);
 
                     // Tags the shared settings with this class's relay kind byte so they can be
                     // told apart from those of the other connection types.
-                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
+                    this.QuoteSymbol(relayKind, settings.LocalPreference);
                 }
             }
         }
 
-        public override AddinScope GetServerAddress()
+        public override TransportAddress GetServerAddress()
         {
             return null;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormTokenConditionAttribute
     {
-        internal static bool ProcessFunction(AssemblySet e)
+        internal static bool ProcessFunction(TurnServer e)
         {
             return e.StaleNonceSecurity;
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the SCTP message event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(BookmarkSet<DiskLayout, int, RegistryContext> e, DiskLayout o, int p, RegistryContext q)
+        internal static void ProcessFunction(BookmarkSet<DiskLayout, int, MediaStream> e, DiskLayout o, int p, MediaStream q)
         {
             if (e != null)
             {

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// release and permission request carries the same username, realm, nonce and integrity
     /// attribute.
     /// </summary>
-    internal sealed class FunctionEventArgs : DirectoryQueue
+    internal sealed class RelayedCandidate : UdpCandidate
     {
         private string refreshStateKey;
         private string permissionStateKey;
@@ -15,8 +15,8 @@ namespace Jalrora.Core
         private DateTime expiresAt;
         private string nonce;
         private static string releaseStateKey;
-        private AddinScope serverAddress;
-        private AddinScope mappedAddress;
+        private TransportAddress serverAddress;
+        private TransportAddress mappedAddress;
         private string turnUsername;
         private string turnRealm;
         private string turnPassword;
@@ -25,7 +25,7 @@ namespace Jalrora.Core
         /// Lifetime is counted from construction time, so the expiry starts from when this object
         /// is built, not from when the server granted it.
         /// </summary>
-        public FunctionEventArgs(string host, int port, int localPort, string localHost, int timeout, DirectoryQueue related, AddinScope serverEndPoint, AddinScope mappedEndPoint, int lifetime, string username, string realm, string password, string initialNonce) : base(host, port, localPort, localHost, timeout)
+        public RelayedCandidate(string host, int port, int localPort, string localHost, int timeout, UdpCandidate related, TransportAddress serverEndPoint, TransportAddress mappedEndPoint, int lifetime, string username, string realm, string password, string initialNonce) : base(host, port, localPort, localHost, timeout)
         {
             refreshStateKey = ToolboxLoader.ProcessFunction(72995);
             permissionStateKey = ToolboxLoader.ProcessFunction(73086);
@@ -35,7 +35,7 @@ namespace Jalrora.Core
 
             // Unlike the sibling types, this links to itself rather than to the related
             // connection.
-            SetBaseCandidate((PathList)this);
+            SetBaseCandidate((IceCandidate)this);
 
             ReferenceContextConditionAttribute.ProcessFunction(this, serverEndPoint);
             MenuProviderConditionAttribute.ProcessFunction(this, mappedEndPoint);
@@ -51,11 +51,11 @@ namespace Jalrora.Core
 
                 if (FormResolverActionInfo.ProcessFunction(related) != null)
                 {
-                    PathSettings settings = ActivatorCollectionActionInfo.ProcessFunction(related);
+                    HostCandidate settings = ActivatorCollectionActionInfo.ProcessFunction(related);
 
                     GroupContextConditionAttribute.ProcessFunction(settings, this);
 
-                    this.QuoteSymbol(relayKind, settings.QuoteSymbol);
+                    this.QuoteSymbol(relayKind, settings.LocalPreference);
                 }
             }
 
@@ -70,13 +70,13 @@ namespace Jalrora.Core
         /// Static fields are set here instead of inline, so releaseStateKey and relayKind are ready
         /// before any instance builds a release request.
         /// </summary>
-        static FunctionEventArgs()
+        static RelayedCandidate()
         {
             relayKind = (byte)StreamCollection.ProcessFunction(31856);
             releaseStateKey = ToolboxLoader.ProcessFunction(25515);
         }
 
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get
             {
@@ -92,12 +92,12 @@ namespace Jalrora.Core
         /// <summary>
         /// Reports the address the requests go to, the same one each transaction is sent to.
         /// </summary>
-        public override AddinScope GetServerAddress()
+        public override TransportAddress GetServerAddress()
         {
             return PathHelperConditionAttribute.QuoteSymbol(this);
         }
 
-        public AddinScope MappedAddress
+        public TransportAddress MappedAddress
         {
             get
             {
@@ -217,7 +217,7 @@ namespace Jalrora.Core
             // response and failure handlers can get it back.
             transaction.ClearClient(refreshStateKey, (object)request);
 
-            ActivatorListConditionAttribute.QuoteSymbol(this).ProcessFunction(transaction);
+            ActivatorListConditionAttribute.QuoteSymbol(this).SendRequest(transaction);
         }
 
         /// <summary>
@@ -382,7 +382,7 @@ namespace Jalrora.Core
 
             transaction.ClearClient(releaseStateKey, (object)request);
 
-            ActivatorListConditionAttribute.QuoteSymbol(this).ProcessFunction(transaction);
+            ActivatorListConditionAttribute.QuoteSymbol(this).SendRequest(transaction);
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace Jalrora.Core
 
             transaction.ClearClient(permissionStateKey, (object)request);
 
-            ActivatorListConditionAttribute.QuoteSymbol(this).ProcessFunction(transaction);
+            ActivatorListConditionAttribute.QuoteSymbol(this).SendRequest(transaction);
         }
 
         private void OnPermissionResponse(ControlCollection response)

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(CommandLoader e, QueueLayout<CommandCollection> o)
+        internal static void ProcessFunction(UdpReceiveArgs e, QueueLayout<CommandCollection> o)
         {
             e.OnComplete = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionInfoConditionAttribute
     {
-        internal static PathList ProcessFunction(ContextList e)
+        internal static IceCandidate ProcessFunction(CandidatePair e)
         {
             return e.LocalCandidate;
         }

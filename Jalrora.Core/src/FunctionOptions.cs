@@ -42,7 +42,7 @@ namespace Jalrora.Core {
         private int selectedSrtpProtectionProfile = 0;
         private string remoteFingerprintAlgorithm = null;
 
-        private LineEditor certificate = null;
+        private SelfSignedCertificate certificate = null;
 
         private StoreAttribute[] preferredCipherSuites = null;
         private ConfigType minVersion = default(ConfigType);
@@ -54,7 +54,7 @@ namespace Jalrora.Core {
         /// Values are stored through helpers before srtpMode. Nothing here starts I/O; the
         /// handshake begins only in ProcessFunction.
         /// </summary>
-        public FunctionOptions(LineEditor e, StoreAttribute[] o, ConfigType p, ConfigType @as,
+        public FunctionOptions(SelfSignedCertificate e, StoreAttribute[] o, ConfigType p, ConfigType @as,
             string bi, string by, ResourceScope @do)
         {
             ReferenceSerializer.ProcessFunction(this, e);
@@ -97,7 +97,7 @@ namespace Jalrora.Core {
             internal set { remoteFingerprintAlgorithm = value; }
         }
 
-        public LineEditor Certificate
+        public SelfSignedCertificate Certificate
         {
             get { return certificate; }
             internal set { certificate = value; }
@@ -595,13 +595,13 @@ namespace Jalrora.Core {
                         case 0:
                         case 1:
                         case 2:
-                            text = PathEditor.bjn(ClientStack.SearchRegistry(VectorSerializer.ProcessFunction(x509CertificateStructure)));
+                            text = PathEditor.bjn(CryptoHelper.SearchRegistry(VectorSerializer.ProcessFunction(x509CertificateStructure)));
                             fingerprintComputed = true;
                             break;
                         case 3:
                         case 4:
                         case 5:
-                            text = PathEditor.bjn(ClientStack.UpdateControl(VectorSerializer.ProcessFunction(x509CertificateStructure)));
+                            text = PathEditor.bjn(CryptoHelper.UpdateControl(VectorSerializer.ProcessFunction(x509CertificateStructure)));
                             fingerprintComputed = true;
                             break;
                     }
@@ -727,7 +727,7 @@ namespace Jalrora.Core {
         {
             ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(8554));
             int @do = StreamCollection.ProcessFunction(8172);
-            LineEditor lineEditor = DeviceAttribute.ProcessFunction(this);
+            SelfSignedCertificate lineEditor = DeviceAttribute.ProcessFunction(this);
             // Each component is read as a BigInteger with the sign argument given first. All eight
             // must come from the same key pair, or decryption fails.
             BigInteger modulus = FormEditor.ProcessFunction(@do,

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionTreeConditionAttribute
     {
-        internal static void ProcessFunction(ConnectionContext e, FileDesigner o)
+        internal static void ProcessFunction(ConnectionContext e, TurnRequestEventArgs o)
         {
             e.ServerArgs = o;
         }

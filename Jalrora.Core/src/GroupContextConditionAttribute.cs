@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupContextConditionAttribute
     {
-        internal static void ProcessFunction(PathSettings e, FunctionEventArgs o)
+        internal static void ProcessFunction(HostCandidate e, RelayedCandidate o)
         {
             e.RelayedCandidate = o;
         }

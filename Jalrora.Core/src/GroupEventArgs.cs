@@ -1360,7 +1360,7 @@ namespace Jalrora.Core {
                             // picked from the range up to r. The same swap is applied to all four
                             // arrays, so each server keeps its own companion values.
                             for (int r = hashBufferPackage.Length - StreamCollection.ProcessFunction(19148); r > StreamCollection.ProcessFunction(19160); r -= StreamCollection.ProcessFunction(19156)) {
-                                int def = PartitionManager.ProcessFunction(r + StreamCollection.ProcessFunction(19152));
+                                int def = SynchronizedRandom.ProcessFunction(r + StreamCollection.ProcessFunction(19152));
                                 string tmp = hashBufferPackage[r];
                                 hashBufferPackage[r] = hashBufferPackage[def];
                                 hashBufferPackage[def] = tmp;

@@ -310,8 +310,8 @@ namespace Jalrora.Core
 			this.isSending = isSending;
 		}
 
-		public AssemblySet[] MediaDescriptions { get { return mediaDescriptions; } }
-		private AssemblySet[] mediaDescriptions;
+		public TurnServer[] MediaDescriptions { get { return mediaDescriptions; } }
+		private TurnServer[] mediaDescriptions;
 
 		public bool IsSending { get { return isSending; } }
 		private bool isSending;
@@ -352,9 +352,9 @@ namespace Jalrora.Core
 				// Each description takes this object's sending direction and current label before
 				// parsing its session line. The label must be set first so that the parse runs
 				// with it in place.
-				var ms =  new AssemblySet(IsSending);
+				var ms =  new TurnServer(IsSending);
 				RegistrySettingsConditionAttribute.ProcessFunction(ms, Label);
-				ms.DeleteContext (session, mediaDefaultPort);
+				ms.Start (session, mediaDefaultPort);
 				StreamOptionsConditionAttribute.ProcessFunction(l, ms);
 			}
 			// The array is replaced only after every session has parsed, so a failure partway
@@ -369,7 +369,7 @@ namespace Jalrora.Core
 				return;
 			}
 			for (int i = StreamCollection.ProcessFunction(15708); i < (int)MethodInvokerActionInfo.ProcessFunction(mds); i = i + StreamCollection.ProcessFunction(15712)) {
-				mds[i].AttachContext ();
+				mds[i].Stop ();
 			}
 			// The array is dropped only after each description has run AttachContext. A second
 			// call then sees whatever lastName holds, not the old array.

@@ -10,24 +10,24 @@ namespace Jalrora.Core
     using System.Threading;
 
     /// <summary>
-    /// The connection core behind a ConferenceLink: it owns the media streams (RegistryContext), writes
+    /// The connection core behind a ConferenceLink: it owns the media streams (MediaStream), writes
     /// and reads the SDP offer and answer (RFC 3264/8866), gathers local candidates and trickles
     /// them out, takes remote candidates in (RFC 8445/8838), picks the DTLS roles from the setup
     /// attributes (RFC 5763/8842), carries RTP, RTCP and SCTP traffic, and reports the connected
     /// state and failures through its events.
     /// </summary>
-    internal class IconEditor
+    internal class PeerConnectionCore
     {
         private const string LineBreak = "\r\n";
 
         private readonly object stateLock = new object();
         private AssemblyResolver role;
-        private readonly AddinScope[] serverAddresses;
-        private RegistryContext[] mediaStreams;
+        private readonly TransportAddress[] serverAddresses;
+        private MediaStream[] mediaStreams;
         private readonly string[] relayUsernames;
         private readonly string[] relayPasswords;
         private readonly string[] relayRealms;
-        private readonly LineEditor dtlsCertificate;
+        private readonly SelfSignedCertificate dtlsCertificate;
         private readonly StoreAttribute[] dtlsCipherSuites;
         private readonly ConfigType dtlsClientVersion;
         private readonly ConfigType dtlsServerMinVersion;
@@ -56,16 +56,16 @@ namespace Jalrora.Core
         private int pendingStops;
         private Timer connectTimer;
 
-        public IconEditor(AssemblyResolver role, AddinScope[] serverAddresses, RegistryContext[] mediaStreams,
-            string[] relayUsernames, string[] relayPasswords, string[] relayRealms, LineEditor dtlsCertificate,
+        public PeerConnectionCore(AssemblyResolver role, TransportAddress[] serverAddresses, MediaStream[] mediaStreams,
+            string[] relayUsernames, string[] relayPasswords, string[] relayRealms, SelfSignedCertificate dtlsCertificate,
             StoreAttribute[] dtlsCipherSuites, ConfigType dtlsClientVersion, ConfigType dtlsServerMinVersion,
             ConfigType dtlsServerMaxVersion, string iceUsernameFragment, string icePassword, string canonicalName,
             bool serviceMatches, int timeout, DatabaseStack[] virtualAdapters, bool suppressPrivateCandidates,
             bool suppressPublicCandidates, bool suppressRelayCandidates, bool disableAutomaticReports, int serviceNode)
         {
             this.role = role;
-            this.serverAddresses = serverAddresses ?? new AddinScope[0];
-            this.mediaStreams = mediaStreams ?? new RegistryContext[0];
+            this.serverAddresses = serverAddresses ?? new TransportAddress[0];
+            this.mediaStreams = mediaStreams ?? new MediaStream[0];
             this.relayUsernames = relayUsernames;
             this.relayPasswords = relayPasswords;
             this.relayRealms = relayRealms;
@@ -129,7 +129,7 @@ namespace Jalrora.Core
             get { return role; }
         }
 
-        public RegistryContext[] MediaStreams
+        public MediaStream[] MediaStreams
         {
             get { return mediaStreams; }
         }
@@ -173,7 +173,7 @@ namespace Jalrora.Core
         /// Creates the local offer (controlling side) or answer (controlled side, after the remote
         /// offer was applied) and reports it through the request's callbacks.
         /// </summary>
-        public void ClearClient(OptionsConverter request)
+        public void CreateLocalDescription(OptionsConverter request)
         {
             AddinTable description;
             try
@@ -227,10 +227,10 @@ namespace Jalrora.Core
         /// matching local streams, the DTLS roles are settled, and candidates carried in the SDP
         /// are added.
         /// </summary>
-        public void ClearClient(SymbolType request)
+        public void SetRemoteDescription(SymbolType request)
         {
             AddinTable description = request.OfferAnswer;
-            RegistryContext[] streams;
+            MediaStream[] streams;
             try
             {
                 lock (stateLock)
@@ -247,7 +247,7 @@ namespace Jalrora.Core
                     }
                     TemplateContext session;
                     OptionsService[] descriptions = ReadDescription(description.SdpMessage, out session);
-                    RegistryContext[] remote = RegistryContext.FromDescriptions(descriptions, session, serverAddresses);
+                    MediaStream[] remote = MediaStream.FromDescriptions(descriptions, session, serverAddresses);
                     if (description.IsOffer && localDescription == null && mediaStreams.Length == 0)
                     {
                         // No streams were configured here: the answer mirrors the offer.
@@ -309,9 +309,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Closes every stream with the given reason; OnComplete runs once all components stopped.
         /// </summary>
-        public void ClearClient(XmlFileInfo message)
+        public void Close(XmlFileInfo message)
         {
-            RegistryContext[] streams;
+            MediaStream[] streams;
             lock (stateLock)
             {
                 if (closed)
@@ -329,7 +329,7 @@ namespace Jalrora.Core
                 Complete(message, null);
                 return;
             }
-            foreach (RegistryContext stream in streams)
+            foreach (MediaStream stream in streams)
             {
                 try
                 {
@@ -346,9 +346,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Adds a remote candidate received by trickle ICE (RFC 8838) to the media section it names.
         /// </summary>
-        public void ClearClient(BuilderCollection candidate)
+        public void AddRemoteCandidate(BuilderCollection candidate)
         {
-            RegistryContext stream;
+            MediaStream stream;
             lock (stateLock)
             {
                 int index = candidate.SdpMediaIndex.HasValue ? candidate.SdpMediaIndex.Value : 0;
@@ -363,32 +363,32 @@ namespace Jalrora.Core
 
         /// <summary>
         /// Sends an RTP packet with the given payload type on the stream at index; the result is
-        /// the byte count sent or RegistryContext.SendError.
+        /// the byte count sent or MediaStream.SendError.
         /// </summary>
-        public int ClearClient(StoreTree packet, byte payloadType, int index)
+        public int SendRtp(StoreTree packet, byte payloadType, int index)
         {
-            RegistryContext stream = StreamAt(index);
+            MediaStream stream = StreamAt(index);
             if (stream == null)
             {
-                return RegistryContext.SendError;
+                return MediaStream.SendError;
             }
             packet.PayloadType = payloadType;
             return stream.SendRtp(packet);
         }
 
-        public int ClearClient(ViewInfo[] packets, int index)
+        public int SendRtcp(ViewInfo[] packets, int index)
         {
-            RegistryContext stream = StreamAt(index);
+            MediaStream stream = StreamAt(index);
             if (stream == null)
             {
-                return RegistryContext.SendError;
+                return MediaStream.SendError;
             }
             return stream.SendRtcp(packets);
         }
 
-        public void ClearClient(TemplateProvider message, int index)
+        public void SendData(TemplateProvider message, int index)
         {
-            RegistryContext stream = StreamAt(index);
+            MediaStream stream = StreamAt(index);
             if (stream == null)
             {
                 throw new Exception("No media stream at index " + index + ".");
@@ -396,9 +396,9 @@ namespace Jalrora.Core
             stream.SendData(message);
         }
 
-        private RegistryContext StreamAt(int index)
+        private MediaStream StreamAt(int index)
         {
-            RegistryContext[] streams = mediaStreams;
+            MediaStream[] streams = mediaStreams;
             if (closed || index < 0 || index >= streams.Length)
             {
                 return null;
@@ -416,7 +416,7 @@ namespace Jalrora.Core
                 return;
             }
             prepared = true;
-            foreach (RegistryContext stream in mediaStreams)
+            foreach (MediaStream stream in mediaStreams)
             {
                 stream.Resolver = role;
                 stream.IsControlling = IsControlling;
@@ -438,14 +438,14 @@ namespace Jalrora.Core
                 stream.DtlsServerMinVersion = dtlsServerMinVersion;
                 stream.DtlsServerMaxVersion = dtlsServerMaxVersion;
                 stream.EnableDtls(stream.UseDtls && stream.DtlsCertificate != null);
-                stream.OnLocalCandidate = new QueueLayout<PathList>(OnLocalCandidate);
-                stream.OnRTPPacket = new BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext>(OnRtpPacket);
-                stream.OnRTCPPackets = new NodeAttribute<ViewInfo[], PathList, AddinScope, RegistryContext>(OnRtcpPackets);
-                stream.OnSCTPMessage = new BookmarkSet<DiskLayout, int, RegistryContext>(OnSctpMessage);
-                stream.OnDeadStream = new QueueLayout<RegistryContext>(OnDeadStream);
-                stream.OnRelayFailure = new QueueLayout<RegistryContext>(OnRelayFailure);
+                stream.OnLocalCandidate = new QueueLayout<IceCandidate>(OnLocalCandidate);
+                stream.OnRTPPacket = new BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream>(OnRtpPacket);
+                stream.OnRTCPPackets = new NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream>(OnRtcpPackets);
+                stream.OnSCTPMessage = new BookmarkSet<DiskLayout, int, MediaStream>(OnSctpMessage);
+                stream.OnDeadStream = new QueueLayout<MediaStream>(OnDeadStream);
+                stream.OnRelayFailure = new QueueLayout<MediaStream>(OnRelayFailure);
                 stream.OnPeerClose = new QueueLayout<string>(OnPeerClose);
-                RegistryContext current = stream;
+                MediaStream current = stream;
                 stream.OnDTLSFinished = new MenuConverter(() => OnStreamReady(current, false));
                 stream.OnSCTPFinished = new MenuConverter(() => OnStreamReady(current, true));
                 stream.UpdateComponents();
@@ -459,7 +459,7 @@ namespace Jalrora.Core
         /// role: an offer's actpass leaves the choice to the answerer, which takes the active
         /// (client) side; otherwise each side takes the role the other did not (RFC 5763 section 5).
         /// </summary>
-        private void ApplyRemote(RegistryContext local, RegistryContext remote, bool remoteIsOffer)
+        private void ApplyRemote(MediaStream local, MediaStream remote, bool remoteIsOffer)
         {
             local.RemoteIceUser = remote.IceUser;
             local.RemoteIcePassword = remote.IcePassword;
@@ -490,7 +490,7 @@ namespace Jalrora.Core
         /// </summary>
         private void GatherCandidates()
         {
-            RegistryContext[] streams;
+            MediaStream[] streams;
             lock (stateLock)
             {
                 if (gathered || closed)
@@ -500,7 +500,7 @@ namespace Jalrora.Core
                 gathered = true;
                 streams = mediaStreams;
             }
-            OutlineSerializer[] addresses = GetLocalAddresses();
+            NetworkAdapterInfo[] addresses = GetLocalAddresses();
             QueueLayout<ControlEditor> handler = LocalAddresses;
             if (handler != null)
             {
@@ -517,7 +517,7 @@ namespace Jalrora.Core
             {
                 relayServers[i] = serverAddresses[i] == null ? null : serverAddresses[i].ToString();
             }
-            foreach (RegistryContext stream in streams)
+            foreach (MediaStream stream in streams)
             {
                 stream.GatherCandidates(addresses, relayServers, relayUsernames, relayPasswords);
             }
@@ -528,14 +528,14 @@ namespace Jalrora.Core
         /// the unicast addresses of the interfaces that are up (loopback and IPv6 link-local left
         /// out), with their masks and speeds.
         /// </summary>
-        private OutlineSerializer[] GetLocalAddresses()
+        private NetworkAdapterInfo[] GetLocalAddresses()
         {
-            List<OutlineSerializer> addresses = new List<OutlineSerializer>();
+            List<NetworkAdapterInfo> addresses = new List<NetworkAdapterInfo>();
             if (virtualAdapters != null && virtualAdapters.Length > 0)
             {
                 foreach (DatabaseStack adapter in virtualAdapters)
                 {
-                    addresses.Add(new OutlineSerializer(adapter.Name, "255.255.255.255", 0));
+                    addresses.Add(new NetworkAdapterInfo(adapter.Name, "255.255.255.255", 0));
                 }
                 return addresses.ToArray();
             }
@@ -551,11 +551,11 @@ namespace Jalrora.Core
                     if (address.AddressFamily == AddressFamily.InterNetwork)
                     {
                         string mask = info.IPv4Mask != null ? info.IPv4Mask.ToString() : MaskText(32, 4);
-                        addresses.Add(new OutlineSerializer(address.ToString(), mask, adapter.Speed));
+                        addresses.Add(new NetworkAdapterInfo(address.ToString(), mask, adapter.Speed));
                     }
                     else if (address.AddressFamily == AddressFamily.InterNetworkV6 && !address.IsIPv6LinkLocal)
                     {
-                        addresses.Add(new OutlineSerializer(address.ToString(), MaskText(info.PrefixLength, 16), adapter.Speed));
+                        addresses.Add(new NetworkAdapterInfo(address.ToString(), MaskText(info.PrefixLength, 16), adapter.Speed));
                     }
                 }
             }
@@ -577,14 +577,14 @@ namespace Jalrora.Core
         /// Writes a session description: v=, o=, s=, t= (RFC 8866 section 5), then per stream its
         /// m= line, c= line and attributes. Candidates are not listed; they trickle separately.
         /// </summary>
-        private string WriteDescription(RegistryContext[] streams)
+        private string WriteDescription(MediaStream[] streams)
         {
             StringBuilder sdp = new StringBuilder();
             sdp.Append("v=0").Append(LineBreak);
             sdp.Append("o=- ").Append(sessionId).Append(' ').Append(sessionVersion).Append(" IN IP4 0.0.0.0").Append(LineBreak);
             sdp.Append("s=-").Append(LineBreak);
             sdp.Append("t=0 0").Append(LineBreak);
-            foreach (OptionsService description in RegistryContext.CreateDescriptions(streams))
+            foreach (OptionsService description in MediaStream.CreateDescriptions(streams))
             {
                 sdp.Append(description.Media.ToString()).Append(LineBreak);
                 if (description.ConnectionData != null)
@@ -661,7 +661,7 @@ namespace Jalrora.Core
             {
                 foreach (BookmarkLoader attribute in descriptions[i].Attributes)
                 {
-                    DatabaseToken candidate = attribute as DatabaseToken;
+                    CandidateAttribute candidate = attribute as CandidateAttribute;
                     if (candidate != null)
                     {
                         AddCandidate(mediaStreams[i], candidate);
@@ -670,35 +670,35 @@ namespace Jalrora.Core
             }
         }
 
-        private void AddCandidate(RegistryContext stream, string text)
+        private void AddCandidate(MediaStream stream, string text)
         {
             if (string.IsNullOrEmpty(text))
             {
                 return;
             }
             // Both "a=candidate:..." and the bare "candidate:..." form of RFC 8839 are accepted.
-            DatabaseToken candidate = BookmarkLoader.QuoteSymbol(text.StartsWith("a=") ? text : "a=" + text) as DatabaseToken;
+            CandidateAttribute candidate = BookmarkLoader.QuoteSymbol(text.StartsWith("a=") ? text : "a=" + text) as CandidateAttribute;
             if (candidate != null)
             {
                 AddCandidate(stream, candidate);
             }
         }
 
-        private static void AddCandidate(RegistryContext stream, DatabaseToken candidate)
+        private static void AddCandidate(MediaStream stream, CandidateAttribute candidate)
         {
-            DiskStream[] components = stream.Components;
+            IceComponent[] components = stream.Components;
             if (components == null || candidate.ComponentId < 1 || candidate.ComponentId > components.Length)
             {
                 return;
             }
-            DiskStream component = stream.GetComponent(candidate.ComponentId);
-            PathList remote = PathList.FromCandidateAttribute(candidate, component);
+            IceComponent component = stream.GetComponent(candidate.ComponentId);
+            IceCandidate remote = IceCandidate.FromCandidateAttribute(candidate, component);
             if (remote != null)
             {
                 // The connectivity checks of its pairs are signed with these (RFC 8445 section 7.2.2).
                 remote.Username = stream.RemoteIceUser;
                 remote.Password = stream.RemoteIcePassword;
-                component.AddRemoteDirectory(remote);
+                component.AddRemoteCandidate(remote);
             }
         }
 
@@ -708,7 +708,7 @@ namespace Jalrora.Core
         /// </summary>
         private void StartWhenReady()
         {
-            List<RegistryContext> plain = new List<RegistryContext>();
+            List<MediaStream> plain = new List<MediaStream>();
             lock (stateLock)
             {
                 if (closed || connected || localDescription == null || remoteDescription == null || connectTimer != null)
@@ -719,7 +719,7 @@ namespace Jalrora.Core
                 {
                     connectTimer = new Timer(OnConnectTimeout, null, timeout, Timeout.Infinite);
                 }
-                foreach (RegistryContext stream in mediaStreams)
+                foreach (MediaStream stream in mediaStreams)
                 {
                     // An RTP stream keyed by SDES has no handshake to wait for.
                     if (!stream.UseDtls && (int)stream.Transport != (int)ResourceScope.Sctp)
@@ -728,7 +728,7 @@ namespace Jalrora.Core
                     }
                 }
             }
-            foreach (RegistryContext stream in plain)
+            foreach (MediaStream stream in plain)
             {
                 OnStreamReady(stream, false);
             }
@@ -759,7 +759,7 @@ namespace Jalrora.Core
         /// A stream is connected when its DTLS handshake finished, or for a data stream when SCTP
         /// is up as well. When the last one is connected, StateChanged is raised once.
         /// </summary>
-        private void OnStreamReady(RegistryContext stream, bool sctp)
+        private void OnStreamReady(MediaStream stream, bool sctp)
         {
             if ((int)stream.Transport == (int)ResourceScope.Sctp && !sctp)
             {
@@ -789,7 +789,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void OnLocalCandidate(PathList candidate)
+        private void OnLocalCandidate(IceCandidate candidate)
         {
             QueueLayout<AssistantLayout> handler = LocalCandidate;
             if (handler == null)
@@ -803,7 +803,7 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnRtpPacket(StoreTree packet, PathList candidate, AddinScope remoteAddress, PackageHelper format, RegistryContext stream)
+        private void OnRtpPacket(StoreTree packet, IceCandidate candidate, TransportAddress remoteAddress, PackageHelper format, MediaStream stream)
         {
             QueueLayout<SolutionEditor> handler = RtpPacket;
             if (handler == null)
@@ -819,7 +819,7 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnRtcpPackets(ViewInfo[] packets, PathList candidate, AddinScope remoteAddress, RegistryContext stream)
+        private void OnRtcpPackets(ViewInfo[] packets, IceCandidate candidate, TransportAddress remoteAddress, MediaStream stream)
         {
             QueueLayout<XmlFileService> handler = RtcpPackets;
             if (handler == null)
@@ -834,7 +834,7 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnSctpMessage(DiskLayout message, int streamId, RegistryContext stream)
+        private void OnSctpMessage(DiskLayout message, int streamId, MediaStream stream)
         {
             QueueLayout<ActionToken> handler = SctpMessage;
             if (handler == null)
@@ -850,12 +850,12 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnDeadStream(RegistryContext stream)
+        private void OnDeadStream(MediaStream stream)
         {
             RaiseError("Media stream '" + stream.MediaType + "' stopped receiving.", true, false);
         }
 
-        private void OnRelayFailure(RegistryContext stream)
+        private void OnRelayFailure(MediaStream stream)
         {
             RaiseError("Relay for media stream '" + stream.MediaType + "' failed.", false, true);
         }
@@ -883,16 +883,16 @@ namespace Jalrora.Core
         }
 
         /// <summary>The position of the stream among all media sections (its m-line index).</summary>
-        private int MediaIndexOf(RegistryContext stream)
+        private int MediaIndexOf(MediaStream stream)
         {
             return Array.IndexOf(mediaStreams, stream);
         }
 
         /// <summary>The position of the stream among the sections of its own media type.</summary>
-        private int StreamIndexOf(RegistryContext stream)
+        private int StreamIndexOf(MediaStream stream)
         {
             int index = 0;
-            foreach (RegistryContext other in mediaStreams)
+            foreach (MediaStream other in mediaStreams)
             {
                 if (other == stream)
                 {

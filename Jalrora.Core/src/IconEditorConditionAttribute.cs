@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconEditorConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, MethodSet o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, MethodSet o)
         {
             e.Refresh = o;
         }

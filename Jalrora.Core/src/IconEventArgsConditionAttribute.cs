@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(PathList e, ControlContext<ContextList, ContextList> o)
+        internal static void ProcessFunction(IceCandidate e, ControlContext<CandidatePair, CandidatePair> o)
         {
             e.FindMatchingCandidatePair = o;
         }

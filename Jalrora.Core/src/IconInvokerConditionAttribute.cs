@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconInvokerConditionAttribute
     {
-        internal static void ProcessFunction(PaneLoader e, PathSettings o)
+        internal static void ProcessFunction(PaneLoader e, HostCandidate o)
         {
             e.HostCandidate = o;
         }

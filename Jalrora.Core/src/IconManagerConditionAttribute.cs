@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconManagerConditionAttribute
     {
-        internal static Device ProcessFunction(PathQueue e)
+        internal static TcpSocket ProcessFunction(TurnTcpAllocation e)
         {
             return e.Socket;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconProviderConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, int o)
+        internal static void ProcessFunction(IceComponent e, int o)
         {
             e.SctpChannelCount = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconSerializerConditionAttribute
     {
-        internal static NodeAttribute<ViewInfo[], PathList, AddinScope, RegistryContext> ProcessFunction(RegistryContext e)
+        internal static NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnRTCPPackets;
         }

@@ -207,9 +207,9 @@ namespace Jalrora.Core
     }
     internal sealed class ImageResolverConditionAttribute
     {
-        internal static System.Collections.Generic.List<ContextHelper> ProcessFunction()
+        internal static System.Collections.Generic.List<UdpSocket> ProcessFunction()
         {
-            return new System.Collections.Generic.List<ContextHelper>();
+            return new System.Collections.Generic.List<UdpSocket>();
         }
         internal static readonly ImageResolverConditionAttribute lastName;
     }
@@ -240,7 +240,7 @@ namespace Jalrora.Core
         /// Writable static, null by default. No synchronization is shown, so concurrent writers
         /// race and the last assignment wins.
         /// </summary>
-        internal static AddinScope lastName;
+        internal static TransportAddress lastName;
     }
     internal sealed class ImageServiceConditionAttribute
     {
@@ -273,7 +273,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageSettings lastName;
 
-        internal static void ProcessFunction(ToolboxSerializer e, AddinLoader o)
+        internal static void ProcessFunction(ToolboxSerializer e, StunMessage o)
         {
             e.Request = o;
         }
@@ -348,7 +348,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageToken lastName;
 
-        internal static void ProcessFunction(TemplateStream e, AddinScope o)
+        internal static void ProcessFunction(TemplateStream e, TransportAddress o)
         {
             e.TurnRelay = o;
         }

@@ -6,14 +6,14 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class ImageLoader : VALMEBEX.Dynamic {
         
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
         
         private System.Exception ExceptionField;
 
         public ImageLoader() {
         }
         
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

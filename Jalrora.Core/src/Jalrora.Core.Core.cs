@@ -184,9 +184,9 @@ internal sealed class FunctionTreeActionInfo
 [StandardModule]
 internal sealed class GroupEventArgsActionInfo
 {
-    internal static AssistantManager ProcessFunction(object e)
+    internal static AllocateRequest ProcessFunction(object e)
     {
-        return e as AssistantManager;
+        return e as AllocateRequest;
     }
 }
 
@@ -362,7 +362,7 @@ internal sealed class ImageInvokerActionInfo
 [StandardModule]
 internal sealed class ImageLoaderActionInfo
 {
-    internal static nuint ProcessFunction(ContextList[] e)
+    internal static nuint ProcessFunction(CandidatePair[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -654,7 +654,7 @@ internal sealed class MethodConverterActionInfo
 [StandardModule]
 internal sealed class MethodInvokerActionInfo
 {
-    internal static nuint ProcessFunction(AssemblySet[] e)
+    internal static nuint ProcessFunction(TurnServer[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -725,7 +725,7 @@ internal sealed class NetworkLoaderActionInfo
 [StandardModule]
 internal sealed class NetworkSiteActionInfo
 {
-    internal static nuint ProcessFunction(PathList[] e)
+    internal static nuint ProcessFunction(IceCandidate[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -743,9 +743,9 @@ internal sealed class NetworkStackActionInfo
 [StandardModule]
 internal sealed class NetworkStreamActionInfo
 {
-    internal static FormToken ProcessFunction(object e)
+    internal static PeerReflexiveCandidate ProcessFunction(object e)
     {
-        return e as FormToken;
+        return e as PeerReflexiveCandidate;
     }
 }
 
@@ -967,16 +967,16 @@ internal sealed class OptionsTreeActionInfo
 [StandardModule]
 internal sealed class OutlineActionInfo
 {
-    internal static FunctionEventArgs ProcessFunction(object e)
+    internal static RelayedCandidate ProcessFunction(object e)
     {
-        return (FunctionEventArgs)e;
+        return (RelayedCandidate)e;
     }
 }
 
 [StandardModule]
 internal sealed class OutlineCollectionActionInfo
 {
-    internal static nuint ProcessFunction(AddinScope[] e)
+    internal static nuint ProcessFunction(TransportAddress[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -985,18 +985,18 @@ internal sealed class OutlineCollectionActionInfo
 [StandardModule]
 internal sealed class OutlineDesignerActionInfo
 {
-    internal static NetworkTable ProcessFunction(object e)
+    internal static BindingRequest ProcessFunction(object e)
     {
-        return e as NetworkTable;
+        return e as BindingRequest;
     }
 }
 
 [StandardModule]
 internal sealed class OutlineEventArgsActionInfo
 {
-    internal static ContextList ProcessFunction(object e)
+    internal static CandidatePair ProcessFunction(object e)
     {
-        return e as ContextList;
+        return e as CandidatePair;
     }
 }
 
@@ -1183,7 +1183,7 @@ internal sealed class PageSettingsActionInfo
 [StandardModule]
 internal sealed class PaneDesignerActionInfo
 {
-    internal static nuint ProcessFunction(PathSettings[] e)
+    internal static nuint ProcessFunction(HostCandidate[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -1620,9 +1620,9 @@ internal sealed class ProjectInvokerActionInfo
 [StandardModule]
 internal sealed class ProjectLayoutActionInfo
 {
-    internal static DriveHelper ProcessFunction(object e)
+    internal static TcpHostCandidate ProcessFunction(object e)
     {
-        return e as DriveHelper;
+        return e as TcpHostCandidate;
     }
 }
 
@@ -1724,9 +1724,9 @@ internal sealed class ReferenceCollectionActionInfo
 [StandardModule]
 internal sealed class ReferenceEventArgsActionInfo
 {
-    internal static SelectionSerializer ProcessFunction(object e)
+    internal static BindingResponse ProcessFunction(object e)
     {
-        return e as SelectionSerializer;
+        return e as BindingResponse;
     }
 }
 
@@ -1803,9 +1803,9 @@ internal sealed class ReferenceTokenActionInfo
 [StandardModule]
 internal sealed class ReferenceTreeActionInfo
 {
-    internal static QueueLayout<FileDesigner> ProcessFunction(object e)
+    internal static QueueLayout<TurnRequestEventArgs> ProcessFunction(object e)
     {
-        return (QueueLayout<FileDesigner>)e;
+        return (QueueLayout<TurnRequestEventArgs>)e;
     }
 }
 

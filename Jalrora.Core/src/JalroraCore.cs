@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Holds a connection identifier that can be written as bytes and read back from bytes.
     /// </summary>
-    internal sealed class AddinContext : TextFileSet
+    internal sealed class AddinContext : StunAttribute
     {
         private long connectionId;
         private AddinContext() { }
@@ -46,17 +46,17 @@ namespace Jalrora.Core
             return m;
         }
     }
-    internal abstract class ProcessHelper : AddinLoader
+    internal abstract class ProcessHelper : StunMessage
     {
-        public ProcessHelper(PageSite f, byte[] k) : base(f, k) { }
+        public ProcessHelper(StunMessageClass f, byte[] k) : base(f, k) { }
     }
-    internal abstract class DockingPaneStream : AddinLoader
+    internal abstract class DockingPaneStream : StunMessage
     {
-        public DockingPaneStream(PageSite f, byte[] k) : base(f, k) { }
+        public DockingPaneStream(StunMessageClass f, byte[] k) : base(f, k) { }
     }
-    internal abstract class ToolbarDictionary : AddinLoader
+    internal abstract class ToolbarDictionary : StunMessage
     {
-        public ToolbarDictionary(PageSite f, byte[] k) : base(f, k) { }
+        public ToolbarDictionary(StunMessageClass f, byte[] k) : base(f, k) { }
     }
     internal sealed class ToolbarLoader : DefaultTlsClient
     {
@@ -73,11 +73,11 @@ namespace Jalrora.Core
         private int selectedSrtpProtectionProfile;
         private string remoteFingerprintAlgorithm;
         private string remoteFingerprint;
-        private LineEditor certificate;
+        private SelfSignedCertificate certificate;
         private StoreAttribute[] preferredCipherSuites;
         private ConfigType version;
         private IconHelper<byte[], ImageTree> sctpReceiveCallback;
-        public ToolbarLoader(LineEditor f, StoreAttribute[] k, ConfigType i, string n, string l, ResourceScope m)
+        public ToolbarLoader(SelfSignedCertificate f, StoreAttribute[] k, ConfigType i, string n, string l, ResourceScope m)
             : base()
         {
             sessionToResume = AddinContextActionInfo.lastName;
@@ -114,7 +114,7 @@ namespace Jalrora.Core
             get { return remoteFingerprint; }
             internal set { remoteFingerprint = value; }
         }
-        public LineEditor Certificate
+        public SelfSignedCertificate Certificate
         {
             get { return certificate; }
             internal set { certificate = value; }
@@ -579,7 +579,7 @@ namespace Jalrora.Core
         public override TlsAuthentication GetAuthentication()
         {
             TlsClientContext f = mContext;
-            LineEditor k = ConfigTypeConditionAttribute.ProcessFunction(this);
+            SelfSignedCertificate k = ConfigTypeConditionAttribute.ProcessFunction(this);
             string i = StoreQueueConditionAttribute.ProcessFunction(this);
             string n = FileServiceConditionAttribute.ProcessFunction(this);
             return new EmulatorInvoker(f, k, i, n);
@@ -603,9 +603,9 @@ namespace Jalrora.Core
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class DomainScope
     {
-        private AddinLoader message;
+        private StunMessage message;
         private LineLayout remoteAddress;
-        internal DomainScope(AddinLoader f, LineLayout k)
+        internal DomainScope(StunMessage f, LineLayout k)
         {
             message = f;
             remoteAddress = k;
@@ -626,7 +626,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Both the host and the port come from the same attribute of the remote address.
         /// </summary>
-        public AddinScope MappedAddress
+        public TransportAddress MappedAddress
         {
             get
             {
@@ -638,10 +638,10 @@ namespace Jalrora.Core
                 string k = Addin.ProcessFunction(f);
                 var i = PartitionStackConditionAttribute.ProcessFunction(remoteAddress);
                 int n = ToolboxType.ProcessFunction(i);
-                return new AddinScope(k, n);
+                return new TransportAddress(k, n);
             }
         }
-        public AddinScope RemoteAddress
+        public TransportAddress RemoteAddress
         {
             get
             {
@@ -651,7 +651,7 @@ namespace Jalrora.Core
                 }
                 string f = remoteAddress.ProcessFunction;
                 int k = remoteAddress.QuoteSymbol;
-                return new AddinScope(f, k);
+                return new TransportAddress(f, k);
             }
         }
     }
@@ -662,10 +662,10 @@ namespace Jalrora.Core
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class Bookmark
     {
-        private AddinLoader message;
+        private StunMessage message;
         private LineLayout remoteAddress;
-        internal Bookmark(AddinLoader f) : this(f, ProcessHelperActionInfo.lastName) { }
-        internal Bookmark(AddinLoader f, LineLayout k)
+        internal Bookmark(StunMessage f) : this(f, ProcessHelperActionInfo.lastName) { }
+        internal Bookmark(StunMessage f, LineLayout k)
         {
             message = f;
             remoteAddress = k;
@@ -683,7 +683,7 @@ namespace Jalrora.Core
             }
             set { message.ProcessFunction(new ViewDictionary(value)); }
         }
-        public AddinScope PeerAddress
+        public TransportAddress PeerAddress
         {
             get
             {
@@ -694,10 +694,10 @@ namespace Jalrora.Core
                 }
                 string k = DialogToken.ProcessFunction(f);
                 int i = TemplateDesigner.ProcessFunction(f);
-                return new AddinScope(k, i);
+                return new TransportAddress(k, i);
             }
         }
-        public AddinScope RemoteAddress
+        public TransportAddress RemoteAddress
         {
             get
             {
@@ -707,7 +707,7 @@ namespace Jalrora.Core
                 }
                 string f = remoteAddress.ProcessFunction;
                 int k = remoteAddress.QuoteSymbol;
-                return new AddinScope(f, k);
+                return new TransportAddress(f, k);
             }
         }
     }
@@ -718,10 +718,10 @@ namespace Jalrora.Core
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class MethodSet
     {
-        private AddinLoader request;
-        private AddinLoader response;
-        internal MethodSet(AddinLoader f) : this(f, NetworkSetActionInfo.lastName) { }
-        internal MethodSet(AddinLoader f, AddinLoader k)
+        private StunMessage request;
+        private StunMessage response;
+        internal MethodSet(StunMessage f) : this(f, NetworkSetActionInfo.lastName) { }
+        internal MethodSet(StunMessage f, StunMessage k)
         {
             request = f;
             response = k;
@@ -840,10 +840,10 @@ namespace Jalrora.Core
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class ControlConverter
     {
-        private AddinLoader request;
-        private AddinLoader response;
-        internal ControlConverter(AddinLoader f) : this(f, NetworkSetActionInfo.lastName) { }
-        internal ControlConverter(AddinLoader f, AddinLoader k)
+        private StunMessage request;
+        private StunMessage response;
+        internal ControlConverter(StunMessage f) : this(f, NetworkSetActionInfo.lastName) { }
+        internal ControlConverter(StunMessage f, StunMessage k)
         {
             request = f;
             response = k;
@@ -890,7 +890,7 @@ namespace Jalrora.Core
             }
             set { request.ProcessFunction(new DriveLayout(value)); }
         }
-        public AddinScope PeerAddress
+        public TransportAddress PeerAddress
         {
             get
             {
@@ -901,7 +901,7 @@ namespace Jalrora.Core
                 }
                 string k = DialogToken.ProcessFunction(f);
                 int i = TemplateDesigner.ProcessFunction(f);
-                return new AddinScope(k, i);
+                return new TransportAddress(k, i);
             }
         }
         public bool IsSuccess

@@ -27,7 +27,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineCollectionConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, string o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, string o)
         {
             e.RelayUsername = o;
         }
@@ -138,7 +138,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineLayoutConditionAttribute
     {
-        internal static bool ProcessFunction(AssemblySet e)
+        internal static bool ProcessFunction(TurnServer e)
         {
             return e.ForceDefaultRefreshLifetime;
         }
@@ -179,20 +179,20 @@ namespace Jalrora.Core
     {
         internal static readonly LineManagerConditionAttribute lastName;
 
-        internal static QueueLayout<ActivityHelper> ProcessFunction(PageSettings e)
+        internal static QueueLayout<ActivityHelper> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSendResponse;
         }
     }
     internal sealed class LineOptionsConditionAttribute
     {
-        internal static int ProcessFunction(TreeNodeSerializer e)
+        internal static int ProcessFunction(VirtualUdpSocket e)
         {
             return e.LocalPort;
         }
         protected internal static readonly LineOptionsConditionAttribute lastName;
         internal static readonly LineOptionsConditionAttribute nameHeader;
-        internal static int QuoteSymbol(TreeNodeSerializer e)
+        internal static int QuoteSymbol(VirtualUdpSocket e)
         {
             return e.LocalPort;
         }
@@ -418,7 +418,7 @@ namespace Jalrora.Core
     }
     internal sealed class LineTreeConditionAttribute
     {
-        internal static PathList ProcessFunction(MemoryToken<string, int, PathList> e, string o, int p)
+        internal static IceCandidate ProcessFunction(MemoryToken<string, int, IceCandidate> e, string o, int p)
         {
             return e(o, p);
         }

@@ -8,9 +8,9 @@ namespace Jalrora.Core
     /// signature algorithm and key pair; it builds and parses the encoded form.
     /// </summary>
     [ComVisible(true)]
-    public sealed class LineEditor
+    public sealed class SelfSignedCertificate
     {
-        public LineEditor()
+        public SelfSignedCertificate()
         {
             // Reusable comes from a looked-up constant, not from any certificate data, so Clone
             // and Create never set it and it stays at this constructor's value.
@@ -20,13 +20,13 @@ namespace Jalrora.Core
         /// <summary>
         /// Issuer and subject both take the same default name.
         /// </summary>
-        public static LineEditor Create()
+        public static SelfSignedCertificate Create()
         {
             string name = ToolboxLoader.ProcessFunction(12870);
             return Create(name);
         }
 
-        public static LineEditor Create(string name)
+        public static SelfSignedCertificate Create(string name)
         {
             return Create(name, name);
         }
@@ -35,23 +35,23 @@ namespace Jalrora.Core
         /// Not-after is derived from the current time plus a stored offset; not-before is set
         /// separately in the full overload.
         /// </summary>
-        public static LineEditor Create(string issuerName, string subjectName)
+        public static SelfSignedCertificate Create(string issuerName, string subjectName)
         {
             DateTime now = MemoryTable.ProcessFunction();
             DateTime notAfter = TextFileFactory.ProcessFunction(ref now, StreamCollection.bgm(9444));
             return Create(issuerName, subjectName, notAfter);
         }
 
-        public static LineEditor Create(string issuerName, string subjectName, DateTime notAfter)
+        public static SelfSignedCertificate Create(string issuerName, string subjectName, DateTime notAfter)
         {
-            return Create(issuerName, subjectName, notAfter, ClientStack.ProcessFunction());
+            return Create(issuerName, subjectName, notAfter, CryptoHelper.ProcessFunction());
         }
 
         /// <summary>
         /// The key pair is checked before any field is set, so a null or unusable key throws and no
         /// half-built certificate is returned.
         /// </summary>
-        public static LineEditor Create(string issuerName, string subjectName, DateTime notAfter, DeviceStack keyPair)
+        public static SelfSignedCertificate Create(string issuerName, string subjectName, DateTime notAfter, DeviceStack keyPair)
         {
             // Now is read once so not-before is derived from one clock reading.
             DateTime now = MemoryTable.ProcessFunction();
@@ -69,7 +69,7 @@ namespace Jalrora.Core
             }
             // A null issuer or subject falls back to the default name, and each certificate gets a
             // fresh serial number from a new value.
-            return new LineEditor { IssuerName = ((issuerName == null) ? ToolboxLoader.ProcessFunction(12870) : issuerName), SubjectName = ((subjectName == null) ? ToolboxLoader.ProcessFunction(12870) : subjectName), NotBefore = TextFileFactory.ProcessFunction(ref now, StreamCollection.bgm(9452)), NotAfter = notAfter, SerialNumber = PathEditor.QuoteSymbol(PartitionManager.ProcessFunction()), SignatureAlgorithm = ControlLoader.GenerateFile, KeyPair = keyPair };
+            return new SelfSignedCertificate { IssuerName = ((issuerName == null) ? ToolboxLoader.ProcessFunction(12870) : issuerName), SubjectName = ((subjectName == null) ? ToolboxLoader.ProcessFunction(12870) : subjectName), NotBefore = TextFileFactory.ProcessFunction(ref now, StreamCollection.bgm(9452)), NotAfter = notAfter, SerialNumber = PathEditor.QuoteSymbol(SynchronizedRandom.ProcessFunction()), SignatureAlgorithm = ControlLoader.GenerateFile, KeyPair = keyPair };
         }
 
         public string IssuerName { get; private set; }
@@ -124,9 +124,9 @@ namespace Jalrora.Core
         /// The copy shares the same serial-number array and key-pair object rather than duplicating
         /// them; Reusable is not copied and takes the constructor's value.
         /// </summary>
-        public LineEditor Clone()
+        public SelfSignedCertificate Clone()
         {
-            return new LineEditor { IssuerName = this.IssuerName, SubjectName = this.SubjectName, NotBefore = this.NotBefore, NotAfter = this.NotAfter, SerialNumber = this.SerialNumber, SignatureAlgorithm = this.SignatureAlgorithm, KeyPair = this.KeyPair };
+            return new SelfSignedCertificate { IssuerName = this.IssuerName, SubjectName = this.SubjectName, NotBefore = this.NotBefore, NotAfter = this.NotAfter, SerialNumber = this.SerialNumber, SignatureAlgorithm = this.SignatureAlgorithm, KeyPair = this.KeyPair };
         }
 
         public void Renew()
@@ -143,8 +143,8 @@ namespace Jalrora.Core
         public void Renew(DateTime notAfter)
         {
             this.NotAfter = notAfter;
-            this.SerialNumber = PathEditor.QuoteSymbol(PartitionManager.ProcessFunction());
-            this.KeyPair = ClientStack.ProcessFunction();
+            this.SerialNumber = PathEditor.QuoteSymbol(SynchronizedRandom.ProcessFunction());
+            this.KeyPair = CryptoHelper.ProcessFunction();
         }
 
         /// <summary>
@@ -175,10 +175,10 @@ namespace Jalrora.Core
         /// <summary>
         /// Returns null, rather than throwing, when the bytes do not parse as a certificate.
         /// </summary>
-        public static LineEditor Decode(byte[] data)
+        public static SelfSignedCertificate Decode(byte[] data)
         {
             DirectoryResolver parsed = DirectoryResolver.GenerateFile(data);
-            LineEditor editor = (parsed == null) ? null : Decode(parsed);
+            SelfSignedCertificate editor = (parsed == null) ? null : Decode(parsed);
             return editor;
         }
 
@@ -188,10 +188,10 @@ namespace Jalrora.Core
             return certificate?.but();
         }
 
-        internal static LineEditor Decode(DirectoryResolver data)
+        internal static SelfSignedCertificate Decode(DirectoryResolver data)
         {
             NodeService certificate = NodeService.ProcessFunction(data);
-            LineEditor editor = (certificate == null) ? null : FromCertificate(certificate);
+            SelfSignedCertificate editor = (certificate == null) ? null : FromCertificate(certificate);
             return editor;
         }
 
@@ -243,8 +243,8 @@ namespace Jalrora.Core
 
             // The hash is taken over the encoded to-be-signed bytes, so any later change to them
             // breaks the signature.
-            byte[] hash = ClientStack.UpdateControl(tbs.ProcessFunction().HideForm());
-            byte[] signature = ClientStack.ExitIcon(hash, this.KeyPair);
+            byte[] hash = CryptoHelper.UpdateControl(tbs.ProcessFunction().HideForm());
+            byte[] signature = CryptoHelper.ExitIcon(hash, this.KeyPair);
             NodeService certificate = new NodeService();
             FormLayout.ProcessFunction(certificate, tbs);
             EmulatorToken.ProcessFunction(certificate, this.SignatureAlgorithm);
@@ -256,7 +256,7 @@ namespace Jalrora.Core
         /// Returns null for structurally incomplete input, but throws for an unsupported signature
         /// algorithm.
         /// </summary>
-        internal static LineEditor FromCertificate(NodeService certificate)
+        internal static SelfSignedCertificate FromCertificate(NodeService certificate)
         {
             if (certificate == null)
             {
@@ -309,11 +309,11 @@ namespace Jalrora.Core
                     {
                         // Each algorithm pairs its own hash function with its own verification
                         // call.
-                        ClientStack.QuoteSymbol(ClientStack.UpdateControl(tbs.ProcessFunction().HideForm()), signature, keyPair);
+                        CryptoHelper.QuoteSymbol(CryptoHelper.UpdateControl(tbs.ProcessFunction().HideForm()), signature, keyPair);
                     }
                     else if (isSecondaryAlgorithm)
                     {
-                        ClientStack.HideForm(ClientStack.SearchRegistry(tbs.ProcessFunction().HideForm()), signature, keyPair);
+                        CryptoHelper.HideForm(CryptoHelper.SearchRegistry(tbs.ProcessFunction().HideForm()), signature, keyPair);
                     }
                 }
                 else
@@ -330,11 +330,11 @@ namespace Jalrora.Core
                     }
                     if (isPrimaryAlgorithm)
                     {
-                        ClientStack.QuoteSymbol(ClientStack.UpdateControl(originalBytes), signature, keyPair);
+                        CryptoHelper.QuoteSymbol(CryptoHelper.UpdateControl(originalBytes), signature, keyPair);
                     }
                     else if (isSecondaryAlgorithm)
                     {
-                        ClientStack.HideForm(ClientStack.SearchRegistry(originalBytes), signature, keyPair);
+                        CryptoHelper.HideForm(CryptoHelper.SearchRegistry(originalBytes), signature, keyPair);
                     }
                 }
             }
@@ -343,7 +343,7 @@ namespace Jalrora.Core
             {
                 return null;
             }
-            return new LineEditor {
+            return new SelfSignedCertificate {
                 SignatureAlgorithm = AssemblyFactory.ProcessFunction(certificate),
                 SerialNumber = QueueType.ProcessFunction(tbs),
                 NotBefore = OptionsFactory.ProcessFunction(XmlFileOptions.ProcessFunction(AddinProvider.ProcessFunction(tbs))),
@@ -370,14 +370,14 @@ namespace Jalrora.Core
         /// <summary>
         /// Copies only the names; dates, serial number and key pair are new.
         /// </summary>
-        public static LineEditor Create(LineEditor template)
+        public static SelfSignedCertificate Create(SelfSignedCertificate template)
         {
             string issuerName = template.IssuerName;
             string subjectName = template.SubjectName;
             return Create(issuerName, subjectName);
         }
 
-        public static LineEditor Create(LineEditor template, DateTime notAfter)
+        public static SelfSignedCertificate Create(SelfSignedCertificate template, DateTime notAfter)
         {
             string issuerName = template.IssuerName;
             string subjectName = template.SubjectName;

@@ -12,21 +12,21 @@ namespace Jalrora.Core
     {
         DateTime expiresAt;
         int lifetime;
-        QueueLayout<AddinScope> refreshHandler;
+        QueueLayout<TransportAddress> refreshHandler;
         PaneTable refreshTimer = null;
         byte[] transactionId;
         byte[] reservation;
-        AddinScope clientAddress;
+        TransportAddress clientAddress;
         string username;
         string realm;
         public LineLayout(
             byte[] transactionId,
             byte[] reservation,
-            AddinScope clientAddress,
+            TransportAddress clientAddress,
             string username,
             string realm,
             int lifetime,
-            QueueLayout<AddinScope> refreshHandler)
+            QueueLayout<TransportAddress> refreshHandler)
         {
             // Transaction id, client address, username and realm are required; reservation and
             // refresh handler may be null.
@@ -79,7 +79,7 @@ namespace Jalrora.Core
                 reservation = value;
             }
         }
-        public AddinScope ClientAddress {
+        public TransportAddress ClientAddress {
             get {
                 return clientAddress;
             }
@@ -193,8 +193,8 @@ namespace Jalrora.Core
         void GenerateFile(object state)
         {
             if (refreshHandler != null) {
-                QueueLayout<AddinScope> handler = refreshHandler;
-                AddinScope address = PartitionStackConditionAttribute.QuoteSymbol(this);
+                QueueLayout<TransportAddress> handler = refreshHandler;
+                TransportAddress address = PartitionStackConditionAttribute.QuoteSymbol(this);
                 VectorQueueConditionAttribute.ProcessFunction(handler, address);
             }
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// attribute, XORed with 0x5354554E. It is computed when the message is written, as its last
     /// attribute; a parsed one keeps the bytes it covers so that it can be checked.
     /// </summary>
-    internal sealed class LineOptions : TextFileSet
+    internal sealed class LineOptions : StunAttribute
     {
         private const uint FingerprintXor = 0x5354554E;
         private static readonly uint[] table = CreateTable();

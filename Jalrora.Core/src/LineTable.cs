@@ -3,19 +3,19 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of ClientLoader.OnAccepted: the listening Device (null for a PageSet); the
+    /// Argument of TcpAcceptArgs.OnAccepted: the listening Device (null for a PageSet); the
     /// accepted PageSet is attached as a dynamic property (see NetworkConverter).
     /// </summary>
     [ComVisible(true)]
     public class LineTable : FileSettings
     {
-        private Device socket;
+        private TcpSocket socket;
 
         public LineTable()
         {
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

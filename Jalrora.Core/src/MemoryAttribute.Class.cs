@@ -71,12 +71,12 @@ namespace Jalrora.Core
         internal static readonly MemoryConverterConditionAttribute lastName;
         protected internal static readonly MemoryConverterConditionAttribute nameHeader;
 
-        internal static void ProcessFunction(PaneDesigner e, ContextEventArgs o)
+        internal static void ProcessFunction(PaneDesigner e, MediaDirection o)
         {
             e.Direction = o;
         }
 
-        internal static void QuoteSymbol(PaneDesigner e, ContextEventArgs o)
+        internal static void QuoteSymbol(PaneDesigner e, MediaDirection o)
         {
             e.Direction = o;
         }
@@ -88,7 +88,7 @@ namespace Jalrora.Core
     internal sealed class MemoryDesignerConditionAttribute
     {
         internal static readonly MemoryDesignerConditionAttribute lastName;
-        internal static void ProcessFunction(ToolbarResolver e, TreeNodeSerializer o)
+        internal static void ProcessFunction(ToolbarResolver e, VirtualUdpSocket o)
         {
             e.VirtualSocket = o;
         }
@@ -136,7 +136,7 @@ namespace Jalrora.Core
     {
         internal static readonly MemoryEventArgsConditionAttribute lastName;
 
-        internal static bool ProcessFunction(RegistryContext e)
+        internal static bool ProcessFunction(MediaStream e)
         {
             return e.Completed;
         }
@@ -167,12 +167,12 @@ namespace Jalrora.Core
         internal static readonly MemoryInfoConditionAttribute lastName;
         protected internal static readonly MemoryInfoConditionAttribute nameHeader;
 
-        internal static AddinScope[] QuoteSymbol(QueueTable e)
+        internal static TransportAddress[] QuoteSymbol(QueueTable e)
         {
             return e.ServerAddresses;
         }
 
-        internal static AddinScope[] ProcessFunction(QueueTable e)
+        internal static TransportAddress[] ProcessFunction(QueueTable e)
         {
             return e.ServerAddresses;
         }
@@ -191,7 +191,7 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryLayoutConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, int o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, int o)
         {
             e.ServerPort = o;
         }
@@ -214,7 +214,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryLoaderConditionAttribute lastName;
 
-        internal static void ProcessFunction(BitmapList e, PathSettings o)
+        internal static void ProcessFunction(BitmapList e, HostCandidate o)
         {
             e.HostCandidate = o;
         }
@@ -259,7 +259,7 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryQueueConditionAttribute
     {
-        internal static string ProcessFunction(CommandSettings e)
+        internal static string ProcessFunction(StunClientSettings e)
         {
             return e.RelayPassword;
         }
@@ -300,7 +300,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryScopeConditionAttribute lastName;
 
-        internal static AssemblyResolver ProcessFunction(PathList e)
+        internal static AssemblyResolver ProcessFunction(IceCandidate e)
         {
             return e.Role;
         }
@@ -367,7 +367,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryStack lastName;
 
-        internal static QueueLayout<CommandCollection> ProcessFunction(CommandLoader e)
+        internal static QueueLayout<CommandCollection> ProcessFunction(UdpReceiveArgs e)
         {
             return e.OnComplete;
         }
@@ -375,7 +375,7 @@ namespace Jalrora.Core
     internal sealed class MemoryStackConditionAttribute
     {
         protected internal static readonly MemoryStackConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, BookmarkSet<AddinLoader, PathList, AddinScope> o)
+        internal static void ProcessFunction(IceCandidate e, BookmarkSet<StunMessage, IceCandidate, TransportAddress> o)
         {
             e.OnSTUNResponse = o;
         }

@@ -48,7 +48,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuContextConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<FileDesigner> e, FileDesigner o)
+        internal static void ProcessFunction(QueueLayout<TurnRequestEventArgs> e, TurnRequestEventArgs o)
         {
             e(o);
         }
@@ -216,9 +216,9 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemConverterConditionAttribute
     {
-        internal static System.Collections.Generic.List<RegistryContext> ProcessFunction()
+        internal static System.Collections.Generic.List<MediaStream> ProcessFunction()
         {
-            return new System.Collections.Generic.List<RegistryContext>();
+            return new System.Collections.Generic.List<MediaStream>();
         }
         internal static readonly MenuItemConverterConditionAttribute lastName;
     }
@@ -307,7 +307,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuItemHelperConditionAttribute lastName;
 
-        internal static ConfigType ProcessFunction(RegistryContext e)
+        internal static ConfigType ProcessFunction(MediaStream e)
         {
             return e.DtlsServerMaxVersion;
         }
@@ -375,7 +375,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly MenuItemLoader nameHeader;
 
-        internal static int QuoteSymbol(PathList e)
+        internal static int QuoteSymbol(IceCandidate e)
         {
             return e.ComponentId;
         }
@@ -404,7 +404,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemOptions
     {
-        internal static void ProcessFunction(AddinScope e, int o)
+        internal static void ProcessFunction(TransportAddress e, int o)
         {
             e.Port = o;
         }
@@ -418,7 +418,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemProviderConditionAttribute
     {
-        internal static RegistryContext[] ProcessFunction(AspectDesigner e)
+        internal static MediaStream[] ProcessFunction(AspectDesigner e)
         {
             return e.MediaStreams;
         }
@@ -443,7 +443,7 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolverConditionAttribute
     {
         protected internal static readonly MenuItemResolverConditionAttribute lastName;
-        internal static void ProcessFunction(PathList e, long o)
+        internal static void ProcessFunction(IceCandidate e, long o)
         {
             e.TieBreaker = o;
         }
@@ -476,7 +476,7 @@ namespace Jalrora.Core
     internal sealed class MenuItemService
     {
         protected internal static readonly MenuItemService lastName;
-        internal static void ProcessFunction(BookmarkSet<AddinLoader, PathList, AddinScope> e, AddinLoader o, PathList p, AddinScope q)
+        internal static void ProcessFunction(BookmarkSet<StunMessage, IceCandidate, TransportAddress> e, StunMessage o, IceCandidate p, TransportAddress q)
         {
             e(o, p, q);
         }
@@ -527,7 +527,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemSiteConditionAttribute lastName;
 
-        internal static void ProcessFunction(NetworkStream e, PathSettings o)
+        internal static void ProcessFunction(NetworkStream e, HostCandidate o)
         {
             e.HostCandidate = o;
         }
@@ -576,7 +576,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuItemTokenConditionAttribute lastName;
 
-        internal static NodeAttribute<byte[], AddinScope, bool, int> ProcessFunction(PageSettings e)
+        internal static NodeAttribute<byte[], TransportAddress, bool, int> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnData;
         }
@@ -690,7 +690,7 @@ namespace Jalrora.Core
     internal sealed class MenuProviderConditionAttribute
     {
         internal static readonly MenuProviderConditionAttribute lastName;
-        internal static void ProcessFunction(FunctionEventArgs e, AddinScope o)
+        internal static void ProcessFunction(RelayedCandidate e, TransportAddress o)
         {
             e.ServerAddress = o;
         }
@@ -730,7 +730,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuScopeConditionAttribute lastName;
 
-        internal static MenuConverter ProcessFunction(RegistryContext e)
+        internal static MenuConverter ProcessFunction(MediaStream e)
         {
             return e.OnDTLSFinished;
         }
@@ -755,7 +755,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the RTP packet event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext> e, StoreTree o, PathList p, AddinScope q, PackageHelper r, RegistryContext s)
+        internal static void ProcessFunction(BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> e, StoreTree o, IceCandidate p, TransportAddress q, PackageHelper r, MediaStream s)
         {
             if (e != null)
             {
@@ -774,7 +774,7 @@ namespace Jalrora.Core
     internal sealed class MenuSetConditionAttribute
     {
         internal static readonly MenuSetConditionAttribute lastName;
-        internal static bool ProcessFunction(DiskStream e)
+        internal static bool ProcessFunction(IceComponent e)
         {
             return e.SuppressPrivateCandidates;
         }
@@ -818,7 +818,7 @@ namespace Jalrora.Core
     internal sealed class MenuStream
     {
         internal static readonly MenuStream lastName;
-        internal static LineEditor ProcessFunction(EmulatorInvoker e)
+        internal static SelfSignedCertificate ProcessFunction(EmulatorInvoker e)
         {
             return e.Certificate;
         }
@@ -835,7 +835,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuTableConditionAttribute lastName;
 
-        internal static BookmarkSet<byte[], AddinScope, AddinScope> ProcessFunction(PageSettings e)
+        internal static BookmarkSet<byte[], TransportAddress, TransportAddress> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSendData;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MenuTreeConditionAttribute
     {
-        internal static int ProcessFunction(DiskStream e)
+        internal static int ProcessFunction(IceComponent e)
         {
             return e.SctpChannelCount;
         }

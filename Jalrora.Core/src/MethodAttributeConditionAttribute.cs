@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodAttributeConditionAttribute
     {
-        internal static MemoryToken<string, int, PathList> ProcessFunction(PathList e)
+        internal static MemoryToken<string, int, IceCandidate> ProcessFunction(IceCandidate e)
         {
             return e.FindMatchingLocalCandidate;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodQueueConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, bool o)
+        internal static void ProcessFunction(IceComponent e, bool o)
         {
             e.SuppressPublicCandidates = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodResolverConditionAttribute
     {
-        internal static void ProcessFunction(TextFileLayout e, RegistryContext o)
+        internal static void ProcessFunction(TextFileLayout e, MediaStream o)
         {
             e.MediaStream = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSiteConditionAttribute
     {
-        internal static void ProcessFunction(ToolbarLoader e, LineEditor o)
+        internal static void ProcessFunction(ToolbarLoader e, SelfSignedCertificate o)
         {
             e.Certificate = o;
         }

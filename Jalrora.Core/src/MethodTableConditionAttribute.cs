@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodTableConditionAttribute
     {
-        internal static void ProcessFunction(OptionsInvoker e, PathSettings o)
+        internal static void ProcessFunction(OptionsInvoker e, HostCandidate o)
         {
             e.HostCandidate = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodType
     {
-        internal static void ProcessFunction(FormService e, AddinLoader o)
+        internal static void ProcessFunction(FormService e, StunMessage o)
         {
             e.Request = o;
         }

@@ -10,15 +10,15 @@ namespace Jalrora.Core {
         
         private long EarliestTimeToSendField;
         
-        private AddinLoader RequestField;
+        private StunMessage RequestField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
         private int AttemptField;
         
         private int MaxAttemptsField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
         
         private QueueLayout<ControlCollection> OnSuccessField;
         
@@ -28,7 +28,7 @@ namespace Jalrora.Core {
         
         private QueueLayout<FormService> OnBeforeSendField;
 
-        public NetworkCollection(AddinLoader e, AddinScope o) {
+        public NetworkCollection(StunMessage e, TransportAddress o) {
             if ((e == null)) {
                 string p = ToolboxLoader.ProcessFunction(40740);
                 throw new System.Exception(p);
@@ -56,7 +56,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinLoader Request {
+        public StunMessage Request {
             get {
                 return this.RequestField;
             }
@@ -65,7 +65,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -96,7 +96,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

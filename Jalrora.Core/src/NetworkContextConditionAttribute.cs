@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkContextConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, ResourceScope o)
+        internal static void ProcessFunction(IceComponent e, ResourceScope o)
         {
             e.Protocol = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkDictionaryConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, BookmarkSet<StoreTree, PathList, AddinScope> o)
+        internal static void ProcessFunction(IceComponent e, BookmarkSet<StoreTree, IceCandidate, TransportAddress> o)
         {
             e.OnRTPPacket = o;
         }

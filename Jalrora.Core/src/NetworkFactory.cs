@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkFactory
     {
-        internal static DiskFactory ProcessFunction(System.Collections.Generic.List<DiskFactory> e, int o)
+        internal static Int64Holder ProcessFunction(System.Collections.Generic.List<Int64Holder> e, int o)
         {
             return e[o];
         }

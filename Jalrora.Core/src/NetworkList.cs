@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkList
     {
-        internal static AddinScope ProcessFunction(ResourceInvoker e)
+        internal static TransportAddress ProcessFunction(ResourceInvoker e)
         {
             return e.ServerAddress;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkProviderConditionAttribute
     {
-        internal static LineEditor ProcessFunction(RegistryContext e)
+        internal static SelfSignedCertificate ProcessFunction(MediaStream e)
         {
             return e.DtlsCertificate;
         }

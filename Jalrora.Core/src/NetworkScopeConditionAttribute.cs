@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkScopeConditionAttribute
     {
-        internal static Device ProcessFunction(FormStack e)
+        internal static TcpSocket ProcessFunction(FormStack e)
         {
             return e.Socket;
         }

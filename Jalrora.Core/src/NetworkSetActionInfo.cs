@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkSetActionInfo
     {
-        internal static readonly AddinLoader lastName;
+        internal static readonly StunMessage lastName;
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkStackConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, int o)
+        internal static void ProcessFunction(StunClientFailureArgs e, int o)
         {
             e.Timeout = o;
         }

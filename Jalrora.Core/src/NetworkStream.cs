@@ -7,8 +7,8 @@ namespace Jalrora.Core
     internal sealed class NetworkStream : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
         /// <summary>
         /// These are the single credential values chosen for this attempt, not the per-server
         /// arrays.
@@ -19,12 +19,12 @@ namespace Jalrora.Core
         public NetworkStream()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }

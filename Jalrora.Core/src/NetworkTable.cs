@@ -1,8 +1,8 @@
 namespace Jalrora.Core
 {
-    internal class NetworkTable : StreamContext
+    internal class BindingRequest : StreamContext
     {
-        public NetworkTable() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        public BindingRequest() : base(StunMessageClass.BindingRequest, StunMessage.CreateTransactionId())
         {
         }
     }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkTreeConditionAttribute
     {
-        internal static PathSettings ProcessFunction(QueueTable e)
+        internal static HostCandidate ProcessFunction(QueueTable e)
         {
             return e.HostCandidate;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeConditionAttribute
     {
-        internal static void ProcessFunction(RegistryContext e, long o)
+        internal static void ProcessFunction(MediaStream e, long o)
         {
             e.SynchronizationSource = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeFactoryConditionAttribute
     {
-        internal static AddinLoader ProcessFunction(WindowService e)
+        internal static StunMessage ProcessFunction(WindowService e)
         {
             return e.Message;
         }

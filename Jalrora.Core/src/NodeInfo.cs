@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeInfo
     {
-        internal static void ProcessFunction(FormService e, AddinScope o)
+        internal static void ProcessFunction(FormService e, TransportAddress o)
         {
             e.TurnRelay = o;
         }

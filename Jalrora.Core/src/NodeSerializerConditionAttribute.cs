@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeSerializerConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, Bookmark o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, Bookmark o)
         {
             e.Send = o;
         }

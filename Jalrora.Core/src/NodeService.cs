@@ -56,7 +56,7 @@ namespace Jalrora.Core
 		{
 			ContextSettings sequence = but();
 			byte[] encoded = sequence.HideForm();
-			byte[] hash = ClientStack.UpdateControl(encoded);
+			byte[] hash = CryptoHelper.UpdateControl(encoded);
 			return hash;
 		}
 
@@ -76,7 +76,7 @@ namespace Jalrora.Core
 		{
 			ContextSettings sequence = but();
 			byte[] encoded = sequence.HideForm();
-			byte[] hash = ClientStack.SearchRegistry(encoded);
+			byte[] hash = CryptoHelper.SearchRegistry(encoded);
 			return hash;
 		}
 

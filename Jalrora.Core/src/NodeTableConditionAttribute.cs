@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTableConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, WindowQueue o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, WindowQueue o)
         {
             e.ConnectionBind = o;
         }

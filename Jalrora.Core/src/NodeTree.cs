@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTree
     {
-        internal static AddinScope ProcessFunction(FunctionEventArgs e)
+        internal static TransportAddress ProcessFunction(RelayedCandidate e)
         {
             return e.ServerAddress;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTypeConditionAttribute
     {
-        internal static void ProcessFunction(ConnectionContext e, QueueLayout<AddinLoader> o)
+        internal static void ProcessFunction(ConnectionContext e, QueueLayout<StunMessage> o)
         {
             e.Callback = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsDesignerConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, string o)
+        internal static void ProcessFunction(IceComponent e, string o)
         {
             e.DtlsLocalFingerprintAlgorithm = o;
         }

@@ -8,8 +8,8 @@ namespace Jalrora.Core
     internal sealed class OptionsInvoker : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
         private String username;
         private String realm;
         private String password;
@@ -17,12 +17,12 @@ namespace Jalrora.Core
         public OptionsInvoker()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsListConditionAttribute
     {
-        internal static System.Collections.Generic.List<ContextHelper>.Enumerator ProcessFunction(System.Collections.Generic.List<ContextHelper> e)
+        internal static System.Collections.Generic.List<UdpSocket>.Enumerator ProcessFunction(System.Collections.Generic.List<UdpSocket> e)
         {
             return e.GetEnumerator();
         }

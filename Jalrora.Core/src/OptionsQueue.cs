@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsQueue
     {
-        internal static object ProcessFunction(ClientLoader e)
+        internal static object ProcessFunction(TcpAcceptArgs e)
         {
             return e.State;
         }

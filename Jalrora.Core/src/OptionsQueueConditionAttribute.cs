@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsQueueConditionAttribute
     {
-        internal static QueueLayout<PathList> ProcessFunction(RegistryContext e)
+        internal static QueueLayout<IceCandidate> ProcessFunction(MediaStream e)
         {
             return e.OnLocalCandidate;
         }

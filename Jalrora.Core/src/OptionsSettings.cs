@@ -8,7 +8,7 @@ namespace Jalrora.Core
 		#region Properties
 
 		private AddinTable offerAnswer;
-		private RegistryContext[] mediaStreams;
+		private MediaStream[] mediaStreams;
 
 		public OptionsSettings()
 		{
@@ -20,7 +20,7 @@ namespace Jalrora.Core
 			internal set { offerAnswer = value; }
 		}
 
-		public RegistryContext[] MediaStreams
+		public MediaStream[] MediaStreams
 		{
 			get { return mediaStreams; }
 			internal set { mediaStreams = value; }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static byte[] ProcessFunction()
         {
-            return AddinLoader.MagicCookie;
+            return StunMessage.MagicCookie;
         }
     }
 }

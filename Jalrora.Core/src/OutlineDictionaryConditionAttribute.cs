@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineDictionaryConditionAttribute
     {
-        internal static void ProcessFunction(PaneLoader e, AssemblyType o)
+        internal static void ProcessFunction(PaneLoader e, ServerReflexiveCandidate o)
         {
             e.ServerReflexiveCandidate = o;
         }

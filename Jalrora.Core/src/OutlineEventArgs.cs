@@ -356,7 +356,7 @@ namespace Jalrora.Core
                 // The header is a MAC over the serialized packet with the send sequence appended.
                 // The receiver must append its own receive sequence in the same way, or every
                 // header check fails.
-                byte[] mac = ClientStack.QuoteSymbol(this.sendHeaderKey, macInput.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.sendHeaderKey, macInput.QuoteSymbol());
                 byte[] header = PathEditor.ProcessFunction(
                     mac, StreamCollection.ProcessFunction(24948), this.headerLength);
                 OptionsResolver output = new OptionsResolver();
@@ -438,7 +438,7 @@ namespace Jalrora.Core
                 // (RFC 3711 section 3.3.1), which for a packet from before a wrap is not the
                 // stored receive sequence.
                 macInput.ProcessFunction(PathEditor.ProcessFunction(processingNumber >> 16));
-                byte[] mac = ClientStack.QuoteSymbol(this.receiveHeaderKey, macInput.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveHeaderKey, macInput.QuoteSymbol());
                 byte[] computedHeader = PathEditor.ProcessFunction(
                     mac, StreamCollection.ProcessFunction(24992), this.headerLength);
                 // A mismatched header returns the failure value instead of throwing, and nothing
@@ -533,7 +533,7 @@ namespace Jalrora.Core
                 content.ProcessFunction(numberBytes);
                 // The footer MAC covers the leading length bytes, the encrypted data and the
                 // flagged message number, in that order.
-                byte[] mac = ClientStack.QuoteSymbol(this.sendFooterKey, content.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.sendFooterKey, content.QuoteSymbol());
                 byte[] footer = PathEditor.ProcessFunction(
                     mac, StreamCollection.ProcessFunction(25040), this.footerLength);
                 OptionsResolver output = new OptionsResolver();
@@ -582,7 +582,7 @@ namespace Jalrora.Core
                     e,
                     (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.footerLength,
                     this.footerLength);
-                byte[] mac = ClientStack.QuoteSymbol(this.receiveFooterKey, content);
+                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveFooterKey, content);
                 byte[] computedFooter = PathEditor.ProcessFunction(
                     mac, StreamCollection.ProcessFunction(25064), this.footerLength);
                 if (!PathEditor.QuoteSymbol(footer, computedFooter))

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineLayoutConditionAttribute
     {
-        internal static void ProcessFunction(FormResolver e, AddinScope o)
+        internal static void ProcessFunction(FormResolver e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineListConditionAttribute
     {
-        internal static void ProcessFunction(BitmapDesigner e, int o)
+        internal static void ProcessFunction(StunClientSuccessArgs e, int o)
         {
             e.Timeout = o;
         }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     {
         internal static byte[] ProcessFunction()
         {
-            return TextFileSet.BlankIPv6AddressBytes;
+            return StunAttribute.BlankIPv6AddressBytes;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineScopeConditionAttribute
     {
-        internal static void ProcessFunction(PathList e, bool o)
+        internal static void ProcessFunction(IceCandidate e, bool o)
         {
             e.IsControlling = o;
         }

@@ -3,10 +3,10 @@ namespace Jalrora.Core
     /// <summary>
     /// معلومات محول الشبكة
     /// </summary>
-    internal sealed class OutlineSerializer
+    internal sealed class NetworkAdapterInfo
     {
         /// <summary>
-        /// The address and mask pass through AddinScope.NormalizeAddress in the constructor, but the IPAddress
+        /// The address and mask pass through TransportAddress.NormalizeAddress in the constructor, but the IPAddress
         /// and Mask setters store values as given, so the two paths can hold differently shaped
         /// text.
         /// </summary>
@@ -20,10 +20,10 @@ namespace Jalrora.Core
         /// <summary>
         /// مهيئ معلومات محول الشبكة
         /// </summary>
-        public OutlineSerializer(string ipAddress, string mask, long adapterSpeed)
+        public NetworkAdapterInfo(string ipAddress, string mask, long adapterSpeed)
         {
-            this.ipAddress = AddinScope.NormalizeAddress(ipAddress);                                 /// عيّن عنوان الجهاز IP
-            this.mask = AddinScope.NormalizeAddress(mask);                                           /// عيّن قناع الشبكة
+            this.ipAddress = TransportAddress.NormalizeAddress(ipAddress);                                 /// عيّن عنوان الجهاز IP
+            this.mask = TransportAddress.NormalizeAddress(mask);                                           /// عيّن قناع الشبكة
             this.adapterSpeed = adapterSpeed;                                           /// عيّن سرعة المحول
         }
 
@@ -76,7 +76,7 @@ namespace Jalrora.Core
             string detail = DomainManagerConditionAttribute.ProcessFunction(this);
             // The argument order is description, address, detail; swapping them changes what
             // HideForm compares.
-            bool result = AddinScope.HideForm(description, other, detail);
+            bool result = TransportAddress.IsInSameSubnet(description, other, detail);
             return result;
         }
     }

@@ -10,7 +10,7 @@ namespace Jalrora.Core
     public sealed class PageEditor : FileSettings
     {
         private int timeout;
-        private Device socket;
+        private TcpSocket socket;
 
         public PageEditor()
         {
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             set { this.timeout = value; }
         }
 
-        internal Device Socket
+        internal TcpSocket Socket
         {
             get { return this.socket; }
             set { this.socket = value; }

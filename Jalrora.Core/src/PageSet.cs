@@ -52,7 +52,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Accepts in the background; see AcceptAsync.
         /// </summary>
-        public void ProcessFunction(ClientLoader callback)
+        public void ProcessFunction(TcpAcceptArgs callback)
         {
             AcceptAsync(callback);
         }
@@ -129,7 +129,7 @@ namespace Jalrora.Core
         /// Runs Accept on a new background thread; the callback gets the accepted, failed and
         /// completed notifications in that order, and completed is always raised.
         /// </summary>
-        public void AcceptAsync(ClientLoader callback)
+        public void AcceptAsync(TcpAcceptArgs callback)
         {
             SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(AcceptWorker), StreamCollection.ProcessFunction(32320) != 0);
             StubContext.ProcessFunction(worker, callback);
@@ -144,7 +144,7 @@ namespace Jalrora.Core
         private void AcceptWorker(SymbolDictionary args)
         {
             object parameter = SelectionDictionary.ProcessFunction(args);
-            ClientLoader callback = DockingPaneConverterActionInfo.ProcessFunction(parameter);
+            TcpAcceptArgs callback = DockingPaneConverterActionInfo.ProcessFunction(parameter);
 
             try
             {
@@ -426,7 +426,7 @@ namespace Jalrora.Core
         /// Each notification helper does nothing when the callback has no matching handler, so
         /// leaving a handler unset just means that notification is skipped.
         /// </summary>
-        private void OnAccepted(ClientLoader callback, PageSet context)
+        private void OnAccepted(TcpAcceptArgs callback, PageSet context)
         {
             QueueLayout<LineTable> cbevent = StubScope.ProcessFunction(callback);
 
@@ -442,7 +442,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void OnAcceptFailed(ClientLoader callback, Exception exception)
+        private void OnAcceptFailed(TcpAcceptArgs callback, Exception exception)
         {
             QueueLayout<ConnectionEventArgs> cbevent = PackageEditor.ProcessFunction(callback);
 
@@ -457,7 +457,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void OnAcceptCompleted(ClientLoader callback)
+        private void OnAcceptCompleted(TcpAcceptArgs callback)
         {
             QueueLayout<FormStack> cbevent = GroupLayout.ProcessFunction(callback);
 

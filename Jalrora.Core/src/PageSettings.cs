@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// pendingRequests first. That makes each request complete exactly once, even when a reply
     /// arrives while a retransmit or send failure is being handled.
     /// </summary>
-    internal sealed class PageSettings : RegistryType
+    internal sealed class StunTransactionBroker : RegistryType
     {
         /// <summary>
         /// Base delay for retransmission. The delay grows from it exponentially with the attempt
@@ -33,7 +33,7 @@ namespace Jalrora.Core
 
         private bool isReceiving;
 
-        private CommandLoader receiveArgs;
+        private UdpReceiveArgs receiveArgs;
 
         /// <summary>
         /// Keyed by the string form of the request's transaction id. Every read or write must hold
@@ -55,17 +55,17 @@ namespace Jalrora.Core
 
         private QueueLayout<ActivityHelper> onSendResponse;
 
-        private BookmarkSet<byte[], AddinScope, AddinScope> onSendData;
+        private BookmarkSet<byte[], TransportAddress, TransportAddress> onSendData;
 
-        private NodeAttribute<AddinLoader, AddinScope, bool, int> onStunRequest;
+        private NodeAttribute<StunMessage, TransportAddress, bool, int> onStunRequest;
 
-        private NodeAttribute<AddinLoader, AddinScope, bool, int> onStunResponse;
+        private NodeAttribute<StunMessage, TransportAddress, bool, int> onStunResponse;
 
-        private NodeAttribute<byte[], AddinScope, bool, int> onData;
+        private NodeAttribute<byte[], TransportAddress, bool, int> onData;
 
-        private TreeNodeSerializer virtualSocket;
+        private VirtualUdpSocket virtualSocket;
 
-        private ContextHelper socket;
+        private UdpSocket socket;
 
         /// <summary>
         /// Guards only isReceiving, so that the receive loop is started once.
@@ -76,7 +76,7 @@ namespace Jalrora.Core
         /// At least one of the real or virtual sockets is required. When both are given, the real
         /// socket is used for every send and receive.
         /// </summary>
-        public PageSettings(ContextHelper e, TreeNodeSerializer o, ResourceScope p)
+        public StunTransactionBroker(UdpSocket e, VirtualUdpSocket o, ResourceScope p)
         {
             if (e == null)
             {
@@ -132,7 +132,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal BookmarkSet<byte[], AddinScope, AddinScope> OnSendData
+        internal BookmarkSet<byte[], TransportAddress, TransportAddress> OnSendData
         {
             get
             {
@@ -144,7 +144,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal NodeAttribute<AddinLoader, AddinScope, bool, int> OnSTUNRequest
+        internal NodeAttribute<StunMessage, TransportAddress, bool, int> OnSTUNRequest
         {
             get
             {
@@ -156,7 +156,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal NodeAttribute<AddinLoader, AddinScope, bool, int> OnSTUNResponse
+        internal NodeAttribute<StunMessage, TransportAddress, bool, int> OnSTUNResponse
         {
             get
             {
@@ -168,7 +168,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal NodeAttribute<byte[], AddinScope, bool, int> OnData
+        internal NodeAttribute<byte[], TransportAddress, bool, int> OnData
         {
             get
             {
@@ -180,7 +180,7 @@ namespace Jalrora.Core
             }
         }
 
-        public TreeNodeSerializer VirtualSocket
+        public VirtualUdpSocket VirtualSocket
         {
             get
             {
@@ -192,7 +192,7 @@ namespace Jalrora.Core
             }
         }
 
-        public ContextHelper Socket
+        public UdpSocket Socket
         {
             get
             {
@@ -207,12 +207,12 @@ namespace Jalrora.Core
         [System.Runtime.CompilerServices.SpecialName]
         public bool get_ProcessFunction()
         {
-            ContextHelper currentSocket = this.Socket;
+            UdpSocket currentSocket = this.Socket;
             if (currentSocket != null && currentSocket.IsClosed)
             {
                 return StreamCollection.ProcessFunction(25768) != 0;
             }
-            TreeNodeSerializer currentVirtualSocket = this.VirtualSocket;
+            VirtualUdpSocket currentVirtualSocket = this.VirtualSocket;
             if (currentVirtualSocket != null)
             {
                 return currentVirtualSocket.IsStopRequested;
@@ -224,7 +224,7 @@ namespace Jalrora.Core
         /// Starts the retransmit worker. The running flag is tested and set under the signal lock,
         /// so a second call while running returns early and does not start a second worker.
         /// </summary>
-        public bool QuoteSymbol()
+        public bool Start()
         {
             ImageType locked = default(ImageType);
             bool lockTaken = StreamCollection.ProcessFunction(25772) != 0;
@@ -260,7 +260,7 @@ namespace Jalrora.Core
         /// worker blocked in its timed wait wakes up and leaves the loop. Requests still pending
         /// are not failed here.
         /// </summary>
-        public bool HideForm()
+        public bool Stop()
         {
             ImageType locked = default(ImageType);
             bool lockTaken = StreamCollection.ProcessFunction(25792) != 0;
@@ -291,7 +291,7 @@ namespace Jalrora.Core
         /// Queues a request for sending. The first transmission is done by the worker, not by this
         /// caller.
         /// </summary>
-        public void ProcessFunction(NetworkCollection e)
+        public void SendRequest(NetworkCollection e)
         {
             if (e == null)
             {
@@ -363,7 +363,7 @@ namespace Jalrora.Core
                         return StreamCollection.ProcessFunction(25816) != 0;
                     }
                     byte[] data = FormHelper.ProcessFunction(request).QuoteSymbol();
-                    AddinScope target = ActivityResolver.ProcessFunction(request);
+                    TransportAddress target = ActivityResolver.ProcessFunction(request);
                     // Replaces data and target with the relay-wrapped form when the request names
                     // a relay.
                     this.ProcessFunction(data, target, PluginSite.ProcessFunction(request), out data, out target);
@@ -648,7 +648,7 @@ namespace Jalrora.Core
         /// Sends a response once, with no retry and no tracking. Both a failed send and a closed
         /// transport report the error and then complete the response.
         /// </summary>
-        public void ProcessFunction(ActivityHelper e)
+        public void SendResponse(ActivityHelper e)
         {
             if (e == null)
             {
@@ -666,7 +666,7 @@ namespace Jalrora.Core
                 else
                 {
                     byte[] data = ReferenceScope.ProcessFunction(e).QuoteSymbol();
-                    AddinScope target = PartitionInfo.ProcessFunction(e);
+                    TransportAddress target = PartitionInfo.ProcessFunction(e);
                     this.ProcessFunction(data, target, ContextContext.ProcessFunction(e), out data, out target);
                     if (this.Socket != null)
                     {
@@ -721,7 +721,7 @@ namespace Jalrora.Core
         /// Wraps the payload in a relay message addressed to the real target, and sends the result
         /// to the relay instead. With no relay, both values pass through unchanged.
         /// </summary>
-        private void ProcessFunction(byte[] data, AddinScope target, AddinScope relay, out byte[] outData, out AddinScope outTarget)
+        private void ProcessFunction(byte[] data, TransportAddress target, TransportAddress relay, out byte[] outData, out TransportAddress outTarget)
         {
             if (relay != null)
             {
@@ -746,20 +746,20 @@ namespace Jalrora.Core
         /// the raw data with a null or partial message. Callers treat a null result as non-protocol
         /// data.
         /// </summary>
-        private AddinLoader ProcessFunction(byte[] data, AddinScope source, out byte[] outData, out AddinScope outSource, out bool relayed)
+        private StunMessage ProcessFunction(byte[] data, TransportAddress source, out byte[] outData, out TransportAddress outSource, out bool relayed)
         {
-            AddinLoader message = NetworkSetActionInfo.lastName;
+            StunMessage message = NetworkSetActionInfo.lastName;
             try
             {
-                message = AddinLoader.ProcessFunction(data);
+                message = StunMessage.ProcessFunction(data);
                 if (ImageOptionsActionInfo.ProcessFunction(message) != null)
                 {
                     ViewDictionary payload = message.bol();
                     Form peer = message.bor();
                     outData = ResourceTable.ProcessFunction(payload);
-                    outSource = new AddinScope(DialogToken.ProcessFunction(peer), TemplateDesigner.ProcessFunction(peer));
+                    outSource = new TransportAddress(DialogToken.ProcessFunction(peer), TemplateDesigner.ProcessFunction(peer));
                     relayed = StreamCollection.ProcessFunction(25908) != 0;
-                    message = AddinLoader.ProcessFunction(outData);
+                    message = StunMessage.ProcessFunction(outData);
                     return message;
                 }
             }
@@ -844,7 +844,7 @@ namespace Jalrora.Core
             {
                 if (this.receiveArgs == null)
                 {
-                    CommandLoader args = new CommandLoader(PackageListConditionAttribute.lastName);
+                    UdpReceiveArgs args = new UdpReceiveArgs(PackageListConditionAttribute.lastName);
                     StreamProviderConditionAttribute.ProcessFunction(args, this.receivedHandler);
                     AssemblyTypeConditionAttribute.ProcessFunction(args, this.receiveErrorHandler);
                     FunctionEventArgsConditionAttribute.ProcessFunction(args, this.receiveCompletedHandler);
@@ -900,12 +900,12 @@ namespace Jalrora.Core
         private void ProcessFunction(AddinEditor e)
         {
             byte[] data = ToolboxInvokerConditionAttribute.ProcessFunction(e);
-            AddinScope source = new AddinScope(ContextAttributeConditionAttribute.ProcessFunction(e), EditorContextConditionAttribute.ProcessFunction(e));
+            TransportAddress source = new TransportAddress(ContextAttributeConditionAttribute.ProcessFunction(e), EditorContextConditionAttribute.ProcessFunction(e));
             bool relayed;
-            AddinLoader message = this.ProcessFunction(data, source, out data, out source, out relayed);
+            StunMessage message = this.ProcessFunction(data, source, out data, out source, out relayed);
             if (message == null)
             {
-                NodeAttribute<byte[], AddinScope, bool, int> dataHandler = MenuItemTokenConditionAttribute.ProcessFunction(this);
+                NodeAttribute<byte[], TransportAddress, bool, int> dataHandler = MenuItemTokenConditionAttribute.ProcessFunction(this);
                 PathInvokerConditionAttribute.ProcessFunction(dataHandler, data, source, relayed, EditorTreeConditionAttribute.ProcessFunction(e));
                 return;
             }
@@ -940,7 +940,7 @@ namespace Jalrora.Core
                 {
                     return;
                 }
-                NodeAttribute<AddinLoader, AddinScope, bool, int> requestHandler = ProcessTypeConditionAttribute.ProcessFunction(this);
+                NodeAttribute<StunMessage, TransportAddress, bool, int> requestHandler = ProcessTypeConditionAttribute.ProcessFunction(this);
                 VectorListConditionAttribute.ProcessFunction(requestHandler, message, source, relayed, EditorTreeConditionAttribute.ProcessFunction(e));
                 return;
             }
@@ -948,7 +948,7 @@ namespace Jalrora.Core
             // request completes.
             if (ReferenceEventArgsActionInfo.ProcessFunction(message) != null)
             {
-                NodeAttribute<AddinLoader, AddinScope, bool, int> responseHandler = DockingPaneLoaderConditionAttribute.ProcessFunction(this);
+                NodeAttribute<StunMessage, TransportAddress, bool, int> responseHandler = DockingPaneLoaderConditionAttribute.ProcessFunction(this);
                 VectorListConditionAttribute.ProcessFunction(responseHandler, message, source, relayed, EditorTreeConditionAttribute.ProcessFunction(e));
             }
             this.ProcessFunction(request, message, source, relayed, EditorTreeConditionAttribute.ProcessFunction(e));
@@ -977,7 +977,7 @@ namespace Jalrora.Core
         /// one of these cases: a response was expected but is missing, the transaction id bytes
         /// differ, or the reply has an error class.
         /// </summary>
-        private Exception ProcessFunction(NetworkCollection request, AddinLoader response, AddinScope source)
+        private Exception ProcessFunction(NetworkCollection request, StunMessage response, TransportAddress source)
         {
             if (OutlineDesignerActionInfo.ProcessFunction(FormHelper.ProcessFunction(request)) != null && ReferenceEventArgsActionInfo.ProcessFunction(response) == null)
             {
@@ -1020,7 +1020,7 @@ namespace Jalrora.Core
         /// it returns a fixed value without sending. Send exceptions close the transport and are
         /// not rethrown.
         /// </summary>
-        public int ProcessFunction(byte[] e, AddinScope o, AddinScope p)
+        public int ProcessFunction(byte[] e, TransportAddress o, TransportAddress p)
         {
             if (e == null)
             {
@@ -1046,7 +1046,7 @@ namespace Jalrora.Core
                 {
                     sent = this.VirtualSocket.ProcessFunction(e, Addin.ProcessFunction(o), ToolboxType.ProcessFunction(o));
                 }
-                BookmarkSet<byte[], AddinScope, AddinScope> sendDataHandler = MenuTableConditionAttribute.ProcessFunction(this);
+                BookmarkSet<byte[], TransportAddress, TransportAddress> sendDataHandler = MenuTableConditionAttribute.ProcessFunction(this);
                 ToolboxList.ProcessFunction(sendDataHandler, e, o, p);
                 return sent;
             }
@@ -1118,7 +1118,7 @@ namespace Jalrora.Core
         /// Completes a request with its reply. A validation error becomes a failure instead of a
         /// response callback.
         /// </summary>
-        private void ProcessFunction(NetworkCollection request, AddinLoader response, AddinScope source, bool relayed, int extra)
+        private void ProcessFunction(NetworkCollection request, StunMessage response, TransportAddress source, bool relayed, int extra)
         {
             Exception error = this.ProcessFunction(request, response, source);
             if (error != null)

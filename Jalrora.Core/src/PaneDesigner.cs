@@ -152,7 +152,7 @@ namespace Jalrora.Core
 			ClientCertificates = clientCerts;
 			Clients = clients;
 			TemplateContextConditionAttribute.QuoteSymbol(this, (ServerInfo)StreamCollection.ProcessFunction(25604));
-			MemoryConverterConditionAttribute.ProcessFunction(this, (ContextEventArgs)StreamCollection.ProcessFunction(25608));
+			MemoryConverterConditionAttribute.ProcessFunction(this, (MediaDirection)StreamCollection.ProcessFunction(25608));
 			BookmarkQueueConditionAttribute.QuoteSymbol(this, StreamCollection.ProcessFunction(25612) != 0);
 			VectorDesignerConditionAttribute.ProcessFunction(this, ToolboxLoader.ProcessFunction(56771));
 			ServerConverterConditionAttribute.ProcessFunction(this, StreamCollection.ProcessFunction(25616));
@@ -527,14 +527,14 @@ namespace Jalrora.Core
 		internal static OptionsService ClearClient(PaneDesigner mode)
 		{
 			var currentRetry = StreamCollection.ProcessFunction(25384);
-			var context = ClearClient(mode, StreamCollection.ProcessFunction(25388), out currentRetry, (AddinScope[])null, StreamCollection.ProcessFunction(25392));
+			var context = ClearClient(mode, StreamCollection.ProcessFunction(25388), out currentRetry, (TransportAddress[])null, StreamCollection.ProcessFunction(25392));
 			var result = context.CreateDescription();
 			return result;
 		}
 
 		internal static PaneDesigner ClearClient(OptionsService value, TemplateContext parent)
 		{
-			var map = RegistryContext.FromDescription(value, parent, (AddinScope[])null, StreamCollection.ProcessFunction(25396));
+			var map = MediaStream.FromDescription(value, parent, (TransportAddress[])null, StreamCollection.ProcessFunction(25396));
 			var result = ClearClient(map);
 			return result;
 		}
@@ -543,7 +543,7 @@ namespace Jalrora.Core
 		/// Ports are only collected when the mode's role equals the fixed value; for any other role
 		/// the port list stays empty.
 		/// </summary>
-		internal static RegistryContext ClearClient(PaneDesigner mode, int maxAttempts, out int currentRetry, AddinScope[] securityContext, int securityContextRefreshSec)
+		internal static MediaStream ClearClient(PaneDesigner mode, int maxAttempts, out int currentRetry, TransportAddress[] securityContext, int securityContextRefreshSec)
 		{
 			var list = new List<PackageHelper>();
 
@@ -588,7 +588,7 @@ namespace Jalrora.Core
 			string transportProtocolForCandidateType;
 			// The mode is offset and mapped to one of five protocol strings, and any value outside
 			// that range throws. This table must stay in step with the reverse mapping in
-			// ClearClient(RegistryContext), or a round trip will fail.
+			// ClearClient(MediaStream), or a round trip will fail.
 			switch ((int)AspectSet.ProcessFunction(mode) - StreamCollection.ProcessFunction(25432))
 			{
 				case 0:
@@ -610,7 +610,7 @@ namespace Jalrora.Core
 					throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(56536));
 			}
 
-			var result = new RegistryContext(securityContext, list.ToArray(), transportProtocolForCandidateType, DiskSiteConditionAttribute.ProcessFunction(mode), DeviceDesignerConditionAttribute.ProcessFunction(mode), BookmarkManager.ProcessFunction(mode), mode.ClientCertificates, mode.TcpSettings, DriveLoaderConditionAttribute.ProcessFunction(mode), PathSetConditionAttribute.ProcessFunction(mode), OptionsTreeConditionAttribute.ProcessFunction(mode), AssemblyProviderConditionAttribute.ProcessFunction(mode), GroupProviderConditionAttribute.ProcessFunction(mode), StubTypeConditionAttribute.ProcessFunction(mode), TemplateSettingsConditionAttribute.ProcessFunction(mode), securityContextRefreshSec);
+			var result = new MediaStream(securityContext, list.ToArray(), transportProtocolForCandidateType, DiskSiteConditionAttribute.ProcessFunction(mode), DeviceDesignerConditionAttribute.ProcessFunction(mode), BookmarkManager.ProcessFunction(mode), mode.ClientCertificates, mode.TcpSettings, DriveLoaderConditionAttribute.ProcessFunction(mode), PathSetConditionAttribute.ProcessFunction(mode), OptionsTreeConditionAttribute.ProcessFunction(mode), AssemblyProviderConditionAttribute.ProcessFunction(mode), GroupProviderConditionAttribute.ProcessFunction(mode), StubTypeConditionAttribute.ProcessFunction(mode), TemplateSettingsConditionAttribute.ProcessFunction(mode), securityContextRefreshSec);
 			result.lastName = ActionCollectionConditionAttribute.ProcessFunction(mode);
 			result.DisableAutomaticReports = DialogEditorConditionAttribute.ProcessFunction(mode);
 			return result;
@@ -621,7 +621,7 @@ namespace Jalrora.Core
 		/// string is mapped back to a mode. An unrecognised string throws with the same message
 		/// used by the forward mapping.
 		/// </summary>
-		internal static PaneDesigner ClearClient(RegistryContext data)
+		internal static PaneDesigner ClearClient(MediaStream data)
 		{
 			var list = new List<PluginScope>();
 			PackageHelper[] candidates = data.Codecs;

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class PaneList : ProcessHelper
     {
-        public PaneList() : base(PageSite.BindingRequest, AddinLoader.CreateTransactionId())
+        public PaneList() : base(StunMessageClass.BindingRequest, StunMessage.CreateTransactionId())
         {
         }
     }

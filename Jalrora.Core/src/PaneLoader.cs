@@ -8,22 +8,22 @@ namespace Jalrora.Core
     internal sealed class PaneLoader : TextFileLayout
     {
         #region Properties
-        private AddinScope serverAddress;
-        private PathSettings hostCandidate;
+        private TransportAddress serverAddress;
+        private HostCandidate hostCandidate;
         private String username;
         private String realm;
         private String password;
-        private AssemblyType serverReflexiveCandidate;
-        private FunctionEventArgs relayedCandidate;
+        private ServerReflexiveCandidate serverReflexiveCandidate;
+        private RelayedCandidate relayedCandidate;
         public PaneLoader()
         {
         }
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return serverAddress; }
             internal set { serverAddress = value; }
         }
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             internal set { hostCandidate = value; }
@@ -43,7 +43,7 @@ namespace Jalrora.Core
             get { return password; }
             internal set { password = value; }
         }
-        public AssemblyType ServerReflexiveCandidate
+        public ServerReflexiveCandidate ServerReflexiveCandidate
         {
             get { return serverReflexiveCandidate; }
             internal set { serverReflexiveCandidate = value; }
@@ -52,7 +52,7 @@ namespace Jalrora.Core
         /// The relayed candidate is kept apart from ServerReflexiveCandidate because it has a
         /// different type.
         /// </summary>
-        public FunctionEventArgs RelayedCandidate
+        public RelayedCandidate RelayedCandidate
         {
             get { return relayedCandidate; }
             internal set { relayedCandidate = value; }

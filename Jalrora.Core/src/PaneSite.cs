@@ -7,16 +7,16 @@ namespace Jalrora.Core
     /// A getter returns null (or zero) when the message lacks the attribute.
     /// </summary>
     [ComVisible(true)]
-    public sealed class PaneSite
+    public sealed class AllocateRequestView
     {
-        private readonly AddinLoader request;
-        private readonly AddinLoader response;
+        private readonly StunMessage request;
+        private readonly StunMessage response;
 
-        internal PaneSite(AddinLoader request) : this(request, null)
+        internal AllocateRequestView(StunMessage request) : this(request, null)
         {
         }
 
-        internal PaneSite(AddinLoader request, AddinLoader response)
+        internal AllocateRequestView(StunMessage request, StunMessage response)
         {
             this.request = request;
             this.response = response;
@@ -64,24 +64,24 @@ namespace Jalrora.Core
         /// <summary>
         /// The relayed transport address granted; null without a success response.
         /// </summary>
-        public AddinScope RelayedAddress
+        public TransportAddress RelayedAddress
         {
             get
             {
                 ReferenceOptions attribute = this.response == null ? null : this.response.bos();
-                return attribute == null ? null : new AddinScope(attribute.IPAddress, attribute.Port);
+                return attribute == null ? null : new TransportAddress(attribute.IPAddress, attribute.Port);
             }
         }
 
         /// <summary>
         /// The client's reflexive transport address as the server saw it; null without a response.
         /// </summary>
-        public AddinScope MappedAddress
+        public TransportAddress MappedAddress
         {
             get
             {
                 ResourceContext attribute = this.response == null ? null : this.response.boe();
-                return attribute == null ? null : new AddinScope(attribute.IPAddress, attribute.Port);
+                return attribute == null ? null : new TransportAddress(attribute.IPAddress, attribute.Port);
             }
         }
 
@@ -102,7 +102,7 @@ namespace Jalrora.Core
         /// </summary>
         public bool IsSuccess
         {
-            get { return this.response != null && this.response.MessageType == PageSite.BindingResponse; }
+            get { return this.response != null && this.response.MessageType == StunMessageClass.BindingResponse; }
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the data event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(NodeAttribute<byte[], AddinScope, bool, int> e, byte[] o, AddinScope p, bool q, int r)
+        internal static void ProcessFunction(NodeAttribute<byte[], TransportAddress, bool, int> e, byte[] o, TransportAddress p, bool q, int r)
         {
             if (e != null)
             {

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 	/// stream, credentials, role, priority and base address it belongs to, and the handlers that
 	/// carry checks and data for it.
 	/// </summary>
-	internal abstract class PathList : AddinScope
+	internal abstract class IceCandidate : TransportAddress
 	{
 		public BuilderCollection bnl()
 		{
@@ -23,18 +23,18 @@ namespace Jalrora.Core
 		private long tieBreaker;
 		private bool disableKeepAliveThread;
 		private bool closing;
-		private MemoryToken<string, int, PathList> findMatchingLocalCandidate;
-		private ControlContext<ContextList, ContextList> findMatchingCandidatePair;
-		private QueueLayout<ContextList> onValidPairFound;
+		private MemoryToken<string, int, IceCandidate> findMatchingLocalCandidate;
+		private ControlContext<CandidatePair, CandidatePair> findMatchingCandidatePair;
+		private QueueLayout<CandidatePair> onValidPairFound;
 		private MenuConverter onNominatedPairFound;
-		private QueueLayout<ContextList> onRelayFailure;
+		private QueueLayout<CandidatePair> onRelayFailure;
 		private QueueLayout<NetworkCollection> onSendRequest;
 		private QueueLayout<ActivityHelper> onSendResponse;
-		private BookmarkSet<byte[], AddinScope, AddinScope> onSendData;
-		private NodeAttribute<AddinLoader, PathList, AddinScope, bool> onStunRequest;
-		private BookmarkSet<AddinLoader, PathList, AddinScope> onStunResponse;
-		private BookmarkSet<byte[], PathList, AddinScope> onData;
-		private QueueLayout<PathList> onLearnedCandidate;
+		private BookmarkSet<byte[], TransportAddress, TransportAddress> onSendData;
+		private NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> onStunRequest;
+		private BookmarkSet<StunMessage, IceCandidate, TransportAddress> onStunResponse;
+		private BookmarkSet<byte[], IceCandidate, TransportAddress> onData;
+		private QueueLayout<IceCandidate> onLearnedCandidate;
 		private string baseCandidateIPAddress;
 		private int baseCandidatePort;
 		private string baseCandidateString;
@@ -44,13 +44,13 @@ namespace Jalrora.Core
 		/// Server address the candidate was learned from; null means there is none, which
 		/// Foundation renders with a fixed placeholder text.
 		/// </summary>
-		public abstract AddinScope GetServerAddress();
+		public abstract TransportAddress GetServerAddress();
 
 		/// <summary>
 		/// Component, media type and stream index are written through helper calls; they are fixed once
 		/// construction ends.
 		/// </summary>
-		public PathList(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
+		public IceCandidate(string ipAddress, int port, int componentId, string sdpMediaType, int mediaStreamIndex)
 			:base(ipAddress, port)
 		{
 			ToolboxLayout.ProcessFunction(this, componentId);
@@ -183,7 +183,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal MemoryToken<string, int, PathList> FindMatchingLocalCandidate
+		internal MemoryToken<string, int, IceCandidate> FindMatchingLocalCandidate
 		{
 			get
 			{
@@ -195,7 +195,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal ControlContext<ContextList, ContextList> FindMatchingCandidatePair
+		internal ControlContext<CandidatePair, CandidatePair> FindMatchingCandidatePair
 		{
 			get
 			{
@@ -207,7 +207,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<ContextList> OnValidPairFound
+		internal QueueLayout<CandidatePair> OnValidPairFound
 		{
 			get
 			{
@@ -231,7 +231,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<ContextList> OnRelayFailure
+		internal QueueLayout<CandidatePair> OnRelayFailure
 		{
 			get
 			{
@@ -267,7 +267,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal BookmarkSet<byte[], AddinScope, AddinScope> OnSendData
+		internal BookmarkSet<byte[], TransportAddress, TransportAddress> OnSendData
 		{
 			get
 			{
@@ -279,7 +279,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal NodeAttribute<AddinLoader, PathList, AddinScope, bool> OnSTUNRequest
+		internal NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> OnSTUNRequest
 		{
 			get
 			{
@@ -291,7 +291,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal BookmarkSet<AddinLoader, PathList, AddinScope> OnSTUNResponse
+		internal BookmarkSet<StunMessage, IceCandidate, TransportAddress> OnSTUNResponse
 		{
 			get
 			{
@@ -303,7 +303,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal BookmarkSet<byte[], PathList, AddinScope> OnData
+		internal BookmarkSet<byte[], IceCandidate, TransportAddress> OnData
 		{
 			get
 			{
@@ -315,7 +315,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<PathList> OnLearnedCandidate
+		internal QueueLayout<IceCandidate> OnLearnedCandidate
 		{
 			get
 			{
@@ -367,7 +367,7 @@ namespace Jalrora.Core
 		/// Copies address, port and text form from the base candidate; a null argument leaves the
 		/// current base values as they were.
 		/// </summary>
-		public void SetBaseCandidate(PathList baseCandidate)
+		public void SetBaseCandidate(IceCandidate baseCandidate)
 		{
 			if (baseCandidate != null)
 			{
@@ -398,7 +398,7 @@ namespace Jalrora.Core
 		{
 			get
 			{
-				AddinScope serverAddress = GetServerAddress();
+				TransportAddress serverAddress = GetServerAddress();
 				string format = ToolboxLoader.ProcessFunction(23937);
 				string candidateType = DialogHelper.ProcessFunction(this);
 				string baseAddress = EditorDesigner.ProcessFunction(this);
@@ -412,7 +412,7 @@ namespace Jalrora.Core
 					serverText = MethodTree.ProcessFunction(serverAddress);
 				}
 				string text = WindowProvider.ProcessFunction(format, candidateType, baseAddress, serverText);
-				byte[] data = ClientStack.ProcessFunction(text);
+				byte[] data = CryptoHelper.ProcessFunction(text);
 				return PathEditor.bjn(data);
 			}
 		}
@@ -437,9 +437,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Forwards a learned candidate to the registered OnLearnedCandidate handler.
 		/// </summary>
-		public void RaiseLearnedCandidate(PathList candidate)
+		public void RaiseLearnedCandidate(IceCandidate candidate)
 		{
-			QueueLayout<PathList> handler = DirectoryToken.ProcessFunction(this);
+			QueueLayout<IceCandidate> handler = DirectoryToken.ProcessFunction(this);
 			DatabaseService.ProcessFunction(handler, candidate);
 		}
 
@@ -500,7 +500,7 @@ namespace Jalrora.Core
 			return StreamCollection.ProcessFunction(11552);
 		}
 
-		public DatabaseToken ToCandidateAttribute()
+		public CandidateAttribute ToCandidateAttribute()
 		{
 			return CreateCandidateAttribute(this);
 		}
@@ -510,7 +510,7 @@ namespace Jalrora.Core
 		/// that read them from the base, and for the relayed type from the relay base. Any other
 		/// type keeps the defaults.
 		/// </summary>
-		public static DatabaseToken CreateCandidateAttribute(PathList candidate)
+		public static CandidateAttribute CreateCandidateAttribute(IceCandidate candidate)
 		{
 			string candidateType = DialogHelper.ProcessFunction(candidate);
 			string relatedAddress = StreamQueueConditionAttribute.lastName;
@@ -522,8 +522,8 @@ namespace Jalrora.Core
 			}
 			else if (StubLayout.ProcessFunction(candidateType, DialogHelper.get_GenerateFile()))
 			{
-				FunctionEventArgs relayedCandidate = OutlineActionInfo.ProcessFunction(candidate);
-				AddinScope relayBase = NodeTree.ProcessFunction(relayedCandidate);
+				RelayedCandidate relayedCandidate = OutlineActionInfo.ProcessFunction(candidate);
+				TransportAddress relayBase = NodeTree.ProcessFunction(relayedCandidate);
 				relatedAddress = Addin.ProcessFunction(relayBase);
 				relatedPort = ToolboxType.ProcessFunction(relayBase);
 			}
@@ -532,7 +532,7 @@ namespace Jalrora.Core
 			long priority = CommandEditor.ProcessFunction(candidate);
 			string address = Addin.ProcessFunction(candidate);
 			int port = ToolboxType.ProcessFunction(candidate);
-			return new DatabaseToken(foundation, componentId, priority, address, port, candidateType, relatedAddress, relatedPort);
+			return new CandidateAttribute(foundation, componentId, priority, address, port, candidateType, relatedAddress, relatedPort);
 		}
 
 		/// <summary>
@@ -540,9 +540,9 @@ namespace Jalrora.Core
 		/// media type and index always come from the media description, not from the attribute. An
 		/// unrecognised type throws before the priority is applied.
 		/// </summary>
-		public static PathList FromCandidateAttribute(DatabaseToken attribute, DiskStream media)
+		public static IceCandidate FromCandidateAttribute(CandidateAttribute attribute, IceComponent media)
 		{
-			PathList candidate = AssistantTypeActionInfo.lastName;
+			IceCandidate candidate = AssistantTypeActionInfo.lastName;
 			if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_ProcessFunction()))
 			{
 				string address = ServerContext.ProcessFunction(attribute);
@@ -550,7 +550,7 @@ namespace Jalrora.Core
 				int componentId = ProcessSet.ProcessFunction(media);
 				string mediaType = DeviceScope.ProcessFunction(media);
 				int mediaIndex = QueueStack.ProcessFunction(media);
-				candidate = new PathSettings(address, port, componentId, mediaType, mediaIndex);
+				candidate = new HostCandidate(address, port, componentId, mediaType, mediaIndex);
 			}
 			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_QuoteSymbol()))
 			{
@@ -566,11 +566,11 @@ namespace Jalrora.Core
 				int baseComponentId = ProcessSet.ProcessFunction(media);
 				string baseMediaType = DeviceScope.ProcessFunction(media);
 				int baseMediaIndex = QueueStack.ProcessFunction(media);
-				PathSettings baseCandidate = new PathSettings(relatedAddress, relatedPort, baseComponentId, baseMediaType, baseMediaIndex);
+				HostCandidate baseCandidate = new HostCandidate(relatedAddress, relatedPort, baseComponentId, baseMediaType, baseMediaIndex);
 				// The server address is not carried by the attribute, so a fixed address and port
 				// stand in for it here.
 				string serverAddress = ToolboxLoader.ProcessFunction(4096);
-				candidate = new AssemblyType(address, port, componentId, mediaType, mediaIndex, baseCandidate, new AddinScope(serverAddress, StreamCollection.ProcessFunction(11560)));
+				candidate = new ServerReflexiveCandidate(address, port, componentId, mediaType, mediaIndex, baseCandidate, new TransportAddress(serverAddress, StreamCollection.ProcessFunction(11560)));
 			}
 			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_HideForm()))
 			{
@@ -584,7 +584,7 @@ namespace Jalrora.Core
 				int baseComponentId = ProcessSet.ProcessFunction(media);
 				string baseMediaType = DeviceScope.ProcessFunction(media);
 				int baseMediaIndex = QueueStack.ProcessFunction(media);
-				candidate = new FormToken(address, port, componentId, mediaType, mediaIndex, new PathSettings(relatedAddress, relatedPort, baseComponentId, baseMediaType, baseMediaIndex));
+				candidate = new PeerReflexiveCandidate(address, port, componentId, mediaType, mediaIndex, new HostCandidate(relatedAddress, relatedPort, baseComponentId, baseMediaType, baseMediaIndex));
 			}
 			else if (StubLayout.ProcessFunction(ResourceDictionary.ProcessFunction(attribute), DialogHelper.get_GenerateFile()))
 			{
@@ -597,9 +597,9 @@ namespace Jalrora.Core
 				int relatedPort = ServerScope.ProcessFunction(attribute);
 				// For the relayed type the related address is kept as the relay base only, with no
 				// base candidate object.
-				AddinScope relayBase = new AddinScope(relatedAddress, relatedPort);
+				TransportAddress relayBase = new TransportAddress(relatedAddress, relatedPort);
 				string serverAddress = ToolboxLoader.ProcessFunction(4096);
-				candidate = new FunctionEventArgs(address, port, componentId, mediaType, mediaIndex, null, relayBase, new AddinScope(serverAddress, StreamCollection.ProcessFunction(11564)), StreamCollection.ProcessFunction(11568), null, null, null, StreamQueueConditionAttribute.lastName);
+				candidate = new RelayedCandidate(address, port, componentId, mediaType, mediaIndex, null, relayBase, new TransportAddress(serverAddress, StreamCollection.ProcessFunction(11564)), StreamCollection.ProcessFunction(11568), null, null, null, StreamQueueConditionAttribute.lastName);
 			}
 			else
 			{
@@ -620,7 +620,7 @@ namespace Jalrora.Core
 			BuilderCollection line = new BuilderCollection();
 			int componentId = MethodEventArgs.ProcessFunction(this);
 			MethodDictionary.ProcessFunction(line, new int?(componentId));
-			DatabaseToken attribute = this.ToCandidateAttribute();
+			CandidateAttribute attribute = this.ToCandidateAttribute();
 			line.SdpCandidateAttribute = MethodTree.ProcessFunction(attribute);
 			return line;
 		}

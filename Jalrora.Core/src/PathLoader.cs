@@ -5,12 +5,12 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class PathLoader {
         
-        private PathList CandidateField;
+        private IceCandidate CandidateField;
 
         public PathLoader() {
         }
 
-        public PathList Candidate {
+        public IceCandidate Candidate {
             get {
                 return this.CandidateField;
             }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// Allocation whose traffic arrives as whole data items on either a plain Device or a PageSet.
     /// Received items are handed to receivedHandler.
     /// </summary>
-    sealed class PathQueue:
+    sealed class TurnTcpAllocation:
     LineLayout
     {
         /// <summary>
@@ -20,10 +20,10 @@ namespace Jalrora.Core
         QueueLayout<FormStack> restartHandler;
         bool receiving;
         object syncRoot = new object();
-        ClientLoader receiveArgs;
-        Device socket;
+        TcpAcceptArgs receiveArgs;
+        TcpSocket socket;
         PageSet virtualSocket;
-        public Device Socket {
+        public TcpSocket Socket {
             get {
                 return socket;
             }
@@ -39,16 +39,16 @@ namespace Jalrora.Core
                 virtualSocket = value;
             }
         }
-        public PathQueue(
+        public TurnTcpAllocation(
             byte[] transactionId,
-            Device socket,
+            TcpSocket socket,
             PageSet virtualSocket,
-            AddinScope clientAddress,
+            TransportAddress clientAddress,
             string username,
             string realm,
             int lifetime,
             QueueLayout<ReferenceCollection> receivedHandler,
-            QueueLayout<AddinScope> refreshHandler)
+            QueueLayout<TransportAddress> refreshHandler)
             : base(transactionId,
             null,
             clientAddress,
@@ -108,26 +108,26 @@ namespace Jalrora.Core
         /// </summary>
         public override string ProcessFunction {
             get {
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     string pipeAddress = NetworkEditor.ProcessFunction(pipe);
                     return pipeAddress;
                 }
-                Device device = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
                 string address = device.Address;
                 return address;
             }
         }
         public override int QuoteSymbol {
             get {
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     int pipePort = MethodOptions.ProcessFunction(pipe);
                     return pipePort;
                 }
-                Device device = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
                 int port = device.Port;
                 return port;
             }
@@ -138,10 +138,10 @@ namespace Jalrora.Core
         /// </summary>
         public bool IsClosed {
             get {
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    Device device = IconManagerConditionAttribute.ProcessFunction(this);
-                    bool deviceClosed = device.GenerateFile;
+                    TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+                    bool deviceClosed = device.IsClosed;
                     if (deviceClosed) {
                         return StreamCollection.ProcessFunction(32260) != 0;
                     }
@@ -160,8 +160,8 @@ namespace Jalrora.Core
         /// </summary>
         public void GenerateFile(ComponentQueue args)
         {
-            Device device = IconManagerConditionAttribute.ProcessFunction(this);
-            device.ProcessFunction(args);
+            TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+            device.Connect(args);
         }
         /// <summary>
         /// Begins one receive unless the socket is already closed.
@@ -181,16 +181,16 @@ namespace Jalrora.Core
         {
             try {
                 if (receiveArgs == null) {
-                    ClientLoader args = new ClientLoader(PackageListConditionAttribute.lastName);
+                    TcpAcceptArgs args = new TcpAcceptArgs(PackageListConditionAttribute.lastName);
                     ControlHelperConditionAttribute.ProcessFunction(args, dataHandler);
                     PageSiteConditionAttribute.ProcessFunction(args, idleHandler);
                     TextFileHelperConditionAttribute.ProcessFunction(args, restartHandler);
                     receiveArgs = args;
                 }
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    Device device = IconManagerConditionAttribute.ProcessFunction(this);
-                    device.ProcessFunction(receiveArgs);
+                    TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+                    device.Accept(receiveArgs);
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.AcceptAsync(receiveArgs);
@@ -203,10 +203,10 @@ namespace Jalrora.Core
                     string message = DatabaseLayout.ProcessFunction(prefix, details);
                     ActivatorAttribute.ProcessFunction(message);
                 }
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    Device device = IconManagerConditionAttribute.ProcessFunction(this);
-                    device.QuoteSymbol();
+                    TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+                    device.Close();
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.Close();
@@ -221,7 +221,7 @@ namespace Jalrora.Core
         {
             try {
                 QueueLayout<ReferenceCollection> handler = receivedHandler;
-                Device device = PaneEventArgsConditionAttribute.ProcessFunction(args);
+                TcpSocket device = PaneEventArgsConditionAttribute.ProcessFunction(args);
                 PageSet pipe = NetworkConverter.ProcessFunction(args);
                 PaneScopeConditionAttribute.ProcessFunction(handler, new ReferenceCollection(this, device, pipe));
             } catch {
@@ -253,10 +253,10 @@ namespace Jalrora.Core
         public override void HideForm()
         {
             try {
-                Device current = IconManagerConditionAttribute.ProcessFunction(this);
+                TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    Device device = IconManagerConditionAttribute.ProcessFunction(this);
-                    device.QuoteSymbol();
+                    TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+                    device.Close();
                 } else {
                     PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.Close();

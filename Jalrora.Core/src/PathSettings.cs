@@ -5,10 +5,10 @@ namespace Jalrora.Core
     /// and the adapter data used to rank it; the candidates derived from it (server reflexive,
     /// relayed, peer reflexive) are kept here.
     /// </summary>
-    internal class PathSettings : DirectoryQueue
+    internal class HostCandidate : UdpCandidate
     {
-        private readonly ContextHelper socket;
-        private readonly TreeNodeSerializer relaySocket;
+        private readonly UdpSocket socket;
+        private readonly VirtualUdpSocket relaySocket;
         private readonly string networkMask;
         private readonly long adapterSpeed;
         private readonly ResourceScope transport;
@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// <summary>
         /// A host candidate learned from the peer; it has no sockets of its own.
         /// </summary>
-        public PathSettings(string address, int port, int componentId, string mediaType, int mediaIndex)
+        public HostCandidate(string address, int port, int componentId, string mediaType, int mediaIndex)
             : base(address, port, componentId, mediaType, mediaIndex)
         {
         }
@@ -25,10 +25,10 @@ namespace Jalrora.Core
         /// <summary>
         /// A local host candidate on the address and port its socket (or, on an emulated adapter,
         /// its virtual socket) is bound to. Its message broker sends and receives on those sockets
-        /// and passes what it hears to the handlers set on PathList; relayed traffic goes to the
+        /// and passes what it hears to the handlers set on IceCandidate; relayed traffic goes to the
         /// relayed candidate, so replies go out through the relay.
         /// </summary>
-        public PathSettings(ContextHelper socket, TreeNodeSerializer relaySocket, int componentId, string mediaType, int mediaIndex, string networkMask, long adapterSpeed, ResourceScope transport)
+        public HostCandidate(UdpSocket socket, VirtualUdpSocket relaySocket, int componentId, string mediaType, int mediaIndex, string networkMask, long adapterSpeed, ResourceScope transport)
             : base(socket != null ? socket.Address : relaySocket.LocalIPAddress, socket != null ? socket.Port : relaySocket.LocalPort, componentId, mediaType, mediaIndex)
         {
             this.socket = socket;
@@ -36,7 +36,7 @@ namespace Jalrora.Core
             this.networkMask = networkMask;
             this.adapterSpeed = adapterSpeed;
             this.transport = transport;
-            PageSettings broker = new PageSettings(socket, relaySocket, transport);
+            StunTransactionBroker broker = new StunTransactionBroker(socket, relaySocket, transport);
             broker.OnSendRequest = request => OnSendRequest?.Invoke(request);
             broker.OnSendResponse = response => OnSendResponse?.Invoke(response);
             broker.OnSendData = (data, local, remote) => OnSendData?.Invoke(data, local, remote);
@@ -44,20 +44,20 @@ namespace Jalrora.Core
             broker.OnSTUNResponse = (message, remote, relayed, channel) => OnSTUNResponse?.Invoke(message, Receiver(relayed), remote);
             broker.OnData = (data, remote, relayed, channel) => OnData?.Invoke(data, Receiver(relayed), remote);
             MessageBroker = broker;
-            broker.QuoteSymbol();
+            broker.Start();
         }
 
-        private PathList Receiver(bool relayed)
+        private IceCandidate Receiver(bool relayed)
         {
-            return relayed ? (PathList)RelayedCandidate : this;
+            return relayed ? (IceCandidate)RelayedCandidate : this;
         }
 
-        public ContextHelper Socket
+        public UdpSocket Socket
         {
             get { return socket; }
         }
 
-        public TreeNodeSerializer RelaySocket
+        public VirtualUdpSocket RelaySocket
         {
             get { return relaySocket; }
         }
@@ -85,22 +85,22 @@ namespace Jalrora.Core
         /// Local preference (0 to 65535) used in the priority of this candidate and of the
         /// candidates derived from it.
         /// </summary>
-        public int QuoteSymbol
+        public int LocalPreference
         {
             get { return localPreference; }
             set { localPreference = value; }
         }
 
-        public AssemblyType ReflexiveCandidate { get; set; }
+        public ServerReflexiveCandidate ReflexiveCandidate { get; set; }
 
-        public FunctionEventArgs RelayedCandidate { get; set; }
+        public RelayedCandidate RelayedCandidate { get; set; }
 
-        public FormToken PeerReflexiveCandidate { get; set; }
+        public PeerReflexiveCandidate PeerReflexiveCandidate { get; set; }
 
         /// <summary>
         /// A host candidate was not learned from any server.
         /// </summary>
-        public override AddinScope GetServerAddress()
+        public override TransportAddress GetServerAddress()
         {
             return null;
         }
@@ -112,7 +112,7 @@ namespace Jalrora.Core
         {
             if (MessageBroker != null)
             {
-                MessageBroker.HideForm();
+                MessageBroker.Stop();
             }
             if (socket != null)
             {

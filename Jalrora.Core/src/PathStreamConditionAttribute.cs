@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PathStreamConditionAttribute
     {
-        internal static string ProcessFunction(OutlineSerializer e)
+        internal static string ProcessFunction(NetworkAdapterInfo e)
         {
             return e.Mask;
         }

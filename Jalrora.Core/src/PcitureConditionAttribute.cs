@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureConditionAttribute
     {
-        internal static void ProcessFunction(DirectoryQueue e, PageSettings o)
+        internal static void ProcessFunction(UdpCandidate e, StunTransactionBroker o)
         {
             e.MessageBroker = o;
         }

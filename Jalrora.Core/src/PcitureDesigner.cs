@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// CHANNEL-NUMBER attribute (RFC 5766 section 14.1): a 16-bit channel number followed by two
     /// reserved zero bytes.
     /// </summary>
-    internal sealed class PcitureDesigner : TextFileSet
+    internal sealed class PcitureDesigner : StunAttribute
     {
         private int channelNumber;
 

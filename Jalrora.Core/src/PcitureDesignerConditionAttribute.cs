@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureDesignerConditionAttribute
     {
-        internal static AddinScope ProcessFunction(BookmarkDesigner e)
+        internal static TransportAddress ProcessFunction(BookmarkDesigner e)
         {
             return e.RemoteAddress;
         }

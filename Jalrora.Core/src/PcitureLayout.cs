@@ -141,7 +141,7 @@ namespace Jalrora.Core
 			// Signs the fields written so far, then appends the signature, so the signature always
 			// sits after a fixed-size body.
 			byte[] content = writer.QuoteSymbol();
-			byte[] signature = ClientStack.ProcessFunction(key, content);
+			byte[] signature = CryptoHelper.ProcessFunction(key, content);
 			writer.ProcessFunction(signature);
 			byte[] result = writer.QuoteSymbol();
 			return result;
@@ -179,7 +179,7 @@ namespace Jalrora.Core
 			PathEditor.bjm(data, contentSourceIndex, content, contentDestinationIndex, contentLength);
 			// Recomputes the signature with the receiver's key; a cookie signed with another key
 			// fails the comparison and null is returned.
-			byte[] expectedSignature = ClientStack.ProcessFunction(secretKey, content);
+			byte[] expectedSignature = CryptoHelper.ProcessFunction(secretKey, content);
 			int signatureLength = (int)FileAttributeConditionAttribute.ProcessFunction(expectedSignature);
 			byte[] signature = ActivatorTypeConditionAttribute.ProcessFunction(signatureLength);
 			int signatureSourceIndex = StreamCollection.ProcessFunction(15560);

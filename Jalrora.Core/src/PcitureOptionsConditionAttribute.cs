@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the RTCP packets event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(NodeAttribute<ViewInfo[], PathList, AddinScope, RegistryContext> e, ViewInfo[] o, PathList p, AddinScope q, RegistryContext r)
+        internal static void ProcessFunction(NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> e, ViewInfo[] o, IceCandidate p, TransportAddress q, MediaStream r)
         {
             if (e != null)
             {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureResolver
     {
-        internal static void ProcessFunction(ControlCollection e, AddinLoader o)
+        internal static void ProcessFunction(ControlCollection e, StunMessage o)
         {
             e.Request = o;
         }

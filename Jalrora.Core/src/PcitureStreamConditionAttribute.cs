@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureStreamConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, IconHelper<DiskLayout, int> o)
+        internal static void ProcessFunction(IceComponent e, IconHelper<DiskLayout, int> o)
         {
             e.OnSCTPMessage = o;
         }

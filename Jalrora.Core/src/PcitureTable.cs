@@ -4,14 +4,14 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class PcitureTable : VALMEBEX.Dynamic {
         
-        private ContextList CandidatePairField;
+        private CandidatePair CandidatePairField;
         
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
 
         public PcitureTable() {
         }
 
-        public ContextList CandidatePair {
+        public CandidatePair CandidatePair {
             get {
                 return this.CandidatePairField;
             }
@@ -20,7 +20,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }

@@ -64,7 +64,7 @@ namespace Jalrora.Core
             client = new SignallingClient(ConfigurationManager.AppSettings[UrlSetting]);
             stream = PaneDesigner.ClearClient();
             conference = new Conference(new string[0], new PaneDesigner[] { stream });
-            conference.DtlsCertificate = LineEditor.Create();
+            conference.DtlsCertificate = SelfSignedCertificate.Create();
             conference.add_ClearClient(new QueueLayout<FunctionHelper>(e => LinkUp?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
             conference.add_ClearClient(new QueueLayout<DriveService>(e => LinkDown?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
             conference.add_ClearClient(new QueueLayout<GroupList>(e => Receive?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState), e.Message.Payload)));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginContextConditionAttribute
     {
-        internal static MenuConverter ProcessFunction(RegistryContext e)
+        internal static MenuConverter ProcessFunction(MediaStream e)
         {
             return e.OnSCTPFinished;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginEditorConditionAttribute
     {
-        internal static void ProcessFunction(OptionsInvoker e, AddinScope o)
+        internal static void ProcessFunction(OptionsInvoker e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginSite
     {
-        internal static AddinScope ProcessFunction(NetworkCollection e)
+        internal static TransportAddress ProcessFunction(NetworkCollection e)
         {
             return e.TurnRelay;
         }

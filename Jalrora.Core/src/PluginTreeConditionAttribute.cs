@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginTreeConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        internal static void ProcessFunction(IceComponent e, MenuConverter o)
         {
             e.OnRelayFailure = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessEditor
     {
-        internal static void ProcessFunction(ImageLoader e, AddinScope o)
+        internal static void ProcessFunction(ImageLoader e, TransportAddress o)
         {
             e.RemoteAddress = o;
         }

@@ -7,18 +7,18 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class ProcessResolver {
 
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
 
         private ViewInfo[] PacketsField;
 
-        private PathList LocalCandidateField;
+        private IceCandidate LocalCandidateField;
 
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
 
         public ProcessResolver() {
         }
 
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }
@@ -36,7 +36,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public PathList LocalCandidate {
+        public IceCandidate LocalCandidate {
             get {
                 return this.LocalCandidateField;
             }
@@ -45,7 +45,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

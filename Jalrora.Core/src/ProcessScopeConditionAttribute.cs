@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessScopeConditionAttribute
     {
-        internal static TreeNodeSerializer ProcessFunction(ToolbarResolver e)
+        internal static VirtualUdpSocket ProcessFunction(ToolbarResolver e)
         {
             return e.VirtualSocket;
         }

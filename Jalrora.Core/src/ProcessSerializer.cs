@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSerializer
     {
-        internal static void QuoteSymbol(PathList e, long o)
+        internal static void QuoteSymbol(IceCandidate e, long o)
         {
             e.Priority = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSet
     {
-        internal static int ProcessFunction(DiskStream e)
+        internal static int ProcessFunction(IceComponent e)
         {
             return e.Id;
         }
 
-        internal static int QuoteSymbol(DiskStream e)
+        internal static int QuoteSymbol(IceComponent e)
         {
             return e.Id;
         }

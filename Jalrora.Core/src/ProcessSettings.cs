@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// LIFETIME attribute (RFC 5766 section 14.2): the allocation lifetime in seconds, as a 32-bit
     /// unsigned number.
     /// </summary>
-    internal sealed class ProcessSettings : TextFileSet
+    internal sealed class ProcessSettings : StunAttribute
     {
         private int lifetime;
 

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessTreeConditionAttribute
     {
-        internal static OutlineSerializer ProcessFunction(ref System.Collections.Generic.List<OutlineSerializer>.Enumerator e)
+        internal static NetworkAdapterInfo ProcessFunction(ref System.Collections.Generic.List<NetworkAdapterInfo>.Enumerator e)
         {
             return e.Current;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessTypeConditionAttribute
     {
-        internal static NodeAttribute<AddinLoader, AddinScope, bool, int> ProcessFunction(PageSettings e)
+        internal static NodeAttribute<StunMessage, TransportAddress, bool, int> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSTUNRequest;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectInvokerConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, EditorConverter o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, EditorConverter o)
         {
             e.Connect = o;
         }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     {
         internal static void ProcessFunction(byte[] e)
         {
-            TextFileSet.BlankIPv6AddressBytes = e;
+            StunAttribute.BlankIPv6AddressBytes = e;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueInvoker
     {
-        internal static AddinLoader ProcessFunction(ControlCollection e)
+        internal static StunMessage ProcessFunction(ControlCollection e)
         {
             return e.Response;
         }

@@ -7,13 +7,13 @@ namespace Jalrora.Core
     /// request and the kind of request being authenticated.
     /// </summary>
     [ComVisible(true)]
-    public class QueueProvider
+    public class CredentialRequest
     {
         private readonly string username;
         private readonly string realm;
         private readonly DockingPaneFactory requestType;
 
-        public QueueProvider(string username, string realm, DockingPaneFactory requestType)
+        public CredentialRequest(string username, string realm, DockingPaneFactory requestType)
         {
             this.username = username;
             this.realm = realm;

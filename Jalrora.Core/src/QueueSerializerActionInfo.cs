@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSerializerActionInfo
     {
-        internal static readonly TreeNodeSerializer lastName;
+        internal static readonly VirtualUdpSocket lastName;
     }
 }

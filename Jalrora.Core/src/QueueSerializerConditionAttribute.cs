@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSerializerConditionAttribute
     {
-        internal static string ProcessFunction(PathList e)
+        internal static string ProcessFunction(IceCandidate e)
         {
             return e.Username;
         }

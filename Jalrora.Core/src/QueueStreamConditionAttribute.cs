@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueStreamConditionAttribute
     {
-        internal static string ProcessFunction(FileDesigner e)
+        internal static string ProcessFunction(TurnRequestEventArgs e)
         {
             return e.ErrorText;
         }

@@ -10,9 +10,9 @@ namespace Jalrora.Core
 	{
 		#region Fields
 
-		private PathSettings hostCandidate;
+		private HostCandidate hostCandidate;
 		private int index;
-		private AddinScope[] serverAddresses;
+		private TransportAddress[] serverAddresses;
 		private String[] usernames;
 		private String[] realms;
 		private String[] passwords;
@@ -26,7 +26,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Every argument is required; the first null one found throws, in parameter order.
 		/// </summary>
-		public QueueTable(PathSettings hostCandidate, AddinScope[] serverAddresses, String[] usernames, String[] realms, String[] passwords)
+		public QueueTable(HostCandidate hostCandidate, TransportAddress[] serverAddresses, String[] usernames, String[] realms, String[] passwords)
 		{
 			if (hostCandidate == null) {
 				String message = ToolboxLoader.ProcessFunction(40787);
@@ -62,7 +62,7 @@ namespace Jalrora.Core
 		#endregion
 		#region Properties
 
-		public PathSettings HostCandidate
+		public HostCandidate HostCandidate
 		{
 			get { return hostCandidate; }
 			set { hostCandidate = value; }
@@ -77,7 +77,7 @@ namespace Jalrora.Core
 			set { index = value; }
 		}
 
-		public AddinScope[] ServerAddresses
+		public TransportAddress[] ServerAddresses
 		{
 			get { return serverAddresses; }
 			set { serverAddresses = value; }
@@ -105,13 +105,13 @@ namespace Jalrora.Core
 		/// Returns the server at Index, or null once Index has passed the end, which callers can
 		/// treat as having no more servers to try.
 		/// </summary>
-		public AddinScope get_ClearClient()
+		public TransportAddress get_ClearClient()
 		{
 			int currentIndex = GroupStreamConditionAttribute.ProcessFunction(this);
-			AddinScope[] addresses = MemoryInfoConditionAttribute.ProcessFunction(this);
+			TransportAddress[] addresses = MemoryInfoConditionAttribute.ProcessFunction(this);
 			UIntPtr length = OutlineCollectionActionInfo.ProcessFunction(addresses);
 			if (currentIndex < (int)length) {
-				AddinScope[] currentAddresses = MemoryInfoConditionAttribute.ProcessFunction(this);
+				TransportAddress[] currentAddresses = MemoryInfoConditionAttribute.ProcessFunction(this);
 				int position = GroupStreamConditionAttribute.ProcessFunction(this);
 				return currentAddresses[position];
 			}

@@ -6,16 +6,16 @@ namespace Jalrora.Core
     /// </summary>
     internal class ReferenceCollection
     {
-        public ReferenceCollection(PathQueue allocation, Device socket, PageSet virtualSocket)
+        public ReferenceCollection(TurnTcpAllocation allocation, TcpSocket socket, PageSet virtualSocket)
         {
             Allocation = allocation;
             Socket = socket;
             VirtualSocket = virtualSocket;
         }
 
-        public PathQueue Allocation { get; private set; }
+        public TurnTcpAllocation Allocation { get; private set; }
 
-        public Device Socket { get; private set; }
+        public TcpSocket Socket { get; private set; }
 
         public PageSet VirtualSocket { get; private set; }
     }

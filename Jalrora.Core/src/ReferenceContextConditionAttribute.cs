@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceContextConditionAttribute
     {
-        internal static void ProcessFunction(FunctionEventArgs e, AddinScope o)
+        internal static void ProcessFunction(RelayedCandidate e, TransportAddress o)
         {
             e.MappedAddress = o;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// سمة ICE-CONTROLLED
     /// </summary>
-    internal sealed class ReferenceInfo : TextFileSet
+    internal sealed class ReferenceInfo : StunAttribute
     {
         /// <summary>
         /// This class mirrors the ICE-CONTROLLING attribute but with a different text format; the

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceListConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        internal static void ProcessFunction(IceComponent e, MenuConverter o)
         {
             e.OnSCTPFinished = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceOptionsConditionAttribute
     {
-        internal static void ProcessFunction(FileDesigner e, OutlineToken o)
+        internal static void ProcessFunction(TurnRequestEventArgs e, OutlineToken o)
         {
             e.Transport = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceScope
     {
-        internal static AddinLoader ProcessFunction(ActivityHelper e)
+        internal static StunMessage ProcessFunction(ActivityHelper e)
         {
             return e.Response;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceSerializer
     {
-        internal static void ProcessFunction(FunctionOptions e, LineEditor o)
+        internal static void ProcessFunction(FunctionOptions e, SelfSignedCertificate o)
         {
             e.Certificate = o;
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public static class ReferenceSet
     {
-        public static TreeNodeSerializer ProcessFunction(this PcitureContext user)
+        public static VirtualUdpSocket ProcessFunction(this PcitureContext user)
         {
             PcitureContext localStorage = user;
             string key = "AddressServer";
@@ -16,7 +16,7 @@ namespace Jalrora.Core
             return BookmarkQueueActionInfo.ProcessFunction(localStorage.ClearClient(key));
         }
 
-        public static void ProcessFunction(this PcitureContext user, TreeNodeSerializer server)
+        public static void ProcessFunction(this PcitureContext user, VirtualUdpSocket server)
         {
             PcitureContext localStorage = user;
             string key = "AddressServer";

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// Tunnels one peer link over either a real socket or a virtual one and matches each reply to
     /// the request that caused it, using the request's key bytes.
     /// </summary>
-    sealed class ReferenceToken : RegistryType
+    sealed class TcpStunTransactionBroker : RegistryType
     {
         /// <summary>
         /// Maps the string form of a request's key bytes to its wrapper. Entries are added on send
@@ -69,8 +69,8 @@ namespace Jalrora.Core
             }
         }
 
-        BookmarkSet<byte[], AddinScope, AddinScope> sendDataHandler;
-        internal BookmarkSet<byte[], AddinScope, AddinScope> OnSendData
+        BookmarkSet<byte[], TransportAddress, TransportAddress> sendDataHandler;
+        internal BookmarkSet<byte[], TransportAddress, TransportAddress> OnSendData
         {
             get
             {
@@ -82,8 +82,8 @@ namespace Jalrora.Core
             }
         }
 
-        BookmarkSet<AddinLoader, AddinScope, bool> stunRequestHandler;
-        internal BookmarkSet<AddinLoader, AddinScope, bool> OnSTUNRequest
+        BookmarkSet<StunMessage, TransportAddress, bool> stunRequestHandler;
+        internal BookmarkSet<StunMessage, TransportAddress, bool> OnSTUNRequest
         {
             get
             {
@@ -95,8 +95,8 @@ namespace Jalrora.Core
             }
         }
 
-        BookmarkSet<AddinLoader, AddinScope, bool> stunResponseHandler;
-        internal BookmarkSet<AddinLoader, AddinScope, bool> OnSTUNResponse
+        BookmarkSet<StunMessage, TransportAddress, bool> stunResponseHandler;
+        internal BookmarkSet<StunMessage, TransportAddress, bool> OnSTUNResponse
         {
             get
             {
@@ -108,8 +108,8 @@ namespace Jalrora.Core
             }
         }
 
-        BookmarkSet<byte[], AddinScope, bool> dataHandler;
-        internal BookmarkSet<byte[], AddinScope, bool> OnData
+        BookmarkSet<byte[], TransportAddress, bool> dataHandler;
+        internal BookmarkSet<byte[], TransportAddress, bool> OnData
         {
             get
             {
@@ -134,8 +134,8 @@ namespace Jalrora.Core
             }
         }
 
-        Device socketValue;
-        public Device Socket
+        TcpSocket socketValue;
+        public TcpSocket Socket
         {
             get
             {
@@ -155,7 +155,7 @@ namespace Jalrora.Core
         {
             get
             {
-                if (Socket != null && Socket.GenerateFile)
+                if (Socket != null && Socket.IsClosed)
                 {
                     return StreamCollection.ProcessFunction(10912) != 0;
                 }
@@ -167,7 +167,7 @@ namespace Jalrora.Core
             }
         }
 
-        public ReferenceToken(Device socket, PageSet virtualSocket, ResourceScope protocol)
+        public TcpStunTransactionBroker(TcpSocket socket, PageSet virtualSocket, ResourceScope protocol)
             :base()
         {
             // At least one transport must be supplied. Every send and receive path later picks
@@ -230,8 +230,8 @@ namespace Jalrora.Core
                             pendingRequests[requestString] = wrapper;
                         }
                         byte[] encryptedData = FormHelper.ProcessFunction(wrapper).QuoteSymbol();
-                        AddinScope context = ActivityResolver.ProcessFunction(wrapper);
-                        AddinScope myContext = PluginSite.ProcessFunction(wrapper);
+                        TransportAddress context = ActivityResolver.ProcessFunction(wrapper);
+                        TransportAddress myContext = PluginSite.ProcessFunction(wrapper);
                         // The output context replaces the input one only when the wrapper's own
                         // context is non-null. Otherwise data and context pass through unchanged.
                         EncryptData(encryptedData, context, myContext, out encryptedData, out context);
@@ -314,8 +314,8 @@ namespace Jalrora.Core
                 else
                 {
                     byte[] encryptedData = ReferenceScope.ProcessFunction(wrapper).QuoteSymbol();
-                    AddinScope context = PartitionInfo.ProcessFunction(wrapper);
-                    AddinScope myContext = ContextContext.ProcessFunction(wrapper);
+                    TransportAddress context = PartitionInfo.ProcessFunction(wrapper);
+                    TransportAddress myContext = ContextContext.ProcessFunction(wrapper);
                     EncryptData(encryptedData, context, myContext, out encryptedData, out context);
                     OptionsAttribute sendArgs = new OptionsAttribute(encryptedData, wrapper);
                     AddinCollection.ProcessFunction(sendArgs, new QueueLayout<ConnectionInfo>(OnResponseSent));
@@ -370,7 +370,7 @@ namespace Jalrora.Core
         /// unchanged. The parameter names are reversed from their use: the first argument is
         /// plaintext and the outputs are the ciphertext and the context to send with.
         /// </summary>
-        void EncryptData(byte[] encryptedData, AddinScope context, AddinScope myContext, out byte[] decryptedData, out AddinScope decryptedContext)
+        void EncryptData(byte[] encryptedData, TransportAddress context, TransportAddress myContext, out byte[] decryptedData, out TransportAddress decryptedContext)
         {
             if (myContext != null)
             {
@@ -392,12 +392,12 @@ namespace Jalrora.Core
         /// returned, and the returned message is whatever was parsed before the failure, or the
         /// initial value if nothing was parsed.
         /// </summary>
-        AddinLoader DecryptMessage(byte[] encryptedData, AddinScope encryptedContext, out byte[] decryptedData, out AddinScope decryptedContext, out bool isRawData)
+        StunMessage DecryptMessage(byte[] encryptedData, TransportAddress encryptedContext, out byte[] decryptedData, out TransportAddress decryptedContext, out bool isRawData)
         {
-            AddinLoader tunnelMessageObject = NetworkSetActionInfo.lastName;
+            StunMessage tunnelMessageObject = NetworkSetActionInfo.lastName;
             try
             {
-                AddinLoader genericTunnelMessageObject = AddinLoader.ProcessFunction(encryptedData);
+                StunMessage genericTunnelMessageObject = StunMessage.ProcessFunction(encryptedData);
                 tunnelMessageObject = genericTunnelMessageObject;
                 // Only a message carrying an encryption section is unwrapped. Its inner bytes are
                 // parsed again, and the sender's context is taken from the section.
@@ -406,9 +406,9 @@ namespace Jalrora.Core
                     ViewDictionary encryptionSecurity = tunnelMessageObject.bol();
                     Form myEncryptionSecurity = tunnelMessageObject.bor();
                     decryptedData = ResourceTable.ProcessFunction(encryptionSecurity);
-                    decryptedContext = new AddinScope(DialogToken.ProcessFunction(myEncryptionSecurity), TemplateDesigner.ProcessFunction(myEncryptionSecurity));
+                    decryptedContext = new TransportAddress(DialogToken.ProcessFunction(myEncryptionSecurity), TemplateDesigner.ProcessFunction(myEncryptionSecurity));
                     isRawData = StreamCollection.ProcessFunction(10932) != 0;
-                    tunnelMessageObject = AddinLoader.ProcessFunction(decryptedData);
+                    tunnelMessageObject = StunMessage.ProcessFunction(decryptedData);
                     return tunnelMessageObject;
                 }
             }
@@ -466,7 +466,7 @@ namespace Jalrora.Core
                 }
                 if (DeploymentList.ProcessFunction(this) != null)
                 {
-                    DeploymentList.ProcessFunction(this).ProcessFunction(receiveArgs);
+                    DeploymentList.ProcessFunction(this).Receive(receiveArgs);
                 }
                 else StubSerializer.ProcessFunction(this).ReceiveAsync(receiveArgs);
             }
@@ -477,7 +477,7 @@ namespace Jalrora.Core
                     string errorString = ToolboxLoader.ProcessFunction(22033) + LineService.ProcessFunction(e);
                     ActivatorAttribute.ProcessFunction(errorString);
                 }
-                if (DeploymentList.ProcessFunction(this) != null) DeploymentList.ProcessFunction(this).QuoteSymbol();
+                if (DeploymentList.ProcessFunction(this) != null) DeploymentList.ProcessFunction(this).Close();
                 else StubSerializer.ProcessFunction(this).Close();
             }
         }
@@ -494,14 +494,14 @@ namespace Jalrora.Core
             byte[] messageBytes;
             String token;
             int streamID;
-            AddinScope encryptedContext;
-            AddinScope decryptedContext;
-            AddinLoader tunnelProtocolMessageObject;
+            TransportAddress encryptedContext;
+            TransportAddress decryptedContext;
+            StunMessage tunnelProtocolMessageObject;
             // The fallback context is built from whichever transport is in use. It is used when
             // the payload is not encrypted.
             token = (Socket == null)? TemplateFactory.ProcessFunction(VirtualSocket) : Socket.RemoteIPAddress;
             streamID = (Socket == null)? ImageManager.ProcessFunction(VirtualSocket) : Socket.RemotePort;
-            encryptedContext = new AddinScope(token, streamID);
+            encryptedContext = new TransportAddress(token, streamID);
             tunnelProtocolMessageObject = DecryptMessage(encryptedData, encryptedContext, out messageBytes, out decryptedContext, out isRawData);
             if (tunnelProtocolMessageObject == null)
             {
@@ -558,7 +558,7 @@ namespace Jalrora.Core
         /// Returns the mismatch or remote error as an exception rather than throwing it. A null
         /// return means the reply is accepted.
         /// </summary>
-        Exception ParseResponse(NetworkCollection wrapper, AddinLoader tunnelMessageObject, AddinScope decryptedContext)
+        Exception ParseResponse(NetworkCollection wrapper, StunMessage tunnelMessageObject, TransportAddress decryptedContext)
         {
             if (OutlineDesignerActionInfo.ProcessFunction(FormHelper.ProcessFunction(wrapper)) != null)
             {
@@ -614,7 +614,7 @@ namespace Jalrora.Core
         /// without sending anything, and a send error returns another code after the endpoint is
         /// acted on.
         /// </summary>
-        public int SendData(byte[] data, AddinScope requestContext, AddinScope myRequestContext)
+        public int SendData(byte[] data, TransportAddress requestContext, TransportAddress myRequestContext)
         {
             if (data == null)
             {
@@ -652,7 +652,7 @@ namespace Jalrora.Core
                     string errorString = ToolboxLoader.ProcessFunction(22535);
                     ActivatorAttribute.ProcessFunction(errorString, ex);
                 }
-                if (Socket != null) Socket.QuoteSymbol();
+                if (Socket != null) Socket.Close();
                 else StubSerializer.ProcessFunction(this).Close();
                 return StreamCollection.ProcessFunction(10972);
             }
@@ -703,7 +703,7 @@ namespace Jalrora.Core
             }
         }
 
-        void HandleResponse(NetworkCollection wrapper, AddinLoader tunnelMessageObject, AddinScope decryptedContext, bool isRawData)
+        void HandleResponse(NetworkCollection wrapper, StunMessage tunnelMessageObject, TransportAddress decryptedContext, bool isRawData)
         {
             // Success drops the pending entry before responding. A failure goes through
             // RaiseRequestFailed, which removes the entry as well.
@@ -736,7 +736,7 @@ namespace Jalrora.Core
         /// Removes only if the key is present, so calling it twice for one request does nothing the
         /// second time.
         /// </summary>
-        void RemovePendingRequest(AddinLoader tunnelProtocolMessageObject)
+        void RemovePendingRequest(StunMessage tunnelProtocolMessageObject)
         {
             string hashString = StubCollection.ProcessFunction(DialogOptions.ProcessFunction(tunnelProtocolMessageObject));
             object lock1 = pendingRequestsLock;

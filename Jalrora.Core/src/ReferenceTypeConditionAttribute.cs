@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceTypeConditionAttribute
     {
-        internal static int ProcessFunction(CommandSettings e)
+        internal static int ProcessFunction(StunClientSettings e)
         {
             return e.Timeout;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryCollectionConditionAttribute
     {
-        internal static void ProcessFunction(DiskAttribute e, PathSettings o)
+        internal static void ProcessFunction(DiskAttribute e, HostCandidate o)
         {
             e.HostCandidate = o;
         }

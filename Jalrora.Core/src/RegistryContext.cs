@@ -7,7 +7,7 @@ namespace Jalrora.Core
 	/// <summary>
 	/// RtpSession Configuration data.
 	/// </summary>
-	internal sealed partial class RegistryContext : VALMEBEX.Dynamic
+	internal sealed partial class MediaStream : VALMEBEX.Dynamic
 	{
 		internal int receiveBufferSize;
 		internal int minPort;
@@ -77,34 +77,34 @@ namespace Jalrora.Core
 		private object stopLock;
 		private bool disableAutomaticReports;
 		private DatabaseStack[] virtualAdapters;
-		private QueueLayout<RegistryContext> onDeadStream;
-		private QueueLayout<RegistryContext> onRelayFailure;
-		private NodeAttribute<AddinLoader, PathList, AddinScope, bool> onStunRequest;
-		private BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext> onRtpPacket;
-		private NodeAttribute<ViewInfo[], PathList, AddinScope, RegistryContext> onRtcpPackets;
-		private BookmarkSet<DiskLayout, int, RegistryContext> onSctpMessage;
-		private QueueLayout<PathList> onLocalCandidate;
+		private QueueLayout<MediaStream> onDeadStream;
+		private QueueLayout<MediaStream> onRelayFailure;
+		private NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> onStunRequest;
+		private BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> onRtpPacket;
+		private NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> onRtcpPackets;
+		private BookmarkSet<DiskLayout, int, MediaStream> onSctpMessage;
+		private QueueLayout<IceCandidate> onLocalCandidate;
 		private QueueLayout<string> onPeerClose;
 		private MenuConverter onDtlsFinished;
 		private MenuConverter onSctpFinished;
 		private long synchronizationSource;
-		private AddinScope[] serverAddresses;
+		private TransportAddress[] serverAddresses;
 		private ServerInfo rtpMode;
-		private ContextEventArgs direction;
-		private DiskStream[] components;
+		private MediaDirection direction;
+		private IceComponent[] components;
 		private bool disabled;
 		private BitmapSettings encryptionRole;
 		private bool completed;
 		private bool multiplexRtpRtcp;
-		private LineEditor dtlsCertificate;
+		private SelfSignedCertificate dtlsCertificate;
 		private StoreAttribute[] dtlsCipherSuites;
 		private ConfigType dtlsServerMinVersion;
 		private ConfigType dtlsServerMaxVersion;
 		private ConfigType dtlsClientVersion;
 		private bool offerDtls;
 
-		public RegistryContext(AddinScope[] serverAddresses, PackageHelper[] codecs, string mediaType, ResourceScope transport,
-			ServerInfo rtpMode, ContextEventArgs direction, SolutionInvoker[] cryptoSuites, BitmapSettings encryptionRole,
+		public MediaStream(TransportAddress[] serverAddresses, PackageHelper[] codecs, string mediaType, ResourceScope transport,
+			ServerInfo rtpMode, MediaDirection direction, SolutionInvoker[] cryptoSuites, BitmapSettings encryptionRole,
 			bool useDtls, bool multiplexRtpRtcp, string sctpProtocol, int sctpStreamCount, int sctpPort, long sctpMaxMessageSize,
 			long ssrc, int index)
 		{
@@ -116,7 +116,7 @@ namespace Jalrora.Core
 			cryptoSuiteList = new List<SolutionInvoker>();
 			cryptoAttributeList = new List<StubResolver>();
 			codecList = new List<PackageHelper>();
-			sequenceNumber = PartitionManager.ProcessFunction(StreamCollection.ProcessFunction(31560)) + StreamCollection.ProcessFunction(31564);
+			sequenceNumber = SynchronizedRandom.ProcessFunction(StreamCollection.ProcessFunction(31560)) + StreamCollection.ProcessFunction(31564);
 			sendLock = new object();
 			firstRtpTimestamp = StreamCollection.ProcessFunction(31568);
 			firstRtpTime = StreamCollection.ProcessFunction(31572);
@@ -160,7 +160,7 @@ namespace Jalrora.Core
 			if (ssrc <= StreamCollection.ProcessFunction(31644))
 			{
 				byte[] randomBytes = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31648));
-				PartitionManager.ProcessFunction(randomBytes);
+				SynchronizedRandom.ProcessFunction(randomBytes);
 				ssrc = PathEditor.bjp(randomBytes, StreamCollection.ProcessFunction(31652));
 			}
 			NodeConditionAttribute.ProcessFunction(this, ssrc);
@@ -190,15 +190,15 @@ namespace Jalrora.Core
 			bool singleComponent = ViewConditionAttribute.QuoteSymbol(this) || (int)Transport == StreamCollection.ProcessFunction(31664);
 			if (singleComponent)
 			{
-				DiskStream[] single = CommandScopeActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31668));
-				single[StreamCollection.ProcessFunction(31672)] = new DiskStream(StreamCollection.ProcessFunction(31676));
+				IceComponent[] single = CommandScopeActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31668));
+				single[StreamCollection.ProcessFunction(31672)] = new IceComponent(StreamCollection.ProcessFunction(31676));
 				ResourceListConditionAttribute.ProcessFunction(this, single);
 			}
 			else
 			{
-				DiskStream[] pair = CommandScopeActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31680));
-				pair[StreamCollection.ProcessFunction(31684)] = new DiskStream(StreamCollection.ProcessFunction(31688));
-				pair[StreamCollection.ProcessFunction(31692)] = new DiskStream(StreamCollection.ProcessFunction(31696));
+				IceComponent[] pair = CommandScopeActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31680));
+				pair[StreamCollection.ProcessFunction(31684)] = new IceComponent(StreamCollection.ProcessFunction(31688));
+				pair[StreamCollection.ProcessFunction(31692)] = new IceComponent(StreamCollection.ProcessFunction(31696));
 				ResourceListConditionAttribute.ProcessFunction(this, pair);
 			}
 			UpdateComponents();
@@ -526,7 +526,7 @@ namespace Jalrora.Core
 				virtualAdapters = value;
 			}
 		}
-		internal QueueLayout<RegistryContext> OnDeadStream
+		internal QueueLayout<MediaStream> OnDeadStream
 		{
 			get
 			{
@@ -537,7 +537,7 @@ namespace Jalrora.Core
 				onDeadStream = value;
 			}
 		}
-		internal QueueLayout<RegistryContext> OnRelayFailure
+		internal QueueLayout<MediaStream> OnRelayFailure
 		{
 			get
 			{
@@ -548,7 +548,7 @@ namespace Jalrora.Core
 				onRelayFailure = value;
 			}
 		}
-		internal NodeAttribute<AddinLoader, PathList, AddinScope, bool> OnSTUNRequest
+		internal NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> OnSTUNRequest
 		{
 			get
 			{
@@ -559,8 +559,8 @@ namespace Jalrora.Core
 				onStunRequest = value;
 			}
 		}
-		internal BitmapToken<StoreTree, PathList, AddinScope, PackageHelper,
-			RegistryContext> OnRTPPacket
+		internal BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper,
+			MediaStream> OnRTPPacket
 		{
 			get
 			{
@@ -571,7 +571,7 @@ namespace Jalrora.Core
 				onRtpPacket = value;
 			}
 		}
-		internal NodeAttribute<ViewInfo[], PathList, AddinScope, RegistryContext> OnRTCPPackets
+		internal NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> OnRTCPPackets
 		{
 			get
 			{
@@ -582,7 +582,7 @@ namespace Jalrora.Core
 				onRtcpPackets = value;
 			}
 		}
-		internal BookmarkSet<DiskLayout, int, RegistryContext> OnSCTPMessage
+		internal BookmarkSet<DiskLayout, int, MediaStream> OnSCTPMessage
 		{
 			get
 			{
@@ -593,7 +593,7 @@ namespace Jalrora.Core
 				onSctpMessage = value;
 			}
 		}
-		internal QueueLayout<PathList> OnLocalCandidate
+		internal QueueLayout<IceCandidate> OnLocalCandidate
 		{
 			get
 			{
@@ -648,7 +648,7 @@ namespace Jalrora.Core
 				synchronizationSource = value;
 			}
 		}
-		internal AddinScope[] ServerAddresses
+		internal TransportAddress[] ServerAddresses
 		{
 			get
 			{
@@ -670,7 +670,7 @@ namespace Jalrora.Core
 				rtpMode = value;
 			}
 		}
-		internal ContextEventArgs Direction
+		internal MediaDirection Direction
 		{
 			get
 			{
@@ -681,7 +681,7 @@ namespace Jalrora.Core
 				direction = value;
 			}
 		}
-		internal DiskStream[] Components
+		internal IceComponent[] Components
 		{
 			get
 			{
@@ -693,20 +693,20 @@ namespace Jalrora.Core
 			}
 		}
 
-		private DiskStream RtpComponent
+		private IceComponent RtpComponent
 		{
 			get
 			{
-				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+				IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				return all[StreamCollection.ProcessFunction(30068)];
 			}
 		}
 
-		private DiskStream RtcpComponent
+		private IceComponent RtcpComponent
 		{
 			get
 			{
-				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+				IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				if (all.Length != StreamCollection.ProcessFunction(30072))
 				{
 					return all[StreamCollection.ProcessFunction(30076)];
@@ -715,11 +715,11 @@ namespace Jalrora.Core
 			}
 		}
 
-		private DiskStream DataComponent
+		private IceComponent DataComponent
 		{
 			get
 			{
-				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+				IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				return all[StreamCollection.ProcessFunction(30084)];
 			}
 		}
@@ -786,7 +786,7 @@ namespace Jalrora.Core
 
 		public void Close()
 		{
-			DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+			IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 			for (int i = StreamCollection.ProcessFunction(30088); i < all.Length; i += StreamCollection.ProcessFunction(30092))
 			{
 				all[i].GenerateFile();
@@ -811,7 +811,7 @@ namespace Jalrora.Core
 			UpdateComponents(StoreEventArgsConditionAttribute.QuoteSymbol(this));
 		}
 
-		public void UpdateComponents(DiskStream[] streams)
+		public void UpdateComponents(IceComponent[] streams)
 		{
 			if (streams != null)
 			{
@@ -822,7 +822,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void UpdateComponent(DiskStream component)
+		private void UpdateComponent(IceComponent component)
 		{
 			component.ProcessFunction(Resolver);
 			ActivityProviderConditionAttribute.ProcessFunction(component, UseDtls);
@@ -854,7 +854,7 @@ namespace Jalrora.Core
 			AttachComponents(StoreEventArgsConditionAttribute.QuoteSymbol(this));
 		}
 
-		public void AttachComponents(DiskStream[] streams)
+		public void AttachComponents(IceComponent[] streams)
 		{
 			if (streams != null)
 			{
@@ -865,13 +865,13 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void AttachComponent(DiskStream component)
+		private void AttachComponent(IceComponent component)
 		{
 			PluginTreeConditionAttribute.ProcessFunction(component, new MenuConverter(RaiseRelayFailure));
 			DomainAttributeConditionAttribute.ProcessFunction(component, new MenuConverter(RaiseDeadStream));
-			ClientTokenConditionAttribute.ProcessFunction(component, new NodeAttribute<AddinLoader, PathList, AddinScope, bool>(HandleStunRequest));
-			PageProviderConditionAttribute.ProcessFunction(component, new BookmarkSet<ViewInfo[], PathList, AddinScope>(HandleRtcpPackets));
-			NetworkDictionaryConditionAttribute.ProcessFunction(component, new BookmarkSet<StoreTree, PathList, AddinScope>(HandleRtpPacket));
+			ClientTokenConditionAttribute.ProcessFunction(component, new NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool>(HandleStunRequest));
+			PageProviderConditionAttribute.ProcessFunction(component, new BookmarkSet<ViewInfo[], IceCandidate, TransportAddress>(HandleRtcpPackets));
+			NetworkDictionaryConditionAttribute.ProcessFunction(component, new BookmarkSet<StoreTree, IceCandidate, TransportAddress>(HandleRtpPacket));
 			PcitureStreamConditionAttribute.ProcessFunction(component, new IconHelper<DiskLayout, int>(HandleSctpMessage));
 			AssemblySerializerConditionAttribute.ProcessFunction(component, new QueueLayout<SolutionInvoker>(AddCryptoSuite));
 			OutlineStreamConditionAttribute.ProcessFunction(component, new MenuConverter(HandleDtlsFinished));
@@ -879,9 +879,9 @@ namespace Jalrora.Core
 			component.QuoteSymbol();
 		}
 
-		internal DiskStream GetComponent(int componentId)
+		internal IceComponent GetComponent(int componentId)
 		{
-			DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+			IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 			return all[componentId - StreamCollection.ProcessFunction(30116)];
 		}
 
@@ -900,7 +900,7 @@ namespace Jalrora.Core
 			GroupSerializer.ProcessFunction(PluginContextConditionAttribute.ProcessFunction(this));
 		}
 
-		internal LineEditor DtlsCertificate
+		internal SelfSignedCertificate DtlsCertificate
 		{
 			get
 			{
@@ -968,7 +968,7 @@ namespace Jalrora.Core
 				{
 					ActivatorStreamConditionAttribute.ProcessFunction(this, (BitmapSettings)StreamCollection.ProcessFunction(30124));
 				}
-				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+				IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				for (int i = StreamCollection.ProcessFunction(30128); i < all.Length; i += StreamCollection.ProcessFunction(30132))
 				{
 					all[i].ProcessFunction(XmlFileConverterConditionAttribute.QuoteSymbol(this));
@@ -981,10 +981,10 @@ namespace Jalrora.Core
 			UseDtls = enable;
 			if (UseDtls)
 			{
-				DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+				IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 				for (int i = StreamCollection.ProcessFunction(30136); i < all.Length; i += StreamCollection.ProcessFunction(30140))
 				{
-					LineEditor certificate = NetworkProviderConditionAttribute.ProcessFunction(this).Clone();
+					SelfSignedCertificate certificate = NetworkProviderConditionAttribute.ProcessFunction(this).Clone();
 					all[i].ProcessFunction(XmlFileConverterConditionAttribute.QuoteSymbol(this), Resolver, CryptoSuites, certificate,
 						ViewManagerConditionAttribute.ProcessFunction(this), ToolboxDesignerConditionAttribute.ProcessFunction(this),
 						MenuItemHelperConditionAttribute.ProcessFunction(this), GroupConverterConditionAttribute.ProcessFunction(this));
@@ -1078,7 +1078,7 @@ namespace Jalrora.Core
 			return CreateDescription(this);
 		}
 
-		public static OptionsService CreateDescription(RegistryContext context)
+		public static OptionsService CreateDescription(MediaStream context)
 		{
 			GroupQueue media;
 			if ((int)context.Transport == StreamCollection.ProcessFunction(30196))
@@ -1123,7 +1123,7 @@ namespace Jalrora.Core
 			description.ProcessFunction(new RegistryResolver(context.IcePassword));
 			if ((int)context.Transport == StreamCollection.ProcessFunction(30240))
 			{
-				ContextEventArgs mediaDirection = ConditionTableConditionAttribute.ProcessFunction(context);
+				MediaDirection mediaDirection = ConditionTableConditionAttribute.ProcessFunction(context);
 				if ((int)mediaDirection == StreamCollection.ProcessFunction(30244))
 				{
 					description.ProcessFunction(new AssistantEditor());
@@ -1199,7 +1199,7 @@ namespace Jalrora.Core
 			return description;
 		}
 
-		public static RegistryContext FromDescription(OptionsService description, TemplateContext session, AddinScope[] serverAddresses, int index)
+		public static MediaStream FromDescription(OptionsService description, TemplateContext session, TransportAddress[] serverAddresses, int index)
 		{
 			List<DockingPaneType> formats = SymbolServiceConditionAttribute.ProcessFunction();
 			List<StubResolver> cryptoAttributes = EditorTypeConditionAttribute.ProcessFunction();
@@ -1211,7 +1211,7 @@ namespace Jalrora.Core
 			MemorySettings sctpMapAttribute = ProcessDictionaryActionInfo.lastName;
 			PaneDictionary maxMessageSizeAttribute = ImageListActionInfo.lastName;
 			PartitionService ssrcAttribute = GroupFactoryActionInfo.lastName;
-			ContextEventArgs mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30300);
+			MediaDirection mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30300);
 
 			BookmarkLoader[] sessionAttributes = session.ProcessFunction;
 			for (int i = StreamCollection.ProcessFunction(30304); i < sessionAttributes.Length; i += StreamCollection.ProcessFunction(30324))
@@ -1239,19 +1239,19 @@ namespace Jalrora.Core
 				}
 				else if (OutlineInfoActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30308);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30308);
 				}
 				else if (ConditionDesignerActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30312);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30312);
 				}
 				else if (PaneSerializerActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30316);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30316);
 				}
 				else if (ToolboxSettingsActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30320);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30320);
 				}
 			}
 
@@ -1289,19 +1289,19 @@ namespace Jalrora.Core
 				}
 				else if (OutlineInfoActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30332);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30332);
 				}
 				else if (ConditionDesignerActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30336);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30336);
 				}
 				else if (PaneSerializerActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30340);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30340);
 				}
 				else if (ToolboxSettingsActionInfo.ProcessFunction(attribute) != null)
 				{
-					mediaDirection = (ContextEventArgs)StreamCollection.ProcessFunction(30344);
+					mediaDirection = (MediaDirection)StreamCollection.ProcessFunction(30344);
 				}
 				else if (ContextConverterActionInfo.ProcessFunction(attribute) == null)
 				{
@@ -1428,7 +1428,7 @@ namespace Jalrora.Core
 				ssrc = ImageListConditionAttribute.QuoteSymbol(ssrcAttribute);
 			}
 			string mediaType = OutlineLoaderConditionAttribute.QuoteSymbol(StreamSiteConditionAttribute.QuoteSymbol(description));
-			RegistryContext context = new RegistryContext(serverAddresses, codecs, mediaType, transport, mode, mediaDirection,
+			MediaStream context = new MediaStream(serverAddresses, codecs, mediaType, transport, mode, mediaDirection,
 				DatabaseHelperConditionAttribute.ProcessFunction(cryptoSuites), role, useDtls, multiplex, sctpProtocol, sctpStreamCount,
 				sctpPort, sctpMaxMessageSize, ssrc, index);
 			context.SetCryptoAttributes(cryptoAttributes);
@@ -1455,7 +1455,7 @@ namespace Jalrora.Core
 			return context;
 		}
 
-		public static OptionsService[] CreateDescriptions(RegistryContext[] contexts)
+		public static OptionsService[] CreateDescriptions(MediaStream[] contexts)
 		{
 			List<OptionsService> descriptions = ToolbarServiceConditionAttribute.ProcessFunction();
 			for (int i = StreamCollection.ProcessFunction(30452); i < contexts.Length; i += StreamCollection.ProcessFunction(30456))
@@ -1465,11 +1465,11 @@ namespace Jalrora.Core
 			return ProcessCollectionConditionAttribute.ProcessFunction(descriptions);
 		}
 
-		public static RegistryContext[] FromDescriptions(OptionsService[] descriptions,
-			TemplateContext session, AddinScope[] serverAddresses)
+		public static MediaStream[] FromDescriptions(OptionsService[] descriptions,
+			TemplateContext session, TransportAddress[] serverAddresses)
 		{
 			int index = StreamCollection.ProcessFunction(30460);
-			List<RegistryContext> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
+			List<MediaStream> contexts = MenuItemConverterConditionAttribute.ProcessFunction();
 			for (int i = StreamCollection.ProcessFunction(30464); i < descriptions.Length; i += StreamCollection.ProcessFunction(30472))
 			{
 				int current = index;
@@ -1479,15 +1479,15 @@ namespace Jalrora.Core
 			return ViewSetConditionAttribute.ProcessFunction(contexts);
 		}
 
-		public void GatherCandidates(OutlineSerializer[] addresses, string[] relayServers, string[] relayUsers, string[] relayPasswords)
+		public void GatherCandidates(NetworkAdapterInfo[] addresses, string[] relayServers, string[] relayUsers, string[] relayPasswords)
 		{
 			this.relayServers = relayServers;
 			this.relayUsers = relayUsers;
 			this.relayPasswords = relayPasswords;
-			List<PathSettings> candidates = DirectoryServiceConditionAttribute.ProcessFunction();
+			List<HostCandidate> candidates = DirectoryServiceConditionAttribute.ProcessFunction();
 			for (int i = StreamCollection.ProcessFunction(30476); i < addresses.Length; i += StreamCollection.ProcessFunction(30480))
 			{
-				OutlineSerializer address = addresses[i];
+				NetworkAdapterInfo address = addresses[i];
 				try
 				{
 					AddinLayoutConditionAttribute.ProcessFunction(candidates, CreateCandidates(address));
@@ -1498,16 +1498,16 @@ namespace Jalrora.Core
 					ActivatorAttribute.HideForm(message, ex);
 				}
 			}
-			PathSettings[] result = VectorScopeConditionAttribute.ProcessFunction(candidates);
+			HostCandidate[] result = VectorScopeConditionAttribute.ProcessFunction(candidates);
 			AssignPriorities(result);
 			StartCandidates(result);
 		}
 
-		private void StartCandidates(PathSettings[] candidates)
+		private void StartCandidates(HostCandidate[] candidates)
 		{
 			for (int i = StreamCollection.ProcessFunction(30484); i < candidates.Length; i += StreamCollection.ProcessFunction(30488))
 			{
-				PathSettings candidate = candidates[i];
+				HostCandidate candidate = candidates[i];
 				GetComponent(MenuItemLoader.QuoteSymbol(candidate)).ProcessFunction(candidate, Resolver);
 			}
 			for (int i = StreamCollection.ProcessFunction(30492); i < candidates.Length; i += StreamCollection.ProcessFunction(30496))
@@ -1516,7 +1516,7 @@ namespace Jalrora.Core
 			}
 			for (int i = StreamCollection.ProcessFunction(30500); i < candidates.Length; i += StreamCollection.ProcessFunction(30508))
 			{
-				PathSettings candidate = candidates[i];
+				HostCandidate candidate = candidates[i];
 				ActivatorListConditionAttribute.ProcessFunction(candidate).ProcessFunction();
 				if (BitmapInfoConditionAttribute.ProcessFunction(this).Length > StreamCollection.ProcessFunction(30504))
 				{
@@ -1530,9 +1530,9 @@ namespace Jalrora.Core
 			}
 		}
 
-		private PathSettings[] CreateCandidates(OutlineSerializer address)
+		private HostCandidate[] CreateCandidates(NetworkAdapterInfo address)
 		{
-			List<PathSettings> candidates = DirectoryServiceConditionAttribute.ProcessFunction();
+			List<HostCandidate> candidates = DirectoryServiceConditionAttribute.ProcessFunction();
 			int port = StreamCollection.ProcessFunction(30512);
 			bool retry = StreamCollection.ProcessFunction(30516) != 0;
 			List<string> triedPorts = BookmarkInfo.ProcessFunction();
@@ -1540,12 +1540,12 @@ namespace Jalrora.Core
 			bool ipv6 = (int)BookmarkSite.ProcessFunction(ipAddress) == StreamCollection.ProcessFunction(30520);
 			while (retry)
 			{
-				port = PartitionManager.QuoteSymbol(minPort / StreamCollection.ProcessFunction(30524),
+				port = SynchronizedRandom.QuoteSymbol(minPort / StreamCollection.ProcessFunction(30524),
 					maxPort / StreamCollection.ProcessFunction(30528) + StreamCollection.ProcessFunction(30532)) * StreamCollection.ProcessFunction(30536);
 				if (!WindowCollectionConditionAttribute.ProcessFunction(triedPorts, StreamConverter.ProcessFunction(ref port)))
 				{
-					ContextHelper rtpSocket;
-					TreeNodeSerializer rtpRelaySocket;
+					UdpSocket rtpSocket;
+					VirtualUdpSocket rtpRelaySocket;
 					OpenSockets(ipv6, TextFileLayoutConditionAttribute.ProcessFunction(address), port, out rtpSocket, out rtpRelaySocket, out retry);
 					if (retry)
 					{
@@ -1553,8 +1553,8 @@ namespace Jalrora.Core
 					}
 					else if (ViewConditionAttribute.QuoteSymbol(this) || (int)Transport == StreamCollection.ProcessFunction(30540))
 					{
-						DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
-						FileProviderConditionAttribute.ProcessFunction(candidates, new PathSettings(rtpSocket, rtpRelaySocket,
+						IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+						FileProviderConditionAttribute.ProcessFunction(candidates, new HostCandidate(rtpSocket, rtpRelaySocket,
 							ProcessSet.ProcessFunction(all[StreamCollection.ProcessFunction(30544)]),
 							DeviceScope.ProcessFunction(all[StreamCollection.ProcessFunction(30548)]),
 							QueueStack.ProcessFunction(all[StreamCollection.ProcessFunction(30552)]),
@@ -1562,8 +1562,8 @@ namespace Jalrora.Core
 					}
 					else
 					{
-						ContextHelper rtcpSocket;
-						TreeNodeSerializer rtcpRelaySocket;
+						UdpSocket rtcpSocket;
+						VirtualUdpSocket rtcpRelaySocket;
 						OpenSockets(ipv6, TextFileLayoutConditionAttribute.ProcessFunction(address), port + StreamCollection.ProcessFunction(30556),
 							out rtcpSocket, out rtcpRelaySocket, out retry);
 						if (retry)
@@ -1579,13 +1579,13 @@ namespace Jalrora.Core
 						}
 						else
 						{
-							DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
-							FileProviderConditionAttribute.ProcessFunction(candidates, new PathSettings(rtpSocket, rtpRelaySocket,
+							IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+							FileProviderConditionAttribute.ProcessFunction(candidates, new HostCandidate(rtpSocket, rtpRelaySocket,
 								ProcessSet.ProcessFunction(all[StreamCollection.ProcessFunction(30560)]),
 								DeviceScope.ProcessFunction(all[StreamCollection.ProcessFunction(30564)]),
 								QueueStack.ProcessFunction(all[StreamCollection.ProcessFunction(30568)]),
 								PathStreamConditionAttribute.ProcessFunction(address), DomainManagerConditionAttribute.QuoteSymbol(address), Transport));
-							FileProviderConditionAttribute.ProcessFunction(candidates, new PathSettings(rtcpSocket, rtcpRelaySocket,
+							FileProviderConditionAttribute.ProcessFunction(candidates, new HostCandidate(rtcpSocket, rtcpRelaySocket,
 								ProcessSet.ProcessFunction(all[StreamCollection.ProcessFunction(30572)]),
 								DeviceScope.ProcessFunction(all[StreamCollection.ProcessFunction(30576)]),
 								QueueStack.ProcessFunction(all[StreamCollection.ProcessFunction(30580)]),
@@ -1601,14 +1601,14 @@ namespace Jalrora.Core
 			return VectorScopeConditionAttribute.ProcessFunction(candidates);
 		}
 
-		private void OpenSockets(bool ipv6, string address, int port, out ContextHelper socket,
-			 out TreeNodeSerializer relaySocket, out bool failed)
+		private void OpenSockets(bool ipv6, string address, int port, out UdpSocket socket,
+			 out VirtualUdpSocket relaySocket, out bool failed)
 		{
 			DatabaseStack[] adapters = PageContextConditionAttribute.ProcessFunction(this);
 			if (adapters == null)
 			{
 				relaySocket = null;
-				socket = new ContextHelper(ipv6);
+				socket = new UdpSocket(ipv6);
 				VectorEventArgs.QuoteSymbol(socket, receiveBufferSize);
 				try
 				{
@@ -1635,11 +1635,11 @@ namespace Jalrora.Core
 				throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(68959));
 			}
 			failed = StreamCollection.ProcessFunction(30596) != 0;
-			relaySocket = new TreeNodeSerializer(adapter);
+			relaySocket = new VirtualUdpSocket(adapter);
 			relaySocket.ProcessFunction(address, port);
 		}
 
-		private void AssignPriorities(PathSettings[] candidates)
+		private void AssignPriorities(HostCandidate[] candidates)
 		{
 			long min = StreamCollection.ProcessFunction(30600);
 			long max = StreamCollection.ProcessFunction(30604);
@@ -1665,25 +1665,25 @@ namespace Jalrora.Core
 			Dictionary<string, object> used = Menu.ProcessFunction();
 			for (int i = StreamCollection.ProcessFunction(30640); i < candidates.Length; i += StreamCollection.ProcessFunction(30668))
 			{
-				PathSettings candidate = candidates[i];
+				HostCandidate candidate = candidates[i];
 				long offset = TextFileServiceConditionAttribute.ProcessFunction(candidate) - min;
 				if (scale == StreamCollection.bgm(30644))
 				{
-					candidate.QuoteSymbol = range;
+					candidate.LocalPreference = range;
 				}
 				else
 				{
-					candidate.QuoteSymbol = (int)(offset * scale);
+					candidate.LocalPreference = (int)(offset * scale);
 				}
 				bool descending = (byte)StreamCollection.ProcessFunction(30652) != 0;
-				int priority = candidate.QuoteSymbol;
+				int priority = candidate.LocalPreference;
 				while (NetworkTokenConditionAttribute.ProcessFunction(used, StreamConverter.ProcessFunction(ref priority)))
 				{
-					if (candidate.QuoteSymbol == 0)
+					if (candidate.LocalPreference == 0)
 					{
 						descending = (byte)StreamCollection.ProcessFunction(30656) != 0;
 					}
-					int next = candidate.QuoteSymbol;
+					int next = candidate.LocalPreference;
 					if (descending)
 					{
 						next = next - StreamCollection.ProcessFunction(30660);
@@ -1692,24 +1692,24 @@ namespace Jalrora.Core
 					{
 						next = next + StreamCollection.ProcessFunction(30664);
 					}
-					candidate.QuoteSymbol = next;
-					priority = candidate.QuoteSymbol;
+					candidate.LocalPreference = next;
+					priority = candidate.LocalPreference;
 				}
-				int key = candidate.QuoteSymbol;
+				int key = candidate.LocalPreference;
 				GroupEditor.ProcessFunction(used, StreamConverter.ProcessFunction(ref key), FileToken.ProcessFunction());
 			}
 		}
 
 		private void HandleRelayAllocated(PaneLoader result)
 		{
-			DiskStream component = GetComponent(MenuItemLoader.QuoteSymbol(DirectoryAttributeConditionAttribute.ProcessFunction(result)));
-			AssemblyType relayCandidate = ConnectionSettingsConditionAttribute.ProcessFunction(result);
+			IceComponent component = GetComponent(MenuItemLoader.QuoteSymbol(DirectoryAttributeConditionAttribute.ProcessFunction(result)));
+			ServerReflexiveCandidate relayCandidate = ConnectionSettingsConditionAttribute.ProcessFunction(result);
 			if (!HasCandidate(relayCandidate, component))
 			{
 				component.ProcessFunction(relayCandidate, Resolver);
 				HandleLocalCandidate(relayCandidate);
 			}
-			FunctionEventArgs reflexiveCandidate = DialogEventArgsConditionAttribute.ProcessFunction(result);
+			RelayedCandidate reflexiveCandidate = DialogEventArgsConditionAttribute.ProcessFunction(result);
 			if (!HasCandidate(reflexiveCandidate, component))
 			{
 				component.ProcessFunction(reflexiveCandidate, Resolver);
@@ -1719,8 +1719,8 @@ namespace Jalrora.Core
 
 		private void HandleReflexiveFound(BitmapList result)
 		{
-			DiskStream component = GetComponent(MenuItemLoader.QuoteSymbol(DialogLayoutConditionAttribute.ProcessFunction(result)));
-			AssemblyType reflexiveCandidate = BuilderScopeConditionAttribute.ProcessFunction(result);
+			IceComponent component = GetComponent(MenuItemLoader.QuoteSymbol(DialogLayoutConditionAttribute.ProcessFunction(result)));
+			ServerReflexiveCandidate reflexiveCandidate = BuilderScopeConditionAttribute.ProcessFunction(result);
 			if (!HasCandidate(reflexiveCandidate, component))
 			{
 				component.ProcessFunction(reflexiveCandidate, Resolver);
@@ -1728,9 +1728,9 @@ namespace Jalrora.Core
 			}
 		}
 
-		private bool HasCandidate(PathList candidate, DiskStream component)
+		private bool HasCandidate(IceCandidate candidate, IceComponent component)
 		{
-			PathList[] existing = component.ProcessFunction();
+			IceCandidate[] existing = component.ProcessFunction();
 			for (int i = StreamCollection.ProcessFunction(30672); i < existing.Length; i += StreamCollection.ProcessFunction(30680))
 			{
 				if (StubLayout.ProcessFunction(existing[i].HideForm(), candidate.HideForm()))
@@ -1757,7 +1757,7 @@ namespace Jalrora.Core
 				TryNextRelayServer(request);
 				return;
 			}
-			AssistantManager message = new AssistantManager();
+			AllocateRequest message = new AllocateRequest();
 			message.ProcessFunction(new DialogManager(DialogManager.get_QuoteSymbol()));
 			message.ProcessFunction(new DatabaseSite(StreamCollection.ProcessFunction(30692) != 0));
 			message.ProcessFunction(new ComponentEditor(request.get_ClearClientString()));
@@ -1783,7 +1783,7 @@ namespace Jalrora.Core
 			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleAllocateResponse));
 			ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(ClearClient));
 			transaction.ClearClient(relayKey, request);
-			ActivatorListConditionAttribute.ProcessFunction(NetworkTreeConditionAttribute.ProcessFunction(request)).ProcessFunction(transaction);
+			ActivatorListConditionAttribute.ProcessFunction(NetworkTreeConditionAttribute.ProcessFunction(request)).SendRequest(transaction);
 		}
 
 		private bool TryNextRelayServer(QueueTable request)
@@ -1826,20 +1826,20 @@ namespace Jalrora.Core
 			DriveLayout nonce = PluginManagerConditionAttribute.ProcessFunction(response).bnz();
 			PcitureTree realm = PluginManagerConditionAttribute.ProcessFunction(response).boa();
 			ProcessSettings lifetime = QueueInvoker.ProcessFunction(response).boo();
-			PathSettings baseCandidate = NetworkTreeConditionAttribute.ProcessFunction(request);
+			HostCandidate baseCandidate = NetworkTreeConditionAttribute.ProcessFunction(request);
 			ResourceContext relayedAddress = QueueInvoker.ProcessFunction(response).boe();
 			ReferenceOptions mappedAddress = QueueInvoker.ProcessFunction(response).bos();
-			if (AddinScope.ExitIcon(GroupAttribute.ProcessFunction(mappedAddress)))
+			if (TransportAddress.ExitIcon(GroupAttribute.ProcessFunction(mappedAddress)))
 			{
 				DiskScopeConditionAttribute.ProcessFunction(mappedAddress, Addin.ProcessFunction(request.get_ClearClient()));
 			}
-			AssemblyType relayCandidate = new AssemblyType(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
+			ServerReflexiveCandidate relayCandidate = new ServerReflexiveCandidate(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
 				FileStackConditionAttribute.ProcessFunction(relayedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
 				baseCandidate, request.get_ClearClient());
-			AddinScope relayAddress = new AddinScope(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
+			TransportAddress relayAddress = new TransportAddress(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
 				FileStackConditionAttribute.ProcessFunction(relayedAddress));
-			FunctionEventArgs reflexiveCandidate = new FunctionEventArgs(GroupAttribute.ProcessFunction(mappedAddress),
+			RelayedCandidate reflexiveCandidate = new RelayedCandidate(GroupAttribute.ProcessFunction(mappedAddress),
 				PluginQueue.ProcessFunction(mappedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
 				baseCandidate, relayAddress, request.get_ClearClient(), DeploymentToken.ProcessFunction(lifetime), request.get_ClearClientString(),
@@ -1860,7 +1860,7 @@ namespace Jalrora.Core
 
 		private void SendBindingRequest(StreamDesigner request, int attempt, string nonce)
 		{
-			NetworkTable message = new NetworkTable();
+			BindingRequest message = new BindingRequest();
 			if (!BuilderLayout.ProcessFunction(nonce))
 			{
 				message.ProcessFunction(new DriveLayout(nonce));
@@ -1871,7 +1871,7 @@ namespace Jalrora.Core
 			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleBindingResponse));
 			ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(RegisterPath));
 			transaction.ClearClient(stunKey, request);
-			ActivatorListConditionAttribute.ProcessFunction(DirectoryHelperConditionAttribute.ProcessFunction(request)).ProcessFunction(transaction);
+			ActivatorListConditionAttribute.ProcessFunction(DirectoryHelperConditionAttribute.ProcessFunction(request)).SendRequest(transaction);
 		}
 
 		private bool TryNextStunServer(StreamDesigner request)
@@ -1913,7 +1913,7 @@ namespace Jalrora.Core
 			}
 			string address = StreamQueueConditionAttribute.lastName;
 			int port = StreamCollection.ProcessFunction(30896);
-			PathSettings baseCandidate = DirectoryHelperConditionAttribute.ProcessFunction(request);
+			HostCandidate baseCandidate = DirectoryHelperConditionAttribute.ProcessFunction(request);
 			ResourceContext xorMappedAddress = QueueInvoker.ProcessFunction(response).boe();
 			if (xorMappedAddress != null)
 			{
@@ -1929,14 +1929,14 @@ namespace Jalrora.Core
 					port = ImageConverterConditionAttribute.ProcessFunction(mappedAddress);
 				}
 			}
-			AssemblyType reflexiveCandidate = new AssemblyType(address, port, MenuItemLoader.QuoteSymbol(baseCandidate),
+			ServerReflexiveCandidate reflexiveCandidate = new ServerReflexiveCandidate(address, port, MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
 				baseCandidate, request.get_ClearClient());
 			RaiseBindingSuccess(request, reflexiveCandidate);
 			RaiseBindingFinished(request);
 		}
 
-		public void Bind(RegistryContext other)
+		public void Bind(MediaStream other)
 		{
 			RegisterPath(other);
 		}
@@ -2471,7 +2471,7 @@ namespace Jalrora.Core
 			AddinTreeConditionAttribute.ProcessFunction(OutlineProviderConditionAttribute.ProcessFunction(this), this);
 		}
 
-		private void HandleStunRequest(AddinLoader request, PathList candidate, AddinScope remoteAddress, bool useCandidate)
+		private void HandleStunRequest(StunMessage request, IceCandidate candidate, TransportAddress remoteAddress, bool useCandidate)
 		{
 			ComponentEditor username = request.bod();
 			if (username == null)
@@ -2498,7 +2498,7 @@ namespace Jalrora.Core
 				return;
 			}
 			RegistryStack integrity = request.bny();
-			if (!integrity.QuoteSymbol(PageInvoker.QuoteSymbol(IcePassword)))
+			if (!integrity.Verify(PageInvoker.QuoteSymbol(IcePassword)))
 			{
 				if (ActivatorAttribute.ProcessFunctionEnabled)
 				{
@@ -2508,19 +2508,19 @@ namespace Jalrora.Core
 				}
 				return;
 			}
-			SelectionSerializer response = new SelectionSerializer(DialogOptions.ProcessFunction(request), StreamCollection.ProcessFunction(31424) != 0);
+			BindingResponse response = new BindingResponse(DialogOptions.ProcessFunction(request), StreamCollection.ProcessFunction(31424) != 0);
 			response.ProcessFunction(new ResourceContext(Addin.ProcessFunction(remoteAddress), ToolboxType.ProcessFunction(remoteAddress), DialogOptions.ProcessFunction(request)));
 			response.ProcessFunction(new RegistryStack(PageInvoker.QuoteSymbol(IcePassword)));
 			response.ProcessFunction(new LineOptions());
-			AddinScope relayAddress = ImageServiceActionInfo.lastName;
+			TransportAddress relayAddress = ImageServiceActionInfo.lastName;
 			if (SelectionLoaderActionInfo.ProcessFunction(candidate) != null)
 			{
 				relayAddress = PathHelperConditionAttribute.ProcessFunction(OutlineActionInfo.ProcessFunction(candidate));
 			}
-			PageSettings socket = ActivatorListConditionAttribute.ProcessFunction(BitmapContextActionInfo.ProcessFunction(candidate));
+			StunTransactionBroker socket = ActivatorListConditionAttribute.ProcessFunction(BitmapContextActionInfo.ProcessFunction(candidate));
 			ActivityHelper outgoing = new ActivityHelper(response, remoteAddress);
 			PartitionTableConditionAttribute.ProcessFunction(outgoing, relayAddress);
-			socket.ProcessFunction(outgoing);
+			socket.SendResponse(outgoing);
 			DatabaseScope.ProcessFunction(SelectionInfoConditionAttribute.ProcessFunction(this), request, candidate, remoteAddress, useCandidate);
 		}
 
@@ -2529,7 +2529,7 @@ namespace Jalrora.Core
 			FunctionAttributeConditionAttribute.ProcessFunction(DialogStreamConditionAttribute.ProcessFunction(this), message, streamId, this);
 		}
 
-		public void HandleRtpPacket(StoreTree packet, PathList candidate, AddinScope remoteAddress)
+		public void HandleRtpPacket(StoreTree packet, IceCandidate candidate, TransportAddress remoteAddress)
 		{
 			int packetSequence = packet.SequenceNumber;
 			long extendedSequence = ExtendSequenceNumber(packetSequence);
@@ -2585,7 +2585,7 @@ namespace Jalrora.Core
 			CheckReportInterval();
 		}
 
-		private void HandleRtcpPackets(ViewInfo[] packets, PathList candidate, AddinScope remoteAddress)
+		private void HandleRtcpPackets(ViewInfo[] packets, IceCandidate candidate, TransportAddress remoteAddress)
 		{
 			for (int i = StreamCollection.ProcessFunction(31460); i < packets.Length; i += StreamCollection.ProcessFunction(31468))
 			{
@@ -2709,7 +2709,7 @@ namespace Jalrora.Core
 			{
 				SendBye(reason);
 			}
-			DiskStream[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
+			IceComponent[] all = StoreEventArgsConditionAttribute.QuoteSymbol(this);
 			pendingStops = all.Length;
 			for (int i = StreamCollection.ProcessFunction(31528); i < all.Length; i += StreamCollection.ProcessFunction(31532))
 			{
@@ -2744,7 +2744,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void HandleLocalCandidate(PathList candidate)
+		private void HandleLocalCandidate(IceCandidate candidate)
 		{
 			DatabaseService.ProcessFunction(OptionsQueueConditionAttribute.ProcessFunction(this), candidate);
 		}
@@ -2772,7 +2772,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseAllocateSuccess(QueueTable request, AssemblyType relayCandidate, FunctionEventArgs reflexiveCandidate)
+		private void RaiseAllocateSuccess(QueueTable request, ServerReflexiveCandidate relayCandidate, RelayedCandidate reflexiveCandidate)
 		{
 			QueueLayout<PaneLoader> handler = AspectCollectionConditionAttribute.ProcessFunction(request);
 			if (handler != null)
@@ -2823,7 +2823,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseBindingSuccess(StreamDesigner request, AssemblyType reflexiveCandidate)
+		private void RaiseBindingSuccess(StreamDesigner request, ServerReflexiveCandidate reflexiveCandidate)
 		{
 			QueueLayout<BitmapList> handler = QueueHelperConditionAttribute.ProcessFunction(request);
 			if (handler != null)
@@ -2885,7 +2885,7 @@ namespace Jalrora.Core
 		/// Binds this stream to another one by sharing its components, so both send and receive over
 		/// the same transport.
 		/// </summary>
-		private void RegisterPath(RegistryContext other)
+		private void RegisterPath(MediaStream other)
 		{
 			Components = other.Components;
 		}

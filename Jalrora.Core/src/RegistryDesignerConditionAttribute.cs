@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryDesignerConditionAttribute
     {
-        internal static RegistryContext ProcessFunction(ActionToken e)
+        internal static MediaStream ProcessFunction(ActionToken e)
         {
             return e.MediaStream;
         }

@@ -26,7 +26,7 @@ namespace Jalrora.Core
 		private bool IsRelayHostsAllowed;
 		private bool IsRelayCallsAllowed;
 		private bool IsReportCallsAllowed;
-		private LineEditor Check;
+		private SelfSignedCertificate Check;
 		private string iceUsernameFragment;
 		private string icePassword;
 		private string cname;
@@ -100,7 +100,7 @@ namespace Jalrora.Core
             set { this.timeout = value; }
         }
 
-        public LineEditor DtlsCertificate
+        public SelfSignedCertificate DtlsCertificate
         {
             get { return this.Check; }
             set { this.Check = value; }
@@ -395,7 +395,7 @@ namespace Jalrora.Core
             get {
                 bool foundDefault = false;
                 foreach (PaneDesigner functionality in this.PreferredFunctionalities) {
-                    if (!foundDefault && (functionality.Direction == ContextEventArgs.Default || functionality.Direction == ContextEventArgs.Export)) {
+                    if (!foundDefault && (functionality.Direction == MediaDirection.Default || functionality.Direction == MediaDirection.Export)) {
                         foundDefault = true;
                     }
                 }
@@ -411,7 +411,7 @@ namespace Jalrora.Core
             get {
                 bool foundRelay = false;
                 foreach (PaneDesigner functionality in this.PreferredFunctionalities) {
-                    if (!foundRelay && (functionality.Direction == ContextEventArgs.Import || functionality.Direction == ContextEventArgs.Tunnel)) {
+                    if (!foundRelay && (functionality.Direction == MediaDirection.Import || functionality.Direction == MediaDirection.Tunnel)) {
                         foundRelay = true;
                     }
                 }

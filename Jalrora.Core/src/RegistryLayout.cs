@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// ICE PRIORITY attribute (RFC 8445 section 16.1): the priority a peer-reflexive candidate
     /// learned from this check would get, as a 32-bit unsigned value.
     /// </summary>
-    internal sealed class RegistryLayout : TextFileSet
+    internal sealed class RegistryLayout : StunAttribute
     {
         private long priority;
 

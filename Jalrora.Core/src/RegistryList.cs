@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class RegistryList : StreamContext
     {
-        public RegistryList() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        public RegistryList() : base(StunMessageClass.BindingIndication, StunMessage.CreateTransactionId())
         {
         }
     }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static FormToken ProcessFunction(object value)
+		internal static PeerReflexiveCandidate ProcessFunction(object value)
 		{
-			return (FormToken)value;
+			return (PeerReflexiveCandidate)value;
 		}
 	}
 }

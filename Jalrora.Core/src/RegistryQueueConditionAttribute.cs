@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryQueueConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, TreeNodeSerializer> e, string o, TreeNodeSerializer p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, VirtualUdpSocket> e, string o, VirtualUdpSocket p)
         {
             e[o] = p;
         }

@@ -65,7 +65,7 @@ namespace Jalrora.Core
         {
             // The generated length comes from a fixed entry; it should stay within the
             // constructor's bounds.
-            string created = PartitionManager.NextString(StreamCollection.ProcessFunction(26392));  /// أنشئ واحدة
+            string created = SynchronizedRandom.NextString(StreamCollection.ProcessFunction(26392));  /// أنشئ واحدة
 
             return created;                                /// أرجع ذلك
         }
@@ -75,9 +75,9 @@ namespace Jalrora.Core
         /// </summary>    
         public static string btd(string text)
         {
-            // The conversion to bytes is done by ClientStack; the encoding used is decided there,
+            // The conversion to bytes is done by CryptoHelper; the encoding used is decided there,
             // not here.
-            byte[] bytes = ClientStack.ProcessFunction(text);
+            byte[] bytes = CryptoHelper.ProcessFunction(text);
 
             string value = PathEditor.bjn(bytes);          /// حوّل ذلك إلى سلسلة نصية
             return value;                                  /// أرجع النتيجة

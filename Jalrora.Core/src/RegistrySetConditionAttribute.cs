@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistrySetConditionAttribute
     {
-        internal static BitmapToken<StoreTree, PathList, AddinScope, PackageHelper, RegistryContext> ProcessFunction(RegistryContext e)
+        internal static BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnRTPPacket;
         }

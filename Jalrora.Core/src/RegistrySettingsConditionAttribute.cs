@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistrySettingsConditionAttribute
     {
-        internal static void ProcessFunction(AssemblySet e, string o)
+        internal static void ProcessFunction(TurnServer e, string o)
         {
             e.Realm = o;
         }

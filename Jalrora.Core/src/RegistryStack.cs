@@ -8,7 +8,7 @@ namespace Jalrora.Core
     /// computes the HMAC when the message is written; a parsed one holds the HMAC and the bytes it
     /// covers, to be checked against a key.
     /// </summary>
-    internal sealed class RegistryStack : TextFileSet
+    internal sealed class RegistryStack : StunAttribute
     {
         private byte[] key;
         private byte[] hmac;
@@ -55,7 +55,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Checks a received HMAC: true when the HMAC of the covered bytes under the key matches.
         /// </summary>
-        internal new bool QuoteSymbol(byte[] key)
+        internal new bool Verify(byte[] key)
         {
             if (key == null || this.hmac == null || this.message == null)
                 return false;

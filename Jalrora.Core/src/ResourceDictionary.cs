@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceDictionary
     {
-        internal static string ProcessFunction(DatabaseToken e)
+        internal static string ProcessFunction(CandidateAttribute e)
         {
             return e.CandidateType;
         }

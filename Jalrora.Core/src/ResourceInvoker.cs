@@ -31,8 +31,8 @@ namespace Jalrora.Core
         /// Key under which the waiting object of a lifetime request is stored on its transaction.
         /// </summary>
         private static string connectionTimeout = ToolboxLoader.ProcessFunction(25515);
-        private AddinScope m_TransportAddress;
-        private AddinScope m_ConnectedAddress;
+        private TransportAddress m_TransportAddress;
+        private TransportAddress m_ConnectedAddress;
         private string m_Username;
         private string m_Realm;
         private string m_Password;
@@ -58,7 +58,7 @@ namespace Jalrora.Core
         /// <param name="turnPassword">TURN server password.</param>
         /// <param name="nonce">Initial nonce, or null.</param>
         public ResourceInvoker(string localEndpoint, int stunMaxKeepAliveTimeout, int connectTimeout, string serverSoftware, int socketTimeout,
-            ClientDesigner transport, AddinScope stunServerEndpoint, AddinScope turnServerEndpoint, int maxKeepAliveTimeout, string stunUsername,
+            ClientDesigner transport, TransportAddress stunServerEndpoint, TransportAddress turnServerEndpoint, int maxKeepAliveTimeout, string stunUsername,
             string turnUsername, string turnPassword, string nonce)
                 : base(localEndpoint, stunMaxKeepAliveTimeout, connectTimeout, serverSoftware, socketTimeout)
         {
@@ -69,7 +69,7 @@ namespace Jalrora.Core
             m_Nonce = string.Empty;
 
             // This registration runs before the end points and credentials are set below.
-            SetBaseCandidate((PathList)this);
+            SetBaseCandidate((IceCandidate)this);
 
             NetworkSerializer.ProcessFunction(this, stunServerEndpoint);
             ClientCollection.ProcessFunction(this, turnServerEndpoint);
@@ -90,12 +90,12 @@ namespace Jalrora.Core
             if (transport != null)
             {
                 self = this;
-                ReferenceToken setItemArg = TreeNodeService.QuoteSymbol(transport);
+                TcpStunTransactionBroker setItemArg = TreeNodeService.QuoteSymbol(transport);
                 WindowSet.ProcessFunction(self, setItemArg);
-                DriveHelper controlElm = ProjectLayoutActionInfo.ProcessFunction(transport);
+                TcpHostCandidate controlElm = ProjectLayoutActionInfo.ProcessFunction(transport);
                 if (controlElm != null)
                 {
-                    DriveHelper drive = BuilderLoaderActionInfo.ProcessFunction(transport);
+                    TcpHostCandidate drive = BuilderLoaderActionInfo.ProcessFunction(transport);
                     ActionTree.ProcessFunction(drive, this);
                     QuoteSymbol(m_RequestID, drive.LocalPreference);
                 }
@@ -115,7 +115,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets TURN server address.
         /// </summary>
-        public AddinScope ServerAddress
+        public TransportAddress ServerAddress
         {
             get { return m_TransportAddress; }
             internal set { m_TransportAddress = value; }
@@ -124,12 +124,12 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets the end point the transactions are sent to.
         /// </summary>
-        public override AddinScope GetServerAddress() { return NetworkList.ProcessFunction(this); }
+        public override TransportAddress GetServerAddress() { return NetworkList.ProcessFunction(this); }
 
         /// <summary>
         /// Gets mapped address.
         /// </summary>
-        public AddinScope MappedAddress
+        public TransportAddress MappedAddress
         {
             get { return m_ConnectedAddress; }
             internal set { m_ConnectedAddress = value; }
@@ -216,7 +216,7 @@ namespace Jalrora.Core
                 request.ProcessFunction(new PcitureTree(ActionScope.ProcessFunction(this)));
                 request.ProcessFunction(new DriveLayout(m_Nonce));
                 request.ProcessFunction(new RegistryStack(PageInvoker.ProcessFunction(MenuEditor.ProcessFunction(this), ActionScope.ProcessFunction(this), MethodContext.ProcessFunction(this))));
-                ReferenceToken transaction = TreeNodeService.ProcessFunction(this);
+                TcpStunTransactionBroker transaction = TreeNodeService.ProcessFunction(this);
                 NetworkCollection transactionMessage = new NetworkCollection(request, NetworkList.ProcessFunction(this));
                 ViewEventArgs.ProcessFunction(transactionMessage, offset);
                 SymbolLayout.ProcessFunction(transactionMessage, StreamCollection.ProcessFunction(11592));
@@ -343,7 +343,7 @@ namespace Jalrora.Core
             // The waiting object is attached to the transaction under connectionTimeout. Both
             // handlers read it back under the same key, so the key must match in all three places.
             transactionMessage.ClearClient(connectionTimeout, message);
-            ReferenceToken transaction = TreeNodeService.ProcessFunction(this);
+            TcpStunTransactionBroker transaction = TreeNodeService.ProcessFunction(this);
             transaction.ProcessFunction(transactionMessage);
         }
 
@@ -462,7 +462,7 @@ namespace Jalrora.Core
             // the constructor. The response and error handlers recover it from the transaction
             // with that same key.
             transactionMessage.ClearClient(m_LastUsername, data);
-            ReferenceToken transaction = TreeNodeService.ProcessFunction(this);
+            TcpStunTransactionBroker transaction = TreeNodeService.ProcessFunction(this);
             transaction.ProcessFunction(transactionMessage);
         }
 

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceListConditionAttribute
     {
-        internal static void ProcessFunction(RegistryContext e, DiskStream[] o)
+        internal static void ProcessFunction(MediaStream e, IceComponent[] o)
         {
             e.Components = o;
         }

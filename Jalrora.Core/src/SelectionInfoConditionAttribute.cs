@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionInfoConditionAttribute
     {
-        internal static NodeAttribute<AddinLoader, PathList, AddinScope, bool> ProcessFunction(RegistryContext e)
+        internal static NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> ProcessFunction(MediaStream e)
         {
             return e.OnSTUNRequest;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionLayoutConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeSerializer e, int o)
+        internal static void ProcessFunction(VirtualUdpSocket e, int o)
         {
             e.LocalPort = o;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static FunctionEventArgs ProcessFunction(object value)
+		internal static RelayedCandidate ProcessFunction(object value)
 		{
-			return value as FunctionEventArgs;
+			return value as RelayedCandidate;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSerializerConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<AddinLoader> e, AddinLoader o)
+        internal static void ProcessFunction(QueueLayout<StunMessage> e, StunMessage o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionServiceConditionAttribute
     {
-        internal static bool ProcessFunction(DiskStream e)
+        internal static bool ProcessFunction(IceComponent e)
         {
             return e.SuppressPublicCandidates;
         }

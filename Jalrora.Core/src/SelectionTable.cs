@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTable
     {
-        internal static string ProcessFunction(DatabaseToken e)
+        internal static string ProcessFunction(CandidateAttribute e)
         {
             return e.RelatedAddress;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTokenConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, AspectHelper> e, string o)
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, TurnTcpConnection> e, string o)
         {
             return e.Remove(o);
         }

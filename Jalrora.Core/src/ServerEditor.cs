@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class ServerEditor : DockingPaneStream
     {
-        public ServerEditor() : base(PageSite.BindingIndication, AddinLoader.CreateTransactionId())
+        public ServerEditor() : base(StunMessageClass.BindingIndication, StunMessage.CreateTransactionId())
         {
         }
     }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerScope
     {
-        internal static int ProcessFunction(DatabaseToken e)
+        internal static int ProcessFunction(CandidateAttribute e)
         {
             return e.RelatedPort;
         }

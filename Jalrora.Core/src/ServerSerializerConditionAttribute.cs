@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerSerializerConditionAttribute
     {
-        internal static void ProcessFunction(PathList e, BookmarkSet<byte[], AddinScope, AddinScope> o)
+        internal static void ProcessFunction(IceCandidate e, BookmarkSet<byte[], TransportAddress, TransportAddress> o)
         {
             e.OnSendData = o;
         }

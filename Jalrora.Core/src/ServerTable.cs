@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerTable
     {
-        internal static AddinScope ProcessFunction(ToolbarStack e)
+        internal static TransportAddress ProcessFunction(ToolbarStack e)
         {
             return e.RemoteAddress;
         }

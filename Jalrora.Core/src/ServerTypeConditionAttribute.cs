@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerTypeConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, long o)
+        internal static void ProcessFunction(IceComponent e, long o)
         {
             e.SctpMaxMessageSize = o;
         }

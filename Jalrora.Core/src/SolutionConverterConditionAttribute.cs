@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionConverterConditionAttribute
     {
-        internal static void ProcessFunction(PaneLoader e, FunctionEventArgs o)
+        internal static void ProcessFunction(PaneLoader e, RelayedCandidate o)
         {
             e.RelayedCandidate = o;
         }

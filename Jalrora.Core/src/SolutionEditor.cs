@@ -5,7 +5,7 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class SolutionEditor : VALMEBEX.Dynamic {
         
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
         
         private PackageHelper MediaFormatField;
         
@@ -22,7 +22,7 @@ namespace Jalrora.Core {
         /// The setter is internal, so code outside the assembly can read these values but only the
         /// library fills them in.
         /// </summary>
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }

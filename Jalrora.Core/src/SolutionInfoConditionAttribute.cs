@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionInfoConditionAttribute
     {
-        internal static RegistryContext ProcessFunction(SolutionEditor e)
+        internal static MediaStream ProcessFunction(SolutionEditor e)
         {
             return e.MediaStream;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static PathQueue ProcessFunction(object value)
+		internal static TurnTcpAllocation ProcessFunction(object value)
 		{
-			return value as PathQueue;
+			return value as TurnTcpAllocation;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionInvokerConditionAttribute
     {
-        internal static void ProcessFunction(ContextList e, bool o)
+        internal static void ProcessFunction(CandidatePair e, bool o)
         {
             e.Nominated = o;
         }

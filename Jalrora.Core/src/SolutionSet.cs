@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionSet
     {
-        internal static void ProcessFunction(ToolboxSerializer e, AddinScope o)
+        internal static void ProcessFunction(ToolboxSerializer e, TransportAddress o)
         {
             e.TurnRelay = o;
         }

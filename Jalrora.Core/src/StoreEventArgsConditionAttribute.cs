@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class StoreEventArgsConditionAttribute
     {
-        internal static DiskStream[] QuoteSymbol(RegistryContext e)
+        internal static IceComponent[] QuoteSymbol(MediaStream e)
         {
             return e.Components;
         }
 
-        internal static DiskStream[] ProcessFunction(RegistryContext e)
+        internal static IceComponent[] ProcessFunction(MediaStream e)
         {
             return e.Components;
         }

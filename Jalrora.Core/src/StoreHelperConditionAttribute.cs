@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreHelperConditionAttribute
     {
-        internal static MenuConverter ProcessFunction(DiskStream e)
+        internal static MenuConverter ProcessFunction(IceComponent e)
         {
             return e.OnDeadComponent;
         }

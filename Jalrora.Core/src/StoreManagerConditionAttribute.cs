@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreManagerConditionAttribute
     {
-        internal static void ProcessFunction(TreeNodeAttribute e, System.Exception o)
+        internal static void ProcessFunction(StunClientFailureArgs e, System.Exception o)
         {
             e.Exception = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreProviderConditionAttribute
     {
-        internal static void ProcessFunction(RegistryContext e, bool o)
+        internal static void ProcessFunction(MediaStream e, bool o)
         {
             e.MultiplexRtpRtcp = o;
         }

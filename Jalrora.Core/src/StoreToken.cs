@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreToken
     {
-        internal static void ProcessFunction(TemplateOptions e, AddinScope o)
+        internal static void ProcessFunction(TemplateOptions e, TransportAddress o)
         {
             e.Address = o;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static DatabaseToken ProcessFunction(object value)
+		internal static CandidateAttribute ProcessFunction(object value)
 		{
-			return (DatabaseToken)value;
+			return (CandidateAttribute)value;
 		}
 	}
 }

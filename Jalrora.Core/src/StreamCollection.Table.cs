@@ -676,7 +676,7 @@ namespace Jalrora.Core
             { 4020, 0m },
             { 4024, 0m },
             { 4028, 0m },
-            // Debug-PartitionManager.ProcessFunction-4096.cs
+            // Debug-SynchronizedRandom.ProcessFunction-4096.cs
             { 4032, 0m },
             { 4036, 0m },
             { 4040, 9223372036854775807m },
@@ -712,7 +712,7 @@ namespace Jalrora.Core
             { 4712, 0m },
             { 4716, 1m },
             { 4720, 1m }, // Debug assumed (ComponentLayout member names not yet settled); a text-buffer log keeps every level
-            // ContextHelper.cs
+            // UdpSocket.cs
             { 4724, 0m },
             { 4728, 0m },
             { 4732, 10048m },
@@ -1089,9 +1089,9 @@ namespace Jalrora.Core
             { 7772, 0m },
             { 7776, 0m },
             // DeploymentScope.cs
-            { 7780, 22m }, // DTLS record content types (RFC 6347/5246): handshake, which DiskStream keeps for resending
+            { 7780, 22m }, // DTLS record content types (RFC 6347/5246): handshake, which IceComponent keeps for resending
             { 7784, 21m }, // alert
-            { 7788, 20m }, // change_cipher_spec, which DiskStream joins to the handshake record before it
+            { 7788, 20m }, // change_cipher_spec, which IceComponent joins to the handshake record before it
             { 7792, 23m }, // application_data
             // FileHelper.cs
             { 7796, 0m },
@@ -1343,7 +1343,7 @@ namespace Jalrora.Core
             { 9372, 3m },
             // DialogSerializer.cs
             { 9376, 0m },
-            // LineEditor.cs
+            // SelfSignedCertificate.cs
             { 9380, 600000000m }, // 60 seconds in ticks; an int constant caps this threshold at about 214 seconds
             { 9384, 2592000m }, // as 9444
             { 9392, 1m },
@@ -1721,7 +1721,7 @@ namespace Jalrora.Core
             { 10896, 1m },
             { 10900, 1m },
             { 10904, 128m }, // limit on chunks in flight; any reasonable window count
-            // ReferenceToken.cs
+            // TcpStunTransactionBroker.cs
             { 10908, 0m },
             { 10912, 1m },
             { 10916, 1m }, // Stopped flag: the tunnel is closed; 0 if Stopped only marks a stop request
@@ -1733,13 +1733,13 @@ namespace Jalrora.Core
             { 10956, 0m },
             { 10960, 1m },
             { 10964, 3m },
-            { 10968, -1m }, // same failure value as PageSettings (25964)
+            { 10968, -1m }, // same failure value as StunTransactionBroker (25964)
             { 10972, -1m },
             { 10976, 0m },
             { 10980, 0m },
             { 10984, 1m },
             { 10988, 0m },
-            // AddinScope.cs
+            // TransportAddress.cs
             { 10996, 17m },
             { 11000, 31m },
             { 11004, 31m },
@@ -1867,7 +1867,7 @@ namespace Jalrora.Core
             { 11492, 30m },
             { 11496, 31m },
             { 11500, 32m },
-            // PathList.cs
+            // IceCandidate.cs
             { 11520, 126m },
             { 11524, 0m },
             { 11528, 1m },
@@ -1881,7 +1881,7 @@ namespace Jalrora.Core
             { 11560, 3478m },
             { 11564, 3478m },
             { 11568, 600m },
-            // DriveHelper.cs
+            // TcpHostCandidate.cs
             { 11572, 126m },
             // ResourceInvoker.cs
             { 11576, 0m },
@@ -2776,7 +2776,7 @@ namespace Jalrora.Core
             { 16240, 508m },
             { 16244, 446m },
             { 16248, 447m },
-            // TextFileSet.cs
+            // StunAttribute.cs
             { 16252, 0m },
             { 16256, 0m },
             { 16260, 128m },
@@ -3408,7 +3408,7 @@ namespace Jalrora.Core
             { 19364, 20m },
             { 19368, 21m },
             { 19372, 15000m }, // link connection timeout in ms
-            // ClientStack.cs
+            // CryptoHelper.cs
             { 19596, 128m }, // the two public entry points differ only in the AES key size; 128 and 256 bits are assumed
             { 19600, 256m }, // see 19596
             { 19604, 128m },
@@ -3679,7 +3679,7 @@ namespace Jalrora.Core
             { 22940, 1m },
             { 22944, 1m },
             { 22948, 2m },
-            // AspectHelper.cs
+            // TurnTcpConnection.cs
             { 22956, 1m },
             { 22960, 1m },
             { 22964, 1m },
@@ -3690,7 +3690,7 @@ namespace Jalrora.Core
             { 22984, 0m },
             { 22988, 1m },
             { 22992, 2m },
-            { 22996, 2m }, // ToolbarManager request kinds are numbered Binding 1, Allocate 2, Refresh 3, CreatePermission 4, Send 5, Connect 6, ConnectionBind 7 in this file and AssemblySet.cs; any distinct values work
+            { 22996, 2m }, // ToolbarManager request kinds are numbered Binding 1, Allocate 2, Refresh 3, CreatePermission 4, Send 5, Connect 6, ConnectionBind 7 in this file and TurnServer.cs; any distinct values work
             { 23000, 2m },
             { 23004, 2m },
             { 23008, 2m },
@@ -3771,7 +3771,7 @@ namespace Jalrora.Core
             { 23308, 2m },
             { 23312, 1m },
             { 23316, 0m },
-            // AssemblySet.cs
+            // TurnServer.cs
             { 23320, 0m },
             { 23324, 65536m },
             { 23328, 0m },
@@ -4037,11 +4037,11 @@ namespace Jalrora.Core
             { 24540, 3600m },
             { 24544, 600m },
             { 24548, 3600m },
-            // CommandSettings.cs
+            // StunClientSettings.cs
             { 24552, 0m },
             { 24556, 2m },
             { 24560, 10000m }, // default request timeout in ms; not constrained by the code
-            // AspectConverter.cs
+            // StunClient.cs
             { 24564, 0m },
             { 24568, 1m },
             { 24572, 4m },
@@ -4271,14 +4271,14 @@ namespace Jalrora.Core
             { 25596, 1m },
             { 25600, 1m },
             { 25604, 1m }, // ServerInfo has no members yet (g6); 1 taken as its first (plain) profile
-            { 25608, 1m }, // ContextEventArgs 1 taken as sendrecv (SDP default direction)
+            { 25608, 1m }, // MediaDirection 1 taken as sendrecv (SDP default direction)
             { 25612, 1m }, // rtcp-mux on by default; 0 also possible
             { 25616, 1024m },
             { 25620, 5000m },
             { 25624, 65536m },
             { 25628, 1000m }, // queue limit not fixed by the code
             { 25632, 0m },
-            // PageSettings.cs
+            // StunTransactionBroker.cs
             { 25764, 0m },
             { 25768, 1m },
             { 25772, 0m },
@@ -4325,7 +4325,7 @@ namespace Jalrora.Core
             { 25952, 0m },
             { 25956, 1m },
             { 25960, 3m },
-            { 25964, -1m }, // failure value that DiskStream.Send turns into an exception
+            { 25964, -1m }, // failure value that IceComponent.Send turns into an exception
             { 25972, -1m }, // same failure value as 25964 (transport closed after the exception)
             { 25976, 0m },
             { 25980, 0m },
@@ -4478,7 +4478,7 @@ namespace Jalrora.Core
             // DriveInvoker.cs
             { 26864, 0m },
             { 26868, 1m },
-            // ContextList.cs
+            // CandidatePair.cs
             { 28732, 4m },
             { 28736, 0m },
             { 28740, 1m },
@@ -4522,7 +4522,7 @@ namespace Jalrora.Core
             { 28968, 60000m }, // renewal margin in ms before the keep-alive span ends
             { 28972, 0m },
             { 28976, 110m },
-            // DiskStream.cs
+            // IceComponent.cs
             { 29064, 2m },
             { 29068, 0m },
             { 29072, 0m },
@@ -4591,7 +4591,7 @@ namespace Jalrora.Core
             { 29572, 300000000m }, // inactivity timeout in ticks (30 s)
             { 29576, 0m },
             { 29580, 1m }, // transport states taken as 1 new, 2 connecting, 3 connected, 4 failed
-            // RegistryContext.cs
+            // MediaStream.cs
             { 30068, 0m },
             { 30072, 1m },
             { 30076, 1m },
@@ -4650,7 +4650,7 @@ namespace Jalrora.Core
             { 30288, 1024m },
             { 30292, 0m },
             { 30296, 1m },
-            { 30300, 1m }, // ContextEventArgs 1 taken as sendrecv (SDP default direction)
+            { 30300, 1m }, // MediaDirection 1 taken as sendrecv (SDP default direction)
             { 30304, 0m },
             { 30308, 1m },
             { 30312, 2m },
@@ -4861,7 +4861,7 @@ namespace Jalrora.Core
             { 31348, 1m },
             { 31352, 1m },
             { 31356, 0m },
-            { 31360, 3m }, // ContextEventArgs 3 taken as recvonly (receiver report only)
+            { 31360, 3m }, // MediaDirection 3 taken as recvonly (receiver report only)
             { 31364, -1m },
             { 31368, 1m },
             { 31372, 0m },
@@ -4940,9 +4940,9 @@ namespace Jalrora.Core
             { 31688, 1m },
             { 31692, 1m },
             { 31696, 2m },
-            // FormToken.cs
+            // PeerReflexiveCandidate.cs
             { 31700, 110m },
-            // FunctionEventArgs.cs
+            // RelayedCandidate.cs
             { 31704, 1m },
             { 31708, 600000000m }, // refresh margin before expiry in ticks (60 s)
             { 31712, 1m },
@@ -4982,7 +4982,7 @@ namespace Jalrora.Core
             { 31848, 7m },
             { 31852, 1m },
             { 31856, 0m },
-            // AssemblyType.cs
+            // ServerReflexiveCandidate.cs
             { 31860, 100m },
             // LineLayout.cs
             { 32204, 0m },
@@ -4998,7 +4998,7 @@ namespace Jalrora.Core
             { 32244, 0m },
             { 32248, 1m },
             { 32252, 0m },
-            // PathQueue.cs
+            // TurnTcpAllocation.cs
             { 32256, 0m },
             { 32260, 1m },
             { 32264, 0m },
@@ -5051,7 +5051,7 @@ namespace Jalrora.Core
             { 32868, 100m }, // first DHCP host part; pool bounds not fixed by the site
             { 32872, 254m }, // last DHCP host part
             { 32876, 1m },
-            // TreeNodeSerializer.cs
+            // VirtualUdpSocket.cs
             { 32880, 0m },
             { 32884, 1m },
             { 32888, 0m },

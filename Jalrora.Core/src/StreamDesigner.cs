@@ -8,15 +8,15 @@ namespace Jalrora.Core
     internal sealed class StreamDesigner : VALMEBEX.Dynamic
     {
         #region Fields
-        private PathSettings hostCandidate;
+        private HostCandidate hostCandidate;
         private int index;
-        private AddinScope[] serverAddresses;
+        private TransportAddress[] serverAddresses;
         private QueueLayout<BitmapList> onSuccess;
         private QueueLayout<FormResolver> onFailure;
         private QueueLayout<DiskAttribute> onComplete;
         #endregion
         #region Constructor/destructor
-        public StreamDesigner(PathSettings hostCandidate, AddinScope[] serverAddresses)
+        public StreamDesigner(HostCandidate hostCandidate, TransportAddress[] serverAddresses)
         {
             // Both arguments are required; a null one throws before any field is assigned.
             if (hostCandidate == null)
@@ -36,7 +36,7 @@ namespace Jalrora.Core
         }
         #endregion
         #region Properties
-        public PathSettings HostCandidate
+        public HostCandidate HostCandidate
         {
             get { return hostCandidate; }
             set { hostCandidate = value; }
@@ -49,7 +49,7 @@ namespace Jalrora.Core
             get { return index; }
             set { index = value; }
         }
-        public AddinScope[] ServerAddresses
+        public TransportAddress[] ServerAddresses
         {
             get { return serverAddresses; }
             set { serverAddresses = value; }
@@ -58,14 +58,14 @@ namespace Jalrora.Core
         /// Returns the server at Index, or null once Index has passed the end of the array, which
         /// callers can treat as having no more servers to try.
         /// </summary>
-        public AddinScope get_ClearClient()
+        public TransportAddress get_ClearClient()
         {
             int currentIndex = DockingPaneScopeConditionAttribute.ProcessFunction(this);
-            AddinScope[] addresses = FileEventArgsConditionAttribute.ProcessFunction(this);
+            TransportAddress[] addresses = FileEventArgsConditionAttribute.ProcessFunction(this);
             UIntPtr length = OutlineCollectionActionInfo.ProcessFunction(addresses);
             if (currentIndex < (int)length)
             {
-                AddinScope[] currentAddresses = FileEventArgsConditionAttribute.ProcessFunction(this);
+                TransportAddress[] currentAddresses = FileEventArgsConditionAttribute.ProcessFunction(this);
                 int position = DockingPaneScopeConditionAttribute.ProcessFunction(this);
                 return currentAddresses[position];
             }

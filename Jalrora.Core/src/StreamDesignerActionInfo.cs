@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Elements start out null; a negative length throws OverflowException.
 		/// </summary>
-		internal static AddinScope[] ProcessFunction(int length)
+		internal static TransportAddress[] ProcessFunction(int length)
 		{
-			return new AddinScope[length];
+			return new TransportAddress[length];
 		}
 	}
 }

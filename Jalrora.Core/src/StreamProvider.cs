@@ -3,5 +3,5 @@ namespace Jalrora.Core
     /// <summary>
     /// Builds one attribute kind from received bytes.
     /// </summary>
-    internal delegate TextFileSet StreamProvider(EditorContext e);
+    internal delegate StunAttribute StreamProvider(EditorContext e);
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamScope
     {
-        internal static void ProcessFunction(PathList e, string o)
+        internal static void ProcessFunction(IceCandidate e, string o)
         {
             e.BaseCandidateIPAddress = o;
         }

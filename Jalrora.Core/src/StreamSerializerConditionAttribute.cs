@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamSerializerConditionAttribute
     {
-        internal static ContextHelper ProcessFunction(ToolbarResolver e)
+        internal static UdpSocket ProcessFunction(ToolbarResolver e)
         {
             return e.Socket;
         }

@@ -5,16 +5,16 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class StreamToken : TextFileLayout {
 
-        private AddinLoader ResponseField;
+        private StunMessage ResponseField;
 
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
 
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
 
         public StreamToken() {
         }
 
-        public AddinLoader Response {
+        public StunMessage Response {
             get {
                 return this.ResponseField;
             }
@@ -23,7 +23,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -32,7 +32,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

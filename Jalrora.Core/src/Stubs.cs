@@ -132,7 +132,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly StubScope lastName;
 
-		internal static QueueLayout<LineTable> ProcessFunction(ClientLoader e)
+		internal static QueueLayout<LineTable> ProcessFunction(TcpAcceptArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -152,7 +152,7 @@ namespace Jalrora.Core
 	{
 		internal static readonly StubSerializer lastName;
 
-		internal static PageSet ProcessFunction(ReferenceToken e)
+		internal static PageSet ProcessFunction(TcpStunTransactionBroker e)
 		{
 			return e.VirtualSocket;
 		}
@@ -241,7 +241,7 @@ namespace Jalrora.Core
 	internal sealed class StubSiteConditionAttribute
 	{
 		protected internal static readonly StubSiteConditionAttribute lastName;
-		internal static void ProcessFunction(PathList e, MemoryToken<string, int, PathList> o)
+		internal static void ProcessFunction(IceCandidate e, MemoryToken<string, int, IceCandidate> o)
 		{
 			e.FindMatchingLocalCandidate = o;
 		}
@@ -350,7 +350,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolAttributeConditionAttribute
 	{
-		internal static void ProcessFunction(BitmapDesigner e, string o)
+		internal static void ProcessFunction(StunClientSuccessArgs e, string o)
 		{
 		    e.ServerIPAddress = o;
 		}
@@ -360,7 +360,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolCollectionConditionAttribute
 	{
 		protected internal static readonly SymbolCollectionConditionAttribute lastName;
-		internal static bool ProcessFunction(ContextList e)
+		internal static bool ProcessFunction(CandidatePair e)
 		{
 			return e.Nominated;
 		}
@@ -438,7 +438,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolEventArgsConditionAttribute
 	{
 		protected internal static readonly SymbolEventArgsConditionAttribute lastName;
-		internal static void ProcessFunction(PathSettings e, FormToken o)
+		internal static void ProcessFunction(HostCandidate e, PeerReflexiveCandidate o)
 		{
 			e.PeerReflexiveCandidate = o;
 		}
@@ -459,7 +459,7 @@ namespace Jalrora.Core
 		internal static readonly SymbolFactoryConditionAttribute lastName;
 		internal static byte[] ProcessFunction()
 		{
-			return TextFileSet.BlankIPv4AddressBytes;
+			return StunAttribute.BlankIPv4AddressBytes;
 		}
 	}
 
@@ -768,7 +768,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly SymbolTableConditionAttribute lastName;
 
-		internal static void ProcessFunction(BitmapList e, AddinScope o)
+		internal static void ProcessFunction(BitmapList e, TransportAddress o)
 		{
 			e.ServerAddress = o;
 		}
@@ -929,7 +929,7 @@ namespace Jalrora.Core
 	internal sealed class TemplateEditor
 	{
 		internal static readonly TemplateEditor lastName;
-		internal static QueueLayout<ActivityHelper> ProcessFunction(DriveHelper e)
+		internal static QueueLayout<ActivityHelper> ProcessFunction(TcpHostCandidate e)
 		{
 			return e.OnSendResponse;
 		}
@@ -989,7 +989,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TemplateHelper lastName;
 
-		internal static void ProcessFunction(TemplateStream e, AddinLoader o)
+		internal static void ProcessFunction(TemplateStream e, StunMessage o)
 		{
 			e.Response = o;
 		}
@@ -1125,7 +1125,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateResolverConditionAttribute
 	{
-		internal static bool ProcessFunction(ref System.Collections.Generic.List<ContextHelper>.Enumerator e)
+		internal static bool ProcessFunction(ref System.Collections.Generic.List<UdpSocket>.Enumerator e)
 		{
 		    return e.MoveNext();
 		}
@@ -1136,7 +1136,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TemplateScope lastName;
 
-		internal static void ProcessFunction(ActivitySerializer e, AddinScope o)
+		internal static void ProcessFunction(ActivitySerializer e, TransportAddress o)
 		{
 			e.Address = o;
 		}
@@ -1501,7 +1501,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileHelperConditionAttribute
 	{
-		internal static void ProcessFunction(ClientLoader e, QueueLayout<FormStack> o)
+		internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<FormStack> o)
 		{
 		    e.OnComplete = o;
 		}
@@ -1550,12 +1550,12 @@ namespace Jalrora.Core
 
 		internal static readonly TextFileLayoutConditionAttribute nameHeader;
 
-		internal static string ProcessFunction(OutlineSerializer e)
+		internal static string ProcessFunction(NetworkAdapterInfo e)
 		{
 			return e.IPAddress;
 		}
 
-		internal static string QuoteSymbol(OutlineSerializer e)
+		internal static string QuoteSymbol(NetworkAdapterInfo e)
 		{
 			return e.IPAddress;
 		}
@@ -1699,7 +1699,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileServiceConditionAttribute lastName;
 
-		internal static long ProcessFunction(PathSettings e)
+		internal static long ProcessFunction(HostCandidate e)
 		{
 			return e.AdapterSpeed;
 		}
@@ -1738,7 +1738,7 @@ namespace Jalrora.Core
 	internal sealed class TextFileSite
 	{
 		internal static readonly TextFileSite lastName;
-		internal static NodeAttribute<AddinLoader, PathList, AddinScope, bool> ProcessFunction(DriveHelper e)
+		internal static NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> ProcessFunction(TcpHostCandidate e)
 		{
 			return e.OnSTUNRequest;
 		}
@@ -1829,7 +1829,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileTree lastName;
 
-		internal static void ProcessFunction(StreamToken e, AddinScope o)
+		internal static void ProcessFunction(StreamToken e, TransportAddress o)
 		{
 			e.TurnRelay = o;
 		}
@@ -1846,7 +1846,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileTypeConditionAttribute
 	{
-		internal static void ProcessFunction(BitmapDesigner e, string o)
+		internal static void ProcessFunction(StunClientSuccessArgs e, string o)
 		{
 		    e.RelayRealm = o;
 		}
@@ -1939,7 +1939,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarDesignerConditionAttribute lastName;
 
-		internal static bool ProcessFunction(PathList e)
+		internal static bool ProcessFunction(IceCandidate e)
 		{
 			return e.Closing;
 		}
@@ -1980,7 +1980,7 @@ namespace Jalrora.Core
 	internal sealed class ToolbarEventArgsConditionAttribute
 	{
 		internal static readonly ToolbarEventArgsConditionAttribute lastName;
-		internal static void ProcessFunction(StreamDesigner e, PathSettings o)
+		internal static void ProcessFunction(StreamDesigner e, HostCandidate o)
 		{
 			e.HostCandidate = o;
 		}
@@ -1996,7 +1996,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarFactoryConditionAttribute
 	{
-		internal static string ProcessFunction(PathList e)
+		internal static string ProcessFunction(IceCandidate e)
 		{
 		    return e.Cname;
 		}
@@ -2046,7 +2046,7 @@ namespace Jalrora.Core
 	internal sealed class ToolbarInvokerConditionAttribute
 	{
 		internal static readonly ToolbarInvokerConditionAttribute lastName;
-		internal static int ProcessFunction(DiskStream e)
+		internal static int ProcessFunction(IceComponent e)
 		{
 			return e.KeepAliveInterval;
 		}
@@ -2154,7 +2154,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarManagerConditionAttribute lastName;
 
-		internal static AddinScope ProcessFunction(ControlCollection e)
+		internal static TransportAddress ProcessFunction(ControlCollection e)
 		{
 			return e.RemoteAddress;
 		}
@@ -2163,7 +2163,7 @@ namespace Jalrora.Core
 	internal sealed class ToolbarOptions
 	{
 		internal static readonly ToolbarOptions lastName;
-		internal static ResourceInvoker ProcessFunction(DriveHelper e)
+		internal static ResourceInvoker ProcessFunction(TcpHostCandidate e)
 		{
 			return e.RelayedCandidate;
 		}
@@ -2298,7 +2298,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarSiteConditionAttribute lastName;
 
-		internal static QueueLayout<ContextList> ProcessFunction(PathList e)
+		internal static QueueLayout<CandidatePair> ProcessFunction(IceCandidate e)
 		{
 			return e.OnRelayFailure;
 		}

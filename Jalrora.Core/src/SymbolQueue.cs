@@ -5,20 +5,20 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class SymbolQueue {
 
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
 
         private PackageHelper MediaFormatField;
 
         private StoreTree PacketField;
 
-        private PathList LocalCandidateField;
+        private IceCandidate LocalCandidateField;
 
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
 
         public SymbolQueue() {
         }
 
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }
@@ -49,7 +49,7 @@ namespace Jalrora.Core {
         /// LocalCandidate and RemoteAddress pair the packet with the local and remote ends of the
         /// path.
         /// </summary>
-        public PathList LocalCandidate {
+        public IceCandidate LocalCandidate {
             get {
                 return this.LocalCandidateField;
             }
@@ -58,7 +58,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

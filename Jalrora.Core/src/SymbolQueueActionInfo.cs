@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Elements start out null; a negative length throws OverflowException.
 		/// </summary>
-		internal static TreeNodeSerializer[] ProcessFunction(int length)
+		internal static VirtualUdpSocket[] ProcessFunction(int length)
 		{
-			return new TreeNodeSerializer[length];
+			return new VirtualUdpSocket[length];
 		}
 	}
 }

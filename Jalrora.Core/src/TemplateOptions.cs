@@ -6,18 +6,18 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class TemplateOptions : VALMEBEX.Dynamic {
         
-        private AddinLoader ResponseField;
+        private StunMessage ResponseField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
         
         private Exception ExceptionField;
 
         public TemplateOptions() {
         }
         
-        public AddinLoader Response {
+        public StunMessage Response {
             get {
                 return this.ResponseField;
             }
@@ -26,7 +26,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -35,7 +35,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

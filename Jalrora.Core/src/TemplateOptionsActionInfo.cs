@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Elements start out null; a negative length throws OverflowException.
 		/// </summary>
-		internal static OutlineSerializer[] ProcessFunction(int length)
+		internal static NetworkAdapterInfo[] ProcessFunction(int length)
 		{
-			return new OutlineSerializer[length];
+			return new NetworkAdapterInfo[length];
 		}
 	}
 }

@@ -4,16 +4,16 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class TemplateStream : VALMEBEX.Dynamic {
         
-        private AddinLoader ResponseField;
+        private StunMessage ResponseField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
 
         public TemplateStream() {
         }
         
-        public AddinLoader Response {
+        public StunMessage Response {
             get {
                 return this.ResponseField;
             }
@@ -22,7 +22,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -31,7 +31,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

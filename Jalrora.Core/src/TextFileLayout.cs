@@ -5,12 +5,12 @@ namespace Jalrora.Core {
     /// </summary>
     internal class TextFileLayout : VALMEBEX.Dynamic {
         
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
         
         public TextFileLayout() {
         }
 
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }

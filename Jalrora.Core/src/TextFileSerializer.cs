@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// One datagram to send through a ContextHelper: the bytes, the remote address and port, the caller's state and the sent, failed and completed callbacks.
+    /// One datagram to send through a UdpSocket: the bytes, the remote address and port, the caller's state and the sent, failed and completed callbacks.
     /// </summary>
     [ComVisible(true)]
     public sealed class TextFileSerializer : VALMEBEX.Dynamic

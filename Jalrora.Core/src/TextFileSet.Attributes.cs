@@ -4,10 +4,10 @@ namespace Jalrora.Core
 {
     /// <summary>
     /// Base of the STUN/TURN address attributes: an IP address and port, written with
-    /// TextFileSet.EncodeAddress. A transaction id makes the XOR form (RFC 5389 section 15.2); the
+    /// StunAttribute.EncodeAddress. A transaction id makes the XOR form (RFC 5389 section 15.2); the
     /// plain form has none.
     /// </summary>
-    internal abstract class AddressAttribute : TextFileSet
+    internal abstract class AddressAttribute : StunAttribute
     {
         protected string ipAddress;
         protected int port;
@@ -59,7 +59,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Base of the STUN attributes whose value is UTF-8 text.
     /// </summary>
-    internal abstract class TextAttribute : TextFileSet
+    internal abstract class TextAttribute : StunAttribute
     {
         protected string value;
 

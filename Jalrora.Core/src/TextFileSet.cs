@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Jalrora.Core
 {
-    internal abstract class TextFileSet
+    internal abstract class StunAttribute
     {
         internal abstract byte[] ProcessFunction();
 
@@ -14,7 +14,7 @@ namespace Jalrora.Core
         /// down takes the lock and writes into the dictionary, so moving these two lines lower
         /// would make those calls fail.
         /// </summary>
-        static TextFileSet()
+        static StunAttribute()
         {
             // The registry is keyed by a string derived from the attribute's Type. Each value
             // pairs the two-byte wire key with the factory delegate that builds the instance.
@@ -181,7 +181,7 @@ namespace Jalrora.Core
         /// This constructor is protected so that only the concrete attribute kinds can create
         /// instances. Decoding reaches those kinds through the registered delegates.
         /// </summary>
-        protected TextFileSet()
+        protected StunAttribute()
         {
         }
         // Properties
@@ -190,54 +190,54 @@ namespace Jalrora.Core
         protected internal static byte[] BlankIPv6AddressBytes { get; internal set; }
         protected internal static string BlankIPv6Address { get; internal set; }
         // Methods
-        private static TextFileSet QuoteSymbol(EditorContext e)
+        private static StunAttribute QuoteSymbol(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ToolboxTable.QuoteSymbol(rawData);
         }
-        private static TextFileSet HideForm(EditorContext e)
+        private static StunAttribute HideForm(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return XmlFileDictionary.QuoteSymbol(rawData);
         }
-        private static TextFileSet GenerateFile(EditorContext e)
+        private static StunAttribute GenerateFile(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             byte[] moreRawData = RegistryStreamConditionAttribute.ProcessFunction(e);
             return LineOptions.QuoteSymbol(rawData, moreRawData);
         }
-        private static TextFileSet RemoveServer(EditorContext e)
+        private static StunAttribute RemoveServer(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return EditorStack.QuoteSymbol(rawData);
         }
-        private static TextFileSet QuoteDockingPane(EditorContext e)
+        private static StunAttribute QuoteDockingPane(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             byte[] moreRawData = RegistryStreamConditionAttribute.ProcessFunction(e);
             return RegistryStack.QuoteSymbol(rawData, moreRawData);
         }
-        private static TextFileSet ExitIcon(EditorContext e)
+        private static StunAttribute ExitIcon(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return DriveLayout.QuoteSymbol(rawData);
         }
-        private static TextFileSet UpdateControl(EditorContext e)
+        private static StunAttribute UpdateControl(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return PcitureTree.QuoteSymbol(rawData);
         }
-        private static TextFileSet CloneMenuItem(EditorContext e)
+        private static StunAttribute CloneMenuItem(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ConnectionCollection.QuoteSymbol(rawData);
         }
-        private static TextFileSet SearchRegistry(EditorContext e)
+        private static StunAttribute SearchRegistry(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return TreeNodeLoader.btz(rawData);
         }
-        private static TextFileSet NavigateContext(EditorContext e)
+        private static StunAttribute NavigateContext(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ComponentEditor.QuoteSymbol(rawData);
@@ -246,79 +246,79 @@ namespace Jalrora.Core
         /// This factory reads its second buffer through a different accessor than the two-buffer
         /// factories above it.
         /// </summary>
-        private static TextFileSet DeleteAssistant(EditorContext e)
+        private static StunAttribute DeleteAssistant(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             byte[] moreRawData = ToolboxServiceConditionAttribute.ProcessFunction(e);
             return ResourceContext.QuoteSymbol(rawData, moreRawData);
         }
-        private static TextFileSet CopyView(EditorContext e)
+        private static StunAttribute CopyView(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ReferenceInfo.QuoteSymbol(rawData);
         }
-        private static TextFileSet UncheckDomain(EditorContext e)
+        private static StunAttribute UncheckDomain(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return DirectoryStack.QuoteSymbol(rawData);
         }
-        private static TextFileSet DeleteContext(EditorContext e)
+        private static StunAttribute DeleteContext(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return RegistryLayout.QuoteSymbol(rawData);
         }
-        private static TextFileSet AttachContext(EditorContext e)
+        private static StunAttribute AttachContext(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ComponentSerializer.QuoteSymbol(rawData);
         }
-        private static TextFileSet ExitTextFile(EditorContext e)
+        private static StunAttribute ExitTextFile(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return PcitureDesigner.QuoteSymbol(rawData);
         }
-        private static TextFileSet OrderTextFile(EditorContext e)
+        private static StunAttribute OrderTextFile(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return AddinContext.QuoteSymbol(rawData);
         }
-        private static TextFileSet ClearClient(EditorContext e)
+        private static StunAttribute ClearClient(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ViewDictionary.QuoteSymbol(rawData);
         }
-        private static TextFileSet RegisterPath(EditorContext e)
+        private static StunAttribute RegisterPath(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return TreeNodeDictionary.QuoteSymbol(rawData);
         }
-        private static TextFileSet ProcessPciture(EditorContext e)
+        private static StunAttribute ProcessPciture(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return DatabaseSite.QuoteSymbol(rawData);
         }
-        private static TextFileSet EnableEmulator(EditorContext e)
+        private static StunAttribute EnableEmulator(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ProcessSettings.QuoteSymbol(rawData);
         }
-        private static TextFileSet UncheckNode(EditorContext e)
+        private static StunAttribute UncheckNode(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return DialogManager.QuoteSymbol(rawData);
         }
-        private static TextFileSet RemoveImage(EditorContext e)
+        private static StunAttribute RemoveImage(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             return ConfigSite.QuoteSymbol(rawData);
         }
-        private static TextFileSet RegisterQueue(EditorContext e)
+        private static StunAttribute RegisterQueue(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             byte[] moreRawData = ToolboxServiceConditionAttribute.ProcessFunction(e);
             return Form.QuoteSymbol(rawData, moreRawData);
         }
-        private static TextFileSet DeleteSymbol(EditorContext e)
+        private static StunAttribute DeleteSymbol(EditorContext e)
         {
             byte[] rawData = PackageFactoryConditionAttribute.ProcessFunction(e);
             byte[] moreRawData = ToolboxServiceConditionAttribute.ProcessFunction(e);
@@ -408,7 +408,7 @@ namespace Jalrora.Core
         /// This decodes one attribute from a tag byte and a type byte. It returns null when no
         /// registered key matches, so callers have to handle unknown kinds.
         /// </summary>
-        public static TextFileSet QuoteSymbol(byte tag, byte type, byte[] key,
+        public static StunAttribute QuoteSymbol(byte tag, byte type, byte[] key,
                                          byte[] rawData, byte[] moreRawData)
         {
             bool lockDrop = StreamCollection.ProcessFunction(16284) != 0;
@@ -537,7 +537,7 @@ namespace Jalrora.Core
         /// This parses one received attribute. It slices out the header bytes, reads the length,
         /// copies that many payload bytes, and dispatches on the header's tag and type bytes.
         /// </summary>
-        public static TextFileSet HideForm(byte[] data,
+        public static StunAttribute HideForm(byte[] data,
                                 byte[] moreData, byte[] limitData)
         {
             byte[] fragement = PathEditor.ProcessFunction(
@@ -553,7 +553,7 @@ namespace Jalrora.Core
             byte[] testData = PathEditor
                 .ProcessFunction(data, StreamCollection.ProcessFunction(16328), cHeader);
             byte[] rawData = testData;
-            TextFileSet lastValue = QuoteSymbol(
+            StunAttribute lastValue = QuoteSymbol(
                         fragementLL[StreamCollection.ProcessFunction(16332)],
                         fragementLL[StreamCollection.ProcessFunction(16336)],
                         rawData, moreData, limitData);

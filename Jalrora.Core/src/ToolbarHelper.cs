@@ -12,7 +12,7 @@ namespace Jalrora.Core
 		/// </summary>
 		private long timestamp;
 		private StoreTree packet;
-		private RegistryContext mediaStream;
+		private MediaStream mediaStream;
 		private PackageHelper mediaFormat;
 		private int streamIndex;
 		private int mediaIndex;
@@ -47,7 +47,7 @@ namespace Jalrora.Core
 		/// <value>
 		/// The media stream.
 		/// </value>
-		public RegistryContext MediaStream
+		public MediaStream MediaStream
 		{
 			get { return mediaStream; }
 			set { mediaStream = value; }

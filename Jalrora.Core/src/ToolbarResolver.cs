@@ -4,7 +4,7 @@ using System.Net.Sockets;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Allocation on a ContextHelper or TreeNodeSerializer socket, also holding optional
+    /// Allocation on a UdpSocket or VirtualUdpSocket socket, also holding optional
     /// server-side sockets. Each received datagram reaches receivedHandler with its sender's
     /// endpoint.
     /// </summary>
@@ -17,12 +17,12 @@ namespace Jalrora.Core
         QueueLayout<CommandCollection> restartHandler;
         bool receiving;
         object syncRoot = new object();
-        ContextHelper serverSocket;
-        TreeNodeSerializer virtualServerSocket;
-        ContextHelper socket;
-        TreeNodeSerializer virtualSocket;
-        CommandLoader receiveArgs;
-        public ContextHelper ServerSocket {
+        UdpSocket serverSocket;
+        VirtualUdpSocket virtualServerSocket;
+        UdpSocket socket;
+        VirtualUdpSocket virtualSocket;
+        UdpReceiveArgs receiveArgs;
+        public UdpSocket ServerSocket {
             get {
                 return serverSocket;
             }
@@ -30,7 +30,7 @@ namespace Jalrora.Core
                 serverSocket = value;
             }
         }
-        public TreeNodeSerializer VirtualServerSocket {
+        public VirtualUdpSocket VirtualServerSocket {
             get {
                 return virtualServerSocket;
             }
@@ -38,7 +38,7 @@ namespace Jalrora.Core
                 virtualServerSocket = value;
             }
         }
-        public ContextHelper Socket {
+        public UdpSocket Socket {
             get {
                 return socket;
             }
@@ -46,7 +46,7 @@ namespace Jalrora.Core
                 socket = value;
             }
         }
-        public TreeNodeSerializer VirtualSocket {
+        public VirtualUdpSocket VirtualSocket {
             get {
                 return virtualSocket;
             }
@@ -55,18 +55,18 @@ namespace Jalrora.Core
             }
         }
         public ToolbarResolver(
-            ContextHelper serverSocket,
-            TreeNodeSerializer virtualServerSocket,
+            UdpSocket serverSocket,
+            VirtualUdpSocket virtualServerSocket,
             byte[] transactionId,
             byte[] reservation,
-            ContextHelper socket,
-            TreeNodeSerializer virtualSocket,
-            AddinScope clientAddress,
+            UdpSocket socket,
+            VirtualUdpSocket virtualSocket,
+            TransportAddress clientAddress,
             string username,
             string realm,
             int lifetime,
             QueueLayout<BookmarkDesigner> receivedHandler,
-            QueueLayout<AddinScope> refreshHandler)
+            QueueLayout<TransportAddress> refreshHandler)
             : base(transactionId,
             reservation,
             clientAddress,
@@ -99,26 +99,26 @@ namespace Jalrora.Core
         }
         public override string ProcessFunction {
             get {
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     string pipeAddress = XmlFileDictionaryConditionAttribute.ProcessFunction(pipe);
                     return pipeAddress;
                 }
-                ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                 string address = helper.Address;
                 return address;
             }
         }
         public override int QuoteSymbol {
             get {
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     int pipePort = LineOptionsConditionAttribute.ProcessFunction(pipe);
                     return pipePort;
                 }
-                ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                 int port = helper.Port;
                 return port;
             }
@@ -129,17 +129,17 @@ namespace Jalrora.Core
         /// </summary>
         public bool IsClosed {
             get {
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                    UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                     bool helperClosed = helper.IsClosed;
                     if (helperClosed) {
                         return StreamCollection.ProcessFunction(32284) != 0;
                     }
                 }
-                TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                 if (pipe != null) {
-                    TreeNodeSerializer currentPipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket currentPipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     bool pipeClosed = currentPipe.IsClosed;
                     return pipeClosed;
                 }
@@ -198,7 +198,7 @@ namespace Jalrora.Core
             bool result;
             try {
                 if (receiveArgs == null) {
-                    CommandLoader args = new CommandLoader(PackageListConditionAttribute.lastName);
+                    UdpReceiveArgs args = new UdpReceiveArgs(PackageListConditionAttribute.lastName);
                     StreamProviderConditionAttribute.ProcessFunction(args, dataHandler);
                     AssemblyTypeConditionAttribute.ProcessFunction(args, idleHandler);
                     FunctionEventArgsConditionAttribute.ProcessFunction(args, restartHandler);
@@ -208,9 +208,9 @@ namespace Jalrora.Core
                 data = LineTreeActionInfo.lastName;
                 idle = MethodAttributeActionInfo.lastName;
                 restart = ToolbarManagerActionInfo.lastName;
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                    UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                     bool completed = helper.ProcessFunction(receiveArgs, out data, out idle, out restart);
                     if (completed) {
                         // A completed receive with no data is treated as idle, not as received
@@ -227,7 +227,7 @@ namespace Jalrora.Core
                 } else {
                     // The virtual socket always completes through its callback, so the loop ends
                     // after one call.
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     pipe.ProcessFunction(receiveArgs);
                     result = StreamCollection.ProcessFunction(32304) != 0;
                 }
@@ -239,12 +239,12 @@ namespace Jalrora.Core
                     string message = DatabaseLayout.ProcessFunction(prefix, details);
                     ActivatorAttribute.ProcessFunction(message);
                 }
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                    UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                     helper.ProcessFunction();
                 } else {
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     pipe.ProcessFunction();
                 }
                 result = StreamCollection.ProcessFunction(32308) != 0;
@@ -260,7 +260,7 @@ namespace Jalrora.Core
             try {
                 string host = ContextAttributeConditionAttribute.ProcessFunction(args);
                 int port = EditorContextConditionAttribute.ProcessFunction(args);
-                AddinScope endPoint = new AddinScope(host, port);
+                TransportAddress endPoint = new TransportAddress(host, port);
                 QueueLayout<BookmarkDesigner> handler = receivedHandler;
                 byte[] data = ToolboxInvokerConditionAttribute.ProcessFunction(args);
                 DatabaseFactoryConditionAttribute.ProcessFunction(handler, new BookmarkDesigner(this, endPoint, data));
@@ -288,19 +288,19 @@ namespace Jalrora.Core
         /// Sends to a peer without throwing: on failure it returns the result value and passes the
         /// exception out. The byte count sent is not checked.
         /// </summary>
-        public bool GenerateFile(byte[] data, AddinScope endPoint, out Exception error)
+        public bool GenerateFile(byte[] data, TransportAddress endPoint, out Exception error)
         {
             bool result;
             try {
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                    UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                     byte[] buffer = data;
                     string host = Addin.ProcessFunction(endPoint);
                     int port = ToolboxType.ProcessFunction(endPoint);
                     int sent = helper.ProcessFunction(buffer, host, port);
                 } else {
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     byte[] buffer = data;
                     string host = Addin.ProcessFunction(endPoint);
                     int port = ToolboxType.ProcessFunction(endPoint);
@@ -320,12 +320,12 @@ namespace Jalrora.Core
         public override void HideForm()
         {
             try {
-                ContextHelper current = StreamSerializerConditionAttribute.ProcessFunction(this);
+                UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
-                    ContextHelper helper = StreamSerializerConditionAttribute.ProcessFunction(this);
+                    UdpSocket helper = StreamSerializerConditionAttribute.ProcessFunction(this);
                     helper.ProcessFunction();
                 } else {
-                    TreeNodeSerializer pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
+                    VirtualUdpSocket pipe = ProcessScopeConditionAttribute.ProcessFunction(this);
                     pipe.ProcessFunction();
                 }
             } catch {

@@ -7,7 +7,7 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class ToolbarStack : VALMEBEX.Dynamic {
         
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
         
         private QueueLayout<DriveList> OnSuccessField;
         
@@ -15,7 +15,7 @@ namespace Jalrora.Core {
         
         private QueueLayout<ToolboxSite> OnCompleteField;
 
-        public ToolbarStack(AddinScope e) {
+        public ToolbarStack(TransportAddress e) {
             // Checked before assignment so that an instance never holds a null RemoteAddress right
             // after construction.
             if ((e == null)) {
@@ -25,7 +25,7 @@ namespace Jalrora.Core {
             this.RemoteAddress = e;
         }
         
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

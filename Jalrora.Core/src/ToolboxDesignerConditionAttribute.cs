@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxDesignerConditionAttribute
     {
-        internal static ConfigType ProcessFunction(RegistryContext e)
+        internal static ConfigType ProcessFunction(MediaStream e)
         {
             return e.DtlsServerMinVersion;
         }

@@ -3,5 +3,5 @@ namespace Jalrora.Core
     /// <summary>
     /// Builds a message of one registered kind from the parsed header.
     /// </summary>
-    internal delegate AddinLoader ToolboxInvoker(DialogResolver e);
+    internal delegate StunMessage ToolboxInvoker(DialogResolver e);
 }

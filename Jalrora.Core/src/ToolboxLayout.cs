@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxLayout
     {
-        internal static void ProcessFunction(PathList e, int o)
+        internal static void ProcessFunction(IceCandidate e, int o)
         {
             e.ComponentId = o;
         }

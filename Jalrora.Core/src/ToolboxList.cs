@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the data-sent event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(BookmarkSet<byte[], AddinScope, AddinScope> e, byte[] o, AddinScope p, AddinScope q)
+        internal static void ProcessFunction(BookmarkSet<byte[], TransportAddress, TransportAddress> e, byte[] o, TransportAddress p, TransportAddress q)
         {
             if (e != null)
             {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxManagerConditionAttribute
     {
-        internal static string ProcessFunction(FunctionEventArgs e)
+        internal static string ProcessFunction(RelayedCandidate e)
         {
             return e.TurnPassword;
         }

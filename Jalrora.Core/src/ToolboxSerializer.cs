@@ -7,15 +7,15 @@ namespace Jalrora.Core {
         
         private RegistryType MessageBrokerField;
         
-        private AddinLoader RequestField;
+        private StunMessage RequestField;
         
-        private AddinScope AddressField;
+        private TransportAddress AddressField;
         
         private int AttemptField;
         
         private int MaxAttemptsField;
         
-        private AddinScope TurnRelayField;
+        private TransportAddress TurnRelayField;
 
         public ToolboxSerializer() {
         }
@@ -29,7 +29,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinLoader Request {
+        public StunMessage Request {
             get {
                 return this.RequestField;
             }
@@ -38,7 +38,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope Address {
+        public TransportAddress Address {
             get {
                 return this.AddressField;
             }
@@ -65,7 +65,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public AddinScope TurnRelay {
+        public TransportAddress TurnRelay {
             get {
                 return this.TurnRelayField;
             }

@@ -4,12 +4,12 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class ToolboxSite : VALMEBEX.Dynamic {
         
-        private AddinScope RemoteAddressField;
+        private TransportAddress RemoteAddressField;
 
         public ToolboxSite() {
         }
 
-        public AddinScope RemoteAddress {
+        public TransportAddress RemoteAddress {
             get {
                 return this.RemoteAddressField;
             }

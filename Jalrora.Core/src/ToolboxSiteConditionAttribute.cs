@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxSiteConditionAttribute
     {
-        internal static System.Collections.Generic.List<OutlineSerializer> ProcessFunction()
+        internal static System.Collections.Generic.List<NetworkAdapterInfo> ProcessFunction()
         {
-            return new System.Collections.Generic.List<OutlineSerializer>();
+            return new System.Collections.Generic.List<NetworkAdapterInfo>();
         }
     }
 }

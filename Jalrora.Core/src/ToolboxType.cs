@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxType
     {
-        internal static int ProcessFunction(AddinScope e)
+        internal static int ProcessFunction(TransportAddress e)
         {
             return e.Port;
         }
 
-        internal static int QuoteSymbol(AddinScope e)
+        internal static int QuoteSymbol(TransportAddress e)
         {
             return e.Port;
         }

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 		/// so a handler can tell which server and relay login failed.
 		/// </summary>
 		[ComVisible(true)]
-		public sealed class TreeNodeAttribute : VALMEBEX.Dynamic 
+		public sealed class StunClientFailureArgs : VALMEBEX.Dynamic 
 		{
 			#region Defines
 			

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// DONT-FRAGMENT attribute (RFC 5766 section 14.8). It has no value.
     /// </summary>
-    internal sealed class TreeNodeDictionary : TextFileSet
+    internal sealed class TreeNodeDictionary : StunAttribute
     {
         public TreeNodeDictionary()
         {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeDictionaryConditionAttribute
     {
-        internal static string ProcessFunction(AssemblySet e)
+        internal static string ProcessFunction(TurnServer e)
         {
             return e.Realm;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// UNKNOWN-ATTRIBUTES attribute: the list of 16-bit attribute types that were not understood.
     /// </summary>
-    internal sealed class TreeNodeLoader : TextFileSet
+    internal sealed class TreeNodeLoader : StunAttribute
     {
         private ushort[] attributeTypes;
 

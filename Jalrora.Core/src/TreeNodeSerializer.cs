@@ -11,14 +11,14 @@ namespace Jalrora.Core
     /// the wait is cleared, or Stop is called.
     /// </summary>
     [ComVisibleAttribute(true)]
-    public sealed class TreeNodeSerializer
+    public sealed class VirtualUdpSocket
     {
         /// <summary>Forwarders: Stop, BeginReceive, BeginSend, Configure and SendRequest.</summary>
         public void ProcessFunction()
         {
             Stop();
         }
-        public void ProcessFunction(CommandLoader e)
+        public void ProcessFunction(UdpReceiveArgs e)
         {
             BeginReceive(e);
         }
@@ -52,7 +52,7 @@ namespace Jalrora.Core
         private int localPort;
         private string localIPAddress;
 
-        public TreeNodeSerializer (DatabaseStack owner)
+        public VirtualUdpSocket (DatabaseStack owner)
         {
             this.owner = owner;
         }
@@ -135,7 +135,7 @@ namespace Jalrora.Core
 
             try
             {
-                TreeNodeSerializer thisClientObj = this;
+                VirtualUdpSocket thisClientObj = this;
                 Byte[] requestData = EmulatorQueue.ProcessFunction(formatter);
                 String url = SymbolStream.ProcessFunction(formatter);
                 int reqType = DeploymentResolver.ProcessFunction(formatter);
@@ -282,7 +282,7 @@ namespace Jalrora.Core
             return null;
         }
         
-        public void BeginReceive(CommandLoader binReader2)
+        public void BeginReceive(UdpReceiveArgs binReader2)
         {
             SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunReceive),
                                         StreamCollection.ProcessFunction(32924) != 0);
@@ -298,7 +298,7 @@ namespace Jalrora.Core
         private void RunReceive(SymbolDictionary ar2)
         {
             var userObject = SelectionDictionary.ProcessFunction(ar2);
-            CommandLoader formatter = BuilderProviderActionInfo.ProcessFunction(userObject);
+            UdpReceiveArgs formatter = BuilderProviderActionInfo.ProcessFunction(userObject);
 
             try
             {
@@ -436,7 +436,7 @@ namespace Jalrora.Core
             }
         }
         
-        private void RaiseReceiveCompleted(CommandLoader formatter, Byte[] requestData, String url, int type)
+        private void RaiseReceiveCompleted(UdpReceiveArgs formatter, Byte[] requestData, String url, int type)
         {
             QueueLayout<AddinEditor> rdnSequenceSerlzr = OutlineScope.ProcessFunction(formatter);
             
@@ -459,7 +459,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void RaiseReceiveFailed(CommandLoader formatter, Exception exc)
+        private void RaiseReceiveFailed(UdpReceiveArgs formatter, Exception exc)
         {
             QueueLayout<AssistantLoader> attrTypeSerlzr = DeploymentProvider.ProcessFunction(formatter);
             
@@ -480,7 +480,7 @@ namespace Jalrora.Core
             }
         }
         
-        private void RaiseReceiveFinished(CommandLoader formatter)
+        private void RaiseReceiveFinished(UdpReceiveArgs formatter)
         {
             QueueLayout<CommandCollection> attrValueSerlzr = MemoryStack.ProcessFunction(formatter);
             

@@ -2,11 +2,11 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeService
     {
-        internal static ReferenceToken ProcessFunction(ClientDesigner e)
+        internal static TcpStunTransactionBroker ProcessFunction(ClientDesigner e)
         {
             return e.MessageBroker;
         }
-        internal static ReferenceToken QuoteSymbol(ClientDesigner e)
+        internal static TcpStunTransactionBroker QuoteSymbol(ClientDesigner e)
         {
             return e.MessageBroker;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorEditorConditionAttribute
     {
-        internal static void ProcessFunction(DiskStream e, int o)
+        internal static void ProcessFunction(IceComponent e, int o)
         {
             e.KeepAliveInterval = o;
         }

@@ -201,7 +201,7 @@ using System.Reflection;    internal class VectorLayout : Exception { private st
         /// Builds the exception whose registered code equals messageUnique, handing iface to the
         /// factory wrapped in a new WindowService. It returns null when no entry has that code.
         /// </summary>
-        public static VectorLayout ProcessFunction(int messageUnique, AddinLoader iface)
+        public static VectorLayout ProcessFunction(int messageUnique, StunMessage iface)
         {
             bool fTry = StreamCollection.ProcessFunction(16188) != 0; object lockObject = null; try { ToolbarList.ProcessFunction(lockObject = syncRoot, ref fTry);
             // This is a linear scan over every entry, and it stops at the first match. If two

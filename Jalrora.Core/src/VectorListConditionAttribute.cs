@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises a STUN message event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(NodeAttribute<AddinLoader, AddinScope, bool, int> e, AddinLoader o, AddinScope p, bool q, int r)
+        internal static void ProcessFunction(NodeAttribute<StunMessage, TransportAddress, bool, int> e, StunMessage o, TransportAddress p, bool q, int r)
         {
             if (e != null)
             {

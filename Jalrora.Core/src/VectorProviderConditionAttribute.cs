@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorProviderConditionAttribute
     {
-        internal static void ProcessFunction(PathList e, AssemblyResolver o)
+        internal static void ProcessFunction(IceCandidate e, AssemblyResolver o)
         {
             e.Role = o;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorScopeConditionAttribute
     {
-        internal static PathSettings[] ProcessFunction(List<PathSettings> e)
+        internal static HostCandidate[] ProcessFunction(List<HostCandidate> e)
         {
             return e.ToArray();
         }

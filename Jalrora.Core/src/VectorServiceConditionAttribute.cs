@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorServiceConditionAttribute
     {
-        internal static FileDesigner ProcessFunction(ConnectionContext e)
+        internal static TurnRequestEventArgs ProcessFunction(ConnectionContext e)
         {
             return e.ServerArgs;
         }

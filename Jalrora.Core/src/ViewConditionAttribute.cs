@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ViewConditionAttribute
     {
-        internal static bool QuoteSymbol(RegistryContext e)
+        internal static bool QuoteSymbol(MediaStream e)
         {
             return e.MultiplexRtpRtcp;
         }
 
-        internal static bool ProcessFunction(RegistryContext e)
+        internal static bool ProcessFunction(MediaStream e)
         {
             return e.MultiplexRtpRtcp;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewContext
     {
-        internal static BookmarkSet<byte[], PathList, AddinScope> ProcessFunction(DriveHelper e)
+        internal static BookmarkSet<byte[], IceCandidate, TransportAddress> ProcessFunction(TcpHostCandidate e)
         {
             return e.OnData;
         }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// DATA attribute (RFC 5766 section 14.4): the application data of a Send or Data indication.
     /// </summary>
-    internal sealed class ViewDictionary : TextFileSet
+    internal sealed class ViewDictionary : StunAttribute
     {
         private byte[] data;
 

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewLayoutConditionAttribute
     {
-        internal static void ProcessFunction(PaneLoader e, AddinScope o)
+        internal static void ProcessFunction(PaneLoader e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

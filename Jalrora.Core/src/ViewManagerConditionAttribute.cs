@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewManagerConditionAttribute
     {
-        internal static StoreAttribute[] ProcessFunction(RegistryContext e)
+        internal static StoreAttribute[] ProcessFunction(MediaStream e)
         {
             return e.DtlsCipherSuites;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewQueueConditionAttribute
     {
-        internal static void ProcessFunction(StreamDesigner e, AddinScope[] o)
+        internal static void ProcessFunction(StreamDesigner e, TransportAddress[] o)
         {
             e.ServerAddresses = o;
         }

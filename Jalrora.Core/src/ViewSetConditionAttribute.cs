@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewSetConditionAttribute
     {
-        internal static RegistryContext[] ProcessFunction(System.Collections.Generic.List<RegistryContext> e)
+        internal static MediaStream[] ProcessFunction(System.Collections.Generic.List<MediaStream> e)
         {
             return e.ToArray();
         }

@@ -8,14 +8,14 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public sealed class WindowQueue
     {
-        private readonly AddinLoader controlLoader;
-        private readonly AddinLoader hostLoader;
+        private readonly StunMessage controlLoader;
+        private readonly StunMessage hostLoader;
 
-        internal WindowQueue(AddinLoader root) : this(root, NetworkSetActionInfo.lastName)
+        internal WindowQueue(StunMessage root) : this(root, NetworkSetActionInfo.lastName)
         {
         }
 
-        internal WindowQueue(AddinLoader controlLoader, AddinLoader hostLoader)
+        internal WindowQueue(StunMessage controlLoader, StunMessage hostLoader)
         {
             this.controlLoader = controlLoader;
             this.hostLoader = hostLoader;

@@ -5,9 +5,9 @@ namespace Jalrora.Core
     /// </summary>
     internal class WindowService
     {
-        private AddinLoader message;
+        private StunMessage message;
 
-        public WindowService(AddinLoader message)
+        public WindowService(StunMessage message)
         {
             this.message = message;
         }
@@ -15,7 +15,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The error response.
         /// </summary>
-        public AddinLoader Message
+        public StunMessage Message
         {
             get { return this.message; }
         }

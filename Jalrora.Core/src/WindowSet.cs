@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowSet
     {
-        internal static void ProcessFunction(ResourceInvoker e, ReferenceToken o)
+        internal static void ProcessFunction(ResourceInvoker e, TcpStunTransactionBroker o)
         {
             e.MessageBroker = o;
         }

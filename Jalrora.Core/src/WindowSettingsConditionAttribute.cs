@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowSettingsConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStream e, AddinScope o)
+        internal static void ProcessFunction(NetworkStream e, TransportAddress o)
         {
             e.ServerAddress = o;
         }

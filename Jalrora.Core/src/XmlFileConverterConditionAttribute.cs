@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileConverterConditionAttribute
     {
-        internal static BitmapSettings QuoteSymbol(RegistryContext e)
+        internal static BitmapSettings QuoteSymbol(MediaStream e)
         {
             return e.EncryptionRole;
         }
 
-        internal static BitmapSettings ProcessFunction(RegistryContext e)
+        internal static BitmapSettings ProcessFunction(MediaStream e)
         {
             return e.EncryptionRole;
         }

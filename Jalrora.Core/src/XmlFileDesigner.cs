@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileDesigner
     {
-        internal static void ProcessFunction(ReferenceToken e, int o)
+        internal static void ProcessFunction(TcpStunTransactionBroker e, int o)
         {
             e.LocalPreference = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// ERROR-CODE attribute (RFC 5389, section 15.6): 21 reserved bits, the hundreds digit as the
     /// error class (3 bits), the remainder as the number (8 bits), then a UTF-8 reason phrase.
     /// </summary>
-    internal class XmlFileDictionary : TextFileSet
+    internal class XmlFileDictionary : StunAttribute
     {
         private int errorCode;
         private string reason;

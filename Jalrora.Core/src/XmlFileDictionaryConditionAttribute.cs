@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileDictionaryConditionAttribute
     {
-        internal static string ProcessFunction(TreeNodeSerializer e)
+        internal static string ProcessFunction(VirtualUdpSocket e)
         {
             return e.LocalIPAddress;
         }
 
-        internal static string QuoteSymbol(TreeNodeSerializer e)
+        internal static string QuoteSymbol(VirtualUdpSocket e)
         {
             return e.LocalIPAddress;
         }

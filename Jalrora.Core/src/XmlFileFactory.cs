@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileFactory
     {
-        internal static void ProcessFunction(ControlCollection e, AddinScope o)
+        internal static void ProcessFunction(ControlCollection e, TransportAddress o)
         {
             e.TurnRelay = o;
         }

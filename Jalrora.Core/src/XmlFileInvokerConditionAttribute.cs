@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileInvokerConditionAttribute
     {
-        internal static void ProcessFunction(ToolbarResolver e, ContextHelper o)
+        internal static void ProcessFunction(ToolbarResolver e, UdpSocket o)
         {
             e.ServerSocket = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileManagerConditionAttribute
     {
-        internal static ContextList ProcessFunction(ConfigToken<ContextList> e)
+        internal static CandidatePair ProcessFunction(ConfigToken<CandidatePair> e)
         {
             return e();
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileScopeConditionAttribute
     {
-        internal static void ProcessFunction(ConnectionContext e, AddinLoader o)
+        internal static void ProcessFunction(ConnectionContext e, StunMessage o)
         {
             e.Response = o;
         }

@@ -4,7 +4,7 @@ namespace Jalrora.Core {
     /// </summary>
     internal sealed class XmlFileService : VALMEBEX.Dynamic {
 
-        private RegistryContext MediaStreamField;
+        private MediaStream MediaStreamField;
 
         private ViewInfo[] PacketsField;
 
@@ -15,7 +15,7 @@ namespace Jalrora.Core {
         public XmlFileService() {
         }
 
-        public RegistryContext MediaStream {
+        public MediaStream MediaStream {
             get {
                 return this.MediaStreamField;
             }

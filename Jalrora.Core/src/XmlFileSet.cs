@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class XmlFileSet
     {
-        public RegistryContext MediaStream { get; set; }
+        public MediaStream MediaStream { get; set; }
 
         public DiskLayout Message { get; set; }
 

@@ -87,7 +87,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly OutlineSite lastName;
-        internal static void ProcessFunction(BookmarkSet<byte[], PathList, AddinScope> e, byte[] o, PathList p, AddinScope q)
+        internal static void ProcessFunction(BookmarkSet<byte[], IceCandidate, TransportAddress> e, byte[] o, IceCandidate p, TransportAddress q)
         {
             e(o, p, q);
         }
@@ -129,7 +129,7 @@ namespace Jalrora.Core
         
         protected internal static readonly OutlineStreamConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, MenuConverter o)
+        internal static void ProcessFunction(IceComponent e, MenuConverter o)
         {
             e.OnDTLSFinished = o;
         }
@@ -355,7 +355,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageEditor lastName;
 
-        internal static QueueLayout<ConnectionEventArgs> ProcessFunction(ClientLoader e)
+        internal static QueueLayout<ConnectionEventArgs> ProcessFunction(TcpAcceptArgs e)
         {
             return e.OnFailure;
         }
@@ -623,7 +623,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageScopeConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, ContextHelper> e, string o, ref ContextHelper p)
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, UdpSocket> e, string o, ref UdpSocket p)
         {
             return e.TryGetValue(o, out p);
         }
@@ -926,7 +926,7 @@ namespace Jalrora.Core
         
         internal static readonly PageContextConditionAttribute lastName;
 
-        internal static DatabaseStack[] ProcessFunction(RegistryContext e)
+        internal static DatabaseStack[] ProcessFunction(MediaStream e)
         {
             return e.VirtualAdapters;
         }
@@ -1048,7 +1048,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PageInfo lastName;
-        internal static int ProcessFunction(System.Collections.Generic.List<DiskFactory> e)
+        internal static int ProcessFunction(System.Collections.Generic.List<Int64Holder> e)
         {
             return e.Count;
         }
@@ -1171,7 +1171,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageProviderConditionAttribute lastName;
 
-        internal static void ProcessFunction(DiskStream e, BookmarkSet<ViewInfo[], PathList, AddinScope> o)
+        internal static void ProcessFunction(IceComponent e, BookmarkSet<ViewInfo[], IceCandidate, TransportAddress> o)
         {
             e.OnRTCPPackets = o;
         }
@@ -1277,10 +1277,10 @@ namespace Jalrora.Core
     
     /// <summary>
     /// This enum is COM-visible and numbered 1 to 4 with no 0 member. An unset field or
-    /// default(PageSite) therefore holds a value that matches no name.
+    /// default(StunMessageClass) therefore holds a value that matches no name.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public enum PageSite
+    public enum StunMessageClass
     {
         
         lastName = 1,
@@ -1314,7 +1314,7 @@ namespace Jalrora.Core
     
     internal sealed class PageSiteConditionAttribute
     {
-        internal static void ProcessFunction(ClientLoader e, QueueLayout<ConnectionEventArgs> o)
+        internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<ConnectionEventArgs> o)
         {
             e.OnFailure = o;
         }
@@ -1556,7 +1556,7 @@ namespace Jalrora.Core
     
     internal sealed class PaneEditorConditionAttribute
     {
-        internal static void ProcessFunction(ContextList e, StoreFactory o)
+        internal static void ProcessFunction(CandidatePair e, StoreFactory o)
         {
             e.State = o;
         }
@@ -1579,7 +1579,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PaneEventArgsConditionAttribute lastName;
 
-        internal static Device ProcessFunction(LineTable e)
+        internal static TcpSocket ProcessFunction(LineTable e)
         {
             return e.Socket;
         }
@@ -1629,7 +1629,7 @@ namespace Jalrora.Core
     
     internal sealed class PaneInfoConditionAttribute
     {
-        internal static AddinScope ProcessFunction(AssemblyType e)
+        internal static TransportAddress ProcessFunction(ServerReflexiveCandidate e)
         {
             return e.ServerAddress;
         }
@@ -1822,7 +1822,7 @@ namespace Jalrora.Core
     {
         
         internal static readonly PaneServiceConditionAttribute lastName;
-        internal static MenuConverter ProcessFunction(DiskStream e)
+        internal static MenuConverter ProcessFunction(IceComponent e)
         {
             return e.OnSCTPFinished;
         }
@@ -1875,7 +1875,7 @@ namespace Jalrora.Core
     
     internal sealed class PaneStackConditionAttribute
     {
-        internal static string ProcessFunction(CommandSettings e)
+        internal static string ProcessFunction(StunClientSettings e)
         {
             return e.RelayUsername;
         }
@@ -1910,7 +1910,7 @@ namespace Jalrora.Core
         internal static readonly PaneTableConditionAttribute lastName;
         internal static void ProcessFunction(string e)
         {
-            TextFileSet.BlankIPv6Address = e;
+            StunAttribute.BlankIPv6Address = e;
         }
     }
     
@@ -2141,7 +2141,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionInfo lastName;
 
-        internal static AddinScope ProcessFunction(ActivityHelper e)
+        internal static TransportAddress ProcessFunction(ActivityHelper e)
         {
             return e.Address;
         }
@@ -2193,7 +2193,7 @@ namespace Jalrora.Core
     {
         
         internal static readonly PartitionLoader lastName;
-        internal static void ProcessFunction(EmulatorInvoker e, LineEditor o)
+        internal static void ProcessFunction(EmulatorInvoker e, SelfSignedCertificate o)
         {
             e.Certificate = o;
         }
@@ -2308,7 +2308,7 @@ namespace Jalrora.Core
         /// <summary>
         /// This is a writable static slot and is null until assigned.
         /// </summary>
-        internal static RegistryContext lastName;
+        internal static MediaStream lastName;
     }
     
     internal sealed class PartitionServiceConditionAttribute
@@ -2375,7 +2375,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionStackConditionAttribute
     {
-        internal static AddinScope ProcessFunction(LineLayout e)
+        internal static TransportAddress ProcessFunction(LineLayout e)
         {
             return e.ClientAddress;
         }
@@ -2384,7 +2384,7 @@ namespace Jalrora.Core
         
         internal static readonly PartitionStackConditionAttribute nameHeader;
 
-        internal static AddinScope QuoteSymbol(LineLayout e)
+        internal static TransportAddress QuoteSymbol(LineLayout e)
         {
             return e.ClientAddress;
         }
@@ -2427,7 +2427,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionTableConditionAttribute lastName;
 
-        internal static void ProcessFunction(ActivityHelper e, AddinScope o)
+        internal static void ProcessFunction(ActivityHelper e, TransportAddress o)
         {
             e.TurnRelay = o;
         }
@@ -2481,7 +2481,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathCollection lastName;
-        internal static void ProcessFunction(System.Collections.Generic.List<DiskFactory> e, DiskFactory o)
+        internal static void ProcessFunction(System.Collections.Generic.List<Int64Holder> e, Int64Holder o)
         {
             e.Add(o);
         }
@@ -2594,7 +2594,7 @@ namespace Jalrora.Core
         /// This is a shared array slot and is null until assigned. Its elements are shared with
         /// every other reader.
         /// </summary>
-        internal static AssemblySet[] lastName;
+        internal static TurnServer[] lastName;
     }
     
     internal sealed class PathEventArgsConditionAttribute
@@ -2621,12 +2621,12 @@ namespace Jalrora.Core
         /// <summary>
         /// This is a writable static slot and is null until filled by other code in the assembly.
         /// </summary>
-        internal static AspectHelper lastName;
+        internal static TurnTcpConnection lastName;
     }
     
     internal sealed class PathHelperConditionAttribute
     {
-        internal static AddinScope ProcessFunction(FunctionEventArgs e)
+        internal static TransportAddress ProcessFunction(RelayedCandidate e)
         {
             return e.ServerAddress;
         }
@@ -2634,7 +2634,7 @@ namespace Jalrora.Core
         protected internal static readonly PathHelperConditionAttribute lastName;
         
         internal static readonly PathHelperConditionAttribute nameHeader;
-        internal static AddinScope QuoteSymbol(FunctionEventArgs e)
+        internal static TransportAddress QuoteSymbol(RelayedCandidate e)
         {
             return e.ServerAddress;
         }

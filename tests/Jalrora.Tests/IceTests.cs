@@ -9,7 +9,7 @@ using Xunit;
 namespace Jalrora.Tests
 {
 	/// <summary>
-	/// ICE candidate priority (PathList) and the SDP candidate attribute (DatabaseToken); a
+	/// ICE candidate priority (IceCandidate) and the SDP candidate attribute (CandidateAttribute); a
 	/// conference's link (Conference), its ICE credentials and its DTLS role.
 	/// </summary>
 	public class IceTests
@@ -18,19 +18,19 @@ namespace Jalrora.Tests
 		public void PriorityFollowsTheIceFormulaAndChecksItsRanges()
 		{
 			// RFC 8445 section 5.1.2.1: 2^24 * type preference + 2^8 * local preference + (256 - component).
-			Assert.Equal(2130706431L, PathList.ComputePriority(126, 65535, 1));
-			Assert.Equal((100L << 24) + (10 << 8) + 254, PathList.ComputePriority(100, 10, 2));
-			Assert.Equal(1L, PathList.ComputePriority(0, 0, 256));
-			Assert.ThrowsAny<Exception>(() => PathList.ComputePriority(127, 0, 1));
-			Assert.ThrowsAny<Exception>(() => PathList.ComputePriority(100, 0, 0));
-			Assert.ThrowsAny<Exception>(() => PathList.ComputePriority(100, 0, 257));
+			Assert.Equal(2130706431L, IceCandidate.ComputePriority(126, 65535, 1));
+			Assert.Equal((100L << 24) + (10 << 8) + 254, IceCandidate.ComputePriority(100, 10, 2));
+			Assert.Equal(1L, IceCandidate.ComputePriority(0, 0, 256));
+			Assert.ThrowsAny<Exception>(() => IceCandidate.ComputePriority(127, 0, 1));
+			Assert.ThrowsAny<Exception>(() => IceCandidate.ComputePriority(100, 0, 0));
+			Assert.ThrowsAny<Exception>(() => IceCandidate.ComputePriority(100, 0, 257));
 		}
 
 		[Fact]
 		public void CandidateAttributeParsesAndWritesTheSdpForm()
 		{
 			// RFC 8839 section 5.1, with an extension pair that is skipped.
-			DatabaseToken candidate = DatabaseToken.QuoteSymbol("842163049 1 udp 1677729535 192.0.2.3 45664 typ srflx raddr 10.0.1.1 rport 8998 generation 0");
+			CandidateAttribute candidate = CandidateAttribute.Parse("842163049 1 udp 1677729535 192.0.2.3 45664 typ srflx raddr 10.0.1.1 rport 8998 generation 0");
 			Assert.Equal("842163049", candidate.Foundation);
 			Assert.Equal(1, candidate.ComponentId);
 			Assert.Equal("udp", candidate.Transport);
@@ -42,8 +42,8 @@ namespace Jalrora.Tests
 			Assert.Equal(8998, candidate.RelatedPort);
 
 			Assert.Equal("1 2 UDP 2130706430 192.0.2.1 5000 typ host",
-				new DatabaseToken("1", 2, 2130706430L, "192.0.2.1", 5000, "host", null, 0).ProcessFunction());
-			Assert.Throws<FormatException>(() => DatabaseToken.QuoteSymbol("1 1 UDP 2130706431 192.0.2.1 5000 host"));
+				new CandidateAttribute("1", 2, 2130706430L, "192.0.2.1", 5000, "host", null, 0).ProcessFunction());
+			Assert.Throws<FormatException>(() => CandidateAttribute.Parse("1 1 UDP 2130706431 192.0.2.1 5000 host"));
 		}
 
 		[Fact]
@@ -109,29 +109,29 @@ namespace Jalrora.Tests
 		}
 
 		// An RTP audio stream with no codecs or crypto suites, using the given STUN/TURN servers.
-		internal static RegistryContext AudioStream(params AddinScope[] servers)
+		internal static MediaStream AudioStream(params TransportAddress[] servers)
 		{
-			return new RegistryContext(servers, new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
-				default(ContextEventArgs), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
+			return new MediaStream(servers, new PackageHelper[0], "audio", ResourceScope.Rtp, ServerInfo.Avp,
+				default(MediaDirection), new SolutionInvoker[0], BitmapSettings.Active, false, true, null, 0, 0, 0, 1, 0);
 		}
 
 		[Fact]
 		public void IceCredentialsReachTheLocalAndRemoteCandidates()
 		{
-			RegistryContext stream = AudioStream();
+			MediaStream stream = AudioStream();
 			stream.IceUser = "lu";
 			stream.IcePassword = "lp";
 			stream.CanonicalName = "cname";
 			stream.RemoteIceUser = "ru";
 			stream.RemoteIcePassword = "rp";
-			DiskStream component = stream.Components[0];
-			PathSettings local = new PathSettings("127.0.0.1", 5000, 1, "audio", 0);
-			component.AddDirectory(local, default(AssemblyResolver));
+			IceComponent component = stream.Components[0];
+			HostCandidate local = new HostCandidate("127.0.0.1", 5000, 1, "audio", 0);
+			component.AddLocalCandidate(local, default(AssemblyResolver));
 			stream.UpdateComponents();
 			// A remote candidate as the connection takes it in (its type is the library's host name).
-			typeof(IconEditor).GetMethod("AddCandidate", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(RegistryContext), typeof(DatabaseToken) }, null)
-				.Invoke(null, new object[] { stream, new DatabaseToken("1", 1, 2130706431L, "127.0.0.1", 6000, DialogHelper.get_ProcessFunction(), null, 0) });
-			PathList remote = Assert.Single(component.RemoteDirectories);
+			typeof(PeerConnectionCore).GetMethod("AddCandidate", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(MediaStream), typeof(CandidateAttribute) }, null)
+				.Invoke(null, new object[] { stream, new CandidateAttribute("1", 1, 2130706431L, "127.0.0.1", 6000, DialogHelper.get_ProcessFunction(), null, 0) });
+			IceCandidate remote = Assert.Single(component.RemoteCandidates);
 
 			Assert.Equal(new[] { "lu", "lp" }, new[] { local.Username, local.Password });
 			Assert.Equal("ru", component.RemoteUsername);
@@ -143,7 +143,7 @@ namespace Jalrora.Tests
 		public void ActiveSideIsTheDtlsClient()
 		{
 			// RFC 5763 section 5: the active side (set once the remote setup is known) is the client.
-			DiskStream component = new DiskStream(1);
+			IceComponent component = new IceComponent(1);
 			component.Configure(BitmapSettings.Passive, default(AssemblyResolver), new SolutionInvoker[0], null, null, default(ConfigType), default(ConfigType), default(ConfigType));
 			component.SetRole(BitmapSettings.Active);
 			component.StartHandshake();
@@ -151,7 +151,7 @@ namespace Jalrora.Tests
 			for (int i = 0; i < 100 && endpoint == null; i++)
 			{
 				Thread.Sleep(50);
-				endpoint = typeof(DiskStream).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(component)).OfType<TlsPeer>().FirstOrDefault();
+				endpoint = typeof(IceComponent).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(component)).OfType<TlsPeer>().FirstOrDefault();
 			}
 			Assert.IsAssignableFrom<TlsClient>(endpoint);
 		}
