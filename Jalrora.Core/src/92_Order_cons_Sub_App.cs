@@ -27,7 +27,7 @@ namespace Jalrora.Core
 	internal sealed class ClientLoaderConditionAttribute {
 		 internal static readonly ClientLoaderConditionAttribute lastName;
 
-		internal static void ProcessFunction(PageDictionary e, long o)
+		internal static void ProcessFunction(SctpSackChunk e, long o)
 		{
 			e.CumulativeTSNACK = o;
 		}
@@ -87,14 +87,14 @@ namespace Jalrora.Core
 	internal sealed class ClientResolver {
 		 internal static readonly ClientResolver lastName;
 
-		internal static int ProcessFunction(PartitionResolver e)
+		internal static int ProcessFunction(JitterBuffer e)
 		{
 			return e.MaxDepth;
 		}
 	}
 	
 	internal sealed class ClientResolverConditionAttribute {
-		internal static void ProcessFunction(ServiceArgs e, QueueLayout<RegistryScope> o)
+		internal static void ProcessFunction(ServiceArgs e, Callback<RegistryScope> o)
 		{
 			e.OnComplete = o;
 		}
@@ -109,7 +109,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ClientScopeConditionAttribute {
 		 protected internal static readonly ClientScopeConditionAttribute lastName;
-		internal static byte[] ProcessFunction(DeviceResolver e)
+		internal static byte[] ProcessFunction(EmulatedDatagram e)
 		{
 			return e.Payload;
 		}
@@ -223,7 +223,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ClientTreeConditionAttribute {
-		internal static QueueLayout<TextFileType> ProcessFunction(NetworkStack e)
+		internal static Callback<TextFileType> ProcessFunction(NetworkStack e)
 		{
 			return e.OnReceive;
 		}
@@ -304,7 +304,7 @@ namespace Jalrora.Core
 	/// time.
 	/// </summary>
 	internal sealed class CommandContextActionInfo {
-		internal static AssistantContext lastName;
+		internal static RtcpPayloadSpecificFeedbackPacket lastName;
 	}
 	
 	internal sealed class CommandContextConditionAttribute {
@@ -328,7 +328,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandConverterConditionAttribute {
 		 protected internal static readonly CommandConverterConditionAttribute lastName;
-		internal static void ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+		internal static void ProcessFunction(List<EmulatedDevice> e, EmulatedDevice o)
 		{
 			e.Add(o);
 		}
@@ -390,7 +390,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandFactoryConditionAttribute {
-		internal static QueueLayout<LineCollection> ProcessFunction(NetworkStack e)
+		internal static Callback<LineCollection> ProcessFunction(NetworkStack e)
 		{
 			return e.OnLeaveComplete;
 		}
@@ -431,7 +431,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class CommandInfoConditionAttribute {
-		internal static void ProcessFunction(NotifyArgs e, QueueLayout<ProcessType> o)
+		internal static void ProcessFunction(NotifyArgs e, Callback<ProcessType> o)
 		{
 			e.OnSuccess = o;
 		}
@@ -440,7 +440,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandInvoker {
 		 internal static readonly CommandInvoker lastName;
-		internal static void ProcessFunction(FileInvoker e, IceComponent o)
+		internal static void ProcessFunction(SctpTransport e, IceComponent o)
 		{
 			e.Component = o;
 		}
@@ -559,7 +559,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSerializerConditionAttribute {
 		 protected internal static readonly CommandSerializerConditionAttribute lastName;
-		internal static void ProcessFunction(IceCandidate e, QueueLayout<ActivityHelper> o)
+		internal static void ProcessFunction(IceCandidate e, Callback<ActivityHelper> o)
 		{
 			e.OnSendResponse = o;
 		}
@@ -583,7 +583,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandSetConditionAttribute {
 		 protected internal static readonly CommandSetConditionAttribute lastName;
-		internal static void ProcessFunction(IceCandidate e, QueueLayout<CandidatePair> o)
+		internal static void ProcessFunction(IceCandidate e, Callback<CandidatePair> o)
 		{
 			e.OnValidPairFound = o;
 		}
@@ -619,7 +619,7 @@ namespace Jalrora.Core
 	internal sealed class CommandStack {
 		 protected internal static readonly CommandStack lastName;
 
-		internal static QueueLayout<TemplateStream> ProcessFunction(ActivityHelper e)
+		internal static Callback<TemplateStream> ProcessFunction(ActivityHelper e)
 		{
 			return e.OnSuccess;
 		}
@@ -643,7 +643,7 @@ namespace Jalrora.Core
 	
 	internal sealed class CommandTable {
 		 protected internal static readonly CommandTable lastName;
-		internal static void ProcessFunction(QueueLayout<Resource> e, Resource o)
+		internal static void ProcessFunction(Callback<Resource> e, Resource o)
 		{
 			e(o);
 		}
@@ -767,7 +767,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentEventArgs {
 		 internal static readonly ComponentEventArgs lastName;
-		internal static IceComponent ProcessFunction(FileInvoker e)
+		internal static IceComponent ProcessFunction(SctpTransport e)
 		{
 			return e.Component;
 		}
@@ -834,7 +834,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentInvoker {
 		 protected internal static readonly ComponentInvoker lastName;
 
-		internal static ResourceSet ProcessFunction(IconToken e)
+		internal static ResourceSet ProcessFunction(SctpInitChunk e)
 		{
 			return e.SuggestedCookieLifeSpanIncrement;
 		}
@@ -849,7 +849,7 @@ namespace Jalrora.Core
 	/// Renumbering a member changes what existing callers pass in.
 	/// </summary>
 	[ComVisible(true)]
-	public enum ComponentLayout {
+	public enum LogLevel {
 		
 		/// <summary>
 		/// The members are numbered 1 to 6, and 0 is not a member, so a zero from an unset field or
@@ -868,7 +868,7 @@ namespace Jalrora.Core
 		
 		windowEnabled = 6,
 		
-		/// <summary>Log level names used by ClientEditor, lowest first.</summary>
+		/// <summary>Log level names used by Logger, lowest first.</summary>
 		Debug = lastName,
 		
 		Info = nameHeader,
@@ -914,7 +914,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ComponentManager {
 		 protected internal static readonly ComponentManager lastName;
-		internal static DialogSet ProcessFunction(EmulatorSerializer e)
+		internal static DialogSet ProcessFunction(SctpAssociation e)
 		{
 			return e.PartialReliabilitySupport;
 		}
@@ -938,7 +938,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentOptionsConditionAttribute {
 		 protected internal static readonly ComponentOptionsConditionAttribute lastName;
 
-		internal static void ProcessFunction(QueueLayout<FormResolver> e, FormResolver o)
+		internal static void ProcessFunction(Callback<FormResolver> e, FormResolver o)
 		{
 			e(o);
 		}
@@ -965,7 +965,7 @@ namespace Jalrora.Core
 		 protected internal static readonly ComponentResolver lastName;
 		
 		 internal static readonly ComponentResolver nameHeader;
-		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		internal static void ProcessFunction(SctpAssociation e, long o)
 		{
 			e.PeerVerificationTag = o;
 		}
@@ -1037,7 +1037,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentStack {
 		 internal static readonly ComponentStack lastName;
 
-		internal static void ProcessFunction(XmlFileTree e, XmlFileStack[] o)
+		internal static void ProcessFunction(SctpErrorChunk e, SctpErrorCause[] o)
 		{
 			e.ErrorCauses = o;
 		}
@@ -1050,7 +1050,7 @@ namespace Jalrora.Core
 	internal sealed class ComponentStream {
 		 protected internal static readonly ComponentStream lastName;
 
-		internal static void ProcessFunction(List<StoreStream> e, StoreStream o)
+		internal static void ProcessFunction(List<SctpParameter> e, SctpParameter o)
 		{
 			e.Add(o);
 		}
@@ -1131,12 +1131,12 @@ namespace Jalrora.Core
 		
 		 internal static readonly ConditionAttributeConditionAttribute nameHeader;
 
-		internal static void ProcessFunction(PageScope e, ProcessLoader o)
+		internal static void ProcessFunction(SctpInitAckChunk e, ProcessLoader o)
 		{
 			e.AuthenticatedChunksParameters = o;
 		}
 
-		internal static void QuoteSymbol(PageScope e, ProcessLoader o)
+		internal static void QuoteSymbol(SctpInitAckChunk e, ProcessLoader o)
 		{
 			e.AuthenticatedChunksParameters = o;
 		}
@@ -1145,7 +1145,7 @@ namespace Jalrora.Core
 	internal sealed class ConditionCollection {
 		 protected internal static readonly ConditionCollection lastName;
 
-		internal static QueueLayout<StreamTree> ProcessFunction(ComponentQueue e)
+		internal static Callback<StreamTree> ProcessFunction(ComponentQueue e)
 		{
 			return e.OnFailure;
 		}
@@ -1445,7 +1445,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConditionStackConditionAttribute {
-		internal static QueueLayout<OutlineList> ProcessFunction(NetworkStack e)
+		internal static Callback<OutlineList> ProcessFunction(NetworkStack e)
 		{
 			return e.OnFailure;
 		}
@@ -1484,14 +1484,14 @@ namespace Jalrora.Core
 	internal sealed class ConditionToken {
 		 internal static readonly ConditionToken lastName;
 
-		internal static string ProcessFunction(PartitionResolver e)
+		internal static string ProcessFunction(JitterBuffer e)
 		{
 			return e.Name;
 		}
 	}
 	
 	internal sealed class ConditionTokenConditionAttribute {
-		internal static void ProcessFunction(ServiceArgs e, QueueLayout<ProcessProvider> o)
+		internal static void ProcessFunction(ServiceArgs e, Callback<ProcessProvider> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1512,7 +1512,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigAttribute {
 		 protected internal static readonly ConfigAttribute lastName;
-		internal static int ProcessFunction(PageScope e)
+		internal static int ProcessFunction(SctpInitAckChunk e)
 		{
 			return e.MIS;
 		}
@@ -1588,7 +1588,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigEditor {
 		 protected internal static readonly ConfigEditor lastName;
-		internal static ProcessLoader ProcessFunction(EmulatorSerializer e)
+		internal static ProcessLoader ProcessFunction(SctpAssociation e)
 		{
 			return e.AuthenticatedChunksSupport;
 		}
@@ -1638,7 +1638,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigInfoConditionAttribute {
-		 internal static void ProcessFunction(QueueLayout<StunClientFailureArgs> e, StunClientFailureArgs o)
+		 internal static void ProcessFunction(Callback<StunClientFailureArgs> e, StunClientFailureArgs o)
 		 {
 		     e(o);
 		 }
@@ -1700,7 +1700,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Raises the request-sent event; nothing happens while no handler is set.
 		/// </summary>
-		internal static void ProcessFunction(QueueLayout<NetworkCollection> e, NetworkCollection o)
+		internal static void ProcessFunction(Callback<NetworkCollection> e, NetworkCollection o)
 		{
 			if (e != null)
 			{
@@ -1773,7 +1773,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigQueueConditionAttribute {
 		 protected internal static readonly ConfigQueueConditionAttribute lastName;
 
-		 internal static QueueLayout<ActionInvoker> ProcessFunction(SubscribeArgs e) { return e.OnComplete; }
+		 internal static Callback<ActionInvoker> ProcessFunction(SubscribeArgs e) { return e.OnComplete; }
 	}
 	
 	internal sealed class ConfigResolverConditionAttribute {
@@ -1783,7 +1783,7 @@ namespace Jalrora.Core
 	internal sealed class ConfigScopeConditionAttribute {
 		 internal static readonly ConfigScopeConditionAttribute lastName;
 
-		internal static void ProcessFunction(OutlineEventArgs e, byte[] o)
+		internal static void ProcessFunction(SrtpContext e, byte[] o)
 		{
 			e.LocalSalt = o;
 		}
@@ -1811,7 +1811,7 @@ namespace Jalrora.Core
 	}
 	
 	internal sealed class ConfigServiceConditionAttribute {
-		internal static QueueLayout<StoreManager> ProcessFunction(NetworkStack e)
+		internal static Callback<StoreManager> ProcessFunction(NetworkStack e)
 		{
 			return e.OnLeaveSuccess;
 		}
@@ -1872,7 +1872,7 @@ namespace Jalrora.Core
 	
 	internal sealed class ConfigStackConditionAttribute {
 		 protected internal static readonly ConfigStackConditionAttribute lastName;
-		internal static string ProcessFunction(DeviceResolver e)
+		internal static string ProcessFunction(EmulatedDatagram e)
 		{
 			return e.SourceIPAddress;
 		}

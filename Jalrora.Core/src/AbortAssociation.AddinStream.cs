@@ -4,11 +4,11 @@ namespace Jalrora.Core
     /// <summary>
     /// An error cause with a single identifier value, written as a 16-bit field.
     /// </summary>
-    internal sealed class AddinStream : XmlFileStack
+    internal sealed class SctpInvalidStreamIdentifierCause : SctpErrorCause
     {
         private int lastName;
 
-        public AddinStream(int svtag)
+        public SctpInvalidStreamIdentifierCause(int svtag)
         {
             qu = StreamCollection.ProcessFunction(13444);
             DeviceEditor.ProcessFunction(this, svtag);
@@ -26,7 +26,7 @@ namespace Jalrora.Core
         /// Writes the code, a constant length and the identifier, each through the 16-bit encoder,
         /// then pads to the writer's alignment.
         /// </summary>
-        public static byte[] ProcessFunction(AddinStream cause)
+        public static byte[] ProcessFunction(SctpInvalidStreamIdentifierCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
@@ -41,7 +41,7 @@ namespace Jalrora.Core
         /// logged before the object is built. Any failure, such as a short body, returns the shared
         /// fallback.
         /// </summary>
-        public static AddinStream QuoteSymbol(byte[] data, out int advanced)
+        public static SctpInvalidStreamIdentifierCause QuoteSymbol(byte[] data, out int advanced)
         {
             int svtag;
             string[] vals;
@@ -56,8 +56,8 @@ namespace Jalrora.Core
                 int index = StreamCollection.ProcessFunction(13436);
                 string text = StreamConverter.ProcessFunction(ref svtag);
                 target[index] = text;
-                ActivatorAttribute.ProcessFunction(format, vals);
-                return new AddinStream(svtag);
+                LogManager.Debug(format, vals);
+                return new SctpInvalidStreamIdentifierCause(svtag);
             }
             catch (System.Exception)
             {

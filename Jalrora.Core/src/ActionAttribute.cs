@@ -6,7 +6,7 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Text value encoded with the shared OutlineAttribute encoding.
 	/// </summary>
-	internal sealed class ActionAttribute : DirectoryResolver
+	internal sealed class ActionAttribute : Asn1Element
 	{
 		private string text;
 
@@ -25,7 +25,7 @@ namespace Jalrora.Core
 			set { this.text = value; }
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 26;
 			tag = 16;
@@ -33,7 +33,7 @@ namespace Jalrora.Core
 			c = true;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			Encoding strEnc = OutlineAttribute.ProcessFunction();
 			

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionDesigner lastName;
 
-		internal static QueueLayout<ActivitySerializer> ProcessFunction(NetworkCollection e)
+		internal static Callback<ActivitySerializer> ProcessFunction(NetworkCollection e)
 		{
 			return e.OnFailure;
 		}

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionDictionaryConditionAttribute
 	{
-		internal static void ProcessFunction(NetworkStack e, QueueLayout<ConfigInfo> o)
+		internal static void ProcessFunction(NetworkStack e, Callback<ConfigInfo> o)
 		{
 			e.OnLeaveFailure = o;
 		}

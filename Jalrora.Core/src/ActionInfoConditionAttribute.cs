@@ -9,7 +9,7 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionInfoConditionAttribute lastName;
 
-		internal static void ProcessFunction(PageScope e, byte[] o)
+		internal static void ProcessFunction(SctpInitAckChunk e, byte[] o)
 		{
 			e.SupportedExtensionsChunks = o;
 		}

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	internal sealed class ActionInvokerConditionAttribute
 	{
-		internal static void ProcessFunction(SymbolType e, QueueLayout<OptionsSettings> o)
+		internal static void ProcessFunction(SymbolType e, Callback<OptionsSettings> o)
 		{
 		    e.OnSuccess = o;
 		}

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionList lastName;
 
-		internal static void ProcessFunction(DeviceHelper e, int[] o)
+		internal static void ProcessFunction(SctpMissingMandatoryParameterCause e, int[] o)
 		{
 			e.MissingParameters = o;
 		}

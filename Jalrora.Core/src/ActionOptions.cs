@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionOptions lastName;
 		internal static readonly ActionOptions nameHeader;
-		internal static void ProcessFunction(EmulatorSerializer e, int o)
+		internal static void ProcessFunction(SctpAssociation e, int o)
 		{
 			e.State = o;
 		}

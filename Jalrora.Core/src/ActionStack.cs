@@ -8,12 +8,12 @@ namespace Jalrora.Core
 		protected internal static readonly ActionStack lastName;
 		internal static readonly ActionStack nameHeader;
 
-		internal static DialogSet ProcessFunction(PageScope e)
+		internal static DialogSet ProcessFunction(SctpInitAckChunk e)
 		{
 			return e.SCTPPartialReliabilityParameters;
 		}
 
-		internal static DialogSet QuoteSymbol(PageScope e)
+		internal static DialogSet QuoteSymbol(SctpInitAckChunk e)
 		{
 			return e.SCTPPartialReliabilityParameters;
 		}

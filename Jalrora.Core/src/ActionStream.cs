@@ -4,13 +4,13 @@ namespace Jalrora.Core;
 /// Base class for control blocks, carrying a timeout timer and a flag for whether the block may be
 /// bundled with data and acknowledgement blocks.
 /// </summary>
-internal abstract class ActionStream : FormDictionary
+internal abstract class ActionStream : SctpChunk
 {
-	private QueueLayout<SymbolDictionary> timeoutTimerThread;
+	private Callback<WorkerThread> timeoutTimerThread;
 
 	private bool canBundleWithDataAndSackChunks;
 
-	public QueueLayout<SymbolDictionary> TimeoutTimerThread
+	public Callback<WorkerThread> TimeoutTimerThread
 	{
 		get
 		{

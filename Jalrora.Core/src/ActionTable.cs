@@ -7,7 +7,7 @@ namespace Jalrora.Core
 		/// </summary>
 		protected internal static readonly ActionTable lastName;
 		internal static readonly ActionTable nameHeader;
-		internal static void ProcessFunction(EmulatorSerializer e, PageSerializer o)
+		internal static void ProcessFunction(SctpAssociation e, PageSerializer o)
 		{
 			e.OutboundChannels = o;
 		}

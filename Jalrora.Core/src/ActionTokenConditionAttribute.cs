@@ -7,11 +7,11 @@ namespace Jalrora.Core
 		/// </summary>
 		internal static readonly ActionTokenConditionAttribute lastName;
 		protected internal static readonly ActionTokenConditionAttribute nameHeader;
-		internal static bool ProcessFunction(ToolbarEventArgs e)
+		internal static bool ProcessFunction(Asn1BooleanElement e)
 		{
 			return e.Value;
 		}
-		internal static bool QuoteSymbol(ToolbarEventArgs e)
+		internal static bool QuoteSymbol(Asn1BooleanElement e)
 		{
 			return e.Value;
 		}

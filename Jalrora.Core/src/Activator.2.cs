@@ -244,12 +244,12 @@ namespace Jalrora.Core
         internal static readonly ActivatorService lastName;
         protected internal static readonly ActivatorService nameHeader;
 
-        internal static void ProcessFunction(IconToken e, EmulatorEventArgs[] o)
+        internal static void ProcessFunction(SctpInitChunk e, EmulatorEventArgs[] o)
         {
             e.IPv4Addresses = o;
         }
 
-        internal static void QuoteSymbol(IconToken e, EmulatorEventArgs[] o)
+        internal static void QuoteSymbol(SctpInitChunk e, EmulatorEventArgs[] o)
         {
             e.IPv4Addresses = o;
         }
@@ -291,7 +291,7 @@ namespace Jalrora.Core
     internal sealed class ActivatorStack
     {
         protected internal static readonly ActivatorStack lastName;
-        internal static int ProcessFunction(EmulatorSerializer e)
+        internal static int ProcessFunction(SctpAssociation e)
         {
             return e.InitRetransmitsRemaining;
         }
@@ -353,7 +353,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorTokenConditionAttribute lastName;
 
-        internal static void ProcessFunction(QueueLayout<ResourceEditor[]> e, ResourceEditor[] o)
+        internal static void ProcessFunction(Callback<ResourceEditor[]> e, ResourceEditor[] o)
         {
             e(o);
         }
@@ -363,7 +363,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivatorTree lastName;
 
-        internal static void ProcessFunction(IconToken e, byte[] o)
+        internal static void ProcessFunction(SctpInitChunk e, byte[] o)
         {
             e.SupportedExtensionsChunks = o;
         }
@@ -378,7 +378,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivatorType lastName;
 
-        internal static void ProcessFunction(PageScope e, long o)
+        internal static void ProcessFunction(SctpInitAckChunk e, long o)
         {
             e.A_RWND = o;
         }

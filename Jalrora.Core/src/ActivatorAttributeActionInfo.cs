@@ -5,6 +5,6 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Not readonly, so other code may set it; it starts out null.
 		/// </summary>
-		internal static IconFactory lastName;
+		internal static SctpPacket lastName;
 	}
 }

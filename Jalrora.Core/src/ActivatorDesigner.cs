@@ -6,7 +6,7 @@ namespace Jalrora.Core
 		/// Readonly and never assigned in this class, so it always stays null.
 		/// </summary>
 		protected internal static readonly ActivatorDesigner lastName;
-		internal static byte[] ProcessFunction(RegistryFactory e)
+		internal static byte[] ProcessFunction(SctpDataChunk e)
 		{
 			return e.UserData;
 		}

@@ -5,6 +5,6 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Not readonly, so other code may set it; it starts out null.
 		/// </summary>
-		internal static ViewInfo lastName;
+		internal static RtcpPacket lastName;
 	}
 }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
 	/// Raw tagged value: carries its own tag numbers and flags and returns its content bytes
 	/// unchanged.
 	/// </summary>
-	internal sealed class ActivatorList : DirectoryResolver
+	internal sealed class Asn1TaggedElement : Asn1Element
 	{
 		private int tag;
 		private int klass;
@@ -15,7 +15,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Without content bytes the value defaults to the ConnectionEventArgsActionInfo sentinel.
 		/// </summary>
-		public ActivatorList(int at, int tag, bool explicitVal, bool c) : this(
+		public Asn1TaggedElement(int at, int tag, bool explicitVal, bool c) : this(
 			at, tag, explicitVal, c, ConnectionEventArgsActionInfo.lastName)
 		{
 		}
@@ -23,7 +23,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Constructor parameters map in order onto Tag, Klass, IsConstructed and IsIndefinite.
 		/// </summary>
-		public ActivatorList(
+		public Asn1TaggedElement(
 			int  at,
 			int  tag,
 			bool explicitVal,
@@ -71,7 +71,7 @@ namespace Jalrora.Core
 		/// Reports the stored tag and flags rather than fixed ones, so sorting by tag uses each
 		/// instance's own Tag.
 		/// </summary>
-		public override void ProcessFunction(out int value, out int tag, out bool isConstructed, out bool isExplicit)
+		public override void GetTag(out int value, out int tag, out bool isConstructed, out bool isExplicit)
 		{
 			int at = Tag;
 			value = at;
@@ -86,15 +86,15 @@ namespace Jalrora.Core
 			isExplicit = c;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			byte[] value = Value;
 			return value;
 		}
 
-		public static ActivatorList HideForm(int at, int tag, bool explicitVal, bool c, byte[] value)
+		public static Asn1TaggedElement HideForm(int at, int tag, bool explicitVal, bool c, byte[] value)
 		{
-			return new ActivatorList(at, tag, explicitVal, c, value);
+			return new Asn1TaggedElement(at, tag, explicitVal, c, value);
 		}
 	}
 }

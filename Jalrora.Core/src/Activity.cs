@@ -52,7 +52,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityConditionAttribute lastName;
 
-        internal static QueueLayout<OptionsInvoker> ProcessFunction(QueueTable e)
+        internal static Callback<OptionsInvoker> ProcessFunction(QueueTable e)
         {
             return e.OnFailure;
         }
@@ -70,7 +70,7 @@ namespace Jalrora.Core
 
     internal sealed class ActivityConverter
     {
-        internal static void ProcessFunction(MenuQueue e, StoreStream o)
+        internal static void ProcessFunction(SctpUnresolvableAddressCause e, SctpParameter o)
         {
             e.Address = o;
         }
@@ -108,7 +108,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityDictionary lastName;
 
-        internal static void ProcessFunction(QueueLayout<FormStack> e, FormStack o)
+        internal static void ProcessFunction(Callback<FormStack> e, FormStack o)
         {
             e(o);
         }
@@ -127,7 +127,7 @@ namespace Jalrora.Core
     internal sealed class ActivityEditor
     {
         protected internal static readonly ActivityEditor lastName;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.MaximumStaticCWND = o;
         }
@@ -141,7 +141,7 @@ namespace Jalrora.Core
     internal sealed class ActivityEventArgs
     {
         protected internal static readonly ActivityEventArgs lastName;
-        internal static RegistryFactory ProcessFunction(System.Collections.Generic.List<RegistryFactory> e, int o)
+        internal static SctpDataChunk ProcessFunction(System.Collections.Generic.List<SctpDataChunk> e, int o)
         {
             return e[o];
         }
@@ -158,7 +158,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityFactory lastName;
 
-        internal static FormDictionary[] ProcessFunction(System.Collections.Generic.List<FormDictionary> e)
+        internal static SctpChunk[] ProcessFunction(System.Collections.Generic.List<SctpChunk> e)
         {
             return e.ToArray();
         }
@@ -177,7 +177,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ActivityHelperActionInfo
     {
-        internal static QueueLayout<DomainResolver> lastName;
+        internal static Callback<DomainResolver> lastName;
     }
 
     internal sealed class ActivityHelperConditionAttribute
@@ -210,7 +210,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityLayout lastName;
 
-        internal static int[] ProcessFunction(DeviceHelper e)
+        internal static int[] ProcessFunction(SctpMissingMandatoryParameterCause e)
         {
             return e.MissingParameters;
         }
@@ -227,7 +227,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ActivityListActionInfo
     {
-        internal static ConditionSettings lastName;
+        internal static SctpCommonHeader lastName;
     }
 
     internal sealed class ActivityListConditionAttribute
@@ -465,7 +465,7 @@ namespace Jalrora.Core
     {
         internal static readonly ActivityToken lastName;
 
-        internal static QueueLayout<NetworkCollection> ProcessFunction(TcpStunTransactionBroker e)
+        internal static Callback<NetworkCollection> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSendRequest;
         }
@@ -491,7 +491,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ActivityTreeConditionAttribute lastName;
 
-        internal static void ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e, DirectoryResolver o)
+        internal static void ProcessFunction(System.Collections.Generic.List<Asn1Element> e, Asn1Element o)
         {
             e.Add(o);
         }

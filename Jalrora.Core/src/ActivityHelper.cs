@@ -13,11 +13,11 @@ namespace Jalrora.Core {
         
         private TransportAddress TurnRelayField;
         
-        private QueueLayout<TemplateStream> OnSuccessField;
+        private Callback<TemplateStream> OnSuccessField;
         
-        private QueueLayout<TemplateOptions> OnFailureField;
+        private Callback<TemplateOptions> OnFailureField;
         
-        private QueueLayout<StreamToken> OnCompleteField;
+        private Callback<StreamToken> OnCompleteField;
         
         public ActivityHelper(StunMessage e, TransportAddress o) {
             if ((e == null)) {
@@ -61,7 +61,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<TemplateStream> OnSuccess {
+        public Callback<TemplateStream> OnSuccess {
             get {
                 return this.OnSuccessField;
             }
@@ -70,7 +70,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<TemplateOptions> OnFailure {
+        public Callback<TemplateOptions> OnFailure {
             get {
                 return this.OnFailureField;
             }
@@ -79,7 +79,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<StreamToken> OnComplete {
+        public Callback<StreamToken> OnComplete {
             get {
                 return this.OnCompleteField;
             }

@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class ActivitySerializerActionInfo
     {
-        internal static QueueLayout<AddinTable> ProcessFunction(object e)
+        internal static Callback<AddinTable> ProcessFunction(object e)
         {
-            return (QueueLayout<AddinTable>)e;
+            return (Callback<AddinTable>)e;
         }
     }
 }

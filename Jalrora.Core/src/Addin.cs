@@ -37,7 +37,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AddinCollection lastName;
 
-        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<ConnectionInfo> o)
+        internal static void ProcessFunction(OptionsAttribute e, Callback<ConnectionInfo> o)
         {
             e.OnSuccess = o;
         }
@@ -252,12 +252,12 @@ namespace Jalrora.Core
         protected internal static readonly AddinProvider lastName;
         internal static readonly AddinProvider nameHeader;
 
-        internal static AssistantFactory QuoteSymbol(ConfigTree e)
+        internal static AssistantFactory QuoteSymbol(X509TbsCertificate e)
         {
             return e.Validity;
         }
 
-        internal static AssistantFactory ProcessFunction(ConfigTree e)
+        internal static AssistantFactory ProcessFunction(X509TbsCertificate e)
         {
             return e.Validity;
         }
@@ -378,7 +378,7 @@ namespace Jalrora.Core
     internal sealed class AddinSiteConditionAttribute
     {
         internal static readonly AddinSiteConditionAttribute lastName;
-        internal static ControlLoader ProcessFunction(WindowStream e)
+        internal static X509AlgorithmIdentifier ProcessFunction(WindowStream e)
         {
             return e.Algorithm;
         }
@@ -393,7 +393,7 @@ namespace Jalrora.Core
     internal sealed class AddinStreamConditionAttribute
     {
         internal static readonly AddinStreamConditionAttribute lastName;
-        internal static string ProcessFunction(PathHelper e)
+        internal static string ProcessFunction(Asn1VisibleStringElement e)
         {
             return e.Value;
         }
@@ -426,7 +426,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises a stream event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<MediaStream> e, MediaStream o)
+        internal static void ProcessFunction(Callback<MediaStream> e, MediaStream o)
         {
             if (e != null)
             {

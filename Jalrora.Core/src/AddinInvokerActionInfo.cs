@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AddinInvokerActionInfo
     {
-        internal static QueueLayout<ServerService> ProcessFunction(object e)
+        internal static Callback<ServerService> ProcessFunction(object e)
         {
-            return (QueueLayout<ServerService>)e;
+            return (Callback<ServerService>)e;
         }
     }
 }

@@ -266,7 +266,7 @@ namespace Jalrora.Core
             catch (Exception ex)
             {
                 string message = DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(22634), address);
-                ActivatorAttribute.GenerateFile(message, ex);
+                LogManager.Error(message, ex);
                 return StreamCollection.ProcessFunction(11232) != 0;
             }
         }
@@ -313,7 +313,7 @@ namespace Jalrora.Core
             catch (Exception ex)
             {
                 string message = DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(22794), address);
-                ActivatorAttribute.GenerateFile(message, ex);
+                LogManager.Error(message, ex);
                 return StreamCollection.ProcessFunction(11300) != 0;
             }
         }
@@ -347,7 +347,7 @@ namespace Jalrora.Core
             catch (Exception ex)
             {
                 string message = DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(22960), address);
-                ActivatorAttribute.GenerateFile(message, ex);
+                LogManager.Error(message, ex);
                 return StreamCollection.ProcessFunction(11344) != 0;
             }
         }

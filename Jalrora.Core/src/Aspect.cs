@@ -7,12 +7,12 @@ namespace Jalrora.Core
         protected internal static readonly Aspect lastName;
         internal static readonly Aspect nameHeader;
 
-        internal static WindowStream QuoteSymbol(ConfigTree e)
+        internal static WindowStream QuoteSymbol(X509TbsCertificate e)
         {
             return e.SubjectPublicKeyInfo;
         }
 
-        internal static WindowStream ProcessFunction(ConfigTree e)
+        internal static WindowStream ProcessFunction(X509TbsCertificate e)
         {
             return e.SubjectPublicKeyInfo;
         }
@@ -40,7 +40,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectCollection lastName;
 
-        internal static QueueLayout<ActionResolver> ProcessFunction(ComponentQueue e)
+        internal static Callback<ActionResolver> ProcessFunction(ComponentQueue e)
         {
             return e.OnComplete;
         }
@@ -50,7 +50,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectCollectionConditionAttribute lastName;
 
-        internal static QueueLayout<PaneLoader> ProcessFunction(QueueTable e)
+        internal static Callback<PaneLoader> ProcessFunction(QueueTable e)
         {
             return e.OnSuccess;
         }
@@ -151,7 +151,7 @@ namespace Jalrora.Core
     internal sealed class AspectFactory
     {
         protected internal static readonly AspectFactory lastName;
-        internal static Org.BouncyCastle.Crypto.Tls.DtlsTransport ProcessFunction(FileService e, FunctionOptions o, StoreQueue p)
+        internal static Org.BouncyCastle.Crypto.Tls.DtlsTransport ProcessFunction(FileService e, FunctionOptions o, DtlsDatagramTransport p)
         {
             return e.Accept(o, p);
         }
@@ -161,7 +161,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectFactoryConditionAttribute lastName;
 
-        internal static void ProcessFunction(ConfigTree e, bool o)
+        internal static void ProcessFunction(X509TbsCertificate e, bool o)
         {
             e.MissingVersion = o;
         }
@@ -209,7 +209,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Indexer read; a missing key throws KeyNotFoundException.
         /// </summary>
-        internal static RegistryFactory ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o)
+        internal static SctpDataChunk ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk> e, string o)
         {
             return e[o];
         }
@@ -242,7 +242,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Adds the entry; a key already present throws ArgumentException.
         /// </summary>
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o, RegistryFactory p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk> e, string o, SctpDataChunk p)
         {
             e.Add(o, p);
         }
@@ -298,12 +298,12 @@ namespace Jalrora.Core
         protected internal static readonly AspectProvider lastName;
         internal static readonly AspectProvider nameHeader;
 
-        internal static DialogSet ProcessFunction(IconToken e)
+        internal static DialogSet ProcessFunction(SctpInitChunk e)
         {
             return e.SCTPPartialReliabilityParameters;
         }
 
-        internal static DialogSet QuoteSymbol(IconToken e)
+        internal static DialogSet QuoteSymbol(SctpInitChunk e)
         {
             return e.SCTPPartialReliabilityParameters;
         }
@@ -325,7 +325,7 @@ namespace Jalrora.Core
     {
         internal static readonly AspectQueueConditionAttribute lastName;
 
-        internal static void ProcessFunction(TurnTcpAllocation e, PageSet o)
+        internal static void ProcessFunction(TurnTcpAllocation e, EmulatedDatagramSocket o)
         {
             e.VirtualSocket = o;
         }
@@ -354,7 +354,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class AspectScopeActionInfo
     {
-        internal static FileInvoker lastName;
+        internal static SctpTransport lastName;
     }
 
     internal sealed class AspectScopeConditionAttribute
@@ -362,7 +362,7 @@ namespace Jalrora.Core
         internal static readonly AspectScopeConditionAttribute lastName;
         protected internal static readonly AspectScopeConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(LineInvoker e, ViewOptions[] o)
+        internal static void QuoteSymbol(RtcpSourceDescriptionPacket e, ViewOptions[] o)
         {
             e.SourceDescriptionChunks = o;
         }
@@ -405,7 +405,7 @@ namespace Jalrora.Core
 
     internal sealed class AspectSetConditionAttribute
     {
-        internal static QueueLayout<ConfigInfo> ProcessFunction(NetworkStack e)
+        internal static Callback<ConfigInfo> ProcessFunction(NetworkStack e)
         {
             return e.OnLeaveFailure;
         }
@@ -436,7 +436,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AspectStack lastName;
 
-        internal static QueueLayout<DriveContext> ProcessFunction(PluginManager e)
+        internal static Callback<DriveContext> ProcessFunction(PluginManager e)
         {
             return e.OnComplete;
         }
@@ -444,7 +444,7 @@ namespace Jalrora.Core
 
     internal sealed class AspectStackConditionAttribute
     {
-        internal static QueueLayout<DialogEditor> ProcessFunction(JoinArgs e)
+        internal static Callback<DialogEditor> ProcessFunction(JoinArgs e)
         {
             return e.OnFailure;
         }
@@ -516,7 +516,7 @@ namespace Jalrora.Core
 
     internal sealed class AspectTypeConditionAttribute
     {
-        internal static QueueLayout<AddinHelper> ProcessFunction(JoinArgs e)
+        internal static Callback<AddinHelper> ProcessFunction(JoinArgs e)
         {
             return e.OnUserClientJoin;
         }

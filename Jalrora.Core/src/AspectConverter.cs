@@ -72,7 +72,7 @@ namespace Jalrora.Core
                         // The state carries OnConnectFailed and this connection, and it is passed
                         // through every later send and receive so callbacks can find their round
                         // state.
-                        PaneTable state = new PaneTable(new QueueLayout<object>(OnConnectFailed), connection);
+                        PaneTable state = new PaneTable(new Callback<object>(OnConnectFailed), connection);
                         state.ProcessFunction(ReferenceTypeConditionAttribute.ProcessFunction(settings));
                         string message = ToolboxLoader.ProcessFunction(0xD693);
                         string[] logArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x5FFC));
@@ -82,7 +82,7 @@ namespace Jalrora.Core
                         logArgs[StreamCollection.ProcessFunction(0x6008)] = connection.get_ProcessFunction();
                         int localPort = connection.Port;
                         logArgs[StreamCollection.ProcessFunction(0x600C)] = StreamConverter.ProcessFunction(ref localPort);
-                        ActivatorAttribute.ProcessFunction(message, logArgs);
+                        LogManager.Debug(message, logArgs);
                         try
                         {
                             // With both credential values present, the first request already
@@ -96,8 +96,8 @@ namespace Jalrora.Core
                             {
                                 BindingRequest request = new BindingRequest();
                                 TextFileSerializer sendState = new TextFileSerializer(request.QuoteSymbol(), ConfigTreeConditionAttribute.QuoteSymbol(settings), BuilderEditorConditionAttribute.ProcessFunction(settings), state);
-                                EmulatorFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<ViewStream>(OnSendFailed));
-                                AssistantFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<GroupManager>(OnSent));
+                                EmulatorFactoryConditionAttribute.ProcessFunction(sendState, new Callback<ViewStream>(OnSendFailed));
+                                AssistantFactoryConditionAttribute.ProcessFunction(sendState, new Callback<GroupManager>(OnSent));
                                 connection.ProcessFunction(sendState);
                             }
                         }
@@ -198,8 +198,8 @@ namespace Jalrora.Core
                 request.ProcessFunction(new RegistryStack(digest));
             }
             TextFileSerializer sendState = new TextFileSerializer(request.QuoteSymbol(), ConfigTreeConditionAttribute.QuoteSymbol(settings), BuilderEditorConditionAttribute.ProcessFunction(settings), state);
-            EmulatorFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<ViewStream>(OnSendFailed));
-            AssistantFactoryConditionAttribute.ProcessFunction(sendState, new QueueLayout<GroupManager>(OnSent));
+            EmulatorFactoryConditionAttribute.ProcessFunction(sendState, new Callback<ViewStream>(OnSendFailed));
+            AssistantFactoryConditionAttribute.ProcessFunction(sendState, new Callback<GroupManager>(OnSent));
             connection.ProcessFunction(sendState);
         }
         /// <summary>
@@ -217,7 +217,7 @@ namespace Jalrora.Core
             logArgs[StreamCollection.ProcessFunction(0x6054)] = connection.get_ProcessFunction();
             int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x6058)] = StreamConverter.ProcessFunction(ref localPort);
-            ActivatorAttribute.ProcessFunction(message, logArgs);
+            LogManager.Debug(message, logArgs);
             if (ShouldReport(StreamCollection.ProcessFunction(0x605C) != 0))
             {
                 RaiseError(DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(0xD739)));
@@ -236,7 +236,7 @@ namespace Jalrora.Core
             int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x6070)] = StreamConverter.ProcessFunction(ref localPort);
             logArgs[StreamCollection.ProcessFunction(0x6074)] = LineService.ProcessFunction(EditorListConditionAttribute.ProcessFunction(args));
-            ActivatorAttribute.ProcessFunction(message, logArgs);
+            LogManager.Debug(message, logArgs);
             // Send failures are reported only while the round state allows it, and always count
             // toward the countdown.
             if (state.QuoteSymbol() && ShouldReport(StreamCollection.ProcessFunction(0x6078) != 0))
@@ -260,7 +260,7 @@ namespace Jalrora.Core
             sentArgs[StreamCollection.ProcessFunction(0x6088)] = connection.get_ProcessFunction();
             int localPort = connection.Port;
             sentArgs[StreamCollection.ProcessFunction(0x608C)] = StreamConverter.ProcessFunction(ref localPort);
-            ActivatorAttribute.ProcessFunction(sentMessage, sentArgs);
+            LogManager.Debug(sentMessage, sentArgs);
             string waitMessage = ToolboxLoader.ProcessFunction(0xD80C);
             string[] waitArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(0x6090));
             waitArgs[StreamCollection.ProcessFunction(0x6094)] = ConfigTreeConditionAttribute.QuoteSymbol(settings);
@@ -269,13 +269,13 @@ namespace Jalrora.Core
             waitArgs[StreamCollection.ProcessFunction(0x609C)] = connection.get_ProcessFunction();
             int waitLocalPort = connection.Port;
             waitArgs[StreamCollection.ProcessFunction(0x60A0)] = StreamConverter.ProcessFunction(ref waitLocalPort);
-            ActivatorAttribute.ProcessFunction(waitMessage, waitArgs);
+            LogManager.Debug(waitMessage, waitArgs);
             AssistantLoader receiveError;
             AddinEditor response;
             CommandCollection other;
             UdpReceiveArgs receiveState = new UdpReceiveArgs(WindowTableConditionAttribute.ProcessFunction(args));
-            AssemblyTypeConditionAttribute.ProcessFunction(receiveState, new QueueLayout<AssistantLoader>(OnReceiveFailed));
-            StreamProviderConditionAttribute.ProcessFunction(receiveState, new QueueLayout<AddinEditor>(OnResponse));
+            AssemblyTypeConditionAttribute.ProcessFunction(receiveState, new Callback<AssistantLoader>(OnReceiveFailed));
+            StreamProviderConditionAttribute.ProcessFunction(receiveState, new Callback<AddinEditor>(OnResponse));
             // On immediate completion the handlers are called here directly, because the callbacks
             // registered above do not fire in that case.
             if (connection.ProcessFunction(receiveState, out response, out receiveError, out other))
@@ -301,7 +301,7 @@ namespace Jalrora.Core
             int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x60B4)] = StreamConverter.ProcessFunction(ref localPort);
             logArgs[StreamCollection.ProcessFunction(0x60B8)] = LineService.ProcessFunction(ComponentAttributeConditionAttribute.ProcessFunction(args));
-            ActivatorAttribute.ProcessFunction(message, logArgs);
+            LogManager.Debug(message, logArgs);
             if (state.QuoteSymbol() && ShouldReport(StreamCollection.ProcessFunction(0x60BC) != 0))
             {
                 RaiseError(ComponentAttributeConditionAttribute.ProcessFunction(args));
@@ -323,7 +323,7 @@ namespace Jalrora.Core
             logArgs[StreamCollection.ProcessFunction(0x60CC)] = connection.get_ProcessFunction();
             int localPort = connection.Port;
             logArgs[StreamCollection.ProcessFunction(0x60D0)] = StreamConverter.ProcessFunction(ref localPort);
-            ActivatorAttribute.ProcessFunction(message, logArgs);
+            LogManager.Debug(message, logArgs);
             try
             {
                 StunMessage response = StunMessage.ProcessFunction(ToolboxInvokerConditionAttribute.ProcessFunction(args));
@@ -452,7 +452,7 @@ namespace Jalrora.Core
         /// </summary>
         private void RaiseRedirect(string host, int port)
         {
-            QueueLayout<StunClientSuccessArgs> handler = ControlResolverConditionAttribute.ProcessFunction(settings);
+            Callback<StunClientSuccessArgs> handler = ControlResolverConditionAttribute.ProcessFunction(settings);
             if (handler != null)
             {
                 StunClientSuccessArgs args = new StunClientSuccessArgs();
@@ -474,7 +474,7 @@ namespace Jalrora.Core
         /// </summary>
         private void RaiseError(System.Exception error)
         {
-            QueueLayout<StunClientFailureArgs> handler = SelectionConditionAttribute.ProcessFunction(settings);
+            Callback<StunClientFailureArgs> handler = SelectionConditionAttribute.ProcessFunction(settings);
             if (handler != null)
             {
                 StunClientFailureArgs args = new StunClientFailureArgs();

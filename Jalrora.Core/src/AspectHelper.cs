@@ -13,10 +13,10 @@ namespace Jalrora.Core
   internal sealed class TurnTcpConnection : VALMEBEX.Dynamic
   {
     TurnTcpConnection peerHelper;
-    QueueLayout<byte[]> peerDataHandler;
-    QueueLayout<ConditionTree> receivedHandler;
-    QueueLayout<EmulatorLoader> connectedHandler;
-    QueueLayout<PageEditor> disconnectedHandler;
+    Callback<byte[]> peerDataHandler;
+    Callback<ConditionTree> receivedHandler;
+    Callback<EmulatorLoader> connectedHandler;
+    Callback<PageEditor> disconnectedHandler;
     bool started;
     object syncRoot = new object();
     BitmapConverter connectArgs;
@@ -25,7 +25,7 @@ namespace Jalrora.Core
     PaneTable connectTimer;
     TurnServer server;
     TcpSocket socket;
-    PageSet virtualSocket;
+    EmulatedDatagramSocket virtualSocket;
     Domain type;
     long connectionId;
     TransportAddress clientAddress;
@@ -35,7 +35,7 @@ namespace Jalrora.Core
     //////////////////////////////////////////////////////
     // creation and cleanup
 
-    public TurnTcpConnection(TurnServer server, TcpSocket socket, PageSet virtualSocket)
+    public TurnTcpConnection(TurnServer server, TcpSocket socket, EmulatedDatagramSocket virtualSocket)
     {
       Server = server;
       Socket = socket;
@@ -69,9 +69,9 @@ namespace Jalrora.Core
 
       // The three delegates are created once here, so each reconnect in OpenConnection registers
       // the same handler instances.
-      receivedHandler = new QueueLayout<ConditionTree>(OnReceived);
-      connectedHandler = new QueueLayout<EmulatorLoader>(OnConnected);
-      disconnectedHandler = new QueueLayout<PageEditor>(OnDisconnected);
+      receivedHandler = new Callback<ConditionTree>(OnReceived);
+      connectedHandler = new Callback<EmulatorLoader>(OnConnected);
+      disconnectedHandler = new Callback<PageEditor>(OnDisconnected);
     }
 
     //////////////////////////////////////////////////////
@@ -95,7 +95,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Untergeordnetes Server Objekt. Null bei Client Jalrora.
     /// </summary>
-    public PageSet VirtualSocket
+    public EmulatedDatagramSocket VirtualSocket
     {
       get { return virtualSocket; }
       private set { virtualSocket = value; }
@@ -195,8 +195,8 @@ namespace Jalrora.Core
       {
         // On failure the underlying socket is closed. A later OnDisconnected call can then retry
         // through Connect.
-        if (ActivatorAttribute.ProcessFunctionEnabled)
-          ActivatorAttribute.ProcessFunction(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(45048), LineService.ProcessFunction(e)));
+        if (LogManager.IsDebugEnabled)
+          LogManager.Debug(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(45048), LineService.ProcessFunction(e)));
 
         if (Socket != null)
           Socket.Close();
@@ -263,7 +263,7 @@ namespace Jalrora.Core
         // Only the consumed bytes are removed, so any bytes of a following request that arrived in
         // the same packet stay in the buffer.
         receiveBuffer.ProcessFunction(StreamCollection.ProcessFunction(22976), length);
-        Dispatch(request, new QueueLayout<StunMessage>(OnResponse));
+        Dispatch(request, new Callback<StunMessage>(OnResponse));
         request = StunMessage.ProcessFunction(receiveBuffer.QuoteSymbol(), out length);
       }
     }
@@ -277,7 +277,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Verarbeitet eine empfangene Anforderung und liefert die Antwort an den Rückruf.
     /// </summary>
-    void Dispatch(StunMessage request, QueueLayout<StunMessage> callback)
+    void Dispatch(StunMessage request, Callback<StunMessage> callback)
     {
       StunMessage response = NetworkSetActionInfo.lastName;
 
@@ -288,11 +288,11 @@ namespace Jalrora.Core
 
         if (GroupEventArgsActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunctionEnabled)
+          if (LogManager.IsDebugEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(22980));
             args[StreamCollection.ProcessFunction(22984)] = MethodTree.ProcessFunction(ClientAddress);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45135), args);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(45135), args);
           }
 
           if ((int) Type != StreamCollection.ProcessFunction(22988))
@@ -315,11 +315,11 @@ namespace Jalrora.Core
             DirectoryQueueConditionAttribute.ProcessFunction(context, new AllocateRequestView(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23008), (OutlineToken) StreamCollection.ProcessFunction(23012), context);
 
-            if (ActivatorAttribute.ProcessFunctionEnabled)
+            if (LogManager.IsDebugEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23016));
               args[StreamCollection.ProcessFunction(23020)] = MethodTree.ProcessFunction(ClientAddress);
-              ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45218), args);
+              LogManager.Debug(ToolboxLoader.ProcessFunction(45218), args);
             }
           }
           else
@@ -329,11 +329,11 @@ namespace Jalrora.Core
         }
         else if (PluginManagerActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunctionEnabled)
+          if (LogManager.IsDebugEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23024));
             args[StreamCollection.ProcessFunction(23028)] = MethodTree.ProcessFunction(ClientAddress);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45299), args);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(45299), args);
           }
 
           if ((int) Type != StreamCollection.ProcessFunction(23032))
@@ -347,11 +347,11 @@ namespace Jalrora.Core
             IconEditorConditionAttribute.ProcessFunction(context, new MethodSet(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23044), (OutlineToken) StreamCollection.ProcessFunction(23048), context);
 
-            if (ActivatorAttribute.ProcessFunctionEnabled)
+            if (LogManager.IsDebugEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23052));
               args[StreamCollection.ProcessFunction(23056)] = MethodTree.ProcessFunction(ClientAddress);
-              ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45380), args);
+              LogManager.Debug(ToolboxLoader.ProcessFunction(45380), args);
             }
           }
           else
@@ -361,11 +361,11 @@ namespace Jalrora.Core
         }
         else if (SolutionSiteActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunctionEnabled)
+          if (LogManager.IsDebugEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23060));
             args[StreamCollection.ProcessFunction(23064)] = MethodTree.ProcessFunction(ClientAddress);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45459), args);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(45459), args);
           }
 
           if ((int) Type != StreamCollection.ProcessFunction(23068))
@@ -379,11 +379,11 @@ namespace Jalrora.Core
             DiskLoaderConditionAttribute.ProcessFunction(context, new ControlConverter(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23080), (OutlineToken) StreamCollection.ProcessFunction(23084), context);
 
-            if (ActivatorAttribute.ProcessFunctionEnabled)
+            if (LogManager.IsDebugEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23088));
               args[StreamCollection.ProcessFunction(23092)] = MethodTree.ProcessFunction(ClientAddress);
-              ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45560), args);
+              LogManager.Debug(ToolboxLoader.ProcessFunction(45560), args);
             }
           }
           else
@@ -393,11 +393,11 @@ namespace Jalrora.Core
         }
         else if (DomainResolverActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunctionEnabled)
+          if (LogManager.IsDebugEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23096));
             args[StreamCollection.ProcessFunction(23100)] = MethodTree.ProcessFunction(ClientAddress);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45659), args);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(45659), args);
           }
 
           if ((int) Type != StreamCollection.ProcessFunction(23104))
@@ -424,11 +424,11 @@ namespace Jalrora.Core
         }
         else if (FormStreamActionInfo.ProcessFunction(request) != null)
         {
-          if (ActivatorAttribute.ProcessFunctionEnabled)
+          if (LogManager.IsDebugEnabled)
           {
             string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23116));
             args[StreamCollection.ProcessFunction(23120)] = MethodTree.ProcessFunction(ClientAddress);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45740), args);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(45740), args);
           }
 
           if ((int) Type != StreamCollection.ProcessFunction(23124))
@@ -443,11 +443,11 @@ namespace Jalrora.Core
             NodeTableConditionAttribute.ProcessFunction(context, new WindowQueue(request, response));
             Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23140), (OutlineToken) StreamCollection.ProcessFunction(23144), context);
 
-            if (ActivatorAttribute.ProcessFunctionEnabled)
+            if (LogManager.IsDebugEnabled)
             {
               string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23148));
               args[StreamCollection.ProcessFunction(23152)] = MethodTree.ProcessFunction(ClientAddress);
-              ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45837), args);
+              LogManager.Debug(ToolboxLoader.ProcessFunction(45837), args);
             }
           }
           else
@@ -490,11 +490,11 @@ namespace Jalrora.Core
       Server.bsl((ToolbarManager) StreamCollection.ProcessFunction(23160), (OutlineToken) StreamCollection.ProcessFunction(23164),
         VectorServiceConditionAttribute.ProcessFunction(connection));
 
-      if (ActivatorAttribute.ProcessFunctionEnabled)
+      if (LogManager.IsDebugEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23168));
         args[StreamCollection.ProcessFunction(23172)] = MethodTree.ProcessFunction(ClientAddress);
-        ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(45932), args);
+        LogManager.Debug(ToolboxLoader.ProcessFunction(45932), args);
       }
 
       SelectionSerializerConditionAttribute.ProcessFunction(DirectorySettingsConditionAttribute.ProcessFunction(connection),
@@ -525,13 +525,13 @@ namespace Jalrora.Core
       // request is rejected.
       if (PeerAddress != null)
       {
-        if (ActivatorAttribute.GenerateFileEnabled)
+        if (LogManager.IsErrorEnabled)
         {
           string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23184));
           args[StreamCollection.ProcessFunction(23188)] = MethodTree.ProcessFunction(ClientAddress);
           args[StreamCollection.ProcessFunction(23192)] = MethodTree.ProcessFunction(targetAddress);
           args[StreamCollection.ProcessFunction(23196)] = MethodTree.ProcessFunction(PeerAddress);
-          ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(46011), args);
+          LogManager.Error(ToolboxLoader.ProcessFunction(46011), args);
         }
 
         throw new ConfigHelper();
@@ -547,8 +547,8 @@ namespace Jalrora.Core
       TurnTcpAllocation currentConnector = connector;
       ComponentQueue connect = new ComponentQueue(Addin.ProcessFunction(PeerAddress), ToolboxType.ProcessFunction(PeerAddress), (object) connection);
       ActionLoader.QuoteSymbol(connect, StreamCollection.ProcessFunction(23208));
-      LineSite.ProcessFunction(connect, new QueueLayout<VectorConverter>(OnConnectSucceeded));
-      EditorProvider.ProcessFunction(connect, new QueueLayout<StreamTree>(OnConnectFailed));
+      LineSite.ProcessFunction(connect, new Callback<VectorConverter>(OnConnectSucceeded));
+      EditorProvider.ProcessFunction(connect, new Callback<StreamTree>(OnConnectFailed));
       currentConnector.GenerateFile(connect);
     }
 
@@ -557,12 +557,12 @@ namespace Jalrora.Core
       ConnectionContext connection = AddinServiceActionInfo.ProcessFunction(FormSite.ProcessFunction(result));
       PaneList request = FunctionSetConditionAttribute.ProcessFunction(connection);
 
-      if (ActivatorAttribute.ProcessFunctionEnabled)
+      if (LogManager.IsDebugEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23212));
         args[StreamCollection.ProcessFunction(23216)] = MethodTree.ProcessFunction(ClientAddress);
         args[StreamCollection.ProcessFunction(23220)] = MethodTree.ProcessFunction(PeerAddress);
-        ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(46189), args);
+        LogManager.Debug(ToolboxLoader.ProcessFunction(46189), args);
       }
 
       StubProvider response = new StubProvider(DialogOptions.ProcessFunction(request), StreamCollection.ProcessFunction(23224) != 0);
@@ -572,7 +572,7 @@ namespace Jalrora.Core
       // The timer is started before CompleteConnect sends the reply. The peer must attach through
       // ClearClient(TurnTcpConnection) while the timer is still running; OnConnectTimeout undoes the
       // link otherwise.
-      connectTimer = new PaneTable(new QueueLayout<object>(OnConnectTimeout), PackageListConditionAttribute.lastName);
+      connectTimer = new PaneTable(new Callback<object>(OnConnectTimeout), PackageListConditionAttribute.lastName);
       connectTimer.ProcessFunction(StreamCollection.ProcessFunction(23228));
 
       CompleteConnect(connection);
@@ -580,12 +580,12 @@ namespace Jalrora.Core
 
     void OnConnectTimeout(object state)
     {
-      if (ActivatorAttribute.GenerateFileEnabled)
+      if (LogManager.IsErrorEnabled)
       {
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23232));
         args[StreamCollection.ProcessFunction(23236)] = MethodTree.ProcessFunction(ClientAddress);
         args[StreamCollection.ProcessFunction(23240)] = MethodTree.ProcessFunction(PeerAddress);
-        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(46282), args);
+        LogManager.Error(ToolboxLoader.ProcessFunction(46282), args);
       }
 
       // Clearing PeerAddress, ConnectionId and the timer lets a later connect request pass the
@@ -609,7 +609,7 @@ namespace Jalrora.Core
         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23248));
         args[StreamCollection.ProcessFunction(23252)] = MethodTree.ProcessFunction(ClientAddress);
         args[StreamCollection.ProcessFunction(23256)] = MethodTree.ProcessFunction(PeerAddress);
-        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(46428), args);
+        LogManager.Error(ToolboxLoader.ProcessFunction(46428), args);
       }
       else
       {
@@ -617,7 +617,7 @@ namespace Jalrora.Core
         args[StreamCollection.ProcessFunction(23264)] = MethodTree.ProcessFunction(ClientAddress);
         args[StreamCollection.ProcessFunction(23268)] = MethodTree.ProcessFunction(PeerAddress);
         args[StreamCollection.ProcessFunction(23272)] = LineService.ProcessFunction(DeploymentLoader.ProcessFunction(result));
-        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(46582), args);
+        LogManager.Error(ToolboxLoader.ProcessFunction(46582), args);
       }
 
       PeerAddress = ImageServiceActionInfo.lastName;
@@ -667,14 +667,14 @@ namespace Jalrora.Core
         return StreamCollection.ProcessFunction(23296) != 0;
 
       peerHelper = peer;
-      peerHelper.ClearClient(new QueueLayout<byte[]>(OnPeerData));
+      peerHelper.ClearClient(new Callback<byte[]>(OnPeerData));
       return StreamCollection.ProcessFunction(23300) != 0;
     }
 
     /// <summary>
     /// This can only be called in one Type state. A handler set here replaces any earlier one.
     /// </summary>
-    public void ClearClient(QueueLayout<byte[]> handler)
+    public void ClearClient(Callback<byte[]> handler)
     {
       if ((int) Type != StreamCollection.ProcessFunction(23304))
         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(46884));

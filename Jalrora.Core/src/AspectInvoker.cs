@@ -9,13 +9,13 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public sealed class AspectInvoker
     {
-        public AspectInvoker(QueueLayout<object> callback, object state)
+        public AspectInvoker(Callback<object> callback, object state)
         {
             this.Callback = callback;
             this.State = state;
         }
 
-        public QueueLayout<object> Callback { get; set; }
+        public Callback<object> Callback { get; set; }
 
         public object State { get; set; }
 
@@ -27,7 +27,7 @@ namespace Jalrora.Core
         {
             if (this.Callback != null)
             {
-                QueueLayout<object> callback = this.Callback;
+                Callback<object> callback = this.Callback;
                 object state = this.State;
                 callback(state);
             }

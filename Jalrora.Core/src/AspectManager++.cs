@@ -47,19 +47,19 @@ namespace Jalrora.Core
             AppKey = appKey;
         }
 
-        public QueueLayout<RegistryScope> OnComplete
+        public Callback<RegistryScope> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<ProcessProvider> OnFailure
+        public Callback<ProcessProvider> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<PartitionLayout> OnSuccess
+        public Callback<PartitionLayout> OnSuccess
         {
             get;
             set;
@@ -259,19 +259,19 @@ namespace Jalrora.Core
             AppKey = appKey;
         }
 
-        public QueueLayout<ContextTree> OnComplete
+        public Callback<ContextTree> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<RegistryDesigner> OnFailure
+        public Callback<RegistryDesigner> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<PartitionCollection> OnSuccess
+        public Callback<PartitionCollection> OnSuccess
         {
             get;
             set;

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyAttribute lastName;
         internal static readonly AssemblyAttribute nameHeader;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.PeerRWND = o;
         }
@@ -21,9 +21,9 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblyCollection lastName;
 
-        internal static System.Collections.Generic.List<FormDictionary> ProcessFunction()
+        internal static System.Collections.Generic.List<SctpChunk> ProcessFunction()
         {
-            return new System.Collections.Generic.List<FormDictionary>();
+            return new System.Collections.Generic.List<SctpChunk>();
         }
     }
 
@@ -70,7 +70,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblyConverter lastName;
 
-        internal static void ProcessFunction(QueueLayout<PageEditor> e, PageEditor o)
+        internal static void ProcessFunction(Callback<PageEditor> e, PageEditor o)
         {
             e(o);
         }
@@ -115,12 +115,12 @@ namespace Jalrora.Core
         protected internal static readonly AssemblyFactory lastName;
         internal static readonly AssemblyFactory nameHeader;
 
-        internal static ControlLoader ProcessFunction(NodeService e)
+        internal static X509AlgorithmIdentifier ProcessFunction(NodeService e)
         {
             return e.SignatureAlgorithm;
         }
 
-        internal static ControlLoader QuoteSymbol(NodeService e)
+        internal static X509AlgorithmIdentifier QuoteSymbol(NodeService e)
         {
             return e.SignatureAlgorithm;
         }
@@ -300,7 +300,7 @@ namespace Jalrora.Core
     {
         internal static readonly AssemblyScope lastName;
 
-        internal static void ProcessFunction(ClientEditor e, ComponentLayout o)
+        internal static void ProcessFunction(Logger e, LogLevel o)
         {
             e.Level = o;
         }
@@ -320,7 +320,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly AssemblySerializerConditionAttribute lastName;
 
-        internal static void ProcessFunction(IceComponent e, QueueLayout<SolutionInvoker> o)
+        internal static void ProcessFunction(IceComponent e, Callback<SolutionInvoker> o)
         {
             e.OnDTLSEncryptionMode = o;
         }
@@ -361,7 +361,7 @@ namespace Jalrora.Core
     internal sealed class AssemblySettings
     {
         protected internal static readonly AssemblySettings lastName;
-        internal static void ProcessFunction(QueueLayout<DatabaseInvoker> e, DatabaseInvoker o)
+        internal static void ProcessFunction(Callback<DatabaseInvoker> e, DatabaseInvoker o)
         {
             e(o);
         }
@@ -369,7 +369,7 @@ namespace Jalrora.Core
 
     internal sealed class AssemblySettingsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<StubType> e, StubType o)
+        internal static void ProcessFunction(Callback<StubType> e, StubType o)
         {
             e(o);
         }

@@ -10,7 +10,7 @@ namespace Jalrora.Core
 		private int ownIndex;
 		private ConfigToken<CandidatePair> pending;
 		private MenuConverter menuConverter;
-		private SymbolDictionary worker;
+		private WorkerThread worker;
 		private object syncRoot;
 		private volatile bool running;
 		private volatile bool nameHeader;
@@ -59,9 +59,9 @@ namespace Jalrora.Core
 			}
 			// The thread is created after the lock is released. A Stop that runs between these
 			// steps clears running, and the new loop then exits on its first check.
-			worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ProcessFunction));
+			worker = new WorkerThread(new Callback<WorkerThread>(ProcessFunction));
 			worker.IsBackground = StreamCollection.ProcessFunction(20884) != 0;
-			worker.QuoteSymbol();
+			worker.Start();
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Jalrora.Core
 		/// Worker loop. Each pass takes at most one queued context, so an empty queue only costs
 		/// the pause at the end of the pass. The loop runs until running is cleared.
 		/// </summary>
-		private void ProcessFunction(SymbolDictionary thread)
+		private void ProcessFunction(WorkerThread thread)
 		{
 			while (running)
 			{
@@ -114,8 +114,8 @@ namespace Jalrora.Core
 						// Both callbacks are attached and the context is stored under lastName
 						// before the request is handed to the target, so a reply that arrives
 						// immediately still finds its context.
-						ControlLayoutConditionAttribute.ProcessFunction(request, new QueueLayout<DriveList>(ProcessFunction));
-						ContextSettingsConditionAttribute.ProcessFunction(request, new QueueLayout<ImageLoader>(ProcessFunction));
+						ControlLayoutConditionAttribute.ProcessFunction(request, new Callback<DriveList>(ProcessFunction));
+						ContextSettingsConditionAttribute.ProcessFunction(request, new Callback<ImageLoader>(ProcessFunction));
 						request.ClearClient(lastName, context);
 						target.QuoteSymbol(request);
 					}
@@ -124,7 +124,7 @@ namespace Jalrora.Core
 						ProcessFunction(context, StreamCollection.ProcessFunction(20904));
 					}
 				}
-				SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(20908));
+				WorkerThread.Sleep(StreamCollection.ProcessFunction(20908));
 				thread.GenerateFile();
 			}
 		}
@@ -149,7 +149,7 @@ namespace Jalrora.Core
 		{
 			CandidatePair context = ClientActionInfo.ProcessFunction(e.ClearClient(lastName));
 			e.bgj(lastName);
-			if (ActivatorAttribute.get_HideForm())
+			if (LogManager.get_HideForm())
 			{
 				string format = ToolboxLoader.ProcessFunction(41111);
 				string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(20916));
@@ -157,7 +157,7 @@ namespace Jalrora.Core
 				args[StreamCollection.ProcessFunction(20924)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 				args[StreamCollection.ProcessFunction(20928)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 				args[StreamCollection.ProcessFunction(20932)] = LineService.ProcessFunction(ActionAttributeConditionAttribute.ProcessFunction(e));
-				ActivatorAttribute.HideForm(format, args);
+				LogManager.Warn(format, args);
 			}
 			PaneEditorConditionAttribute.ProcessFunction(context, (StoreFactory)StreamCollection.ProcessFunction(20936));
 		}
@@ -183,9 +183,9 @@ namespace Jalrora.Core
 			ContextSerializerConditionAttribute.ProcessFunction(connection, scope);
 			// All three callbacks and the stored context are set up before the connection is
 			// handed to settings, so no callback can fire with its state missing.
-			VectorStreamConditionAttribute.ProcessFunction(connection, new QueueLayout<FormService>(ProcessFunction));
-			ServerTree.ProcessFunction(connection, new QueueLayout<ActivitySerializer>(ProcessFunction));
-			PaneFactory.ProcessFunction(connection, new QueueLayout<ControlCollection>(ProcessFunction));
+			VectorStreamConditionAttribute.ProcessFunction(connection, new Callback<FormService>(ProcessFunction));
+			ServerTree.ProcessFunction(connection, new Callback<ActivitySerializer>(ProcessFunction));
+			PaneFactory.ProcessFunction(connection, new Callback<ControlCollection>(ProcessFunction));
 			connection.ClearClient(lastName, context);
 			StunTransactionBroker settings = ActivatorListConditionAttribute.ProcessFunction(BitmapContextActionInfo.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context)));
 			settings.SendRequest(connection);
@@ -233,7 +233,7 @@ namespace Jalrora.Core
 					args[StreamCollection.ProcessFunction(20980)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(20984)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(20988)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(e));
-					ActivatorAttribute.ProcessFunction(format, args);
+					LogManager.Debug(format, args);
 					// Retries with the connection's attempt count raised by a fixed step. Nothing
 					// shown here limits the number of retries.
 					ProcessFunction(context, CommandSite.ProcessFunction(e) + StreamCollection.ProcessFunction(20992));
@@ -255,7 +255,7 @@ namespace Jalrora.Core
 			e.bgj(lastName);
 			// Logs the reply status only when it is above the threshold and the log level is
 			// enabled.
-			if (AddinFactory.ProcessFunction(e) > StreamCollection.ProcessFunction(21000) && ActivatorAttribute.get_HideForm())
+			if (AddinFactory.ProcessFunction(e) > StreamCollection.ProcessFunction(21000) && LogManager.get_HideForm())
 			{
 				string format = ToolboxLoader.ProcessFunction(41370);
 				string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21004));
@@ -265,7 +265,7 @@ namespace Jalrora.Core
 				args[StreamCollection.ProcessFunction(21012)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 				args[StreamCollection.ProcessFunction(21016)] = MethodTree.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 				args[StreamCollection.ProcessFunction(21020)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-				ActivatorAttribute.HideForm(format, args);
+				LogManager.Warn(format, args);
 			}
 
 			// Rejects the reply when either of the two compared values differs between the reply's
@@ -280,14 +280,14 @@ namespace Jalrora.Core
 			RegistryStack handshake = QueueInvoker.ProcessFunction(e).bny();
 			if (handshake == null)
 			{
-				if (ActivatorAttribute.get_ProcessFunction())
+				if (LogManager.get_ProcessFunction())
 				{
 					string format = ToolboxLoader.ProcessFunction(41477);
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21028));
 					args[StreamCollection.ProcessFunction(21032)] = MethodTree.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21036)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21040)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-					ActivatorAttribute.ProcessFunction(format, args);
+					LogManager.Debug(format, args);
 				}
 				PaneEditorConditionAttribute.ProcessFunction(context, (StoreFactory)StreamCollection.ProcessFunction(21044));
 				return;
@@ -298,14 +298,14 @@ namespace Jalrora.Core
 			byte[] expected = PageInvoker.QuoteSymbol(BookmarkStreamConditionAttribute.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context)));
 			if (!handshake.Verify(expected))
 			{
-				if (ActivatorAttribute.get_ProcessFunction())
+				if (LogManager.get_ProcessFunction())
 				{
 					string format = ToolboxLoader.ProcessFunction(41631);
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21048));
 					args[StreamCollection.ProcessFunction(21052)] = MethodTree.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21056)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21060)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-					ActivatorAttribute.ProcessFunction(format, args);
+					LogManager.Debug(format, args);
 				}
 				PaneEditorConditionAttribute.ProcessFunction(context, (StoreFactory)StreamCollection.ProcessFunction(21064));
 				return;
@@ -314,14 +314,14 @@ namespace Jalrora.Core
 			ResourceContext identity = QueueInvoker.ProcessFunction(e).boe();
 			if (identity == null)
 			{
-				if (ActivatorAttribute.get_ProcessFunction())
+				if (LogManager.get_ProcessFunction())
 				{
 					string format = ToolboxLoader.ProcessFunction(41791);
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21068));
 					args[StreamCollection.ProcessFunction(21072)] = MethodTree.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21076)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 					args[StreamCollection.ProcessFunction(21080)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-					ActivatorAttribute.ProcessFunction(format, args);
+					LogManager.Debug(format, args);
 				}
 				PaneEditorConditionAttribute.ProcessFunction(context, (StoreFactory)StreamCollection.ProcessFunction(21084));
 				return;
@@ -337,14 +337,14 @@ namespace Jalrora.Core
 				// hold.
 				if (TransportAddress.GenerateFile(ConnectionProviderConditionAttribute.ProcessFunction(identity)) && TemplateInvokerConditionAttribute.ProcessFunction(e))
 				{
-					if (ActivatorAttribute.get_HideForm())
+					if (LogManager.get_HideForm())
 					{
 						string format = ToolboxLoader.ProcessFunction(41947);
 						string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21088));
 						args[StreamCollection.ProcessFunction(21092)] = MethodTree.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 						args[StreamCollection.ProcessFunction(21096)] = MethodTree.ProcessFunction(FileTreeConditionAttribute.ProcessFunction(context));
 						args[StreamCollection.ProcessFunction(21100)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-						ActivatorAttribute.HideForm(format, args);
+						LogManager.Warn(format, args);
 					}
 					PaneEditorConditionAttribute.ProcessFunction(context, (StoreFactory)StreamCollection.ProcessFunction(21104));
 					return;
@@ -359,13 +359,13 @@ namespace Jalrora.Core
 				ServerLayoutConditionAttribute.ProcessFunction(created, BookmarkStreamConditionAttribute.ProcessFunction(local));
 				ProcessSerializer.QuoteSymbol(created, ClientStackConditionAttribute.ProcessFunction(PluginManagerConditionAttribute.ProcessFunction(e).boh()));
 				FunctionInfoConditionAttribute.ProcessFunction(context).RaiseLearnedCandidate(created);
-				if (ActivatorAttribute.get_ProcessFunction())
+				if (LogManager.get_ProcessFunction())
 				{
 					string format = ToolboxLoader.ProcessFunction(42313);
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(21108));
 					args[StreamCollection.ProcessFunction(21112)] = MethodTree.ProcessFunction(created);
 					args[StreamCollection.ProcessFunction(21116)] = AssistantListConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
-					ActivatorAttribute.ProcessFunction(format, args);
+					LogManager.Debug(format, args);
 				}
 				// From here on, a newly met peer is handled the same way as a known one.
 				peer = created;
@@ -386,7 +386,7 @@ namespace Jalrora.Core
 				session.ComputePriority(resolver);
 			}
 			DomainResolverConditionAttribute.ProcessFunction(session, StreamCollection.ProcessFunction(21120) != 0);
-			QueueLayout<CandidatePair> notify = IconResolverConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
+			Callback<CandidatePair> notify = IconResolverConditionAttribute.ProcessFunction(FunctionInfoConditionAttribute.ProcessFunction(context));
 			// Interested parts are notified and the session is attached to the context before the
 			// context is marked with its final state.
 			SolutionSiteConditionAttribute.ProcessFunction(notify, session);

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Supported Address Types parameter (type 12): a list of 16-bit address parameter types.
     /// </summary>
-    internal class AssemblyLayout : StoreStream
+    internal class AssemblyLayout : SctpParameter
     {
         public AssemblyLayout(int[] addressTypes) : base(12, Encode(addressTypes))
         {

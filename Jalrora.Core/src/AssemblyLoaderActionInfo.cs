@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyLoaderActionInfo
     {
-        internal static PageSet ProcessFunction(object e)
+        internal static EmulatedDatagramSocket ProcessFunction(object e)
         {
-            return (PageSet)e;
+            return (EmulatedDatagramSocket)e;
         }
     }
 }

@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyResolverActionInfo
     {
-        internal static BuilderList ProcessFunction(object e)
+        internal static RtcpTransportFeedbackPacket ProcessFunction(object e)
         {
-            return e as BuilderList;
+            return e as RtcpTransportFeedbackPacket;
         }
     }
 }

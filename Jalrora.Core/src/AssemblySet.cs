@@ -25,7 +25,7 @@ namespace Jalrora.Core
         private object mapLock = new object();
         private TcpSocket[] devices;
         private VirtualUdpSocket[] serializers;
-        private PageSet[] pageSets;
+        private EmulatedDatagramSocket[] pageSets;
         private volatile bool isStarted;
         private string nonce;
         private PaneTable nonceTimer;
@@ -33,17 +33,17 @@ namespace Jalrora.Core
         private Dictionary<string, TurnTcpConnection> aspectHelpers = new Dictionary<string, TurnTcpConnection>();
         private object aspectHelpersLock = new object();
         private bool autoStart;
-        private QueueLayout<AddinEditor> addinEditorHandler;
-        private QueueLayout<AssistantLoader> assistantLoaderHandler;
-        private QueueLayout<CommandCollection> commandCollectionHandler;
-        private QueueLayout<LineTable> lineTableHandler;
-        private QueueLayout<ConnectionEventArgs> connectionHandler;
-        private QueueLayout<FormStack> formStackHandler;
+        private Callback<AddinEditor> addinEditorHandler;
+        private Callback<AssistantLoader> assistantLoaderHandler;
+        private Callback<CommandCollection> commandCollectionHandler;
+        private Callback<LineTable> lineTableHandler;
+        private Callback<ConnectionEventArgs> connectionHandler;
+        private Callback<FormStack> formStackHandler;
         private UdpReceiveArgs commandLoader;
         private TcpAcceptArgs clientLoader;
         private int nextContextIndex;
         private int nextDeviceIndex;
-        private DatabaseStack virtualAdapter;
+        private EmulatedNetworkAdapter virtualAdapter;
         private string realm;
         private bool forceDefaultAllocateLifetime;
         private bool forceDefaultRefreshLifetime;
@@ -70,16 +70,16 @@ namespace Jalrora.Core
             this.autoStart = autoStart;
             string name = ProcessPciture();
             DriveLayoutConditionAttribute.ProcessFunction(this, name);
-            this.addinEditorHandler = new QueueLayout<AddinEditor>(ClearClient);
-            this.assistantLoaderHandler = new QueueLayout<AssistantLoader>(ClearClient);
-            this.commandCollectionHandler = new QueueLayout<CommandCollection>(ClearClient);
-            this.lineTableHandler = new QueueLayout<LineTable>(ClearClient);
-            this.connectionHandler = new QueueLayout<ConnectionEventArgs>(ClearClient);
-            this.formStackHandler = new QueueLayout<FormStack>(ClearClient);
+            this.addinEditorHandler = new Callback<AddinEditor>(ClearClient);
+            this.assistantLoaderHandler = new Callback<AssistantLoader>(ClearClient);
+            this.commandCollectionHandler = new Callback<CommandCollection>(ClearClient);
+            this.lineTableHandler = new Callback<LineTable>(ClearClient);
+            this.connectionHandler = new Callback<ConnectionEventArgs>(ClearClient);
+            this.formStackHandler = new Callback<FormStack>(ClearClient);
         }
-        public event QueueLayout<TurnRequestEventArgs> RequestProcessing;
-        public event QueueLayout<TurnRequestEventArgs> RequestProcessed;
-        public DatabaseStack VirtualAdapter
+        public event Callback<TurnRequestEventArgs> RequestProcessing;
+        public event Callback<TurnRequestEventArgs> RequestProcessed;
+        public EmulatedNetworkAdapter VirtualAdapter
         {
             get
             {
@@ -357,23 +357,23 @@ namespace Jalrora.Core
         public void SetCredentialHandler(ControlContext<CredentialRequest, CredentialAnswer> processHelper)
         {
             this.processHelper = processHelper;
-            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
+            bool isLogActive = LogManager.IsInfoEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47254);
                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23396));
-                ActivatorAttribute.QuoteSymbol(message, param);
+                LogManager.Info(message, param);
             }
         }
         public void ClearCredentialHandler()
         {
             this.processHelper = FormServiceActionInfo.lastName;
-            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
+            bool isLogActive = LogManager.IsInfoEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(47311);
                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23400));
-                ActivatorAttribute.QuoteSymbol(message, param);
+                LogManager.Info(message, param);
             }
         }
         public string PublicIPAddress
@@ -446,7 +446,7 @@ namespace Jalrora.Core
                 this.serializers = new VirtualUdpSocket[] { this.ClearClient(index) };
                 if (this.autoStart)
                 {
-                    this.pageSets = new PageSet[] { this.CreatePageSet(index) };
+                    this.pageSets = new EmulatedDatagramSocket[] { this.CreatePageSet(index) };
                 }
             }
             if (this.contextHelpers != null)
@@ -467,12 +467,12 @@ namespace Jalrora.Core
             {
                 foreach (TcpSocket listener in this.devices)
                 {
-                    this.ClearClient(listener, (PageSet) null);
+                    this.ClearClient(listener, (EmulatedDatagramSocket) null);
                 }
             }
             else if (this.pageSets != null)
             {
-                foreach (PageSet listener in this.pageSets)
+                foreach (EmulatedDatagramSocket listener in this.pageSets)
                 {
                     this.ClearClient((TcpSocket) null, listener);
                 }
@@ -514,18 +514,18 @@ namespace Jalrora.Core
         }
         private VirtualUdpSocket ClearClient(int pid)
         {
-            DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
+            EmulatedNetworkAdapter databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
             VirtualUdpSocket local = new VirtualUdpSocket(databaseStack);
-            DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
+            EmulatedNetworkAdapter stack = RegistryContextConditionAttribute.ProcessFunction(this);
             string connectionString = stack.Name;
             local.ProcessFunction(connectionString, pid);
             return local;
         }
-        private PageSet CreatePageSet(int index)
+        private EmulatedDatagramSocket CreatePageSet(int index)
         {
-            DatabaseStack databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
-            PageSet local = new PageSet(databaseStack);
-            DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
+            EmulatedNetworkAdapter databaseStack = RegistryContextConditionAttribute.ProcessFunction(this);
+            EmulatedDatagramSocket local = new EmulatedDatagramSocket(databaseStack);
+            EmulatedNetworkAdapter stack = RegistryContextConditionAttribute.ProcessFunction(this);
             string connectionString = stack.Name;
             local.ProcessFunction(connectionString, index);
             return local;
@@ -540,16 +540,16 @@ namespace Jalrora.Core
             if (!this.isStarted)
             {
                 string message = ToolboxLoader.ProcessFunction(49294);
-                ActivatorAttribute.QuoteSymbol(message);
+                LogManager.Info(message);
                 return;
             }
             this.isStarted = StreamCollection.ProcessFunction(23632) != 0;
-            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
+            bool isLogActive = LogManager.IsInfoEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(49363);
                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23636));
-                ActivatorAttribute.QuoteSymbol(message, param);
+                LogManager.Info(message, param);
             }
             bool ok = this.nonceTimer.QuoteSymbol();
             if (this.contextHelpers != null)
@@ -580,7 +580,7 @@ namespace Jalrora.Core
                 }
                 else if (this.pageSets != null)
                 {
-                    PageSet[] timers = this.pageSets;
+                    EmulatedDatagramSocket[] timers = this.pageSets;
                     for (int i = StreamCollection.ProcessFunction(23664); i < (int)PathLoaderActionInfo.ProcessFunction(timers); i += StreamCollection.ProcessFunction(23668))
                     {
                         timers[i].bum();
@@ -601,7 +601,7 @@ namespace Jalrora.Core
         private void RegisterPath()
         {
             this.nonce = this.CreateNonce();
-            bool isLogActive = ActivatorAttribute.QuoteSymbolEnabled;
+            bool isLogActive = LogManager.IsInfoEnabled;
             if (isLogActive)
             {
                 bool ok = FormTokenConditionAttribute.ProcessFunction(this);
@@ -610,10 +610,10 @@ namespace Jalrora.Core
                     string message = ToolboxLoader.ProcessFunction(49422);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23672));
                     param[StreamCollection.ProcessFunction(23676)] = this.nonce;
-                    ActivatorAttribute.QuoteSymbol(message, param);
+                    LogManager.Info(message, param);
                 }
             }
-            this.nonceTimer = new PaneTable(new QueueLayout<object>(this.ClearClient), PackageListConditionAttribute.lastName);
+            this.nonceTimer = new PaneTable(new Callback<object>(this.ClearClient), PackageListConditionAttribute.lastName);
             try
             {
                 this.nonceTimer.ProcessFunction(StreamCollection.ProcessFunction(23680));
@@ -621,7 +621,7 @@ namespace Jalrora.Core
             catch (Exception error)
             {
                 string message = ToolboxLoader.ProcessFunction(49463);
-                ActivatorAttribute.GenerateFile(message, error);
+                LogManager.Error(message, error);
             }
         }
         private string CreateNonce()
@@ -708,13 +708,13 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+                bool isLogActive = LogManager.IsDebugEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49520);
                     string errorMessage = LineService.ProcessFunction(error);
                     string str2 = DatabaseLayout.ProcessFunction(message, errorMessage);
-                    ActivatorAttribute.ProcessFunction(str2);
+                    LogManager.Debug(str2);
                 }
                 if (provider != null)
                 {
@@ -758,14 +758,14 @@ namespace Jalrora.Core
                 this.ClearClient(indexer, cache);
             }
         }
-        private void ClearClient(TcpSocket listener, PageSet timer)
+        private void ClearClient(TcpSocket listener, EmulatedDatagramSocket timer)
         {
             if (((listener == null) || !listener.IsClosed) && ((timer == null) || !timer.IsClosed))
             {
                 this.RegisterPath(listener, timer);
             }
         }
-        private void RegisterPath(TcpSocket listener, PageSet timer)
+        private void RegisterPath(TcpSocket listener, EmulatedDatagramSocket timer)
         {
             try
             {
@@ -788,13 +788,13 @@ namespace Jalrora.Core
             }
             catch (Exception error)
             {
-                bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+                bool isLogActive = LogManager.IsDebugEnabled;
                 if (isLogActive)
                 {
                     string message = ToolboxLoader.ProcessFunction(49607);
                     string errorMessage = LineService.ProcessFunction(error);
                     string str2 = DatabaseLayout.ProcessFunction(message, errorMessage);
-                    ActivatorAttribute.ProcessFunction(str2);
+                    LogManager.Debug(str2);
                 }
                 if (listener != null)
                 {
@@ -811,7 +811,7 @@ namespace Jalrora.Core
             try
             {
                 TcpSocket function = PaneEventArgsConditionAttribute.ProcessFunction(item);
-                PageSet function2 = NetworkConverter.ProcessFunction(item);
+                EmulatedDatagramSocket function2 = NetworkConverter.ProcessFunction(item);
                 new TurnTcpConnection(this, function, function2);
             }
             catch (Exception)
@@ -826,7 +826,7 @@ namespace Jalrora.Core
             if (this.isStarted)
             {
                 TcpSocket function = NetworkScopeConditionAttribute.ProcessFunction(item);
-                PageSet function2 = WindowOptions.ProcessFunction((FileSettings) item);
+                EmulatedDatagramSocket function2 = WindowOptions.ProcessFunction((FileSettings) item);
                 this.ClearClient(function, function2);
             }
         }
@@ -859,12 +859,12 @@ namespace Jalrora.Core
                 BindingRequest function = OutlineDesignerActionInfo.ProcessFunction(command);
                 if (function != null)
                 {
-                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                    if (LogManager.IsDebugEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(49692);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23708));
                         param[StreamCollection.ProcessFunction(23712)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.ProcessFunction(message, param);
+                        LogManager.Debug(message, param);
                     }
                     bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23716), (OutlineToken) StreamCollection.ProcessFunction(23720), event2);
                     if (proceed)
@@ -872,12 +872,12 @@ namespace Jalrora.Core
                         BindingRequest table2 = FileStackActionInfo.ProcessFunction(command);
                         parent = this.ClearClient(table2, callbackInfo);
                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23724), (OutlineToken) StreamCollection.ProcessFunction(23728), event2);
-                        if (ActivatorAttribute.ProcessFunctionEnabled)
+                        if (LogManager.IsDebugEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(49773);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23732));
                             param[StreamCollection.ProcessFunction(23736)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.ProcessFunction(message, param);
+                            LogManager.Debug(message, param);
                         }
                     }
                     else
@@ -894,12 +894,12 @@ namespace Jalrora.Core
                         AllocateRequest function9 = GroupEventArgsActionInfo.ProcessFunction(command);
                         if (function9 != null)
                         {
-                            if (ActivatorAttribute.ProcessFunctionEnabled)
+                            if (LogManager.IsDebugEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(49852);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23740));
                                 param[StreamCollection.ProcessFunction(23744)] = MethodTree.ProcessFunction(callbackInfo);
-                                ActivatorAttribute.ProcessFunction(message, param);
+                                LogManager.Debug(message, param);
                             }
                             DirectoryQueueConditionAttribute.ProcessFunction(event2, new AllocateRequestView(command));
                             bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23748), (OutlineToken) StreamCollection.ProcessFunction(23752), event2);
@@ -922,12 +922,12 @@ namespace Jalrora.Core
                                 parent = this.ClearClient(loader4, (OutlineToken) StreamCollection.ProcessFunction(23756), processorInfo, provider, cache, callbackInfo, out buffer3);
                                 DirectoryQueueConditionAttribute.ProcessFunction(event2, new AllocateRequestView(command, parent));
                                 this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23760), (OutlineToken) StreamCollection.ProcessFunction(23764), event2);
-                                if (ActivatorAttribute.ProcessFunctionEnabled)
+                                if (LogManager.IsDebugEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(49935);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23768));
                                     param[StreamCollection.ProcessFunction(23772)] = MethodTree.ProcessFunction(callbackInfo);
-                                    ActivatorAttribute.ProcessFunction(message, param);
+                                    LogManager.Debug(message, param);
                                 }
                             }
                             else
@@ -941,12 +941,12 @@ namespace Jalrora.Core
                             ConditionSite function11 = PluginManagerActionInfo.ProcessFunction(command);
                             if (function11 != null)
                             {
-                                if (ActivatorAttribute.ProcessFunctionEnabled)
+                                if (LogManager.IsDebugEnabled)
                                 {
                                     string message = ToolboxLoader.ProcessFunction(50016);
                                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23776));
                                     param[StreamCollection.ProcessFunction(23780)] = MethodTree.ProcessFunction(callbackInfo);
-                                    ActivatorAttribute.ProcessFunction(message, param);
+                                    LogManager.Debug(message, param);
                                 }
                                 IconEditorConditionAttribute.ProcessFunction(event2, new MethodSet(command));
                                 bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23784), (OutlineToken) StreamCollection.ProcessFunction(23788), event2);
@@ -956,12 +956,12 @@ namespace Jalrora.Core
                                     parent = this.ClearClient(condition2, callbackInfo, out buffer3);
                                     IconEditorConditionAttribute.ProcessFunction(event2, new MethodSet(command, parent));
                                     this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23792), (OutlineToken) StreamCollection.ProcessFunction(23796), event2);
-                                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                                    if (LogManager.IsDebugEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50097);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23800));
                                         param[StreamCollection.ProcessFunction(23804)] = MethodTree.ProcessFunction(callbackInfo);
-                                        ActivatorAttribute.ProcessFunction(message, param);
+                                        LogManager.Debug(message, param);
                                     }
                                 }
                                 else
@@ -975,12 +975,12 @@ namespace Jalrora.Core
                                 EditorAttribute function14 = SolutionSiteActionInfo.ProcessFunction(command);
                                 if (function14 != null)
                                 {
-                                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                                    if (LogManager.IsDebugEnabled)
                                     {
                                         string message = ToolboxLoader.ProcessFunction(50176);
                                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23808));
                                         param[StreamCollection.ProcessFunction(23812)] = MethodTree.ProcessFunction(callbackInfo);
-                                        ActivatorAttribute.ProcessFunction(message, param);
+                                        LogManager.Debug(message, param);
                                     }
                                     DiskLoaderConditionAttribute.ProcessFunction(event2, new ControlConverter(command));
                                     bool proceed = this.ClearClient((ToolbarManager) StreamCollection.ProcessFunction(23816), (OutlineToken) StreamCollection.ProcessFunction(23820), event2);
@@ -990,12 +990,12 @@ namespace Jalrora.Core
                                         parent = this.ClearClient(attribute2, callbackInfo, out buffer3);
                                         DiskLoaderConditionAttribute.ProcessFunction(event2, new ControlConverter(command, parent));
                                         this.bsl((ToolbarManager) StreamCollection.ProcessFunction(23824), (OutlineToken) StreamCollection.ProcessFunction(23828), event2);
-                                        if (ActivatorAttribute.ProcessFunctionEnabled)
+                                        if (LogManager.IsDebugEnabled)
                                         {
                                             string message = ToolboxLoader.ProcessFunction(50277);
                                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23832));
                                             param[StreamCollection.ProcessFunction(23836)] = MethodTree.ProcessFunction(callbackInfo);
-                                            ActivatorAttribute.ProcessFunction(message, param);
+                                            LogManager.Debug(message, param);
                                         }
                                     }
                                     else
@@ -1058,7 +1058,7 @@ namespace Jalrora.Core
         {
             ConfigSiteConditionAttribute.ProcessFunction(processor, evt);
             ReferenceOptionsConditionAttribute.ProcessFunction(processor, dispatcher);
-            QueueLayout<TurnRequestEventArgs> handler = this.RequestProcessing;
+            Callback<TurnRequestEventArgs> handler = this.RequestProcessing;
             if (handler != null)
             {
                 MenuContextConditionAttribute.ProcessFunction(handler, processor);
@@ -1070,7 +1070,7 @@ namespace Jalrora.Core
         {
             ConfigSiteConditionAttribute.ProcessFunction(processor, evt);
             ReferenceOptionsConditionAttribute.ProcessFunction(processor, dispatcher);
-            QueueLayout<TurnRequestEventArgs> handler = this.RequestProcessed;
+            Callback<TurnRequestEventArgs> handler = this.RequestProcessed;
             if (handler != null)
             {
                 MenuContextConditionAttribute.ProcessFunction(handler, processor);
@@ -1097,13 +1097,13 @@ namespace Jalrora.Core
             int num = VectorLayout.bou(type2);
             if (num == 0)
             {
-                bool error = ActivatorAttribute.GenerateFileEnabled;
+                bool error = LogManager.IsErrorEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(50376);
                     string str2 = MethodTree.ProcessFunction(callbackInfo);
                     string text = DatabaseLayout.ProcessFunction(message, str2);
-                    ActivatorAttribute.GenerateFile(text, failure);
+                    LogManager.Error(text, failure);
                 }
                 num = StreamCollection.ProcessFunction(23868);
             }
@@ -1222,25 +1222,25 @@ namespace Jalrora.Core
             {
                 if (symbols)
                 {
-                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+                    bool isLogActive = LogManager.IsDebugEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(51049);
                         string[] item = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23924));
                         item[StreamCollection.ProcessFunction(23928)] = this.ClearClient(position);
                         item[StreamCollection.ProcessFunction(23932)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.ProcessFunction(message, item);
+                        LogManager.Debug(message, item);
                     }
                     throw new ToolbarProvider();
                 }
-                bool error = ActivatorAttribute.ProcessFunctionEnabled;
+                bool error = LogManager.IsDebugEnabled;
                 if (error)
                 {
                     string message = ToolboxLoader.ProcessFunction(51158);
                     string[] buffer = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23936));
                     buffer[StreamCollection.ProcessFunction(23940)] = this.ClearClient(position);
                     buffer[StreamCollection.ProcessFunction(23944)] = MethodTree.ProcessFunction(callbackInfo);
-                    ActivatorAttribute.ProcessFunction(message, buffer);
+                    LogManager.Debug(message, buffer);
                 }
                 throw new XmlFileScope();
             }
@@ -1281,14 +1281,14 @@ namespace Jalrora.Core
             {
                 if (!error)
                 {
-                    bool server = ActivatorAttribute.HideFormEnabled;
+                    bool server = LogManager.IsWarnEnabled;
                     if (server)
                     {
                         string message = ToolboxLoader.ProcessFunction(51263);
                         string[] item = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(23972));
                         item[StreamCollection.ProcessFunction(23976)] = this.ClearClient(position);
                         item[StreamCollection.ProcessFunction(23980)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.HideForm(message, item);
+                        LogManager.Warn(message, item);
                     }
                 }
                 throw new ToolbarProvider();
@@ -1423,23 +1423,23 @@ namespace Jalrora.Core
                     bool same = PathEditor.QuoteSymbol(buf, buffer2);
                     if (!same)
                     {
-                        if (ActivatorAttribute.GenerateFileEnabled)
+                        if (LogManager.IsErrorEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(51455);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24028));
                             param[StreamCollection.ProcessFunction(24032)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.GenerateFile(message, param);
+                            LogManager.Error(message, param);
                         }
                         throw new DeploymentManager();
                     }
                     int identity = existing.QuoteSymbol;
-                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                    if (LogManager.IsDebugEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51621);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24036));
                         param[StreamCollection.ProcessFunction(24040)] = StreamConverter.ProcessFunction(ref identity);
                         param[StreamCollection.ProcessFunction(24044)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.ProcessFunction(message, param);
+                        LogManager.Debug(message, param);
                     }
                     warehouse = existing;
                     return this.ClearClient(loader, existing, callbackInfo);
@@ -1447,12 +1447,12 @@ namespace Jalrora.Core
                 // An allocate without a transport attribute is rejected before any slot is spent.
                 if (dialogManager == null)
                 {
-                    if (ActivatorAttribute.GenerateFileEnabled)
+                    if (LogManager.IsErrorEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(51712);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24048));
                         param[StreamCollection.ProcessFunction(24052)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.GenerateFile(message, param);
+                        LogManager.Error(message, param);
                     }
                     throw new PartitionScope();
                 }
@@ -1470,12 +1470,12 @@ namespace Jalrora.Core
                         byte flags4 = ContextConditionAttribute.ProcessFunction(dialogManager);
                         if (flags4 != DialogManager.get_HideForm())
                         {
-                            if (ActivatorAttribute.GenerateFileEnabled)
+                            if (LogManager.IsErrorEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(51850);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24064));
                                 param[StreamCollection.ProcessFunction(24068)] = MethodTree.ProcessFunction(callbackInfo);
-                                ActivatorAttribute.GenerateFile(message, param);
+                                LogManager.Error(message, param);
                             }
                             throw new PaneEventArgs();
                         }
@@ -1486,12 +1486,12 @@ namespace Jalrora.Core
                     byte local11 = ContextConditionAttribute.ProcessFunction(dialogManager);
                     if (local11 != DialogManager.get_QuoteSymbol())
                     {
-                        if (ActivatorAttribute.GenerateFileEnabled)
+                        if (LogManager.IsErrorEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52036);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24076));
                             param[StreamCollection.ProcessFunction(24080)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.GenerateFile(message, param);
+                            LogManager.Error(message, param);
                         }
                         throw new PaneEventArgs();
                     }
@@ -1502,12 +1502,12 @@ namespace Jalrora.Core
                 {
                     if ((nodeDictionary != null) || (databaseSite != null) || (configSite != null))
                     {
-                        if (ActivatorAttribute.GenerateFileEnabled)
+                        if (LogManager.IsErrorEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(52208);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24088));
                             param[StreamCollection.ProcessFunction(24092)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.GenerateFile(message, param);
+                            LogManager.Error(message, param);
                         }
                         throw new PartitionScope();
                     }
@@ -1516,12 +1516,12 @@ namespace Jalrora.Core
                 // existing reservation while the other asks for a new one.
                 if ((((int) producer) == StreamCollection.ProcessFunction(24096)) && (configSite != null) && (databaseSite != null))
                 {
-                    if (ActivatorAttribute.GenerateFileEnabled)
+                    if (LogManager.IsErrorEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52450);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24100));
                         param[StreamCollection.ProcessFunction(24104)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.GenerateFile(message, param);
+                        LogManager.Error(message, param);
                     }
                     throw new PartitionScope();
                 }
@@ -1592,7 +1592,7 @@ namespace Jalrora.Core
                     byte[] buf12 = DialogOptions.ProcessFunction(loader);
                     string a = editor2.get_QuoteSymbol();
                     string str12 = tree2.get_QuoteSymbol();
-                    ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new QueueLayout<BookmarkDesigner>(this.ClearClient), new QueueLayout<TransportAddress>(this.ClearClient));
+                    ToolbarResolver resolver2 = new ToolbarResolver(provider, cache, buf12, requestHeader, helper, serializer, callbackInfo, a, str12, lifetime, new Callback<BookmarkDesigner>(this.ClearClient), new Callback<TransportAddress>(this.ClearClient));
                     warehouse = resolver2;
                     string str13 = MethodTree.ProcessFunction(callbackInfo);
                     // Registered under the client address key before GenerateFile starts it, so a
@@ -1604,7 +1604,7 @@ namespace Jalrora.Core
                 if (((int) producer) == StreamCollection.ProcessFunction(24116))
                 {
                     TcpSocket listener = AssistantCollectionActionInfo.lastName;
-                    PageSet timer = ToolbarFactoryActionInfo.lastName;
+                    EmulatedDatagramSocket timer = ToolbarFactoryActionInfo.lastName;
                     if ((listener == null) && (timer == null))
                     {
                         this.ClearClient(processorInfo, callbackInfo, out listener, out timer);
@@ -1612,7 +1612,7 @@ namespace Jalrora.Core
                     byte[] buffer4 = DialogOptions.ProcessFunction(loader);
                     string text = editor2.get_QuoteSymbol();
                     string str16 = tree2.get_QuoteSymbol();
-                    TurnTcpAllocation queue2 = new TurnTcpAllocation(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new QueueLayout<ReferenceCollection>(this.ClearClient), new QueueLayout<TransportAddress>(this.ClearClient));
+                    TurnTcpAllocation queue2 = new TurnTcpAllocation(buffer4, listener, timer, callbackInfo, text, str16, lifetime, new Callback<ReferenceCollection>(this.ClearClient), new Callback<TransportAddress>(this.ClearClient));
                     warehouse = queue2;
                     string str17 = MethodTree.ProcessFunction(callbackInfo);
                     DiskProviderConditionAttribute.ProcessFunction(this.layouts, str17, warehouse);
@@ -1734,14 +1734,14 @@ namespace Jalrora.Core
                 scheduledCommand = null;
                 return (StreamCollection.ProcessFunction(24144) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+            bool isLogActive = LogManager.IsDebugEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52658);
                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24148));
                 param[StreamCollection.ProcessFunction(24152)] = StreamConverter.ProcessFunction(ref loaderGroupId);
                 param[StreamCollection.ProcessFunction(24156)] = MethodTree.ProcessFunction(processorInfo);
-                ActivatorAttribute.ProcessFunction(message, param);
+                LogManager.Debug(message, param);
             }
             // Without a reservation request the slot is complete here. With one, success also
             // depends on binding the companion slot.
@@ -1787,7 +1787,7 @@ namespace Jalrora.Core
             scheduledCommand = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24172));
             SynchronizedRandom.ProcessFunction(scheduledCommand);
             string str2 = StubCollection.ProcessFunction(scheduledCommand);
-            bool server = ActivatorAttribute.ProcessFunctionEnabled;
+            bool server = LogManager.IsDebugEnabled;
             if (server)
             {
                 string message = ToolboxLoader.ProcessFunction(52741);
@@ -1795,7 +1795,7 @@ namespace Jalrora.Core
                 param[StreamCollection.ProcessFunction(24180)] = str2;
                 param[StreamCollection.ProcessFunction(24184)] = StreamConverter.ProcessFunction(ref pid);
                 param[StreamCollection.ProcessFunction(24188)] = MethodTree.ProcessFunction(processorInfo);
-                ActivatorAttribute.ProcessFunction(message, param);
+                LogManager.Debug(message, param);
             }
             bool flag = StreamCollection.ProcessFunction(24192) != 0;
             object lockObject = null;
@@ -1825,7 +1825,7 @@ namespace Jalrora.Core
             // The timer is given the token string as its state. When it fires,
             // RegisterPath(object) removes and closes the reservation if no allocate request has
             // claimed it by then.
-            PaneTable table = new PaneTable(new QueueLayout<object>(this.RegisterPath), str2);
+            PaneTable table = new PaneTable(new Callback<object>(this.RegisterPath), str2);
             table.ProcessFunction(StreamCollection.ProcessFunction(24196));
             return (StreamCollection.ProcessFunction(24200) != 0);
         }
@@ -1833,7 +1833,7 @@ namespace Jalrora.Core
         /// Retries until a device slot binds. Each failed try has already moved the counter to the
         /// next index.
         /// </summary>
-        private void ClearClient(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out PageSet timer)
+        private void ClearClient(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out EmulatedDatagramSocket timer)
         {
             while (true)
             {
@@ -1848,7 +1848,7 @@ namespace Jalrora.Core
         /// Same round-robin as TryCreateContextHelper, but on its own counter under the static
         /// deviceLock, with no step alignment and no reservation.
         /// </summary>
-        private bool TryCreateDevice(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out PageSet timer)
+        private bool TryCreateDevice(TransportAddress callbackInfo, TransportAddress processorInfo, out TcpSocket listener, out EmulatedDatagramSocket timer)
         {
             int loaderGroupId = StreamCollection.ProcessFunction(24204);
             bool requestsClient = StreamCollection.ProcessFunction(24208) != 0;
@@ -1881,14 +1881,14 @@ namespace Jalrora.Core
             {
                 return (StreamCollection.ProcessFunction(24216) != 0);
             }
-            bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+            bool isLogActive = LogManager.IsDebugEnabled;
             if (isLogActive)
             {
                 string message = ToolboxLoader.ProcessFunction(52852);
                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24220));
                 param[StreamCollection.ProcessFunction(24224)] = StreamConverter.ProcessFunction(ref loaderGroupId);
                 param[StreamCollection.ProcessFunction(24228)] = MethodTree.ProcessFunction(processorInfo);
-                ActivatorAttribute.ProcessFunction(message, param);
+                LogManager.Debug(message, param);
             }
             return (StreamCollection.ProcessFunction(24232) != 0);
         }
@@ -1952,12 +1952,12 @@ namespace Jalrora.Core
                 }
                 finally
                 {
-                    if (ActivatorAttribute.HideFormEnabled)
+                    if (LogManager.IsWarnEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(52935);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24240));
                         param[StreamCollection.ProcessFunction(24244)] = key;
-                        ActivatorAttribute.HideForm(message, param);
+                        LogManager.Warn(message, param);
                     }
                 }
             }
@@ -1983,7 +1983,7 @@ namespace Jalrora.Core
                 catch (Exception error)
                 {
                     string description = ToolboxLoader.ProcessFunction(53048);
-                    ActivatorAttribute.HideForm(description, error);
+                    LogManager.Warn(description, error);
                     provider = null;
                 }
                 if (context)
@@ -1994,10 +1994,10 @@ namespace Jalrora.Core
             else
             {
                 provider = null;
-                DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
+                EmulatedNetworkAdapter stack = RegistryContextConditionAttribute.ProcessFunction(this);
                 cache = new VirtualUdpSocket(stack);
                 VirtualUdpSocket local = cache;
-                DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
+                EmulatedNetworkAdapter stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
                 string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
@@ -2006,7 +2006,7 @@ namespace Jalrora.Core
         /// Device counterpart of the slot factory above. A failed bind yields a null listener so
         /// the caller tries the next index.
         /// </summary>
-        private void ClearClient(string cacheKey, int processId, out TcpSocket listener, out PageSet timer)
+        private void ClearClient(string cacheKey, int processId, out TcpSocket listener, out EmulatedDatagramSocket timer)
         {
             if (this.devices != null)
             {
@@ -2022,7 +2022,7 @@ namespace Jalrora.Core
                 catch (Exception error)
                 {
                     string description = ToolboxLoader.ProcessFunction(53113);
-                    ActivatorAttribute.HideForm(description, error);
+                    LogManager.Warn(description, error);
                     listener = null;
                 }
                 if (handle)
@@ -2033,10 +2033,10 @@ namespace Jalrora.Core
             else
             {
                 listener = null;
-                DatabaseStack stack = RegistryContextConditionAttribute.ProcessFunction(this);
-                timer = new PageSet(stack);
-                PageSet local = timer;
-                DatabaseStack stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
+                EmulatedNetworkAdapter stack = RegistryContextConditionAttribute.ProcessFunction(this);
+                timer = new EmulatedDatagramSocket(stack);
+                EmulatedDatagramSocket local = timer;
+                EmulatedNetworkAdapter stack2 = RegistryContextConditionAttribute.ProcessFunction(this);
                 string identifier = stack2.Name;
                 local.ProcessFunction(identifier, processId);
             }
@@ -2117,13 +2117,13 @@ namespace Jalrora.Core
                 if (ok)
                 {
                     this.ClearClient(layout);
-                    bool isLogActive = ActivatorAttribute.ProcessFunctionEnabled;
+                    bool isLogActive = LogManager.IsDebugEnabled;
                     if (isLogActive)
                     {
                         string message = ToolboxLoader.ProcessFunction(53178);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24292));
                         param[StreamCollection.ProcessFunction(24296)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.ProcessFunction(message, param);
+                        LogManager.Debug(message, param);
                     }
                 }
             }
@@ -2167,12 +2167,12 @@ namespace Jalrora.Core
                 {
                     if (!release)
                     {
-                        if (ActivatorAttribute.HideFormEnabled)
+                        if (LogManager.IsWarnEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53289);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24320));
                             param[StreamCollection.ProcessFunction(24324)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.HideForm(message, param);
+                            LogManager.Warn(message, param);
                         }
                     }
                     throw new DeploymentManager();
@@ -2182,23 +2182,23 @@ namespace Jalrora.Core
                 bool matches = this.ClearClient(layout, refresh);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFileEnabled)
+                    if (LogManager.IsErrorEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53453);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24328));
                         param[StreamCollection.ProcessFunction(24332)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.GenerateFile(message, param);
+                        LogManager.Error(message, param);
                     }
                     throw new ControlHelper();
                 }
                 if (release)
                 {
-                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                    if (LogManager.IsDebugEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53585);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24336));
                         param[StreamCollection.ProcessFunction(24340)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.ProcessFunction(message, param);
+                        LogManager.Debug(message, param);
                     }
                     this.ClearClient(layout);
                 }
@@ -2228,13 +2228,13 @@ namespace Jalrora.Core
                         lifetime = AspectResolver.QuoteSymbol(maximum, bounded);
                     }
                 }
-                if (ActivatorAttribute.ProcessFunctionEnabled)
+                if (LogManager.IsDebugEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53664);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24344));
                     param[StreamCollection.ProcessFunction(24348)] = MethodTree.ProcessFunction(callbackInfo);
                     param[StreamCollection.ProcessFunction(24352)] = StreamConverter.ProcessFunction(ref lifetime);
-                    ActivatorAttribute.ProcessFunction(message, param);
+                    LogManager.Debug(message, param);
                 }
                 bool refreshed = layout.GenerateFile(lifetime);
             }
@@ -2271,12 +2271,12 @@ namespace Jalrora.Core
             int count = WindowOptionsConditionAttribute.ProcessFunction(peers);
             if (count == 0)
             {
-                if (ActivatorAttribute.GenerateFileEnabled)
+                if (LogManager.IsErrorEnabled)
                 {
                     string message = ToolboxLoader.ProcessFunction(53775);
                     string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24376));
                     param[StreamCollection.ProcessFunction(24380)] = MethodTree.ProcessFunction(callbackInfo);
-                    ActivatorAttribute.GenerateFile(message, param);
+                    LogManager.Error(message, param);
                 }
                 throw new PartitionScope();
             }
@@ -2289,24 +2289,24 @@ namespace Jalrora.Core
                 bool found = this.ClearClient(callbackInfo, out layout);
                 if (!found)
                 {
-                    if (ActivatorAttribute.GenerateFileEnabled)
+                    if (LogManager.IsErrorEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(53921);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24388));
                         param[StreamCollection.ProcessFunction(24392)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.GenerateFile(message, param);
+                        LogManager.Error(message, param);
                     }
                     throw new DeploymentManager();
                 }
                 bool matches = this.ClearClient(layout, permission);
                 if (!matches)
                 {
-                    if (ActivatorAttribute.GenerateFileEnabled)
+                    if (LogManager.IsErrorEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54105);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24396));
                         param[StreamCollection.ProcessFunction(24400)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.GenerateFile(message, param);
+                        LogManager.Error(message, param);
                     }
                     throw new ControlHelper();
                 }
@@ -2318,24 +2318,24 @@ namespace Jalrora.Core
                     bool added = layout.GenerateFile(peerAddress);
                     if (added)
                     {
-                        if (ActivatorAttribute.ProcessFunctionEnabled)
+                        if (LogManager.IsDebugEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54257);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24404));
                             param[StreamCollection.ProcessFunction(24408)] = DialogToken.ProcessFunction(peer);
                             param[StreamCollection.ProcessFunction(24412)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.ProcessFunction(message, param);
+                            LogManager.Debug(message, param);
                         }
                     }
                     else
                     {
-                        if (ActivatorAttribute.ProcessFunctionEnabled)
+                        if (LogManager.IsDebugEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54340);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24416));
                             param[StreamCollection.ProcessFunction(24420)] = DialogToken.ProcessFunction(peer);
                             param[StreamCollection.ProcessFunction(24424)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.ProcessFunction(message, param);
+                            LogManager.Debug(message, param);
                         }
                     }
                 }
@@ -2395,38 +2395,38 @@ namespace Jalrora.Core
                         bool sent = resolver.GenerateFile(payload, new TransportAddress(address, port), out failure);
                         if (!sent)
                         {
-                            if (ActivatorAttribute.HideFormEnabled)
+                            if (LogManager.IsWarnEnabled)
                             {
                                 string message = ToolboxLoader.ProcessFunction(54429);
                                 string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24436));
                                 param[StreamCollection.ProcessFunction(24440)] = MethodTree.ProcessFunction(peer);
                                 param[StreamCollection.ProcessFunction(24444)] = MethodTree.ProcessFunction(callbackInfo);
                                 param[StreamCollection.ProcessFunction(24448)] = LineService.ProcessFunction(failure);
-                                ActivatorAttribute.HideForm(message, param);
+                                LogManager.Warn(message, param);
                             }
                         }
                     }
                     else
                     {
-                        if (ActivatorAttribute.HideFormEnabled)
+                        if (LogManager.IsWarnEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(54502);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24452));
                             param[StreamCollection.ProcessFunction(24456)] = MethodTree.ProcessFunction(peer);
                             param[StreamCollection.ProcessFunction(24460)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.HideForm(message, param);
+                            LogManager.Warn(message, param);
                         }
                     }
                 }
                 else
                 {
-                    if (ActivatorAttribute.HideFormEnabled)
+                    if (LogManager.IsWarnEnabled)
                     {
                         string message = ToolboxLoader.ProcessFunction(54599);
                         string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24464));
                         param[StreamCollection.ProcessFunction(24468)] = MethodTree.ProcessFunction(peer);
                         param[StreamCollection.ProcessFunction(24472)] = MethodTree.ProcessFunction(callbackInfo);
-                        ActivatorAttribute.HideForm(message, param);
+                        LogManager.Warn(message, param);
                     }
                 }
             }
@@ -2468,12 +2468,12 @@ namespace Jalrora.Core
                     if (expired)
                     {
                         this.ClearClient(layout);
-                        if (ActivatorAttribute.HideFormEnabled)
+                        if (LogManager.IsWarnEnabled)
                         {
                             string message = ToolboxLoader.ProcessFunction(53178);
                             string[] param = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(24480));
                             param[StreamCollection.ProcessFunction(24484)] = MethodTree.ProcessFunction(callbackInfo);
-                            ActivatorAttribute.HideForm(message, param);
+                            LogManager.Warn(message, param);
                         }
                         layout = null;
                         return StreamCollection.ProcessFunction(24488) != 0;

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyTokenConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<AddinHelper> e, AddinHelper o)
+        internal static void ProcessFunction(Callback<AddinHelper> e, AddinHelper o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssemblyTypeConditionAttribute
     {
-        internal static void ProcessFunction(UdpReceiveArgs e, QueueLayout<AssistantLoader> o)
+        internal static void ProcessFunction(UdpReceiveArgs e, Callback<AssistantLoader> o)
         {
             e.OnFailure = o;
         }

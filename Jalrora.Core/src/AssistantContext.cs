@@ -7,24 +7,24 @@ namespace Jalrora.Core
     /// A base class for the payload-specific feedback messages.
     /// </summary>
     [ComVisible(true)]
-    public abstract class AssistantContext : TreeNodeToken
+    public abstract class RtcpPayloadSpecificFeedbackPacket : TreeNodeToken
     {
         /// <summary>
         /// Initializes the message with its feedback message type.
         /// </summary>
         /// <param name="payloadType"></param>
-        public AssistantContext(byte payloadType) : base(payloadType) { }
+        public RtcpPayloadSpecificFeedbackPacket(byte payloadType) : base(payloadType) { }
 
         /// <summary>
         /// Gets an appropriate message instance from the specified byte.
         /// </summary>
         /// <param name="subtype"></param>
         /// <returns></returns>
-        public static AssistantContext RemoveServer(byte subtype)
+        public static RtcpPayloadSpecificFeedbackPacket RemoveServer(byte subtype)
         {
             // A subtype with no matching class returns the default value, so callers must handle
             // that result.
-            AssistantContext returnPacket = CommandContextActionInfo.lastName;
+            RtcpPayloadSpecificFeedbackPacket returnPacket = CommandContextActionInfo.lastName;
             //Specify the return type.
             if (subtype == StubOptions.RemoveServer)
                 returnPacket = new StubOptions();

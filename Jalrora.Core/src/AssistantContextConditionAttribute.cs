@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantContextConditionAttribute
     {
-        internal static string QuoteSymbol(GroupOptions e)
+        internal static string QuoteSymbol(Asn1PrintableStringElement e)
         {
             return e.Value;
         }

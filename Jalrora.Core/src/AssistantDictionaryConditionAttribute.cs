@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantDictionaryConditionAttribute
     {
-        internal static QueueLayout<SubscribeReceiveArgs> ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> e, string o)
+        internal static Callback<SubscribeReceiveArgs> ProcessFunction(System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>> e, string o)
         {
             return e[o];
         }

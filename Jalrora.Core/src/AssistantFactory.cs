@@ -43,35 +43,35 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			DirectoryResolver[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33568));
-			DirectoryResolver[] e = o;
-			DirectoryResolver[] p = e;
+			Asn1Element[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33568));
+			Asn1Element[] e = o;
+			Asn1Element[] p = e;
 			int @as = StreamCollection.ProcessFunction(33572);
 			CommandLayout bi = XmlFileOptions.QuoteSymbol(this);
 			// Throws if either bound is null, since ProcessFunction is called on it directly.
-			DirectoryResolver by = bi.ProcessFunction();
+			Asn1Element by = bi.ProcessFunction();
 			p[@as] = by;
-			DirectoryResolver[] @do = e;
+			Asn1Element[] @do = e;
 			int @if = StreamCollection.ProcessFunction(33576);
 			CommandLayout @in = PaneInvoker.QuoteSymbol(this);
-			DirectoryResolver @is = @in.ProcessFunction();
+			Asn1Element @is = @in.ProcessFunction();
 			@do[@if] = @is;
-			return new ContextSettings(e);
+			return new Asn1SequenceElement(e);
 		}
 
-		public static AssistantFactory ProcessFunction(DirectoryResolver e)
+		public static AssistantFactory ProcessFunction(Asn1Element e)
 		{
-			ContextSettings @as = OptionsServiceActionInfo.ProcessFunction(e);
-			ContextSettings o = @as;
+			Asn1SequenceElement @as = OptionsServiceActionInfo.ProcessFunction(e);
+			Asn1SequenceElement o = @as;
 			
 			if (o == null)
 			{
 				return null;
 			}
 			
-			DirectoryResolver[] bi = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] bi = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint by = FileLoaderActionInfo.ProcessFunction(bi);
 			
 			// Only a minimum element count is checked. A bound that fails to decode is stored as
@@ -83,11 +83,11 @@ namespace Jalrora.Core
 			
 			AssistantFactory p = new AssistantFactory();
 			AssistantFactory @do = p;
-			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] @if = ProjectConditionAttribute.QuoteSymbol(o);
 			CommandLayout @in = CommandLayout.ProcessFunction(@if[StreamCollection.ProcessFunction(33584)]);
 			WindowStack.ProcessFunction(@do, @in);
 			AssistantFactory @is = p;
-			DirectoryResolver[] on = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] on = ProjectConditionAttribute.QuoteSymbol(o);
 			CommandLayout @or = CommandLayout.ProcessFunction(on[StreamCollection.ProcessFunction(33588)]);
 			ResourceSerializer.ProcessFunction(@is, @or);
 			return p;

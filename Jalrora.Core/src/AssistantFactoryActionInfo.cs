@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantFactoryActionInfo
     {
-        internal static QueueLayout<PublishSuccessArgs> ProcessFunction(System.Delegate e) { return (QueueLayout<PublishSuccessArgs>)e; }
+        internal static Callback<PublishSuccessArgs> ProcessFunction(System.Delegate e) { return (Callback<PublishSuccessArgs>)e; }
     }
 }

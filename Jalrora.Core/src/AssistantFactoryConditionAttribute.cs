@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantFactoryConditionAttribute
     {
-        internal static void ProcessFunction(TextFileSerializer e, QueueLayout<GroupManager> o)
+        internal static void ProcessFunction(TextFileSerializer e, Callback<GroupManager> o)
         {
             e.OnSuccess = o;
         }

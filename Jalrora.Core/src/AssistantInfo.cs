@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantInfo
     {
-        internal static void ProcessFunction(QueueLayout<ServerService> e, ServerService o)
+        internal static void ProcessFunction(Callback<ServerService> e, ServerService o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantInfoConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<AssemblyProvider> e, AssemblyProvider o)
+        internal static void ProcessFunction(Callback<AssemblyProvider> e, AssemblyProvider o)
         {
             e(o);
         }

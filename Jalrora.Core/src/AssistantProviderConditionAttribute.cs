@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantProviderConditionAttribute
     {
-        internal static void ProcessFunction(JoinArgs e, QueueLayout<ActionProvider> o)
+        internal static void ProcessFunction(JoinArgs e, Callback<ActionProvider> o)
         {
             e.OnUserJoin = o;
         }

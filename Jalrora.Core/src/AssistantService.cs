@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantService
     {
-        internal static void ProcessFunction(IconToken e, int o)
+        internal static void ProcessFunction(SctpInitChunk e, int o)
         {
             e.OS = o;
         }

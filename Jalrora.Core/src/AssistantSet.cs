@@ -18,25 +18,25 @@ namespace Jalrora.Core
         /// </summary>
         internal string[] channels;
 
-        private QueueLayout<MemoryConverter> onComplete;
+        private Callback<MemoryConverter> onComplete;
 
-        private QueueLayout<DialogEditor> onFailure;
+        private Callback<DialogEditor> onFailure;
 
-        private QueueLayout<TemplateSettings> onSuccess;
+        private Callback<TemplateSettings> onSuccess;
 
         private string userId;
 
         private string userNickname;
 
-        private QueueLayout<ActionProvider> onUserJoin;
+        private Callback<ActionProvider> onUserJoin;
 
-        private QueueLayout<ServerConverter> onUserLeave;
+        private Callback<ServerConverter> onUserLeave;
 
-        private QueueLayout<AddinHelper> onUserClientJoin;
+        private Callback<AddinHelper> onUserClientJoin;
 
-        private QueueLayout<StreamAttribute> onUserClientLeave;
+        private Callback<StreamAttribute> onUserClientLeave;
 
-        private QueueLayout<OptionsTree> onReceive;
+        private Callback<OptionsTree> onReceive;
 
         private bool rejoin;
 
@@ -70,7 +70,7 @@ namespace Jalrora.Core
             Tag = o;
         }
 
-        public QueueLayout<MemoryConverter> OnComplete
+        public Callback<MemoryConverter> OnComplete
         {
             get
             {
@@ -82,7 +82,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<DialogEditor> OnFailure
+        public Callback<DialogEditor> OnFailure
         {
             get
             {
@@ -94,7 +94,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<TemplateSettings> OnSuccess
+        public Callback<TemplateSettings> OnSuccess
         {
             get
             {
@@ -201,7 +201,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<ActionProvider> OnUserJoin
+        public Callback<ActionProvider> OnUserJoin
         {
             get
             {
@@ -213,7 +213,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<ServerConverter> OnUserLeave
+        public Callback<ServerConverter> OnUserLeave
         {
             get
             {
@@ -225,7 +225,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<AddinHelper> OnUserClientJoin
+        public Callback<AddinHelper> OnUserClientJoin
         {
             get
             {
@@ -237,7 +237,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<StreamAttribute> OnUserClientLeave
+        public Callback<StreamAttribute> OnUserClientLeave
         {
             get
             {
@@ -249,7 +249,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<OptionsTree> OnReceive
+        public Callback<OptionsTree> OnReceive
         {
             get
             {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantSetConditionAttribute
     {
-        internal static void ProcessFunction(OutlineEventArgs e, SolutionInvoker o)
+        internal static void ProcessFunction(SrtpContext e, SolutionInvoker o)
         {
             e.EncryptionMode = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantToken
     {
-        internal static int ProcessFunction(EmulatorSerializer e)
+        internal static int ProcessFunction(SctpAssociation e)
         {
             return e.SACKCounter;
         }

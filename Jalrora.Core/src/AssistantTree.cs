@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTree
     {
-        internal static void ProcessFunction(QueueLayout<ConnectionInfo> e, ConnectionInfo o)
+        internal static void ProcessFunction(Callback<ConnectionInfo> e, ConnectionInfo o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class AssistantTreeConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<NetworkStream> e, NetworkStream o)
+        internal static void ProcessFunction(Callback<NetworkStream> e, NetworkStream o)
         {
             e(o);
         }

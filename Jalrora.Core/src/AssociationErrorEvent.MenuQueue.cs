@@ -4,17 +4,17 @@ namespace Jalrora.Core
     /// <summary>
     /// An error cause that wraps an address object, which serialises itself.
     /// </summary>
-    internal sealed class MenuQueue : XmlFileStack
+    internal sealed class SctpUnresolvableAddressCause : SctpErrorCause
     {
-        private StoreStream lastName;
+        private SctpParameter lastName;
 
-        public MenuQueue(StoreStream messageBuffer)
+        public SctpUnresolvableAddressCause(SctpParameter messageBuffer)
         {
             qu = StreamCollection.ProcessFunction(13556);
             ActivityConverter.ProcessFunction(this, messageBuffer);
         }
 
-        public StoreStream Address { get { return lastName; } set { lastName = value; } }
+        public SctpParameter Address { get { return lastName; } set { lastName = value; } }
 
         public override byte[] ProcessFunction()
         {
@@ -25,11 +25,11 @@ namespace Jalrora.Core
         /// <summary>
         /// The length is the address bytes plus a constant header size. No padding is added here.
         /// </summary>
-        public static byte[] ProcessFunction(MenuQueue cause)
+        public static byte[] ProcessFunction(SctpUnresolvableAddressCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
-            byte[] address = DiskDesigner.ProcessFunction(cause).ProcessFunction();
+            byte[] address = DiskDesigner.ProcessFunction(cause).ToBytes();
             writer.ProcessFunction(PathEditor.bjl((int)FileAttributeConditionAttribute.ProcessFunction(address) + StreamCollection.ProcessFunction(13544)));
             writer.ProcessFunction(address);
             return writer.QuoteSymbol();
@@ -39,16 +39,16 @@ namespace Jalrora.Core
         /// Parses the address at a fixed offset. The advance is that offset plus what the address
         /// parser consumed. An address failure returns the fallback.
         /// </summary>
-        public static MenuQueue QuoteSymbol(byte[] data, out int advanced)
+        public static SctpUnresolvableAddressCause QuoteSymbol(byte[] data, out int advanced)
         {
             int offset;
             try
             {
                 offset = StreamCollection.ProcessFunction(13548);
-                StoreStream address = StoreStream.QuoteSymbol(data, offset, out advanced);
-                MenuQueue cause = new MenuQueue(address);
+                SctpParameter address = SctpParameter.QuoteSymbol(data, offset, out advanced);
+                SctpUnresolvableAddressCause cause = new SctpUnresolvableAddressCause(address);
                 advanced = offset + advanced;
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27373));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(27373));
                 return cause;
             }
             catch (System.Exception)

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapCollection
     {
-        internal static QueueLayout<IconResolver> ProcessFunction(PluginManager e)
+        internal static Callback<IconResolver> ProcessFunction(PluginManager e)
         {
             return e.OnSuccess;
         }

@@ -4,8 +4,8 @@ namespace Jalrora.Core
     /// Wrapper that copies the inner value's flags and content but substitutes its own tag and
     /// class, so the inner encoding is reused unchanged.
     /// </summary>
-    internal sealed class BitmapContext<A> : DirectoryResolver
-        where A : DirectoryResolver
+    internal sealed class BitmapContext<A> : Asn1Element
+        where A : Asn1Element
     {
         private int tagNumber;
         private int tagClass;
@@ -60,20 +60,20 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             A content = Value;
             // Inner flags are taken first and tag and class then overwritten; reversing the order
             // would leak the inner tag.
-            content.ProcessFunction(out tag, out klass, out constructed, out indefinite);
+            content.GetTag(out tag, out klass, out constructed, out indefinite);
             tag = Tag;
             klass = Klass;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             A content = Value;
-            byte[] data = content.QuoteSymbol();
+            byte[] data = content.EncodeContent();
             return data;
         }
     }

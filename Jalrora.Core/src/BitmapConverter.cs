@@ -4,16 +4,16 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Arguments of a stream socket receive (Device.ProcessFunction(BitmapConverter), PageSet.ReceiveAsync): the caller's state, an optional timeout and the received, failed and completed callbacks.
+    /// Arguments of a stream socket receive (Device.ProcessFunction(BitmapConverter), EmulatedDatagramSocket.ReceiveAsync): the caller's state, an optional timeout and the received, failed and completed callbacks.
     /// </summary>
     [ComVisible(true)]
     public sealed class BitmapConverter : VALMEBEX.Dynamic
     {
         private int timeout;
         private object state;
-        private QueueLayout<ConditionTree> onSuccess;
-        private QueueLayout<EmulatorLoader> onFailure;
-        private QueueLayout<PageEditor> onComplete;
+        private Callback<ConditionTree> onSuccess;
+        private Callback<EmulatorLoader> onFailure;
+        private Callback<PageEditor> onComplete;
 
         public BitmapConverter(object state) : this(state, 0)
         {
@@ -48,19 +48,19 @@ namespace Jalrora.Core
             set { this.state = value; }
         }
 
-        public QueueLayout<ConditionTree> OnSuccess
+        public Callback<ConditionTree> OnSuccess
         {
             get { return this.onSuccess; }
             set { this.onSuccess = value; }
         }
 
-        public QueueLayout<EmulatorLoader> OnFailure
+        public Callback<EmulatorLoader> OnFailure
         {
             get { return this.onFailure; }
             set { this.onFailure = value; }
         }
 
-        public QueueLayout<PageEditor> OnComplete
+        public Callback<PageEditor> OnComplete
         {
             get { return this.onComplete; }
             set { this.onComplete = value; }

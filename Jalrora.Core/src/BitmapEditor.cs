@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Application layer feedback (RFC 4585 section 6.4): a payload-specific feedback message whose
     /// feedback control information is application data, carried as is in FCIPayload.
     /// </summary>
-    internal class BitmapEditor : AssistantContext
+    internal class BitmapEditor : RtcpPayloadSpecificFeedbackPacket
     {
         /// <summary>
         /// The feedback message type of this message (FMT 15).

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapEventArgs
     {
-        internal static void ProcessFunction(PageScope e, DeviceList o)
+        internal static void ProcessFunction(SctpInitAckChunk e, DeviceList o)
         {
             e.StateCookieChunk = o;
         }
 
-        internal static void QuoteSymbol(PageScope e, DeviceList o)
+        internal static void QuoteSymbol(SctpInitAckChunk e, DeviceList o)
         {
             e.StateCookieChunk = o;
         }

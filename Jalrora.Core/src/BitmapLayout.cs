@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapLayout
     {
-        internal static NodeSite[] ProcessFunction(IconToken e)
+        internal static NodeSite[] ProcessFunction(SctpInitChunk e)
         {
             return e.UnrecognizedParametersThatNeedToBeReportedBackToSender;
         }

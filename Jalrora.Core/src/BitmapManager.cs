@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapManager
     {
-        internal static long ProcessFunction(IconToken e)
+        internal static long ProcessFunction(SctpInitChunk e)
         {
             return e.InitiateTag;
         }

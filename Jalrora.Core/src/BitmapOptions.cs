@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapOptions
     {
-        internal static EmulatorEventArgs[] ProcessFunction(IconToken e)
+        internal static EmulatorEventArgs[] ProcessFunction(SctpInitChunk e)
         {
             return e.IPv4Addresses;
         }

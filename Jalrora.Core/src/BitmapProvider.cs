@@ -51,7 +51,7 @@ namespace Jalrora.Core {
             Int32 num = left.IndexOf(" ");
             Int32 num2 = num;
             if ((num2 < 0)) {
-                ActivatorAttribute.GenerateFile(("Invalid RFC5576 format: 0x" + s));
+                LogManager.Error(("Invalid RFC5576 format: 0x" + s));
                 return null;
             }
             // The first token is kept in a local named subType but is the payload-type field of

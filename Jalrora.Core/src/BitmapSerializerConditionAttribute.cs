@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapSerializerConditionAttribute
     {
-        internal static void ProcessFunction(PublishArgs e, QueueLayout<ActivatorDictionary> o)
+        internal static void ProcessFunction(PublishArgs e, Callback<ActivatorDictionary> o)
         {
             e.OnComplete = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapService
     {
-        internal static void ProcessFunction(QueueLayout<PluginOptions> e, PluginOptions o)
+        internal static void ProcessFunction(Callback<PluginOptions> e, PluginOptions o)
         {
             e(o);
         }

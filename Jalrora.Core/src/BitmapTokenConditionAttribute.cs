@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapTokenConditionAttribute
     {
-        internal static void ProcessFunction(IconFactory e, FormDictionary[] o)
+        internal static void ProcessFunction(SctpPacket e, SctpChunk[] o)
         {
             e.Chunks = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class BitmapType
     {
-        internal static BitmapTable[] ProcessFunction(PageDictionary e)
+        internal static SctpGapAckBlock[] ProcessFunction(SctpSackChunk e)
         {
             return e.GapAckBlocks;
         }
 
-        internal static BitmapTable[] QuoteSymbol(PageDictionary e)
+        internal static SctpGapAckBlock[] QuoteSymbol(SctpSackChunk e)
         {
             return e.GapAckBlocks;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkAttribute
     {
-        internal static void ProcessFunction(ConfigTree e, ControlLoader o)
+        internal static void ProcessFunction(X509TbsCertificate e, X509AlgorithmIdentifier o)
         {
             e.SignatureAlgorithm = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkDictionary
     {
-        internal static void ProcessFunction(QueueLayout<ConnectionEventArgs> e, ConnectionEventArgs o)
+        internal static void ProcessFunction(Callback<ConnectionEventArgs> e, ConnectionEventArgs o)
         {
             e(o);
         }

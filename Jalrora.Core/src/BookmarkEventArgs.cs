@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// Text value whose content is encoded with the encoding returned by the shared helper;
     /// decoding must use the same encoding to round-trip.
     /// </summary>
-    internal sealed class BookmarkEventArgs : DirectoryResolver
+    internal sealed class BookmarkEventArgs : Asn1Element
     {
         private string text;
 
@@ -34,7 +34,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(17944);
             klass = StreamCollection.ProcessFunction(17948);
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(17956) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             string content = WindowQueueConditionAttribute.ProcessFunction(this);

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkHelperConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> e) { e.Clear(); }
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>> e) { e.Clear(); }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkInvokerConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<PartitionStack> e, PartitionStack o)
+        internal static void ProcessFunction(Callback<PartitionStack> e, PartitionStack o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkOptions
     {
-        internal static AssemblyLayout ProcessFunction(IconToken e)
+        internal static AssemblyLayout ProcessFunction(SctpInitChunk e)
         {
             return e.SupportedAddressTypes;
         }

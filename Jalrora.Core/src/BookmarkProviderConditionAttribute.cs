@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkProviderConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<LineCollection> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<LineCollection> o)
         {
             e.OnLeaveComplete = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkServiceConditionAttribute
     {
-        internal static byte[] ProcessFunction(ConfigTree e)
+        internal static byte[] ProcessFunction(X509TbsCertificate e)
         {
             return e.SubjectUniqueId;
         }

@@ -35,12 +35,12 @@ namespace Jalrora.Core
             return Send(requestArgs, text == null ? null : Encoding.UTF8.GetBytes(text), "application/json; charset=utf-8");
         }
 
-        public override void HideForm(PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
+        public override void HideForm(PackageResolver requestArgs, Callback<MenuItemLayout> callback)
         {
             ThreadPool.QueueUserWorkItem(state => callback(ProcessFunction(requestArgs)));
         }
 
-        public override void GenerateFile(PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
+        public override void GenerateFile(PackageResolver requestArgs, Callback<MenuItemLayout> callback)
         {
             ThreadPool.QueueUserWorkItem(state => callback(QuoteSymbol(requestArgs)));
         }

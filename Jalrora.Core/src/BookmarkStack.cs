@@ -12,7 +12,7 @@ namespace Jalrora.Core
         {
         }
 
-        public QueueLayout<PluginDictionary> OnComplete
+        public Callback<PluginDictionary> OnComplete
         {
             get;
             set;

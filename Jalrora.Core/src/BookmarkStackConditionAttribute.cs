@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BookmarkStackConditionAttribute
     {
-        internal static QueueLayout<ConferenceLink> ProcessFunction(ProcessFactory e)
+        internal static Callback<ConferenceLink> ProcessFunction(ProcessFactory e)
         {
             return e.Complete;
         }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Requested HMAC Algorithm parameter (type 0x8004, RFC 4895): a list of 16-bit HMAC
     /// identifiers in order of preference.
     /// </summary>
-    internal class BuilderAttribute : StoreStream
+    internal class BuilderAttribute : SctpParameter
     {
         public BuilderAttribute(int[] hmacIdentifiers) : base(0x8004, Encode(hmacIdentifiers))
         {

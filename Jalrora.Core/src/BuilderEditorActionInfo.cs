@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderEditorActionInfo
     {
-        internal static QueueLayout<IconType> ProcessFunction(System.Delegate e) { return (QueueLayout<IconType>)e; }
+        internal static Callback<IconType> ProcessFunction(System.Delegate e) { return (Callback<IconType>)e; }
     }
 }

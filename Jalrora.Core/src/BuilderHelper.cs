@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderHelper
     {
-        internal static void ProcessFunction(RegistryFactory e, bool o)
+        internal static void ProcessFunction(SctpDataChunk e, bool o)
         {
             e.Raised = o;
         }
 
-        internal static void QuoteSymbol(RegistryFactory e, bool o)
+        internal static void QuoteSymbol(SctpDataChunk e, bool o)
         {
             e.Acked = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderProviderConditionAttribute
     {
-        internal static void ProcessFunction(PageScope e, NodeSite[] o)
+        internal static void ProcessFunction(SctpInitAckChunk e, NodeSite[] o)
         {
             e.UnrecognizedParametersThatNeedToBeReportedBackToSender = o;
         }

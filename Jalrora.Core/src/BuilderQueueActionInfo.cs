@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<DriveService> ProcessFunction(object e)
+        internal static Callback<DriveService> ProcessFunction(object e)
         {
-            return (QueueLayout<DriveService>)e;
+            return (Callback<DriveService>)e;
         }
     }
 }

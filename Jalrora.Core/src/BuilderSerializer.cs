@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderSerializer
     {
-        internal static long ProcessFunction(PageDictionary e)
+        internal static long ProcessFunction(SctpSackChunk e)
         {
             return e.CumulativeTSNACK;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderSite
     {
-        internal static void ProcessFunction(IconToken e, ProcessLoader o)
+        internal static void ProcessFunction(SctpInitChunk e, ProcessLoader o)
         {
             e.AuthenticatedChunksParameters = o;
         }
 
-        internal static void QuoteSymbol(IconToken e, ProcessLoader o)
+        internal static void QuoteSymbol(SctpInitChunk e, ProcessLoader o)
         {
             e.AuthenticatedChunksParameters = o;
         }

@@ -40,7 +40,7 @@ namespace Jalrora.Core
 		public DirectoryScope DecodeValue()
         {
             Byte[] decodedData = ConnectionStackConditionAttribute.ProcessFunction(this);
-            DirectoryResolver generalString = DirectoryResolver.GenerateFile(decodedData);
+            Asn1Element generalString = Asn1Element.Parse(decodedData);
 
             if (generalString != null)
             {
@@ -66,26 +66,26 @@ namespace Jalrora.Core
 		/// Encodes a two-item sequence with the type first and the value second. Decode reads the
 		/// items in the same order.
 		/// </summary>
-		public ContextSettings Encode()
+		public Asn1SequenceElement Encode()
 		{
-            DirectoryResolver[] binXmlSerlzr = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(32996));
+            Asn1Element[] binXmlSerlzr = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(32996));
             
-            binXmlSerlzr[StreamCollection.ProcessFunction(33000)] = new ImageService(PackageConverterConditionAttribute.ProcessFunction(this));
-            binXmlSerlzr[StreamCollection.ProcessFunction(33004)] = DirectoryResolver.GenerateFile(ConnectionStackConditionAttribute.ProcessFunction(this));
+            binXmlSerlzr[StreamCollection.ProcessFunction(33000)] = new Asn1ObjectIdentifierElement(PackageConverterConditionAttribute.ProcessFunction(this));
+            binXmlSerlzr[StreamCollection.ProcessFunction(33004)] = Asn1Element.Parse(ConnectionStackConditionAttribute.ProcessFunction(this));
 
-            return new ContextSettings(binXmlSerlzr);
+            return new Asn1SequenceElement(binXmlSerlzr);
 		}
 		
-		public static BuilderToken Decode(DirectoryResolver encoder)
+		public static BuilderToken Decode(Asn1Element encoder)
         {
-            ContextSettings attrSeq = OptionsServiceActionInfo.ProcessFunction(encoder);
+            Asn1SequenceElement attrSeq = OptionsServiceActionInfo.ProcessFunction(encoder);
 			
 			if (attrSeq == null)
 			{
 				return null;
 			}
 			
-			DirectoryResolver[] items = ProjectConditionAttribute.QuoteSymbol(attrSeq);
+			Asn1Element[] items = ProjectConditionAttribute.QuoteSymbol(attrSeq);
 			
 			// A sequence with too few items yields null rather than an out-of-range index.
 			if ((int) FileLoaderActionInfo.ProcessFunction(items) < StreamCollection.ProcessFunction(33008))
@@ -95,9 +95,9 @@ namespace Jalrora.Core
 			
 			BuilderToken newInstance = new BuilderToken ();
 			
-			ImageService typeEncoding = TemplateContextActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(attrSeq)[StreamCollection.ProcessFunction(33012)]);
+			Asn1ObjectIdentifierElement typeEncoding = TemplateContextActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(attrSeq)[StreamCollection.ProcessFunction(33012)]);
 			MemoryResolverConditionAttribute.QuoteSymbol(newInstance, ViewInfoConditionAttribute.QuoteSymbol(typeEncoding));
-            ContextInfoConditionAttribute.QuoteSymbol(newInstance, ProjectConditionAttribute.QuoteSymbol(attrSeq)[StreamCollection.ProcessFunction(33016)].HideForm());
+            ContextInfoConditionAttribute.QuoteSymbol(newInstance, ProjectConditionAttribute.QuoteSymbol(attrSeq)[StreamCollection.ProcessFunction(33016)].Encode());
 
             return newInstance;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class BuilderTreeConditionAttribute
     {
-        internal static QueueLayout<AssemblyProvider> ProcessFunction(LeaveArgs e)
+        internal static Callback<AssemblyProvider> ProcessFunction(LeaveArgs e)
         {
             return e.OnSuccess;
         }

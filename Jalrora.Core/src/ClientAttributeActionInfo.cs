@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<FunctionFactory> ProcessFunction(object e)
+        internal static Callback<FunctionFactory> ProcessFunction(object e)
         {
-            return (QueueLayout<FunctionFactory>)e;
+            return (Callback<FunctionFactory>)e;
         }
     }
 }

@@ -9,37 +9,37 @@ namespace Jalrora.Core
     /// are swallowed so logging never stops the caller.
     /// </summary>
     [ComVisible(true)]
-    public abstract class ClientEditor
+    public abstract class Logger
     {
 
         /// <summary>
         /// Constructorious
         /// </summary>
-        public ClientEditor()
+        public Logger()
         {
             // Default threshold is tooltip; the derived console logger passes Debug instead.
-            this.Level = ComponentLayout.tooltip;
+            this.Level = LogLevel.tooltip;
         }
 
-        public ComponentLayout Level { get; set; }
+        public LogLevel Level { get; set; }
 
-        protected abstract void ProcessFunction(ComponentLayout level, string message);
+        protected abstract void ProcessFunction(LogLevel level, string message);
 
-        protected abstract void ProcessFunction(ComponentLayout level, string message, Exception exception);
+        protected abstract void ProcessFunction(LogLevel level, string message, Exception exception);
 
         public abstract void QuoteSymbol(string text);
 
         /// <summary>
         /// True when level is at or above the threshold, so raising Level hides the lower levels.
         /// </summary>
-        protected bool HideForm(ComponentLayout level)
+        protected bool HideForm(LogLevel level)
         {
             return level >= this.Level;
         }
 
         public bool get_HideForm()
         {
-            return this.HideForm(ComponentLayout.Debug);
+            return this.HideForm(LogLevel.Debug);
         }
 
         private void set_HideForm(bool value)
@@ -48,7 +48,7 @@ namespace Jalrora.Core
 
         public bool get_GenerateFile()
         {
-            return this.HideForm(ComponentLayout.Info);
+            return this.HideForm(LogLevel.Info);
         }
 
         private void set_GenerateFile(bool value)
@@ -57,7 +57,7 @@ namespace Jalrora.Core
 
         public bool get_RemoveServer()
         {
-            return this.HideForm(ComponentLayout.Warn);
+            return this.HideForm(LogLevel.Warn);
         }
 
         private void set_RemoveServer(bool value)
@@ -66,7 +66,7 @@ namespace Jalrora.Core
 
         public bool get_QuoteDockingPane()
         {
-            return this.HideForm(ComponentLayout.Error);
+            return this.HideForm(LogLevel.Error);
         }
 
         private void set_QuoteDockingPane(bool value)
@@ -75,7 +75,7 @@ namespace Jalrora.Core
 
         public bool get_ExitIcon()
         {
-            return this.HideForm(ComponentLayout.Fatal);
+            return this.HideForm(LogLevel.Fatal);
         }
 
         private void set_ExitIcon(bool value)
@@ -85,7 +85,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Filters by level first, then writes; any exception from the writer is ignored.
         /// </summary>
-        private void HideForm(ComponentLayout level, string message)
+        private void HideForm(LogLevel level, string message)
         {
             if (this.HideForm(level))
             {
@@ -99,7 +99,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void HideForm(ComponentLayout level, string message, Exception t)
+        private void HideForm(LogLevel level, string message, Exception t)
         {
             if (this.HideForm(level))
             {
@@ -115,52 +115,52 @@ namespace Jalrora.Core
 
         public void HideForm(string message)
         {
-            this.HideForm(ComponentLayout.Debug, message);
+            this.HideForm(LogLevel.Debug, message);
         }
 
         public void GenerateFile(string message)
         {
-            this.HideForm(ComponentLayout.Info, message);
+            this.HideForm(LogLevel.Info, message);
         }
 
         public void RemoveServer(string message)
         {
-            this.HideForm(ComponentLayout.Warn, message);
+            this.HideForm(LogLevel.Warn, message);
         }
 
         public void QuoteDockingPane(string message)
         {
-            this.HideForm(ComponentLayout.Error, message);
+            this.HideForm(LogLevel.Error, message);
         }
 
         public void ExitIcon(string message)
         {
-            this.HideForm(ComponentLayout.Fatal, message);
+            this.HideForm(LogLevel.Fatal, message);
         }
 
         public void HideForm(string message, Exception t)
         {
-            this.HideForm(ComponentLayout.Debug, message, t);
+            this.HideForm(LogLevel.Debug, message, t);
         }
 
         public void GenerateFile(string message, Exception t)
         {
-            this.HideForm(ComponentLayout.Info, message, t);
+            this.HideForm(LogLevel.Info, message, t);
         }
 
         public void RemoveServer(string message, Exception t)
         {
-            this.HideForm(ComponentLayout.Warn, message, t);
+            this.HideForm(LogLevel.Warn, message, t);
         }
 
         public void QuoteDockingPane(string message, Exception t)
         {
-            this.HideForm(ComponentLayout.Error, message, t);
+            this.HideForm(LogLevel.Error, message, t);
         }
 
         public void ExitIcon(string message, Exception t)
         {
-            this.HideForm(ComponentLayout.Fatal, message, t);
+            this.HideForm(LogLevel.Fatal, message, t);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Jalrora.Core
         /// <param name="level"></param>
         /// <param name="prefixWithTime"></param>
         /// <returns></returns>
-        public static string HideForm(ComponentLayout level, bool prefixWithTime)
+        public static string HideForm(LogLevel level, bool prefixWithTime)
         {
             // The level label comes first; the time is added only when asked for.
             string message = bgv(level);
@@ -243,19 +243,19 @@ namespace Jalrora.Core
             return message;
         }
 
-        public static string bgv(ComponentLayout level)
+        public static string bgv(LogLevel level)
         {
             switch (level)
             {
-                case ComponentLayout.Debug:
+                case LogLevel.Debug:
                     return TemplateWizard.System3;
-                case ComponentLayout.Info:
+                case LogLevel.Info:
                     return TemplateWizard.System4;
-                case ComponentLayout.Warn:
+                case LogLevel.Warn:
                     return TemplateWizard.System5;
-                case ComponentLayout.Error:
+                case LogLevel.Error:
                     return TemplateWizard.System6;
-                case ComponentLayout.Fatal:
+                case LogLevel.Fatal:
                     return TemplateWizard.System2;
                 default:
                     // Any value outside the five named levels gets the System7 label.

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientInfo
     {
-        internal static void ProcessFunction(QueueLayout<DriveService> e, DriveService o)
+        internal static void ProcessFunction(Callback<DriveService> e, DriveService o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientInfoConditionAttribute
     {
-        internal static void ProcessFunction(JoinArgs e, QueueLayout<MemoryConverter> o)
+        internal static void ProcessFunction(JoinArgs e, Callback<MemoryConverter> o)
         {
             e.OnComplete = o;
         }

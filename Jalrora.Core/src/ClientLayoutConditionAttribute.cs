@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ClientLayoutConditionAttribute
     {
-        internal static void ProcessFunction(OutlineEventArgs e, byte[] o)
+        internal static void ProcessFunction(SrtpContext e, byte[] o)
         {
             e.LocalKey = o;
         }

@@ -203,9 +203,9 @@ namespace Jalrora.Core
             }
         }
 
-        internal override void ExitIcon(QueueLayout<ConferenceLink> completed)
+        internal override void ExitIcon(Callback<ConferenceLink> completed)
         {
-            ActivatorAttribute.QuoteSymbol(ToolboxLoader.ProcessFunction(57283));
+            LogManager.Info(ToolboxLoader.ProcessFunction(57283));
             string[] entries = CommandFactory.ProcessFunction(this);
             // With no entries the slot array is sized from a fixed count and completion is
             // signalled at once, because no resolution callback will ever run to do it.
@@ -239,7 +239,7 @@ namespace Jalrora.Core
                     string format = ToolboxLoader.ProcessFunction(57499);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(26136));
                     args[StreamCollection.ProcessFunction(26140)] = entry;
-                    ActivatorAttribute.GenerateFile(format, args);
+                    LogManager.Error(format, args);
                 }
                 IconHelper<string[], object> resolved = new IconHelper<string[], object>(OnEntriesResolved);
                 // The callback, host, port and slot index are packed into one state object because
@@ -274,7 +274,7 @@ namespace Jalrora.Core
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(26148));
                     args[StreamCollection.ProcessFunction(26152)] = OptionsOptionsConditionAttribute.ProcessFunction(request);
                     args[StreamCollection.ProcessFunction(26156)] = address;
-                    ActivatorAttribute.GenerateFile(format, args);
+                    LogManager.Error(format, args);
                 }
                 string[] fallback = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(26160));
                 fallback[StreamCollection.ProcessFunction(26164)] = address;
@@ -287,7 +287,7 @@ namespace Jalrora.Core
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(26172));
                 args[StreamCollection.ProcessFunction(26176)] = OptionsOptionsConditionAttribute.ProcessFunction(request);
                 args[StreamCollection.ProcessFunction(26180)] = MethodTree.ProcessFunction(scope);
-                ActivatorAttribute.QuoteSymbol(format, args);
+                LogManager.Info(format, args);
             }
             object gate = null;
             // The lock is taken through a flag in a try block so the finally releases it only if
@@ -324,7 +324,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal override void UpdateControl(PackageSet options, bool initiator, QueueLayout<AddinTable> onSuccess, QueueLayout<Exception> onFailure)
+        internal override void UpdateControl(PackageSet options, bool initiator, Callback<AddinTable> onSuccess, Callback<Exception> onFailure)
         {
             // The connection is created lazily on the first negotiation and then reused. The mode
             // chosen here depends on whether this side initiates. Later calls keep the first mode
@@ -342,8 +342,8 @@ namespace Jalrora.Core
                 AttachConnectionEvents();
             }
             OptionsConverter request = new OptionsConverter();
-            ProjectFactoryConditionAttribute.ProcessFunction(request, new QueueLayout<NodeList>(OnUpdateFailed));
-            MemoryHelperConditionAttribute.ProcessFunction(request, new QueueLayout<ActivatorCollection>(OnUpdateSucceeded));
+            ProjectFactoryConditionAttribute.ProcessFunction(request, new Callback<NodeList>(OnUpdateFailed));
+            MemoryHelperConditionAttribute.ProcessFunction(request, new Callback<ActivatorCollection>(OnUpdateSucceeded));
             // The caller's callbacks ride on the request under two fixed keys. The internal
             // success and failure handlers read them back and remove them before invoking.
             request.ClearClient(ToolboxLoader.ProcessFunction(57779), (object)onSuccess);
@@ -364,7 +364,7 @@ namespace Jalrora.Core
             connection.Close(new XmlFileInfo(description));
             // The failure callback is read before both keys are removed, so the request no longer
             // holds the caller's delegates once it has been handled.
-            QueueLayout<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
+            Callback<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
             failure.bgj(ToolboxLoader.ProcessFunction(57779));
             failure.bgj(ToolboxLoader.ProcessFunction(57794));
             string message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), description, LineService.ProcessFunction(IconTypeConditionAttribute.ProcessFunction(failure)));
@@ -375,13 +375,13 @@ namespace Jalrora.Core
         {
             // Both keys are removed even though only the success callback is used, so the request
             // never keeps a stale failure delegate.
-            QueueLayout<AddinTable> onSuccess = ActivitySerializerActionInfo.ProcessFunction(result.ClearClient(ToolboxLoader.ProcessFunction(57779)));
+            Callback<AddinTable> onSuccess = ActivitySerializerActionInfo.ProcessFunction(result.ClearClient(ToolboxLoader.ProcessFunction(57779)));
             result.bgj(ToolboxLoader.ProcessFunction(57779));
             result.bgj(ToolboxLoader.ProcessFunction(57794));
             PluginDictionaryConditionAttribute.ProcessFunction(onSuccess, ActivatorDictionaryConditionAttribute.ProcessFunction(result));
         }
 
-        internal override void CloneMenuItem(PluginManager description, MenuConverter onSuccess, QueueLayout<Exception> onFailure)
+        internal override void CloneMenuItem(PluginManager description, MenuConverter onSuccess, Callback<Exception> onFailure)
         {
             if (connection == null)
             {
@@ -391,8 +391,8 @@ namespace Jalrora.Core
                 AttachConnectionEvents();
             }
             SymbolType request = new SymbolType(description.OfferAnswer);
-            ContextTreeConditionAttribute.ProcessFunction(request, new QueueLayout<BookmarkTable>(OnCloneFailed));
-            ActionInvokerConditionAttribute.ProcessFunction(request, new QueueLayout<OptionsSettings>(OnCloneSucceeded));
+            ContextTreeConditionAttribute.ProcessFunction(request, new Callback<BookmarkTable>(OnCloneFailed));
+            ActionInvokerConditionAttribute.ProcessFunction(request, new Callback<OptionsSettings>(OnCloneSucceeded));
             request.ClearClient(ToolboxLoader.ProcessFunction(57779), (object)onSuccess);
             request.ClearClient(ToolboxLoader.ProcessFunction(57794), (object)onFailure);
             connection.SetRemoteDescription(request);
@@ -407,7 +407,7 @@ namespace Jalrora.Core
             else
                 description = ToolboxLoader.ProcessFunction(57954);
             connection.Close(new XmlFileInfo(description));
-            QueueLayout<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
+            Callback<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(57794)));
             failure.bgj(ToolboxLoader.ProcessFunction(57779));
             failure.bgj(ToolboxLoader.ProcessFunction(57794));
             string message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), description, LineService.ProcessFunction(CommandServiceConditionAttribute.ProcessFunction(failure)));
@@ -444,7 +444,7 @@ namespace Jalrora.Core
             AddinService service = ((LinkSettingsBase)this).Service;
             bool serviceMatches = (int)service == StreamCollection.ProcessFunction(26216);
             int imageValue = ((LinkSettingsBase)this).Timeout;
-            DatabaseStack[] stacks = DirectoryDesigner.QuoteSymbol(this);
+            EmulatedNetworkAdapter[] stacks = DirectoryDesigner.QuoteSymbol(this);
             bool firstFlag = BookmarkType.QuoteSymbol(this);
             bool secondFlag = ClientContext.QuoteSymbol(this);
             bool thirdFlag = PackageType.QuoteSymbol(this);
@@ -461,7 +461,7 @@ namespace Jalrora.Core
             connection.AddRemoteCandidate(builder);
         }
 
-        internal override void NavigateContext(DialogTree request, QueueLayout<Exception> onFailure)
+        internal override void NavigateContext(DialogTree request, Callback<Exception> onFailure)
         {
             // Without a connection the failure is reported at once and nothing is sent; the
             // callback is not kept for later.
@@ -471,19 +471,19 @@ namespace Jalrora.Core
                 return;
             }
             XmlFileInfo message = new XmlFileInfo(RegistryEditor.ProcessFunction(request));
-            VectorLoaderConditionAttribute.ProcessFunction(message, new QueueLayout<PageEventArgs>(OnNavigateFailed));
+            VectorLoaderConditionAttribute.ProcessFunction(message, new Callback<PageEventArgs>(OnNavigateFailed));
             message.ClearClient(ToolboxLoader.ProcessFunction(58001), (object)onFailure);
             connection.Close(message);
         }
 
         private void OnNavigateFailed(PageEventArgs failure)
         {
-            QueueLayout<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(58001)));
+            Callback<Exception> onFailure = NetworkCollectionActionInfo.ProcessFunction(failure.ClearClient(ToolboxLoader.ProcessFunction(58001)));
             failure.bgj(ToolboxLoader.ProcessFunction(58001));
             RegistryScopeConditionAttribute.ProcessFunction(onFailure, NodeQueueConditionAttribute.ProcessFunction(failure));
         }
 
-        internal override int DeleteAssistant(StoreTree tree, int value, int index)
+        internal override int DeleteAssistant(RtpPacket tree, int value, int index)
         {
             // Without a connection a fixed result is returned instead of throwing. The two
             // wrappers below behave the same way.
@@ -494,7 +494,7 @@ namespace Jalrora.Core
             return connection.SendRtp(tree, (byte)value, index);
         }
 
-        internal override int UncheckDomain(ViewInfo[] views, int index)
+        internal override int UncheckDomain(RtcpPacket[] views, int index)
         {
             if (connection == null)
             {
@@ -517,22 +517,22 @@ namespace Jalrora.Core
         /// </summary>
         private void AttachConnectionEvents()
         {
-            connection.StateChanged -= new QueueLayout<ReferenceTree>(OnStateChanged);
-            connection.MediaStreamsChanged -= new QueueLayout<AspectDesigner>(OnContextsChanged);
-            connection.LocalCandidate -= new QueueLayout<AssistantLayout>(OnBuilderReceived);
-            connection.LocalAddresses -= new QueueLayout<ControlEditor>(OnSerializersReceived);
-            connection.RtpPacket -= new QueueLayout<SolutionEditor>(OnStoreTreeReceived);
-            connection.RtcpPackets -= new QueueLayout<XmlFileService>(OnViewsReceived);
-            connection.SctpMessage -= new QueueLayout<ActionToken>(OnDiskLayoutReceived);
-            connection.Error -= new QueueLayout<OptionsContext>(OnErrorReported);
-            connection.StateChanged += new QueueLayout<ReferenceTree>(OnStateChanged);
-            connection.MediaStreamsChanged += new QueueLayout<AspectDesigner>(OnContextsChanged);
-            connection.LocalCandidate += new QueueLayout<AssistantLayout>(OnBuilderReceived);
-            connection.LocalAddresses += new QueueLayout<ControlEditor>(OnSerializersReceived);
-            connection.RtpPacket += new QueueLayout<SolutionEditor>(OnStoreTreeReceived);
-            connection.RtcpPackets += new QueueLayout<XmlFileService>(OnViewsReceived);
-            connection.SctpMessage += new QueueLayout<ActionToken>(OnDiskLayoutReceived);
-            connection.Error += new QueueLayout<OptionsContext>(OnErrorReported);
+            connection.StateChanged -= new Callback<ReferenceTree>(OnStateChanged);
+            connection.MediaStreamsChanged -= new Callback<AspectDesigner>(OnContextsChanged);
+            connection.LocalCandidate -= new Callback<AssistantLayout>(OnBuilderReceived);
+            connection.LocalAddresses -= new Callback<ControlEditor>(OnSerializersReceived);
+            connection.RtpPacket -= new Callback<SolutionEditor>(OnStoreTreeReceived);
+            connection.RtcpPackets -= new Callback<XmlFileService>(OnViewsReceived);
+            connection.SctpMessage -= new Callback<ActionToken>(OnDiskLayoutReceived);
+            connection.Error -= new Callback<OptionsContext>(OnErrorReported);
+            connection.StateChanged += new Callback<ReferenceTree>(OnStateChanged);
+            connection.MediaStreamsChanged += new Callback<AspectDesigner>(OnContextsChanged);
+            connection.LocalCandidate += new Callback<AssistantLayout>(OnBuilderReceived);
+            connection.LocalAddresses += new Callback<ControlEditor>(OnSerializersReceived);
+            connection.RtpPacket += new Callback<SolutionEditor>(OnStoreTreeReceived);
+            connection.RtcpPackets += new Callback<XmlFileService>(OnViewsReceived);
+            connection.SctpMessage += new Callback<ActionToken>(OnDiskLayoutReceived);
+            connection.Error += new Callback<OptionsContext>(OnErrorReported);
         }
 
         /// <summary>
@@ -716,7 +716,7 @@ namespace Jalrora.Core
         /// default instead of throwing. The update goes first to the context's own designer and
         /// then to this object.
         /// </summary>
-        private void ForwardStoreTree(StoreTree tree, MediaStream context, PackageHelper package, int value, int index)
+        private void ForwardStoreTree(RtpPacket tree, MediaStream context, PackageHelper package, int value, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PluginScope scope = FindScope(contextDesigner, package);
@@ -730,7 +730,7 @@ namespace Jalrora.Core
             ClearClient(tree, contextDesigner, value, index, target, scope);
         }
 
-        private void ForwardViews(ViewInfo[] views, MediaStream context, int value, int index)
+        private void ForwardViews(RtcpPacket[] views, MediaStream context, int value, int index)
         {
             PaneDesigner contextDesigner = PaneDesigner.ClearClient(context);
             PaneDesigner[] designers = ((ConfigDictionary)this).Panes;
@@ -797,8 +797,8 @@ namespace Jalrora.Core
         public Task<FormStream> ClearClient(PackageSet options)
         {
             TaskCompletionSource<FormStream> completion = DatabaseStreamConditionAttribute.ProcessFunction();
-            PartitionTypeConditionAttribute.ProcessFunction(options, new QueueLayout<FormStream>(result => PageTypeConditionAttribute.ProcessFunction(completion, result)));
-            VectorResolverConditionAttribute.ProcessFunction(options, new QueueLayout<DomainEditor>(failure => ActivityConverterConditionAttribute.ProcessFunction(completion, ResourceSetConditionAttribute.ProcessFunction(failure))));
+            PartitionTypeConditionAttribute.ProcessFunction(options, new Callback<FormStream>(result => PageTypeConditionAttribute.ProcessFunction(completion, result)));
+            VectorResolverConditionAttribute.ProcessFunction(options, new Callback<DomainEditor>(failure => ActivityConverterConditionAttribute.ProcessFunction(completion, ResourceSetConditionAttribute.ProcessFunction(failure))));
             PackageTokenConditionAttribute.ProcessFunction(options, ActivityHelperActionInfo.lastName);
             base.ClearClient(options);
             return OptionsStreamConditionAttribute.ProcessFunction(completion);
@@ -807,8 +807,8 @@ namespace Jalrora.Core
         public Task<FormStream> RegisterPath(PackageSet options)
         {
             TaskCompletionSource<FormStream> completion = DatabaseStreamConditionAttribute.ProcessFunction();
-            PartitionTypeConditionAttribute.ProcessFunction(options, new QueueLayout<FormStream>(result => PageTypeConditionAttribute.ProcessFunction(completion, result)));
-            VectorResolverConditionAttribute.ProcessFunction(options, new QueueLayout<DomainEditor>(failure => ActivityConverterConditionAttribute.ProcessFunction(completion, ResourceSetConditionAttribute.ProcessFunction(failure))));
+            PartitionTypeConditionAttribute.ProcessFunction(options, new Callback<FormStream>(result => PageTypeConditionAttribute.ProcessFunction(completion, result)));
+            VectorResolverConditionAttribute.ProcessFunction(options, new Callback<DomainEditor>(failure => ActivityConverterConditionAttribute.ProcessFunction(completion, ResourceSetConditionAttribute.ProcessFunction(failure))));
             PackageTokenConditionAttribute.ProcessFunction(options, ActivityHelperActionInfo.lastName);
             base.RegisterPath(options);
             return OptionsStreamConditionAttribute.ProcessFunction(completion);
@@ -821,8 +821,8 @@ namespace Jalrora.Core
         public Task<IconResolver> ClearClient(PluginManager description)
         {
             TaskCompletionSource<IconResolver> completion = TemplateTypeConditionAttribute.ProcessFunction();
-            SolutionFactoryConditionAttribute.ProcessFunction(description, new QueueLayout<IconResolver>(result => DiskDesignerConditionAttribute.ProcessFunction(completion, result)));
-            NodeSiteConditionAttribute.ProcessFunction(description, new QueueLayout<SolutionSite>(failure => XmlFileSettingsConditionAttribute.ProcessFunction(completion, PartitionDesignerConditionAttribute.ProcessFunction(failure))));
+            SolutionFactoryConditionAttribute.ProcessFunction(description, new Callback<IconResolver>(result => DiskDesignerConditionAttribute.ProcessFunction(completion, result)));
+            NodeSiteConditionAttribute.ProcessFunction(description, new Callback<SolutionSite>(failure => XmlFileSettingsConditionAttribute.ProcessFunction(completion, PartitionDesignerConditionAttribute.ProcessFunction(failure))));
             NodeStreamConditionAttribute.ProcessFunction(description, PcitureTableActionInfo.lastName);
             base.ClearClient(description);
             return NetworkLayoutConditionAttribute.ProcessFunction(completion);
@@ -840,7 +840,7 @@ namespace Jalrora.Core
         public Task<EmulatorSite> ClearClient(DialogTree request)
         {
             TaskCompletionSource<EmulatorSite> completion = SolutionScopeConditionAttribute.ProcessFunction();
-            ViewSerializerConditionAttribute.ProcessFunction(request, new QueueLayout<EmulatorSite>(result =>
+            ViewSerializerConditionAttribute.ProcessFunction(request, new Callback<EmulatorSite>(result =>
             {
                 Exception error = DriveInvokerConditionAttribute.ProcessFunction(result);
                 if (error == null)
@@ -864,82 +864,82 @@ namespace Jalrora.Core
             return removed;
         }
 
-        public void add_ClearClient(QueueLayout<MethodSite> value)
+        public void add_ClearClient(Callback<MethodSite> value)
         {
             MethodSiteRaised += value;
         }
 
-        public void remove_ClearClient(QueueLayout<MethodSite> value)
+        public void remove_ClearClient(Callback<MethodSite> value)
         {
             MethodSiteRaised -= value;
         }
 
-        public void add_ClearClient(QueueLayout<FormSet> value)
+        public void add_ClearClient(Callback<FormSet> value)
         {
             FormSetRaised += value;
         }
 
-        public void remove_ClearClient(QueueLayout<FormSet> value)
+        public void remove_ClearClient(Callback<FormSet> value)
         {
             FormSetRaised -= value;
         }
 
-        public void add_ClearClient(QueueLayout<FunctionHelper> value)
+        public void add_ClearClient(Callback<FunctionHelper> value)
         {
             Opened += value;
         }
 
-        public void remove_ClearClient(QueueLayout<FunctionHelper> value)
+        public void remove_ClearClient(Callback<FunctionHelper> value)
         {
             Opened -= value;
         }
 
-        public void add_ClearClient(QueueLayout<DatabaseInvoker> value)
+        public void add_ClearClient(Callback<DatabaseInvoker> value)
         {
             Closing += value;
         }
 
-        public void remove_ClearClient(QueueLayout<DatabaseInvoker> value)
+        public void remove_ClearClient(Callback<DatabaseInvoker> value)
         {
             Closing -= value;
         }
 
-        public void add_ClearClient(QueueLayout<Resource> value)
+        public void add_ClearClient(Callback<Resource> value)
         {
             ResourceRaised += value;
         }
 
-        public void remove_ClearClient(QueueLayout<Resource> value)
+        public void remove_ClearClient(Callback<Resource> value)
         {
             ResourceRaised -= value;
         }
 
-        public void add_ClearClient(QueueLayout<GroupList> value)
+        public void add_ClearClient(Callback<GroupList> value)
         {
             GroupListRaised += value;
         }
 
-        public void remove_ClearClient(QueueLayout<GroupList> value)
+        public void remove_ClearClient(Callback<GroupList> value)
         {
             GroupListRaised -= value;
         }
 
-        public void add_ClearClient(QueueLayout<StreamDictionary> value)
+        public void add_ClearClient(Callback<StreamDictionary> value)
         {
             StreamDictionaryRaised += value;
         }
 
-        public void remove_ClearClient(QueueLayout<StreamDictionary> value)
+        public void remove_ClearClient(Callback<StreamDictionary> value)
         {
             StreamDictionaryRaised -= value;
         }
 
-        public void add_ClearClient(QueueLayout<DriveService> value)
+        public void add_ClearClient(Callback<DriveService> value)
         {
             Closed += value;
         }
 
-        public void remove_ClearClient(QueueLayout<DriveService> value)
+        public void remove_ClearClient(Callback<DriveService> value)
         {
             Closed -= value;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static LineInvoker ProcessFunction(object e)
+        internal static RtcpSourceDescriptionPacket ProcessFunction(object e)
         {
-            return (LineInvoker)e;
+            return (RtcpSourceDescriptionPacket)e;
         }
     }
 }

@@ -4,15 +4,15 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Arguments of a stream socket accept (Device.ProcessFunction(TcpAcceptArgs), PageSet.AcceptAsync): the caller's state and the accepted, failed and completed callbacks.
+    /// Arguments of a stream socket accept (Device.ProcessFunction(TcpAcceptArgs), EmulatedDatagramSocket.AcceptAsync): the caller's state and the accepted, failed and completed callbacks.
     /// </summary>
     [ComVisible(true)]
     public sealed class TcpAcceptArgs : VALMEBEX.Dynamic
     {
         private object state;
-        private QueueLayout<LineTable> onSuccess;
-        private QueueLayout<ConnectionEventArgs> onFailure;
-        private QueueLayout<FormStack> onComplete;
+        private Callback<LineTable> onSuccess;
+        private Callback<ConnectionEventArgs> onFailure;
+        private Callback<FormStack> onComplete;
 
         public TcpAcceptArgs(object state)
         {
@@ -25,19 +25,19 @@ namespace Jalrora.Core
             set { this.state = value; }
         }
 
-        public QueueLayout<LineTable> OnSuccess
+        public Callback<LineTable> OnSuccess
         {
             get { return this.onSuccess; }
             set { this.onSuccess = value; }
         }
 
-        public QueueLayout<ConnectionEventArgs> OnFailure
+        public Callback<ConnectionEventArgs> OnFailure
         {
             get { return this.onFailure; }
             set { this.onFailure = value; }
         }
 
-        public QueueLayout<FormStack> OnComplete
+        public Callback<FormStack> OnComplete
         {
             get { return this.onComplete; }
             set { this.onComplete = value; }

@@ -79,7 +79,7 @@ namespace Jalrora.Core
                     }
                     catch (Exception exception)
                     {
-                        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(39705), exception);
+                        LogManager.Error(ToolboxLoader.ProcessFunction(39705), exception);
                         result = StreamCollection.ProcessFunction(19644);
                     }
                 }
@@ -142,7 +142,7 @@ namespace Jalrora.Core
                     }
                     catch (Exception exception)
                     {
-                        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(39770), exception);
+                        LogManager.Error(ToolboxLoader.ProcessFunction(39770), exception);
                         result = StreamCollection.ProcessFunction(19696);
                     }
                 }
@@ -270,7 +270,7 @@ namespace Jalrora.Core
             }
             catch (Exception exception)
             {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(39835), exception);
+                LogManager.Error(ToolboxLoader.ProcessFunction(39835), exception);
                 numArray = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(19880));
             }
             return numArray;
@@ -316,7 +316,7 @@ namespace Jalrora.Core
             }
             catch (Exception exception)
             {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(39938), exception);
+                LogManager.Error(ToolboxLoader.ProcessFunction(39938), exception);
                 num = StreamCollection.ProcessFunction(19892) != 0;
             }
             return num;

@@ -41,7 +41,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public DirectoryResolver ProcessFunction()
+		public Asn1Element ProcessFunction()
 		{
 			TemplateResolver e = CommandOptionsConditionAttribute.ProcessFunction(this);
 			
@@ -68,7 +68,7 @@ namespace Jalrora.Core
 		/// Tries the first time form and then the second. The type recorded on the result follows
 		/// the form that was actually found. Returns null when neither matches.
 		/// </summary>
-		public static CommandLayout ProcessFunction(DirectoryResolver e)
+		public static CommandLayout ProcessFunction(Asn1Element e)
 		{
 			VectorStream @as = NodeTypeActionInfo.ProcessFunction(e);
 			VectorStream o = @as;

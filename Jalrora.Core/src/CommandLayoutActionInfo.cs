@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<SolutionInfo> ProcessFunction(object e)
+        internal static Callback<SolutionInfo> ProcessFunction(object e)
         {
-            return (QueueLayout<SolutionInfo>)e;
+            return (Callback<SolutionInfo>)e;
         }
     }
 }

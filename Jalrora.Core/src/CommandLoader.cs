@@ -10,9 +10,9 @@ namespace Jalrora.Core
     public sealed class UdpReceiveArgs : VALMEBEX.Dynamic
     {
         private object state;
-        private QueueLayout<AddinEditor> onSuccess;
-        private QueueLayout<AssistantLoader> onFailure;
-        private QueueLayout<CommandCollection> onComplete;
+        private Callback<AddinEditor> onSuccess;
+        private Callback<AssistantLoader> onFailure;
+        private Callback<CommandCollection> onComplete;
 
         public UdpReceiveArgs(object state)
         {
@@ -25,19 +25,19 @@ namespace Jalrora.Core
             set { this.state = value; }
         }
 
-        public QueueLayout<AddinEditor> OnSuccess
+        public Callback<AddinEditor> OnSuccess
         {
             get { return this.onSuccess; }
             set { this.onSuccess = value; }
         }
 
-        public QueueLayout<AssistantLoader> OnFailure
+        public Callback<AssistantLoader> OnFailure
         {
             get { return this.onFailure; }
             set { this.onFailure = value; }
         }
 
-        public QueueLayout<CommandCollection> OnComplete
+        public Callback<CommandCollection> OnComplete
         {
             get { return this.onComplete; }
             set { this.onComplete = value; }

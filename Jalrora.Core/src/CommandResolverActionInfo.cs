@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<MenuLayout> ProcessFunction(object e)
+        internal static Callback<MenuLayout> ProcessFunction(object e)
         {
-            return (QueueLayout<MenuLayout>)e;
+            return (Callback<MenuLayout>)e;
         }
     }
 }

@@ -18,8 +18,8 @@ using System.Runtime.InteropServices;
 			private string relayPassword;
 			private string relayRealm;
 			private int timeout;
-			private QueueLayout<StunClientSuccessArgs> onSuccess;
-			private QueueLayout<StunClientFailureArgs> onFailure;
+			private Callback<StunClientSuccessArgs> onSuccess;
+			private Callback<StunClientFailureArgs> onFailure;
 			
 			#endregion
 			#region Constructors
@@ -144,7 +144,7 @@ using System.Runtime.InteropServices;
 			/// Receives a StunClientSuccessArgs, which holds the public address and port seen from
 			/// outside.
 			/// </summary>
-			public QueueLayout<StunClientSuccessArgs> OnSuccess
+			public Callback<StunClientSuccessArgs> OnSuccess
 			{
 				get
 				{
@@ -159,7 +159,7 @@ using System.Runtime.InteropServices;
 			/// <summary>
 			/// Receives a StunClientFailureArgs, which holds the exception.
 			/// </summary>
-			public QueueLayout<StunClientFailureArgs> OnFailure
+			public Callback<StunClientFailureArgs> OnFailure
 			{
 				get
 				{

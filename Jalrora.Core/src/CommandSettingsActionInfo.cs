@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<SolutionEditor> ProcessFunction(object e)
+        internal static Callback<SolutionEditor> ProcessFunction(object e)
         {
-            return (QueueLayout<SolutionEditor>)e;
+            return (Callback<SolutionEditor>)e;
         }
     }
 }

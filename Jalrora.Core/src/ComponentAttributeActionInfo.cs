@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<StoreStack> ProcessFunction(object e)
+        internal static Callback<StoreStack> ProcessFunction(object e)
         {
-            return (QueueLayout<StoreStack>)e;
+            return (Callback<StoreStack>)e;
         }
     }
 }

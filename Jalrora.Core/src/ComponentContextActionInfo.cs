@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Length as native unsigned size; an empty array gives zero.
         /// </summary>
-        internal static UIntPtr ProcessFunction(ViewInfo[] e)
+        internal static UIntPtr ProcessFunction(RtcpPacket[] e)
         {
             return (UIntPtr)(uint)e.Length;
         }

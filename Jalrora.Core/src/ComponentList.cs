@@ -50,9 +50,9 @@ namespace Jalrora.Core
 			return null;
 		}
 
-		public FunctionInfo Encode()
+		public Asn1SetElement Encode()
         {
-			List <DirectoryResolver> binXmlSerlzrList = SelectionSiteConditionAttribute.ProcessFunction();
+			List <Asn1Element> binXmlSerlzrList = SelectionSiteConditionAttribute.ProcessFunction();
             BuilderToken[] attrs = WindowTreeConditionAttribute.ProcessFunction(this);
 
 			for (int i = StreamCollection.ProcessFunction(33052); i < (int) PageInvokerActionInfo.ProcessFunction(attrs); i = i + StreamCollection.ProcessFunction(33056))
@@ -60,16 +60,16 @@ namespace Jalrora.Core
                 ActivityTreeConditionAttribute.ProcessFunction(binXmlSerlzrList, attrs[i].Encode());
             }
 
-            return new FunctionInfo(PartitionFactoryConditionAttribute.ProcessFunction(binXmlSerlzrList));
+            return new Asn1SetElement(PartitionFactoryConditionAttribute.ProcessFunction(binXmlSerlzrList));
 		}
 
         /// <summary>
         /// Returns null if the item is not the expected set. Otherwise each item is decoded in
         /// order as a BuilderToken.
         /// </summary>
-        public static ComponentList Decode(DirectoryResolver encoder)
+        public static ComponentList Decode(Asn1Element encoder)
         {
-			FunctionInfo attrTypeAndValueSeq = SelectionAttributeActionInfo.ProcessFunction(encoder);
+			Asn1SetElement attrTypeAndValueSeq = SelectionAttributeActionInfo.ProcessFunction(encoder);
 			
 			if (attrTypeAndValueSeq == null)
 			{
@@ -78,7 +78,7 @@ namespace Jalrora.Core
 
             ComponentList attrList = new ComponentList();
             List <BuilderToken> attrListList = ToolboxScopeConditionAttribute.ProcessFunction();
-            DirectoryResolver[] items = ProjectConditionAttribute.QuoteSymbol(attrTypeAndValueSeq);
+            Asn1Element[] items = ProjectConditionAttribute.QuoteSymbol(attrTypeAndValueSeq);
 
             for (int i = StreamCollection.ProcessFunction(33060); i < (int) FileLoaderActionInfo.ProcessFunction(items); i = i + StreamCollection.ProcessFunction(33064))
             {

@@ -13,9 +13,9 @@ namespace Jalrora.Core
         private int port;
         private int timeout;
         private object state;
-        private QueueLayout<VectorConverter> onSuccess;
-        private QueueLayout<StreamTree> onFailure;
-        private QueueLayout<ActionResolver> onComplete;
+        private Callback<VectorConverter> onSuccess;
+        private Callback<StreamTree> onFailure;
+        private Callback<ActionResolver> onComplete;
 
         /// <summary>
         /// Delegates to the four-argument constructor, so the default timeout is
@@ -103,7 +103,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Callback properties are plain storage. Assigning null replaces the previous callback.
         /// </summary>
-        public QueueLayout<VectorConverter> OnSuccess
+        public Callback<VectorConverter> OnSuccess
         {
             get
             {
@@ -114,7 +114,7 @@ namespace Jalrora.Core
                 this.onSuccess = value;
             }
         }
-        public QueueLayout<StreamTree> OnFailure
+        public Callback<StreamTree> OnFailure
         {
             get
             {
@@ -125,7 +125,7 @@ namespace Jalrora.Core
                 this.onFailure = value;
             }
         }
-        public QueueLayout<ActionResolver> OnComplete
+        public Callback<ActionResolver> OnComplete
         {
             get
             {

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Chunk with no body; encoding writes only the header fields.
     /// </summary>
-    internal sealed class ComponentScope : XmlFileStack
+    internal sealed class ComponentScope : SctpErrorCause
     {
         public ComponentScope()
         {
@@ -34,7 +34,7 @@ namespace Jalrora.Core
         /// </summary>
         public static ComponentScope QuoteSymbol(byte[] e, out int o)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27881));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(27881));
             o = StreamCollection.ProcessFunction(13668);
             return new ComponentScope();
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Chunk carrying an optional upper-layer abort reason as raw bytes.
     /// </summary>
-    internal sealed class ConditionContext : XmlFileStack
+    internal sealed class ConditionContext : SctpErrorCause
     {
         private byte[] lastName;
 
@@ -70,7 +70,7 @@ namespace Jalrora.Core
                 int num = PathEditor.bjo(e, StreamCollection.ProcessFunction(13716));
                 int paameter = num;
                 byte[] destinationArray = ConnectionEventArgsActionInfo.lastName;
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(28198));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(28198));
                 // When the length covers only the header, no copy is made and the reason stays the
                 // shared default array.
                 if (paameter > StreamCollection.ProcessFunction(13720))
@@ -84,7 +84,7 @@ namespace Jalrora.Core
             }
             catch (Exception)
             {
-                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28263));
+                LogManager.Warn(ToolboxLoader.ProcessFunction(28263));
                 o = StreamCollection.ProcessFunction(13736);
                 context = LineActionInfo.lastName;
             }

@@ -9,9 +9,9 @@ namespace Jalrora.Core
         /// The success, failure and completion callbacks take different argument types:
         /// MenuItemScope, TextFileStack and PartitionStack.
         /// </summary>
-        private QueueLayout<MenuItemScope> onSuccess;
-        private QueueLayout<TextFileStack> onFailure;
-        private QueueLayout<PartitionStack> onComplete;
+        private Callback<MenuItemScope> onSuccess;
+        private Callback<TextFileStack> onFailure;
+        private Callback<PartitionStack> onComplete;
 
         /// <summary>
         ///  constructor
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// <summary>
         /// On success callback.
         /// </summary>
-        public QueueLayout<MenuItemScope> OnSuccess
+        public Callback<MenuItemScope> OnSuccess
         {
             get
             {
@@ -39,7 +39,7 @@ namespace Jalrora.Core
         /// <summary>
         /// On failure callback.
         /// </summary>
-        public QueueLayout<TextFileStack> OnFailure
+        public Callback<TextFileStack> OnFailure
         {
             get
             {
@@ -55,7 +55,7 @@ namespace Jalrora.Core
         /// <summary>
         /// On complete callback.
         /// </summary>
-        public QueueLayout<PartitionStack> OnComplete
+        public Callback<PartitionStack> OnComplete
         {
             get
             {

@@ -93,27 +93,27 @@ namespace Jalrora.Core
 			return e;
 		}
 
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			DirectoryResolver[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33404));
-			DirectoryResolver[] e = o;
+			Asn1Element[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33404));
+			Asn1Element[] e = o;
 			// The padded modulus is written, not the one returned by the property.
-			e[StreamCollection.ProcessFunction(33408)] = new DialogStack(this.modulus);
-			e[StreamCollection.ProcessFunction(33412)] = new DialogStack(this.exponent);
-			return new ContextSettings(e);
+			e[StreamCollection.ProcessFunction(33408)] = new Asn1IntegerElement(this.modulus);
+			e[StreamCollection.ProcessFunction(33412)] = new Asn1IntegerElement(this.exponent);
+			return new Asn1SequenceElement(e);
 		}
 
-		public static ConditionDictionary ProcessFunction(DirectoryResolver e)
+		public static ConditionDictionary ProcessFunction(Asn1Element e)
 		{
-			ContextSettings @as = OptionsServiceActionInfo.ProcessFunction(e);
-			ContextSettings o = @as;
+			Asn1SequenceElement @as = OptionsServiceActionInfo.ProcessFunction(e);
+			Asn1SequenceElement o = @as;
 
 			if (o == null)
 			{
 				return null;
 			}
 
-			DirectoryResolver[] bi = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] bi = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint by = FileLoaderActionInfo.ProcessFunction(bi);
 
 			// Requires exactly the expected number of elements. Any other count gives null.
@@ -124,15 +124,15 @@ namespace Jalrora.Core
 
 			ConditionDictionary p = new ConditionDictionary();
 			ConditionDictionary @do = p;
-			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
-			DialogStack @in = PluginSetActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33420)]);
+			Asn1Element[] @if = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1IntegerElement @in = PluginSetActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33420)]);
 			byte[] @is = @in.Bytes;
 			// Assigning through the property pads the decoded modulus again, so a value that was
 			// encoded padded keeps its form.
 			@do.Modulus = @is;
 			ConditionDictionary on = p;
-			DirectoryResolver[] @or = ProjectConditionAttribute.QuoteSymbol(o);
-			DialogStack @add = PluginSetActionInfo.ProcessFunction(@or[StreamCollection.ProcessFunction(33424)]);
+			Asn1Element[] @or = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1IntegerElement @add = PluginSetActionInfo.ProcessFunction(@or[StreamCollection.ProcessFunction(33424)]);
 			byte[] @and = @add.Bytes;
 			on.Exponent = @and;
 			return p;

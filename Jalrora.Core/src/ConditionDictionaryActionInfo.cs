@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<EditorTree> ProcessFunction(object e)
+        internal static Callback<EditorTree> ProcessFunction(object e)
         {
-            return (QueueLayout<EditorTree>)e;
+            return (Callback<EditorTree>)e;
         }
     }
 }

@@ -7,17 +7,17 @@ namespace Jalrora.Core
     /// Chunk holding a list of parameters; encodes as header, each parameter's bytes in order, then
     /// a length field patched in after the body is written.
     /// </summary>
-    internal sealed class ConditionInvoker : XmlFileStack
+    internal sealed class ConditionInvoker : SctpErrorCause
     {
-        private StoreStream[] lastName;
+        private SctpParameter[] lastName;
 
-        public ConditionInvoker(StoreStream[] e)
+        public ConditionInvoker(SctpParameter[] e)
         {
             qu = StreamCollection.ProcessFunction(13636);
             MenuItemDesigner.ProcessFunction(this, e);
         }
 
-        public StoreStream[] Parameters
+        public SctpParameter[] Parameters
         {
             get
             {
@@ -45,7 +45,7 @@ namespace Jalrora.Core
             for (int i = StreamCollection.ProcessFunction(13600); i < (int)DialogSerializerActionInfo.ProcessFunction(VectorOptions.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13604))
             {
                 OptionsResolver resolver3 = resolver;
-                byte[] buffer2 = VectorOptions.ProcessFunction(the)[i].ProcessFunction();
+                byte[] buffer2 = VectorOptions.ProcessFunction(the)[i].ToBytes();
                 resolver3.ProcessFunction(buffer2);
             }
             // The length is known only after every parameter is appended, so it is written back
@@ -65,17 +65,17 @@ namespace Jalrora.Core
             {
                 int num = PathEditor.bjo(e, StreamCollection.ProcessFunction(13616));
                 int n = StreamCollection.ProcessFunction(13620);
-                List<StoreStream> list = ToolboxProvider.ProcessFunction();
+                List<SctpParameter> list = ToolboxProvider.ProcessFunction();
                 // Each parameter reports its own size through o, and n advances by it; a parameter
                 // that reports zero would keep the loop from ending.
                 while (n < num)
                 {
-                    StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
+                    SctpParameter local = SctpParameter.QuoteSymbol(e, n, out o);
                     string[] paameters = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13624));
                     int symbol = local.TypeValue;
                     paameters[StreamCollection.ProcessFunction(13628)] = StreamConverter.ProcessFunction(ref symbol);
                     // Each parsed parameter's type is logged as it is read.
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27701), paameters);
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(27701), paameters);
                     n += o;
                     ComponentStream.ProcessFunction(list, local);
                 }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
 	/// Packet common header: source port, destination port, verification tag and checksum, in that
 	/// write and read order.
 	/// </summary>
-	internal sealed class ConditionSettings
+	internal sealed class SctpCommonHeader
 	{
 		private int sourcePortNumber;
 		private int destinationPortNumber;
@@ -17,7 +17,7 @@ namespace Jalrora.Core
 		/// Sets each field through a helper rather than direct assignment; the four values are
 		/// stored as given, with no range check here.
 		/// </summary>
-		public ConditionSettings(int sourcePort, int destinationPort, long verificationTag, long checksum)
+		public SctpCommonHeader(int sourcePort, int destinationPort, long verificationTag, long checksum)
 		{
 			WindowTokenConditionAttribute.ProcessFunction(this, sourcePort);
 			FormScopeConditionAttribute.ProcessFunction(this, destinationPort);
@@ -25,7 +25,7 @@ namespace Jalrora.Core
 			MethodProviderConditionAttribute.ProcessFunction(this, checksum);
 		}
 
-		public ConditionSettings(int sourcePort, int destinationPort, long verificationTag)
+		public SctpCommonHeader(int sourcePort, int destinationPort, long verificationTag)
 		{
 			WindowTokenConditionAttribute.ProcessFunction(this, sourcePort);
 			FormScopeConditionAttribute.ProcessFunction(this, destinationPort);
@@ -93,7 +93,7 @@ namespace Jalrora.Core
 		/// Field order here must match the read offsets in the parser below, or a round trip will
 		/// swap ports, tag and checksum.
 		/// </summary>
-		public static byte[] ProcessFunction(ConditionSettings header)
+		public static byte[] ProcessFunction(SctpCommonHeader header)
 		{
 			OptionsResolver writer = new OptionsResolver();
 			int sourcePort = ProjectTypeConditionAttribute.ProcessFunction(header);
@@ -118,9 +118,9 @@ namespace Jalrora.Core
 		/// Reads at fixed offsets from the start of the array, so the caller must pass a buffer
 		/// that begins at the header.
 		/// </summary>
-		public static ConditionSettings ProcessFunction(byte[] data, out int bytesRead)
+		public static SctpCommonHeader ProcessFunction(byte[] data, out int bytesRead)
 		{
-			ConditionSettings header;
+			SctpCommonHeader header;
 			try
 			{
 				int sourcePort = PathEditor.bjo(data, StreamCollection.ProcessFunction(15264));
@@ -130,7 +130,7 @@ namespace Jalrora.Core
 				// On success bytesRead is a constant header length, independent of the array
 				// length; trailing bytes are left for chunk parsing.
 				bytesRead = StreamCollection.ProcessFunction(15280);
-				header = new ConditionSettings(sourcePort, destinationPort, verificationTag, checksum);
+				header = new SctpCommonHeader(sourcePort, destinationPort, verificationTag, checksum);
 			}
 			catch(Exception)
 			{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of BitmapConverter.OnSuccess: the received bytes, the receive timeout and the Device they came from (null for a PageSet).
+    /// Argument of BitmapConverter.OnSuccess: the received bytes, the receive timeout and the Device they came from (null for a EmulatedDatagramSocket).
     /// </summary>
     [ComVisible(true)]
     public sealed class ConditionTree : FileSettings

@@ -7,15 +7,15 @@ namespace Jalrora.Core
     /// The NAT of an emulated router: maps internal endpoints to external ports for outgoing
     /// traffic and filters incoming traffic on those ports by the router's NAT type.
     /// </summary>
-    public sealed class ConfigContext
+    public sealed class EmulatedNat
     {
-        private readonly DeviceProvider type;
+        private readonly NatType type;
         private readonly object syncRoot = new object();
         private readonly List<DockingPaneList> mappings = new List<DockingPaneList>();
         private int sessionTimeout = 120000;
         private int nextPort = 49152;
 
-        public ConfigContext(DeviceProvider type)
+        public EmulatedNat(NatType type)
         {
             this.type = type;
         }
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The NAT type.
         /// </summary>
-        public DeviceProvider Type
+        public NatType Type
         {
             get { return type; }
         }
@@ -97,7 +97,7 @@ namespace Jalrora.Core
                         return;
                     }
                 }
-                DockingPaneList mapping = new DockingPaneList(sessionTimeout, new QueueLayout<DockingPaneList>(OnMappingExpired));
+                DockingPaneList mapping = new DockingPaneList(sessionTimeout, new Callback<DockingPaneList>(OnMappingExpired));
                 mapping.Port = NextFreePort();
                 mapping.InternalAddress = source;
                 mapping.ProcessFunction(destination, type);
@@ -119,7 +119,7 @@ namespace Jalrora.Core
                 {
                     if (m.Port != port)
                         continue;
-                    if (m.IsForwarding || type == DeviceProvider.PbInternlink || m.QuoteSymbol(source, type))
+                    if (m.IsForwarding || type == NatType.PbInternlink || m.QuoteSymbol(source, type))
                     {
                         ipAddress = m.InternalAddress.IPAddress;
                         internalPort = m.InternalAddress.Port;

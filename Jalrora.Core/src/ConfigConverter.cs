@@ -20,20 +20,20 @@ namespace Jalrora.Core
 
         protected override void ProcessCertificateRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6131));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6131));
             base.ProcessCertificateRequest(state, body);
         }
         
 
         protected override void ProcessCertificateStatus(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6224));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6224));
             base.ProcessCertificateStatus(state, body);
         }
 
         protected override void ProcessFinished(byte[] body, byte[] expected_verify_data)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6315));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6315));
             base.ProcessFinished(body, expected_verify_data);
         }
 
@@ -43,13 +43,13 @@ namespace Jalrora.Core
         /// </summary>
         protected override byte[] ProcessHelloVerifyRequest(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6386));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6386));
             return base.ProcessHelloVerifyRequest(state, body);
         }
 
         protected override void ProcessNewSessionTicket(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6481));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6481));
             base.ProcessNewSessionTicket(state, body);
         }
 
@@ -59,19 +59,19 @@ namespace Jalrora.Core
         /// </summary>
         protected override Org.BouncyCastle.Crypto.Tls.Certificate ProcessServerCertificate(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6572));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6572));
             return base.ProcessServerCertificate(state, body);
         }
 
         protected override void ProcessServerHello(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6663));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6663));
             base.ProcessServerHello(state, body);
         }
 
         protected override void ProcessServerKeyExchange(DtlsClientProtocol.ClientHandshakeState state, byte[] body)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6742));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6742));
             base.ProcessServerKeyExchange(state, body);
         }
 
@@ -81,19 +81,19 @@ namespace Jalrora.Core
         /// </summary>
         protected override byte[] GenerateCertificateVerify(DtlsClientProtocol.ClientHandshakeState state, DigitallySigned certificateVerify)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6835));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6835));
             return base.GenerateCertificateVerify(state, certificateVerify);
         }
 
         protected override byte[] GenerateClientHello(DtlsClientProtocol.ClientHandshakeState state, TlsClient client)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6926));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6926));
             return base.GenerateClientHello(state, client);
         }
 
         protected override byte[] GenerateClientKeyExchange(DtlsClientProtocol.ClientHandshakeState state)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(7005));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(7005));
             return base.GenerateClientKeyExchange(state);
         }
     }

@@ -34,35 +34,35 @@ namespace Jalrora.Core {
         /// open/close/closing once-flags.
         /// </summary>
         private object stateLock;
-        private QueueLayout<XmlFileSerializer> unhandledException;
-        private QueueLayout<FunctionHelper> opened;
-        private QueueLayout<DatabaseInvoker> closing;
-        private QueueLayout<ServerService> serverServiceRaised;
-        private QueueLayout<MethodSite> methodSiteRaised;
-        private QueueLayout<DriveService> closed;
-        private QueueLayout<Resource> resourceRaised;
-        private QueueLayout<GroupList> groupListRaised;
-        private QueueLayout<StreamDictionary> streamDictionaryRaised;
-        private QueueLayout<FormSet> formSetRaised;
-        private QueueLayout<ConferenceLink> clientListCallback;
+        private Callback<XmlFileSerializer> unhandledException;
+        private Callback<FunctionHelper> opened;
+        private Callback<DatabaseInvoker> closing;
+        private Callback<ServerService> serverServiceRaised;
+        private Callback<MethodSite> methodSiteRaised;
+        private Callback<DriveService> closed;
+        private Callback<Resource> resourceRaised;
+        private Callback<GroupList> groupListRaised;
+        private Callback<StreamDictionary> streamDictionaryRaised;
+        private Callback<FormSet> formSetRaised;
+        private Callback<ConferenceLink> clientListCallback;
         private bool lockDisposed, idCount, sessionLength;
         private object closeLock;
         private string peerId;
         private object peerState;
         private Conference conference;
 
-        internal abstract void ExitIcon(QueueLayout<ConferenceLink> selected);
+        internal abstract void ExitIcon(Callback<ConferenceLink> selected);
         internal abstract void UpdateControl(PackageSet target, bool delegated,
-            QueueLayout<AddinTable> action, QueueLayout<Exception> f);
-        internal abstract void CloneMenuItem(PluginManager target, MenuConverter hook, QueueLayout<Exception> f);
+            Callback<AddinTable> action, Callback<Exception> f);
+        internal abstract void CloneMenuItem(PluginManager target, MenuConverter hook, Callback<Exception> f);
         internal abstract void SearchRegistry(BuilderCollection feature);
-        internal abstract void NavigateContext(DialogTree target, QueueLayout<Exception> f);
-        internal abstract int DeleteAssistant(StoreTree results,
+        internal abstract void NavigateContext(DialogTree target, Callback<Exception> f);
+        internal abstract int DeleteAssistant(RtpPacket results,
             int recordId, int preference);
         internal abstract void CopyView(TemplateProvider e,
             int location);
         internal abstract int UncheckDomain(
-            ViewInfo[] y, int target);
+            RtcpPacket[] y, int target);
 
         protected ConfigDictionary() {
             nameHeader = FunctionContext.ProcessFunction().ToString();
@@ -176,10 +176,10 @@ namespace Jalrora.Core {
         /// </summary>
         internal void EnableEmulator(BuilderCollection candidate) {
             ClearClient(candidate);
-            if (ActivatorAttribute.ProcessFunctionEnabled) {
+            if (LogManager.IsDebugEnabled) {
                 ClearClient(candidate, true);
             }
-            QueueLayout<MethodSite> handler = methodSiteRaised;
+            Callback<MethodSite> handler = methodSiteRaised;
             if (handler != null) {
                 try {
                     MethodSite args = new MethodSite();
@@ -259,164 +259,164 @@ namespace Jalrora.Core {
         /// changed the field between the read and the exchange, the loop rebuilds the delegate from
         /// the new value and retries, so no subscription is lost.
         /// </summary>
-        public event QueueLayout<XmlFileSerializer> UnhandledException {
+        public event Callback<XmlFileSerializer> UnhandledException {
             add {
-                QueueLayout<XmlFileSerializer> originalValue, computedValue;
+                Callback<XmlFileSerializer> originalValue, computedValue;
                 do {
                     originalValue = unhandledException;
-                    computedValue = (QueueLayout<XmlFileSerializer>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<XmlFileSerializer>>(ref unhandledException, computedValue, originalValue));
+                    computedValue = (Callback<XmlFileSerializer>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<XmlFileSerializer>>(ref unhandledException, computedValue, originalValue));
             }
             remove {
-                QueueLayout<XmlFileSerializer> originalValue, computedValue;
+                Callback<XmlFileSerializer> originalValue, computedValue;
                 do {
                     originalValue = unhandledException;
-                    computedValue = (QueueLayout<XmlFileSerializer>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<XmlFileSerializer>>(ref unhandledException, computedValue, originalValue));
+                    computedValue = (Callback<XmlFileSerializer>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<XmlFileSerializer>>(ref unhandledException, computedValue, originalValue));
             }
         }
-        public event QueueLayout<FunctionHelper> Opened {
+        public event Callback<FunctionHelper> Opened {
             add {
-                QueueLayout<FunctionHelper> originalValue, computedValue;
+                Callback<FunctionHelper> originalValue, computedValue;
                 do {
                     originalValue = opened;
-                    computedValue = (QueueLayout<FunctionHelper>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<FunctionHelper>>(ref opened, computedValue, originalValue));
+                    computedValue = (Callback<FunctionHelper>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<FunctionHelper>>(ref opened, computedValue, originalValue));
             }
             remove {
-                QueueLayout<FunctionHelper> originalValue, computedValue;
+                Callback<FunctionHelper> originalValue, computedValue;
                 do {
                     originalValue = opened;
-                    computedValue = (QueueLayout<FunctionHelper>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<FunctionHelper>>(ref opened, computedValue, originalValue));
+                    computedValue = (Callback<FunctionHelper>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<FunctionHelper>>(ref opened, computedValue, originalValue));
             }
         }
-        public event QueueLayout<DatabaseInvoker> Closing {
+        public event Callback<DatabaseInvoker> Closing {
             add {
-                QueueLayout<DatabaseInvoker> originalValue, computedValue;
+                Callback<DatabaseInvoker> originalValue, computedValue;
                 do {
                     originalValue = closing;
-                    computedValue = (QueueLayout<DatabaseInvoker>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<DatabaseInvoker>>(ref closing, computedValue, originalValue));
+                    computedValue = (Callback<DatabaseInvoker>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<DatabaseInvoker>>(ref closing, computedValue, originalValue));
             }
             remove {
-                QueueLayout<DatabaseInvoker> originalValue, computedValue;
+                Callback<DatabaseInvoker> originalValue, computedValue;
                 do {
                     originalValue = closing;
-                    computedValue = (QueueLayout<DatabaseInvoker>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<DatabaseInvoker>>(ref closing, computedValue, originalValue));
+                    computedValue = (Callback<DatabaseInvoker>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<DatabaseInvoker>>(ref closing, computedValue, originalValue));
             }
         }
-        public event QueueLayout<ServerService> ServerServiceRaised {
+        public event Callback<ServerService> ServerServiceRaised {
             add {
-                QueueLayout<ServerService> originalValue, computedValue;
+                Callback<ServerService> originalValue, computedValue;
                 do {
                     originalValue = serverServiceRaised;
-                    computedValue = (QueueLayout<ServerService>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<ServerService>>(ref serverServiceRaised, computedValue, originalValue));
+                    computedValue = (Callback<ServerService>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<ServerService>>(ref serverServiceRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<ServerService> originalValue, computedValue;
+                Callback<ServerService> originalValue, computedValue;
                 do {
                     originalValue = serverServiceRaised;
-                    computedValue = (QueueLayout<ServerService>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<ServerService>>(ref serverServiceRaised, computedValue, originalValue));
+                    computedValue = (Callback<ServerService>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<ServerService>>(ref serverServiceRaised, computedValue, originalValue));
             }
         }
-        public event QueueLayout<MethodSite> MethodSiteRaised {
+        public event Callback<MethodSite> MethodSiteRaised {
             add {
-                QueueLayout<MethodSite> originalValue, computedValue;
+                Callback<MethodSite> originalValue, computedValue;
                 do {
                     originalValue = methodSiteRaised;
-                    computedValue = (QueueLayout<MethodSite>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<MethodSite>>(ref methodSiteRaised, computedValue, originalValue));
+                    computedValue = (Callback<MethodSite>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<MethodSite>>(ref methodSiteRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<MethodSite> originalValue, computedValue;
+                Callback<MethodSite> originalValue, computedValue;
                 do {
                     originalValue = methodSiteRaised;
-                    computedValue = (QueueLayout<MethodSite>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<MethodSite>>(ref methodSiteRaised, computedValue, originalValue));
+                    computedValue = (Callback<MethodSite>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<MethodSite>>(ref methodSiteRaised, computedValue, originalValue));
             }
         }
-        public event QueueLayout<DriveService> Closed {
+        public event Callback<DriveService> Closed {
             add {
-                QueueLayout<DriveService> originalValue, computedValue;
+                Callback<DriveService> originalValue, computedValue;
                 do {
                     originalValue = closed;
-                    computedValue = (QueueLayout<DriveService>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<DriveService>>(ref closed, computedValue, originalValue));
+                    computedValue = (Callback<DriveService>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<DriveService>>(ref closed, computedValue, originalValue));
             }
             remove {
-                QueueLayout<DriveService> originalValue, computedValue;
+                Callback<DriveService> originalValue, computedValue;
                 do {
                     originalValue = closed;
-                    computedValue = (QueueLayout<DriveService>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<DriveService>>(ref closed, computedValue, originalValue));
+                    computedValue = (Callback<DriveService>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<DriveService>>(ref closed, computedValue, originalValue));
             }
         }
-        public event QueueLayout<Resource> ResourceRaised {
+        public event Callback<Resource> ResourceRaised {
             add {
-                QueueLayout<Resource> originalValue, computedValue;
+                Callback<Resource> originalValue, computedValue;
                 do {
                     originalValue = resourceRaised;
-                    computedValue = (QueueLayout<Resource>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<Resource>>(ref resourceRaised, computedValue, originalValue));
+                    computedValue = (Callback<Resource>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<Resource>>(ref resourceRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<Resource> originalValue, computedValue;
+                Callback<Resource> originalValue, computedValue;
                 do {
                     originalValue = resourceRaised;
-                    computedValue = (QueueLayout<Resource>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<Resource>>(ref resourceRaised, computedValue, originalValue));
+                    computedValue = (Callback<Resource>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<Resource>>(ref resourceRaised, computedValue, originalValue));
             }
         }
-        public event QueueLayout<GroupList> GroupListRaised {
+        public event Callback<GroupList> GroupListRaised {
             add {
-                QueueLayout<GroupList> originalValue, computedValue;
+                Callback<GroupList> originalValue, computedValue;
                 do {
                     originalValue = groupListRaised;
-                    computedValue = (QueueLayout<GroupList>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<GroupList>>(ref groupListRaised, computedValue, originalValue));
+                    computedValue = (Callback<GroupList>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<GroupList>>(ref groupListRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<GroupList> originalValue, computedValue;
+                Callback<GroupList> originalValue, computedValue;
                 do {
                     originalValue = groupListRaised;
-                    computedValue = (QueueLayout<GroupList>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<GroupList>>(ref groupListRaised, computedValue, originalValue));
+                    computedValue = (Callback<GroupList>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<GroupList>>(ref groupListRaised, computedValue, originalValue));
             }
         }
-        public event QueueLayout<StreamDictionary> StreamDictionaryRaised {
+        public event Callback<StreamDictionary> StreamDictionaryRaised {
             add {
-                QueueLayout<StreamDictionary> originalValue, computedValue;
+                Callback<StreamDictionary> originalValue, computedValue;
                 do {
                     originalValue = streamDictionaryRaised;
-                    computedValue = (QueueLayout<StreamDictionary>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<StreamDictionary>>(ref streamDictionaryRaised, computedValue, originalValue));
+                    computedValue = (Callback<StreamDictionary>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<StreamDictionary>>(ref streamDictionaryRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<StreamDictionary> originalValue, computedValue;
+                Callback<StreamDictionary> originalValue, computedValue;
                 do {
                     originalValue = streamDictionaryRaised;
-                    computedValue = (QueueLayout<StreamDictionary>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<StreamDictionary>>(ref streamDictionaryRaised, computedValue, originalValue));
+                    computedValue = (Callback<StreamDictionary>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<StreamDictionary>>(ref streamDictionaryRaised, computedValue, originalValue));
             }
         }
-        public event QueueLayout<FormSet> FormSetRaised {
+        public event Callback<FormSet> FormSetRaised {
             add {
-                QueueLayout<FormSet> originalValue, computedValue;
+                Callback<FormSet> originalValue, computedValue;
                 do {
                     originalValue = formSetRaised;
-                    computedValue = (QueueLayout<FormSet>)Delegate.Combine(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<FormSet>>(ref formSetRaised, computedValue, originalValue));
+                    computedValue = (Callback<FormSet>)Delegate.Combine(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<FormSet>>(ref formSetRaised, computedValue, originalValue));
             }
             remove {
-                QueueLayout<FormSet> originalValue, computedValue;
+                Callback<FormSet> originalValue, computedValue;
                 do {
                     originalValue = formSetRaised;
-                    computedValue = (QueueLayout<FormSet>)Delegate.Remove(originalValue, value);
-                } while (originalValue != Interlocked.CompareExchange<QueueLayout<FormSet>>(ref formSetRaised, computedValue, originalValue));
+                    computedValue = (Callback<FormSet>)Delegate.Remove(originalValue, value);
+                } while (originalValue != Interlocked.CompareExchange<Callback<FormSet>>(ref formSetRaised, computedValue, originalValue));
             }
         }
 
@@ -430,7 +430,7 @@ namespace Jalrora.Core {
             string[] captionType,
             string[] captionValue,
             PaneDesigner[] elements,
-            QueueLayout<ConferenceLink> captionStream) {
+            Callback<ConferenceLink> captionStream) {
             if (caption != null) {
                 for (int i = 0; i < caption.Length; i++) {
                     string option = caption[i];
@@ -450,7 +450,7 @@ namespace Jalrora.Core {
             ActivitySite.ProcessFunction(this, captionValue);
             ((LinkSettingsBase)this).PreferredFunctionalities = elements;
             clientListCallback = captionStream;
-            ExitIcon(new QueueLayout<ConferenceLink>(ClearClient));
+            ExitIcon(new Callback<ConferenceLink>(ClearClient));
         }
         /// <summary>
         /// Completion of ExitIcon. It sets sessionDisposed before the caller's callback runs, so
@@ -458,7 +458,7 @@ namespace Jalrora.Core {
         /// callback.
         /// </summary>
         private void ClearClient(ConferenceLink args) {
-            QueueLayout<ConferenceLink> handler = clientListCallback;
+            Callback<ConferenceLink> handler = clientListCallback;
             // The offer and answer entry points throw until this flag has been set here.
             sessionDisposed = StreamCollection.ProcessFunction(8764) != 0;
             if (handler != null) {
@@ -501,7 +501,7 @@ namespace Jalrora.Core {
                     Monitor.Enter(gate, ref lockTaken);
                     // A second request is refused and logged while one is still in flight.
                     if (NodeCache || WindowEnabled) {
-                        ActivatorAttribute.HideForm(Jalrora.Core.ToolboxLoader.ProcessFunction(10188));
+                        LogManager.Warn(Jalrora.Core.ToolboxLoader.ProcessFunction(10188));
                         return;
                     } else {
                         isDelegated = delegated;
@@ -521,7 +521,7 @@ namespace Jalrora.Core {
                 UpdateControl(target, delegated,
                     ProcessPciture, ClearClient);
             } catch (Exception exc) {
-                ActivatorAttribute.GenerateFile(Jalrora.Core.ToolboxLoader.ProcessFunction(10253), exc);
+                LogManager.Error(Jalrora.Core.ToolboxLoader.ProcessFunction(10253), exc);
                 // On a synchronous failure the target gets the error handler and then the final
                 // handler, the same order the async error path uses.
                 ClearClient(target, exc);
@@ -571,12 +571,12 @@ namespace Jalrora.Core {
         /// </summary>
         private void EnableEmulator(AddinTable action) {
             localTable = action;
-            if (ActivatorAttribute.ProcessFunctionEnabled) {
+            if (LogManager.IsDebugEnabled) {
                 // true marks the description as the local one; the remote one is logged with the
                 // other label.
                 ClearClient(action, true);
             }
-            QueueLayout<ServerService> handler = serverServiceRaised;
+            Callback<ServerService> handler = serverServiceRaised;
             if (handler != null) {
                 try {
                     ServerService args = new ServerService();
@@ -640,7 +640,7 @@ namespace Jalrora.Core {
                     gate = stateLock;
                     Monitor.Enter(gate, ref lockTaken);
                     if (NameDisposed || SessionCollection) {
-                        ActivatorAttribute.HideForm(Jalrora.Core.ToolboxLoader.ProcessFunction(10497));
+                        LogManager.Warn(Jalrora.Core.ToolboxLoader.ProcessFunction(10497));
                         return;
                     } else {
                         pendingManager = target;
@@ -655,12 +655,12 @@ namespace Jalrora.Core {
                 }
                 // The remote table is recorded before any callback can fire.
                 remoteTable = target.OfferAnswer;
-                if (ActivatorAttribute.ProcessFunctionEnabled) {
+                if (LogManager.IsDebugEnabled) {
                     ClearClient(target.OfferAnswer, StreamCollection.ProcessFunction(8828) != 0);
                 }
                 CloneMenuItem(target, ClearClient, RegisterPath);
             } catch (Exception exc) {
-                ActivatorAttribute.GenerateFile(Jalrora.Core.ToolboxLoader.ProcessFunction(10562), exc);
+                LogManager.Error(Jalrora.Core.ToolboxLoader.ProcessFunction(10562), exc);
                 ClearClient(target, exc);
                 ProcessPciture(target);
             }
@@ -683,7 +683,7 @@ namespace Jalrora.Core {
                         try {
                             SearchRegistry(provider);
                         } catch (Exception exc) {
-                            ActivatorAttribute.GenerateFile(Jalrora.Core.ToolboxLoader.ProcessFunction(10623), exc);
+                            LogManager.Error(Jalrora.Core.ToolboxLoader.ProcessFunction(10623), exc);
                         }
                     }
                 }
@@ -730,7 +730,7 @@ namespace Jalrora.Core {
                 throw DirectoryInfo.ProcessFunction(Jalrora.Core.ToolboxLoader.ProcessFunction(10698));
             }
             RegisterPath(feature);
-            if (ActivatorAttribute.ProcessFunctionEnabled) {
+            if (LogManager.IsDebugEnabled) {
                 ClearClient(feature, StreamCollection.ProcessFunction(8856) != 0);
             }
             bool searchNow = false;
@@ -817,7 +817,7 @@ namespace Jalrora.Core {
         public int ClearClient(
 PaneDesigner element,
 PluginScope location,
-            StoreTree arguments) {
+            RtpPacket arguments) {
             if (!SyncObjectInstance || TimerSet || LogList) {
                 return StreamCollection.ProcessFunction(8884);
             }
@@ -916,8 +916,8 @@ PluginScope location,
                     null,
                     QueueDesigner.QuoteSymbol(e),
                     ActionDictionary.QuoteSymbol(e));
-                PaneTree.ProcessFunction(elementInstance, new QueueLayout<EmulatorSettings>(ClearClient));
-                OptionsSite.ProcessFunction(elementInstance, new QueueLayout<IconStack>(ClearClient));
+                PaneTree.ProcessFunction(elementInstance, new Callback<EmulatorSettings>(ClearClient));
+                OptionsSite.ProcessFunction(elementInstance, new Callback<IconStack>(ClearClient));
                 elementInstance.ClearClient(Jalrora.Core.ToolboxLoader.ProcessFunction(11433), (object)e);
                 CopyView(elementInstance, lastIndex);
             } catch (Exception exc) {
@@ -948,8 +948,8 @@ IconStack args) {
         /// </summary>
         public int ClearClient(
 PaneDesigner element,
-            ViewInfo location) {
-            ViewInfo[] locations = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(8952));
+            RtcpPacket location) {
+            RtcpPacket[] locations = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(8952));
             locations[StreamCollection.ProcessFunction(8956)] = location;
             return ClearClient(element, locations);
         }
@@ -959,7 +959,7 @@ PaneDesigner element,
         /// </summary>
         public int ClearClient(
         PaneDesigner element,
-ViewInfo[] locations) {
+RtcpPacket[] locations) {
             if (!SyncObjectInstance || TimerSet || LogList) {
                 return StreamCollection.ProcessFunction(8960);
             }
@@ -988,7 +988,7 @@ ViewInfo[] locations) {
         /// </summary>
         private void ClearClient(PackageSet target, Exception clientSerializer) {
             if (ViewProvider.ProcessFunction(target) != null) {
-                QueueLayout<DomainEditor> handler = ViewProvider.ProcessFunction(target);
+                Callback<DomainEditor> handler = ViewProvider.ProcessFunction(target);
                 DomainEditor args = new DomainEditor();
                 PartitionStream.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
@@ -998,7 +998,7 @@ ViewInfo[] locations) {
         }
         private void ClearClient(PackageSet target, AddinTable output) {
             if (PluginDesigner.ProcessFunction(target) != null) {
-                QueueLayout<FormStream> handler = PluginDesigner.ProcessFunction(target);
+                Callback<FormStream> handler = PluginDesigner.ProcessFunction(target);
                 FormStream args = new FormStream();
                 DiskInfo.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
@@ -1008,7 +1008,7 @@ ViewInfo[] locations) {
         }
         private void ProcessPciture(PackageSet target) {
             if (RegistryInfo.ProcessFunction(target) != null) {
-                QueueLayout<DomainResolver> handler = RegistryInfo.ProcessFunction(target);
+                Callback<DomainResolver> handler = RegistryInfo.ProcessFunction(target);
                 DomainResolver args = new DomainResolver();
                 ClientSerializer.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
@@ -1017,7 +1017,7 @@ ViewInfo[] locations) {
         }
         private void ClearClient(PluginManager target, Exception clientSerializer) {
             if (OptionsSet.ProcessFunction(target) != null) {
-                QueueLayout<SolutionSite> handler = OptionsSet.ProcessFunction(target);
+                Callback<SolutionSite> handler = OptionsSet.ProcessFunction(target);
                 SolutionSite args = new SolutionSite();
                 ComponentToken.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 ComponentLoader.ProcessFunction(args, target.OfferAnswer);
@@ -1028,7 +1028,7 @@ ViewInfo[] locations) {
         }
         private void RegisterPath(PluginManager target) {
             if (BitmapCollection.ProcessFunction(target) != null) {
-                QueueLayout<IconResolver> handler = BitmapCollection.ProcessFunction(target);
+                Callback<IconResolver> handler = BitmapCollection.ProcessFunction(target);
                 IconResolver args = new IconResolver();
                 ReferenceFactory.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 FunctionResolver.ProcessFunction(args, target.OfferAnswer);
@@ -1038,7 +1038,7 @@ ViewInfo[] locations) {
         }
         private void ProcessPciture(PluginManager target) {
             if (AspectStack.ProcessFunction(target) != null) {
-                QueueLayout<DriveContext> handler = AspectStack.ProcessFunction(target);
+                Callback<DriveContext> handler = AspectStack.ProcessFunction(target);
                 DriveContext args = new DriveContext();
                 ToolbarAttribute.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 ConfigProvider.ProcessFunction(args, target.OfferAnswer);
@@ -1048,7 +1048,7 @@ ViewInfo[] locations) {
         }
         private void ClearClient(DialogTree target, Exception clientSerializer) {
             if (RegistryHelper.ProcessFunction(target) != null) {
-                QueueLayout<EmulatorSite> handler = RegistryHelper.ProcessFunction(target);
+                Callback<EmulatorSite> handler = RegistryHelper.ProcessFunction(target);
                 EmulatorSite args = new EmulatorSite();
                 ProcessContext.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(target));
@@ -1133,7 +1133,7 @@ ViewInfo[] locations) {
             }
             // The handler is copied to a local, so a concurrent unsubscribe cannot null it between
             // the check and the call.
-            QueueLayout<FunctionHelper> handler = opened;
+            Callback<FunctionHelper> handler = opened;
             if (handler != null) {
                 try {
                     EmulatorStack.ProcessFunction(handler, f);
@@ -1220,7 +1220,7 @@ ViewInfo[] locations) {
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9164);
             }
-            QueueLayout<DatabaseInvoker> handler = closing;
+            Callback<DatabaseInvoker> handler = closing;
             if (handler != null) {
                 try {
                     AssemblySettings.ProcessFunction(handler, f);
@@ -1319,7 +1319,7 @@ ViewInfo[] locations) {
                     f, kindIndex, index);
                 index += StreamCollection.ProcessFunction(9296);
             }
-            QueueLayout<DriveService> handler = closed;
+            Callback<DriveService> handler = closed;
             if (handler != null) {
                 try {
                     ClientInfo.ProcessFunction(handler, f);
@@ -1349,7 +1349,7 @@ ViewInfo[] locations) {
             QueueService.ProcessFunction(args, sessionProvider);
             ImageLayout.ProcessFunction(args, addinTable);
             PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
-            QueueLayout<GroupList> handler = groupListRaised;
+            Callback<GroupList> handler = groupListRaised;
             if (handler != null) {
                 try {
                     ReferenceInvoker.ProcessFunction(handler, args);
@@ -1362,7 +1362,7 @@ ViewInfo[] locations) {
             }
         }
         internal void ClearClient(
-            StoreTree resultsProvider, PaneDesigner divAspect, int serverNumber,
+            RtpPacket resultsProvider, PaneDesigner divAspect, int serverNumber,
             int clientTable, PaneDesigner regexSettings, PluginScope locationServer) {
             Resource args = new Resource();
             AssistantResolver.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
@@ -1374,7 +1374,7 @@ ViewInfo[] locations) {
             PageResolver.ProcessFunction(args, regexSettings);
             Editor.ProcessFunction(args, locationServer);
             PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
-            QueueLayout<Resource> handler = resourceRaised;
+            Callback<Resource> handler = resourceRaised;
             if (handler != null) {
                 try {
                     CommandTable.ProcessFunction(handler, args);
@@ -1387,7 +1387,7 @@ ViewInfo[] locations) {
             }
         }
         internal void ClearClient(
-            ViewInfo[] location, PaneDesigner locationRecord, int locationValue,
+            RtcpPacket[] location, PaneDesigner locationRecord, int locationValue,
             int locationArgument, PaneDesigner locationError) {
             StreamDictionary args = new StreamDictionary();
             AssistantResolver.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
@@ -1398,7 +1398,7 @@ ViewInfo[] locations) {
             PageLayout.ProcessFunction(args, locationArgument);
             MenuItemDictionary.ProcessFunction(args, locationError);
             PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
-            QueueLayout<StreamDictionary> handler = streamDictionaryRaised;
+            Callback<StreamDictionary> handler = streamDictionaryRaised;
             if (handler != null) {
                 try {
                     FunctionQueue.ProcessFunction(handler, args);
@@ -1420,7 +1420,7 @@ ViewInfo[] locations) {
             AssistantResolver.ProcessFunction(args, MenuStackActionInfo.ProcessFunction(this));
             EditorScope.ProcessFunction(args, ContextCollection.ProcessFunction(this));
             PackageSite.ProcessFunction(args, DeviceContext.QuoteSymbol(this));
-            QueueLayout<FormSet> handler = formSetRaised;
+            Callback<FormSet> handler = formSetRaised;
             if (handler != null) {
                 try {
                     StubDictionary.ProcessFunction(handler, args);
@@ -1439,7 +1439,7 @@ ViewInfo[] locations) {
         /// fixed result is returned.
         /// </summary>
         internal bool RaiseUnhandledException(Exception value) {
-            QueueLayout<XmlFileSerializer> args = unhandledException;
+            Callback<XmlFileSerializer> args = unhandledException;
             if (args != null) {
                 XmlFileSerializer argsValue = new XmlFileSerializer();
                 GroupSettings.ProcessFunction(argsValue, value);
@@ -1487,7 +1487,7 @@ ViewInfo[] locations) {
             values[StreamCollection.ProcessFunction(9332)] = Jalrora.Core.ToolboxLoader.ProcessFunction(1946);
             values[StreamCollection.ProcessFunction(9336)] = preference;
 
-            ActivatorAttribute.ProcessFunction(format, values);
+            LogManager.Debug(format, values);
         }
         private void ClearClient(BuilderCollection conceptionProvider, bool attributeCloneProvider) {
             string rule = "";
@@ -1533,7 +1533,7 @@ ViewInfo[] locations) {
             values[StreamCollection.ProcessFunction(9368)] = mediaType;
             values[StreamCollection.ProcessFunction(9372)] = preference;
 
-            ActivatorAttribute.ProcessFunction(format, values);
+            LogManager.Debug(format, values);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// salt it derives session keys (section 4.3, key derivation rate 0); built from a session key
     /// and salt it encrypts and decrypts payloads.
     /// </summary>
-    internal class ConfigManager
+    internal class SrtpCounterModeCipher
     {
         private byte[] key;
 
@@ -17,7 +17,7 @@ namespace Jalrora.Core
 
         private AesEngine engine;
 
-        public ConfigManager(byte[] key, byte[] salt)
+        public SrtpCounterModeCipher(byte[] key, byte[] salt)
         {
             this.key = (byte[])key.Clone();
             this.salt = (byte[])salt.Clone();
@@ -29,7 +29,7 @@ namespace Jalrora.Core
         /// Derives length bytes of session keying material for the label: the keystream for the
         /// counter (label || 0^48) XOR master salt, shifted left by 16 bits.
         /// </summary>
-        public byte[] ProcessFunction(byte label, int length)
+        public byte[] DeriveSessionKey(byte label, int length)
         {
             byte[] iv = new byte[16];
             Buffer.BlockCopy(salt, 0, iv, 0, Math.Min(salt.Length, 14));
@@ -41,7 +41,7 @@ namespace Jalrora.Core
         /// Encrypts a payload. The counter is session salt * 2^16 XOR ssrc * 2^64 XOR index * 2^16,
         /// where index is the packet index (SRTP) or the SRTCP index.
         /// </summary>
-        public byte[] ProcessFunction(byte[] payload, long ssrc, long index)
+        public byte[] Encrypt(byte[] payload, long ssrc, long index)
         {
             return Transform(payload, PacketIV(ssrc, index));
         }
@@ -49,7 +49,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Decrypts a payload; in counter mode this is the same keystream XOR as encryption.
         /// </summary>
-        public byte[] QuoteSymbol(byte[] payload, long ssrc, long index)
+        public byte[] Decrypt(byte[] payload, long ssrc, long index)
         {
             return Transform(payload, PacketIV(ssrc, index));
         }

@@ -13,12 +13,12 @@ namespace Jalrora.Core
         /// Stays null unless assigned, so readers must handle a missing header collection.
         /// </summary>
         private NameValueCollection headers; // headers
-        private QueueLayout<ConnectionLoader> onSuccess; // on success
-        private QueueLayout<MethodProvider> onFailure; // on failure
-        private QueueLayout<FormContext> onStreamFailure; // on stream failure
-        private QueueLayout<Options> onRequestCreated; // on request created
-        private QueueLayout<PathLayout> onResponseReceived; // on response received
-        private QueueLayout<FormScope> onReceive; // on receive
+        private Callback<ConnectionLoader> onSuccess; // on success
+        private Callback<MethodProvider> onFailure; // on failure
+        private Callback<FormContext> onStreamFailure; // on stream failure
+        private Callback<Options> onRequestCreated; // on request created
+        private Callback<PathLayout> onResponseReceived; // on response received
+        private Callback<FormScope> onReceive; // on receive
         /// <summary>
         /// Plain ints with no range or unit enforced here. Any limits must be checked by whatever
         /// consumes them.
@@ -43,32 +43,32 @@ namespace Jalrora.Core
             get { return headers; }
             set { headers = value; }
         }
-        public QueueLayout<ConnectionLoader> OnSuccess
+        public Callback<ConnectionLoader> OnSuccess
         {
             get { return onSuccess; }
             set { onSuccess = value; }
         }
-        public QueueLayout<MethodProvider> OnFailure
+        public Callback<MethodProvider> OnFailure
         {
             get { return onFailure; }
             set { onFailure = value; }
         }
-        public QueueLayout<FormContext> OnStreamFailure
+        public Callback<FormContext> OnStreamFailure
         {
             get { return onStreamFailure; }
             set { onStreamFailure = value; }
         }
-        public QueueLayout<Options> OnRequestCreated
+        public Callback<Options> OnRequestCreated
         {
             get { return onRequestCreated; }
             set { onRequestCreated = value; }
         }
-        public QueueLayout<PathLayout> OnResponseReceived
+        public Callback<PathLayout> OnResponseReceived
         {
             get { return onResponseReceived; }
             set { onResponseReceived = value; }
         }
-        public QueueLayout<FormScope> OnReceive
+        public Callback<FormScope> OnReceive
         {
             get { return onReceive; }
             set { onReceive = value; }

@@ -158,12 +158,12 @@ namespace Jalrora.Core
                 if ((int)changeType == StreamCollection.ProcessFunction(33676))
                 {
                     var message = ToolboxLoader.ProcessFunction(79973);
-                    ActivatorAttribute.HideForm(message);
+                    LogManager.Warn(message);
                 }
                 else
                 {
                     var message = ToolboxLoader.ProcessFunction(80247);
-                    ActivatorAttribute.HideForm(message);
+                    LogManager.Warn(message);
                 }
 
                 return null;
@@ -273,7 +273,7 @@ namespace Jalrora.Core
                     if (!found)
                     {
                         var message = ToolboxLoader.ProcessFunction(80525);
-                        ActivatorAttribute.ProcessFunction(message);
+                        LogManager.Debug(message);
                         // This return leaves from inside the try, so the finally still releases
                         // the lock.
                         return TreeNodeLoaderActionInfo.lastName;
@@ -495,8 +495,8 @@ namespace Jalrora.Core
             ViewResolverConditionAttribute.ProcessFunction(bindArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(bindArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(bindArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            ProjectOptionsConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<StoreStack>(PresenceClientExtensions.OnBindSuccess));
-            DatabaseInfoConditionAttribute.ProcessFunction(bindArgs, new QueueLayout<FileInfo>(PresenceClientExtensions.OnBindFailure));
+            ProjectOptionsConditionAttribute.ProcessFunction(bindArgs, new Callback<StoreStack>(PresenceClientExtensions.OnBindSuccess));
+            DatabaseInfoConditionAttribute.ProcessFunction(bindArgs, new Callback<FileInfo>(PresenceClientExtensions.OnBindFailure));
             PackageSite.ProcessFunction(bindArgs, DeviceContext.ProcessFunction(args));
             ((Dynamic)bindArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             bindArgs.ClearClient((Extensible)args);
@@ -506,14 +506,14 @@ namespace Jalrora.Core
             ViewResolverConditionAttribute.ProcessFunction(subscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(subscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(subscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            PaneTreeConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<ImageScope>(PresenceClientExtensions.OnSubscribeSuccess));
-            OptionsSiteConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<MenuLayout>(PresenceClientExtensions.OnSubscribeFailure));
-            ContextCollectionConditionAttribute.ProcessFunction(subscribeArgs, new QueueLayout<SubscribeReceiveArgs>(PresenceClientExtensions.OnReceive));
+            PaneTreeConditionAttribute.ProcessFunction(subscribeArgs, new Callback<ImageScope>(PresenceClientExtensions.OnSubscribeSuccess));
+            OptionsSiteConditionAttribute.ProcessFunction(subscribeArgs, new Callback<MenuLayout>(PresenceClientExtensions.OnSubscribeFailure));
+            ContextCollectionConditionAttribute.ProcessFunction(subscribeArgs, new Callback<SubscribeReceiveArgs>(PresenceClientExtensions.OnReceive));
             PackageSite.ProcessFunction(subscribeArgs, DeviceContext.ProcessFunction(args));
-            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ClientQueue>(PresenceClientExtensions.OnClientSubscribe));
+            ProjectList.ProcessFunction(subscribeArgs, new Callback<ClientQueue>(PresenceClientExtensions.OnClientSubscribe));
             // Client subscribe and client unsubscribe notifications drive the per-user client
             // tracking in UpdateSubscriber.
-            ProjectList.ProcessFunction(subscribeArgs, new QueueLayout<ServerSet>(PresenceClientExtensions.OnClientUnsubscribe));
+            ProjectList.ProcessFunction(subscribeArgs, new Callback<ServerSet>(PresenceClientExtensions.OnClientUnsubscribe));
             ((Dynamic)subscribeArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             subscribeArgs.ClearClient((Extensible)args);
             client.Subscribe(subscribeArgs);
@@ -808,8 +808,8 @@ namespace Jalrora.Core
             ViewResolverConditionAttribute.ProcessFunction(unsubscribeArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(unsubscribeArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(unsubscribeArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            ProcessContextConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<PartitionCollection>(PresenceClientExtensions.OnUnsubscribeSuccess));
-            RegistryEditorConditionAttribute.ProcessFunction(unsubscribeArgs, new QueueLayout<RegistryDesigner>(PresenceClientExtensions.OnUnsubscribeFailure));
+            ProcessContextConditionAttribute.ProcessFunction(unsubscribeArgs, new Callback<PartitionCollection>(PresenceClientExtensions.OnUnsubscribeSuccess));
+            RegistryEditorConditionAttribute.ProcessFunction(unsubscribeArgs, new Callback<RegistryDesigner>(PresenceClientExtensions.OnUnsubscribeFailure));
             PackageSite.ProcessFunction(unsubscribeArgs, DeviceContext.ProcessFunction(args));
             ((Dynamic)unsubscribeArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             unsubscribeArgs.ClearClient((Extensible)args);
@@ -828,8 +828,8 @@ namespace Jalrora.Core
             ViewResolverConditionAttribute.ProcessFunction(unbindArgs, FileSerializerConditionAttribute.ProcessFunction(args));
             SymbolContextConditionAttribute.ProcessFunction(unbindArgs, ConnectionConditionAttribute.ProcessFunction(args));
             StoreSetConditionAttribute.ProcessFunction(unbindArgs, MenuItemListConditionAttribute.ProcessFunction(args));
-            MethodServiceConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DriveScope>(PresenceClientExtensions.OnUnbindSuccess));
-            StoreOptionsConditionAttribute.ProcessFunction(unbindArgs, new QueueLayout<DiskDictionary>(PresenceClientExtensions.OnUnbindFailure));
+            MethodServiceConditionAttribute.ProcessFunction(unbindArgs, new Callback<DriveScope>(PresenceClientExtensions.OnUnbindSuccess));
+            StoreOptionsConditionAttribute.ProcessFunction(unbindArgs, new Callback<DiskDictionary>(PresenceClientExtensions.OnUnbindFailure));
             PackageSite.ProcessFunction(unbindArgs, DeviceContext.ProcessFunction(args));
             ((Dynamic)unbindArgs).ClearClient(PresenceClientExtensions.ownerKey, (object)args);
             unbindArgs.ClearClient((Extensible)args);
@@ -1057,8 +1057,8 @@ namespace Jalrora.Core
         public static Task<TemplateSettings> bux(this SignallingClient client, JoinArgs args)
         {
             TaskCompletionSource<TemplateSettings> completion = MenuItemEventArgsConditionAttribute.ProcessFunction();
-            ContextStreamConditionAttribute.ProcessFunction(args, new QueueLayout<TemplateSettings>(successArgs => VectorOptionsConditionAttribute.ProcessFunction(completion, successArgs)));
-            TemplateSetConditionAttribute.ProcessFunction(args, new QueueLayout<DialogEditor>(failureArgs => PathContextConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
+            ContextStreamConditionAttribute.ProcessFunction(args, new Callback<TemplateSettings>(successArgs => VectorOptionsConditionAttribute.ProcessFunction(completion, successArgs)));
+            TemplateSetConditionAttribute.ProcessFunction(args, new Callback<DialogEditor>(failureArgs => PathContextConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
             ClientInfoConditionAttribute.ProcessFunction(args, IconEditorActionInfo.lastName);
             PresenceClientExtensions.Join(client, args);
             var task = OutlineFactoryConditionAttribute.ProcessFunction(completion);
@@ -1071,8 +1071,8 @@ namespace Jalrora.Core
         public static Task<AssemblyProvider> buy(this SignallingClient client, LeaveArgs args)
         {
             TaskCompletionSource<AssemblyProvider> completion = ActivatorLoaderConditionAttribute.ProcessFunction();
-            PartitionSettingsConditionAttribute.ProcessFunction(args, new QueueLayout<AssemblyProvider>(successArgs => ComponentStreamConditionAttribute.ProcessFunction(completion, successArgs)));
-            PcitureAttributeConditionAttribute.ProcessFunction(args, new QueueLayout<GroupProvider>(failureArgs => ToolboxProviderConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
+            PartitionSettingsConditionAttribute.ProcessFunction(args, new Callback<AssemblyProvider>(successArgs => ComponentStreamConditionAttribute.ProcessFunction(completion, successArgs)));
+            PcitureAttributeConditionAttribute.ProcessFunction(args, new Callback<GroupProvider>(failureArgs => ToolboxProviderConditionAttribute.ProcessFunction(completion, ActivitySiteConditionAttribute.ProcessFunction(failureArgs))));
             DialogSettingsConditionAttribute.ProcessFunction(args, DiskLoaderActionInfo.lastName);
             PresenceClientExtensions.Leave(client, args);
             var task = DomainOptionsConditionAttribute.ProcessFunction(completion);

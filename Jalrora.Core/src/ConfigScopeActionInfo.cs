@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<ClientQueue> ProcessFunction(object e)
+        internal static Callback<ClientQueue> ProcessFunction(object e)
         {
-            return (QueueLayout<ClientQueue>)e;
+            return (Callback<ClientQueue>)e;
         }
     }
 }

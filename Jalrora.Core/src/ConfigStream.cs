@@ -10,7 +10,7 @@ namespace Jalrora.Core
             chunkType = NodeProvider.ConfigStreamCode;
         }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction((byte)TypeValue);

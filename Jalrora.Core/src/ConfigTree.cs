@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
 	using System.Collections.Generic;
 
-	internal sealed partial class ConfigTree
+	internal sealed partial class X509TbsCertificate
 	{
 		private int version;
 
@@ -10,7 +10,7 @@ namespace Jalrora.Core
 
 		private byte[] serialNumber;
 
-		private ControlLoader signatureAlgorithm;
+		private X509AlgorithmIdentifier signatureAlgorithm;
 
 		private PluginToken issuer;
 
@@ -26,9 +26,9 @@ namespace Jalrora.Core
 
 		private ProjectDesigner extensions;
 
-		private DirectoryResolver sourceAsn;
+		private Asn1Element sourceAsn;
 
-		public ConfigTree()
+		public X509TbsCertificate()
 		{
 		}
 
@@ -74,7 +74,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ControlLoader SignatureAlgorithm
+		public X509AlgorithmIdentifier SignatureAlgorithm
 		{
 			get
 			{
@@ -170,7 +170,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public DirectoryResolver SourceAsn
+		public Asn1Element SourceAsn
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace Jalrora.Core
 		/// one of the optional trailing items. Returns null when the version is too low for the
 		/// optional fields being set.
 		/// </summary>
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement Encode()
 		{
 			// When the version is flagged as missing, the version checks are skipped and no
 			// version element is written.
@@ -210,14 +210,14 @@ namespace Jalrora.Core
 				if (hasUniqueId)
 				{
 					int bi = SolutionStreamConditionAttribute.ProcessFunction(this);
-					int by = ConfigTree.UniqueIdVersion;
+					int by = X509TbsCertificate.UniqueIdVersion;
 					
-					// Reports through ActivatorAttribute.GenerateFile and returns null instead of
+					// Reports through LogManager.GenerateFile and returns null instead of
 					// encoding a field the declared version cannot carry.
 					if (bi < by)
 					{
 						string @do = ToolboxLoader.ProcessFunction(75463);
-						ActivatorAttribute.GenerateFile(@do);
+						LogManager.Error(@do);
 						return null;
 					}
 				}
@@ -229,54 +229,54 @@ namespace Jalrora.Core
 				if (@if != null)
 				{
 					int @in = SolutionStreamConditionAttribute.ProcessFunction(this);
-					int @is = ConfigTree.ExtensionsVersion;
+					int @is = X509TbsCertificate.ExtensionsVersion;
 					
 					if (@in < @is)
 					{
 						string on = ToolboxLoader.ProcessFunction(75621);
-						ActivatorAttribute.GenerateFile(on);
+						LogManager.Error(on);
 						return null;
 					}
 				}
 			}
 			
-			List<DirectoryResolver> @or = SelectionSiteConditionAttribute.ProcessFunction();
-			List<DirectoryResolver> e = @or;
+			List<Asn1Element> @or = SelectionSiteConditionAttribute.ProcessFunction();
+			List<Asn1Element> e = @or;
 			bool @add = StubFactoryConditionAttribute.ProcessFunction(this);
 			
 			if (!@add)
 			{
-				List<DirectoryResolver> @and = e;
+				List<Asn1Element> @and = e;
 				int buf = SolutionStreamConditionAttribute.ProcessFunction(this);
 				// The version is written as a number wrapped in an explicit context element, so
 				// decoding has to unwrap it before reading it.
-				DialogStack bzl = DialogStack.HideForm((long)buf);
-				DockingPaneScope<DialogStack> bzm = ProcessFunction(bzl);
+				Asn1IntegerElement bzl = Asn1IntegerElement.FromValue((long)buf);
+				DockingPaneScope<Asn1IntegerElement> bzm = ProcessFunction(bzl);
 				ActivityTreeConditionAttribute.ProcessFunction(@and, bzm);
 			}
 			
-			List<DirectoryResolver> bzn = e;
+			List<Asn1Element> bzn = e;
 			byte[] bzo = QueueType.QuoteSymbol(this);
-			ActivityTreeConditionAttribute.ProcessFunction(bzn, new DialogStack(bzo));
-			List<DirectoryResolver> bzp = e;
-			ControlLoader bzq = DockingPaneSettings.QuoteSymbol(this);
-			ContextSettings bzr = bzq.ProcessFunction();
+			ActivityTreeConditionAttribute.ProcessFunction(bzn, new Asn1IntegerElement(bzo));
+			List<Asn1Element> bzp = e;
+			X509AlgorithmIdentifier bzq = DockingPaneSettings.QuoteSymbol(this);
+			Asn1SequenceElement bzr = bzq.ProcessFunction();
 			ActivityTreeConditionAttribute.ProcessFunction(bzp, bzr);
-			List<DirectoryResolver> bzs = e;
+			List<Asn1Element> bzs = e;
 			PluginToken bzt = ImageStream.QuoteSymbol(this);
-			DirectoryResolver bzu = bzt.Encode();
+			Asn1Element bzu = bzt.Encode();
 			ActivityTreeConditionAttribute.ProcessFunction(bzs, bzu);
-			List<DirectoryResolver> bzv = e;
+			List<Asn1Element> bzv = e;
 			AssistantFactory bzw = AddinProvider.QuoteSymbol(this);
-			ContextSettings bzx = bzw.ProcessFunction();
+			Asn1SequenceElement bzx = bzw.ProcessFunction();
 			ActivityTreeConditionAttribute.ProcessFunction(bzv, bzx);
-			List<DirectoryResolver> bzy = e;
+			List<Asn1Element> bzy = e;
 			PluginToken bzz = ProcessOptions.QuoteSymbol(this);
-			DirectoryResolver caa = bzz.Encode();
+			Asn1Element caa = bzz.Encode();
 			ActivityTreeConditionAttribute.ProcessFunction(bzy, caa);
-			List<DirectoryResolver> cab = e;
+			List<Asn1Element> cab = e;
 			WindowStream cac = Aspect.QuoteSymbol(this);
-			ContextSettings cad = cac.ProcessFunction();
+			Asn1SequenceElement cad = cac.ProcessFunction();
 			ActivityTreeConditionAttribute.ProcessFunction(cab, cad);
 			byte[] cae = DomainSettingsConditionAttribute.ProcessFunction(this);
 			
@@ -285,7 +285,7 @@ namespace Jalrora.Core
 			// the later ones are left out.
 			if (cae != null)
 			{
-				List<DirectoryResolver> caf = e;
+				List<Asn1Element> caf = e;
 				byte[] cag = DomainSettingsConditionAttribute.ProcessFunction(this);
 				MenuLoader cah = MenuLoader.HideForm(cag);
 				BitmapContext<MenuLoader> cai = ProcessFunction(cah);
@@ -297,7 +297,7 @@ namespace Jalrora.Core
 				
 				if (caj != null)
 				{
-					List<DirectoryResolver> cak = e;
+					List<Asn1Element> cak = e;
 					byte[] cal = BookmarkServiceConditionAttribute.ProcessFunction(this);
 					MenuLoader cam = MenuLoader.HideForm(cal);
 					// The subject identifier is wrapped through QuoteSymbol, not ProcessFunction
@@ -311,17 +311,17 @@ namespace Jalrora.Core
 					
 					if (cao != null)
 					{
-						List<DirectoryResolver> cap = e;
+						List<Asn1Element> cap = e;
 						ProjectDesigner caq = FileFactoryConditionAttribute.ProcessFunction(this);
-						ContextSettings car = caq.ProcessFunction();
-						DockingPaneScope<ContextSettings> cas = ProcessFunction(car);
+						Asn1SequenceElement car = caq.ProcessFunction();
+						DockingPaneScope<Asn1SequenceElement> cas = ProcessFunction(car);
 						ActivityTreeConditionAttribute.ProcessFunction(cap, cas);
 					}
 				}
 			}
 			
-			DirectoryResolver[] cat = PartitionFactoryConditionAttribute.ProcessFunction(e);
-			return new ContextSettings(cat);
+			Asn1Element[] cat = PartitionFactoryConditionAttribute.ProcessFunction(e);
+			return new Asn1SequenceElement(cat);
 		}
 
 		/// <summary>
@@ -329,17 +329,17 @@ namespace Jalrora.Core
 		/// not a sequence or has too few elements. The running index moves past each element it
 		/// reads.
 		/// </summary>
-		public static ConfigTree ProcessFunction(DirectoryResolver e)
+		public static X509TbsCertificate Decode(Asn1Element e)
 		{
-			ContextSettings bi = OptionsServiceActionInfo.ProcessFunction(e);
-			ContextSettings o = bi;
+			Asn1SequenceElement bi = OptionsServiceActionInfo.ProcessFunction(e);
+			Asn1SequenceElement o = bi;
 			
 			if (o == null)
 			{
 				return null;
 			}
 			
-			DirectoryResolver[] by = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] by = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint @do = FileLoaderActionInfo.ProcessFunction(by);
 			
 			if ((int)@do < StreamCollection.ProcessFunction(33464))
@@ -347,27 +347,27 @@ namespace Jalrora.Core
 				return null;
 			}
 			
-			ConfigTree p = new ConfigTree();
+			X509TbsCertificate p = new X509TbsCertificate();
 			int @as = StreamCollection.ProcessFunction(33468);
-			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] @if = ProjectConditionAttribute.QuoteSymbol(o);
 			// The optional version is taken as present only when the first element is a wrapped
 			// element holding a number. Otherwise MissingVersion is set and the index stays put,
 			// so the serial number is read from the first position.
-			ActivatorList @in = WindowServiceActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33472)]);
+			Asn1TaggedElement @in = WindowServiceActionInfo.ProcessFunction(@if[StreamCollection.ProcessFunction(33472)]);
 			
 			if (@in != null)
 			{
-				DirectoryResolver[] @is = ProjectConditionAttribute.QuoteSymbol(o);
-				DialogStack on = QueueStreamActionInfo.ProcessFunction(@is[StreamCollection.ProcessFunction(33476)]);
+				Asn1Element[] @is = ProjectConditionAttribute.QuoteSymbol(o);
+				Asn1IntegerElement on = QueueStreamActionInfo.ProcessFunction(@is[StreamCollection.ProcessFunction(33476)]);
 				
 				if (on != null)
 				{
-					ConfigTree @or = p;
-					DirectoryResolver[] @add = ProjectConditionAttribute.QuoteSymbol(o);
+					X509TbsCertificate @or = p;
+					Asn1Element[] @add = ProjectConditionAttribute.QuoteSymbol(o);
 					int @and = @as;
 					@as = @and + StreamCollection.ProcessFunction(33480);
-					DirectoryResolver buf = ConfigTree.Unwrap(@add[@and]);
-					DialogStack bzl = PluginSetActionInfo.ProcessFunction(buf);
+					Asn1Element buf = X509TbsCertificate.Unwrap(@add[@and]);
+					Asn1IntegerElement bzl = PluginSetActionInfo.ProcessFunction(buf);
 					long bzm = bzl.Value;
 					PaneSet.ProcessFunction(@or, (int)bzm);
 				}
@@ -381,67 +381,67 @@ namespace Jalrora.Core
 				AspectFactoryConditionAttribute.ProcessFunction(p, StreamCollection.ProcessFunction(33484) != 0);
 			}
 			
-			ConfigTree bzn = p;
-			DirectoryResolver[] bzo = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate bzn = p;
+			Asn1Element[] bzo = ProjectConditionAttribute.QuoteSymbol(o);
 			int bzp = @as;
 			@as = bzp + StreamCollection.ProcessFunction(33488);
-			DialogStack bzq = PluginSetActionInfo.ProcessFunction(bzo[bzp]);
+			Asn1IntegerElement bzq = PluginSetActionInfo.ProcessFunction(bzo[bzp]);
 			byte[] bzr = bzq.Bytes;
 			PartitionSerializer.ProcessFunction(bzn, bzr);
-			ConfigTree bzs = p;
-			DirectoryResolver[] bzt = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate bzs = p;
+			Asn1Element[] bzt = ProjectConditionAttribute.QuoteSymbol(o);
 			int bzu = @as;
 			@as = bzu + StreamCollection.ProcessFunction(33492);
-			ControlLoader bzv = ControlLoader.ProcessFunction(bzt[bzu]);
+			X509AlgorithmIdentifier bzv = X509AlgorithmIdentifier.ProcessFunction(bzt[bzu]);
 			BookmarkAttribute.ProcessFunction(bzs, bzv);
-			ConfigTree bzw = p;
-			DirectoryResolver[] bzx = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate bzw = p;
+			Asn1Element[] bzx = ProjectConditionAttribute.QuoteSymbol(o);
 			int bzy = @as;
 			@as = bzy + StreamCollection.ProcessFunction(33496);
 			PluginToken bzz = PluginToken.Decode(bzx[bzy]);
 			OutlineStack.ProcessFunction(bzw, bzz);
-			ConfigTree caa = p;
-			DirectoryResolver[] cab = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate caa = p;
+			Asn1Element[] cab = ProjectConditionAttribute.QuoteSymbol(o);
 			int cac = @as;
 			@as = cac + StreamCollection.ProcessFunction(33500);
 			AssistantFactory cad = AssistantFactory.ProcessFunction(cab[cac]);
 			DriveCollection.ProcessFunction(caa, cad);
-			ConfigTree cae = p;
-			DirectoryResolver[] caf = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate cae = p;
+			Asn1Element[] caf = ProjectConditionAttribute.QuoteSymbol(o);
 			int cag = @as;
 			@as = cag + StreamCollection.ProcessFunction(33504);
 			PluginToken cah = PluginToken.Decode(caf[cag]);
 			Jalrora.Core.Image.ProcessFunction(cae, cah);
-			ConfigTree cai = p;
-			DirectoryResolver[] caj = ProjectConditionAttribute.QuoteSymbol(o);
+			X509TbsCertificate cai = p;
+			Asn1Element[] caj = ProjectConditionAttribute.QuoteSymbol(o);
 			int cak = @as;
 			@as = cak + StreamCollection.ProcessFunction(33508);
 			WindowStream cal = WindowStream.ProcessFunction(caj[cak]);
 			TemplateManager.ProcessFunction(cai, cal);
-			DirectoryResolver[] cam = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] cam = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint can = FileLoaderActionInfo.ProcessFunction(cam);
 			
 			// The trailing slots are read one after another while elements remain. A byte string
 			// is stored as a unique identifier, and anything else is decoded as extensions.
 			if ((int)can > @as)
 			{
-				DirectoryResolver[] cao = ProjectConditionAttribute.QuoteSymbol(o);
+				Asn1Element[] cao = ProjectConditionAttribute.QuoteSymbol(o);
 				MenuLoader cap = NodeTableActionInfo.ProcessFunction(cao[@as]);
 				
 				if (cap != null)
 				{
-					ConfigTree caq = p;
-					DirectoryResolver[] car = ProjectConditionAttribute.QuoteSymbol(o);
-					DirectoryResolver cas = ConfigTree.Unwrap(car[@as]);
+					X509TbsCertificate caq = p;
+					Asn1Element[] car = ProjectConditionAttribute.QuoteSymbol(o);
+					Asn1Element cas = X509TbsCertificate.Unwrap(car[@as]);
 					MenuLoader cat = RegistryListActionInfo.ProcessFunction(cas);
 					byte[] cau = cat.Bytes;
 					ViewTokenConditionAttribute.ProcessFunction(caq, cau);
 				}
 				else
 				{
-					ConfigTree cav = p;
-					DirectoryResolver[] caw = ProjectConditionAttribute.QuoteSymbol(o);
-					DirectoryResolver cax = ConfigTree.Unwrap(caw[@as]);
+					X509TbsCertificate cav = p;
+					Asn1Element[] caw = ProjectConditionAttribute.QuoteSymbol(o);
+					Asn1Element cax = X509TbsCertificate.Unwrap(caw[@as]);
 					ProjectDesigner cay = ProjectDesigner.ProcessFunction(cax);
 					ReferenceSerializerConditionAttribute.ProcessFunction(cav, cay);
 				}
@@ -449,28 +449,28 @@ namespace Jalrora.Core
 				@as = @as + StreamCollection.ProcessFunction(33512);
 			}
 			
-			DirectoryResolver[] caz = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] caz = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint cba = FileLoaderActionInfo.ProcessFunction(caz);
 			
 			if ((int)cba > @as)
 			{
-				DirectoryResolver[] cbb = ProjectConditionAttribute.QuoteSymbol(o);
+				Asn1Element[] cbb = ProjectConditionAttribute.QuoteSymbol(o);
 				MenuLoader cbc = NodeTableActionInfo.ProcessFunction(cbb[@as]);
 				
 				if (cbc != null)
 				{
-					ConfigTree cbd = p;
-					DirectoryResolver[] cbe = ProjectConditionAttribute.QuoteSymbol(o);
-					DirectoryResolver cbf = ConfigTree.Unwrap(cbe[@as]);
+					X509TbsCertificate cbd = p;
+					Asn1Element[] cbe = ProjectConditionAttribute.QuoteSymbol(o);
+					Asn1Element cbf = X509TbsCertificate.Unwrap(cbe[@as]);
 					MenuLoader cbg = RegistryListActionInfo.ProcessFunction(cbf);
 					byte[] cbh = cbg.Bytes;
 					WindowManagerConditionAttribute.ProcessFunction(cbd, cbh);
 				}
 				else
 				{
-					ConfigTree cbi = p;
-					DirectoryResolver[] cbj = ProjectConditionAttribute.QuoteSymbol(o);
-					DirectoryResolver cbk = ConfigTree.Unwrap(cbj[@as]);
+					X509TbsCertificate cbi = p;
+					Asn1Element[] cbj = ProjectConditionAttribute.QuoteSymbol(o);
+					Asn1Element cbk = X509TbsCertificate.Unwrap(cbj[@as]);
 					ProjectDesigner cbl = ProjectDesigner.ProcessFunction(cbk);
 					ReferenceSerializerConditionAttribute.ProcessFunction(cbi, cbl);
 				}
@@ -478,15 +478,15 @@ namespace Jalrora.Core
 				@as = @as + StreamCollection.ProcessFunction(33516);
 			}
 			
-			DirectoryResolver[] cbm = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] cbm = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint cbn = FileLoaderActionInfo.ProcessFunction(cbm);
 			
 			// A third trailing element, if there is one, is always treated as extensions.
 			if ((int)cbn > @as)
 			{
-				ConfigTree cbo = p;
-				DirectoryResolver[] cbp = ProjectConditionAttribute.QuoteSymbol(o);
-				DirectoryResolver cbq = ConfigTree.Unwrap(cbp[@as]);
+				X509TbsCertificate cbo = p;
+				Asn1Element[] cbp = ProjectConditionAttribute.QuoteSymbol(o);
+				Asn1Element cbq = X509TbsCertificate.Unwrap(cbp[@as]);
 				ProjectDesigner cbr = ProjectDesigner.ProcessFunction(cbq);
 				ReferenceSerializerConditionAttribute.ProcessFunction(cbo, cbr);
 				@as = @as + StreamCollection.ProcessFunction(33520);
@@ -502,7 +502,7 @@ namespace Jalrora.Core
 		/// Returns null for a null value so that callers can pass optional fields straight through.
 		/// </summary>
 		private static BitmapContext<A> WrapContext<A>(int e, A o)
-			where A : DirectoryResolver
+			where A : Asn1Element
 		{
 			if ((object)o == null)
 			{
@@ -513,7 +513,7 @@ namespace Jalrora.Core
 		}
 
 		private static DockingPaneScope<A> WrapScope<A>(int e, A o)
-			where A : DirectoryResolver
+			where A : Asn1Element
 		{
 			if ((object)o == null)
 			{
@@ -527,10 +527,10 @@ namespace Jalrora.Core
 		/// Returns the inner element of a wrapped context element, or null when the input is not
 		/// wrapped.
 		/// </summary>
-		private static DirectoryResolver Unwrap(DirectoryResolver e)
+		private static Asn1Element Unwrap(Asn1Element e)
 		{
-			ActivatorList p = WindowServiceActionInfo.ProcessFunction(e);
-			ActivatorList o = p;
+			Asn1TaggedElement p = WindowServiceActionInfo.ProcessFunction(e);
+			Asn1TaggedElement o = p;
 			
 			if (o == null)
 			{
@@ -538,14 +538,14 @@ namespace Jalrora.Core
 			}
 			
 			byte[] @as = TextFileListConditionAttribute.QuoteSymbol(o);
-			DirectoryResolver bi = DirectoryResolver.GenerateFile(@as);
+			Asn1Element bi = Asn1Element.Parse(@as);
 			return bi;
 		}
 
 		/// <summary>
 		/// Explicit context tag [0] around the version number.
 		/// </summary>
-		private static DockingPaneScope<DialogStack> ProcessFunction(DialogStack e)
+		private static DockingPaneScope<Asn1IntegerElement> ProcessFunction(Asn1IntegerElement e)
 		{
 			return WrapScope(0, e);
 		}
@@ -569,7 +569,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Explicit context tag [3] around the extensions sequence.
 		/// </summary>
-		private static DockingPaneScope<ContextSettings> ProcessFunction(ContextSettings e)
+		private static DockingPaneScope<Asn1SequenceElement> ProcessFunction(Asn1SequenceElement e)
 		{
 			return WrapScope(3, e);
 		}

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<ProcessType> ProcessFunction(object e)
+        internal static Callback<ProcessType> ProcessFunction(object e)
         {
-            return (QueueLayout<ProcessType>)e;
+            return (Callback<ProcessType>)e;
         }
     }
 }

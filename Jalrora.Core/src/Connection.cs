@@ -55,7 +55,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ConnectionEventArgsConditionAttribute lastName;
 
-        internal static long ProcessFunction(PageDictionary e)
+        internal static long ProcessFunction(SctpSackChunk e)
         {
             return e.A_RWND;
         }
@@ -79,7 +79,7 @@ namespace Jalrora.Core
     internal sealed class ConnectionHelper
     {
         protected static internal readonly ConnectionHelper lastName;
-        internal static void ProcessFunction(QueueLayout<ToolboxSite> e, ToolboxSite o)
+        internal static void ProcessFunction(Callback<ToolboxSite> e, ToolboxSite o)
         {
             e(o);
         }
@@ -142,7 +142,7 @@ namespace Jalrora.Core
     {
         static internal readonly ConnectionLoaderConditionAttribute lastName;
 
-        internal static void ProcessFunction(ConditionSettings e, long o)
+        internal static void ProcessFunction(SctpCommonHeader e, long o)
         {
             e.VerificationTag = o;
         }
@@ -204,12 +204,12 @@ namespace Jalrora.Core
         protected static internal readonly ConnectionResolverConditionAttribute lastName;
         static internal readonly ConnectionResolverConditionAttribute nameHeader;
 
-        internal static void ProcessFunction(PageScope e, DialogSet o)
+        internal static void ProcessFunction(SctpInitAckChunk e, DialogSet o)
         {
             e.SCTPPartialReliabilityParameters = o;
         }
 
-        internal static void QuoteSymbol(PageScope e, DialogSet o)
+        internal static void QuoteSymbol(SctpInitAckChunk e, DialogSet o)
         {
             e.SCTPPartialReliabilityParameters = o;
         }
@@ -241,7 +241,7 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionServiceConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<OutlineList> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<OutlineList> o)
         {
             e.OnFailure = o;
         }
@@ -251,7 +251,7 @@ namespace Jalrora.Core
     internal sealed class ConnectionSet
     {
         protected static internal readonly ConnectionSet lastName;
-        internal static int ProcessFunction(RegistryFactory e)
+        internal static int ProcessFunction(SctpDataChunk e)
         {
             return e.StreamSequenceNumber;
         }
@@ -259,7 +259,7 @@ namespace Jalrora.Core
 
     internal sealed class ConnectionSetConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> e, string o)
+        internal static System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>> ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>> e, string o)
         {
             return e[o];
         }
@@ -372,7 +372,7 @@ namespace Jalrora.Core
     internal sealed class ConnectionTypeConditionAttribute
     {
         protected static internal readonly ConnectionTypeConditionAttribute lastName;
-        internal static bool ProcessFunction(FunctionCollection e)
+        internal static bool ProcessFunction(EmulatedDevice e)
         {
             return e.UseDhcp;
         }
@@ -385,7 +385,7 @@ namespace Jalrora.Core
         /// reassigned at any time, so code should read it once into a local before using it more
         /// than once.
         /// </summary>
-        static internal QueueLayout<EditorTree> lastName;
+        static internal Callback<EditorTree> lastName;
     }
 
     internal sealed class ContextAttributeConditionAttribute
@@ -421,7 +421,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextCollectionConditionAttribute lastName;
 
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<SubscribeReceiveArgs> o) { e.OnReceive = o; }
+        internal static void ProcessFunction(SubscribeArgs e, Callback<SubscribeReceiveArgs> o) { e.OnReceive = o; }
     }
 
     internal sealed class ContextConditionAttribute
@@ -553,7 +553,7 @@ namespace Jalrora.Core
     internal sealed class ContextEventArgsConditionAttribute
     {
         static internal readonly ContextEventArgsConditionAttribute lastName;
-        internal static void ProcessFunction(ToolbarEventArgs e, bool o)
+        internal static void ProcessFunction(Asn1BooleanElement e, bool o)
         {
             e.Value = o;
         }
@@ -621,7 +621,7 @@ namespace Jalrora.Core
     internal sealed class ContextLayoutConditionAttribute
     {
         protected static internal readonly ContextLayoutConditionAttribute lastName;
-        internal static void ProcessFunction(IceCandidate e, QueueLayout<CandidatePair> o)
+        internal static void ProcessFunction(IceCandidate e, Callback<CandidatePair> o)
         {
             e.OnRelayFailure = o;
         }
@@ -638,7 +638,7 @@ namespace Jalrora.Core
         /// The field starts as null and is not readonly, so any code in the assembly can replace
         /// it.
         /// </summary>
-        static internal StoreQueue lastName;
+        static internal DtlsDatagramTransport lastName;
     }
 
     internal sealed class ContextLoaderConditionAttribute
@@ -663,7 +663,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextManagerConditionAttribute
     {
-        internal static QueueLayout<ServerConverter> ProcessFunction(JoinArgs e)
+        internal static Callback<ServerConverter> ProcessFunction(JoinArgs e)
         {
             return e.OnUserLeave;
         }
@@ -737,13 +737,13 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextScope lastName;
         static internal readonly ContextScope nameHeader;
-        internal static EditorLoader ProcessFunction(PageScope e)
+        internal static EditorLoader ProcessFunction(SctpInitAckChunk e)
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }
 
 
-        internal static EditorLoader QuoteSymbol(PageScope e)
+        internal static EditorLoader QuoteSymbol(SctpInitAckChunk e)
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }
@@ -772,7 +772,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextServiceConditionAttribute
     {
-        internal static QueueLayout<AssistantInvoker> ProcessFunction(JoinConferenceArgs e)
+        internal static Callback<AssistantInvoker> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnComplete;
         }
@@ -795,7 +795,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextSettingsConditionAttribute
     {
-        internal static void ProcessFunction(ToolbarStack e, QueueLayout<ImageLoader> o)
+        internal static void ProcessFunction(ToolbarStack e, Callback<ImageLoader> o)
         {
             e.OnFailure = o;
         }
@@ -806,7 +806,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ContextSite lastName;
 
-        internal static void ProcessFunction(BitmapConverter e, QueueLayout<EmulatorLoader> o)
+        internal static void ProcessFunction(BitmapConverter e, Callback<EmulatorLoader> o)
         {
             e.OnFailure = o;
         }
@@ -843,7 +843,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextStreamConditionAttribute
     {
-        internal static void ProcessFunction(JoinArgs e, QueueLayout<TemplateSettings> o)
+        internal static void ProcessFunction(JoinArgs e, Callback<TemplateSettings> o)
         {
             e.OnSuccess = o;
         }
@@ -857,7 +857,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextTableConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<EditorService> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<EditorService> o)
         {
             e.OnSuccess = o;
         }
@@ -871,7 +871,7 @@ namespace Jalrora.Core
 
     internal sealed class ContextTreeConditionAttribute
     {
-        internal static void ProcessFunction(SymbolType e, QueueLayout<BookmarkTable> o)
+        internal static void ProcessFunction(SymbolType e, Callback<BookmarkTable> o)
         {
             e.OnFailure = o;
         }
@@ -885,7 +885,7 @@ namespace Jalrora.Core
         /// A queue stored in both places is one shared object, so a change made through one is seen
         /// through the other.
         /// </summary>
-        static internal QueueLayout<SubscribeReceiveArgs> lastName;
+        static internal Callback<SubscribeReceiveArgs> lastName;
     }
 
     internal sealed class ContextTypeConditionAttribute
@@ -1010,12 +1010,12 @@ namespace Jalrora.Core
         /// The field starts as null and is not readonly, so callers must check for null before they
         /// use it.
         /// </summary>
-        static internal QueueLayout<ActionInvoker> lastName;
+        static internal Callback<ActionInvoker> lastName;
     }
 
     internal sealed class ControlHelperConditionAttribute
     {
-        internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<LineTable> o)
+        internal static void ProcessFunction(TcpAcceptArgs e, Callback<LineTable> o)
         {
             e.OnSuccess = o;
         }
@@ -1048,12 +1048,12 @@ namespace Jalrora.Core
         /// The field starts as null and is not readonly, so any code in the assembly can replace
         /// it.
         /// </summary>
-        static internal BuilderList lastName;
+        static internal RtcpTransportFeedbackPacket lastName;
     }
 
     internal sealed class ControlLayoutConditionAttribute
     {
-        internal static void ProcessFunction(ToolbarStack e, QueueLayout<DriveList> o)
+        internal static void ProcessFunction(ToolbarStack e, Callback<DriveList> o)
         {
             e.OnSuccess = o;
         }
@@ -1064,7 +1064,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlList lastName;
 
-        internal static void ProcessFunction(QueueLayout<Condition> e, Condition o)
+        internal static void ProcessFunction(Callback<Condition> e, Condition o)
         {
             e(o);
         }
@@ -1074,7 +1074,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlListConditionAttribute lastName;
 
-        internal static QueueLayout<FormResolver> ProcessFunction(StreamDesigner e)
+        internal static Callback<FormResolver> ProcessFunction(StreamDesigner e)
         {
             return e.OnFailure;
         }
@@ -1093,7 +1093,7 @@ namespace Jalrora.Core
     internal sealed class ControlOptions
     {
         protected static internal readonly ControlOptions lastName;
-        internal static IconFactory ProcessFunction(GroupInvoker e)
+        internal static SctpPacket ProcessFunction(GroupInvoker e)
         {
             return e.Packet;
         }
@@ -1111,9 +1111,9 @@ namespace Jalrora.Core
     internal sealed class ControlProvider
     {
         static internal readonly ControlProvider lastName;
-        internal static List<XmlFileStack> ProcessFunction()
+        internal static List<SctpErrorCause> ProcessFunction()
         {
-            return new List<XmlFileStack>();
+            return new List<SctpErrorCause>();
         }
     }
 
@@ -1126,7 +1126,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly ControlQueue lastName;
         static internal readonly ControlQueue nameHeader;
-        internal static long ProcessFunction(EmulatorSerializer e)
+        internal static long ProcessFunction(SctpAssociation e)
         {
             return e.GreatestReceivedTSN;
         }
@@ -1134,7 +1134,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlQueueConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection e)
+        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection e)
         {
             return e.GetEnumerator();
         }
@@ -1143,7 +1143,7 @@ namespace Jalrora.Core
 
     internal sealed class ControlResolverConditionAttribute
     {
-        internal static QueueLayout<StunClientSuccessArgs> ProcessFunction(StunClientSettings e)
+        internal static Callback<StunClientSuccessArgs> ProcessFunction(StunClientSettings e)
         {
             return e.OnSuccess;
         }
@@ -1153,7 +1153,7 @@ namespace Jalrora.Core
     internal sealed class ControlScope
     {
         protected static internal readonly ControlScope lastName;
-        internal static void ProcessFunction(QueueLayout<ViewStream> e, ViewStream o)
+        internal static void ProcessFunction(Callback<ViewStream> e, ViewStream o)
         {
             e(o);
         }
@@ -1168,7 +1168,7 @@ namespace Jalrora.Core
     {
         static internal readonly ControlSerializer lastName;
 
-        internal static void ProcessFunction(IconToken e, EditorLoader o)
+        internal static void ProcessFunction(SctpInitChunk e, EditorLoader o)
         {
             e.SCTPDynamicAddressReconfigurationParameters = o;
         }
@@ -1187,7 +1187,7 @@ namespace Jalrora.Core
     {
         static internal readonly ControlService lastName;
 
-        internal static QueueLayout<ActivityHelper> ProcessFunction(TcpStunTransactionBroker e)
+        internal static Callback<ActivityHelper> ProcessFunction(TcpStunTransactionBroker e)
         {
             return e.OnSendResponse;
         }
@@ -1254,7 +1254,7 @@ namespace Jalrora.Core
     {
         static internal readonly ControlStackConditionAttribute lastName;
 
-        internal static void ProcessFunction(PageSet e, string o)
+        internal static void ProcessFunction(EmulatedDatagramSocket e, string o)
         {
             e.RemoteIPAddress = o;
         }
@@ -1298,7 +1298,7 @@ namespace Jalrora.Core
     internal sealed class ControlToken
     {
         protected static internal readonly ControlToken lastName;
-        internal static int ProcessFunction(System.Collections.Generic.List<RegistryFactory> e)
+        internal static int ProcessFunction(System.Collections.Generic.List<SctpDataChunk> e)
         {
             return e.Count;
         }
@@ -1371,7 +1371,7 @@ namespace Jalrora.Core
         static internal readonly DatabaseCollectionConditionAttribute lastName;
         protected static internal readonly DatabaseCollectionConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        internal static void QuoteSymbol(RtcpSenderReportPacket e, long o)
         {
             e.OctetCount = o;
         }
@@ -1423,7 +1423,7 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseDesignerConditionAttribute
     {
-        internal static void ProcessFunction(JoinArgs e, QueueLayout<OptionsTree> o)
+        internal static void ProcessFunction(JoinArgs e, Callback<OptionsTree> o)
         {
             e.OnReceive = o;
         }
@@ -1478,7 +1478,7 @@ namespace Jalrora.Core
     internal sealed class DatabaseFactoryConditionAttribute
     {
         protected static internal readonly DatabaseFactoryConditionAttribute lastName;
-        internal static void ProcessFunction(QueueLayout<BookmarkDesigner> e, BookmarkDesigner o)
+        internal static void ProcessFunction(Callback<BookmarkDesigner> e, BookmarkDesigner o)
         {
             e(o);
         }
@@ -1511,7 +1511,7 @@ namespace Jalrora.Core
 
     internal sealed class DatabaseInfoConditionAttribute
     {
-        internal static void ProcessFunction(BindArgs e, QueueLayout<FileInfo> o)
+        internal static void ProcessFunction(BindArgs e, Callback<FileInfo> o)
         {
             e.OnFailure = o;
         }
@@ -1545,7 +1545,7 @@ namespace Jalrora.Core
     internal sealed class DatabaseList
     {
         protected static internal readonly DatabaseList lastName;
-        internal static bool ProcessFunction(RegistryFactory e)
+        internal static bool ProcessFunction(SctpDataChunk e)
         {
             return e.Acked;
         }
@@ -1629,7 +1629,7 @@ namespace Jalrora.Core
     internal sealed class DatabaseQueueConditionAttribute
     {
         protected static internal readonly DatabaseQueueConditionAttribute lastName;
-        internal static void ProcessFunction(QueueLayout<MenuItemScope> e, MenuItemScope o)
+        internal static void ProcessFunction(Callback<MenuItemScope> e, MenuItemScope o)
         {
             e(o);
         }
@@ -1639,7 +1639,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DatabaseResolver lastName;
 
-        internal static EmulatorEventArgs[] ProcessFunction(PageScope e)
+        internal static EmulatorEventArgs[] ProcessFunction(SctpInitAckChunk e)
         {
             return e.IPv4Addresses;
         }
@@ -1658,7 +1658,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DatabaseScopeConditionAttribute lastName;
 
-        internal static QueueLayout<ActivatorDictionary> ProcessFunction(PublishArgs e) { return e.OnComplete; }
+        internal static Callback<ActivatorDictionary> ProcessFunction(PublishArgs e) { return e.OnComplete; }
     }
 
     internal sealed class DatabaseSerializer
@@ -1686,7 +1686,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises a candidate event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<IceCandidate> e, IceCandidate o)
+        internal static void ProcessFunction(Callback<IceCandidate> e, IceCandidate o)
         {
             if (e != null)
             {
@@ -1707,12 +1707,12 @@ namespace Jalrora.Core
         protected static internal readonly DatabaseSet lastName;
         static internal readonly DatabaseSet nameHeader;
 
-        internal static ConfigTree ProcessFunction(NodeService e)
+        internal static X509TbsCertificate ProcessFunction(NodeService e)
         {
             return e.Certificate;
         }
 
-        internal static ConfigTree QuoteSymbol(NodeService e)
+        internal static X509TbsCertificate QuoteSymbol(NodeService e)
         {
             return e.Certificate;
         }
@@ -1745,7 +1745,7 @@ namespace Jalrora.Core
         /// with an existing key throws ArgumentException, whereas the indexer overwrites. The
         /// default comparer is ordinal and case-sensitive, so "A" and "a" are separate entries.
         /// </summary>
-        static internal Dictionary<string, QueueLayout<SubscribeReceiveArgs>> lastName;
+        static internal Dictionary<string, Callback<SubscribeReceiveArgs>> lastName;
     }
 
     internal sealed class DatabaseSiteConditionAttribute
@@ -1786,7 +1786,7 @@ namespace Jalrora.Core
         static internal readonly DatabaseTokenConditionAttribute lastName;
         protected static internal readonly DatabaseTokenConditionAttribute nameHeader;
 
-        internal static long QuoteSymbol(DeploymentDictionary e)
+        internal static long QuoteSymbol(RtcpSenderReportPacket e)
         {
             return e.OctetCount;
         }
@@ -1813,7 +1813,7 @@ namespace Jalrora.Core
     internal sealed class DatabaseType
     {
         static internal readonly DatabaseType lastName;
-        internal static void ProcessFunction(RegistryFactory e, bool o)
+        internal static void ProcessFunction(SctpDataChunk e, bool o)
         {
             e.Beginning = o;
         }
@@ -1858,7 +1858,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentAttributeConditionAttribute lastName;
 
-        internal static QueueLayout<NetworkStream> ProcessFunction(QueueTable e)
+        internal static Callback<NetworkStream> ProcessFunction(QueueTable e)
         {
             return e.OnComplete;
         }
@@ -1873,7 +1873,7 @@ namespace Jalrora.Core
     {
         static internal readonly DeploymentCollectionConditionAttribute lastName;
 
-        internal static PageSet ProcessFunction(TurnTcpAllocation e)
+        internal static EmulatedDatagramSocket ProcessFunction(TurnTcpAllocation e)
         {
             return e.VirtualSocket;
         }
@@ -1956,7 +1956,7 @@ namespace Jalrora.Core
         /// The field starts as null and is not readonly, so any code in the assembly can replace
         /// it.
         /// </summary>
-        static internal StubList lastName;
+        static internal EmulatedRouter lastName;
     }
 
     internal sealed class DeploymentEventArgsConditionAttribute
@@ -1997,7 +1997,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentInfo lastName;
 
-        internal static void ProcessFunction(Resource e, StoreTree o)
+        internal static void ProcessFunction(Resource e, RtpPacket o)
         {
             e.Tree = o;
         }
@@ -2090,7 +2090,7 @@ namespace Jalrora.Core
     {
         protected static internal readonly DeploymentProvider lastName;
 
-        internal static QueueLayout<AssistantLoader> ProcessFunction(UdpReceiveArgs e)
+        internal static Callback<AssistantLoader> ProcessFunction(UdpReceiveArgs e)
         {
             return e.OnFailure;
         }
@@ -2099,7 +2099,7 @@ namespace Jalrora.Core
     internal sealed class DeploymentProviderConditionAttribute
     {
         protected static internal readonly DeploymentProviderConditionAttribute lastName;
-        internal static void ProcessFunction(IceCandidate e, QueueLayout<IceCandidate> o)
+        internal static void ProcessFunction(IceCandidate e, Callback<IceCandidate> o)
         {
             e.OnLearnedCandidate = o;
         }
@@ -2116,12 +2116,12 @@ namespace Jalrora.Core
         protected static internal readonly DeploymentQueueConditionAttribute lastName;
         static internal readonly DeploymentQueueConditionAttribute nameHeader;
 
-        internal static byte[] ProcessFunction(ControlLoader e)
+        internal static byte[] ProcessFunction(X509AlgorithmIdentifier e)
         {
             return e.Parameters;
         }
 
-        internal static byte[] QuoteSymbol(ControlLoader e)
+        internal static byte[] QuoteSymbol(X509AlgorithmIdentifier e)
         {
             return e.Parameters;
         }
@@ -2211,7 +2211,7 @@ namespace Jalrora.Core
     {
         static internal readonly DeploymentSiteConditionAttribute lastName;
 
-        internal static void ProcessFunction(PageSet e, int o)
+        internal static void ProcessFunction(EmulatedDatagramSocket e, int o)
         {
             e.LocalPort = o;
         }

@@ -30,11 +30,11 @@ namespace Jalrora.Core
             set { _response = value; }
         }
 
-        QueueLayout<StunMessage> _callback;
+        Callback<StunMessage> _callback;
         /// <summary>
         /// Only stored here; whatever fills or drains this queue lies outside this class.
         /// </summary>
-        public QueueLayout<StunMessage> Callback
+        public Callback<StunMessage> Callback
         {
             get { return _callback; }
             set { _callback = value; }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of TcpAcceptArgs.OnFailure: the accept error and the listening Device (null for a PageSet).
+    /// Argument of TcpAcceptArgs.OnFailure: the accept error and the listening Device (null for a EmulatedDatagramSocket).
     /// </summary>
     [ComVisible(true)]
     public sealed class ConnectionEventArgs : FileSettings

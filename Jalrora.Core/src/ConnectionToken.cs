@@ -40,7 +40,7 @@ internal sealed class ConnectionToken : ActionStream
 		AddinManager.ProcessFunction(this, cookie);
 	}
 
-	public override byte[] ProcessFunction()
+	public override byte[] ToBytes()
 	{
 		byte[] result = ToBytes(this);
 		return result;
@@ -73,7 +73,7 @@ internal sealed class ConnectionToken : ActionStream
 		try
 		{
 			string text = ToolboxLoader.ProcessFunction(26752);
-			ActivatorAttribute.ProcessFunction(text);
+			LogManager.Debug(text);
 			int chunkLength = PathEditor.bjo(buffer, StreamCollection.ProcessFunction(13156));
 			byte[] array = ActivatorTypeConditionAttribute.ProcessFunction(chunkLength - StreamCollection.ProcessFunction(13160));
 			int sourceIndex = StreamCollection.ProcessFunction(13164);
@@ -87,7 +87,7 @@ internal sealed class ConnectionToken : ActionStream
 		catch (Exception)
 		{
 			string text2 = ToolboxLoader.ProcessFunction(26873);
-			ActivatorAttribute.HideForm(text2);
+			LogManager.Warn(text2);
 			length = StreamCollection.ProcessFunction(13172);
 			return GroupInvokerActionInfo.lastName;
 		}

@@ -492,10 +492,10 @@ namespace Jalrora.Core
 		/// </summary>
 		private void RaisePacketSent(TextFileSerializer packet)
 		{
-			QueueLayout<GroupManager> handlers = DirectorySet.ProcessFunction(packet);
+			Callback<GroupManager> handlers = DirectorySet.ProcessFunction(packet);
 			if (handlers != null)
 			{
-				QueueLayout<GroupManager> queue = DirectorySet.ProcessFunction(packet);
+				Callback<GroupManager> queue = DirectorySet.ProcessFunction(packet);
 				GroupManager args = new GroupManager();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(packet));
 				DiskTable.ProcessFunction(args, this);
@@ -509,10 +509,10 @@ namespace Jalrora.Core
 
 		private void RaisePacketSendFailed(TextFileSerializer packet, Exception exception)
 		{
-			QueueLayout<ViewStream> handlers = MenuItemCollection.ProcessFunction(packet);
+			Callback<ViewStream> handlers = MenuItemCollection.ProcessFunction(packet);
 			if (handlers != null)
 			{
-				QueueLayout<ViewStream> queue = MenuItemCollection.ProcessFunction(packet);
+				Callback<ViewStream> queue = MenuItemCollection.ProcessFunction(packet);
 				ViewStream args = new ViewStream();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(packet));
 				DiskTable.ProcessFunction(args, this);
@@ -527,10 +527,10 @@ namespace Jalrora.Core
 
 		private void RaisePacketSendFinished(TextFileSerializer packet)
 		{
-			QueueLayout<AspectTree> handlers = IconContext.ProcessFunction(packet);
+			Callback<AspectTree> handlers = IconContext.ProcessFunction(packet);
 			if (handlers != null)
 			{
-				QueueLayout<AspectTree> queue = IconContext.ProcessFunction(packet);
+				Callback<AspectTree> queue = IconContext.ProcessFunction(packet);
 				AspectTree args = new AspectTree();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(packet));
 				DiskTable.ProcessFunction(args, this);
@@ -544,10 +544,10 @@ namespace Jalrora.Core
 
 		private void RaiseDataReceived(UdpReceiveArgs state, byte[] data, string address, int port)
 		{
-			QueueLayout<AddinEditor> handlers = OutlineScope.ProcessFunction(state);
+			Callback<AddinEditor> handlers = OutlineScope.ProcessFunction(state);
 			if (handlers != null)
 			{
-				QueueLayout<AddinEditor> queue = OutlineScope.ProcessFunction(state);
+				Callback<AddinEditor> queue = OutlineScope.ProcessFunction(state);
 				AddinEditor args = new AddinEditor();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(state));
 				DiskTable.ProcessFunction(args, this);
@@ -561,10 +561,10 @@ namespace Jalrora.Core
 
 		private void RaiseReceiveFailed(UdpReceiveArgs state, Exception exception)
 		{
-			QueueLayout<AssistantLoader> handlers = DeploymentProvider.ProcessFunction(state);
+			Callback<AssistantLoader> handlers = DeploymentProvider.ProcessFunction(state);
 			if (handlers != null)
 			{
-				QueueLayout<AssistantLoader> queue = DeploymentProvider.ProcessFunction(state);
+				Callback<AssistantLoader> queue = DeploymentProvider.ProcessFunction(state);
 				AssistantLoader args = new AssistantLoader();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(state));
 				DiskTable.ProcessFunction(args, this);
@@ -576,10 +576,10 @@ namespace Jalrora.Core
 
 		private void RaiseReceiveFinished(UdpReceiveArgs state)
 		{
-			QueueLayout<CommandCollection> handlers = MemoryStack.ProcessFunction(state);
+			Callback<CommandCollection> handlers = MemoryStack.ProcessFunction(state);
 			if (handlers != null)
 			{
-				QueueLayout<CommandCollection> queue = MemoryStack.ProcessFunction(state);
+				Callback<CommandCollection> queue = MemoryStack.ProcessFunction(state);
 				CommandCollection args = new CommandCollection();
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(state));
 				DiskTable.ProcessFunction(args, this);

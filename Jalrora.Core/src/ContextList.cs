@@ -14,7 +14,7 @@ namespace Jalrora.Core
         private static int lastName;
         private static int nameHeader;
         private static int captionLength;
-        private SymbolDictionary worker;
+        private WorkerThread worker;
 
         /// <summary>
         /// The Internal Protocol has Started
@@ -47,7 +47,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Holds an Object for the Lock
         /// </summary>
-        private ImageType syncRoot;
+        private WaitSignal syncRoot;
         private IceCandidate localCandidate;
         private IceCandidate remoteCandidate;
         /// <summary>
@@ -91,7 +91,7 @@ namespace Jalrora.Core
             queryInitialized = StreamCollection.ProcessFunction(28972) != 0;
             // Every start, stop and bts call locks this one object, so it must be created before
             // any of them can run.
-            syncRoot = new ImageType();
+            syncRoot = new WaitSignal();
             LocalCandidate = localCandidate;
             RemoteCandidate = remoteCandidate;
         }
@@ -282,17 +282,17 @@ namespace Jalrora.Core
                 if (QueueSerializerConditionAttribute.ProcessFunction(RemoteCandidate) == null && BookmarkStreamConditionAttribute.ProcessFunction(RemoteCandidate) == null)
                 {
                     string msg = ToolboxLoader.ProcessFunction(64452);
-                    ActivatorAttribute.HideForm(msg);
+                    LogManager.Warn(msg);
                 }
                 else if (QueueSerializerConditionAttribute.ProcessFunction(RemoteCandidate) == null)
                 {
                     string msg = ToolboxLoader.ProcessFunction(64620);
-                    ActivatorAttribute.HideForm(msg);
+                    LogManager.Warn(msg);
                 }
                 else
                 {
                     string msg = ToolboxLoader.ProcessFunction(64760);
-                    ActivatorAttribute.HideForm(msg);
+                    LogManager.Warn(msg);
                 }
                 // A null return means no check can be sent for this pair, and callers have to
                 // handle it.
@@ -365,9 +365,9 @@ namespace Jalrora.Core
 
                             // The worker runs this class's ProcessFunction overload that takes the
                             // worker.
-                            worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ProcessFunction));
+                            worker = new WorkerThread(new Callback<WorkerThread>(ProcessFunction));
                             worker.IsBackground = StreamCollection.ProcessFunction(28808) != 0;
-                            worker.QuoteSymbol();
+                            worker.Start();
                             // Only the branch that creates the worker returns this value. Every
                             // other path falls through to the result below.
                             return StreamCollection.ProcessFunction(28812) != 0;
@@ -409,7 +409,7 @@ namespace Jalrora.Core
                     waitForWorker = (byte)StreamCollection.ProcessFunction(28836) != 0;
                     // This call is made while the lock is still held, together with the flag
                     // changes above.
-                    syncRoot.QuoteSymbol();
+                    syncRoot.WakeAll();
                 }
             }
             finally
@@ -427,7 +427,7 @@ namespace Jalrora.Core
                 // worker never sets it, this loop never ends.
                 while (!workerStopped)
                 {
-                    SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(28840));
+                    WorkerThread.Sleep(StreamCollection.ProcessFunction(28840));
                 }
                 return StreamCollection.ProcessFunction(28844) != 0;
             }
@@ -468,7 +468,7 @@ namespace Jalrora.Core
         /// is out of date. When the pair is stopped it marks itself stopped and runs the stop
         /// callback.
         /// </summary>
-        private void ProcessFunction(SymbolDictionary thread)
+        private void ProcessFunction(WorkerThread thread)
         {
             try
             {
@@ -481,19 +481,19 @@ namespace Jalrora.Core
                         if (relay.QuoteSymbol())
                         {
                             ConditionConverter refresh = new ConditionConverter();
-                            refresh.OnSuccess = new QueueLayout<MenuItemScope>(ProcessFunction);
-                            refresh.OnFailure = new QueueLayout<TextFileStack>(ProcessFunction);
+                            refresh.OnSuccess = new Callback<MenuItemScope>(ProcessFunction);
+                            refresh.OnFailure = new Callback<TextFileStack>(ProcessFunction);
                             relay.QuoteSymbol(refresh);
                         }
                         if (btu())
                         {
                             ToolbarStack permission = new ToolbarStack(RemoteCandidate);
-                            permission.OnSuccess = new QueueLayout<DriveList>(ProcessFunction);
-                            permission.OnFailure = new QueueLayout<ImageLoader>(ProcessFunction);
+                            permission.OnSuccess = new Callback<DriveList>(ProcessFunction);
+                            permission.OnFailure = new Callback<ImageLoader>(ProcessFunction);
                             relay.QuoteSymbol(permission);
                         }
                     }
-                    SymbolDictionary.ProcessFunction(KeepAliveInterval > 0 ? KeepAliveInterval : 1000);
+                    WorkerThread.Sleep(KeepAliveInterval > 0 ? KeepAliveInterval : 1000);
                     thread.GenerateFile();
                 }
             }
@@ -519,7 +519,7 @@ namespace Jalrora.Core
             {
                 if (!ToolbarDesignerConditionAttribute.ProcessFunction(LocalCandidate))
                 {
-                    if (ActivatorAttribute.get_HideForm())
+                    if (LogManager.get_HideForm())
                     {
                         string msg1 = ToolboxLoader.ProcessFunction(65129);
 
@@ -529,7 +529,7 @@ namespace Jalrora.Core
                         var localToString = StreamConverter.ProcessFunction(ref localV);
 
                         var buildLog = WindowProvider.ProcessFunction(msg1, local, remote, localToString);
-                        ActivatorAttribute.HideForm(buildLog, ActionAttributeConditionAttribute.ProcessFunction(failure));
+                        LogManager.Warn(buildLog, ActionAttributeConditionAttribute.ProcessFunction(failure));
                     }
                     // The owner reached through the local candidate is notified with this pair
                     // even when logging is disabled.
@@ -546,7 +546,7 @@ namespace Jalrora.Core
             // A success refreshes the keep-alive expiry before anything is logged, so turning
             // logging off does not affect keep-alive.
             QuoteSymbol();
-            if (ActivatorAttribute.get_ProcessFunction())
+            if (LogManager.get_ProcessFunction())
             {
                 string msg1 = ToolboxLoader.ProcessFunction(65236);
 
@@ -557,7 +557,7 @@ namespace Jalrora.Core
                 args[StreamCollection.ProcessFunction(28940)] = MethodTree.ProcessFunction(RemoteCandidate);
                 int LCF = MethodEventArgs.QuoteSymbol(LocalCandidate);
                 args[StreamCollection.ProcessFunction(28944)] = StreamConverter.ProcessFunction(ref LCF);
-                ActivatorAttribute.ProcessFunction(msg1, args);
+                LogManager.Debug(msg1, args);
             }
         }
 
@@ -570,7 +570,7 @@ namespace Jalrora.Core
             {
                 if (!ToolbarDesignerConditionAttribute.ProcessFunction(LocalCandidate))
                 {
-                    if (ActivatorAttribute.get_HideForm())
+                    if (LogManager.get_HideForm())
                     {
                         string msg1 = ToolboxLoader.ProcessFunction(65327);
 
@@ -579,7 +579,7 @@ namespace Jalrora.Core
                         string localToString = StreamConverter.ProcessFunction(ref v);
 
                         string buildLog = PathManager.ProcessFunction(msg1, local, localToString);
-                        ActivatorAttribute.HideForm(buildLog, PageDesignerConditionAttribute.ProcessFunction(failure));
+                        LogManager.Warn(buildLog, PageDesignerConditionAttribute.ProcessFunction(failure));
                     }
                     SolutionSiteConditionAttribute.ProcessFunction(ToolbarSiteConditionAttribute.ProcessFunction(LocalCandidate), this);
                 }
@@ -591,7 +591,7 @@ namespace Jalrora.Core
         /// </summary>
         private void ProcessFunction(MenuItemScope result)
         {
-            if (ActivatorAttribute.get_ProcessFunction())
+            if (LogManager.get_ProcessFunction())
             {
                 string msg1 = ToolboxLoader.ProcessFunction(65402);
 
@@ -600,7 +600,7 @@ namespace Jalrora.Core
                 int lc = MethodEventArgs.QuoteSymbol(LocalCandidate);
                 args[StreamCollection.ProcessFunction(28956)] = StreamConverter.ProcessFunction(ref lc);
 
-                ActivatorAttribute.ProcessFunction(msg1, args);
+                LogManager.Debug(msg1, args);
             }
         }
 

@@ -3,14 +3,14 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Ordered collection: elements are encoded in their stored order.
 	/// </summary>
-	internal class ContextSettings : ControlTree
+	internal class Asn1SequenceElement : ControlTree
 	{
-		public ContextSettings(DirectoryResolver[] contents)
+		public Asn1SequenceElement(Asn1Element[] contents)
 		{
 			Values = contents;
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			// SEQUENCE: universal tag 16, constructed, definite length.
 			at = 16;
@@ -19,16 +19,16 @@ namespace Jalrora.Core
 			c = false;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			OptionsResolver bOut = new OptionsResolver();
 			
 			// Null elements are skipped rather than encoded.
-			foreach (DirectoryResolver o in Values)
+			foreach (Asn1Element o in Values)
 			{
 				if (o != null)
 				{
-					bOut.ProcessFunction(o.HideForm());
+					bOut.ProcessFunction(o.Encode());
 				}
 			}
 			
@@ -39,17 +39,17 @@ namespace Jalrora.Core
 		/// Reads elements one after another until the bytes run out; any element that fails to
 		/// decode makes the whole result null.
 		/// </summary>
-		public static new ContextSettings HideForm(byte[] contents)
+		public static new Asn1SequenceElement HideForm(byte[] contents)
 		{
 			var pos = 0;
-			var v = new System.Collections.Generic.List<DirectoryResolver>();
+			var v = new System.Collections.Generic.List<Asn1Element>();
 			
 			while (pos < contents.Length)
 			{
 				int numBytes = 0;
 				
 
-				DirectoryResolver obj = DirectoryResolver.HideForm(contents, pos, out numBytes);
+				Asn1Element obj = Asn1Element.Parse(contents, pos, out numBytes);
 				
 				if (obj == null)
 				{
@@ -60,7 +60,7 @@ namespace Jalrora.Core
 				pos += numBytes;
 			}
 			
-			return new ContextSettings(v.ToArray());
+			return new Asn1SequenceElement(v.ToArray());
 		}
 	}
 }

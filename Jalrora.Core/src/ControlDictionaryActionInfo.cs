@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static EmulatorManager ProcessFunction(object e)
+		internal static RtcpReceiverReportPacket ProcessFunction(object e)
         {
-			return e as EmulatorManager;
+			return e as RtcpReceiverReportPacket;
         }
     }
 }

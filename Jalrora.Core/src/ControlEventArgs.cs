@@ -27,15 +27,15 @@ namespace Jalrora.Core
 
         public object Sender { get; set; }
 
-        public QueueLayout<Options> OnRequestCreated { get; set; }
+        public Callback<Options> OnRequestCreated { get; set; }
 
-        public QueueLayout<PathLayout> OnResponseReceived { get; set; }
+        public Callback<PathLayout> OnResponseReceived { get; set; }
 
-        public QueueLayout<ConnectionLoader> OnOpenSuccess { get; set; }
+        public Callback<ConnectionLoader> OnOpenSuccess { get; set; }
 
-        public QueueLayout<MethodProvider> OnOpenFailure { get; set; }
+        public Callback<MethodProvider> OnOpenFailure { get; set; }
 
-        public QueueLayout<FormContext> OnStreamFailure { get; set; }
+        public Callback<FormContext> OnStreamFailure { get; set; }
 
         /// <summary>
         /// Opens the socket with the given headers; the outcome arrives through OnOpenSuccess or
@@ -67,7 +67,7 @@ namespace Jalrora.Core
             return CreateResponse(requestArgs, socket.QuoteSymbol(CreateRequest(requestArgs)));
         }
 
-        protected override void SendMessagesAsync(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback)
+        protected override void SendMessagesAsync(ToolboxCollection requestArgs, Callback<PcitureSet> callback)
         {
             socket.HideForm(CreateRequest(requestArgs), response => callback(CreateResponse(requestArgs, response)));
         }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
 	/// Algorithm identifier: an object identifier held as an array of arc numbers, plus optional
 	/// raw encoded parameters.
 	/// </summary>
-	internal sealed class ControlLoader
+	internal sealed class X509AlgorithmIdentifier
 	{
 		private long[] algorithm;
 
@@ -36,16 +36,16 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ControlLoader()
+		public X509AlgorithmIdentifier()
 		{
 		}
 
-		public ControlLoader(long[] algorithmId)
+		public X509AlgorithmIdentifier(long[] algorithmId)
 			: this(algorithmId, ConnectionEventArgsActionInfo.lastName)
 		{
 		}
 
-		public ControlLoader(long[] algorithmId, byte[] algorithmParameters)
+		public X509AlgorithmIdentifier(long[] algorithmId, byte[] algorithmParameters)
 		{
 			SelectionStackConditionAttribute.ProcessFunction(this, algorithmId);
 			BitmapHelperConditionAttribute.ProcessFunction(this, algorithmParameters);
@@ -56,7 +56,7 @@ namespace Jalrora.Core
 		/// argument are both settled before either is read, so the comparison helper is reached
 		/// only with two non-null records.
 		/// </summary>
-		public static bool ProcessFunction(ControlLoader left, ControlLoader right)
+		public static bool ProcessFunction(X509AlgorithmIdentifier left, X509AlgorithmIdentifier right)
 		{
 			if ((left == ServerManagerActionInfo.lastName) != (right == ServerManagerActionInfo.lastName))
 			{
@@ -68,7 +68,7 @@ namespace Jalrora.Core
 			}
 			long[] leftAlgorithm = PackageDesignerConditionAttribute.ProcessFunction(left);
 			long[] rightAlgorithm = PackageDesignerConditionAttribute.ProcessFunction(right);
-			bool equal = ImageService.HideForm(leftAlgorithm, rightAlgorithm);
+			bool equal = Asn1ObjectIdentifierElement.HideForm(leftAlgorithm, rightAlgorithm);
 			return equal;
 		}
 
@@ -76,7 +76,7 @@ namespace Jalrora.Core
 		/// Compares the parameter bytes. A record with parameters never equals one without, and two
 		/// records that both lack parameters compare equal.
 		/// </summary>
-		public static bool QuoteSymbol(ControlLoader left, ControlLoader right)
+		public static bool QuoteSymbol(X509AlgorithmIdentifier left, X509AlgorithmIdentifier right)
 		{
 			if ((left == ServerManagerActionInfo.lastName) != (right == ServerManagerActionInfo.lastName))
 			{
@@ -120,7 +120,7 @@ namespace Jalrora.Core
 		/// Full equality means the identifier arcs match first and then the parameters match; the
 		/// parameters are never compared when the identifiers differ.
 		/// </summary>
-		public static bool HideForm(ControlLoader left, ControlLoader right)
+		public static bool HideForm(X509AlgorithmIdentifier left, X509AlgorithmIdentifier right)
 		{
 			bool sameAlgorithm = ProcessFunction(left, right);
 			if (sameAlgorithm)
@@ -136,29 +136,29 @@ namespace Jalrora.Core
 		/// element is appended only when parameters are set, so a null value leaves it out entirely
 		/// rather than encoding an empty element.
 		/// </summary>
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			List<DirectoryResolver> items = SelectionSiteConditionAttribute.ProcessFunction();
+			List<Asn1Element> items = SelectionSiteConditionAttribute.ProcessFunction();
 			long[] algorithmId = PackageDesignerConditionAttribute.QuoteSymbol(this);
-			ActivityTreeConditionAttribute.ProcessFunction(items, new ImageService(algorithmId));
+			ActivityTreeConditionAttribute.ProcessFunction(items, new Asn1ObjectIdentifierElement(algorithmId));
 			byte[] currentParameters = DeploymentQueueConditionAttribute.QuoteSymbol(this);
 			if (currentParameters != null)
 			{
 				byte[] encodedParameters = DeploymentQueueConditionAttribute.QuoteSymbol(this);
-				DirectoryResolver item = DirectoryResolver.GenerateFile(encodedParameters);
+				Asn1Element item = Asn1Element.Parse(encodedParameters);
 				ActivityTreeConditionAttribute.ProcessFunction(items, item);
 			}
-			DirectoryResolver[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
-			return new ContextSettings(elements);
+			Asn1Element[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
+			return new Asn1SequenceElement(elements);
 		}
 
 		/// <summary>
 		/// Returns null when the node is not a sequence or holds too few elements. Any element
 		/// after the identifier is kept as its raw encoding rather than being decoded.
 		/// </summary>
-		public static ControlLoader ProcessFunction(DirectoryResolver node)
+		public static X509AlgorithmIdentifier ProcessFunction(Asn1Element node)
 		{
-			ContextSettings sequence = OptionsServiceActionInfo.ProcessFunction(node);
+			Asn1SequenceElement sequence = OptionsServiceActionInfo.ProcessFunction(node);
 			if (sequence == null)
 			{
 				return null;
@@ -168,16 +168,16 @@ namespace Jalrora.Core
 			{
 				return null;
 			}
-			ControlLoader result = new ControlLoader();
-			DirectoryResolver[] elements = ProjectConditionAttribute.QuoteSymbol(sequence);
-			ImageService identifier = TemplateContextActionInfo.ProcessFunction(elements[StreamCollection.ProcessFunction(33148)]);
+			X509AlgorithmIdentifier result = new X509AlgorithmIdentifier();
+			Asn1Element[] elements = ProjectConditionAttribute.QuoteSymbol(sequence);
+			Asn1ObjectIdentifierElement identifier = TemplateContextActionInfo.ProcessFunction(elements[StreamCollection.ProcessFunction(33148)]);
 			long[] algorithmId = ViewInfoConditionAttribute.QuoteSymbol(identifier);
 			SelectionStackConditionAttribute.QuoteSymbol(result, algorithmId);
 			int elementCount = (int)FileLoaderActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence));
 			if (elementCount > StreamCollection.ProcessFunction(33152))
 			{
-				DirectoryResolver[] parameterElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-				byte[] encodedParameters = parameterElements[StreamCollection.ProcessFunction(33156)].HideForm();
+				Asn1Element[] parameterElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				byte[] encodedParameters = parameterElements[StreamCollection.ProcessFunction(33156)].Encode();
 				BitmapHelperConditionAttribute.QuoteSymbol(result, encodedParameters);
 			}
 			return result;
@@ -186,16 +186,16 @@ namespace Jalrora.Core
 		/// <summary>
 		/// sha1WithRSAEncryption (1.2.840.113549.1.1.5) with NULL parameters.
 		/// </summary>
-		internal static readonly ControlLoader GenerateFile = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 5 }, new byte[] { 0x05, 0x00 });
+		internal static readonly X509AlgorithmIdentifier Sha1WithRsaEncryption = new X509AlgorithmIdentifier(new long[] { 1, 2, 840, 113549, 1, 1, 5 }, new byte[] { 0x05, 0x00 });
 
 		/// <summary>
 		/// sha256WithRSAEncryption (1.2.840.113549.1.1.11) with NULL parameters.
 		/// </summary>
-		internal static readonly ControlLoader RemoveServer = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 11 }, new byte[] { 0x05, 0x00 });
+		internal static readonly X509AlgorithmIdentifier Sha256WithRsaEncryption = new X509AlgorithmIdentifier(new long[] { 1, 2, 840, 113549, 1, 1, 11 }, new byte[] { 0x05, 0x00 });
 
 		/// <summary>
 		/// rsaEncryption (1.2.840.113549.1.1.1) with NULL parameters, the public key algorithm.
 		/// </summary>
-		internal static readonly ControlLoader RsaEncryption = new ControlLoader(new long[] { 1, 2, 840, 113549, 1, 1, 1 }, new byte[] { 0x05, 0x00 });
+		internal static readonly X509AlgorithmIdentifier RsaEncryption = new X509AlgorithmIdentifier(new long[] { 1, 2, 840, 113549, 1, 1, 1 }, new byte[] { 0x05, 0x00 });
 	}
 }

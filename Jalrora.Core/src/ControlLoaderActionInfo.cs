@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<BuilderType> ProcessFunction(object e)
+        internal static Callback<BuilderType> ProcessFunction(object e)
         {
-            return (QueueLayout<BuilderType>)e;
+            return (Callback<BuilderType>)e;
         }
     }
 }

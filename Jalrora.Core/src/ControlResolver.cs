@@ -19,13 +19,13 @@ namespace Jalrora.Core
 
         public Conference Conference { get; set; }
 
-        public QueueLayout<EditorService> OnSuccess { get; set; }
+        public Callback<EditorService> OnSuccess { get; set; }
 
-        public QueueLayout<OutlineList> OnFailure { get; set; }
+        public Callback<OutlineList> OnFailure { get; set; }
 
-        public QueueLayout<AssistantInvoker> OnComplete { get; set; }
+        public Callback<AssistantInvoker> OnComplete { get; set; }
 
-        public QueueLayout<TextFileType> OnReceive { get; set; }
+        public Callback<TextFileType> OnReceive { get; set; }
 
         /// <summary>
         /// Asked before a link to a remote client is made or changed; false stops it.

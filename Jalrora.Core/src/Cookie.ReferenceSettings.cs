@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// <summary>
     /// An error cause that carries one 64-bit measure.
     /// </summary>
-    internal sealed class ReferenceSettings : XmlFileStack
+    internal sealed class SctpStaleCookieCause : SctpErrorCause
     {
         private long lastName;
 
@@ -12,7 +12,7 @@ namespace Jalrora.Core
         /// A null measure is stored as a constant default. The log line still formats the nullable
         /// itself, so null is logged as an empty string rather than the default.
         /// </summary>
-        public ReferenceSettings(System.Nullable<long> measureOfStaleness)
+        public SctpStaleCookieCause(System.Nullable<long> measureOfStaleness)
         {
             qu = StreamCollection.ProcessFunction(13516);
             EmulatorSet.ProcessFunction(this, measureOfStaleness == null ? StreamCollection.ProcessFunction(13520) : DatabaseSerializer.ProcessFunction(ref measureOfStaleness));
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             int index = StreamCollection.ProcessFunction(13528);
             string text = (measureOfStaleness).ToString();
             target[index] = text;
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27253), values);
+            LogManager.Debug(ToolboxLoader.ProcessFunction(27253), values);
         }
 
         public long MeasureOfStaleness { get { return lastName; } set { lastName = value; } }
@@ -36,7 +36,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Writes the code, a constant length and the value. No padding call is made here.
         /// </summary>
-        public static byte[] ProcessFunction(ReferenceSettings cause)
+        public static byte[] ProcessFunction(SctpStaleCookieCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
@@ -49,12 +49,12 @@ namespace Jalrora.Core
         /// The advance is a constant, whatever data holds. A body too short to read the value
         /// returns the fallback.
         /// </summary>
-        public static ReferenceSettings QuoteSymbol(byte[] data, out int advanced)
+        public static SctpStaleCookieCause QuoteSymbol(byte[] data, out int advanced)
         {
             try
             {
                 advanced = StreamCollection.ProcessFunction(13504);
-                return new ReferenceSettings(new System.Nullable<long>(PathEditor.bjp(data, StreamCollection.ProcessFunction(13508))));
+                return new SctpStaleCookieCause(new System.Nullable<long>(PathEditor.bjp(data, StreamCollection.ProcessFunction(13508))));
             }
             catch (System.Exception)
             {

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// The base for error causes. qu holds the cause code that each subclass writes as its first
     /// field.
     /// </summary>
-    internal abstract class XmlFileStack
+    internal abstract class SctpErrorCause
     {
         protected int qu;
 
@@ -21,7 +21,7 @@ namespace Jalrora.Core
         /// cause code from the body and dispatches to the matching subclass parser, which reads
         /// relative to index 0 of that body.
         /// </summary>
-        public static XmlFileStack QuoteSymbol(byte[] data, int pos, out int advanced)
+        public static SctpErrorCause QuoteSymbol(byte[] data, int pos, out int advanced)
         {
             byte[] body;
             int causeCode;
@@ -45,31 +45,31 @@ namespace Jalrora.Core
             // constants must be distinct.
             if (causeCode == StreamCollection.ProcessFunction(13364))
             {
-                return AddinStream.QuoteSymbol(body, out advanced);
+                return SctpInvalidStreamIdentifierCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13368))
             {
-                return DeviceHelper.QuoteSymbol(body, out advanced);
+                return SctpMissingMandatoryParameterCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13372))
             {
-                return ReferenceSettings.QuoteSymbol(body, out advanced);
+                return SctpStaleCookieCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13376))
             {
-                return SelectionList.QuoteSymbol(body, out advanced);
+                return SctpOutOfResourceCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13380))
             {
-                return MenuQueue.QuoteSymbol(body, out advanced);
+                return SctpUnresolvableAddressCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13384))
             {
-                return OutlineResolver.QuoteSymbol(body, out advanced);
+                return SctpUnrecognizedChunkTypeCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13388))
             {
-                return ConnectionQueue.QuoteSymbol(body, out advanced);
+                return SctpInvalidMandatoryParameterCause.QuoteSymbol(body, out advanced);
             }
             else if (causeCode == StreamCollection.ProcessFunction(13392))
             {
@@ -95,7 +95,7 @@ namespace Jalrora.Core
             {
                 return OptionsProvider.QuoteSymbol(body, out advanced);
             }
-            // An unmatched code returns null together with a fallback advance. XmlFileTree treats
+            // An unmatched code returns null together with a fallback advance. SctpErrorChunk treats
             // null as failure of the whole chunk.
             advanced = StreamCollection.ProcessFunction(13416);
             return null;

@@ -3,9 +3,9 @@ namespace Jalrora.Core
     /// <summary>
     /// An error cause with no body beyond its code and length.
     /// </summary>
-    internal sealed class ConnectionQueue : XmlFileStack
+    internal sealed class SctpInvalidMandatoryParameterCause : SctpErrorCause
     {
-        public ConnectionQueue()
+        public SctpInvalidMandatoryParameterCause()
         {
             qu = StreamCollection.ProcessFunction(13596);
         }
@@ -16,7 +16,7 @@ namespace Jalrora.Core
             return ret;
         }
 
-        public static byte[] ProcessFunction(ConnectionQueue cause)
+        public static byte[] ProcessFunction(SctpInvalidMandatoryParameterCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
@@ -28,11 +28,11 @@ namespace Jalrora.Core
         /// Ignores data and always succeeds with a constant advance, logging each time it is
         /// parsed.
         /// </summary>
-        public static ConnectionQueue QuoteSymbol(byte[] data, out int advanced)
+        public static SctpInvalidMandatoryParameterCause QuoteSymbol(byte[] data, out int advanced)
         {
             advanced = StreamCollection.ProcessFunction(13592);
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27620));
-            return new ConnectionQueue();
+            LogManager.Debug(ToolboxLoader.ProcessFunction(27620));
+            return new SctpInvalidMandatoryParameterCause();
         }
     }
 }

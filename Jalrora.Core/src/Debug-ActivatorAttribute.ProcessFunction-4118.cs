@@ -4,26 +4,26 @@ using Jalrora.Core;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Static front end for logging: every call forwards to whichever ClientEditor is current, so
+    /// Static front end for logging: every call forwards to whichever Logger is current, so
     /// replacing Current redirects all logging at once.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class ActivatorAttribute
+    public sealed class LogManager
     {
         /// <summary>
         /// Lazily created; stays null until Current is first read or set.
         /// </summary>
-        private static ClientEditor current;
+        private static Logger current;
 
         // Constructors
 
-        public ActivatorAttribute()
+        public LogManager()
         {
         }
 
         // Properties
 
-        public static ClientEditor Current
+        public static Logger Current
         {
             get
             {
@@ -31,7 +31,7 @@ namespace Jalrora.Core
                 // same time can each build a default and one of them is discarded.
                 if (current == null)
                 {
-                    ClientEditor editor = CreateDefault();
+                    Logger editor = CreateDefault();
                     current = editor;
                 }
 
@@ -43,7 +43,7 @@ namespace Jalrora.Core
                 // returns null and the forwarding methods never hit a null editor.
                 if (value == null)
                 {
-                    ClientEditor editor = CreateDefault();
+                    Logger editor = CreateDefault();
                     value = editor;
                 }
 
@@ -54,58 +54,58 @@ namespace Jalrora.Core
         /// <summary>
         /// Central place for the fallback editor used by both the getter and the setter.
         /// </summary>
-        private static ClientEditor CreateDefault()
+        private static Logger CreateDefault()
         {
             return new ProjectLayout();
         }
 
-        public static bool ProcessFunctionEnabled
+        public static bool IsDebugEnabled
         {
             get
             {
                 // Each property reads Current again, so the answer tracks any editor swapped in
                 // after earlier calls.
-                ClientEditor editor = Current;
+                Logger editor = Current;
                 bool enabled = editor.get_HideForm();
                 return enabled;
             }
         }
 
-        public static bool QuoteSymbolEnabled
+        public static bool IsInfoEnabled
         {
             get
             {
-                ClientEditor editor = Current;
+                Logger editor = Current;
                 bool enabled = editor.get_GenerateFile();
                 return enabled;
             }
         }
 
-        public static bool HideFormEnabled
+        public static bool IsWarnEnabled
         {
             get
             {
-                ClientEditor editor = Current;
+                Logger editor = Current;
                 bool enabled = editor.get_RemoveServer();
                 return enabled;
             }
         }
 
-        public static bool GenerateFileEnabled
+        public static bool IsErrorEnabled
         {
             get
             {
-                ClientEditor editor = Current;
+                Logger editor = Current;
                 bool enabled = editor.get_QuoteDockingPane();
                 return enabled;
             }
         }
 
-        public static bool RemoveServerEnabled
+        public static bool IsFatalEnabled
         {
             get
             {
-                ClientEditor editor = Current;
+                Logger editor = Current;
                 bool enabled = editor.get_ExitIcon();
                 return enabled;
             }
@@ -113,104 +113,104 @@ namespace Jalrora.Core
 
         // Static methods
 
-        public static void ProcessFunction(string message)
+        public static void Debug(string message)
         {
             // Current is read on every call rather than cached, so a replacement takes effect on
             // the next message.
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.HideForm(message);
         }
 
-        public static void QuoteSymbol(string message)
+        public static void Info(string message)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.GenerateFile(message);
         }
 
-        public static void HideForm(string message)
+        public static void Warn(string message)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.RemoveServer(message);
         }
 
-        public static void GenerateFile(string message)
+        public static void Error(string message)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.QuoteDockingPane(message);
         }
 
-        public static void RemoveServer(string message)
+        public static void Fatal(string message)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.ExitIcon(message);
         }
 
-        public static void ProcessFunction(string message, Exception exception)
+        public static void Debug(string message, Exception exception)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.HideForm(message, exception);
         }
 
-        public static void QuoteSymbol(string message, Exception exception)
+        public static void Info(string message, Exception exception)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.GenerateFile(message, exception);
         }
 
-        public static void HideForm(string message, Exception exception)
+        public static void Warn(string message, Exception exception)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.RemoveServer(message, exception);
         }
 
-        public static void GenerateFile(string message, Exception exception)
+        public static void Error(string message, Exception exception)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.QuoteDockingPane(message, exception);
         }
 
-        public static void RemoveServer(string message, Exception exception)
+        public static void Fatal(string message, Exception exception)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.ExitIcon(message, exception);
         }
 
         /// <summary>
         /// Format and arguments are passed through unchanged; any formatting is left to the editor.
         /// </summary>
-        public static void ProcessFunction(string format, params string[] args)
+        public static void Debug(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.HideForm(format, args);
         }
 
-        public static void QuoteSymbol(string format, params string[] args)
+        public static void Info(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.GenerateFile(format, args);
         }
 
-        public static void HideForm(string format, params string[] args)
+        public static void Warn(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.RemoveServer(format, args);
         }
 
-        public static void GenerateFile(string format, params string[] args)
+        public static void Error(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.QuoteDockingPane(format, args);
         }
 
-        public static void RemoveServer(string format, params string[] args)
+        public static void Fatal(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.ExitIcon(format, args);
         }
 
         public static void QuoteDockingPane(string message)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.QuoteSymbol(message);
         }
 
@@ -220,33 +220,33 @@ namespace Jalrora.Core
         /// </summary>
         public static void QuoteDockingPane(string format, params string[] args)
         {
-            ClientEditor editor = Current;
+            Logger editor = Current;
             editor.UpdateControl(format, args);
         }
 
         /// <summary>
-        /// Accessor form of ProcessFunctionEnabled: whether messages at this level are written.
+        /// Accessor form of IsDebugEnabled: whether messages at this level are written.
         /// </summary>
         public static bool get_ProcessFunction()
         {
-            return ProcessFunctionEnabled;
+            return IsDebugEnabled;
 }
 
         /// <summary>
-        /// Whether messages at the HideForm level are written.
+        /// Whether messages at the Warn level are written.
         /// </summary>
         public static bool get_HideForm()
         {
-            return HideFormEnabled;
+            return IsWarnEnabled;
 }
 
         /// <summary>
-        /// Same as ProcessFunctionEnabled: whether messages passed to ProcessFunction are logged,
+        /// Same as IsDebugEnabled: whether messages passed to Debug are logged,
         /// so callers can skip building them otherwise.
         /// </summary>
         internal static bool IsEnabled
         {
-            get { return ProcessFunctionEnabled; }
+            get { return IsDebugEnabled; }
         }
     }
 }

@@ -4,18 +4,18 @@ using Jalrora.Core;
 namespace Jalrora.Core
 {
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class SymbolDictionary
+    public sealed class WorkerThread
     {
         /// <summary>
         /// Runs once per start with this wrapper as its argument, so the callback can read State.
         /// </summary>
-        private QueueLayout<SymbolDictionary> callback;
+        private Callback<WorkerThread> callback;
         private Thread thread;
         private object state;
 
         // Constructors
 
-        public SymbolDictionary(QueueLayout<SymbolDictionary> callback) : this(callback, StreamCollection.ProcessFunction(4072) != 0)
+        public WorkerThread(Callback<WorkerThread> callback) : this(callback, StreamCollection.ProcessFunction(4072) != 0)
         {
         }
 
@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// When usePool is true no thread is created and every thread-specific member falls back to
         /// its pool behavior.
         /// </summary>
-        public SymbolDictionary(QueueLayout<SymbolDictionary> callback, bool usePool)
+        public WorkerThread(Callback<WorkerThread> callback, bool usePool)
         {
             this.callback = callback;
             // A dedicated thread is created here but not started until QuoteSymbol runs.
@@ -86,7 +86,7 @@ namespace Jalrora.Core
             SolutionContext.ProcessFunction(callback, this);
         }
 
-        public void QuoteSymbol()
+        public void Start()
         {
             // Dedicated-thread path: starts the thread created in the constructor, then returns so
             // the work is not also queued to the pool.
@@ -110,7 +110,7 @@ namespace Jalrora.Core
 
         // Static methods
 
-        public static void ProcessFunction(int milliseconds)
+        public static void Sleep(int milliseconds)
         {
             DiskSerializer.ProcessFunction(milliseconds);
         }

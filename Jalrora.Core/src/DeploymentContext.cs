@@ -9,15 +9,15 @@ namespace Jalrora.Core
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class ConnectArgs : ClientMethodArgs
     {
-        public QueueLayout<MemoryHelper> OnComplete { get; set; }
+        public Callback<MemoryHelper> OnComplete { get; set; }
 
-        public QueueLayout<ConnectFailureArgs> OnFailure { get; set; }
+        public Callback<ConnectFailureArgs> OnFailure { get; set; }
 
-        public QueueLayout<ConnectSuccessArgs> OnSuccess { get; set; }
+        public Callback<ConnectSuccessArgs> OnSuccess { get; set; }
 
-        public QueueLayout<FunctionScope> OnStreamFailure { get; set; }
+        public Callback<FunctionScope> OnStreamFailure { get; set; }
 
-        public QueueLayout<BuilderType> OnStateRestored { get; set; }
+        public Callback<BuilderType> OnStateRestored { get; set; }
 
         /// <summary>
         /// Gets or sets the retry mode.

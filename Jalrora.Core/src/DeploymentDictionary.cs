@@ -7,9 +7,9 @@ namespace Jalrora.Core
     /// RTCP sender report (RFC 3550, section 6.4.1): sender SSRC, NTP and RTP timestamps, the
     /// sender's packet and octet counts, then zero or more 24-byte report blocks.
     /// </summary>
-    internal class DeploymentDictionary : SelectionSite
+    internal class RtcpSenderReportPacket : SelectionSite
     {
-        public DeploymentDictionary()
+        public RtcpSenderReportPacket()
         {
         }
 
@@ -37,7 +37,7 @@ namespace Jalrora.Core
         /// Fields follow the 4-byte header; the block count comes from the header but is capped at
         /// what the packet holds.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             byte[] packet = base.LegacyPacket;
             SynchronizationSource = ReadUInt32(packet, 4);
@@ -54,7 +54,7 @@ namespace Jalrora.Core
             ReportBlocks = blocks.ToArray();
         }
 
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             ControlInvoker[] blocks = ReportBlocks ?? new ControlInvoker[0];
             base.Signature = (byte)blocks.Length;

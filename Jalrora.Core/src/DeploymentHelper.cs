@@ -8,11 +8,11 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class DeploymentHelper
 	{
-		private Dictionary<string, RegistryFactory> chunks = new Dictionary<string, RegistryFactory>();
+		private Dictionary<string, SctpDataChunk> chunks = new Dictionary<string, SctpDataChunk>();
 
 		public DeploymentHelper()
 		{
-			this.chunks = new Dictionary<string, RegistryFactory>();
+			this.chunks = new Dictionary<string, SctpDataChunk>();
 		}
 
 		public void ProcessFunction()
@@ -47,8 +47,8 @@ namespace Jalrora.Core
 			long lowestHigh = (uint)StreamCollection.ProcessFunction(15308);
 			bool hasLowKeys = StreamCollection.ProcessFunction(15312) != 0;
 			bool hasHighKeys = StreamCollection.ProcessFunction(15316) != 0;
-			Dictionary<string, RegistryFactory>.KeyCollection keys = OptionsResolverConditionAttribute.ProcessFunction(this.chunks);
-			Dictionary<string, RegistryFactory>.KeyCollection.Enumerator enumerator = PackageSettingsConditionAttribute.ProcessFunction(keys);
+			Dictionary<string, SctpDataChunk>.KeyCollection keys = OptionsResolverConditionAttribute.ProcessFunction(this.chunks);
+			Dictionary<string, SctpDataChunk>.KeyCollection.Enumerator enumerator = PackageSettingsConditionAttribute.ProcessFunction(keys);
 			try
 			{
 				while (SolutionServiceConditionAttribute.ProcessFunction(ref enumerator))
@@ -90,8 +90,8 @@ namespace Jalrora.Core
 			int count = DockingPaneConverterConditionAttribute.ProcessFunction(this.chunks);
 			long[] result = ActivatorQueueActionInfo.ProcessFunction(count);
 			int index = StreamCollection.ProcessFunction(15344);
-			Dictionary<string, RegistryFactory>.KeyCollection keys = OptionsResolverConditionAttribute.ProcessFunction(this.chunks);
-			Dictionary<string, RegistryFactory>.KeyCollection.Enumerator enumerator = PackageSettingsConditionAttribute.ProcessFunction(keys);
+			Dictionary<string, SctpDataChunk>.KeyCollection keys = OptionsResolverConditionAttribute.ProcessFunction(this.chunks);
+			Dictionary<string, SctpDataChunk>.KeyCollection.Enumerator enumerator = PackageSettingsConditionAttribute.ProcessFunction(keys);
 			try
 			{
 				while (SolutionServiceConditionAttribute.ProcessFunction(ref enumerator))
@@ -110,7 +110,7 @@ namespace Jalrora.Core
 			return result;
 		}
 
-		public void ProcessFunction(RegistryFactory chunk)
+		public void ProcessFunction(SctpDataChunk chunk)
 		{
 			long key = PluginSerializer.ProcessFunction(chunk);
 			string keyText = PageContext.ProcessFunction(ref key);
@@ -135,13 +135,13 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null when the key is absent instead of letting the lookup throw.
 		/// </summary>
-		public RegistryFactory bns(long key)
+		public SctpDataChunk bns(long key)
 		{
 			bool exists = QuoteSymbol(key);
 			if (exists)
 			{
 				string keyText = PageContext.ProcessFunction(ref key);
-				RegistryFactory chunk = AspectInvokerConditionAttribute.ProcessFunction(this.chunks, keyText);
+				SctpDataChunk chunk = AspectInvokerConditionAttribute.ProcessFunction(this.chunks, keyText);
 				return chunk;
 			}
 			return null;

@@ -9,7 +9,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DeploymentStream lastName;
 
-        internal static QueueLayout<StreamToken> ProcessFunction(ActivityHelper e)
+        internal static Callback<StreamToken> ProcessFunction(ActivityHelper e)
         {
             return e.OnComplete;
         }

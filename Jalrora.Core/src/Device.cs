@@ -8,7 +8,7 @@ namespace Jalrora.Core
     /// <summary>
     /// A TCP socket: a listener (bind, then accept) or a connection (connect or accepted, then
     /// send and receive). The asynchronous operations report through the callbacks of their
-    /// argument objects: success or failure first, then completion, as PageSet does for the
+    /// argument objects: success or failure first, then completion, as EmulatedDatagramSocket does for the
     /// emulated network.
     /// </summary>
     internal class TcpSocket
@@ -141,7 +141,7 @@ namespace Jalrora.Core
             try
             {
                 TcpSocket accepted = new TcpSocket(this.socket.EndAccept(result));
-                QueueLayout<LineTable> handler = args.OnSuccess;
+                Callback<LineTable> handler = args.OnSuccess;
                 if (handler != null)
                 {
                     LineTable e = new LineTable();
@@ -160,7 +160,7 @@ namespace Jalrora.Core
 
         private void RaiseAcceptFailed(TcpAcceptArgs args, Exception exception)
         {
-            QueueLayout<ConnectionEventArgs> handler = args.OnFailure;
+            Callback<ConnectionEventArgs> handler = args.OnFailure;
             if (handler != null)
             {
                 ConnectionEventArgs e = new ConnectionEventArgs();
@@ -174,7 +174,7 @@ namespace Jalrora.Core
 
         private void RaiseAcceptCompleted(TcpAcceptArgs args)
         {
-            QueueLayout<FormStack> handler = args.OnComplete;
+            Callback<FormStack> handler = args.OnComplete;
             if (handler != null)
             {
                 FormStack e = new FormStack();
@@ -212,7 +212,7 @@ namespace Jalrora.Core
                 this.socket.EndConnect(result);
                 if (!operation.Finish())
                     return;
-                QueueLayout<VectorConverter> handler = args.OnSuccess;
+                Callback<VectorConverter> handler = args.OnSuccess;
                 if (handler != null)
                 {
                     VectorConverter e = new VectorConverter();
@@ -232,7 +232,7 @@ namespace Jalrora.Core
 
         private void RaiseConnectFailed(ComponentQueue args, Exception exception, bool timedOut)
         {
-            QueueLayout<StreamTree> handler = args.OnFailure;
+            Callback<StreamTree> handler = args.OnFailure;
             if (handler != null)
             {
                 StreamTree e = new StreamTree();
@@ -248,7 +248,7 @@ namespace Jalrora.Core
 
         private void RaiseConnectCompleted(ComponentQueue args)
         {
-            QueueLayout<ActionResolver> handler = args.OnComplete;
+            Callback<ActionResolver> handler = args.OnComplete;
             if (handler != null)
             {
                 ActionResolver e = new ActionResolver();
@@ -302,7 +302,7 @@ namespace Jalrora.Core
                 }
                 if (!operation.Finish())
                     return;
-                QueueLayout<ConnectionInfo> handler = args.OnSuccess;
+                Callback<ConnectionInfo> handler = args.OnSuccess;
                 if (handler != null)
                 {
                     ConnectionInfo e = new ConnectionInfo();
@@ -323,7 +323,7 @@ namespace Jalrora.Core
 
         private void RaiseSendFailed(OptionsAttribute args, Exception exception, bool timedOut)
         {
-            QueueLayout<StreamHelper> handler = args.OnFailure;
+            Callback<StreamHelper> handler = args.OnFailure;
             if (handler != null)
             {
                 StreamHelper e = new StreamHelper();
@@ -340,7 +340,7 @@ namespace Jalrora.Core
 
         private void RaiseSendCompleted(OptionsAttribute args)
         {
-            QueueLayout<Condition> handler = args.OnComplete;
+            Callback<Condition> handler = args.OnComplete;
             if (handler != null)
             {
                 Condition e = new Condition();
@@ -387,7 +387,7 @@ namespace Jalrora.Core
                 }
                 byte[] data = new byte[count];
                 Buffer.BlockCopy(operation.Buffer, 0, data, 0, count);
-                QueueLayout<ConditionTree> handler = args.OnSuccess;
+                Callback<ConditionTree> handler = args.OnSuccess;
                 if (handler != null)
                 {
                     ConditionTree e = new ConditionTree();
@@ -409,7 +409,7 @@ namespace Jalrora.Core
 
         private void RaiseReceiveFailed(BitmapConverter args, Exception exception, bool timedOut)
         {
-            QueueLayout<EmulatorLoader> handler = args.OnFailure;
+            Callback<EmulatorLoader> handler = args.OnFailure;
             if (handler != null)
             {
                 EmulatorLoader e = new EmulatorLoader();
@@ -426,7 +426,7 @@ namespace Jalrora.Core
 
         private void RaiseReceiveCompleted(BitmapConverter args)
         {
-            QueueLayout<PageEditor> handler = args.OnComplete;
+            Callback<PageEditor> handler = args.OnComplete;
             if (handler != null)
             {
                 PageEditor e = new PageEditor();

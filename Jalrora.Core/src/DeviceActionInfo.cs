@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static LineInvoker ProcessFunction(object e)
+		internal static RtcpSourceDescriptionPacket ProcessFunction(object e)
         {
-			return e as LineInvoker;
+			return e as RtcpSourceDescriptionPacket;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The device attribute condition attribute.</summary>
     internal sealed class DeviceAttributeConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<AssistantInvoker> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<AssistantInvoker> o)
         {
             e.OnComplete = o;
         }

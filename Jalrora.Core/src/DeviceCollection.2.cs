@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Not readonly, so any code in the assembly may replace it. Every reader sees the latest
         /// shared value.
         /// </summary>
-        internal static ReferenceSettings lastName;
+        internal static SctpStaleCookieCause lastName;
     }
 
     /// <summary>The device collection condition attribute.</summary>

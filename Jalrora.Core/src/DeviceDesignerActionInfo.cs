@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<PcitureSerializer> ProcessFunction(object e)
+        internal static Callback<PcitureSerializer> ProcessFunction(object e)
         {
-            return (QueueLayout<PcitureSerializer>)e;
+            return (Callback<PcitureSerializer>)e;
         }
     }
 }

@@ -47,19 +47,19 @@ namespace Jalrora.Core
             AppKey = appKey;
         }
 
-        public QueueLayout<ActivatorDictionary> OnComplete
+        public Callback<ActivatorDictionary> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<SolutionInfo> OnFailure
+        public Callback<SolutionInfo> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<PublishSuccessArgs> OnSuccess
+        public Callback<PublishSuccessArgs> OnSuccess
         {
             get;
             set;

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The device editor.</summary>
     internal sealed class DeviceEditor
     {
-        internal static void ProcessFunction(AddinStream e, int o)
+        internal static void ProcessFunction(SctpInvalidStreamIdentifierCause e, int o)
         {
             e.StreamIdentifier = o;
         }

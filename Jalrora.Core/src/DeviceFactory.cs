@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The device factory condition attribute.</summary>
     internal sealed class DeviceFactoryConditionAttribute
     {
-        internal static void ProcessFunction(JoinArgs e, QueueLayout<ServerConverter> o)
+        internal static void ProcessFunction(JoinArgs e, Callback<ServerConverter> o)
         {
             e.OnUserLeave = o;
         }

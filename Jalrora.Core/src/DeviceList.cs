@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// from; read from the wire it holds only the opaque cookie bytes, which go back unchanged in
     /// the COOKIE ECHO.
     /// </summary>
-    internal class DeviceList : StoreStream
+    internal class DeviceList : SctpParameter
     {
         private readonly PcitureLayout cookie;
         private readonly byte[] cookieBytes;
@@ -36,7 +36,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Type and length (4 + cookie length) as 16-bit fields, the cookie, then padding to 4 bytes.
         /// </summary>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(chunkType));

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static PageDictionary ProcessFunction(object e)
+        internal static SctpSackChunk ProcessFunction(object e)
         {
-            return (PageDictionary)e;
+            return (SctpSackChunk)e;
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
 {
     /// <summary>The device provider kinds.</summary>
     [ComVisible(true)]
-    public enum DeviceProvider
+    public enum NatType
     {
         /// <summary>
         /// Numbering starts at 1, so an unset value of 0 matches no provider. Because the type is

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// NAT entries.
     /// </summary>
     [ComVisible(true)]
-    public sealed class DeviceResolver
+    public sealed class EmulatedDatagram
     {
         private string sourceIPAddress;
 

@@ -11,7 +11,7 @@ namespace Jalrora.Core
         /// A second shared set, kept as a distinct reference.
         /// </summary>
         internal static readonly DeviceSet nameHeader;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.GreatestCumulativeTSNReceived = o;
         }

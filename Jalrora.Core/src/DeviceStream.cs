@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DeviceStream lastName;
 
-        internal static void ProcessFunction(QueueLayout<FormService> e, FormService o)
+        internal static void ProcessFunction(Callback<FormService> e, FormService o)
         {
             e(o);
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DeviceTable lastName;
 
-        internal static void ProcessFunction(QueueLayout<StreamToken> e, StreamToken o)
+        internal static void ProcessFunction(Callback<StreamToken> e, StreamToken o)
         {
             e(o);
         }

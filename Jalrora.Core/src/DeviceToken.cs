@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared token instance. Readonly, so it is fixed after initialization.
         /// </summary>
         protected internal static readonly DeviceToken lastName;
-        internal static void ProcessFunction(StoreQueue e)
+        internal static void ProcessFunction(DtlsDatagramTransport e)
         {
             e.Close();
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly Dialog lastName;
 
-        internal static QueueLayout<ConditionTree> ProcessFunction(BitmapConverter e)
+        internal static Callback<ConditionTree> ProcessFunction(BitmapConverter e)
         {
             return e.OnSuccess;
         }

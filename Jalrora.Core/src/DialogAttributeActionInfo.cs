@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<PathLayout> ProcessFunction(object e)
+        internal static Callback<PathLayout> ProcessFunction(object e)
         {
-            return (QueueLayout<PathLayout>)e;
+            return (Callback<PathLayout>)e;
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared converter instance. Readonly, so it cannot be reassigned at run time.
         /// </summary>
         internal static readonly DialogConverter lastName;
-        internal static void ProcessFunction(RegistryFactory e, byte[] o)
+        internal static void ProcessFunction(SctpDataChunk e, byte[] o)
         {
             e.UserData = o;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<FunctionHelper> ProcessFunction(object e)
+        internal static Callback<FunctionHelper> ProcessFunction(object e)
         {
-            return (QueueLayout<FunctionHelper>)e;
+            return (Callback<FunctionHelper>)e;
         }
     }
 }

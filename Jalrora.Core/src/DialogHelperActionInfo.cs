@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Hard cast; throws InvalidCastException when e holds another type.
         /// </summary>
-        internal static Template ProcessFunction(object e)
+        internal static RtcpAppPacket ProcessFunction(object e)
         {
-            return (Template)e;
+            return (RtcpAppPacket)e;
         }
     }
 }

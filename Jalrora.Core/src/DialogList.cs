@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared list instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DialogList lastName;
-        internal static bool ProcessFunction(RegistryFactory e)
+        internal static bool ProcessFunction(SctpDataChunk e)
         {
             return e.Raised;
         }
@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The dialog list condition attribute.</summary>
     internal sealed class DialogListConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e, QueueLayout<SubscribeReceiveArgs> o)
+        internal static void ProcessFunction(System.Collections.Generic.List<Callback<SubscribeReceiveArgs>> e, Callback<SubscribeReceiveArgs> o)
         {
             e.Add(o);
         }

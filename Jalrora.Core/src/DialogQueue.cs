@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared queue instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DialogQueue lastName;
-        internal static BitmapTable[] ProcessFunction(System.Collections.Generic.List<BitmapTable> e)
+        internal static SctpGapAckBlock[] ProcessFunction(System.Collections.Generic.List<SctpGapAckBlock> e)
         {
             return e.ToArray();
         }
@@ -16,7 +16,7 @@ namespace Jalrora.Core
     /// <summary>The dialog queue condition attribute.</summary>
     internal sealed class DialogQueueConditionAttribute
     {
-        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator e)
+        internal static bool ProcessFunction(ref System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>.KeyCollection.Enumerator e)
         {
             return e.MoveNext();
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Not readonly, so any code in the assembly may replace this shared generic instance.
         /// Readers see the latest assignment.
         /// </summary>
-        internal static QueueLayout<IconType> lastName;
+        internal static Callback<IconType> lastName;
     }
 
     /// <summary>The dialog resolver condition attribute.</summary>

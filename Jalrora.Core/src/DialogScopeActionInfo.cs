@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Returns null, rather than throwing, when e is another type.
         /// </summary>
-        internal static DeploymentDictionary ProcessFunction(object e)
+        internal static RtcpSenderReportPacket ProcessFunction(object e)
         {
-            return (e as DeploymentDictionary);
+            return (e as RtcpSenderReportPacket);
         }
     }
 }

@@ -15,19 +15,19 @@ namespace Jalrora.Core
 	[ComVisible(true)]
 	public abstract class DialogSerializer : Dynamic
 	{
-		private QueueLayout<XmlFileSerializer> onUnhandledException;
+		private Callback<XmlFileSerializer> onUnhandledException;
 
-		private QueueLayout<ImageInvoker> onRequest;
+		private Callback<ImageInvoker> onRequest;
 
-		private QueueLayout<ReferenceLoader> onResponse;
+		private Callback<ReferenceLoader> onResponse;
 
-		private QueueLayout<SolutionLoader> onStateChange;
+		private Callback<SolutionLoader> onStateChange;
 
-		private QueueLayout<FunctionConverter> onUpdate;
+		private Callback<FunctionConverter> onUpdate;
 
-		private QueueLayout<ProjectEventArgs> onProgress;
+		private Callback<ProjectEventArgs> onProgress;
 
-		private QueueLayout<DeviceCollection> onComplete;
+		private Callback<DeviceCollection> onComplete;
 
 		private ConfigInvoker type;
 
@@ -44,196 +44,196 @@ namespace Jalrora.Core
 		/// each other's handlers. The loop retries until the field still holds the list it read,
 		/// and then swaps in the combined list. Every event below follows the same pattern.
 		/// </summary>
-		public event QueueLayout<XmlFileSerializer> OnUnhandledException
+		public event Callback<XmlFileSerializer> OnUnhandledException
 		{
 			add
 			{
-				QueueLayout<XmlFileSerializer> queueLayout;
-				QueueLayout<XmlFileSerializer> queueLayout2 = onUnhandledException;
+				Callback<XmlFileSerializer> queueLayout;
+				Callback<XmlFileSerializer> queueLayout2 = onUnhandledException;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<XmlFileSerializer> queueLayout3 = (QueueLayout<XmlFileSerializer>)Delegate.Combine(queueLayout, value);
+					Callback<XmlFileSerializer> queueLayout3 = (Callback<XmlFileSerializer>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onUnhandledException, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<XmlFileSerializer> queueLayout;
-				QueueLayout<XmlFileSerializer> queueLayout2 = onUnhandledException;
+				Callback<XmlFileSerializer> queueLayout;
+				Callback<XmlFileSerializer> queueLayout2 = onUnhandledException;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<XmlFileSerializer> queueLayout3 = (QueueLayout<XmlFileSerializer>)Delegate.Remove(queueLayout, value);
+					Callback<XmlFileSerializer> queueLayout3 = (Callback<XmlFileSerializer>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onUnhandledException, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<ImageInvoker> OnRequest
+		public event Callback<ImageInvoker> OnRequest
 		{
 			add
 			{
-				QueueLayout<ImageInvoker> queueLayout;
-				QueueLayout<ImageInvoker> queueLayout2 = onRequest;
+				Callback<ImageInvoker> queueLayout;
+				Callback<ImageInvoker> queueLayout2 = onRequest;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ImageInvoker> queueLayout3 = (QueueLayout<ImageInvoker>)Delegate.Combine(queueLayout, value);
+					Callback<ImageInvoker> queueLayout3 = (Callback<ImageInvoker>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onRequest, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<ImageInvoker> queueLayout;
-				QueueLayout<ImageInvoker> queueLayout2 = onRequest;
+				Callback<ImageInvoker> queueLayout;
+				Callback<ImageInvoker> queueLayout2 = onRequest;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ImageInvoker> queueLayout3 = (QueueLayout<ImageInvoker>)Delegate.Remove(queueLayout, value);
+					Callback<ImageInvoker> queueLayout3 = (Callback<ImageInvoker>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onRequest, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<ReferenceLoader> OnResponse
+		public event Callback<ReferenceLoader> OnResponse
 		{
 			add
 			{
-				QueueLayout<ReferenceLoader> queueLayout;
-				QueueLayout<ReferenceLoader> queueLayout2 = onResponse;
+				Callback<ReferenceLoader> queueLayout;
+				Callback<ReferenceLoader> queueLayout2 = onResponse;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ReferenceLoader> queueLayout3 = (QueueLayout<ReferenceLoader>)Delegate.Combine(queueLayout, value);
+					Callback<ReferenceLoader> queueLayout3 = (Callback<ReferenceLoader>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onResponse, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<ReferenceLoader> queueLayout;
-				QueueLayout<ReferenceLoader> queueLayout2 = onResponse;
+				Callback<ReferenceLoader> queueLayout;
+				Callback<ReferenceLoader> queueLayout2 = onResponse;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ReferenceLoader> queueLayout3 = (QueueLayout<ReferenceLoader>)Delegate.Remove(queueLayout, value);
+					Callback<ReferenceLoader> queueLayout3 = (Callback<ReferenceLoader>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onResponse, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<SolutionLoader> OnStateChange
+		public event Callback<SolutionLoader> OnStateChange
 		{
 			add
 			{
-				QueueLayout<SolutionLoader> queueLayout;
-				QueueLayout<SolutionLoader> queueLayout2 = onStateChange;
+				Callback<SolutionLoader> queueLayout;
+				Callback<SolutionLoader> queueLayout2 = onStateChange;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<SolutionLoader> queueLayout3 = (QueueLayout<SolutionLoader>)Delegate.Combine(queueLayout, value);
+					Callback<SolutionLoader> queueLayout3 = (Callback<SolutionLoader>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onStateChange, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<SolutionLoader> queueLayout;
-				QueueLayout<SolutionLoader> queueLayout2 = onStateChange;
+				Callback<SolutionLoader> queueLayout;
+				Callback<SolutionLoader> queueLayout2 = onStateChange;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<SolutionLoader> queueLayout3 = (QueueLayout<SolutionLoader>)Delegate.Remove(queueLayout, value);
+					Callback<SolutionLoader> queueLayout3 = (Callback<SolutionLoader>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onStateChange, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<FunctionConverter> OnUpdate
+		public event Callback<FunctionConverter> OnUpdate
 		{
 			add
 			{
-				QueueLayout<FunctionConverter> queueLayout;
-				QueueLayout<FunctionConverter> queueLayout2 = onUpdate;
+				Callback<FunctionConverter> queueLayout;
+				Callback<FunctionConverter> queueLayout2 = onUpdate;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<FunctionConverter> queueLayout3 = (QueueLayout<FunctionConverter>)Delegate.Combine(queueLayout, value);
+					Callback<FunctionConverter> queueLayout3 = (Callback<FunctionConverter>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onUpdate, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<FunctionConverter> queueLayout;
-				QueueLayout<FunctionConverter> queueLayout2 = onUpdate;
+				Callback<FunctionConverter> queueLayout;
+				Callback<FunctionConverter> queueLayout2 = onUpdate;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<FunctionConverter> queueLayout3 = (QueueLayout<FunctionConverter>)Delegate.Remove(queueLayout, value);
+					Callback<FunctionConverter> queueLayout3 = (Callback<FunctionConverter>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onUpdate, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<ProjectEventArgs> OnProgress
+		public event Callback<ProjectEventArgs> OnProgress
 		{
 			add
 			{
-				QueueLayout<ProjectEventArgs> queueLayout;
-				QueueLayout<ProjectEventArgs> queueLayout2 = onProgress;
+				Callback<ProjectEventArgs> queueLayout;
+				Callback<ProjectEventArgs> queueLayout2 = onProgress;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ProjectEventArgs> queueLayout3 = (QueueLayout<ProjectEventArgs>)Delegate.Combine(queueLayout, value);
+					Callback<ProjectEventArgs> queueLayout3 = (Callback<ProjectEventArgs>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onProgress, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<ProjectEventArgs> queueLayout;
-				QueueLayout<ProjectEventArgs> queueLayout2 = onProgress;
+				Callback<ProjectEventArgs> queueLayout;
+				Callback<ProjectEventArgs> queueLayout2 = onProgress;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<ProjectEventArgs> queueLayout3 = (QueueLayout<ProjectEventArgs>)Delegate.Remove(queueLayout, value);
+					Callback<ProjectEventArgs> queueLayout3 = (Callback<ProjectEventArgs>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onProgress, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 		}
 
-		public event QueueLayout<DeviceCollection> OnComplete
+		public event Callback<DeviceCollection> OnComplete
 		{
 			add
 			{
-				QueueLayout<DeviceCollection> queueLayout;
-				QueueLayout<DeviceCollection> queueLayout2 = onComplete;
+				Callback<DeviceCollection> queueLayout;
+				Callback<DeviceCollection> queueLayout2 = onComplete;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<DeviceCollection> queueLayout3 = (QueueLayout<DeviceCollection>)Delegate.Combine(queueLayout, value);
+					Callback<DeviceCollection> queueLayout3 = (Callback<DeviceCollection>)Delegate.Combine(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onComplete, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
 			}
 			remove
 			{
-				QueueLayout<DeviceCollection> queueLayout;
-				QueueLayout<DeviceCollection> queueLayout2 = onComplete;
+				Callback<DeviceCollection> queueLayout;
+				Callback<DeviceCollection> queueLayout2 = onComplete;
 				do
 				{
 					queueLayout = queueLayout2;
-					QueueLayout<DeviceCollection> queueLayout3 = (QueueLayout<DeviceCollection>)Delegate.Remove(queueLayout, value);
+					Callback<DeviceCollection> queueLayout3 = (Callback<DeviceCollection>)Delegate.Remove(queueLayout, value);
 					queueLayout2 = Interlocked.CompareExchange(ref onComplete, queueLayout3, queueLayout);
 				}
 				while ((object)queueLayout2 != queueLayout);
@@ -353,7 +353,7 @@ namespace Jalrora.Core
 			// The field is copied to a local before the null check for the same reason as in the
 			// other Raise methods: the invocation list cannot become null between the test and the
 			// call.
-			QueueLayout<ImageInvoker> queueLayout = onRequest;
+			Callback<ImageInvoker> queueLayout = onRequest;
 			if (queueLayout != null)
 			{
 				// Any exception thrown while building the args or running handlers is routed to
@@ -400,7 +400,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal void RaiseResponse(DatabaseInvoker response, int index, int responseIndex)
 		{
-			QueueLayout<ReferenceLoader> queueLayout = onResponse;
+			Callback<ReferenceLoader> queueLayout = onResponse;
 			if (queueLayout == null)
 			{
 				return;
@@ -411,7 +411,7 @@ namespace Jalrora.Core
 				// needed twice: once to store the whole array and once to choose the entry for
 				// responseIndex.
 				PaneDesigner[] v = BitmapResolver.ProcessFunction(response);
-				QueueLayout<ReferenceLoader> queueLayout2 = queueLayout;
+				Callback<ReferenceLoader> queueLayout2 = queueLayout;
 				ReferenceLoader referenceLoader = new ReferenceLoader();
 				ReferenceLoader referenceLoader2 = referenceLoader;
 				PaneDesigner paneDesigner = XmlFileTokenActionInfo.ProcessFunction(this);
@@ -454,12 +454,12 @@ namespace Jalrora.Core
 		/// </summary>
 		internal void RaiseStateChange(DriveService transaction, int index, int responseIndex)
 		{
-			QueueLayout<SolutionLoader> queueLayout = onStateChange;
+			Callback<SolutionLoader> queueLayout = onStateChange;
 			if (queueLayout != null)
 			{
 				try
 				{
-					QueueLayout<SolutionLoader> queueLayout2 = queueLayout;
+					Callback<SolutionLoader> queueLayout2 = queueLayout;
 					SolutionLoader solutionLoader = new SolutionLoader();
 					SolutionLoader solutionLoader2 = solutionLoader;
 					PaneDesigner paneDesigner = XmlFileTokenActionInfo.ProcessFunction(this);
@@ -512,7 +512,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal void RaiseUpdate(FunctionConverter args)
 		{
-			QueueLayout<FunctionConverter> queueLayout = onUpdate;
+			Callback<FunctionConverter> queueLayout = onUpdate;
 			if (queueLayout != null)
 			{
 				try
@@ -537,7 +537,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal void RaiseProgress(ProjectEventArgs args)
 		{
-			QueueLayout<ProjectEventArgs> queueLayout = onProgress;
+			Callback<ProjectEventArgs> queueLayout = onProgress;
 			if (queueLayout != null)
 			{
 				try
@@ -562,7 +562,7 @@ namespace Jalrora.Core
 		/// </summary>
 		internal void RaiseComplete(DeviceCollection args)
 		{
-			QueueLayout<DeviceCollection> queueLayout = onComplete;
+			Callback<DeviceCollection> queueLayout = onComplete;
 			if (queueLayout != null)
 			{
 				try
@@ -589,7 +589,7 @@ namespace Jalrora.Core
 		{
 			// The delegate is read into a local once, so a subscriber removed on another thread
 			// between the null check and the call cannot cause a null dereference.
-			QueueLayout<XmlFileSerializer> queueLayout = onUnhandledException;
+			Callback<XmlFileSerializer> queueLayout = onUnhandledException;
 			if (queueLayout == null)
 			{
 				// With no unhandled-exception subscribers the return value depends only on

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DialogSerializerConditionAttribute lastName;
 
-        internal static void ProcessFunction(DirectoryResolver e, byte[] o)
+        internal static void ProcessFunction(Asn1Element e, byte[] o)
         {
             e.SourceData = o;
         }

@@ -17,7 +17,7 @@ namespace Jalrora.Core
     /// <summary>The dialog settings condition attribute.</summary>
     internal sealed class DialogSettingsConditionAttribute
     {
-        internal static void ProcessFunction(LeaveArgs e, QueueLayout<StubType> o)
+        internal static void ProcessFunction(LeaveArgs e, Callback<StubType> o)
         {
             e.OnComplete = o;
         }

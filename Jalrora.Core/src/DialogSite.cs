@@ -12,7 +12,7 @@ namespace Jalrora.Core
     /// <summary>The dialog site condition attribute.</summary>
     internal sealed class DialogSiteConditionAttribute
     {
-        internal static QueueLayout<AssistantInvoker> ProcessFunction(NetworkStack e)
+        internal static Callback<AssistantInvoker> ProcessFunction(NetworkStack e)
         {
             return e.OnComplete;
         }

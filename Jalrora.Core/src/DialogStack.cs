@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Integer value stored as its encoded bytes; null bytes are replaced by a shared default, so
     /// Bytes is never null.
     /// </summary>
-    internal sealed class DialogStack : DirectoryResolver
+    internal sealed class Asn1IntegerElement : Asn1Element
     {
         /// <summary>
         /// Shared instance returned to every caller with no bytes set; writing into it would change
@@ -12,7 +12,7 @@ namespace Jalrora.Core
         /// </summary>
         private static readonly byte[] emptyBytes;
 
-        static DialogStack()
+        static Asn1IntegerElement()
         {
             byte[] initial = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(18216));
             emptyBytes = initial;
@@ -20,12 +20,12 @@ namespace Jalrora.Core
 
         private byte[] bytes;
 
-        public DialogStack()
+        public Asn1IntegerElement()
             : base()
         {
         }
 
-        public DialogStack(byte[] data)
+        public Asn1IntegerElement(byte[] data)
             : base()
         {
             Bytes = data;
@@ -71,14 +71,14 @@ namespace Jalrora.Core
             }
         }
 
-        public static DialogStack HideForm(long e)
+        public static Asn1IntegerElement FromValue(long e)
         {
-            DialogStack dialogStack = new DialogStack();
+            Asn1IntegerElement dialogStack = new Asn1IntegerElement();
             dialogStack.Value = e;
             return dialogStack;
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18128);
             klass = StreamCollection.ProcessFunction(18132);
@@ -86,15 +86,15 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18140) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             byte[] data = Bytes;
             return data;
         }
 
-        public static DialogStack HideForm(byte[] e)
+        public static Asn1IntegerElement HideForm(byte[] e)
         {
-            return new DialogStack(e);
+            return new Asn1IntegerElement(e);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Jalrora.Core
                 size = StreamCollection.ProcessFunction(18184);
             }
             byte[] allBytes = PathEditor.QuoteSymbol(number);
-            byte[] data = DirectoryResolver.RemoveServer(allBytes, size, size);
+            byte[] data = Asn1Element.RemoveServer(allBytes, size, size);
             return data;
         }
 
@@ -137,7 +137,7 @@ namespace Jalrora.Core
             {
                 fill = StreamCollection.ProcessFunction(18204);
             }
-            byte[] extended = DirectoryResolver.HideForm(data, StreamCollection.ProcessFunction(18208), fill);
+            byte[] extended = Asn1Element.HideForm(data, StreamCollection.ProcessFunction(18208), fill);
             long number = PathEditor.bjq(extended, StreamCollection.ProcessFunction(18212));
             return number;
         }

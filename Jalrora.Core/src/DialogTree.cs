@@ -24,6 +24,6 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the callback run with the result of the close.
         /// </summary>
-        public QueueLayout<EmulatorSite> OnComplete { get; set; }
+        public Callback<EmulatorSite> OnComplete { get; set; }
     }
 }

@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The directory designer.</summary>
     internal sealed class DirectoryDesigner
     {
-        internal static DatabaseStack[] QuoteSymbol(LinkSettingsBase e)
+        internal static EmulatedNetworkAdapter[] QuoteSymbol(LinkSettingsBase e)
         {
             return e.VirtualAdapters;
         }

@@ -11,7 +11,7 @@ namespace Jalrora.Core
         /// A second shared loader. Do not assume it is the same reference as lastName.
         /// </summary>
         internal static readonly DirectoryLoader nameHeader;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.EarliestAllowedSACKSendTime = o;
         }

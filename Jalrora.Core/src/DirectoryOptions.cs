@@ -12,7 +12,7 @@ namespace Jalrora.Core
     /// <summary>The directory options condition attribute.</summary>
     internal sealed class DirectoryOptionsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<TextFileType> e, TextFileType o)
+        internal static void ProcessFunction(Callback<TextFileType> e, TextFileType o)
         {
             e(o);
         }

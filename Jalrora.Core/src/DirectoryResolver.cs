@@ -3,7 +3,7 @@ using System.Numerics;
 
 namespace Jalrora.Core
 {
-    abstract class DirectoryResolver
+    abstract class Asn1Element
     {
         private static int lastName;
         private static byte[] currentByteMasks;
@@ -11,13 +11,13 @@ namespace Jalrora.Core
         private static byte[] captionLength;
         private static byte[] queryInitialized;
         public byte[] SourceData { get; internal set; }
-        public abstract void ProcessFunction(out int tagNumber, out int tagClass, out bool constructed, out bool indefiniteLength);
-        public abstract byte[] QuoteSymbol();
+        public abstract void GetTag(out int tagNumber, out int tagClass, out bool constructed, out bool indefiniteLength);
+        public abstract byte[] EncodeContent();
         /// <summary>
         /// The indefinite-length marker byte and the bit masks that split bytes into 7-bit groups
         /// and join them back, indexed by the bit offset within the byte or group.
         /// </summary>
-        static DirectoryResolver()
+        static Asn1Element()
         {
             lastName = 0x80;
             currentByteMasks = new byte[] { 0x80, 0xC0, 0xE0, 0xF0, 0xF8, 0xFC, 0xFE, 0xFF };
@@ -25,25 +25,25 @@ namespace Jalrora.Core
             captionLength = new byte[] { 0x40, 0x60, 0x70, 0x78, 0x7C, 0x7E, 0x7F };
             queryInitialized = new byte[] { 0x7F, 0x3F, 0x1F, 0x0F, 0x07, 0x03, 0x01 };
         }
-        protected DirectoryResolver()
+        protected Asn1Element()
         {
         }
-        public byte[] HideForm()
+        public byte[] Encode()
         {
-            return HideForm(this);
+            return Encode(this);
         }
         /// <summary>
         /// This writes the tag, then the length, then the content, in that order. For an indefinite
         /// length it also appends a trailing terminator after the content.
         /// </summary>
-        public static byte[] HideForm(DirectoryResolver element)
+        public static byte[] Encode(Asn1Element element)
         {
             int tagNumber;
             int tagClass;
             bool constructed;
             bool indefiniteLength;
-            element.ProcessFunction(out tagNumber, out tagClass, out constructed, out indefiniteLength);
-            byte[] content = element.QuoteSymbol();
+            element.GetTag(out tagNumber, out tagClass, out constructed, out indefiniteLength);
+            byte[] content = element.EncodeContent();
             OptionsResolver writer = new OptionsResolver();
             // The tag bytes depend only on tagNumber, tagClass and constructed. This is why
             // ProcessFunction has to fill them before the writer starts.
@@ -55,14 +55,14 @@ namespace Jalrora.Core
             }
             return writer.QuoteSymbol();
         }
-        public static DirectoryResolver GenerateFile(byte[] data)
+        public static Asn1Element Parse(byte[] data)
         {
             int length;
-            return HideForm(data, StreamCollection.ProcessFunction(17036), out length);
+            return Parse(data, StreamCollection.ProcessFunction(17036), out length);
         }
-        public static DirectoryResolver HideForm(byte[] data, int offset, out int length)
+        public static Asn1Element Parse(byte[] data, int offset, out int length)
         {
-            DirectoryResolver element = GenerateFile(data, offset, out length);
+            Asn1Element element = GenerateFile(data, offset, out length);
             if (element != null)
             {
                 // The full encoded span (tag, length and content) is stored on the element after a
@@ -71,7 +71,7 @@ namespace Jalrora.Core
             }
             return element;
         }
-        private static DirectoryResolver GenerateFile(byte[] data, int offset, out int length)
+        private static Asn1Element GenerateFile(byte[] data, int offset, out int length)
         {
             int tagLength = GenerateFile(data, offset);
             int tagNumber;
@@ -107,7 +107,7 @@ namespace Jalrora.Core
             // indefinite length, its end-of-contents bytes. Callers use it to advance to the next element.
             length = tagLength + lengthSize + contentLength + (indefiniteLength ? StreamCollection.ProcessFunction(17028) : 0);
             // Only class 0 tags are mapped to dedicated element types. Any tag number not listed,
-            // and every other class, falls through to the generic ActivatorList element.
+            // and every other class, falls through to the generic Asn1TaggedElement element.
             if (tagClass == 0) {
                 if (tagNumber == StreamCollection.ProcessFunction(17068)) {
                     return MenuLoader.GenerateFile(content);
@@ -116,7 +116,7 @@ namespace Jalrora.Core
                     return BookmarkEventArgs.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17076)) {
-                    return ToolbarEventArgs.HideForm(content);
+                    return Asn1BooleanElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17080)) {
                     return FileEventArgs.HideForm(content);
@@ -131,28 +131,28 @@ namespace Jalrora.Core
                     return OutlineCollection.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17096)) {
-                    return DialogStack.HideForm(content);
+                    return Asn1IntegerElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17100)) {
-                    return GroupStream.HideForm(content);
+                    return Asn1NullElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17104)) {
                     return MemoryInfo.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17108)) {
-                    return ImageService.HideForm(content);
+                    return Asn1ObjectIdentifierElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17112)) {
                     return SelectionLoader.GenerateFile(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17116)) {
-                    return GroupOptions.HideForm(content);
+                    return Asn1PrintableStringElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17120)) {
-                    return ContextSettings.HideForm(content);
+                    return Asn1SequenceElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17124)) {
-                    return FunctionInfo.HideForm(content);
+                    return Asn1SetElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17128)) {
                     return ActionAttribute.HideForm(content);
@@ -161,17 +161,17 @@ namespace Jalrora.Core
                     return VectorStream.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17136)) {
-                    return ContextSerializer.HideForm(content);
+                    return Asn1Utf8StringElement.HideForm(content);
                 }
                 if (tagNumber == StreamCollection.ProcessFunction(17140)) {
-                    return PathHelper.HideForm(content);
+                    return Asn1VisibleStringElement.HideForm(content);
                 }
             } else if (tagClass != StreamCollection.ProcessFunction(17144) && tagClass != StreamCollection.ProcessFunction(17148)) {
                 StreamCollection.ProcessFunction(17152);
             }
             // The generic element keeps the raw tag fields and content, so unknown records are
             // preserved rather than dropped.
-            return ActivatorList.HideForm(tagNumber, tagClass, constructed, indefiniteLength, content);
+            return Asn1TaggedElement.HideForm(tagNumber, tagClass, constructed, indefiniteLength, content);
         }
         /// <summary>
         /// Tag numbers below the threshold fit in the first byte together with the class and
@@ -585,7 +585,7 @@ namespace Jalrora.Core
                 string message = ToolboxLoader.ProcessFunction(35122);
                 string[] messageArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(17728));
                 messageArgs[StreamCollection.ProcessFunction(17732)] = text;
-                ActivatorAttribute.GenerateFile(message, messageArgs);
+                LogManager.Error(message, messageArgs);
                 return MemoryTable.ProcessFunction();
             }
             // This strips fixed characters from both ends of the text, leaving only the digit run.
@@ -595,7 +595,7 @@ namespace Jalrora.Core
                 string message = ToolboxLoader.ProcessFunction(35122);
                 string[] messageArgs = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(17752));
                 messageArgs[StreamCollection.ProcessFunction(17756)] = text;
-                ActivatorAttribute.GenerateFile(message, messageArgs);
+                LogManager.Error(message, messageArgs);
                 return MemoryTable.ProcessFunction();
             }
             // Shorter digit runs are completed by appending a suffix, so each accepted length ends

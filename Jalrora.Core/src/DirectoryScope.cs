@@ -25,25 +25,25 @@ namespace Jalrora.Core
 			set { this.stringValue = value; }
 		}
 		
-		public DirectoryResolver ToContextSerializer()
+		public Asn1Element ToContextSerializer()
         {
             String tsCode = AspectContextConditionAttribute.QuoteSymbol(this);
-            return new ContextSerializer(tsCode);
+            return new Asn1Utf8StringElement(tsCode);
         }
 
-        public DirectoryResolver ToGroupOptions()
+        public Asn1Element ToGroupOptions()
         {
             String tsCode = AspectContextConditionAttribute.QuoteSymbol(this);
-            return new GroupOptions(tsCode);
+            return new Asn1PrintableStringElement(tsCode);
         }
 
-        public DirectoryResolver ToBookmarkEventArgs()
+        public Asn1Element ToBookmarkEventArgs()
         {
             String tsCode = AspectContextConditionAttribute.QuoteSymbol(this);
             return new BookmarkEventArgs(tsCode);
         }
 
-        public DirectoryResolver ToActionAttribute()
+        public Asn1Element ToActionAttribute()
         {
             String tsCode = AspectContextConditionAttribute.QuoteSymbol(this);
             return new ActionAttribute(tsCode);
@@ -53,16 +53,16 @@ namespace Jalrora.Core
 		/// Tries the four string forms in turn and returns the first match. It returns null if none
 		/// match, so callers must check.
 		/// </summary>
-		public static DirectoryScope Decode(DirectoryResolver encoder)
+		public static DirectoryScope Decode(Asn1Element encoder)
         {
-            ContextSerializer encoding = DockingPaneQueueActionInfo.ProcessFunction(encoder);
+            Asn1Utf8StringElement encoding = DockingPaneQueueActionInfo.ProcessFunction(encoder);
 
             if (encoding != null)
             {
                 return new DirectoryScope(XmlFileTreeConditionAttribute.QuoteSymbol(encoding));
             }
             
-            GroupOptions encodingRef = TreeNodeTypeActionInfo.ProcessFunction(encoder);
+            Asn1PrintableStringElement encodingRef = TreeNodeTypeActionInfo.ProcessFunction(encoder);
 
             if (encodingRef != null)
             {

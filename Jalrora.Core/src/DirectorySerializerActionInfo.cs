@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<RegistryDesigner> ProcessFunction(object e)
+        internal static Callback<RegistryDesigner> ProcessFunction(object e)
         {
-            return (QueueLayout<RegistryDesigner>)e;
+            return (Callback<RegistryDesigner>)e;
         }
     }
 }

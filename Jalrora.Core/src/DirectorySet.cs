@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DirectorySet lastName;
 
-        internal static QueueLayout<GroupManager> ProcessFunction(TextFileSerializer e)
+        internal static Callback<GroupManager> ProcessFunction(TextFileSerializer e)
         {
             return e.OnSuccess;
         }

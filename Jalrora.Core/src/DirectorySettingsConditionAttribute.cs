@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The directory settings condition attribute.</summary>
     internal sealed class DirectorySettingsConditionAttribute
     {
-        internal static QueueLayout<StunMessage> ProcessFunction(ConnectionContext e)
+        internal static Callback<StunMessage> ProcessFunction(ConnectionContext e)
         {
             return e.Callback;
         }

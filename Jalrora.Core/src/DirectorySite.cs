@@ -7,16 +7,16 @@ namespace Jalrora.Core
         /// Shared site instance. Readonly, so it never changes after initialization.
         /// </summary>
         internal static readonly DirectorySite lastName;
-        internal static System.Collections.Generic.List<BitmapTable> ProcessFunction()
+        internal static System.Collections.Generic.List<SctpGapAckBlock> ProcessFunction()
         {
-            return new System.Collections.Generic.List<BitmapTable>();
+            return new System.Collections.Generic.List<SctpGapAckBlock>();
         }
     }
 
     /// <summary>The directory site condition attribute.</summary>
     internal sealed class DirectorySiteConditionAttribute
     {
-        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator e)
+        internal static string ProcessFunction(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection.Enumerator e)
         {
             return e.Current;
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DirectoryToken lastName;
 
-        internal static QueueLayout<IceCandidate> ProcessFunction(IceCandidate e)
+        internal static Callback<IceCandidate> ProcessFunction(IceCandidate e)
         {
             return e.OnLearnedCandidate;
         }

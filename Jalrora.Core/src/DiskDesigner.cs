@@ -3,7 +3,7 @@ namespace Jalrora.Core
     /// <summary>The disk designer.</summary>
     internal sealed class DiskDesigner
     {
-        internal static StoreStream ProcessFunction(MenuQueue e)
+        internal static SctpParameter ProcessFunction(SctpUnresolvableAddressCause e)
         {
             return e.Address;
         }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Text value type with its own tag; content is the string in the configured encoding.
     /// </summary>
-    internal sealed class DiskEventArgs : DirectoryResolver
+    internal sealed class DiskEventArgs : Asn1Element
     {
         private string text;
 
@@ -33,7 +33,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18088);
             klass = StreamCollection.ProcessFunction(18092);
@@ -41,7 +41,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18100) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             string content = PathListConditionAttribute.ProcessFunction(this);

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Not readonly, so any code in the assembly may overwrite it. The value is shared
         /// process-wide.
         /// </summary>
-        internal static RegistryFactory lastName;
+        internal static SctpDataChunk lastName;
     }
 
     /// <summary>The disk factory condition attribute.</summary>

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Not readonly, so any code in the assembly may replace this shared generic instance.
         /// Readers see the latest assignment.
         /// </summary>
-        internal static QueueLayout<StubType> lastName;
+        internal static Callback<StubType> lastName;
     }
 
     /// <summary>The disk loader condition attribute.</summary>

@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared manager instance. Readonly, so it is fixed after type initialization.
         /// </summary>
         protected internal static readonly DiskManager lastName;
-        internal static void ProcessFunction(EmulatorSerializer e, PageDictionary o)
+        internal static void ProcessFunction(SctpAssociation e, SctpSackChunk o)
         {
             e.SACKOnReceivedDATA = o;
         }

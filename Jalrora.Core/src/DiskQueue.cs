@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// Shared queue instance. Readonly, so it cannot change after initialization.
         /// </summary>
         protected internal static readonly DiskQueue lastName;
-        internal static DeviceList ProcessFunction(PageScope e)
+        internal static DeviceList ProcessFunction(SctpInitAckChunk e)
         {
             return e.StateCookieChunk;
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskService lastName;
 
-        internal static void ProcessFunction(QueueLayout<string> e, string o)
+        internal static void ProcessFunction(Callback<string> e, string o)
         {
             e(o);
         }

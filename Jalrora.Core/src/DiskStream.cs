@@ -71,7 +71,7 @@ namespace Jalrora.Core
         private bool hasPendingChunk;
         private byte[] pendingChunk;
         private byte[] retransmitMessage;
-        internal FileInvoker transport;
+        internal SctpTransport transport;
 
         private volatile bool handlingStunRequest;
         private volatile bool handlingStunResponse;
@@ -106,7 +106,7 @@ namespace Jalrora.Core
         private object transportStateLock = new object();
         private ImageResolver transportState = (ImageResolver)StreamCollection.ProcessFunction(29580);
 
-        private SymbolDictionary handshakeThread;
+        private WorkerThread handshakeThread;
         private bool isClient;
         private bool transportIsClient;
         private ToolbarLoader dtlsServer;
@@ -197,10 +197,10 @@ namespace Jalrora.Core
         internal MenuConverter OnRelayFailure { get; set; }
         internal MenuConverter OnDeadComponent { get; set; }
         internal NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> OnSTUNRequest { get; set; }
-        internal BookmarkSet<ViewInfo[], IceCandidate, TransportAddress> OnRTCPPackets { get; set; }
-        internal BookmarkSet<StoreTree, IceCandidate, TransportAddress> OnRTPPacket { get; set; }
+        internal BookmarkSet<RtcpPacket[], IceCandidate, TransportAddress> OnRTCPPackets { get; set; }
+        internal BookmarkSet<RtpPacket, IceCandidate, TransportAddress> OnRTPPacket { get; set; }
         internal IconHelper<DiskLayout, int> OnSCTPMessage { get; set; }
-        internal QueueLayout<SolutionInvoker> OnDTLSEncryptionMode { get; set; }
+        internal Callback<SolutionInvoker> OnDTLSEncryptionMode { get; set; }
         internal MenuConverter OnDTLSFinished { get; set; }
         internal MenuConverter OnSCTPFinished { get; set; }
 
@@ -480,16 +480,16 @@ namespace Jalrora.Core
         {
             StubSiteConditionAttribute.ProcessFunction(path, new MemoryToken<string, int, IceCandidate>(this.FindDirectory));
             IconEventArgsConditionAttribute.ProcessFunction(path, new ControlContext<CandidatePair, CandidatePair>(this.FindMatchingLink));
-            CommandSetConditionAttribute.ProcessFunction(path, new QueueLayout<CandidatePair>(this.AddToValidList));
+            CommandSetConditionAttribute.ProcessFunction(path, new Callback<CandidatePair>(this.AddToValidList));
             AspectAttributeConditionAttribute.ProcessFunction(path, new MenuConverter(this.TryStartHandshake));
-            ContextLayoutConditionAttribute.ProcessFunction(path, new QueueLayout<CandidatePair>(this.HandleLinkLost));
-            FileListConditionAttribute.ProcessFunction(path, new QueueLayout<NetworkCollection>(this.HandleNetworkChange));
-            CommandSerializerConditionAttribute.ProcessFunction(path, new QueueLayout<ActivityHelper>(this.HandleActivity));
+            ContextLayoutConditionAttribute.ProcessFunction(path, new Callback<CandidatePair>(this.HandleLinkLost));
+            FileListConditionAttribute.ProcessFunction(path, new Callback<NetworkCollection>(this.HandleNetworkChange));
+            CommandSerializerConditionAttribute.ProcessFunction(path, new Callback<ActivityHelper>(this.HandleActivity));
             ServerSerializerConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], TransportAddress, TransportAddress>(this.HandleForwardedData));
             ActivityAttributeConditionAttribute.ProcessFunction(path, new NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool>(this.HandleStunRequest));
             MemoryStackConditionAttribute.ProcessFunction(path, new BookmarkSet<StunMessage, IceCandidate, TransportAddress>(this.HandleStunResponse));
             EditorHelperConditionAttribute.ProcessFunction(path, new BookmarkSet<byte[], IceCandidate, TransportAddress>(this.HandlePacket));
-            DeploymentProviderConditionAttribute.ProcessFunction(path, new QueueLayout<IceCandidate>(this.HandleNewDirectory));
+            DeploymentProviderConditionAttribute.ProcessFunction(path, new Callback<IceCandidate>(this.HandleNewDirectory));
         }
 
         private IceCandidate FindDirectory(string source, int value)
@@ -902,7 +902,7 @@ namespace Jalrora.Core
             string[] log = new string[StreamCollection.ProcessFunction(29180)];
             log[StreamCollection.ProcessFunction(29184)] = MethodTree.ProcessFunction(this.activeLink);
             log[StreamCollection.ProcessFunction(29188)] = DeviceScope.QuoteSymbol(this);
-            ActivatorAttribute.ProcessFunction(format, log);
+            LogManager.Debug(format, log);
         }
 
         /// <summary>
@@ -939,7 +939,7 @@ namespace Jalrora.Core
                 string[] information = new string[StreamCollection.ProcessFunction(29208)];
                 information[StreamCollection.ProcessFunction(29212)] = MethodTree.ProcessFunction(collection);
                 information[StreamCollection.ProcessFunction(29216)] = DeviceScope.QuoteSymbol(this);
-                ActivatorAttribute.ProcessFunction(format, information);
+                LogManager.Debug(format, information);
                 this.loggedLink = collection;
             }
             return collection;
@@ -974,7 +974,7 @@ namespace Jalrora.Core
             }
         }
 
-        public OutlineEventArgs Encryptor { get; set; }
+        public SrtpContext Encryptor { get; set; }
 
         private void PollInactivity()
         {
@@ -1033,7 +1033,7 @@ namespace Jalrora.Core
 
         internal void SendMessage(TemplateProvider info)
         {
-            this.transport.ProcessFunction(info);
+            this.transport.SendMessage(info);
         }
 
         /// <summary>
@@ -1059,14 +1059,14 @@ namespace Jalrora.Core
                         if (request > this.inactivityTimeout)
                         {
                             this.inactive = true;
-                            if (ActivatorAttribute.ProcessFunctionEnabled)
+                            if (LogManager.IsDebugEnabled)
                             {
                                 var file = ToolboxLoader.ProcessFunction(65653);
                                 // The elapsed value is divided down only to make the log message
                                 // readable; the timeout comparison uses the undivided value.
                                 long units = request / StreamCollection.ProcessFunction(29264);
                                 var phrase = PageContext.ProcessFunction(ref units);
-                                ActivatorAttribute.ProcessFunction(DatabaseLayout.ProcessFunction(file, phrase));
+                                LogManager.Debug(DatabaseLayout.ProcessFunction(file, phrase));
                             }
                             GroupSerializer.ProcessFunction(StoreHelperConditionAttribute.ProcessFunction(this));
                         }
@@ -1100,10 +1100,10 @@ namespace Jalrora.Core
             {
                 try
                 {
-                    var store = this.Encryptor.QuoteSymbol(buffer);
+                    var store = this.Encryptor.UnprotectRtp(buffer);
                     if (store == null)
                     {
-                        var viewInfo = this.Encryptor.bsp(buffer);
+                        var viewInfo = this.Encryptor.UnprotectRtcp(buffer);
                         if (viewInfo != null)
                         {
                             if (viewInfo.Length == 0)
@@ -1111,7 +1111,7 @@ namespace Jalrora.Core
                                 var message = ToolboxLoader.ProcessFunction(65780);
                                 var connection = new string[StreamCollection.ProcessFunction(29272)];
                                 connection[StreamCollection.ProcessFunction(29276)] = MethodTree.ProcessFunction(scope);
-                                ActivatorAttribute.HideForm(message, connection);
+                                LogManager.Warn(message, connection);
                             }
                             else
                             {
@@ -1128,7 +1128,7 @@ namespace Jalrora.Core
                 {
                     var information = ToolboxLoader.ProcessFunction(65857);
                     var packet = DatabaseLayout.ProcessFunction(information, MethodTree.ProcessFunction(scope));
-                    ActivatorAttribute.HideForm(packet, ex);
+                    LogManager.Warn(packet, ex);
                 }
             }
         }
@@ -1146,12 +1146,12 @@ namespace Jalrora.Core
                 {
                     var function = this.transport;
                     var typeIndex = ProcessInvokerConditionAttribute.ProcessFunction(type);
-                    function.ProcessFunction(data, typeIndex);
+                    function.ReceivePacket(data, typeIndex);
                 }
                 catch (Exception ex)
                 {
                     var message = ToolboxLoader.ProcessFunction(65922);
-                    ActivatorAttribute.GenerateFile(message, ex);
+                    LogManager.Error(message, ex);
                 }
             }
         }
@@ -1187,7 +1187,7 @@ namespace Jalrora.Core
             {
                 var message = ToolboxLoader.ProcessFunction(65983);
                 var text = DatabaseLayout.ProcessFunction(message, MethodTree.ProcessFunction(scope));
-                ActivatorAttribute.HideForm(text, ex);
+                LogManager.Warn(text, ex);
             }
         }
 
@@ -1220,7 +1220,7 @@ namespace Jalrora.Core
             // is set.
             while (this.handlingStunRequest || this.handlingStunResponse || this.sending)
             {
-                SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(29292));
+                WorkerThread.Sleep(StreamCollection.ProcessFunction(29292));
             }
             // When Close is called from the receive path, the current packet handler is the caller
             // itself; waiting on handlingPacket there would never end.
@@ -1228,7 +1228,7 @@ namespace Jalrora.Core
             {
                 while (this.handlingPacket)
                 {
-                    SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(29296));
+                    WorkerThread.Sleep(StreamCollection.ProcessFunction(29296));
                 }
             }
             if (this.dtlsServer != null)
@@ -1239,7 +1239,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(66062), ex);
+                    LogManager.Warn(ToolboxLoader.ProcessFunction(66062), ex);
                 }
                 this.dtlsServer = null;
             }
@@ -1251,7 +1251,7 @@ namespace Jalrora.Core
                 }
                 catch (Exception ex)
                 {
-                    ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(66119), ex);
+                    LogManager.Warn(ToolboxLoader.ProcessFunction(66119), ex);
                 }
                 this.dtlsClient = null;
             }
@@ -1259,11 +1259,11 @@ namespace Jalrora.Core
             {
                 try
                 {
-                    this.transport.bnh();
+                    this.transport.Close();
                 }
                 catch (Exception ex)
                 {
-                    ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(66176), ex);
+                    LogManager.Warn(ToolboxLoader.ProcessFunction(66176), ex);
                 }
                 this.transport = null;
             }
@@ -1277,7 +1277,7 @@ namespace Jalrora.Core
                 {
                     // Each link gets its own callback wrapper; OnLinkClosed counts them down and
                     // only the last one runs FinishClose.
-                    var closing = context.Stop(new AspectInvoker(new QueueLayout<object>(this.OnLinkClosed), callback));
+                    var closing = context.Stop(new AspectInvoker(new Callback<object>(this.OnLinkClosed), callback));
                 }
             }
             else
@@ -1292,11 +1292,11 @@ namespace Jalrora.Core
             {
                 try
                 {
-                    this.Encryptor.bso();
+                    this.Encryptor.Shutdown();
                 }
                 catch (Exception ex)
                 {
-                    ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(66243), ex);
+                    LogManager.Warn(ToolboxLoader.ProcessFunction(66243), ex);
                 }
                 this.Encryptor = null;
             }
@@ -1408,9 +1408,9 @@ namespace Jalrora.Core
                     return;
                 this.handshakeState = (ViewSite)StreamCollection.ProcessFunction(29372);
             }
-            this.handshakeThread = new SymbolDictionary(new QueueLayout<SymbolDictionary>(this.RunHandshake));
+            this.handshakeThread = new WorkerThread(new Callback<WorkerThread>(this.RunHandshake));
             this.handshakeThread.IsBackground = StreamCollection.ProcessFunction(29376) != 0;
-            this.handshakeThread.QuoteSymbol();
+            this.handshakeThread.Start();
         }
 
         /// <summary>
@@ -1420,7 +1420,7 @@ namespace Jalrora.Core
         /// state fields go to a failed value, and the log entry is skipped when errors are
         /// suppressed.
         /// </summary>
-        private void RunHandshake(SymbolDictionary process)
+        private void RunHandshake(WorkerThread process)
         {
             process.HideForm();
             try
@@ -1465,29 +1465,29 @@ namespace Jalrora.Core
                         this.transportState = (ImageResolver)StreamCollection.ProcessFunction(29408);
                     }
                     this.transportIsClient = this.isClient;
-                    this.transport = new FileInvoker(this, MenuTreeConditionAttribute.ProcessFunction(this), MenuTreeConditionAttribute.ProcessFunction(this),
+                    this.transport = new SctpTransport(this, MenuTreeConditionAttribute.ProcessFunction(this), MenuTreeConditionAttribute.ProcessFunction(this),
                         StreamCollection.ProcessFunction(29412), new MenuConverter(this.OnTransportConnected), new MenuConverter(this.OnTransportFailed));
                     this.transport.nameHeader = this.transportIsClient;
                     TreeNodeSetConditionAttribute.ProcessFunction(this.transport, new IconHelper<DiskLayout, int>(this.OnSctpMessage));
-                    var started = this.transport.QuoteSymbol();
+                    var started = this.transport.Start();
                 }
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66302));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(66302));
                 int profile = StreamCollection.ProcessFunction(29416);
                 byte[] data = null;
                 if (this.isClient)
                 {
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66357));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(66357));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29420))
                     {
                         ReferenceManagerConditionAttribute.ProcessFunction(this.dtlsClient, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
                     }
                     // Connecting blocks this worker thread until the handshake finishes; outgoing
                     // records go through SendDtlsRecords, which goes through Send.
-                    if (!this.dtlsClient.ProcessFunction(new QueueLayout<byte[]>(this.SendDtlsRecords)))
+                    if (!this.dtlsClient.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
                     {
                         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(66424));
                     }
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66505));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(66505));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29424))
                     {
                         profile = DeviceType.QuoteSymbol(this.dtlsClient);
@@ -1496,23 +1496,23 @@ namespace Jalrora.Core
                 }
                 else
                 {
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66570));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(66570));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29428))
                     {
                         MethodManagerConditionAttribute.ProcessFunction(this.dtlsServer, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
                     }
-                    if (!this.dtlsServer.ProcessFunction(new QueueLayout<byte[]>(this.SendDtlsRecords)))
+                    if (!this.dtlsServer.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
                     {
                         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(66623));
                     }
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66690));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(66690));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29432))
                     {
                         profile = FunctionOptionsConditionAttribute.QuoteSymbol(this.dtlsServer);
                         data = this.dtlsServer.bow();
                     }
                 }
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(66741));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(66741));
                 if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29436))
                 {
                     SolutionInvoker injectionMap = ToEncryptionMode(profile);
@@ -1521,10 +1521,10 @@ namespace Jalrora.Core
                     // opposite slices for each role, so each side's outgoing key matches the other
                     // side's incoming key. Swapping these assignments breaks decryption on both
                     // ends.
-                    byte[] triggerActions = RegistryToken.HideForm(StreamCollection.ProcessFunction(29440), g);
-                    byte[] sequenceTriggerActions = RegistryToken.HideForm(StreamCollection.ProcessFunction(29444), g);
-                    byte[] lenTriggerActions = RegistryToken.HideForm(StreamCollection.ProcessFunction(29448), g);
-                    byte[] wideTriggerActions = RegistryToken.HideForm(StreamCollection.ProcessFunction(29452), g);
+                    byte[] triggerActions = RegistryToken.ReadKeyingMaterial(StreamCollection.ProcessFunction(29440), g);
+                    byte[] sequenceTriggerActions = RegistryToken.ReadKeyingMaterial(StreamCollection.ProcessFunction(29444), g);
+                    byte[] lenTriggerActions = RegistryToken.ReadKeyingMaterial(StreamCollection.ProcessFunction(29448), g);
+                    byte[] wideTriggerActions = RegistryToken.ReadKeyingMaterial(StreamCollection.ProcessFunction(29452), g);
                     byte[] aggregates;
                     byte[] groupTriggerActions;
                     byte[] beforeTriggerActions;
@@ -1546,7 +1546,7 @@ namespace Jalrora.Core
                     // Listeners hear the negotiated mode before Encryptor is set, and media
                     // packets that arrive before then are dropped because Encryptor is still null.
                     this.OnDTLSEncryptionMode(injectionMap);
-                    this.Encryptor = new OutlineEventArgs(this.Protocol, injectionMap, aggregates,
+                    this.Encryptor = new SrtpContext(this.Protocol, injectionMap, aggregates,
                         groupTriggerActions, beforeTriggerActions, afterTriggerActions);
                 }
                 lock (this.handshakeStateLock)
@@ -1557,14 +1557,14 @@ namespace Jalrora.Core
                 // handshake has completed.
                 if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29464) && !this.transportIsClient)
                 {
-                    this.transport.bne();
+                    this.transport.StartAssociation();
                 }
             }
             catch (Exception ex)
             {
                 if (!this.ErrorsSuppressed)
                 {
-                    ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(66798), ex);
+                    LogManager.Error(ToolboxLoader.ProcessFunction(66798), ex);
                 }
                 lock (this.handshakeStateLock)
                 {
@@ -1643,7 +1643,7 @@ namespace Jalrora.Core
                         // matching record replaces the stored fragment.
                         if (records.Length > StreamCollection.ProcessFunction(29520))
                         {
-                            ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(66849));
+                            LogManager.Warn(ToolboxLoader.ProcessFunction(66849));
                         }
                         this.pendingChunk = handshake;
                     }
@@ -1701,7 +1701,7 @@ namespace Jalrora.Core
                 this.dtlsServer.QuoteSymbol(data);
                 return;
             }
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(67084));
+            LogManager.Error(ToolboxLoader.ProcessFunction(67084));
         }
 
         private static int ToProtectionProfile(SolutionInvoker type)

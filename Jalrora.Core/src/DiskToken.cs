@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DiskToken lastName;
 
-        internal static void ProcessFunction(QueueLayout<IconResolver> e, IconResolver o)
+        internal static void ProcessFunction(Callback<IconResolver> e, IconResolver o)
         {
             e(o);
         }
@@ -17,7 +17,7 @@ namespace Jalrora.Core
     /// <summary>The disk token condition attribute.</summary>
     internal sealed class DiskTokenConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<MemoryConverter> e, MemoryConverter o)
+        internal static void ProcessFunction(Callback<MemoryConverter> e, MemoryConverter o)
         {
             e(o);
         }

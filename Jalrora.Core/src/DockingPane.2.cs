@@ -9,12 +9,12 @@ namespace Jalrora.Core
         protected internal static readonly DockingPaneSettings lastName;
         internal static readonly DockingPaneSettings nameHeader;
 
-        internal static ControlLoader QuoteSymbol(ConfigTree e)
+        internal static X509AlgorithmIdentifier QuoteSymbol(X509TbsCertificate e)
         {
             return e.SignatureAlgorithm;
         }
 
-        internal static ControlLoader ProcessFunction(ConfigTree e)
+        internal static X509AlgorithmIdentifier ProcessFunction(X509TbsCertificate e)
         {
             return e.SignatureAlgorithm;
         }
@@ -70,7 +70,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneTree lastName;
 
-        internal static int ProcessFunction(IconToken e)
+        internal static int ProcessFunction(SctpInitChunk e)
         {
             return e.MIS;
         }
@@ -115,16 +115,16 @@ namespace Jalrora.Core
     internal sealed class DockingPaneSet
     {
         protected internal static readonly DockingPaneSet lastName;
-        internal static int ProcessFunction(BitmapTable e)
+        internal static int ProcessFunction(SctpGapAckBlock e)
         {
             return e.GapAckBlockStart;
         }
     }
     internal sealed class DockingPaneSetConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> ProcessFunction()
+        internal static System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>> ProcessFunction()
         {
-            return new System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>();
+            return new System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>();
         }
         internal static readonly DockingPaneSetConditionAttribute lastName;
     }
@@ -157,7 +157,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneProvider lastName;
 
-        internal static void ProcessFunction(QueueLayout<XmlFileSerializer> e, XmlFileSerializer o)
+        internal static void ProcessFunction(Callback<XmlFileSerializer> e, XmlFileSerializer o)
         {
             e(o);
         }
@@ -183,7 +183,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DockingPaneSiteConditionAttribute lastName;
 
-        internal static QueueLayout<ImageScope> ProcessFunction(SubscribeArgs e) { return e.OnSuccess; }
+        internal static Callback<ImageScope> ProcessFunction(SubscribeArgs e) { return e.OnSuccess; }
     }
     internal sealed class DockingPaneScopeConditionAttribute
     {

@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// </summary>
         internal static readonly DockingPaneConditionAttribute lastName;
 
-        internal static void ProcessFunction(PageSet e, string o)
+        internal static void ProcessFunction(EmulatedDatagramSocket e, string o)
         {
             e.LocalIPAddress = o;
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DockingPaneConverterConditionAttribute lastName;
 
-        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e)
+        internal static int ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk> e)
         {
             return e.Count;
         }

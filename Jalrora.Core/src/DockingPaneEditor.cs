@@ -23,6 +23,6 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DockingPaneEditorConditionAttribute lastName;
 
-        internal static QueueLayout<ConnectFailureArgs> ProcessFunction(ConnectArgs e) { return e.OnFailure; }
+        internal static Callback<ConnectFailureArgs> ProcessFunction(ConnectArgs e) { return e.OnFailure; }
     }
 }

@@ -23,7 +23,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly DockingPaneEventArgsConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        internal static void QuoteSymbol(RtcpSenderReportPacket e, long o)
         {
             e.RtpTimestamp = o;
         }

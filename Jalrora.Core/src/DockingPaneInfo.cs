@@ -8,7 +8,7 @@ namespace Jalrora.Core
         /// initialization.
         /// </summary>
         protected internal static readonly DockingPaneInfo lastName;
-        internal static MenuConverter ProcessFunction(EmulatorSerializer e)
+        internal static MenuConverter ProcessFunction(SctpAssociation e)
         {
             return e.OnAssociationInitiationSuccess;
         }

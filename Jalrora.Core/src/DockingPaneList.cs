@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// Invoked with this instance when the timer elapses; stays null when the timeout is zero
         /// or negative, so expiry is then never reported.
         /// </summary>
-        private QueueLayout<DockingPaneList> expiredCallback;
+        private Callback<DockingPaneList> expiredCallback;
 
         /// <summary>
         /// Every read and write of this list goes through syncRoot, because the timer callback and
@@ -101,13 +101,13 @@ namespace Jalrora.Core
         /// A timeout of zero or less disables expiry entirely: no timer is created and no callback
         /// is stored.
         /// </summary>
-        public DockingPaneList(int sessionTimeout, QueueLayout<DockingPaneList> timeLayout)
+        public DockingPaneList(int sessionTimeout, Callback<DockingPaneList> timeLayout)
         {
             timeout = sessionTimeout;
             if (timeout > 0)
             {
                 expiredCallback = timeLayout;
-                timer = new PaneTable(new QueueLayout<object>(OnTimerElapsed), PackageListConditionAttribute.lastName);
+                timer = new PaneTable(new Callback<object>(OnTimerElapsed), PackageListConditionAttribute.lastName);
                 try
                 {
                     timer.ProcessFunction(timeout);
@@ -115,7 +115,7 @@ namespace Jalrora.Core
                 catch (Exception ex)
                 {
                     string name = "AddressVoteEngine";
-                    ActivatorAttribute.GenerateFile(name, ex);
+                    LogManager.Error(name, ex);
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace Jalrora.Core
             bool num = timer.QuoteSymbol();
             if (num)
             {
-                timer = new PaneTable(new QueueLayout<object>(OnTimerElapsed), PackageListConditionAttribute.lastName);
+                timer = new PaneTable(new Callback<object>(OnTimerElapsed), PackageListConditionAttribute.lastName);
                 try
                 {
                     timer.ProcessFunction(timeout);
@@ -143,7 +143,7 @@ namespace Jalrora.Core
                 catch (Exception ex)
                 {
                     string name = "AddressVoteEngine";
-                    ActivatorAttribute.GenerateFile(name, ex);
+                    LogManager.Error(name, ex);
                 }
                 return true;
             }
@@ -166,7 +166,7 @@ namespace Jalrora.Core
         /// Accepts traffic only when the domain matches the internal address. For PbStacking the
         /// entry must already exist, and the timer must restart before the entry is added.
         /// </summary>
-        internal bool ProcessFunction(TransportAddress domainName, TransportAddress k, DeviceProvider device)
+        internal bool ProcessFunction(TransportAddress domainName, TransportAddress k, NatType device)
         {
             TransportAddress delegator = this.InternalAddress;
             bool flag = SelectionResolverConditionAttribute.ProcessFunction(delegator, domainName);
@@ -174,7 +174,7 @@ namespace Jalrora.Core
             {
                 return false;
             }
-            if (device == DeviceProvider.PbStacking)
+            if (device == NatType.PbStacking)
             {
                 bool num = this.QuoteSymbol(k, device);
                 if (!num)
@@ -186,7 +186,7 @@ namespace Jalrora.Core
             // devices.
             bool num2 = this.ProcessFunction();
             bool result = num2;
-            if (result && device != DeviceProvider.PcLinking)
+            if (result && device != NatType.PcLinking)
             {
                 this.ProcessFunction(k, device);
             }
@@ -197,11 +197,11 @@ namespace Jalrora.Core
         /// Adds an entry keyed by the domain's address. PbInternlink adds nothing, and PbCentrelink
         /// takes a fixed value instead of the domain's own.
         /// </summary>
-        internal DockingPaneList ProcessFunction(TransportAddress domainName, DeviceProvider device)
+        internal DockingPaneList ProcessFunction(TransportAddress domainName, NatType device)
         {
-            if (device != DeviceProvider.PbInternlink)
+            if (device != NatType.PbInternlink)
             {
-                if (device == DeviceProvider.PbCentrelink)
+                if (device == NatType.PbCentrelink)
                 {
                     bool flag = false;
                     try
@@ -241,10 +241,10 @@ namespace Jalrora.Core
         /// PbStacking matches on address alone, and other types also need the second component to
         /// be equal.
         /// </summary>
-        internal bool buo(TransportAddress domainName, DeviceProvider device)
+        internal bool buo(TransportAddress domainName, NatType device)
         {
             // PcLinking never keeps entries, so there is nothing to remove.
-            if (device != DeviceProvider.PcLinking)
+            if (device != NatType.PcLinking)
             {
                 bool flag = false;
                 try
@@ -253,7 +253,7 @@ namespace Jalrora.Core
                     for (int i = 0; i < entries.Count; i++)
                     {
                         TransportAddress addinScope = entries[i];
-                        if (device == DeviceProvider.PbStacking)
+                        if (device == NatType.PbStacking)
                         {
                             if (!StubLayout.ProcessFunction(Addin.ProcessFunction(addinScope), Addin.ProcessFunction(domainName)))
                             {
@@ -283,9 +283,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Same matching rules as the removal method but read-only; PcLinking always reports false.
         /// </summary>
-        internal bool QuoteSymbol(TransportAddress domainName, DeviceProvider device)
+        internal bool QuoteSymbol(TransportAddress domainName, NatType device)
         {
-            if (device == DeviceProvider.PcLinking)
+            if (device == NatType.PcLinking)
             {
                 return false;
             }
@@ -296,7 +296,7 @@ namespace Jalrora.Core
                 for (int i = 0; i < entries.Count; i++)
                 {
                     TransportAddress addinScope = entries[i];
-                    if (device == DeviceProvider.PbStacking)
+                    if (device == NatType.PbStacking)
                     {
                         if (!StubLayout.ProcessFunction(Addin.ProcessFunction(addinScope), Addin.ProcessFunction(domainName)))
                         {

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when e is another type.
 		/// </summary>
-		internal static ContextSerializer ProcessFunction(object e)
+		internal static Asn1Utf8StringElement ProcessFunction(object e)
         {
-			return e as ContextSerializer;
+			return e as Asn1Utf8StringElement;
         }
     }
 }

@@ -4,8 +4,8 @@ namespace Jalrora.Core
     /// Wrapper that reports its own tag and class and whose content is the full encoding of the
     /// inner value, not just its content bytes.
     /// </summary>
-    internal sealed class DockingPaneScope<A> : DirectoryResolver
-        where A : DirectoryResolver
+    internal sealed class DockingPaneScope<A> : Asn1Element
+        where A : Asn1Element
     {
         private int tagNumber;
         private int tagClass;
@@ -64,7 +64,7 @@ namespace Jalrora.Core
         /// Unlike BitmapContext, tag and class come from this wrapper and the constructed and
         /// indefinite flags are fixed.
         /// </summary>
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = Tag;
             klass = Klass;
@@ -72,11 +72,11 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18020) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             // Throws if Value was never set, since the inner value is dereferenced.
             A content = Value;
-            byte[] data = content.HideForm();
+            byte[] data = content.Encode();
             return data;
         }
     }

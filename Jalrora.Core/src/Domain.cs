@@ -35,7 +35,7 @@ namespace Jalrora.Core
     {
         internal static readonly DomainSettingsConditionAttribute lastName;
 
-        internal static byte[] ProcessFunction(ConfigTree e)
+        internal static byte[] ProcessFunction(X509TbsCertificate e)
         {
             return e.IssuerUniqueId;
         }
@@ -83,7 +83,7 @@ namespace Jalrora.Core
     {
         internal static readonly DomainTokenConditionAttribute lastName;
 
-        internal static QueueLayout<MediaStream> ProcessFunction(MediaStream e)
+        internal static Callback<MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnDeadStream;
         }
@@ -298,7 +298,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DomainContext lastName;
 
-        internal static QueueLayout<EmulatorLoader> ProcessFunction(BitmapConverter e)
+        internal static Callback<EmulatorLoader> ProcessFunction(BitmapConverter e)
         {
             return e.OnFailure;
         }
@@ -423,7 +423,7 @@ namespace Jalrora.Core
     {
         internal static readonly DomainDictionaryConditionAttribute lastName;
         protected internal static readonly DomainDictionaryConditionAttribute nameHeader;
-        internal static DeviceProvider QuoteSymbol(ConfigContext e)
+        internal static NatType QuoteSymbol(EmulatedNat e)
         {
             return e.Type;
         }

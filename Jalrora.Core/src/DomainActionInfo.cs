@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<OptionsContext> ProcessFunction(object e)
+        internal static Callback<OptionsContext> ProcessFunction(object e)
         {
-            return (QueueLayout<OptionsContext>)e;
+            return (Callback<OptionsContext>)e;
         }
     }
 }

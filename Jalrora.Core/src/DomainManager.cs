@@ -12,25 +12,25 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public class SignallingClientBase : VALMEBEX.Dynamic
     {
-        private static QueueLayout<MenuTable> unhandledException;
+        private static Callback<MenuTable> unhandledException;
 
         private string requestUrl;
         private int requestTimeout = 15000;
         private NameValueCollection headers = new NameValueCollection();
-        private QueueLayout<QueueEventArgs> requestCreated;
-        private QueueLayout<ProcessManager> responseReceived;
-        private QueueLayout<Options> httpRequestCreated;
-        private QueueLayout<PathLayout> httpResponseReceived;
+        private Callback<QueueEventArgs> requestCreated;
+        private Callback<ProcessManager> responseReceived;
+        private Callback<Options> httpRequestCreated;
+        private Callback<PathLayout> httpResponseReceived;
 
         /// <summary>
         /// Raised for an exception thrown by a user callback; a handler that sets Handled stops
         /// the default report.
         /// </summary>
-        public static event QueueLayout<MenuTable> OnUnhandledException
+        public static event Callback<MenuTable> OnUnhandledException
         {
             add
             {
-                QueueLayout<MenuTable> current = unhandledException, previous;
+                Callback<MenuTable> current = unhandledException, previous;
                 do
                 {
                     previous = current;
@@ -40,7 +40,7 @@ namespace Jalrora.Core
             }
             remove
             {
-                QueueLayout<MenuTable> current = unhandledException, previous;
+                Callback<MenuTable> current = unhandledException, previous;
                 do
                 {
                     previous = current;
@@ -50,25 +50,25 @@ namespace Jalrora.Core
             }
         }
 
-        public event QueueLayout<QueueEventArgs> OnRequestCreated
+        public event Callback<QueueEventArgs> OnRequestCreated
         {
             add { requestCreated += value; }
             remove { requestCreated -= value; }
         }
 
-        public event QueueLayout<ProcessManager> OnResponseReceived
+        public event Callback<ProcessManager> OnResponseReceived
         {
             add { responseReceived += value; }
             remove { responseReceived -= value; }
         }
 
-        public event QueueLayout<Options> OnHttpRequestCreated
+        public event Callback<Options> OnHttpRequestCreated
         {
             add { httpRequestCreated += value; }
             remove { httpRequestCreated -= value; }
         }
 
-        public event QueueLayout<PathLayout> OnHttpResponseReceived
+        public event Callback<PathLayout> OnHttpResponseReceived
         {
             add { httpResponseReceived += value; }
             remove { httpResponseReceived -= value; }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<DatabaseInvoker> ProcessFunction(object e)
+        internal static Callback<DatabaseInvoker> ProcessFunction(object e)
         {
-            return (QueueLayout<DatabaseInvoker>)e;
+            return (Callback<DatabaseInvoker>)e;
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// SCTP Heartbeat Info parameter (RFC 4960 section 3.3.5, type 1): sender-specific bytes that
     /// the peer returns unchanged in the HEARTBEAT ACK.
     /// </summary>
-    internal class DomainSite : StoreStream
+    internal class DomainSite : SctpParameter
     {
         private byte[] info;
 
@@ -22,7 +22,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Type, length (header plus value) and value, zero-padded to a multiple of four bytes.
         /// </summary>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] value = this.info ?? new byte[0];
             int length = 4 + value.Length;

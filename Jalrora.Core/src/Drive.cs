@@ -41,7 +41,7 @@ namespace Jalrora.Core
     internal sealed class DriveTree
     {
         internal static readonly DriveTree lastName;
-        internal static IconHelper<DiskLayout, int> ProcessFunction(FileInvoker e)
+        internal static IconHelper<DiskLayout, int> ProcessFunction(SctpTransport e)
         {
             return e.OnSCTPMessage;
         }
@@ -89,7 +89,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveCollection lastName;
 
-        internal static void ProcessFunction(ConfigTree e, AssistantFactory o)
+        internal static void ProcessFunction(X509TbsCertificate e, AssistantFactory o)
         {
             e.Validity = o;
         }
@@ -124,7 +124,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveTableConditionAttribute lastName;
 
-        internal static QueueLayout<ProcessProvider> ProcessFunction(ServiceArgs e) { return e.OnFailure; }
+        internal static Callback<ProcessProvider> ProcessFunction(ServiceArgs e) { return e.OnFailure; }
     }
     internal sealed class DriveConditionAttribute
     {
@@ -136,12 +136,12 @@ namespace Jalrora.Core
         internal static readonly DriveSerializer lastName;
         protected internal static readonly DriveSerializer nameHeader;
 
-        internal static void ProcessFunction(IconToken e, AssemblyLayout o)
+        internal static void ProcessFunction(SctpInitChunk e, AssemblyLayout o)
         {
             e.SupportedAddressTypes = o;
         }
 
-        internal static void QuoteSymbol(IconToken e, AssemblyLayout o)
+        internal static void QuoteSymbol(SctpInitChunk e, AssemblyLayout o)
         {
             e.SupportedAddressTypes = o;
         }
@@ -291,7 +291,7 @@ namespace Jalrora.Core
     }
     internal sealed class DriveLoaderActionInfo
     {
-        internal static System.Collections.Generic.List<DeviceResolver> lastName;
+        internal static System.Collections.Generic.List<EmulatedDatagram> lastName;
     }
     internal sealed class DriveSettings
     {
@@ -312,7 +312,7 @@ namespace Jalrora.Core
     {
         internal static readonly DriveOptions lastName;
 
-        internal static void ProcessFunction(PathAttribute e, StoreStream[] o)
+        internal static void ProcessFunction(PathAttribute e, SctpParameter[] o)
         {
             e.Addresses = o;
         }
@@ -377,7 +377,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly DriveDesignerConditionAttribute lastName;
 
-        internal static QueueLayout<PublishSuccessArgs> ProcessFunction(PublishArgs e) { return e.OnSuccess; }
+        internal static Callback<PublishSuccessArgs> ProcessFunction(PublishArgs e) { return e.OnSuccess; }
     }
     internal sealed class DriveEditorConditionAttribute
     {
@@ -386,7 +386,7 @@ namespace Jalrora.Core
     internal sealed class DriveEditor
     {
         internal static readonly DriveEditor lastName;
-        internal static void ProcessFunction(RegistryFactory e, int o)
+        internal static void ProcessFunction(SctpDataChunk e, int o)
         {
             e.StreamSequenceNumber = o;
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
 		/// </summary>
 		private int localPreference;
 		private ResourceScope protocol;
-		private PageSet virtualSocket;
+		private EmulatedDatagramSocket virtualSocket;
 		private TcpSocket socket;
 		private long adapterSpeed;
 		private ResourceInvoker relayedCandidate;
@@ -40,7 +40,7 @@ namespace Jalrora.Core
 			return null;
 		}
 
-		public PageSet VirtualSocket
+		public EmulatedDatagramSocket VirtualSocket
 		{
 			get
 			{
@@ -107,13 +107,13 @@ namespace Jalrora.Core
 
 		private void SendRequest(NetworkCollection request)
 		{
-			QueueLayout<NetworkCollection> handler = ProcessAttribute.ProcessFunction(this);
+			Callback<NetworkCollection> handler = ProcessAttribute.ProcessFunction(this);
 			ConfigLayout.ProcessFunction(handler, request);
 		}
 
 		private void SendResponse(ActivityHelper response)
 		{
-			QueueLayout<ActivityHelper> handler = TemplateEditor.ProcessFunction(this);
+			Callback<ActivityHelper> handler = TemplateEditor.ProcessFunction(this);
 			StoreService.ProcessFunction(handler, response);
 		}
 

@@ -94,7 +94,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorHelper lastName;
 
-        internal static void ProcessFunction(QueueLayout<CommandCollection> e, CommandCollection o)
+        internal static void ProcessFunction(Callback<CommandCollection> e, CommandCollection o)
         {
             e(o);
         }
@@ -118,7 +118,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorTableConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<OutlineList> e, OutlineList o)
+        internal static void ProcessFunction(Callback<OutlineList> e, OutlineList o)
         {
             e(o);
         }
@@ -151,7 +151,7 @@ namespace Jalrora.Core
     internal sealed class EditorResolver
     {
         protected internal static readonly EditorResolver lastName;
-        internal static PageDictionary ProcessFunction(EmulatorSerializer e)
+        internal static SctpSackChunk ProcessFunction(SctpAssociation e)
         {
             return e.FreshestReceivedSACK;
         }
@@ -162,7 +162,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorProvider
     {
-        internal static void ProcessFunction(ComponentQueue e, QueueLayout<StreamTree> o)
+        internal static void ProcessFunction(ComponentQueue e, Callback<StreamTree> o)
         {
             e.OnFailure = o;
         }
@@ -176,7 +176,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EditorManager lastName;
 
-        internal static void ProcessFunction(OptionsAttribute e, QueueLayout<StreamHelper> o)
+        internal static void ProcessFunction(OptionsAttribute e, Callback<StreamHelper> o)
         {
             e.OnFailure = o;
         }
@@ -212,7 +212,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorFactoryConditionAttribute
     {
-        internal static ViewInfo[] ProcessFunction(XmlFileService e)
+        internal static RtcpPacket[] ProcessFunction(XmlFileService e)
         {
             return e.Packets;
         }
@@ -260,7 +260,7 @@ namespace Jalrora.Core
     }
     internal sealed class EditorContextActionInfo
     {
-        internal static QueueLayout<RegistryScope> lastName;
+        internal static Callback<RegistryScope> lastName;
     }
     internal sealed class EditorScopeConditionAttribute
     {
@@ -432,7 +432,7 @@ namespace Jalrora.Core
     {
         internal static readonly EditorTokenConditionAttribute lastName;
         protected internal static readonly EditorTokenConditionAttribute nameHeader;
-        internal static void QuoteSymbol(FunctionCollection e, StubList o)
+        internal static void QuoteSymbol(EmulatedDevice e, EmulatedRouter o)
         {
             e.Router = o;
         }

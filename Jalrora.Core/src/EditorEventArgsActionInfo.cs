@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<MemoryHelper> ProcessFunction(object e)
+        internal static Callback<MemoryHelper> ProcessFunction(object e)
         {
-            return (QueueLayout<MemoryHelper>)e;
+            return (Callback<MemoryHelper>)e;
         }
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<ProjectFactory> ProcessFunction(object e)
+        internal static Callback<ProjectFactory> ProcessFunction(object e)
         {
-            return (QueueLayout<ProjectFactory>)e;
+            return (Callback<ProjectFactory>)e;
         }
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Nested generic arguments must all match exactly, or the cast throws.
         /// </summary>
-        internal static ControlContext<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>> ProcessFunction(object e)
+        internal static ControlContext<FunctionDictionary, Callback<SubscribeReceiveArgs>> ProcessFunction(object e)
         {
-            return (ControlContext<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>>)e;
+            return (ControlContext<FunctionDictionary, Callback<SubscribeReceiveArgs>>)e;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalrora.Core
         /// </summary>
         public bool VerificationTagReflected { get; set; }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction((byte)TypeValue);

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<PcitureSet> ProcessFunction(object e)
+        internal static Callback<PcitureSet> ProcessFunction(object e)
         {
-            return (QueueLayout<PcitureSet>)e;
+            return (Callback<PcitureSet>)e;
         }
     }
 }

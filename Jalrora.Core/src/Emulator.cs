@@ -6,7 +6,7 @@ namespace Jalrora.Core
     internal sealed class Emulator
     {
         protected internal static readonly Emulator lastName;
-        internal static void ProcessFunction(EmulatorSerializer e, MenuConverter o)
+        internal static void ProcessFunction(SctpAssociation e, MenuConverter o)
         {
             e.OnAssociationInitiationFailure = o;
         }
@@ -28,7 +28,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EmulatorFactoryConditionAttribute lastName;
 
-        internal static void ProcessFunction(TextFileSerializer e, QueueLayout<ViewStream> o)
+        internal static void ProcessFunction(TextFileSerializer e, Callback<ViewStream> o)
         {
             e.OnFailure = o;
         }
@@ -49,7 +49,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly EmulatorHelper lastName;
 
-        internal static void ProcessFunction(QueueLayout<GroupManager> e, GroupManager o)
+        internal static void ProcessFunction(Callback<GroupManager> e, GroupManager o)
         {
             e(o);
         }
@@ -57,7 +57,7 @@ namespace Jalrora.Core
     internal sealed class EmulatorListConditionAttribute
     {
         protected internal static readonly EmulatorListConditionAttribute lastName;
-        internal static void ProcessFunction(DeviceResolver e, byte[] o)
+        internal static void ProcessFunction(EmulatedDatagram e, byte[] o)
         {
             e.Payload = o;
         }

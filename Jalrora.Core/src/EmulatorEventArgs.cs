@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// <summary>
     /// IPv4 Address parameter (type 5): the four address bytes in network order.
     /// </summary>
-    internal class EmulatorEventArgs : StoreStream
+    internal class EmulatorEventArgs : SctpParameter
     {
         public EmulatorEventArgs(IPAddress address) : base(5, address.GetAddressBytes())
         {

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<PluginDictionary> ProcessFunction(object e)
+        internal static Callback<PluginDictionary> ProcessFunction(object e)
         {
-            return (QueueLayout<PluginDictionary>)e;
+            return (Callback<PluginDictionary>)e;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Jalrora.Core
 		/// </summary>
 		public static Boolean OidEquals(long[] e, long[] o)
 		{
-			Boolean p = ImageService.HideForm(e, o);
+			Boolean p = Asn1ObjectIdentifierElement.HideForm(e, o);
 			
 			return p;
         }

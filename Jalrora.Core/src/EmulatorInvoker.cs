@@ -161,7 +161,7 @@ namespace Jalrora.Core
         /// </summary>
         public TlsCredentials GetClientCredentials(CertificateRequest certificateRequest)
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(6040));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(6040));
             byte[] certificateTypes = AspectContext.ProcessFunction(certificateRequest);
             if (certificateTypes == null || !ConnectionStack.ProcessFunction(certificateTypes, (byte)StreamCollection.ProcessFunction(7724)))
             {

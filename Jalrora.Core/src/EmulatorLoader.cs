@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of BitmapConverter.OnFailure: the error, whether the receive timed out, the receive timeout and the Device (null for a PageSet).
+    /// Argument of BitmapConverter.OnFailure: the error, whether the receive timed out, the receive timeout and the Device (null for a EmulatedDatagramSocket).
     /// </summary>
     [ComVisible(true)]
     public sealed class EmulatorLoader : FileSettings

@@ -7,16 +7,16 @@ namespace Jalrora.Core
     /// RTCP receiver report (RFC 3550 section 6.4.2): the reporter's SSRC followed by zero or more
     /// 24-byte report blocks; the block count travels in the low five bits of the first byte.
     /// </summary>
-    internal sealed class EmulatorManager : SelectionSite
+    internal sealed class RtcpReceiverReportPacket : SelectionSite
     {
-        public EmulatorManager()
+        public RtcpReceiverReportPacket()
         {
         }
 
         /// <summary>
         /// Reads the SSRC and as many blocks as the count announces and the payload holds.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             byte[] payload = this.Payload;
             this.SynchronizationSource = PathEditor.bjp(payload, 0);
@@ -32,7 +32,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Writes the SSRC and every block, and puts the block count into the first byte.
         /// </summary>
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             ControlInvoker[] blocks = this.ReportBlocks ?? new ControlInvoker[0];
             this.FirstByte = (byte)(blocks.Length & 0x1F);

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<ServerSet> ProcessFunction(object e)
+        internal static Callback<ServerSet> ProcessFunction(object e)
         {
-            return (QueueLayout<ServerSet>)e;
+            return (Callback<ServerSet>)e;
         }
     }
 }

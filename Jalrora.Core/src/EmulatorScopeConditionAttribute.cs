@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorScopeConditionAttribute
     {
-        internal static void ProcessFunction(OutlineEventArgs e, byte[] o)
+        internal static void ProcessFunction(SrtpContext e, byte[] o)
         {
             e.RemoteKey = o;
         }

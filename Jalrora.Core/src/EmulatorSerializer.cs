@@ -5,7 +5,7 @@ namespace Jalrora.Core {
     /// Association state for the transport emulator: tags, windows, channels, timing, extension
     /// support and the cookie signing key.
     /// </summary>
-    internal sealed class EmulatorSerializer {
+    internal sealed class SctpAssociation {
         private Jalrora.Core.EditorLoader _SCTPDynamicAddressReconfigurationSupport;
         private Jalrora.Core.ProcessLoader _AuthenticatedChunksSupport;
         private Jalrora.Core.DialogSet _PartialReliabilitySupport;
@@ -23,7 +23,7 @@ namespace Jalrora.Core {
         private Int64 _NextTSNToSend;
         private Int64 _GreatestReceivedTSN;
         private Int64 _GreatestCumulativeTSNReceived;
-        private Jalrora.Core.PageDictionary _SACKOnReceivedDATA;
+        private Jalrora.Core.SctpSackChunk _SACKOnReceivedDATA;
         private Int32 _SACKCounter;
         private Jalrora.Core.PageSerializer _InboundChannels;
         private Jalrora.Core.PageSerializer _OutboundChannels;
@@ -39,14 +39,14 @@ namespace Jalrora.Core {
         private System.DateTime _LastSentTime;
         private Int64 _EarliestAllowedSACKSendTime;
         private Int64 _EarliestAllowedRetransmissionTime;
-        private Jalrora.Core.PageDictionary _FreshestReceivedSACK;
+        private Jalrora.Core.SctpSackChunk _FreshestReceivedSACK;
         private static bool _ProcessIncomingSACK;
         private Byte[] _SecretKeyForSCTPCookie;
         /// <summary>
         /// Builds state from values received from a peer; outbound channels are left null and no
         /// new key or tag is generated here.
         /// </summary>
-        public EmulatorSerializer(Int64 _MyVerificationTag, Int64 _PeerVerificationTag, Int64 _PeerRWND, Int64 _ARWND, Int32 _InboundChannels, Byte[] _SecretKeyForSCTPCookie) {
+        public SctpAssociation(Int64 _MyVerificationTag, Int64 _PeerVerificationTag, Int64 _PeerRWND, Int64 _ARWND, Int32 _InboundChannels, Byte[] _SecretKeyForSCTPCookie) {
             this.MyVerificationTag = _MyVerificationTag;
             this.PeerVerificationTag = _PeerVerificationTag;
             this.PeerRWND = _PeerRWND;
@@ -60,7 +60,7 @@ namespace Jalrora.Core {
         /// Builds a fresh local association: tags and peer window start at 0, then a new 32-byte
         /// cookie key is filled and the state is reset.
         /// </summary>
-        public EmulatorSerializer(Int32 _InboundChannels, Int32 _OutboundChannels, Int64 _ARWND) {
+        public SctpAssociation(Int32 _InboundChannels, Int32 _OutboundChannels, Int64 _ARWND) {
             this.MyVerificationTag = 0;
             this.PeerVerificationTag = 0;
             this.InboundChannels = new Jalrora.Core.PageSerializer(_InboundChannels);
@@ -77,7 +77,7 @@ namespace Jalrora.Core {
         /// <summary>
         /// Rebuilds the association stored in a state cookie.
         /// </summary>
-        public EmulatorSerializer(Jalrora.Core.PcitureLayout cookie) : this(cookie.MyVerificationTag, cookie.PeerVerificationTag, cookie.PeerRWND, cookie.LastReceivedTSNFromPeer, cookie.NumberOfOutboundChannels, cookie.SecretKey) {
+        public SctpAssociation(Jalrora.Core.PcitureLayout cookie) : this(cookie.MyVerificationTag, cookie.PeerVerificationTag, cookie.PeerRWND, cookie.LastReceivedTSNFromPeer, cookie.NumberOfOutboundChannels, cookie.SecretKey) {
         }
         public Jalrora.Core.EditorLoader SCTPDynamicAddressReconfigurationSupport {
             get {
@@ -215,7 +215,7 @@ namespace Jalrora.Core {
                 _GreatestCumulativeTSNReceived = value;
             }
         }
-        public Jalrora.Core.PageDictionary SACKOnReceivedDATA {
+        public Jalrora.Core.SctpSackChunk SACKOnReceivedDATA {
             get {
                 return _SACKOnReceivedDATA;
             }
@@ -343,7 +343,7 @@ namespace Jalrora.Core {
                 _EarliestAllowedRetransmissionTime = value;
             }
         }
-        public Jalrora.Core.PageDictionary FreshestReceivedSACK {
+        public Jalrora.Core.SctpSackChunk FreshestReceivedSACK {
             get {
                 return _FreshestReceivedSACK;
             }
@@ -388,7 +388,7 @@ namespace Jalrora.Core {
         /// Copies tags, windows, next sequence number and inbound channels from another
         /// association, then resets; the reset overwrites the copied verification tag.
         /// </summary>
-        public void ProcessFunction(Jalrora.Core.EmulatorSerializer _Emulator) {
+        public void ProcessFunction(Jalrora.Core.SctpAssociation _Emulator) {
             this.MyVerificationTag = _Emulator.MyVerificationTag;
             this.PeerVerificationTag = _Emulator.PeerVerificationTag;
             this.PeerRWND = _Emulator.PeerRWND;
@@ -416,7 +416,7 @@ namespace Jalrora.Core {
                 return new Jalrora.Core.PcitureLayout(myVerificationTag, peerVerificationTag, peerRWND, aRWND, inboundChannels, timestamp, secretKeyForSCTPCookie_);
             }
             else {
-                Jalrora.Core.ActivatorAttribute.GenerateFile("Secret key is null.");
+                Jalrora.Core.LogManager.Error("Secret key is null.");
                 return null;
             }
         }

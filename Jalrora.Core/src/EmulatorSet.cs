@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorSet
     {
-        internal static void ProcessFunction(ReferenceSettings e, long o)
+        internal static void ProcessFunction(SctpStaleCookieCause e, long o)
         {
             e.MeasureOfStaleness = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorSettingsActionInfo
     {
-        internal static readonly DeviceHelper lastName;
+        internal static readonly SctpMissingMandatoryParameterCause lastName;
     }
 }

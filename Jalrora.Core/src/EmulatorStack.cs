@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class EmulatorStack
     {
-        internal static void ProcessFunction(QueueLayout<FunctionHelper> e, FunctionHelper o)
+        internal static void ProcessFunction(Callback<FunctionHelper> e, FunctionHelper o)
         {
             e(o);
         }

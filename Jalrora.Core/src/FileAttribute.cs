@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileAttribute
     {
-        internal static void ProcessFunction(PageScope e, int o)
+        internal static void ProcessFunction(SctpInitAckChunk e, int o)
         {
             e.OS = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileCollection
     {
-        internal static long ProcessFunction(RegistryFactory e)
+        internal static long ProcessFunction(SctpDataChunk e)
         {
             return e.PayloadProtocolIdentifier;
         }

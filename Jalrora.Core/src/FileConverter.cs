@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileConverter
     {
-        internal static PageSerializer ProcessFunction(EmulatorSerializer e)
+        internal static PageSerializer ProcessFunction(SctpAssociation e)
         {
             return e.InboundChannels;
         }

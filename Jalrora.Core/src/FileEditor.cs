@@ -14,16 +14,16 @@ namespace Jalrora.Core
     {
         /// <summary>
         /// Both callbacks are cached in static fields so the exact same delegate instances are
-        /// passed to every += and -=. A new QueueLayout per call would not match the one already
+        /// passed to every += and -=. A new Callback per call would not match the one already
         /// subscribed, so -= would never detach it.
         /// </summary>
-        static QueueLayout<ServerService> serverServiceCallback;
-        static QueueLayout<MethodSite> methodSiteCallback;
+        static Callback<ServerService> serverServiceCallback;
+        static Callback<MethodSite> methodSiteCallback;
 
         static ConferenceClientExtensions()
         {
-            serverServiceCallback = new QueueLayout<ServerService>(HandleServerService);
-            methodSiteCallback = new QueueLayout<MethodSite>(HandleMethodSite);
+            serverServiceCallback = new Callback<ServerService>(HandleServerService);
+            methodSiteCallback = new Callback<MethodSite>(HandleMethodSite);
         }
 
         /// <summary>
@@ -74,11 +74,11 @@ namespace Jalrora.Core
             ActivatorOptionsConditionAttribute.ProcessFunction(args, ToolboxLoader.ProcessFunction(76076));
             ViewResolverConditionAttribute.ProcessFunction(args, FileSerializerConditionAttribute.ProcessFunction(o));
             StoreSetConditionAttribute.ProcessFunction(args, MenuItemListConditionAttribute.ProcessFunction(o));
-            ContextStreamConditionAttribute.ProcessFunction(args, new QueueLayout<TemplateSettings>(HandleTemplateSettings));
-            TemplateSetConditionAttribute.ProcessFunction(args, new QueueLayout<DialogEditor>(HandleDialogEditor));
-            DatabaseDesignerConditionAttribute.ProcessFunction(args, new QueueLayout<OptionsTree>(HandleOptionsTree));
-            AssistantProviderConditionAttribute.ProcessFunction(args, new QueueLayout<ActionProvider>(HandleActionProvider));
-            DeviceFactoryConditionAttribute.ProcessFunction(args, new QueueLayout<ServerConverter>(HandleServerConverter));
+            ContextStreamConditionAttribute.ProcessFunction(args, new Callback<TemplateSettings>(HandleTemplateSettings));
+            TemplateSetConditionAttribute.ProcessFunction(args, new Callback<DialogEditor>(HandleDialogEditor));
+            DatabaseDesignerConditionAttribute.ProcessFunction(args, new Callback<OptionsTree>(HandleOptionsTree));
+            AssistantProviderConditionAttribute.ProcessFunction(args, new Callback<ActionProvider>(HandleActionProvider));
+            DeviceFactoryConditionAttribute.ProcessFunction(args, new Callback<ServerConverter>(HandleServerConverter));
             PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(o));
             // Carries the caller's extension data onto the outgoing request.
             args.ClearClient((VALMEBEX.WebSync.Extensible)o);
@@ -100,7 +100,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(76113));
+            LogManager.Error(ToolboxLoader.ProcessFunction(76113));
         }
 
         static void HandleMethodSite(MethodSite e)
@@ -113,7 +113,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(76443));
+            LogManager.Error(ToolboxLoader.ProcessFunction(76443));
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(76759));
+            LogManager.Error(ToolboxLoader.ProcessFunction(76759));
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(77101));
+            LogManager.Error(ToolboxLoader.ProcessFunction(77101));
         }
 
         static void HandleOptionsTree(OptionsTree e)
@@ -200,7 +200,7 @@ namespace Jalrora.Core
                                 return;
                             }
 
-                            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(77427));
+                            LogManager.Debug(ToolboxLoader.ProcessFunction(77427));
                             return;
                         }
 
@@ -224,7 +224,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(77619));
+            LogManager.Error(ToolboxLoader.ProcessFunction(77619));
         }
 
         static void HandleActionProvider(ActionProvider e)
@@ -248,13 +248,13 @@ namespace Jalrora.Core
                         return;
                     }
 
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(77925));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(77925));
                 }
 
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(78131));
+            LogManager.Error(ToolboxLoader.ProcessFunction(78131));
         }
 
         static void HandleServerConverter(ServerConverter e)
@@ -273,7 +273,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(78550));
+            LogManager.Error(ToolboxLoader.ProcessFunction(78550));
         }
 
         /// <summary>
@@ -327,8 +327,8 @@ namespace Jalrora.Core
             LeaveArgs designerArgs = new LeaveArgs(channels, ToolboxLoader.ProcessFunction(76076));
             ViewResolverConditionAttribute.ProcessFunction(designerArgs, FileSerializerConditionAttribute.ProcessFunction(o));
             StoreSetConditionAttribute.ProcessFunction(designerArgs, MenuItemListConditionAttribute.ProcessFunction(o));
-            PartitionSettingsConditionAttribute.ProcessFunction(designerArgs, new QueueLayout<AssemblyProvider>(HandleAssemblyProvider));
-            PcitureAttributeConditionAttribute.ProcessFunction(designerArgs, new QueueLayout<GroupProvider>(HandleGroupProvider));
+            PartitionSettingsConditionAttribute.ProcessFunction(designerArgs, new Callback<AssemblyProvider>(HandleAssemblyProvider));
+            PcitureAttributeConditionAttribute.ProcessFunction(designerArgs, new Callback<GroupProvider>(HandleGroupProvider));
             PackageSite.ProcessFunction(designerArgs, DeviceContext.ProcessFunction(o));
             designerArgs.ClearClient((VALMEBEX.WebSync.Extensible)o);
             return PresenceClientExtensions.Leave(e, designerArgs);
@@ -344,7 +344,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(78884));
+            LogManager.Error(ToolboxLoader.ProcessFunction(78884));
         }
 
         static void HandleAssemblyProvider(AssemblyProvider e)
@@ -373,7 +373,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(79311));
+            LogManager.Error(ToolboxLoader.ProcessFunction(79311));
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace Jalrora.Core
         /// </summary>
         static void RaiseOptionsTree(NetworkStack stack, OptionsTree tree)
         {
-            QueueLayout<TextFileType> callback = ClientTreeConditionAttribute.ProcessFunction(stack);
+            Callback<TextFileType> callback = ClientTreeConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
                 string name = ((SubscribeReceiveArgs)tree).ConnectionName;
@@ -433,7 +433,7 @@ namespace Jalrora.Core
         /// </summary>
         static void RaiseTemplateSettings(NetworkStack stack, TemplateSettings settings)
         {
-            QueueLayout<EditorService> callback = StubStackConditionAttribute.ProcessFunction(stack);
+            Callback<EditorService> callback = StubStackConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
                 EditorService args = new EditorService();
@@ -460,7 +460,7 @@ namespace Jalrora.Core
                 }
             }
 
-            QueueLayout<AssistantInvoker> invokerCallback = DialogSiteConditionAttribute.ProcessFunction(stack);
+            Callback<AssistantInvoker> invokerCallback = DialogSiteConditionAttribute.ProcessFunction(stack);
             if (invokerCallback != null)
             {
                 AssistantInvoker invokerArgs = new AssistantInvoker();
@@ -485,7 +485,7 @@ namespace Jalrora.Core
 
         static void RaiseDialogEditor(NetworkStack stack, DialogEditor editor)
         {
-            QueueLayout<OutlineList> callback = ConditionStackConditionAttribute.ProcessFunction(stack);
+            Callback<OutlineList> callback = ConditionStackConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
                 OutlineList args = new OutlineList();
@@ -514,7 +514,7 @@ namespace Jalrora.Core
                 BookmarkSerializer.ProcessFunction(editor, ViewEditorConditionAttribute.ProcessFunction(args));
             }
 
-            QueueLayout<AssistantInvoker> invokerCallback = DialogSiteConditionAttribute.ProcessFunction(stack);
+            Callback<AssistantInvoker> invokerCallback = DialogSiteConditionAttribute.ProcessFunction(stack);
             if (invokerCallback != null)
             {
                 AssistantInvoker invokerArgs = new AssistantInvoker();
@@ -539,7 +539,7 @@ namespace Jalrora.Core
 
         static void RaiseAssemblyProvider(NetworkStack stack, AssemblyProvider provider)
         {
-            QueueLayout<StoreManager> callback = ConfigServiceConditionAttribute.ProcessFunction(stack);
+            Callback<StoreManager> callback = ConfigServiceConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
                 StoreManager args = new StoreManager();
@@ -563,7 +563,7 @@ namespace Jalrora.Core
 
             // The complete callback always runs after the success or failure callback, even when
             // that callback threw and the hook swallowed the exception.
-            QueueLayout<LineCollection> completeCallback = CommandFactoryConditionAttribute.ProcessFunction(stack);
+            Callback<LineCollection> completeCallback = CommandFactoryConditionAttribute.ProcessFunction(stack);
             if (completeCallback != null)
             {
                 LineCollection completeArgs = new LineCollection();
@@ -587,7 +587,7 @@ namespace Jalrora.Core
 
         static void RaiseGroupProvider(NetworkStack stack, GroupProvider provider)
         {
-            QueueLayout<ConfigInfo> callback = AspectSetConditionAttribute.ProcessFunction(stack);
+            Callback<ConfigInfo> callback = AspectSetConditionAttribute.ProcessFunction(stack);
             if (callback != null)
             {
                 ConfigInfo args = new ConfigInfo();
@@ -615,7 +615,7 @@ namespace Jalrora.Core
                 BookmarkSerializer.ProcessFunction(provider, ViewEditorConditionAttribute.ProcessFunction(args));
             }
 
-            QueueLayout<LineCollection> completeCallback = CommandFactoryConditionAttribute.ProcessFunction(stack);
+            Callback<LineCollection> completeCallback = CommandFactoryConditionAttribute.ProcessFunction(stack);
             if (completeCallback != null)
             {
                 LineCollection completeArgs = new LineCollection();

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Timestamp value written as formatted text plus a fixed suffix in the configured encoding.
     /// </summary>
-    internal sealed class FileEventArgs : DirectoryResolver
+    internal sealed class FileEventArgs : Asn1Element
     {
         private DateTime time;
 
@@ -33,7 +33,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18024);
             klass = StreamCollection.ProcessFunction(18028);
@@ -41,13 +41,13 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18036) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             DateTime current = RegistryTypeConditionAttribute.ProcessFunction(this);
             // The six shared values choose the date parts and formatting passed to the base
             // formatter.
-            string text = DirectoryResolver.HideForm(current, StreamCollection.ProcessFunction(18040), StreamCollection.ProcessFunction(18044), StreamCollection.ProcessFunction(18048), StreamCollection.ProcessFunction(18052), StreamCollection.ProcessFunction(18056), StreamCollection.ProcessFunction(18060));
+            string text = Asn1Element.HideForm(current, StreamCollection.ProcessFunction(18040), StreamCollection.ProcessFunction(18044), StreamCollection.ProcessFunction(18048), StreamCollection.ProcessFunction(18052), StreamCollection.ProcessFunction(18056), StreamCollection.ProcessFunction(18060));
             string suffix = ToolboxLoader.ProcessFunction(35119);
             string fullText = Registry.ProcessFunction(text, suffix);
             byte[] data = ResourceConverter.ProcessFunction(encoding, fullText);
@@ -64,7 +64,7 @@ namespace Jalrora.Core
             int offset = StreamCollection.ProcessFunction(18064);
             nuint count = FileAttributeConditionAttribute.ProcessFunction(e);
             string text = ImageStack.ProcessFunction(encoding, e, offset, (int)count);
-            DateTime parsed = DirectoryResolver.GenerateFile(text);
+            DateTime parsed = Asn1Element.GenerateFile(text);
             return new FileEventArgs(parsed);
         }
     }

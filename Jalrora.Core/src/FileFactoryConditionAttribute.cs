@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileFactoryConditionAttribute
     {
-        internal static ProjectDesigner ProcessFunction(ConfigTree e)
+        internal static ProjectDesigner ProcessFunction(X509TbsCertificate e)
         {
             return e.Extensions;
         }

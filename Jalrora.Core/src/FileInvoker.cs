@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Jalrora.Core
 {
-	internal sealed class FileInvoker
+	internal sealed class SctpTransport
 	{
 		private bool traceEnabled;
 
@@ -11,9 +11,9 @@ namespace Jalrora.Core
 
 		private bool retransmitNeeded;
 
-		private QueueLayout<SymbolDictionary> sendCallback;
+		private Callback<WorkerThread> sendCallback;
 
-		private XmlFileTree pendingPacket;
+		private SctpErrorChunk pendingPacket;
 
 		private int sentCount;
 
@@ -23,13 +23,13 @@ namespace Jalrora.Core
 
 		private int burstCount;
 
-		private EmulatorSerializer association;
+		private SctpAssociation association;
 
 		private bool closed;
 
 		private bool running;
 
-		private SymbolDictionary sendThread;
+		private WorkerThread sendThread;
 
 		private IceComponent component;
 
@@ -39,7 +39,7 @@ namespace Jalrora.Core
 
 		private ToolbarStream controlQueue = new ToolbarStream();
 
-		private ImageType syncRoot = new ImageType();
+		private WaitSignal syncRoot = new WaitSignal();
 
 		private DeploymentHelper receiveQueue = new DeploymentHelper();
 
@@ -67,7 +67,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public FileInvoker(IceComponent client, int diskStatement, int type, long rating, MenuConverter onRequest, MenuConverter onClientReady)
+		public SctpTransport(IceComponent client, int diskStatement, int type, long rating, MenuConverter onRequest, MenuConverter onClientReady)
 		{
 			CommandInvoker.ProcessFunction(this, client);
 			if (type < StreamCollection.ProcessFunction(10896))
@@ -78,7 +78,7 @@ namespace Jalrora.Core
 			{
 				throw new Exception(ToolboxLoader.ProcessFunction(21568));
 			}
-			association = new EmulatorSerializer(diskStatement, type, rating);
+			association = new SctpAssociation(diskStatement, type, rating);
 			ToolboxHelper.ProcessFunction(association, onRequest);
 			Emulator.ProcessFunction(association, onClientReady);
 			ActivityEditor.ProcessFunction(association, StreamCollection.ProcessFunction(10904));
@@ -86,9 +86,9 @@ namespace Jalrora.Core
 			sendQueue = new DeploymentHelper();
 		}
 
-		public void ProcessFunction(TemplateProvider piece)
+		public void SendMessage(TemplateProvider piece)
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			if (ActionDictionary.QuoteSymbol(piece) == null || EmulatorStream.ProcessFunction(ActionDictionary.QuoteSymbol(piece)) == null || EmulatorStream.ProcessFunction(ActionDictionary.QuoteSymbol(piece)).Length == 0)
 			{
 				throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(13048));
@@ -100,19 +100,19 @@ namespace Jalrora.Core
 			bool flag = StreamCollection.ProcessFunction(9492) != 0;
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				if (SolutionResolver.ProcessFunction(association) != StreamCollection.ProcessFunction(9496))
 				{
 					piece.ClearClient((Conference)null, (ConferenceLink)null, DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(13123)));
-					syncRoot.QuoteSymbol();
+					syncRoot.WakeAll();
 					return;
 				}
 				OptionsResolver optionsResolver = new OptionsResolver(data);
 				if (optionsResolver.get_ProcessFunction() > StreamCollection.ProcessFunction(9500))
 				{
-					ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(13246));
+					LogManager.Warn(ToolboxLoader.ProcessFunction(13246));
 				}
 				bool first = StreamCollection.ProcessFunction(9504) != 0;
 				bool last = StreamCollection.ProcessFunction(9508) != 0;
@@ -131,9 +131,9 @@ namespace Jalrora.Core
 						array[StreamCollection.ProcessFunction(9528)] = PageContext.ProcessFunction(ref tsn);
 						long now = ReferenceResolver.ProcessFunction();
 						array[StreamCollection.ProcessFunction(9532)] = PageContext.ProcessFunction(ref now);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(13636), array);
+						LogManager.Debug(ToolboxLoader.ProcessFunction(13636), array);
 					}
-					RegistryFactory chunk = new RegistryFactory(unordered, first, last, PcitureSettings.ProcessFunction(association), streamId, BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId)), protocolId, optionsResolver.bgt(offset, length));
+					SctpDataChunk chunk = new SctpDataChunk(unordered, first, last, PcitureSettings.ProcessFunction(association), streamId, BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId)), protocolId, optionsResolver.bgt(offset, length));
 					ToolboxContext.ProcessFunction(chunk, piece);
 					ProjectContext.ProcessFunction(chunk, StreamCollection.ProcessFunction(9536) != 0);
 					first = (StreamCollection.ProcessFunction(9540) != 0);
@@ -148,7 +148,7 @@ namespace Jalrora.Core
 					ProjectConverter.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId), ReferenceResolver.HideForm(BitmapStream.ProcessFunction(ImageSet.ProcessFunction(association).GetStream(streamId))));
 				}
 				retransmitNeeded = (StreamCollection.ProcessFunction(9552) != 0);
-				syncRoot.QuoteSymbol();
+				syncRoot.WakeAll();
 			}
 			finally
 			{
@@ -159,9 +159,9 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void SendLoop(SymbolDictionary thread)
+		private void SendLoop(WorkerThread thread)
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			while (running)
 			{
 				thread.HideForm();
@@ -171,18 +171,18 @@ namespace Jalrora.Core
 					bool flag = StreamCollection.ProcessFunction(9560) != 0;
 					try
 					{
-						ImageType imageType2 = syncRoot;
+						WaitSignal imageType2 = syncRoot;
 						imageType = imageType2;
 						ToolbarList.ProcessFunction(imageType2, ref flag);
 						bool ackProgress = (byte)StreamCollection.ProcessFunction(9564) != 0;
 						LineDictionary.ProcessFunction(association, StreamCollection.ProcessFunction(9568));
-						PageDictionary pageDictionary = EditorResolver.ProcessFunction(association);
+						SctpSackChunk pageDictionary = EditorResolver.ProcessFunction(association);
 						if (pageDictionary != null && ToolbarInfo.ProcessFunction())
 						{
 							ackProgress = ((byte)StreamCollection.ProcessFunction(9572) != 0);
-							PageDictionary sack = EditorResolver.ProcessFunction(association);
+							SctpSackChunk sack = EditorResolver.ProcessFunction(association);
 							long cumulativeTsn = BuilderSerializer.ProcessFunction(sack);
-							BitmapTable[] gaps = BitmapType.ProcessFunction(sack);
+							SctpGapAckBlock[] gaps = BitmapType.ProcessFunction(sack);
 							long gapCount = (gaps != null) ? gaps.Length : StreamCollection.ProcessFunction(9576);
 							if (sendQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(9580))
 							{
@@ -192,7 +192,7 @@ namespace Jalrora.Core
 								{
 									if (sendQueue.QuoteSymbol(tsn))
 									{
-										RegistryFactory acknowledged = sendQueue.bns(tsn);
+										SctpDataChunk acknowledged = sendQueue.bns(tsn);
 										if (WindowSerializer.ProcessFunction(acknowledged) && ProjectProvider.ProcessFunction(acknowledged) != null)
 										{
 											ProjectProvider.ProcessFunction(acknowledged).ClearClient((Conference)null, null);
@@ -357,7 +357,7 @@ namespace Jalrora.Core
 						{
 							if (burstCount >= StreamCollection.ProcessFunction(9800))
 							{
-								SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(9804));
+								WorkerThread.Sleep(StreamCollection.ProcessFunction(9804));
 								burstCount = StreamCollection.ProcessFunction(9808);
 							}
 							flag4 = FlushPacket();
@@ -378,13 +378,13 @@ namespace Jalrora.Core
 							string[] array2 = new string[StreamCollection.ProcessFunction(9820)];
 							long heartbeat = QueueSet.ProcessFunction(association);
 							array2[StreamCollection.ProcessFunction(9824)] = PageContext.ProcessFunction(ref heartbeat);
-							ActivatorAttribute.QuoteSymbol(ToolboxLoader.ProcessFunction(13770), array2);
+							LogManager.Info(ToolboxLoader.ProcessFunction(13770), array2);
 							string[] array3 = new string[StreamCollection.ProcessFunction(9828)];
 							int count = sendQueue.get_ProcessFunction();
 							array3[StreamCollection.ProcessFunction(9832)] = StreamConverter.ProcessFunction(ref count);
-							ActivatorAttribute.QuoteSymbol(ToolboxLoader.ProcessFunction(13837), array3);
+							LogManager.Info(ToolboxLoader.ProcessFunction(13837), array3);
 						}
-						syncRoot.ProcessFunction(num2);
+						syncRoot.Wait(num2);
 					}
 					finally
 					{
@@ -398,7 +398,7 @@ namespace Jalrora.Core
 				{
 					if (running)
 					{
-						ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(13916), exception);
+						LogManager.Error(ToolboxLoader.ProcessFunction(13916), exception);
 					}
 				}
 				thread.GenerateFile();
@@ -412,29 +412,29 @@ namespace Jalrora.Core
 
 		private bool FlushPacket()
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			bool @do = StreamCollection.ProcessFunction(9840) != 0;
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref @do);
 				sendCallback = null;
 				long tag = TextFileStream.ProcessFunction(association);
-				List<FormDictionary> list = AssemblyCollection.ProcessFunction();
+				List<SctpChunk> list = AssemblyCollection.ProcessFunction();
 				bool flag = (StreamCollection.ProcessFunction(9844) != 0);
 				bool flag2 = (StreamCollection.ProcessFunction(9848) != 0);
 				if (controlQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(9852))
 				{
 					ActionStream actionStream = controlQueue.ProcessFunction();
-					if (((FormDictionary)actionStream).QuoteSymbol == NodeProvider.HideForm)
+					if (((SctpChunk)actionStream).QuoteSymbol == NodeProvider.HideForm)
 					{
-						tag = PageService.ProcessFunction(QueueDictionary.ProcessFunction(DiskQueue.ProcessFunction((PageScope)actionStream)));
+						tag = PageService.ProcessFunction(QueueDictionary.ProcessFunction(DiskQueue.ProcessFunction((SctpInitAckChunk)actionStream)));
 					}
 					flag &= ActionType.ProcessFunction(actionStream);
 					TemplateEventArgs.ProcessFunction(list, actionStream);
 					sendCallback = TemplateTree.ProcessFunction(actionStream);
-					if (((FormDictionary)actionStream).QuoteSymbol == NodeProvider.NavigateContext && pendingPacket != null && actionStream.ProcessFunction().Length + pendingPacket.ProcessFunction().Length <= StreamCollection.ProcessFunction(9856))
+					if (((SctpChunk)actionStream).QuoteSymbol == NodeProvider.NavigateContext && pendingPacket != null && actionStream.ToBytes().Length + pendingPacket.ToBytes().Length <= StreamCollection.ProcessFunction(9856))
 					{
 						TemplateEventArgs.ProcessFunction(list, pendingPacket);
 						pendingPacket = null;
@@ -447,12 +447,12 @@ namespace Jalrora.Core
 				int num = StreamCollection.ProcessFunction(9868);
 				if (IconSettings.ProcessFunction(association) < ReferenceResolver.ProcessFunction() && AssistantToken.ProcessFunction(association) > StreamCollection.ProcessFunction(9872))
 				{
-					foreach (FormDictionary item in list)
+					foreach (SctpChunk item in list)
 					{
-						num += item.ProcessFunction().Length;
+						num += item.ToBytes().Length;
 					}
-					PageDictionary sack = OptionsLayout.ProcessFunction(association);
-					if (num + sack.ProcessFunction().Length < StreamCollection.ProcessFunction(9876))
+					SctpSackChunk sack = OptionsLayout.ProcessFunction(association);
+					if (num + sack.ToBytes().Length < StreamCollection.ProcessFunction(9876))
 					{
 						QueueQueue.ProcessFunction(association, StreamCollection.ProcessFunction(9880));
 						TemplateEventArgs.ProcessFunction(list, sack);
@@ -465,14 +465,14 @@ namespace Jalrora.Core
 				}
 				if (sendQueue.get_ProcessFunction() > StreamCollection.ProcessFunction(9892) && flag && SymbolSet.ProcessFunction(SolutionResolver.ProcessFunction(association)))
 				{
-					foreach (FormDictionary item2 in list)
+					foreach (SctpChunk item2 in list)
 					{
-						num += item2.ProcessFunction().Length;
+						num += item2.ToBytes().Length;
 					}
 					bool full = (byte)StreamCollection.ProcessFunction(9896) != 0;
 					while (!full && sendQueue.get_ProcessFunction() > sentCount)
 					{
-						RegistryFactory chunk = null;
+						SctpDataChunk chunk = null;
 						long num2 = nextSendTsn;
 						while (chunk == null)
 						{
@@ -481,8 +481,8 @@ namespace Jalrora.Core
 						}
 						if (!DatabaseList.ProcessFunction(chunk) && ((VectorFactory.ProcessFunction(chunk) < StreamCollection.ProcessFunction(9900) && QueueSet.ProcessFunction(association) < ReferenceService.ProcessFunction(association)) || (timerExpired && VectorFactory.ProcessFunction(chunk) > StreamCollection.ProcessFunction(9904))))
 						{
-							int num3 = num + chunk.ProcessFunction().Length;
-							if (num + chunk.ProcessFunction().Length < StreamCollection.ProcessFunction(9908))
+							int num3 = num + chunk.ToBytes().Length;
+							if (num + chunk.ToBytes().Length < StreamCollection.ProcessFunction(9908))
 							{
 								sentCount += StreamCollection.ProcessFunction(9912);
 								nextSendTsn = num2;
@@ -510,18 +510,18 @@ namespace Jalrora.Core
 						flag2 = (StreamCollection.ProcessFunction(9932) != 0);
 					}
 				}
-				ConditionSettings header = new ConditionSettings(StreamCollection.ProcessFunction(9936), StreamCollection.ProcessFunction(9940), tag);
+				SctpCommonHeader header = new SctpCommonHeader(StreamCollection.ProcessFunction(9936), StreamCollection.ProcessFunction(9940), tag);
 				if (ServerHelper.ProcessFunction(list) > StreamCollection.ProcessFunction(9944))
 				{
-					IconFactory iconFactory = new IconFactory(header, ActivityFactory.ProcessFunction(list));
+					SctpPacket iconFactory = new SctpPacket(header, ActivityFactory.ProcessFunction(list));
 					SendPacket(iconFactory);
 					burstCount += StreamCollection.ProcessFunction(9948);
 					if (sendCallback != null)
 					{
-						SymbolDictionary callbackThread = new SymbolDictionary(sendCallback, StreamCollection.ProcessFunction(9952) != 0);
+						WorkerThread callbackThread = new WorkerThread(sendCallback, StreamCollection.ProcessFunction(9952) != 0);
 						StubContext.ProcessFunction(callbackThread, new GroupInvoker(iconFactory, SolutionResolver.ProcessFunction(association)));
 						callbackThread.IsBackground = StreamCollection.ProcessFunction(9956) != 0;
-						callbackThread.QuoteSymbol();
+						callbackThread.Start();
 					}
 				}
 				return flag2;
@@ -535,7 +535,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void SendPacket(IconFactory request)
+		private void SendPacket(SctpPacket request)
 		{
 			IceComponent transport = ComponentEventArgs.ProcessFunction(this);
 			if (transport != null)
@@ -545,9 +545,9 @@ namespace Jalrora.Core
 					string[] array = new string[StreamCollection.ProcessFunction(9960)];
 					long now = ReferenceResolver.ProcessFunction();
 					array[StreamCollection.ProcessFunction(9964)] = PageContext.ProcessFunction(ref now);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(13993), array);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(13993), array);
 				}
-				ComponentEventArgs.ProcessFunction(this).SendApplicationData(request.ProcessFunction());
+				ComponentEventArgs.ProcessFunction(this).SendApplicationData(request.ToBytes());
 			}
 			else if (!closed)
 			{
@@ -555,12 +555,12 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RetransmitLoop(SymbolDictionary thread)
+		private void RetransmitLoop(WorkerThread thread)
 		{
-			ImageType imageType = default(ImageType);
-			ImageType imageType2 = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
+			WaitSignal imageType2 = default(WaitSignal);
 			int num = AssistantSettings.ProcessFunction((GroupInvoker)SelectionDictionary.ProcessFunction(thread));
-			IconFactory iconFactory = ControlOptions.ProcessFunction((GroupInvoker)SelectionDictionary.ProcessFunction(thread));
+			SctpPacket iconFactory = ControlOptions.ProcessFunction((GroupInvoker)SelectionDictionary.ProcessFunction(thread));
 			if (traceEnabled)
 			{
 				string[] array = new string[StreamCollection.ProcessFunction(9968)];
@@ -568,25 +568,25 @@ namespace Jalrora.Core
 				array[StreamCollection.ProcessFunction(9972)] = StreamConverter.ProcessFunction(ref chunkType);
 				long now = ReferenceResolver.ProcessFunction();
 				array[StreamCollection.ProcessFunction(9980)] = PageContext.ProcessFunction(ref now);
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14216), array);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(14216), array);
 			}
 			while (SolutionResolver.ProcessFunction(association) == num && ActivatorStack.ProcessFunction(association) >= StreamCollection.ProcessFunction(10036))
 			{
 				thread.HideForm();
-				SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(9984));
+				WorkerThread.Sleep(StreamCollection.ProcessFunction(9984));
 				if (ActivatorStack.ProcessFunction(association) < StreamCollection.ProcessFunction(9988) && SolutionResolver.ProcessFunction(association) == num)
 				{
 					bool flag = StreamCollection.ProcessFunction(9992) != 0;
 					try
 					{
-						ImageType imageType3 = syncRoot;
+						WaitSignal imageType3 = syncRoot;
 						imageType = imageType3;
 						ToolbarList.ProcessFunction(imageType3, ref flag);
 						if (SolutionResolver.ProcessFunction(association) == num)
 						{
 							StreamLoader.ProcessFunction(association, ActivatorStack.ProcessFunction(association) - StreamCollection.ProcessFunction(9996));
 							OnFailed();
-							ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14339));
+							LogManager.Debug(ToolboxLoader.ProcessFunction(14339));
 						}
 					}
 					finally
@@ -602,7 +602,7 @@ namespace Jalrora.Core
 					bool flag2 = StreamCollection.ProcessFunction(10000) != 0;
 					try
 					{
-						ImageType imageType4 = syncRoot;
+						WaitSignal imageType4 = syncRoot;
 						imageType2 = imageType4;
 						ToolbarList.ProcessFunction(imageType4, ref flag2);
 						if (SolutionResolver.ProcessFunction(association) == num)
@@ -614,14 +614,14 @@ namespace Jalrora.Core
 								array2[StreamCollection.ProcessFunction(10008)] = StreamConverter.ProcessFunction(ref chunkType2);
 								long now2 = ReferenceResolver.ProcessFunction();
 								array2[StreamCollection.ProcessFunction(10016)] = PageContext.ProcessFunction(ref now2);
-								ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14541), array2);
+								LogManager.Debug(ToolboxLoader.ProcessFunction(14541), array2);
 							}
 							else
 							{
 								string[] array3 = new string[StreamCollection.ProcessFunction(10020)];
 								int chunkType3 = MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10028)].QuoteSymbol;
 								array3[StreamCollection.ProcessFunction(10024)] = StreamConverter.ProcessFunction(ref chunkType3);
-								ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14638), array3);
+								LogManager.Debug(ToolboxLoader.ProcessFunction(14638), array3);
 							}
 							SendPacket(iconFactory);
 							StreamLoader.ProcessFunction(association, ActivatorStack.ProcessFunction(association) - StreamCollection.ProcessFunction(10032));
@@ -639,13 +639,13 @@ namespace Jalrora.Core
 			}
 		}
 
-		public bool QuoteSymbol()
+		public bool Start()
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			bool flag = StreamCollection.ProcessFunction(10040) != 0;
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				if (running)
@@ -661,39 +661,39 @@ namespace Jalrora.Core
 					TemplateStack.ProcessFunction(imageType);
 				}
 			}
-			sendThread = new SymbolDictionary(new QueueLayout<SymbolDictionary>(SendLoop));
+			sendThread = new WorkerThread(new Callback<WorkerThread>(SendLoop));
 			sendThread.IsBackground = StreamCollection.ProcessFunction(10052) != 0;
-			sendThread.QuoteSymbol();
+			sendThread.Start();
 			return StreamCollection.ProcessFunction(10056) != 0;
 		}
 
-		public void ProcessFunction(byte[] rp, int id)
+		public void ReceivePacket(byte[] rp, int id)
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			if (traceEnabled)
 			{
 				string[] array = new string[StreamCollection.ProcessFunction(10060)];
 				long now = ReferenceResolver.ProcessFunction();
 				array[StreamCollection.ProcessFunction(10064)] = PageContext.ProcessFunction(ref now);
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14721), array);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(14721), array);
 			}
-			if (!IconFactory.ProcessFunction(rp, StreamCollection.ProcessFunction(10068), id))
+			if (!SctpPacket.VerifyChecksum(rp, StreamCollection.ProcessFunction(10068), id))
 			{
 				return;
 			}
-			IconFactory iconFactory;
+			SctpPacket iconFactory;
 			try
 			{
-				iconFactory = IconFactory.QuoteSymbol(rp, StreamCollection.ProcessFunction(10072), id);
+				iconFactory = SctpPacket.Parse(rp, StreamCollection.ProcessFunction(10072), id);
 			}
 			catch (Exception)
 			{
-				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(14808));
+				LogManager.Error(ToolboxLoader.ProcessFunction(14808));
 				return;
 			}
 			if (iconFactory == null)
 			{
-				ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(14867));
+				LogManager.Warn(ToolboxLoader.ProcessFunction(14867));
 				return;
 			}
 			if (!VerifyTag(iconFactory))
@@ -719,18 +719,18 @@ namespace Jalrora.Core
 					array2[StreamCollection.ProcessFunction(10104)] = PageContext.ProcessFunction(ref now2);
 					int tracedType = MemoryCollection.ProcessFunction(iconFactory)[num].QuoteSymbol;
 					array2[StreamCollection.ProcessFunction(10108)] = StreamConverter.ProcessFunction(ref tracedType);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(14926), array2);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(14926), array2);
 				}
 				int chunkType = MemoryCollection.ProcessFunction(iconFactory)[num].QuoteSymbol;
 				if (chunkType == NodeProvider.QuoteSymbol)
 				{
 					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10112) && num == 0 && nameHeader)
 					{
-						HandleInit((IconToken)MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10116)]);
+						HandleInit((SctpInitChunk)MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10116)]);
 					}
 					else
 					{
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(15058));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(15058));
 					}
 					flag = ((byte)StreamCollection.ProcessFunction(10120) != 0);
 				}
@@ -738,11 +738,11 @@ namespace Jalrora.Core
 				{
 					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10124) && num == 0)
 					{
-						HandleInitAck((PageScope)MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10128)]);
+						HandleInitAck((SctpInitAckChunk)MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10128)]);
 					}
 					else
 					{
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(15288));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(15288));
 					}
 					flag = ((byte)StreamCollection.ProcessFunction(10132) != 0);
 				}
@@ -761,7 +761,7 @@ namespace Jalrora.Core
 					else
 					{
 						flag = ((byte)StreamCollection.ProcessFunction(10152) != 0);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(15536));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(15536));
 					}
 				}
 				else if (chunkType == NodeProvider.DeleteAssistant)
@@ -771,7 +771,7 @@ namespace Jalrora.Core
 						bool flag3 = StreamCollection.ProcessFunction(10160) != 0;
 						try
 						{
-							ImageType imageType2 = syncRoot;
+							WaitSignal imageType2 = syncRoot;
 							imageType = imageType2;
 							ToolbarList.ProcessFunction(imageType2, ref flag3);
 							OnEstablished();
@@ -780,7 +780,7 @@ namespace Jalrora.Core
 							{
 								controlQueue.ProcessFunction(pendingPacket);
 								pendingPacket = null;
-								syncRoot.QuoteSymbol();
+								syncRoot.WakeAll();
 							}
 						}
 						finally
@@ -794,7 +794,7 @@ namespace Jalrora.Core
 					else
 					{
 						flag = ((byte)StreamCollection.ProcessFunction(10168) != 0);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(15750));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(15750));
 					}
 				}
 				else if (chunkType == NodeProvider.ProcessFunction)
@@ -802,7 +802,7 @@ namespace Jalrora.Core
 					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10172) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10176) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10180) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10184) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10188))
 					{
 						num2 += StreamCollection.ProcessFunction(10192);
-						RegistryFactory dataChunk = (RegistryFactory)MemoryCollection.ProcessFunction(iconFactory)[num];
+						SctpDataChunk dataChunk = (SctpDataChunk)MemoryCollection.ProcessFunction(iconFactory)[num];
 						if (ReferenceResolver.ProcessFunction(PluginSerializer.ProcessFunction(dataChunk), ControlQueue.ProcessFunction(association)) == StreamCollection.ProcessFunction(10196))
 						{
 							ReferenceAttribute.ProcessFunction(association, PluginSerializer.ProcessFunction(dataChunk));
@@ -818,7 +818,7 @@ namespace Jalrora.Core
 				{
 					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10208) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10212) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10216) || SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10220))
 					{
-						if (EditorResolver.ProcessFunction(association) == null || ReferenceResolver.ProcessFunction(BuilderSerializer.ProcessFunction((PageDictionary)MemoryCollection.ProcessFunction(iconFactory)[num]), BuilderSerializer.ProcessFunction(EditorResolver.ProcessFunction(association))) < StreamCollection.ProcessFunction(10224))
+						if (EditorResolver.ProcessFunction(association) == null || ReferenceResolver.ProcessFunction(BuilderSerializer.ProcessFunction((SctpSackChunk)MemoryCollection.ProcessFunction(iconFactory)[num]), BuilderSerializer.ProcessFunction(EditorResolver.ProcessFunction(association))) < StreamCollection.ProcessFunction(10224))
 						{
 							if (traceEnabled)
 							{
@@ -827,23 +827,23 @@ namespace Jalrora.Core
 									string[] array3 = new string[StreamCollection.ProcessFunction(10228)];
 									long now3 = ReferenceResolver.ProcessFunction();
 									array3[StreamCollection.ProcessFunction(10232)] = PageContext.ProcessFunction(ref now3);
-									long receivedTsn = BuilderSerializer.ProcessFunction((PageDictionary)MemoryCollection.ProcessFunction(iconFactory)[num]);
+									long receivedTsn = BuilderSerializer.ProcessFunction((SctpSackChunk)MemoryCollection.ProcessFunction(iconFactory)[num]);
 									array3[StreamCollection.ProcessFunction(10236)] = PageContext.ProcessFunction(ref receivedTsn);
 									long currentTsn = BuilderSerializer.ProcessFunction(EditorResolver.ProcessFunction(association));
 									array3[StreamCollection.ProcessFunction(10240)] = PageContext.ProcessFunction(ref currentTsn);
-									ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16008), array3);
+									LogManager.Debug(ToolboxLoader.ProcessFunction(16008), array3);
 								}
 								else
 								{
 									string[] array4 = new string[StreamCollection.ProcessFunction(10244)];
 									long now4 = ReferenceResolver.ProcessFunction();
 									array4[StreamCollection.ProcessFunction(10248)] = PageContext.ProcessFunction(ref now4);
-									long receivedTsn2 = BuilderSerializer.ProcessFunction((PageDictionary)MemoryCollection.ProcessFunction(iconFactory)[num]);
+									long receivedTsn2 = BuilderSerializer.ProcessFunction((SctpSackChunk)MemoryCollection.ProcessFunction(iconFactory)[num]);
 									array4[StreamCollection.ProcessFunction(10252)] = PageContext.ProcessFunction(ref receivedTsn2);
-									ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16214), array4);
+									LogManager.Debug(ToolboxLoader.ProcessFunction(16214), array4);
 								}
 							}
-							PcitureHelper.ProcessFunction(association, (PageDictionary)MemoryCollection.ProcessFunction(iconFactory)[num]);
+							PcitureHelper.ProcessFunction(association, (SctpSackChunk)MemoryCollection.ProcessFunction(iconFactory)[num]);
 							flag2 = ((byte)StreamCollection.ProcessFunction(10256) != 0);
 						}
 					}
@@ -860,17 +860,17 @@ namespace Jalrora.Core
 								string[] array5 = new string[StreamCollection.ProcessFunction(10280)];
 								long now5 = ReferenceResolver.ProcessFunction();
 								array5[StreamCollection.ProcessFunction(10284)] = PageContext.ProcessFunction(ref now5);
-								ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16333), array5);
+								LogManager.Debug(ToolboxLoader.ProcessFunction(16333), array5);
 							}
 							PartitionSite partitionSite = new PartitionSite(SelectionSettings.ProcessFunction(memoryType));
 							bool flag4 = StreamCollection.ProcessFunction(10288) != 0;
 							try
 							{
-								ImageType imageType3 = syncRoot;
+								WaitSignal imageType3 = syncRoot;
 								imageType = imageType3;
 								ToolbarList.ProcessFunction(imageType3, ref flag4);
 								controlQueue.ProcessFunction(partitionSite);
-								syncRoot.QuoteSymbol();
+								syncRoot.WakeAll();
 							}
 							finally
 							{
@@ -882,7 +882,7 @@ namespace Jalrora.Core
 						}
 						catch (Exception)
 						{
-							ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16448));
+							LogManager.Debug(ToolboxLoader.ProcessFunction(16448));
 						}
 					}
 					else if (traceEnabled)
@@ -892,7 +892,7 @@ namespace Jalrora.Core
 						array6[StreamCollection.ProcessFunction(10296)] = PageContext.ProcessFunction(ref now6);
 						int state = SolutionResolver.ProcessFunction(association);
 						array6[StreamCollection.ProcessFunction(10300)] = StreamConverter.ProcessFunction(ref state);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16537), array6);
+						LogManager.Debug(ToolboxLoader.ProcessFunction(16537), array6);
 					}
 				}
 				else if (chunkType == NodeProvider.QuoteDockingPane)
@@ -902,7 +902,7 @@ namespace Jalrora.Core
 						string[] array7 = new string[StreamCollection.ProcessFunction(10304)];
 						long now7 = ReferenceResolver.ProcessFunction();
 						array7[StreamCollection.ProcessFunction(10308)] = PageContext.ProcessFunction(ref now7);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16717), array7);
+						LogManager.Debug(ToolboxLoader.ProcessFunction(16717), array7);
 					}
 				}
 				else if (chunkType == NodeProvider.ExitIcon)
@@ -917,26 +917,26 @@ namespace Jalrora.Core
 							array8[StreamCollection.ProcessFunction(10316)] = PageContext.ProcessFunction(ref now8);
 							int causeCount = PaneContext.ProcessFunction(errorChunk).Length;
 							array8[StreamCollection.ProcessFunction(10320)] = StreamConverter.ProcessFunction(ref causeCount);
-							ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16794), array8);
+							LogManager.Debug(ToolboxLoader.ProcessFunction(16794), array8);
 						}
 						else
 						{
 							string[] array9 = new string[StreamCollection.ProcessFunction(10324)];
 							long now9 = ReferenceResolver.ProcessFunction();
 							array9[StreamCollection.ProcessFunction(10328)] = PageContext.ProcessFunction(ref now9);
-							ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(16946), array9);
+							LogManager.Debug(ToolboxLoader.ProcessFunction(16946), array9);
 						}
 					}
 					else
 					{
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(17096));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(17096));
 					}
 				}
 				num += StreamCollection.ProcessFunction(10332);
 			}
 			if (SolutionToken.ProcessFunction(iconFactory) != null)
 			{
-				FormDictionary[] array10 = SolutionToken.ProcessFunction(iconFactory);
+				SctpChunk[] array10 = SolutionToken.ProcessFunction(iconFactory);
 				if (array10.Length > StreamCollection.ProcessFunction(10336))
 				{
 					if (traceEnabled)
@@ -944,22 +944,22 @@ namespace Jalrora.Core
 						string[] array11 = new string[StreamCollection.ProcessFunction(10340)];
 						long now10 = ReferenceResolver.ProcessFunction();
 						array11[StreamCollection.ProcessFunction(10344)] = PageContext.ProcessFunction(ref now10);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(17175), array11);
+						LogManager.Debug(ToolboxLoader.ProcessFunction(17175), array11);
 					}
-					OutlineResolver[] array12 = new OutlineResolver[array10.Length];
+					SctpUnrecognizedChunkTypeCause[] array12 = new SctpUnrecognizedChunkTypeCause[array10.Length];
 					for (int j = StreamCollection.ProcessFunction(10348); j < array10.Length; j += StreamCollection.ProcessFunction(10352))
 					{
-						array12[j] = new OutlineResolver(array10[j]);
+						array12[j] = new SctpUnrecognizedChunkTypeCause(array10[j]);
 					}
-					XmlFileTree xmlFileTree = new XmlFileTree(array12);
+					SctpErrorChunk xmlFileTree = new SctpErrorChunk(array12);
 					bool flag5 = StreamCollection.ProcessFunction(10356) != 0;
 					try
 					{
-						ImageType imageType4 = syncRoot;
+						WaitSignal imageType4 = syncRoot;
 						imageType = imageType4;
 						ToolbarList.ProcessFunction(imageType4, ref flag5);
 						controlQueue.ProcessFunction(xmlFileTree);
-						syncRoot.QuoteSymbol();
+						syncRoot.WakeAll();
 					}
 					finally
 					{
@@ -1015,8 +1015,8 @@ namespace Jalrora.Core
 				}
 				int num15 = StreamCollection.ProcessFunction(10424);
 				bool flag6 = array3[StreamCollection.ProcessFunction(10428)];
-				List<BitmapTable> list = DirectorySite.ProcessFunction();
-				BitmapTable bitmapTable = null;
+				List<SctpGapAckBlock> list = DirectorySite.ProcessFunction();
+				SctpGapAckBlock bitmapTable = null;
 				bool flag7 = (byte)StreamCollection.ProcessFunction(10432) != 0;
 				bool flag8 = (byte)StreamCollection.ProcessFunction(10436) != 0;
 				for (int l = StreamCollection.ProcessFunction(10440); l < array3.Length; l += StreamCollection.ProcessFunction(10480))
@@ -1044,12 +1044,12 @@ namespace Jalrora.Core
 					}
 					else if (array3[l])
 					{
-						bitmapTable = new BitmapTable(l - num15 + StreamCollection.ProcessFunction(10456), l - num15 + StreamCollection.ProcessFunction(10460));
+						bitmapTable = new SctpGapAckBlock(l - num15 + StreamCollection.ProcessFunction(10456), l - num15 + StreamCollection.ProcessFunction(10460));
 						flag7 = ((byte)StreamCollection.ProcessFunction(10464) != 0);
 					}
 					if (array3[l])
 					{
-						RegistryFactory registryFactory = receiveQueue.bns(GetTsnAtOffset(l, wrapped, num6));
+						SctpDataChunk registryFactory = receiveQueue.bns(GetTsnAtOffset(l, wrapped, num6));
 						if (!DialogList.ProcessFunction(registryFactory))
 						{
 							if (flag8)
@@ -1109,7 +1109,7 @@ namespace Jalrora.Core
 				{
 					if (array3[num16])
 					{
-						RegistryFactory delivered = receiveQueue.bns(GetTsnAtOffset(num16, wrapped, num6));
+						SctpDataChunk delivered = receiveQueue.bns(GetTsnAtOffset(num16, wrapped, num6));
 						if (DialogList.ProcessFunction(delivered))
 						{
 							receiveQueue.ProcessFunction(PluginSerializer.ProcessFunction(delivered));
@@ -1137,12 +1137,12 @@ namespace Jalrora.Core
 				{
 					DeviceSet.ProcessFunction(association, num6 + num15 - StreamCollection.ProcessFunction(10524));
 				}
-				BitmapTable[] array5 = null;
+				SctpGapAckBlock[] array5 = null;
 				if (list != null)
 				{
 					array5 = DialogQueue.ProcessFunction(list);
 				}
-				DiskManager.ProcessFunction(association, new PageDictionary(ReferenceHelper.ProcessFunction(association), (uint)StreamCollection.ProcessFunction(10528), array5, null));
+				DiskManager.ProcessFunction(association, new SctpSackChunk(ReferenceHelper.ProcessFunction(association), (uint)StreamCollection.ProcessFunction(10528), array5, null));
 			}
 			if (!flag2 && num2 <= StreamCollection.ProcessFunction(10532))
 			{
@@ -1152,7 +1152,7 @@ namespace Jalrora.Core
 			bool flag11 = StreamCollection.ProcessFunction(10540) != 0;
 			try
 			{
-				ImageType imageType5 = syncRoot;
+				WaitSignal imageType5 = syncRoot;
 				imageType = imageType5;
 				ToolbarList.ProcessFunction(imageType5, ref flag11);
 				if (num2 > StreamCollection.ProcessFunction(10544))
@@ -1187,7 +1187,7 @@ namespace Jalrora.Core
 				}
 				if (flag10)
 				{
-					syncRoot.QuoteSymbol();
+					syncRoot.WakeAll();
 				}
 			}
 			finally
@@ -1231,7 +1231,7 @@ namespace Jalrora.Core
 		private void Reassemble(out byte[] rgbData, out long[] pGuids, long currentGuid)
 		{
 			bool flag = (byte)StreamCollection.ProcessFunction(10616) != 0;
-			List<RegistryFactory> list = PcitureManager.ProcessFunction();
+			List<SctpDataChunk> list = PcitureManager.ProcessFunction();
 			List<Int64Holder> obj = ContextSet.ProcessFunction();
 			OptionsResolver optionsResolver = new OptionsResolver();
 			while (!flag)
@@ -1246,7 +1246,7 @@ namespace Jalrora.Core
 				currentGuid = ReferenceResolver.GenerateFile(currentGuid);
 				if (!receiveQueue.QuoteSymbol(currentGuid))
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(17377));
+					LogManager.Error(ToolboxLoader.ProcessFunction(17377));
 					flag = ((byte)StreamCollection.ProcessFunction(10624) != 0);
 				}
 			}
@@ -1267,7 +1267,7 @@ namespace Jalrora.Core
 			return StreamCollection.ProcessFunction(10648);
 		}
 
-		private bool VerifyTag(IconFactory packet)
+		private bool VerifyTag(SctpPacket packet)
 		{
 			if (StreamCollection.ProcessFunction(10652) != SolutionResolver.ProcessFunction(association))
 			{
@@ -1276,33 +1276,33 @@ namespace Jalrora.Core
 			return StreamCollection.ProcessFunction(10656) != 0;
 		}
 
-		private bool HandleCookieEcho(ConnectionToken pieceMessage, ConditionSettings startMessage)
+		private bool HandleCookieEcho(ConnectionToken pieceMessage, SctpCommonHeader startMessage)
 		{
-			ImageType imageType = default(ImageType);
-			ImageType imageType2 = default(ImageType);
-			ImageType imageType3 = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
+			WaitSignal imageType2 = default(WaitSignal);
+			WaitSignal imageType3 = default(WaitSignal);
 			int type = StreamCollection.ProcessFunction(10660);
 			if (PaneConverter.ProcessFunction(association) == null)
 			{
-				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(17567));
+				LogManager.Error(ToolboxLoader.ProcessFunction(17567));
 				return StreamCollection.ProcessFunction(10664) != 0;
 			}
 			PcitureLayout pcitureLayout2 = PcitureLayout.ProcessFunction(AddinAttribute.ProcessFunction(pieceMessage), out type, PaneConverter.ProcessFunction(association));
 			if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10668) && pcitureLayout2 == null)
 			{
-				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(17654));
+				LogManager.Error(ToolboxLoader.ProcessFunction(17654));
 				return StreamCollection.ProcessFunction(10672) != 0;
 			}
 			if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10676) && pcitureLayout2 == null)
 			{
 				return StreamCollection.ProcessFunction(10680) != 0;
 			}
-			EmulatorSerializer emulatorSerializer = new EmulatorSerializer(pcitureLayout2);
+			SctpAssociation emulatorSerializer = new SctpAssociation(pcitureLayout2);
 			if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10684))
 			{
 				if (NetworkInvoker.ProcessFunction(startMessage) != MethodHelper.ProcessFunction(emulatorSerializer))
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(17717));
+					LogManager.Error(ToolboxLoader.ProcessFunction(17717));
 					return StreamCollection.ProcessFunction(10688) != 0;
 				}
 			}
@@ -1310,7 +1310,7 @@ namespace Jalrora.Core
 			{
 				if (TextFileStream.ProcessFunction(association) != TextFileStream.ProcessFunction(emulatorSerializer) || MethodHelper.ProcessFunction(association) != MethodHelper.ProcessFunction(emulatorSerializer))
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(17889));
+					LogManager.Error(ToolboxLoader.ProcessFunction(17889));
 					return StreamCollection.ProcessFunction(10696) != 0;
 				}
 				if (traceEnabled)
@@ -1318,21 +1318,21 @@ namespace Jalrora.Core
 					string[] array2 = new string[StreamCollection.ProcessFunction(10700)];
 					long now = ReferenceResolver.ProcessFunction();
 					array2[StreamCollection.ProcessFunction(10704)] = PageContext.ProcessFunction(ref now);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18047), array2);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(18047), array2);
 				}
 				else
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18199));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(18199));
 				}
 				WindowType win = new WindowType();
 				bool flag = StreamCollection.ProcessFunction(10708) != 0;
 				try
 				{
-					ImageType imageType4 = syncRoot;
+					WaitSignal imageType4 = syncRoot;
 					imageType = imageType4;
 					ToolbarList.ProcessFunction(imageType4, ref flag);
 					controlQueue.ProcessFunction(win);
-					syncRoot.QuoteSymbol();
+					syncRoot.WakeAll();
 				}
 				finally
 				{
@@ -1345,19 +1345,19 @@ namespace Jalrora.Core
 			}
 			if (BitmapLoader.ProcessFunction(pcitureLayout2) + StreamCollection.ProcessFunction(10716) < ReferenceResolver.ProcessFunction())
 			{
-				XmlFileStack staleCookie = new ReferenceSettings(new long?(BitmapLoader.ProcessFunction(pcitureLayout2) + StreamCollection.ProcessFunction(10720) - ReferenceResolver.ProcessFunction()));
-				XmlFileStack[] array = new XmlFileStack[StreamCollection.ProcessFunction(10724)];
+				SctpErrorCause staleCookie = new SctpStaleCookieCause(new long?(BitmapLoader.ProcessFunction(pcitureLayout2) + StreamCollection.ProcessFunction(10720) - ReferenceResolver.ProcessFunction()));
+				SctpErrorCause[] array = new SctpErrorCause[StreamCollection.ProcessFunction(10724)];
 				array[StreamCollection.ProcessFunction(10728)] = staleCookie;
-				XmlFileTree win2 = new XmlFileTree(array);
+				SctpErrorChunk win2 = new SctpErrorChunk(array);
 				bool flag2 = StreamCollection.ProcessFunction(10732) != 0;
 				try
 				{
-					ImageType imageType5 = syncRoot;
+					WaitSignal imageType5 = syncRoot;
 					imageType2 = imageType5;
 					ToolbarList.ProcessFunction(imageType5, ref flag2);
 					controlQueue.ProcessFunction(win2);
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18337));
-					syncRoot.QuoteSymbol();
+					LogManager.Error(ToolboxLoader.ProcessFunction(18337));
+					syncRoot.WakeAll();
 				}
 				finally
 				{
@@ -1371,7 +1371,7 @@ namespace Jalrora.Core
 			bool flag3 = StreamCollection.ProcessFunction(10740) != 0;
 			try
 			{
-				ImageType imageType6 = syncRoot;
+				WaitSignal imageType6 = syncRoot;
 				imageType3 = imageType6;
 				ToolbarList.ProcessFunction(imageType6, ref flag3);
 				association.ProcessFunction(emulatorSerializer);
@@ -1381,15 +1381,15 @@ namespace Jalrora.Core
 					string[] array3 = new string[StreamCollection.ProcessFunction(10744)];
 					long now2 = ReferenceResolver.ProcessFunction();
 					array3[StreamCollection.ProcessFunction(10748)] = PageContext.ProcessFunction(ref now2);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18416), array3);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(18416), array3);
 				}
 				else
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18481));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(18481));
 				}
 				WindowType win3 = new WindowType();
 				controlQueue.ProcessFunction(win3);
-				syncRoot.QuoteSymbol();
+				syncRoot.WakeAll();
 			}
 			finally
 			{
@@ -1401,27 +1401,27 @@ namespace Jalrora.Core
 			return StreamCollection.ProcessFunction(10752) != 0;
 		}
 
-		private void HandleInitAck(PageScope request)
+		private void HandleInitAck(SctpInitAckChunk request)
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			bool flag = StreamCollection.ProcessFunction(10756) != 0;
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				byte[] array = DirectoryEventArgs.ProcessFunction(DiskQueue.ProcessFunction(request));
 				if (array == null)
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18532));
+					LogManager.Error(ToolboxLoader.ProcessFunction(18532));
 					OnFailed();
 					return;
 				}
 				ConnectionToken connectionToken = new ConnectionToken(array);
-				ProjectSite.ProcessFunction(connectionToken, new QueueLayout<SymbolDictionary>(RetransmitLoop));
+				ProjectSite.ProcessFunction(connectionToken, new Callback<WorkerThread>(RetransmitLoop));
 				if (StubLoader.ProcessFunction(request) == StreamCollection.ProcessFunction(10760))
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18649));
+					LogManager.Error(ToolboxLoader.ProcessFunction(18649));
 					OnFailed();
 					return;
 				}
@@ -1434,21 +1434,21 @@ namespace Jalrora.Core
 				}
 				if (ImageSet.ProcessFunction(association).Count == 0)
 				{
-					ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18770));
+					LogManager.Error(ToolboxLoader.ProcessFunction(18770));
 					OnFailed();
 					return;
 				}
 				if (SelectionStream.ProcessFunction(request) != null && NodeStack.ProcessFunction(SelectionStream.ProcessFunction(request)))
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18897));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(18897));
 				}
 				if (ActionStack.ProcessFunction(request) != null && StoreScope.ProcessFunction(ActionStack.ProcessFunction(request)))
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(19245));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(19245));
 				}
 				if (ContextScope.ProcessFunction(request) != null && ConnectionTree.ProcessFunction(ContextScope.ProcessFunction(request)))
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(19589));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(19589));
 				}
 				ReferenceAttribute.ProcessFunction(association, ReferenceResolver.GenerateFile(OptionsEditor.ProcessFunction(request)));
 				DeviceSet.ProcessFunction(association, ControlQueue.ProcessFunction(association));
@@ -1459,22 +1459,22 @@ namespace Jalrora.Core
 					string[] array2 = new string[StreamCollection.ProcessFunction(10772)];
 					long now = ReferenceResolver.ProcessFunction();
 					array2[StreamCollection.ProcessFunction(10776)] = PageContext.ProcessFunction(ref now);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(19949), array2);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(19949), array2);
 				}
 				else
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20097));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(20097));
 				}
 				controlQueue.ProcessFunction(connectionToken);
 				NodeSite[] array3 = PathSerializer.ProcessFunction(request);
 				if (array3 != null && array3.Length > StreamCollection.ProcessFunction(10780))
 				{
-					XmlFileStack unrecognized = new ConditionInvoker(array3);
-					XmlFileStack[] array4 = new XmlFileStack[StreamCollection.ProcessFunction(10784)];
+					SctpErrorCause unrecognized = new ConditionInvoker(array3);
+					SctpErrorCause[] array4 = new SctpErrorCause[StreamCollection.ProcessFunction(10784)];
 					array4[StreamCollection.ProcessFunction(10788)] = unrecognized;
-					pendingPacket = new XmlFileTree(array4);
+					pendingPacket = new SctpErrorChunk(array4);
 				}
-				syncRoot.QuoteSymbol();
+				syncRoot.WakeAll();
 			}
 			finally
 			{
@@ -1485,7 +1485,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void HandleInit(IconToken pieceMessage)
+		private void HandleInit(SctpInitChunk pieceMessage)
 		{
 			long num = StreamCollection.ProcessFunction(10792);
 			double num2 = StreamCollection.bgm(10796);
@@ -1501,42 +1501,42 @@ namespace Jalrora.Core
 			}
 			if (num8 == 0)
 			{
-				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(18770));
+				LogManager.Error(ToolboxLoader.ProcessFunction(18770));
 				OnFailed();
 				return;
 			}
 			long onDataReceive = MenuItemStream.ProcessFunction(pieceMessage);
 			if (StoreSettings.ProcessFunction(pieceMessage) != null && NodeStack.ProcessFunction(StoreSettings.ProcessFunction(pieceMessage)))
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(18897));
+				LogManager.Debug(ToolboxLoader.ProcessFunction(18897));
 			}
 			if (AspectProvider.ProcessFunction(pieceMessage) != null && StoreScope.ProcessFunction(AspectProvider.ProcessFunction(pieceMessage)))
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(19245));
+				LogManager.Debug(ToolboxLoader.ProcessFunction(19245));
 			}
 			if (SolutionDictionary.ProcessFunction(pieceMessage) != null && ConnectionTree.ProcessFunction(SolutionDictionary.ProcessFunction(pieceMessage)))
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(19589));
+				LogManager.Debug(ToolboxLoader.ProcessFunction(19589));
 			}
 			SolutionFactory rp = null;
 			if (BitmapLayout.ProcessFunction(pieceMessage) != null && BitmapLayout.ProcessFunction(pieceMessage).Length > StreamCollection.ProcessFunction(10804))
 			{
 				rp = new SolutionFactory(BitmapLayout.ProcessFunction(pieceMessage));
 			}
-			PcitureLayout pcitureLayout = new EmulatorSerializer(num4, generateFile, mimeType, ReferenceResolver.GenerateFile(onDataReceive), num8, PaneConverter.ProcessFunction(association)).QuoteSymbol();
+			PcitureLayout pcitureLayout = new SctpAssociation(num4, generateFile, mimeType, ReferenceResolver.GenerateFile(onDataReceive), num8, PaneConverter.ProcessFunction(association)).QuoteSymbol();
 			if (pcitureLayout == null)
 			{
-				ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(20231));
+				LogManager.Error(ToolboxLoader.ProcessFunction(20231));
 				OnFailed();
 				return;
 			}
 			DeviceList result = new DeviceList(pcitureLayout);
-			PageScope obj = new PageScope(num4, SymbolEditor.ProcessFunction(association), num8, FileConverter.ProcessFunction(association).Count, num4, result, null, null, rp);
+			SctpInitAckChunk obj = new SctpInitAckChunk(num4, SymbolEditor.ProcessFunction(association), num8, FileConverter.ProcessFunction(association).Count, num4, result, null, null, rp);
 			bool flag = StreamCollection.ProcessFunction(10808) != 0;
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				controlQueue.ProcessFunction(obj);
@@ -1545,13 +1545,13 @@ namespace Jalrora.Core
 					string[] array = new string[StreamCollection.ProcessFunction(10812)];
 					long now = ReferenceResolver.ProcessFunction();
 					array[StreamCollection.ProcessFunction(10816)] = PageContext.ProcessFunction(ref now);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20324), array);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(20324), array);
 				}
 				else
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20456));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(20456));
 				}
-				syncRoot.QuoteSymbol();
+				syncRoot.WakeAll();
 			}
 			finally
 			{
@@ -1562,36 +1562,36 @@ namespace Jalrora.Core
 			}
 		}
 
-		public void bne()
+		public void StartAssociation()
 		{
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10820))
 			{
 				bool flag = StreamCollection.ProcessFunction(10824) != 0;
 				try
 				{
-					ImageType imageType2 = syncRoot;
+					WaitSignal imageType2 = syncRoot;
 					imageType = imageType2;
 					ToolbarList.ProcessFunction(imageType2, ref flag);
 					long seed = StreamCollection.ProcessFunction(10828);
 					QueueLoader.ProcessFunction(association, AspectResolver.ProcessFunction(seed, (long)(StreamCollection.bgm(10832) * SynchronizedRandom.NextDouble())));
 					PathDictionary.ProcessFunction(association, MethodHelper.ProcessFunction(association));
-					IconToken win = new IconToken(MethodHelper.ProcessFunction(association), SymbolEditor.ProcessFunction(association), ImageSet.ProcessFunction(association).Count, FileConverter.ProcessFunction(association).Count, PcitureSettings.ProcessFunction(association), (EmulatorEventArgs[])null, ComponentManager.ProcessFunction(association), ConfigEditor.ProcessFunction(association), PartitionEditor.ProcessFunction(association), (ResourceSet)null, (WindowInfo)null, null);
+					SctpInitChunk win = new SctpInitChunk(MethodHelper.ProcessFunction(association), SymbolEditor.ProcessFunction(association), ImageSet.ProcessFunction(association).Count, FileConverter.ProcessFunction(association).Count, PcitureSettings.ProcessFunction(association), (EmulatorEventArgs[])null, ComponentManager.ProcessFunction(association), ConfigEditor.ProcessFunction(association), PartitionEditor.ProcessFunction(association), (ResourceSet)null, (WindowInfo)null, null);
 					ActionOptions.ProcessFunction(association, StreamCollection.ProcessFunction(10840));
-					ProjectSite.ProcessFunction(win, new QueueLayout<SymbolDictionary>(RetransmitLoop));
+					ProjectSite.ProcessFunction(win, new Callback<WorkerThread>(RetransmitLoop));
 					controlQueue.ProcessFunction(win);
 					if (traceEnabled)
 					{
 						string[] array = new string[StreamCollection.ProcessFunction(10844)];
 						long now = ReferenceResolver.ProcessFunction();
 						array[StreamCollection.ProcessFunction(10848)] = PageContext.ProcessFunction(ref now);
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20573), array);
+						LogManager.Debug(ToolboxLoader.ProcessFunction(20573), array);
 					}
 					else
 					{
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20703));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(20703));
 					}
-					syncRoot.QuoteSymbol();
+					syncRoot.WakeAll();
 					return;
 				}
 				finally
@@ -1602,22 +1602,22 @@ namespace Jalrora.Core
 					}
 				}
 			}
-			ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(20818));
+			LogManager.Error(ToolboxLoader.ProcessFunction(20818));
 			if (ImageAttribute.ProcessFunction(association) != null)
 			{
 				GroupSerializer.ProcessFunction(ImageAttribute.ProcessFunction(association));
 			}
 		}
 
-		public void bnh()
+		public void Close()
 		{
-			ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(20954));
+			LogManager.Debug(ToolboxLoader.ProcessFunction(20954));
 			closed = (StreamCollection.ProcessFunction(10852) != 0);
 			bool flag = StreamCollection.ProcessFunction(10856) != 0;
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			try
 			{
-				ImageType imageType2 = syncRoot;
+				WaitSignal imageType2 = syncRoot;
 				imageType = imageType2;
 				ToolbarList.ProcessFunction(imageType2, ref flag);
 				ActionOptions.ProcessFunction(association, StreamCollection.ProcessFunction(10860));
@@ -1631,7 +1631,7 @@ namespace Jalrora.Core
 					{
 						if (sendQueue.QuoteSymbol(num3))
 						{
-							RegistryFactory registryFactory2 = sendQueue.bns(num3);
+							SctpDataChunk registryFactory2 = sendQueue.bns(num3);
 							num2 += StreamCollection.ProcessFunction(10880);
 							if (WindowSerializer.ProcessFunction(registryFactory2) && ProjectProvider.ProcessFunction(registryFactory2) != null)
 							{
@@ -1642,7 +1642,7 @@ namespace Jalrora.Core
 					}
 					sendQueue.ProcessFunction();
 				}
-				syncRoot.QuoteSymbol();
+				syncRoot.WakeAll();
 			}
 			finally
 			{
@@ -1661,11 +1661,11 @@ namespace Jalrora.Core
 				string[] array = new string[StreamCollection.ProcessFunction(10884)];
 				long now = ReferenceResolver.ProcessFunction();
 				array[StreamCollection.ProcessFunction(10888)] = PageContext.ProcessFunction(ref now);
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(21120), array);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(21120), array);
 			}
 			else
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(21215));
+				LogManager.Debug(ToolboxLoader.ProcessFunction(21215));
 			}
 			ActionOptions.ProcessFunction(association, StreamCollection.ProcessFunction(10892));
 			if (DockingPaneInfo.ProcessFunction(association) != null)
@@ -1676,8 +1676,8 @@ namespace Jalrora.Core
 
 		private void OnFailed()
 		{
-			ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(21296));
-			bnh();
+			LogManager.Debug(ToolboxLoader.ProcessFunction(21296));
+			Close();
 			association.ProcessFunction();
 			if (ImageAttribute.ProcessFunction(association) != null)
 			{

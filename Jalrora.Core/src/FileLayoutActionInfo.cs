@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Length as native unsigned size; an empty array gives zero.
         /// </summary>
-        internal static UIntPtr ProcessFunction(DatabaseStack[] e)
+        internal static UIntPtr ProcessFunction(EmulatedNetworkAdapter[] e)
         {
             return (UIntPtr)(uint)e.Length;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileList
     {
-        internal static void ProcessFunction(QueueLayout<MenuItemLayout> e, MenuItemLayout o)
+        internal static void ProcessFunction(Callback<MenuItemLayout> e, MenuItemLayout o)
         {
             e(o);
         }

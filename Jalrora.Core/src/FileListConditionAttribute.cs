@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileListConditionAttribute
     {
-        internal static void ProcessFunction(IceCandidate e, QueueLayout<NetworkCollection> o)
+        internal static void ProcessFunction(IceCandidate e, Callback<NetworkCollection> o)
         {
             e.OnSendRequest = o;
         }

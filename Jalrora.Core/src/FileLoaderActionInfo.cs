@@ -7,7 +7,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Length as native unsigned size; a null array throws NullReferenceException.
         /// </summary>
-        internal static UIntPtr ProcessFunction(DirectoryResolver[] e)
+        internal static UIntPtr ProcessFunction(Asn1Element[] e)
         {
             return (UIntPtr)(uint)e.Length;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileProvider
     {
-        internal static void ProcessFunction(QueueLayout<FunctionFactory> e, FunctionFactory o)
+        internal static void ProcessFunction(Callback<FunctionFactory> e, FunctionFactory o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileResolver
     {
-        internal static void ProcessFunction(TextFileList e, XmlFileStack[] o)
+        internal static void ProcessFunction(TextFileList e, SctpErrorCause[] o)
         {
             e.ErrorCauses = o;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
         /// <summary>
         /// Generic arguments must match exactly, or the cast throws InvalidCastException.
         /// </summary>
-        internal static QueueLayout<PluginOptions> ProcessFunction(object e)
+        internal static Callback<PluginOptions> ProcessFunction(object e)
         {
-            return (QueueLayout<PluginOptions>)e;
+            return (Callback<PluginOptions>)e;
         }
     }
 }

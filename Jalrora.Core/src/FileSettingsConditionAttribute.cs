@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FileSettingsConditionAttribute
     {
-        internal static void ProcessFunction(PageDictionary e, long o)
+        internal static void ProcessFunction(SctpSackChunk e, long o)
         {
             e.A_RWND = o;
         }

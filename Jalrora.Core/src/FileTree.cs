@@ -1,10 +1,10 @@
 namespace Jalrora.Core
 {
 	/// <summary>
-	/// Ordered typed collection; unlike ContextSettings it does not skip null elements.
+	/// Ordered typed collection; unlike Asn1SequenceElement it does not skip null elements.
 	/// </summary>
 	internal sealed class FileTree<A> : RegistryService<A>
-		where A : DirectoryResolver
+		where A : Asn1Element
 	{
 		public FileTree()
 		{
@@ -15,7 +15,7 @@ namespace Jalrora.Core
 			Values = contents;
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 17;
 			tag = 16;
@@ -23,13 +23,13 @@ namespace Jalrora.Core
 			c = true;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			OptionsResolver bOut = new OptionsResolver();
 			
 			foreach (var o in Values)
 			{
-				bOut.ProcessFunction(o.HideForm());
+				bOut.ProcessFunction(o.Encode());
 			}
 			
 			return bOut.QuoteSymbol();

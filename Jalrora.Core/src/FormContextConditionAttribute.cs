@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormContextConditionAttribute
     {
-        internal static long ProcessFunction(ConditionSettings e)
+        internal static long ProcessFunction(SctpCommonHeader e)
         {
             return e.Checksum;
         }

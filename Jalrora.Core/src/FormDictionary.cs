@@ -5,7 +5,7 @@ namespace Jalrora.Core;
 /// <summary>
 /// Base class for all block types; the type byte is stored in chunkType.
 /// </summary>
-internal abstract class FormDictionary
+internal abstract class SctpChunk
 {
 	protected int chunkType;
 
@@ -45,9 +45,9 @@ internal abstract class FormDictionary
 		}
 	}
 
-	public abstract byte[] ProcessFunction();
+	public abstract byte[] ToBytes();
 
-	protected FormDictionary()
+	protected SctpChunk()
 	{
 	}
 
@@ -55,7 +55,7 @@ internal abstract class FormDictionary
 	/// Copies the bytes from offset onward, then dispatches on the type byte; any block type
 	/// without a known code falls back to the generic block.
 	/// </summary>
-	public static FormDictionary Parse(byte[] buffer, int offset, out int length)
+	public static SctpChunk Parse(byte[] buffer, int offset, out int length)
 	{
 		byte[] array;
 		try
@@ -68,7 +68,7 @@ internal abstract class FormDictionary
 		catch (Exception)
 		{
 			string text = ToolboxLoader.ProcessFunction(26485);
-			ActivatorAttribute.GenerateFile(text);
+			LogManager.Error(text);
 			length = StreamCollection.ProcessFunction(12956);
 			return TextFileStackActionInfo.lastName;
 		}
@@ -86,11 +86,11 @@ internal abstract class FormDictionary
 		}
 		if (array[StreamCollection.ProcessFunction(12972)] == NodeProvider.RegistryFactoryCode)
 		{
-			return RegistryFactory.QuoteSymbol(array, out length);
+			return SctpDataChunk.Parse(array, out length);
 		}
 		if (array[StreamCollection.ProcessFunction(12976)] == NodeProvider.XmlFileTreeCode)
 		{
-			return XmlFileTree.QuoteSymbol(array, out length);
+			return SctpErrorChunk.QuoteSymbol(array, out length);
 		}
 		if (array[StreamCollection.ProcessFunction(12980)] == NodeProvider.MemoryTypeCode)
 		{
@@ -102,15 +102,15 @@ internal abstract class FormDictionary
 		}
 		if (array[StreamCollection.ProcessFunction(12988)] == NodeProvider.IconTokenCode)
 		{
-			return IconToken.QuoteSymbol(array, out length);
+			return SctpInitChunk.QuoteSymbol(array, out length);
 		}
 		if (array[StreamCollection.ProcessFunction(12992)] == NodeProvider.PageScopeCode)
 		{
-			return PageScope.QuoteSymbol(array, out length);
+			return SctpInitAckChunk.QuoteSymbol(array, out length);
 		}
 		if (array[StreamCollection.ProcessFunction(12996)] == NodeProvider.PageDictionaryCode)
 		{
-			return PageDictionary.QuoteSymbol(array, out length);
+			return SctpSackChunk.Parse(array, out length);
 		}
 		if (array[StreamCollection.ProcessFunction(13000)] == NodeProvider.PartitionDesignerCode)
 		{
@@ -134,7 +134,7 @@ internal abstract class FormDictionary
 		string[] array4 = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13020));
 		string[] array5 = array4;
 		array5[StreamCollection.ProcessFunction(13024)] = StreamConverter.ProcessFunction(ref num4);
-		ActivatorAttribute.ProcessFunction(text2, array5);
+		LogManager.Debug(text2, array5);
 		return ReferenceSite.QuoteSymbol(array, out length);
 	}
 

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormEventArgs
     {
-        internal static WindowInfo ProcessFunction(IconToken e)
+        internal static WindowInfo ProcessFunction(SctpInitChunk e)
         {
             return e.HostNameAddress;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormLayout
     {
-        internal static void ProcessFunction(NodeService e, ConfigTree o)
+        internal static void ProcessFunction(NodeService e, X509TbsCertificate o)
         {
             e.Certificate = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormOptionsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<LineCollection> e, LineCollection o)
+        internal static void ProcessFunction(Callback<LineCollection> e, LineCollection o)
         {
             e(o);
         }

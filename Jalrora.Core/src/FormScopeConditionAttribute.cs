@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FormScopeConditionAttribute
     {
-        internal static void ProcessFunction(ConditionSettings e, int o)
+        internal static void ProcessFunction(SctpCommonHeader e, int o)
         {
             e.DestinationPortNumber = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class FormStackConditionAttribute
     {
-        internal static long[] ProcessFunction(PageDictionary e)
+        internal static long[] ProcessFunction(SctpSackChunk e)
         {
             return e.DuplicateTSNs;
         }
 
-        internal static long[] QuoteSymbol(PageDictionary e)
+        internal static long[] QuoteSymbol(SctpSackChunk e)
         {
             return e.DuplicateTSNs;
         }

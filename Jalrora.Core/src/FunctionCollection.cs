@@ -8,21 +8,21 @@ namespace Jalrora.Core
     /// or fixed, and queues the traffic it receives per port.
     /// </summary>
     [ComVisible(true)]
-    public class FunctionCollection
+    public class EmulatedDevice
     {
         private readonly object syncRoot = new object();
-        private readonly Dictionary<int, Queue<DeviceResolver>> queues = new Dictionary<int, Queue<DeviceResolver>>();
+        private readonly Dictionary<int, Queue<EmulatedDatagram>> queues = new Dictionary<int, Queue<EmulatedDatagram>>();
         private bool useDhcp = true;
         private int ipAddress1;
         private int ipAddress2;
         private int ipAddress3;
         private int ipAddress4;
-        private StubList router;
+        private EmulatedRouter router;
 
         /// <summary>
         /// Raised after traffic has been queued on a port.
         /// </summary>
-        internal event QueueLayout<PcitureSerializer> PacketReceived;
+        internal event Callback<PcitureSerializer> PacketReceived;
 
         /// <summary>
         /// True when the address comes from the router's DHCP pool, false for a fixed address.
@@ -41,7 +41,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The router this device is attached to, or null.
         /// </summary>
-        public StubList Router
+        public EmulatedRouter Router
         {
             get { return router; }
             internal set { router = value; }
@@ -58,7 +58,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Sets the address parts and the router in one step (used by DHCP assignment and release).
         /// </summary>
-        internal void ProcessFunction(int ip1, int ip2, int ip3, int ip4, StubList router)
+        internal void ProcessFunction(int ip1, int ip2, int ip3, int ip4, EmulatedRouter router)
         {
             this.ipAddress1 = ip1;
             this.ipAddress2 = ip2;
@@ -70,19 +70,19 @@ namespace Jalrora.Core
         /// <summary>
         /// Queues traffic that arrived for the port, then raises PacketReceived.
         /// </summary>
-        internal virtual void ProcessFunction(DeviceResolver traffic, int port)
+        internal virtual void QueueTraffic(EmulatedDatagram traffic, int port)
         {
             lock (syncRoot)
             {
-                Queue<DeviceResolver> queue;
+                Queue<EmulatedDatagram> queue;
                 if (!queues.TryGetValue(port, out queue))
                 {
-                    queue = new Queue<DeviceResolver>();
+                    queue = new Queue<EmulatedDatagram>();
                     queues[port] = queue;
                 }
                 queue.Enqueue(traffic);
             }
-            QueueLayout<PcitureSerializer> handler = PacketReceived;
+            Callback<PcitureSerializer> handler = PacketReceived;
             if (handler != null)
                 handler(new PcitureSerializer(port));
         }
@@ -90,11 +90,11 @@ namespace Jalrora.Core
         /// <summary>
         /// Takes the oldest traffic queued on the port, or null when there is none.
         /// </summary>
-        internal DeviceResolver ProcessFunction(int port)
+        internal EmulatedDatagram TakeTraffic(int port)
         {
             lock (syncRoot)
             {
-                Queue<DeviceResolver> queue;
+                Queue<EmulatedDatagram> queue;
                 if (queues.TryGetValue(port, out queue) && queue.Count > 0)
                     return queue.Dequeue();
                 return null;

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionContextConditionAttribute
     {
-        internal static QueueLayout<MenuItemScope> ProcessFunction(ConditionConverter e)
+        internal static Callback<MenuItemScope> ProcessFunction(ConditionConverter e)
         {
             return e.OnSuccess;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionDesigner
     {
-        internal static void ProcessFunction(QueueLayout<FormStream> e, FormStream o)
+        internal static void ProcessFunction(Callback<FormStream> e, FormStream o)
         {
             e(o);
         }

@@ -210,8 +210,8 @@ namespace Jalrora.Core
 
             SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(31720));
 
-            PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(this.OnRefreshResponse));
-            ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(this.OnRefreshFailure));
+            PaneFactory.ProcessFunction(transaction, new Callback<ControlCollection>(this.OnRefreshResponse));
+            ServerTree.ProcessFunction(transaction, new Callback<ActivitySerializer>(this.OnRefreshFailure));
 
             // The caller's request is stored on the transaction under refreshStateKey so the
             // response and failure handlers can get it back.
@@ -226,7 +226,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnRefreshResponse(ControlCollection response)
         {
-            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31724) && ActivatorAttribute.get_HideForm())
+            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31724) && LogManager.get_HideForm())
             {
                 string format = ToolboxLoader.ProcessFunction(24479);
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31728));
@@ -235,14 +235,14 @@ namespace Jalrora.Core
                 args[StreamCollection.ProcessFunction(31732)] = StreamConverter.ProcessFunction(ref attempts);
                 args[StreamCollection.ProcessFunction(31736)] = MethodTree.ProcessFunction(this);
 
-                ActivatorAttribute.HideForm(format, args);
+                LogManager.Warn(format, args);
             }
 
             ProcessSettings lifetimeAttribute = QueueInvoker.ProcessFunction(response).boo();
 
             if (lifetimeAttribute != null)
             {
-                if (ActivatorAttribute.get_ProcessFunction())
+                if (LogManager.get_ProcessFunction())
                 {
                     string format = ToolboxLoader.ProcessFunction(24566);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31740));
@@ -251,7 +251,7 @@ namespace Jalrora.Core
                     args[StreamCollection.ProcessFunction(31744)] = StreamConverter.ProcessFunction(ref lifetime);
                     args[StreamCollection.ProcessFunction(31748)] = MethodTree.ProcessFunction(this);
 
-                    ActivatorAttribute.ProcessFunction(format, args);
+                    LogManager.Debug(format, args);
                 }
 
                 DateTime now = MemoryTable.ProcessFunction();
@@ -306,7 +306,7 @@ namespace Jalrora.Core
             }
 
             // Short pause before resending, so a timed-out server is not hit again at once.
-            SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(31756));
+            WorkerThread.Sleep(StreamCollection.ProcessFunction(31756));
 
             SendRefresh(request, CommandSite.ProcessFunction(failure) + StreamCollection.ProcessFunction(31760));
         }
@@ -318,7 +318,7 @@ namespace Jalrora.Core
         {
             if (FunctionContextConditionAttribute.ProcessFunction(request) != null)
             {
-                QueueLayout<MenuItemScope> callback = FunctionContextConditionAttribute.ProcessFunction(request);
+                Callback<MenuItemScope> callback = FunctionContextConditionAttribute.ProcessFunction(request);
                 MenuItemScope args = new MenuItemScope();
 
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
@@ -331,7 +331,7 @@ namespace Jalrora.Core
         {
             if (ToolboxResolverConditionAttribute.ProcessFunction(request) != null)
             {
-                QueueLayout<TextFileStack> callback = ToolboxResolverConditionAttribute.ProcessFunction(request);
+                Callback<TextFileStack> callback = ToolboxResolverConditionAttribute.ProcessFunction(request);
                 TextFileStack args = new TextFileStack();
 
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
@@ -344,7 +344,7 @@ namespace Jalrora.Core
         {
             if (VectorSetConditionAttribute.ProcessFunction(request) != null)
             {
-                QueueLayout<PartitionStack> callback = VectorSetConditionAttribute.ProcessFunction(request);
+                Callback<PartitionStack> callback = VectorSetConditionAttribute.ProcessFunction(request);
                 PartitionStack args = new PartitionStack();
 
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
@@ -377,8 +377,8 @@ namespace Jalrora.Core
 
             SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(31768));
 
-            PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(this.OnReleaseResponse));
-            ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(this.OnReleaseFailure));
+            PaneFactory.ProcessFunction(transaction, new Callback<ControlCollection>(this.OnReleaseResponse));
+            ServerTree.ProcessFunction(transaction, new Callback<ActivitySerializer>(this.OnReleaseFailure));
 
             transaction.ClearClient(releaseStateKey, (object)request);
 
@@ -391,7 +391,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnReleaseResponse(ControlCollection response)
         {
-            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31772) && ActivatorAttribute.get_HideForm())
+            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31772) && LogManager.get_HideForm())
             {
                 string format = ToolboxLoader.ProcessFunction(24809);
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31776));
@@ -400,7 +400,7 @@ namespace Jalrora.Core
                 args[StreamCollection.ProcessFunction(31780)] = StreamConverter.ProcessFunction(ref attempts);
                 args[StreamCollection.ProcessFunction(31784)] = MethodTree.ProcessFunction(this);
 
-                ActivatorAttribute.HideForm(format, args);
+                LogManager.Warn(format, args);
             }
 
             AspectInvoker request = ComponentLayoutActionInfo.ProcessFunction(response.ClearClient(releaseStateKey));
@@ -425,7 +425,7 @@ namespace Jalrora.Core
             // as an error.
             if (CommandSite.ProcessFunction(failure) >= StreamCollection.ProcessFunction(31788))
             {
-                if (ActivatorAttribute.get_HideForm())
+                if (LogManager.get_HideForm())
                 {
                     string format = ToolboxLoader.ProcessFunction(24900);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31792));
@@ -433,7 +433,7 @@ namespace Jalrora.Core
                     args[StreamCollection.ProcessFunction(31796)] = MethodTree.ProcessFunction(this);
                     args[StreamCollection.ProcessFunction(31800)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
 
                 if (request != null)
@@ -454,7 +454,7 @@ namespace Jalrora.Core
             {
                 // Certain error kinds are completed without a log line; any other non-timeout
                 // error is logged before completion.
-                if (PackageLayoutActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null && ActivatorAttribute.get_ProcessFunction())
+                if (PackageLayoutActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(failure)) == null && LogManager.get_ProcessFunction())
                 {
                     string format = ToolboxLoader.ProcessFunction(25007);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31804));
@@ -462,7 +462,7 @@ namespace Jalrora.Core
                     args[StreamCollection.ProcessFunction(31808)] = MethodTree.ProcessFunction(this);
                     args[StreamCollection.ProcessFunction(31812)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(failure));
 
-                    ActivatorAttribute.ProcessFunction(format, args);
+                    LogManager.Debug(format, args);
                 }
 
                 if (request != null)
@@ -473,7 +473,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(31816));
+            WorkerThread.Sleep(StreamCollection.ProcessFunction(31816));
 
             // Unlike refresh and permission, a retried release also removes its stored state
             // first, so the new transaction stores the request again.
@@ -508,8 +508,8 @@ namespace Jalrora.Core
 
             SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(31828));
 
-            PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(this.OnPermissionResponse));
-            ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(this.OnPermissionFailure));
+            PaneFactory.ProcessFunction(transaction, new Callback<ControlCollection>(this.OnPermissionResponse));
+            ServerTree.ProcessFunction(transaction, new Callback<ActivitySerializer>(this.OnPermissionFailure));
 
             transaction.ClearClient(permissionStateKey, (object)request);
 
@@ -518,7 +518,7 @@ namespace Jalrora.Core
 
         private void OnPermissionResponse(ControlCollection response)
         {
-            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31832) && ActivatorAttribute.get_HideForm())
+            if (AddinFactory.ProcessFunction(response) > StreamCollection.ProcessFunction(31832) && LogManager.get_HideForm())
             {
                 string format = ToolboxLoader.ProcessFunction(25068);
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31836));
@@ -527,7 +527,7 @@ namespace Jalrora.Core
                 args[StreamCollection.ProcessFunction(31840)] = StreamConverter.ProcessFunction(ref attempts);
                 args[StreamCollection.ProcessFunction(31844)] = MethodTree.ProcessFunction(this);
 
-                ActivatorAttribute.HideForm(format, args);
+                LogManager.Warn(format, args);
             }
 
             ToolbarStack request = BookmarkSettingsActionInfo.ProcessFunction(response.ClearClient(permissionStateKey));
@@ -578,7 +578,7 @@ namespace Jalrora.Core
         {
             if (LineScope.ProcessFunction(request) != null)
             {
-                QueueLayout<DriveList> callback = LineScope.ProcessFunction(request);
+                Callback<DriveList> callback = LineScope.ProcessFunction(request);
                 DriveList args = new DriveList();
 
                 ComponentTable.ProcessFunction(args, ServerTable.ProcessFunction(request));
@@ -591,7 +591,7 @@ namespace Jalrora.Core
         {
             if (OutlineService.ProcessFunction(request) != null)
             {
-                QueueLayout<ImageLoader> callback = OutlineService.ProcessFunction(request);
+                Callback<ImageLoader> callback = OutlineService.ProcessFunction(request);
                 ImageLoader args = new ImageLoader();
 
                 ProcessEditor.ProcessFunction(args, ServerTable.ProcessFunction(request));
@@ -605,7 +605,7 @@ namespace Jalrora.Core
         {
             if (MemoryTree.ProcessFunction(request) != null)
             {
-                QueueLayout<ToolboxSite> callback = MemoryTree.ProcessFunction(request);
+                Callback<ToolboxSite> callback = MemoryTree.ProcessFunction(request);
                 ToolboxSite args = new ToolboxSite();
 
                 DiskHelper.ProcessFunction(args, ServerTable.ProcessFunction(request));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(UdpReceiveArgs e, QueueLayout<CommandCollection> o)
+        internal static void ProcessFunction(UdpReceiveArgs e, Callback<CommandCollection> o)
         {
             e.OnComplete = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionFactoryActionInfo
     {
-        internal static readonly XmlFileTree lastName;
+        internal static readonly SctpErrorChunk lastName;
     }
 }

@@ -3,18 +3,18 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Unordered collection: elements are sorted by their reported tag number before encoding.
 	/// </summary>
-	internal sealed class FunctionInfo : ControlTree
+	internal sealed class Asn1SetElement : ControlTree
 	{
-		public FunctionInfo()
+		public Asn1SetElement()
 		{
 		}
 
-		public FunctionInfo(DirectoryResolver[] contents)
+		public Asn1SetElement(Asn1Element[] contents)
 		{
 			Values = contents;
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 30;
 			tag = 17;
@@ -22,24 +22,24 @@ namespace Jalrora.Core
 			c = true;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			// An empty collection is rejected and yields null.
 			if (Values.Length < 1)
 			{
-				ActivatorAttribute.GenerateFile("A SET must have at least one object.");
+				LogManager.Error("A SET must have at least one object.");
 				return null;
 			}
 
 			// Sorting works on a copy so the order of Values stays unchanged.
-			var v = new System.Collections.Generic.List<DirectoryResolver>();
+			var v = new System.Collections.Generic.List<Asn1Element>();
 
 			foreach (var o in Values)
 			{
 				v.Add(o);
 			}
 			
-			DriveStream.ProcessFunction<DirectoryResolver>(v, new MemoryToken<DirectoryResolver, DirectoryResolver, FormTree>(HideForm));
+			DriveStream.ProcessFunction<Asn1Element>(v, new MemoryToken<Asn1Element, Asn1Element, FormTree>(HideForm));
 			
 			var bOut = new OptionsResolver();
 
@@ -47,7 +47,7 @@ namespace Jalrora.Core
 			{
 				if (o != null)
 				{
-					bOut.ProcessFunction(o.HideForm());
+					bOut.ProcessFunction(o.Encode());
 				}
 			}
 			
@@ -57,7 +57,7 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Orders nulls by fixed rules first, then by the tag number each element reports.
 	/// </summary>
-	private static FormTree HideForm(DirectoryResolver a, DirectoryResolver b)
+	private static FormTree HideForm(Asn1Element a, Asn1Element b)
 	{
 		if (a == null)
 		{
@@ -82,30 +82,30 @@ namespace Jalrora.Core
 		/// Only the first out value, the tag number, decides the sort; the initial values are
 		/// overwritten by the call.
 		/// </summary>
-		private static int HideForm(DirectoryResolver o)
+		private static int HideForm(Asn1Element o)
 		{
 			int value = 32;
 			int tag = 0;
 			bool isConstructed = false;
 			bool isExplicit = true;
-			o.ProcessFunction(out value, out tag, out isConstructed, out isExplicit);
+			o.GetTag(out value, out tag, out isConstructed, out isExplicit);
 			return value;
 		}
 
 		/// <summary>
 		/// Any element that fails to decode makes the whole collection null.
 		/// </summary>
-		public static FunctionInfo HideForm(byte[] contents)
+		public static Asn1SetElement HideForm(byte[] contents)
 		{
 			int pos = 0;
-			var v = new System.Collections.Generic.List<DirectoryResolver>();
+			var v = new System.Collections.Generic.List<Asn1Element>();
 			
 			while (pos < contents.Length)
 			{
 				int numBytes = 0;
 				
 
-				DirectoryResolver obj = DirectoryResolver.HideForm(contents, pos, out numBytes);
+				Asn1Element obj = Asn1Element.Parse(contents, pos, out numBytes);
 				
 				if (obj == null)
 				{
@@ -116,7 +116,7 @@ namespace Jalrora.Core
 				pos += numBytes;
 			}
 
-			return new FunctionInfo(v.ToArray());
+			return new Asn1SetElement(v.ToArray());
 		}
 	}
 }

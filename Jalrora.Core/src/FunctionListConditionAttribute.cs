@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionListConditionAttribute
     {
-        internal static void QuoteSymbol(Reference e, long[] o)
+        internal static void QuoteSymbol(RtcpByePacket e, long[] o)
         {
             e.SynchronizationAndContributingSources = o;
         }

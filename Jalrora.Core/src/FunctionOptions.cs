@@ -25,7 +25,7 @@ namespace Jalrora.Core {
 
         private readonly ResourceScope srtpMode;
 
-        private StoreQueue datagramTransport;
+        private DtlsDatagramTransport datagramTransport;
         private FileService protocol;
         private DtlsTransport dtlsTransport;
 
@@ -34,7 +34,7 @@ namespace Jalrora.Core {
         /// interleave inside the transport.
         /// </summary>
         private readonly object syncRoot = new object();
-        private QueueLayout<byte[]> sendCallback = null;
+        private Callback<byte[]> sendCallback = null;
         private bool closed = false;
 
         private int[] supportedSrtpProtectionProfiles = null;
@@ -137,7 +137,7 @@ namespace Jalrora.Core {
         /// Runs the whole server handshake and blocks until it finishes or fails. Returns the
         /// success flag; any exception is logged and turned into the failure value, never rethrown.
         /// </summary>
-        public bool ProcessFunction(QueueLayout<byte[]> e)
+        public bool ProcessFunction(Callback<byte[]> e)
         {
             bool processFunction;
             object o = default;
@@ -148,7 +148,7 @@ namespace Jalrora.Core {
                 this.sendCallback = e;
 
                 this.protocol = new FileService();
-                this.datagramTransport = new StoreQueue(new QueueLayout<byte[]>(this.SendToNetwork));
+                this.datagramTransport = new DtlsDatagramTransport(new Callback<byte[]>(this.SendToNetwork));
 
                 // dtlsTransport stays null until the accept returns. Every record sent during the
                 // handshake therefore passes SendToNetwork with a null transport.
@@ -184,7 +184,7 @@ namespace Jalrora.Core {
             catch (Exception ex)
             {
                 string obj = ToolboxLoader.ProcessFunction(7614);
-                ActivatorAttribute.GenerateFile(obj, ex);
+                LogManager.Error(obj, ex);
                 return StreamCollection.ProcessFunction(7920) != 0;
             }
         }
@@ -201,7 +201,7 @@ namespace Jalrora.Core {
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(7924));
                 int length = (int)FileAttributeConditionAttribute.ProcessFunction(e);
                 args[StreamCollection.ProcessFunction(7928)] = StreamConverter.ProcessFunction(ref length);
-                ActivatorAttribute.ProcessFunction(obj, args);
+                LogManager.Debug(obj, args);
             }
 
             SymbolInfo.ProcessFunction(sendCallback, e);
@@ -220,7 +220,7 @@ namespace Jalrora.Core {
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(7932));
                 int length = (int)FileAttributeConditionAttribute.ProcessFunction(e);
                 args[StreamCollection.ProcessFunction(7936)] = StreamConverter.ProcessFunction(ref length);
-                ActivatorAttribute.ProcessFunction(obj, args);
+                LogManager.Debug(obj, args);
             }
 
             bool processFunction = StreamCollection.ProcessFunction(7940) != 0;
@@ -282,7 +282,7 @@ namespace Jalrora.Core {
                     catch (Exception ex)
                     {
                         string obj = ToolboxLoader.ProcessFunction(7801);
-                        ActivatorAttribute.GenerateFile(obj, ex);
+                        LogManager.Error(obj, ex);
                     }
                 }
             }
@@ -306,7 +306,7 @@ namespace Jalrora.Core {
                 catch (Exception e11)
                 {
                     string s = ToolboxLoader.ProcessFunction(7896);
-                    ActivatorAttribute.GenerateFile(s, e11);
+                    LogManager.Error(s, e11);
                 }
             }
         }
@@ -389,40 +389,40 @@ namespace Jalrora.Core {
                         text2 = ToolboxLoader.ProcessFunction(8176);
                         if (cause == null)
                         {
-                            ActivatorAttribute.ProcessFunction(text2);
+                            LogManager.Debug(text2);
                         }
                         else
                         {
-                            ActivatorAttribute.ProcessFunction(text2, cause);
+                            LogManager.Debug(text2, cause);
                         }
                     }
                     else if (cause == null)
                     {
-                        ActivatorAttribute.HideForm(text2);
+                        LogManager.Warn(text2);
                     }
                     else
                     {
-                        ActivatorAttribute.HideForm(text2, cause);
+                        LogManager.Warn(text2, cause);
                     }
                 }
                 else if (alertLevel == StreamCollection.ProcessFunction(7980))
                 {
                     if (cause == null)
                     {
-                        ActivatorAttribute.GenerateFile(text2);
+                        LogManager.Error(text2);
                     }
                     else
                     {
-                        ActivatorAttribute.GenerateFile(text2, cause);
+                        LogManager.Error(text2, cause);
                     }
                 }
                 else if (cause == null)
                 {
-                    ActivatorAttribute.ProcessFunction(text2);
+                    LogManager.Debug(text2);
                 }
                 else
                 {
-                    ActivatorAttribute.ProcessFunction(text2, cause);
+                    LogManager.Debug(text2, cause);
                 }
             }
         }
@@ -444,20 +444,20 @@ namespace Jalrora.Core {
                     if (alertDescription == 0)
                     {
                         text2 = ToolboxLoader.ProcessFunction(8366);
-                        ActivatorAttribute.ProcessFunction(text2);
+                        LogManager.Debug(text2);
                     }
                     else
                     {
-                        ActivatorAttribute.HideForm(text2);
+                        LogManager.Warn(text2);
                     }
                 }
                 else if (alertLevel == StreamCollection.ProcessFunction(7988))
                 {
-                    ActivatorAttribute.GenerateFile(text2);
+                    LogManager.Error(text2);
                 }
                 else
                 {
-                    ActivatorAttribute.ProcessFunction(text2);
+                    LogManager.Debug(text2);
                 }
             }
         }
@@ -652,7 +652,7 @@ namespace Jalrora.Core {
                     // profile is selected.
                     if (!SelectSrtpProtectionProfile())
                     {
-                        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(8441));
+                        LogManager.Error(ToolboxLoader.ProcessFunction(8441));
                     }
                 }
             }
@@ -725,7 +725,7 @@ namespace Jalrora.Core {
         /// </summary>
         protected override TlsEncryptionCredentials GetRsaEncryptionCredentials()
         {
-            ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(8554));
+            LogManager.Debug(ToolboxLoader.ProcessFunction(8554));
             int @do = StreamCollection.ProcessFunction(8172);
             SelfSignedCertificate lineEditor = DeviceAttribute.ProcessFunction(this);
             // Each component is read as a BigInteger with the sign argument given first. All eight

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionQueue
     {
-        internal static void ProcessFunction(QueueLayout<StreamDictionary> e, StreamDictionary o)
+        internal static void ProcessFunction(Callback<StreamDictionary> e, StreamDictionary o)
         {
             e(o);
         }

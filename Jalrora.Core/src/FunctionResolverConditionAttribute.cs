@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionResolverConditionAttribute
     {
-        internal static QueueLayout<MemoryConverter> ProcessFunction(JoinArgs e)
+        internal static Callback<MemoryConverter> ProcessFunction(JoinArgs e)
         {
             return e.OnComplete;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionSerializerConditionAttribute
     {
-        internal static int ProcessFunction(DeviceResolver e)
+        internal static int ProcessFunction(EmulatedDatagram e)
         {
             return e.SourcePort;
         }

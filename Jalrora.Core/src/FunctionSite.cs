@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionSite
     {
-        internal static void ProcessFunction(QueueLayout<DeviceCollection> e, DeviceCollection o)
+        internal static void ProcessFunction(Callback<DeviceCollection> e, DeviceCollection o)
         {
             e(o);
         }

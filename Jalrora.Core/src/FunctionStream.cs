@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// Text value type that differs from the other string types only in its tag and the helper used
     /// to read the value.
     /// </summary>
-    internal sealed class FunctionStream : DirectoryResolver
+    internal sealed class FunctionStream : Asn1Element
     {
         private string text;
 
@@ -34,7 +34,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18068);
             klass = StreamCollection.ProcessFunction(18072);
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18080) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             string content = ReferenceTokenConditionAttribute.ProcessFunction(this);

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionTableConditionAttribute
     {
-        internal static QueueLayout<StoreStack> ProcessFunction(BindArgs e) { return e.OnSuccess; }
+        internal static Callback<StoreStack> ProcessFunction(BindArgs e) { return e.OnSuccess; }
     }
 }

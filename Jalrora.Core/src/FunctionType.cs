@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class FunctionType
     {
-        internal static void ProcessFunction(StreamDictionary e, ViewInfo[] o)
+        internal static void ProcessFunction(StreamDictionary e, RtcpPacket[] o)
         {
             e.Views = o;
         }

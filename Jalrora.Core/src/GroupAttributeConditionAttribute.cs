@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupAttributeConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<DockingPaneList> e, DockingPaneList o)
+        internal static void ProcessFunction(Callback<DockingPaneList> e, DockingPaneList o)
         {
             e(o);
         }

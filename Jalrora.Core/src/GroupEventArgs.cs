@@ -9,16 +9,16 @@ namespace Jalrora.Core {
     [System.Runtime.InteropServices.ComVisible(true)]
     public sealed class Conference : LinkSettingsBase {
         private ToolboxTree lastName;
-        private QueueLayout<XmlFileSerializer> exceptionHandlers;
-        private QueueLayout<FunctionHelper> functionHelperHandlers;
-        private QueueLayout<DatabaseInvoker> databaseInvokerHandlers;
-        private QueueLayout<ServerService> serverServiceHandlers;
-        private QueueLayout<MethodSite> methodSiteHandlers;
-        private QueueLayout<DriveService> driveServiceHandlers;
-        private QueueLayout<Resource> resourceHandlers;
-        private QueueLayout<GroupList> groupListHandlers;
-        private QueueLayout<StreamDictionary> streamDictionaryHandlers;
-        private QueueLayout<FormSet> formSetHandlers;
+        private Callback<XmlFileSerializer> exceptionHandlers;
+        private Callback<FunctionHelper> functionHelperHandlers;
+        private Callback<DatabaseInvoker> databaseInvokerHandlers;
+        private Callback<ServerService> serverServiceHandlers;
+        private Callback<MethodSite> methodSiteHandlers;
+        private Callback<DriveService> driveServiceHandlers;
+        private Callback<Resource> resourceHandlers;
+        private Callback<GroupList> groupListHandlers;
+        private Callback<StreamDictionary> streamDictionaryHandlers;
+        private Callback<FormSet> formSetHandlers;
 
         /// <summary>
         /// Client name to live client. Guarded by clientsLock. An entry is added only in
@@ -47,16 +47,16 @@ namespace Jalrora.Core {
         /// exact instances that add calls registered, and repeated attach or detach never leaves
         /// stray subscriptions.
         /// </summary>
-        private QueueLayout<MethodSite> methodSiteCallback;
-        private QueueLayout<FormSet> formSetCallback;
-        private QueueLayout<FunctionHelper> functionHelperCallback;
-        private QueueLayout<DatabaseInvoker> databaseInvokerCallback;
-        private QueueLayout<DriveService> driveServiceCallback;
-        private QueueLayout<GroupList> groupListCallback;
-        private QueueLayout<Resource> resourceCallback;
-        private QueueLayout<StreamDictionary> streamDictionaryCallback;
-        private QueueLayout<DeviceSite> deviceSiteCallback;
-        private QueueLayout<Assembly> assemblyCallback;
+        private Callback<MethodSite> methodSiteCallback;
+        private Callback<FormSet> formSetCallback;
+        private Callback<FunctionHelper> functionHelperCallback;
+        private Callback<DatabaseInvoker> databaseInvokerCallback;
+        private Callback<DriveService> driveServiceCallback;
+        private Callback<GroupList> groupListCallback;
+        private Callback<Resource> resourceCallback;
+        private Callback<StreamDictionary> streamDictionaryCallback;
+        private Callback<DeviceSite> deviceSiteCallback;
+        private Callback<Assembly> assemblyCallback;
 
         /// <summary>
         /// The list CheckBuilders matches an address against. It is built once per instance in the
@@ -118,16 +118,16 @@ namespace Jalrora.Core {
 
             // These delegates must exist before set_ClearClient or AttachClient runs. Both use
             // them as subscription keys.
-            methodSiteCallback = new QueueLayout<MethodSite>(this.OnMethodSite);
-            formSetCallback = new QueueLayout<FormSet>(this.OnFormSet);
-            functionHelperCallback = new QueueLayout<FunctionHelper>(this.OnFunctionHelper);
-            databaseInvokerCallback = new QueueLayout<DatabaseInvoker>(this.OnDatabaseInvoker);
-            driveServiceCallback = new QueueLayout<DriveService>(this.OnDriveService);
-            resourceCallback = new QueueLayout<Resource>(this.OnResource);
-            streamDictionaryCallback = new QueueLayout<StreamDictionary>(this.OnStreamDictionary);
-            groupListCallback = new QueueLayout<GroupList>(this.OnGroupList);
-            deviceSiteCallback = new QueueLayout<DeviceSite>(this.OnDeviceSite);
-            assemblyCallback = new QueueLayout<Assembly>(this.OnAssembly);
+            methodSiteCallback = new Callback<MethodSite>(this.OnMethodSite);
+            formSetCallback = new Callback<FormSet>(this.OnFormSet);
+            functionHelperCallback = new Callback<FunctionHelper>(this.OnFunctionHelper);
+            databaseInvokerCallback = new Callback<DatabaseInvoker>(this.OnDatabaseInvoker);
+            driveServiceCallback = new Callback<DriveService>(this.OnDriveService);
+            resourceCallback = new Callback<Resource>(this.OnResource);
+            streamDictionaryCallback = new Callback<StreamDictionary>(this.OnStreamDictionary);
+            groupListCallback = new Callback<GroupList>(this.OnGroupList);
+            deviceSiteCallback = new Callback<DeviceSite>(this.OnDeviceSite);
+            assemblyCallback = new Callback<Assembly>(this.OnAssembly);
         }
 
         static Conference() {
@@ -186,16 +186,16 @@ namespace Jalrora.Core {
         /// if the field still holds that snapshot. If another thread won the race, retry with the
         /// value it stored.
         /// </summary>
-        public void add_ClearClient(QueueLayout<XmlFileSerializer> e) {
-            QueueLayout<XmlFileSerializer> initial = exceptionHandlers;
-            QueueLayout<XmlFileSerializer> comparand;
+        public void add_ClearClient(Callback<XmlFileSerializer> e) {
+            Callback<XmlFileSerializer> initial = exceptionHandlers;
+            Callback<XmlFileSerializer> comparand;
 
             do
             {
                 comparand = initial;
                 // The combined value comes from the snapshot, not the live field. Reading the
                 // field again here would lose a handler added concurrently.
-                QueueLayout<XmlFileSerializer> replacement = OutlineLoaderActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<XmlFileSerializer> replacement = OutlineLoaderActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref exceptionHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
@@ -205,14 +205,14 @@ namespace Jalrora.Core {
         /// Mirror of the add loop. Removing a handler that is not subscribed leaves the list as the
         /// combine helper returns it, and the loop still ends after one successful exchange.
         /// </summary>
-        public void remove_ClearClient(QueueLayout<XmlFileSerializer> e) {
-            QueueLayout<XmlFileSerializer> initial = exceptionHandlers;
-            QueueLayout<XmlFileSerializer> comparand;
+        public void remove_ClearClient(Callback<XmlFileSerializer> e) {
+            Callback<XmlFileSerializer> initial = exceptionHandlers;
+            Callback<XmlFileSerializer> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<XmlFileSerializer> replacement = OutlineLoaderActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
+                Callback<XmlFileSerializer> replacement = OutlineLoaderActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref exceptionHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
@@ -222,53 +222,53 @@ namespace Jalrora.Core {
         /// Same compare-and-exchange pattern as the other handler lists. Each event type keeps its
         /// own field, so subscribers of one type never contend with another.
         /// </summary>
-        public void add_ClearClient(QueueLayout<FunctionHelper> e) {
-            QueueLayout<FunctionHelper> initial = functionHelperHandlers;
-            QueueLayout<FunctionHelper> comparand;
+        public void add_ClearClient(Callback<FunctionHelper> e) {
+            Callback<FunctionHelper> initial = functionHelperHandlers;
+            Callback<FunctionHelper> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<FunctionHelper> replacement = DialogDesignerActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<FunctionHelper> replacement = DialogDesignerActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref functionHelperHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<FunctionHelper> e) {
-            QueueLayout<FunctionHelper> initial = functionHelperHandlers;
-            QueueLayout<FunctionHelper> comparand;
+        public void remove_ClearClient(Callback<FunctionHelper> e) {
+            Callback<FunctionHelper> initial = functionHelperHandlers;
+            Callback<FunctionHelper> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<FunctionHelper> replacement = DialogDesignerActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
+                Callback<FunctionHelper> replacement = DialogDesignerActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref functionHelperHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<DatabaseInvoker> e) {
-            QueueLayout<DatabaseInvoker> initial = databaseInvokerHandlers;
-            QueueLayout<DatabaseInvoker> comparand;
+        public void add_ClearClient(Callback<DatabaseInvoker> e) {
+            Callback<DatabaseInvoker> initial = databaseInvokerHandlers;
+            Callback<DatabaseInvoker> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<DatabaseInvoker> replacement = DomainQueueActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<DatabaseInvoker> replacement = DomainQueueActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref databaseInvokerHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<DatabaseInvoker> e) {
-            QueueLayout<DatabaseInvoker> initial = databaseInvokerHandlers;
-            QueueLayout<DatabaseInvoker> comparand;
+        public void remove_ClearClient(Callback<DatabaseInvoker> e) {
+            Callback<DatabaseInvoker> initial = databaseInvokerHandlers;
+            Callback<DatabaseInvoker> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<DatabaseInvoker> replacement = DomainQueueActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
+                Callback<DatabaseInvoker> replacement = DomainQueueActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref databaseInvokerHandlers, replacement, comparand);
             }
             while ((object)initial != (object)comparand);
@@ -277,27 +277,27 @@ namespace Jalrora.Core {
         /// <summary>
         /// Same compare-and-exchange pattern. Callers need no lock to subscribe or unsubscribe.
         /// </summary>
-        public void add_ClearClient(QueueLayout<ServerService> e) {
-            QueueLayout<ServerService> initial = serverServiceHandlers;
-            QueueLayout<ServerService> comparand;
+        public void add_ClearClient(Callback<ServerService> e) {
+            Callback<ServerService> initial = serverServiceHandlers;
+            Callback<ServerService> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<ServerService> replacement = AddinInvokerActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<ServerService> replacement = AddinInvokerActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref serverServiceHandlers, replacement,
                                                                        comparand);
             } while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<ServerService> e) {
-            QueueLayout<ServerService> initial = serverServiceHandlers;
-            QueueLayout<ServerService> comparand;
+        public void remove_ClearClient(Callback<ServerService> e) {
+            Callback<ServerService> initial = serverServiceHandlers;
+            Callback<ServerService> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<ServerService> replacement = AddinInvokerActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<ServerService> replacement = AddinInvokerActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                              e));
                 initial = System.Threading.Interlocked.CompareExchange(ref serverServiceHandlers, replacement,
                                                                        comparand);
@@ -305,28 +305,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<MethodSite> e) {
-            QueueLayout<MethodSite> initial = methodSiteHandlers;
-            QueueLayout<MethodSite> comparand;
+        public void add_ClearClient(Callback<MethodSite> e) {
+            Callback<MethodSite> initial = methodSiteHandlers;
+            Callback<MethodSite> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<MethodSite> replacement = PluginTableActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<MethodSite> replacement = PluginTableActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref methodSiteHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<MethodSite> e) {
-            QueueLayout<MethodSite> initial = methodSiteHandlers;
-            QueueLayout<MethodSite> comparand;
+        public void remove_ClearClient(Callback<MethodSite> e) {
+            Callback<MethodSite> initial = methodSiteHandlers;
+            Callback<MethodSite> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<MethodSite> replacement = PluginTableActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<MethodSite> replacement = PluginTableActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                          e));
                 initial = System.Threading.Interlocked.CompareExchange(ref methodSiteHandlers, replacement,
                                                                        comparand);
@@ -334,28 +334,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<DriveService> e) {
-            QueueLayout<DriveService> initial = driveServiceHandlers;
-            QueueLayout<DriveService> comparand;
+        public void add_ClearClient(Callback<DriveService> e) {
+            Callback<DriveService> initial = driveServiceHandlers;
+            Callback<DriveService> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<DriveService> replacement = BuilderQueueActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<DriveService> replacement = BuilderQueueActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref driveServiceHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<DriveService> e) {
-            QueueLayout<DriveService> initial = driveServiceHandlers;
-            QueueLayout<DriveService> comparand;
+        public void remove_ClearClient(Callback<DriveService> e) {
+            Callback<DriveService> initial = driveServiceHandlers;
+            Callback<DriveService> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<DriveService> replacement = BuilderQueueActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<DriveService> replacement = BuilderQueueActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                             e));
                 initial = System.Threading.Interlocked.CompareExchange(ref driveServiceHandlers, replacement,
                                                                        comparand);
@@ -363,28 +363,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<Resource> e) {
-            QueueLayout<Resource> initial = resourceHandlers;
-            QueueLayout<Resource> comparand;
+        public void add_ClearClient(Callback<Resource> e) {
+            Callback<Resource> initial = resourceHandlers;
+            Callback<Resource> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<Resource> replacement = PartitionHelperActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<Resource> replacement = PartitionHelperActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref resourceHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<Resource> e) {
-            QueueLayout<Resource> initial = resourceHandlers;
-            QueueLayout<Resource> comparand;
+        public void remove_ClearClient(Callback<Resource> e) {
+            Callback<Resource> initial = resourceHandlers;
+            Callback<Resource> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<Resource> replacement = PartitionHelperActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<Resource> replacement = PartitionHelperActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                            e));
                 initial = System.Threading.Interlocked.CompareExchange(ref resourceHandlers, replacement,
                                                                        comparand);
@@ -392,28 +392,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<GroupList> e) {
-            QueueLayout<GroupList> initial = groupListHandlers;
-            QueueLayout<GroupList> comparand;
+        public void add_ClearClient(Callback<GroupList> e) {
+            Callback<GroupList> initial = groupListHandlers;
+            Callback<GroupList> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<GroupList> replacement = SymbolTokenActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<GroupList> replacement = SymbolTokenActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref groupListHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<GroupList> e) {
-            QueueLayout<GroupList> initial = groupListHandlers;
-            QueueLayout<GroupList> comparand;
+        public void remove_ClearClient(Callback<GroupList> e) {
+            Callback<GroupList> initial = groupListHandlers;
+            Callback<GroupList> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<GroupList> replacement = SymbolTokenActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<GroupList> replacement = SymbolTokenActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                         e));
                 initial = System.Threading.Interlocked.CompareExchange(ref groupListHandlers, replacement,
                                                                        comparand);
@@ -421,28 +421,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<StreamDictionary> e) {
-            QueueLayout<StreamDictionary> initial = streamDictionaryHandlers;
-            QueueLayout<StreamDictionary> comparand;
+        public void add_ClearClient(Callback<StreamDictionary> e) {
+            Callback<StreamDictionary> initial = streamDictionaryHandlers;
+            Callback<StreamDictionary> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<StreamDictionary> replacement = QueueFactoryActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<StreamDictionary> replacement = QueueFactoryActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref streamDictionaryHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<StreamDictionary> e) {
-            QueueLayout<StreamDictionary> initial = streamDictionaryHandlers;
-            QueueLayout<StreamDictionary> comparand;
+        public void remove_ClearClient(Callback<StreamDictionary> e) {
+            Callback<StreamDictionary> initial = streamDictionaryHandlers;
+            Callback<StreamDictionary> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<StreamDictionary> replacement = QueueFactoryActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<StreamDictionary> replacement = QueueFactoryActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                                 e));
                 initial = System.Threading.Interlocked.CompareExchange(ref streamDictionaryHandlers, replacement,
                                                                        comparand);
@@ -450,28 +450,28 @@ namespace Jalrora.Core {
             while ((object)initial != (object)comparand);
         }
 
-        public void add_ClearClient(QueueLayout<FormSet> e) {
-            QueueLayout<FormSet> initial = formSetHandlers;
-            QueueLayout<FormSet> comparand;
+        public void add_ClearClient(Callback<FormSet> e) {
+            Callback<FormSet> initial = formSetHandlers;
+            Callback<FormSet> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<FormSet> replacement = ImageTypeActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
+                Callback<FormSet> replacement = ImageTypeActionInfo.ProcessFunction(DriveSettings.ProcessFunction(comparand, e));
                 initial = System.Threading.Interlocked.CompareExchange(ref formSetHandlers, replacement,
                                                                        comparand);
             }
             while ((object)initial != (object)comparand);
         }
 
-        public void remove_ClearClient(QueueLayout<FormSet> e) {
-            QueueLayout<FormSet> initial = formSetHandlers;
-            QueueLayout<FormSet> comparand;
+        public void remove_ClearClient(Callback<FormSet> e) {
+            Callback<FormSet> initial = formSetHandlers;
+            Callback<FormSet> comparand;
 
             do
             {
                 comparand = initial;
-                QueueLayout<FormSet> replacement = ImageTypeActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
+                Callback<FormSet> replacement = ImageTypeActionInfo.ProcessFunction(ComponentSet.ProcessFunction(comparand,
                                                                                                                     e));
                 initial = System.Threading.Interlocked.CompareExchange(ref formSetHandlers, replacement,
                                                                        comparand);
@@ -660,7 +660,7 @@ namespace Jalrora.Core {
                                 // replace the client, so the method logs and returns early.
                                 int comparison = OptionsProviderConditionAttribute.ProcessFunction(currentName, MemoryTypeConditionAttribute.ProcessFunction(e));
                                 if (comparison > StreamCollection.ProcessFunction(18828)) {
-                                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(35937));
+                                    LogManager.Debug(ToolboxLoader.ProcessFunction(35937));
                                     return StreamCollection.ProcessFunction(18832) != 0;
                                 }
                             }
@@ -674,7 +674,7 @@ namespace Jalrora.Core {
                 } else if (node != null) {
                     RunPluginManager(node, e, MethodSetActionInfo.lastName);
                 } else {
-                    ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(36198));
+                    LogManager.Warn(ToolboxLoader.ProcessFunction(36198));
                     return StreamCollection.ProcessFunction(18860) != 0;
                 }
             } finally {
@@ -692,7 +692,7 @@ namespace Jalrora.Core {
         private void OnClientCreatedWithTable(ConferenceLink e, object o) {
             if (e != null) {
                 AddinTable p = BookmarkActionInfo.ProcessFunction(o);
-                RunPluginManager(e, p, new QueueLayout<IconResolver>(this.OnIconResolver));
+                RunPluginManager(e, p, new Callback<IconResolver>(this.OnIconResolver));
             }
         }
 
@@ -737,7 +737,7 @@ namespace Jalrora.Core {
                     }
                 }
 
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(36271));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(36271));
                 // The client may have registered and taken its list meanwhile.
                 if (bpn(o) != null) {
                     DeliverPending(o);
@@ -767,7 +767,7 @@ namespace Jalrora.Core {
         /// Runs the call on every client and records each result under the client's name. The
         /// client array is a snapshot, so clients added meanwhile are skipped.
         /// </summary>
-        public PaneType ClearClient(PaneDesigner e, PluginScope o, StoreTree p) {
+        public PaneType ClearClient(PaneDesigner e, PluginScope o, RtpPacket p) {
             ConferenceLink[] s = bpj();
             PaneType customCert = new PaneType();
 
@@ -785,7 +785,7 @@ namespace Jalrora.Core {
         /// Runs on the named client only. An unknown name returns the fixed fallback value instead
         /// of throwing.
         /// </summary>
-        public int ClearClient(PaneDesigner e, PluginScope o, StoreTree p, string @as) {
+        public int ClearClient(PaneDesigner e, PluginScope o, RtpPacket p, string @as) {
             ConferenceLink supportedServerNameList = bpn(@as);
             if (supportedServerNameList != null) {
                 int defaultSecureTransport = supportedServerNameList.ClearClient(e, o, p);
@@ -821,26 +821,26 @@ namespace Jalrora.Core {
         /// Wraps the single item in a one-element array and uses the array overload, so both paths
         /// share the same per-client logic.
         /// </summary>
-        public PaneType ClearClient(PaneDesigner e, ViewInfo o) {
+        public PaneType ClearClient(PaneDesigner e, RtcpPacket o) {
             Conference owner = this;
             PaneDesigner supportedServerNameList = e;
-            ViewInfo[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18900));
+            RtcpPacket[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18900));
             defaultSecureTransport[StreamCollection.ProcessFunction(18904)] = o;
 
             PaneType cert = owner.ClearClient(supportedServerNameList, defaultSecureTransport);
             return cert;
         }
 
-        public int ClearClient(PaneDesigner e, ViewInfo o, string p) {
+        public int ClearClient(PaneDesigner e, RtcpPacket o, string p) {
             Conference owner = this;
             PaneDesigner supportedServerNameList = e;
-            ViewInfo[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18908));
+            RtcpPacket[] defaultSecureTransport = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(18908));
             defaultSecureTransport[StreamCollection.ProcessFunction(18912)] = o;
             int s = owner.ClearClient(supportedServerNameList, defaultSecureTransport, p);
             return s;
         }
 
-        public PaneType ClearClient(PaneDesigner e, ViewInfo[] o) {
+        public PaneType ClearClient(PaneDesigner e, RtcpPacket[] o) {
             ConferenceLink[] certTypes = bpj();
             PaneType defaultSecureTransport = new PaneType();
 
@@ -854,7 +854,7 @@ namespace Jalrora.Core {
             return defaultSecureTransport;
         }
 
-        public int ClearClient(PaneDesigner e, ViewInfo[] o, string p) {
+        public int ClearClient(PaneDesigner e, RtcpPacket[] o, string p) {
             ConferenceLink defaultSecureTransport = bpn(p);
 
             if (defaultSecureTransport != null)
@@ -981,15 +981,15 @@ namespace Jalrora.Core {
             // A value from this instance below the threshold is reported. The timer is then
             // started with that value unchanged.
             if (EmulatorDesignerConditionAttribute.ProcessFunction(this) < StreamCollection.ProcessFunction(18964)) {
-                ActivatorAttribute.QuoteSymbol(ToolboxLoader.ProcessFunction(36386));
+                LogManager.Info(ToolboxLoader.ProcessFunction(36386));
             }
             table.ProcessFunction(EmulatorDesignerConditionAttribute.ProcessFunction(this));
 
             // Error and event callbacks are attached to the start options before the client
             // receives them.
             var r = new PackageSet();
-            VectorResolverConditionAttribute.ProcessFunction(r, new QueueLayout<DomainEditor>(this.OnDomainEditor));
-            PartitionTypeConditionAttribute.ProcessFunction(r, new QueueLayout<FormStream>(this.OnFormStream));
+            VectorResolverConditionAttribute.ProcessFunction(r, new Callback<DomainEditor>(this.OnDomainEditor));
+            PartitionTypeConditionAttribute.ProcessFunction(r, new Callback<FormStream>(this.OnFormStream));
 
             if (o) {
                 ((ConfigDictionary)e).ClearClient(r);
@@ -1016,59 +1016,59 @@ namespace Jalrora.Core {
             }
             if (!supportedServerNameList.SessionCollection) {
                 string warning = ToolboxLoader.ProcessFunction(36590);
-                ActivatorAttribute.HideForm(warning);
+                LogManager.Warn(warning);
                 message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), message, warning);
             }
 
             if (!supportedServerNameList.HasKindPair) {
                 if (defaultSecureTransport) {
                     string warning = ToolboxLoader.ProcessFunction(36770);
-                    ActivatorAttribute.HideForm(warning);
+                    LogManager.Warn(warning);
                     message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), message, warning);
                 } else {
                     string warning = ToolboxLoader.ProcessFunction(36946);
-                    ActivatorAttribute.HideForm(warning);
+                    LogManager.Warn(warning);
                     message = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(1214), message, warning);
                 }
             }
 
             AddinTable localTable = ((ConfigDictionary)supportedServerNameList).LocalTable;
             if (localTable == null) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37142));
+                LogManager.Error(ToolboxLoader.ProcessFunction(37142));
             }
             AddinTable remoteTable = ((ConfigDictionary)supportedServerNameList).RemoteTable;
             if (remoteTable == null) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37217));
+                LogManager.Error(ToolboxLoader.ProcessFunction(37217));
             }
 
             BuilderCollection[] versions = ((ConfigDictionary)supportedServerNameList).LocalEntries;
             // An empty list is reported on its own. A non-empty list is checked only further when
             // every state passes CheckActivators.
             if (versions.Length == 0) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37296));
+                LogManager.Error(ToolboxLoader.ProcessFunction(37296));
             } else {
                 Activator[] versionStates = ((ConfigDictionary)supportedServerNameList).LocalEntryKinds;
                 if (CheckActivators(versionStates)) {
                     BuilderCollection[] versionBuilders = ((ConfigDictionary)supportedServerNameList).LocalEntries;
                     if (CheckBuilders(versionBuilders)) {
-                        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37363));
+                        LogManager.Error(ToolboxLoader.ProcessFunction(37363));
                     } else {
-                        ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(37464));
+                        LogManager.Warn(ToolboxLoader.ProcessFunction(37464));
                     }
                 }
             }
 
             BuilderCollection[] alpn = ((ConfigDictionary)supportedServerNameList).RemoteEntries;
             if (alpn.Length == 0) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37533));
+                LogManager.Error(ToolboxLoader.ProcessFunction(37533));
             } else {
                 Activator[] alpnStates = ((ConfigDictionary)supportedServerNameList).RemoteEntryKinds;
                 if (CheckActivators(alpnStates)) {
                     BuilderCollection[] alpnBuilders = ((ConfigDictionary)supportedServerNameList).RemoteEntries;
                     if (CheckBuilders(alpnBuilders)) {
-                        ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37604));
+                        LogManager.Error(ToolboxLoader.ProcessFunction(37604));
                     } else {
-                        ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(37707));
+                        LogManager.Warn(ToolboxLoader.ProcessFunction(37707));
                     }
                 }
             }
@@ -1159,7 +1159,7 @@ namespace Jalrora.Core {
                 AddinTable w = AssemblyLayoutConditionAttribute.ProcessFunction(e);
                 u.RaiseServerService(v, w);
             } catch (System.Exception x) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37799), x);
+                LogManager.Error(ToolboxLoader.ProcessFunction(37799), x);
             }
         }
 
@@ -1167,10 +1167,10 @@ namespace Jalrora.Core {
         /// The plugin manager gets the completion callback and an error callback that stops the
         /// client, before it is handed to the client.
         /// </summary>
-        private void RunPluginManager(ConferenceLink e, AddinTable o, QueueLayout<IconResolver> p) {
+        private void RunPluginManager(ConferenceLink e, AddinTable o, Callback<IconResolver> p) {
             var p1 = new PluginManager(o);
             SolutionFactoryConditionAttribute.ProcessFunction(p1, p);
-            NodeSiteConditionAttribute.ProcessFunction(p1, new QueueLayout<SolutionSite>(this.OnSolutionSite));
+            NodeSiteConditionAttribute.ProcessFunction(p1, new Callback<SolutionSite>(this.OnSolutionSite));
             ((ConfigDictionary)e).ClearClient(p1);
         }
 
@@ -1268,7 +1268,7 @@ namespace Jalrora.Core {
             try {
                 RaiseResource(e);
             } catch (System.Exception r) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37874), r);
+                LogManager.Error(ToolboxLoader.ProcessFunction(37874), r);
             }
         }
 
@@ -1276,7 +1276,7 @@ namespace Jalrora.Core {
             try {
                 RaiseGroupList(e);
             } catch (System.Exception r) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(37959), r);
+                LogManager.Error(ToolboxLoader.ProcessFunction(37959), r);
             }
         }
 
@@ -1284,7 +1284,7 @@ namespace Jalrora.Core {
             try {
                 RaiseStreamDictionary(e);
             } catch (System.Exception r) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(38046), r);
+                LogManager.Error(ToolboxLoader.ProcessFunction(38046), r);
             }
         }
 
@@ -1292,7 +1292,7 @@ namespace Jalrora.Core {
             try {
                 RaiseMethodSite(e);
             } catch (System.Exception r) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(38133), r);
+                LogManager.Error(ToolboxLoader.ProcessFunction(38133), r);
             }
         }
 
@@ -1300,7 +1300,7 @@ namespace Jalrora.Core {
             try {
                 RaiseFormSet(e);
             } catch (System.Exception r) {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(38196), r);
+                LogManager.Error(ToolboxLoader.ProcessFunction(38196), r);
             }
         }
 
@@ -1384,7 +1384,7 @@ namespace Jalrora.Core {
                 // Initialization completes through OnClientInitialized, which registers the client
                 // and runs the callback.
                 p.ClearClient(hashBufferPackage, unsecuredSupportedProtocols, supportedTlsVersions, supportedUsingMask, ((LinkSettingsBase)this).PreferredFunctionalities,
-                                   new QueueLayout<ConferenceLink>(this.OnClientInitialized));
+                                   new Callback<ConferenceLink>(this.OnClientInitialized));
             }
 
             // When no client was built, the caller's callback still runs with the empty client, so
@@ -1515,7 +1515,7 @@ namespace Jalrora.Core {
         /// name is live.
         /// </summary>
         private PaneTable AddPaneTable(ConferenceLink e) {
-            var element = new PaneTable(new QueueLayout<object>(this.OnPaneTable), e);
+            var element = new PaneTable(new Callback<object>(this.OnPaneTable), e);
             object thisLock = null;
             bool resourceConstraint = StreamCollection.ProcessFunction(19192) != 0;
             try {
@@ -1595,7 +1595,7 @@ namespace Jalrora.Core {
 
             // Read the field once. Unsubscribing concurrently then cannot turn the list null
             // between the check and the call.
-            QueueLayout<ServerService> handlers = serverServiceHandlers;
+            Callback<ServerService> handlers = serverServiceHandlers;
             if (handlers != null) {
                 try {
                     ServerService args = new ServerService();
@@ -1630,7 +1630,7 @@ namespace Jalrora.Core {
             // The pool and its values are written into the event before subscribers see it.
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<MethodSite> handlers = methodSiteHandlers;
+            Callback<MethodSite> handlers = methodSiteHandlers;
             if (handlers != null) {
                 try {
                     ToolbarSettings.ProcessFunction(handlers, e);
@@ -1645,7 +1645,7 @@ namespace Jalrora.Core {
         private void RaiseFunctionHelper(FunctionHelper e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<FunctionHelper> handlers = functionHelperHandlers;
+            Callback<FunctionHelper> handlers = functionHelperHandlers;
             if (handlers != null) {
                 try {
                     EmulatorStack.ProcessFunction(handlers, e);
@@ -1660,7 +1660,7 @@ namespace Jalrora.Core {
         private void RaiseDatabaseInvoker(DatabaseInvoker e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<DatabaseInvoker> handlers = databaseInvokerHandlers;
+            Callback<DatabaseInvoker> handlers = databaseInvokerHandlers;
             if (handlers != null) {
                 try {
                     AssemblySettings.ProcessFunction(handlers, e);
@@ -1675,7 +1675,7 @@ namespace Jalrora.Core {
         private void RaiseDriveService(DriveService e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<DriveService> handlers = driveServiceHandlers;
+            Callback<DriveService> handlers = driveServiceHandlers;
             if (handlers != null) {
                 try {
                     ClientInfo.ProcessFunction(handlers, e);
@@ -1690,7 +1690,7 @@ namespace Jalrora.Core {
         private void RaiseResource(Resource e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<Resource> handlers = resourceHandlers;
+            Callback<Resource> handlers = resourceHandlers;
             if (handlers != null) {
                 try {
                     CommandTable.ProcessFunction(handlers, e);
@@ -1705,7 +1705,7 @@ namespace Jalrora.Core {
         private void RaiseGroupList(GroupList e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<GroupList> handlers = groupListHandlers;
+            Callback<GroupList> handlers = groupListHandlers;
             if (handlers != null) {
                 try {
                     ReferenceInvoker.ProcessFunction(handlers, e);
@@ -1720,7 +1720,7 @@ namespace Jalrora.Core {
         private void RaiseStreamDictionary(StreamDictionary e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<StreamDictionary> handlers = streamDictionaryHandlers;
+            Callback<StreamDictionary> handlers = streamDictionaryHandlers;
             if (handlers != null) {
                 try {
                     FunctionQueue.ProcessFunction(handlers, e);
@@ -1735,7 +1735,7 @@ namespace Jalrora.Core {
         private void RaiseFormSet(FormSet e) {
             EditorScope.ProcessFunction(e, this);
             PackageSite.ProcessFunction(e, DeviceContext.QuoteSymbol(this));
-            QueueLayout<FormSet> handlers = formSetHandlers;
+            Callback<FormSet> handlers = formSetHandlers;
             if (handlers != null) {
                 try {
                     StubDictionary.ProcessFunction(handlers, e);
@@ -1753,7 +1753,7 @@ namespace Jalrora.Core {
         /// fixed default is returned and the caller logs.
         /// </summary>
         private bool RaiseException(System.Exception e) {
-            QueueLayout<XmlFileSerializer> _callInfo = exceptionHandlers;
+            Callback<XmlFileSerializer> _callInfo = exceptionHandlers;
             if (_callInfo != null) {
                 XmlFileSerializer p = new XmlFileSerializer();
                 GroupSettings.ProcessFunction(p, e);

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupHelperConditionAttribute
     {
-        internal static QueueLayout<StubType> ProcessFunction(LeaveArgs e)
+        internal static Callback<StubType> ProcessFunction(LeaveArgs e)
         {
             return e.OnComplete;
         }

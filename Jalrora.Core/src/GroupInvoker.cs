@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class GroupInvoker
     {
-        private IconFactory packet;
+        private SctpPacket packet;
         /// <summary>
         /// The meaning of the state value is decided by callers; this class does not check its
         /// range.
@@ -17,7 +17,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="MessageBox"></param>
         /// <param name="state"></param>
-        public GroupInvoker(IconFactory MessageBox, int state)
+        public GroupInvoker(SctpPacket MessageBox, int state)
         {
             // Null is accepted for the packet.
             this.Packet = MessageBox;
@@ -27,7 +27,7 @@ namespace Jalrora.Core
         /// <summary>
         /// the packet.
         /// </summary>
-        public IconFactory Packet
+        public SctpPacket Packet
         {
             get
             {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupLayout
     {
-        internal static QueueLayout<FormStack> ProcessFunction(TcpAcceptArgs e)
+        internal static Callback<FormStack> ProcessFunction(TcpAcceptArgs e)
         {
             return e.OnComplete;
         }

@@ -6,15 +6,15 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Text value whose content is the string encoded with the shared OutlineAttribute encoding.
 	/// </summary>
-	internal sealed class GroupOptions : DirectoryResolver
+	internal sealed class Asn1PrintableStringElement : Asn1Element
 	{
 		private string text;
 
-		public GroupOptions()
+		public Asn1PrintableStringElement()
 		{
 		}
 
-		public GroupOptions(string str)
+		public Asn1PrintableStringElement(string str)
 		{
 			Value = str;
 		}
@@ -25,7 +25,7 @@ namespace Jalrora.Core
 			set { this.text = value; }
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			// PrintableString: universal tag 19, primitive, definite length.
 			at = 19;
@@ -34,7 +34,7 @@ namespace Jalrora.Core
 			c = false;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			Encoding strEnc = OutlineAttribute.ProcessFunction();
 			
@@ -47,13 +47,13 @@ namespace Jalrora.Core
 		/// Decodes all content bytes with the same encoding QuoteSymbol uses, so a round trip keeps
 		/// the text.
 		/// </summary>
-		public static GroupOptions HideForm(byte[] contents)
+		public static Asn1PrintableStringElement HideForm(byte[] contents)
 		{
 			Encoding strEnc = OutlineAttribute.ProcessFunction();
 			
 			String str = strEnc.GetString(contents, 0, contents.Length);
 			
-			return new GroupOptions(str);
+			return new Asn1PrintableStringElement(str);
 		}
 	}
 }

@@ -432,9 +432,9 @@ namespace Jalrora.Core
 		/// Handler slots for each outcome. They may be left unset, and the slot types differ from
 		/// those of GroupInfo.
 		/// </summary>
-		public QueueLayout<DeploymentLayout> OnComplete { get; set; }
-		public QueueLayout<ActivatorSet> OnFailure { get; set; }
-		public QueueLayout<ActionConverter> OnSuccess { get; set; }
+		public Callback<DeploymentLayout> OnComplete { get; set; }
+		public Callback<ActivatorSet> OnFailure { get; set; }
+		public Callback<ActionConverter> OnSuccess { get; set; }
 	}
 	
 	[System.Runtime.InteropServices.ComVisible(true)]
@@ -487,9 +487,9 @@ namespace Jalrora.Core
 		public GroupInfo ()
 		{
 		}
-		public QueueLayout<MenuItemTable> OnComplete { get; set; }
-		public QueueLayout<PathConverter> OnFailure { get; set; }
-		public QueueLayout<ToolbarConverter> OnSuccess { get; set; }
+		public Callback<MenuItemTable> OnComplete { get; set; }
+		public Callback<PathConverter> OnFailure { get; set; }
+		public Callback<ToolbarConverter> OnSuccess { get; set; }
 	}
 	
 	[System.Runtime.InteropServices.ComVisible(true)]
@@ -602,13 +602,13 @@ namespace Jalrora.Core
 		{
 			PageOptionsConditionAttribute.ProcessFunction(this, conferenceId);
 		}
-		private QueueLayout<DeviceSite> offerAnswerHandlers;
-		private QueueLayout<Assembly> candidateHandlers;
+		private Callback<DeviceSite> offerAnswerHandlers;
+		private Callback<Assembly> candidateHandlers;
 		private string conferenceId;
-		internal void add_ClearClient (QueueLayout<DeviceSite> val)
+		internal void add_ClearClient (Callback<DeviceSite> val)
 		{
 			var h =  offerAnswerHandlers;
-			QueueLayout<DeviceSite> p, n;
+			Callback<DeviceSite> p, n;
 			do {
 				p = h;
 				var d =  DriveSettings.ProcessFunction(p, val);
@@ -621,10 +621,10 @@ namespace Jalrora.Core
 			} while ((object)h != (object)p);
 		}
 
-		internal void remove_ClearClient (QueueLayout<DeviceSite> val)
+		internal void remove_ClearClient (Callback<DeviceSite> val)
 		{
 			var h =  offerAnswerHandlers;
-			QueueLayout<DeviceSite> p, n;
+			Callback<DeviceSite> p, n;
 			do {
 				p = h;
 				var d =  ComponentSet.ProcessFunction(p, val);
@@ -634,10 +634,10 @@ namespace Jalrora.Core
 				h =  System.Threading.Interlocked.CompareExchange(ref offerAnswerHandlers, n, p);
 			} while ((object)h != (object)p);
 		}
-		internal void add_ClearClient (QueueLayout<Assembly> val)
+		internal void add_ClearClient (Callback<Assembly> val)
 		{
 			var h =  candidateHandlers;
-			QueueLayout<Assembly> p, n;
+			Callback<Assembly> p, n;
 			do {
 				p = h;
 				var d =  DriveSettings.ProcessFunction(p, val);
@@ -648,10 +648,10 @@ namespace Jalrora.Core
 			} while ((object)h != (object)p);
 		}
 
-		internal void remove_ClearClient (QueueLayout<Assembly> val)
+		internal void remove_ClearClient (Callback<Assembly> val)
 		{
 			var h =  candidateHandlers;
-			QueueLayout<Assembly> p, n;
+			Callback<Assembly> p, n;
 			do {
 				p = h;
 				var d =  ComponentSet.ProcessFunction(p, val);

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupServiceConditionAttribute
     {
-        internal static void ProcessFunction(DeviceResolver e, string o)
+        internal static void ProcessFunction(EmulatedDatagram e, string o)
         {
             e.SourceIPAddress = o;
         }

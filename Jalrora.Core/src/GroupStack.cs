@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
     internal sealed class GroupStack
     {
-        internal static XmlFileStack[] ProcessFunction(List<XmlFileStack> e)
+        internal static SctpErrorCause[] ProcessFunction(List<SctpErrorCause> e)
         {
             return e.ToArray();
         }

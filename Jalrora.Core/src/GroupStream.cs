@@ -5,14 +5,14 @@ namespace Jalrora.Core
     /// <summary>
     /// Null value type: it holds no data and has empty content.
     /// </summary>
-    internal sealed class GroupStream : DirectoryResolver
+    internal sealed class Asn1NullElement : Asn1Element
     {
-        public GroupStream()
+        public Asn1NullElement()
             : base()
         {
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18220);
             klass = StreamCollection.ProcessFunction(18224);
@@ -20,7 +20,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18232) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             byte[] data = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(18236));
             return data;
@@ -29,14 +29,14 @@ namespace Jalrora.Core
         /// <summary>
         /// Any non-empty content is rejected with null rather than an exception.
         /// </summary>
-        public static GroupStream HideForm(byte[] e)
+        public static Asn1NullElement HideForm(byte[] e)
         {
             nuint length = FileAttributeConditionAttribute.ProcessFunction(e);
             if ((int)length != 0)
             {
                 return null;
             }
-            return new GroupStream();
+            return new Asn1NullElement();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconContext
     {
-        internal static QueueLayout<AspectTree> ProcessFunction(TextFileSerializer e)
+        internal static Callback<AspectTree> ProcessFunction(TextFileSerializer e)
         {
             return e.OnComplete;
         }

@@ -3,9 +3,9 @@ namespace Jalrora.Core
 {
     internal sealed class IconConverter
     {
-        internal static List<ViewInfo> ProcessFunction()
+        internal static List<RtcpPacket> ProcessFunction()
         {
-            return new List<ViewInfo>();
+            return new List<RtcpPacket>();
         }
     }
 }

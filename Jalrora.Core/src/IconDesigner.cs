@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconDesigner
     {
-        internal static void ProcessFunction(QueueLayout<AddinEditor> e, AddinEditor o)
+        internal static void ProcessFunction(Callback<AddinEditor> e, AddinEditor o)
         {
             e(o);
         }

@@ -37,7 +37,7 @@ namespace Jalrora.Core
         private readonly string canonicalName;
         private readonly bool serviceMatches;
         private readonly int timeout;
-        private readonly DatabaseStack[] virtualAdapters;
+        private readonly EmulatedNetworkAdapter[] virtualAdapters;
         private readonly bool suppressPrivateCandidates;
         private readonly bool suppressPublicCandidates;
         private readonly bool suppressRelayCandidates;
@@ -60,7 +60,7 @@ namespace Jalrora.Core
             string[] relayUsernames, string[] relayPasswords, string[] relayRealms, SelfSignedCertificate dtlsCertificate,
             StoreAttribute[] dtlsCipherSuites, ConfigType dtlsClientVersion, ConfigType dtlsServerMinVersion,
             ConfigType dtlsServerMaxVersion, string iceUsernameFragment, string icePassword, string canonicalName,
-            bool serviceMatches, int timeout, DatabaseStack[] virtualAdapters, bool suppressPrivateCandidates,
+            bool serviceMatches, int timeout, EmulatedNetworkAdapter[] virtualAdapters, bool suppressPrivateCandidates,
             bool suppressPublicCandidates, bool suppressRelayCandidates, bool disableAutomaticReports, int serviceNode)
         {
             this.role = role;
@@ -98,28 +98,28 @@ namespace Jalrora.Core
         }
 
         /// <summary>Raised once, when every media stream has finished connecting.</summary>
-        public event QueueLayout<ReferenceTree> StateChanged;
+        public event Callback<ReferenceTree> StateChanged;
 
         /// <summary>Raised when the set of negotiated media streams changes.</summary>
-        public event QueueLayout<AspectDesigner> MediaStreamsChanged;
+        public event Callback<AspectDesigner> MediaStreamsChanged;
 
         /// <summary>Raised for every local candidate gathered (trickle ICE).</summary>
-        public event QueueLayout<AssistantLayout> LocalCandidate;
+        public event Callback<AssistantLayout> LocalCandidate;
 
         /// <summary>
         /// Raised before gathering with the local addresses; a handler may reorder or replace the
         /// array, and the addresses read back afterwards are the ones gathered on.
         /// </summary>
-        public event QueueLayout<ControlEditor> LocalAddresses;
+        public event Callback<ControlEditor> LocalAddresses;
 
-        public event QueueLayout<SolutionEditor> RtpPacket;
+        public event Callback<SolutionEditor> RtpPacket;
 
-        public event QueueLayout<XmlFileService> RtcpPackets;
+        public event Callback<XmlFileService> RtcpPackets;
 
-        public event QueueLayout<ActionToken> SctpMessage;
+        public event Callback<ActionToken> SctpMessage;
 
         /// <summary>Raised when a stream dies, a relay fails or the peer closes.</summary>
-        public event QueueLayout<OptionsContext> Error;
+        public event Callback<OptionsContext> Error;
 
         /// <summary>
         /// The ICE role: the controlling agent creates the offer (RFC 8445 section 6.1.1).
@@ -280,7 +280,7 @@ namespace Jalrora.Core
                 }
                 return;
             }
-            QueueLayout<AspectDesigner> changed = MediaStreamsChanged;
+            Callback<AspectDesigner> changed = MediaStreamsChanged;
             if (changed != null)
             {
                 AspectDesigner args = new AspectDesigner();
@@ -333,7 +333,7 @@ namespace Jalrora.Core
             {
                 try
                 {
-                    stream.Shutdown(message.Reason, false, new AspectInvoker(new QueueLayout<object>(OnStreamStopped), message));
+                    stream.Shutdown(message.Reason, false, new AspectInvoker(new Callback<object>(OnStreamStopped), message));
                 }
                 catch (Exception exception)
                 {
@@ -365,7 +365,7 @@ namespace Jalrora.Core
         /// Sends an RTP packet with the given payload type on the stream at index; the result is
         /// the byte count sent or MediaStream.SendError.
         /// </summary>
-        public int SendRtp(StoreTree packet, byte payloadType, int index)
+        public int SendRtp(RtpPacket packet, byte payloadType, int index)
         {
             MediaStream stream = StreamAt(index);
             if (stream == null)
@@ -376,7 +376,7 @@ namespace Jalrora.Core
             return stream.SendRtp(packet);
         }
 
-        public int SendRtcp(ViewInfo[] packets, int index)
+        public int SendRtcp(RtcpPacket[] packets, int index)
         {
             MediaStream stream = StreamAt(index);
             if (stream == null)
@@ -438,13 +438,13 @@ namespace Jalrora.Core
                 stream.DtlsServerMinVersion = dtlsServerMinVersion;
                 stream.DtlsServerMaxVersion = dtlsServerMaxVersion;
                 stream.EnableDtls(stream.UseDtls && stream.DtlsCertificate != null);
-                stream.OnLocalCandidate = new QueueLayout<IceCandidate>(OnLocalCandidate);
-                stream.OnRTPPacket = new BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream>(OnRtpPacket);
-                stream.OnRTCPPackets = new NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream>(OnRtcpPackets);
+                stream.OnLocalCandidate = new Callback<IceCandidate>(OnLocalCandidate);
+                stream.OnRTPPacket = new BitmapToken<RtpPacket, IceCandidate, TransportAddress, PackageHelper, MediaStream>(OnRtpPacket);
+                stream.OnRTCPPackets = new NodeAttribute<RtcpPacket[], IceCandidate, TransportAddress, MediaStream>(OnRtcpPackets);
                 stream.OnSCTPMessage = new BookmarkSet<DiskLayout, int, MediaStream>(OnSctpMessage);
-                stream.OnDeadStream = new QueueLayout<MediaStream>(OnDeadStream);
-                stream.OnRelayFailure = new QueueLayout<MediaStream>(OnRelayFailure);
-                stream.OnPeerClose = new QueueLayout<string>(OnPeerClose);
+                stream.OnDeadStream = new Callback<MediaStream>(OnDeadStream);
+                stream.OnRelayFailure = new Callback<MediaStream>(OnRelayFailure);
+                stream.OnPeerClose = new Callback<string>(OnPeerClose);
                 MediaStream current = stream;
                 stream.OnDTLSFinished = new MenuConverter(() => OnStreamReady(current, false));
                 stream.OnSCTPFinished = new MenuConverter(() => OnStreamReady(current, true));
@@ -501,7 +501,7 @@ namespace Jalrora.Core
                 streams = mediaStreams;
             }
             NetworkAdapterInfo[] addresses = GetLocalAddresses();
-            QueueLayout<ControlEditor> handler = LocalAddresses;
+            Callback<ControlEditor> handler = LocalAddresses;
             if (handler != null)
             {
                 ControlEditor args = new ControlEditor();
@@ -533,7 +533,7 @@ namespace Jalrora.Core
             List<NetworkAdapterInfo> addresses = new List<NetworkAdapterInfo>();
             if (virtualAdapters != null && virtualAdapters.Length > 0)
             {
-                foreach (DatabaseStack adapter in virtualAdapters)
+                foreach (EmulatedNetworkAdapter adapter in virtualAdapters)
                 {
                     addresses.Add(new NetworkAdapterInfo(adapter.Name, "255.255.255.255", 0));
                 }
@@ -780,7 +780,7 @@ namespace Jalrora.Core
                 connected = true;
                 StopTimer();
             }
-            QueueLayout<ReferenceTree> handler = StateChanged;
+            Callback<ReferenceTree> handler = StateChanged;
             if (handler != null)
             {
                 ReferenceTree args = new ReferenceTree();
@@ -791,7 +791,7 @@ namespace Jalrora.Core
 
         private void OnLocalCandidate(IceCandidate candidate)
         {
-            QueueLayout<AssistantLayout> handler = LocalCandidate;
+            Callback<AssistantLayout> handler = LocalCandidate;
             if (handler == null)
             {
                 return;
@@ -803,9 +803,9 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnRtpPacket(StoreTree packet, IceCandidate candidate, TransportAddress remoteAddress, PackageHelper format, MediaStream stream)
+        private void OnRtpPacket(RtpPacket packet, IceCandidate candidate, TransportAddress remoteAddress, PackageHelper format, MediaStream stream)
         {
-            QueueLayout<SolutionEditor> handler = RtpPacket;
+            Callback<SolutionEditor> handler = RtpPacket;
             if (handler == null)
             {
                 return;
@@ -819,9 +819,9 @@ namespace Jalrora.Core
             handler(args);
         }
 
-        private void OnRtcpPackets(ViewInfo[] packets, IceCandidate candidate, TransportAddress remoteAddress, MediaStream stream)
+        private void OnRtcpPackets(RtcpPacket[] packets, IceCandidate candidate, TransportAddress remoteAddress, MediaStream stream)
         {
-            QueueLayout<XmlFileService> handler = RtcpPackets;
+            Callback<XmlFileService> handler = RtcpPackets;
             if (handler == null)
             {
                 return;
@@ -836,7 +836,7 @@ namespace Jalrora.Core
 
         private void OnSctpMessage(DiskLayout message, int streamId, MediaStream stream)
         {
-            QueueLayout<ActionToken> handler = SctpMessage;
+            Callback<ActionToken> handler = SctpMessage;
             if (handler == null)
             {
                 return;
@@ -871,7 +871,7 @@ namespace Jalrora.Core
             {
                 return;
             }
-            QueueLayout<OptionsContext> handler = Error;
+            Callback<OptionsContext> handler = Error;
             if (handler != null)
             {
                 OptionsContext args = new OptionsContext();

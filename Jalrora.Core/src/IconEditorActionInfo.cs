@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class IconEditorActionInfo
     {
-        internal static readonly QueueLayout<MemoryConverter> lastName;
+        internal static readonly Callback<MemoryConverter> lastName;
     }
 }

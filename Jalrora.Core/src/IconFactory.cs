@@ -7,19 +7,19 @@ namespace Jalrora.Core
 	/// One whole packet: header, chunk list, and the unrecognized chunks the parser collected for
 	/// reporting back to the sender.
 	/// </summary>
-	internal sealed class IconFactory
+	internal sealed class SctpPacket
 	{
-		private FormDictionary[] unrecognizedChunks;
-		private ConditionSettings header;
-		private FormDictionary[] chunks;
+		private SctpChunk[] unrecognizedChunks;
+		private SctpCommonHeader header;
+		private SctpChunk[] chunks;
 
-		public IconFactory(ConditionSettings header, FormDictionary[] chunks)
+		public SctpPacket(SctpCommonHeader header, SctpChunk[] chunks)
 		{
 			NetworkSetConditionAttribute.ProcessFunction(this, header);
 			BitmapTokenConditionAttribute.ProcessFunction(this, chunks);
 		}
 
-		public FormDictionary[] UnrecognizedChunksThatShouldBeReportedToSender
+		public SctpChunk[] UnrecognizedChunksThatShouldBeReportedToSender
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ConditionSettings Header
+		public SctpCommonHeader Header
 		{
 			get
 			{
@@ -43,7 +43,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public FormDictionary[] Chunks
+		public SctpChunk[] Chunks
 		{
 			get
 			{
@@ -55,16 +55,16 @@ namespace Jalrora.Core
 			}
 		}
 
-		public byte[] ProcessFunction()
+		public byte[] ToBytes()
 		{
 			byte[] result = ProcessFunction(this);
 			return result;
 		}
 
-		private static byte[] ProcessFunction(IconFactory packet)
+		private static byte[] ProcessFunction(SctpPacket packet)
 		{
 			OptionsResolver writer = new OptionsResolver();
-			ConditionSettings header = TreeNodeOptions.ProcessFunction(packet);
+			SctpCommonHeader header = TreeNodeOptions.ProcessFunction(packet);
 			byte[] headerBytes = header.ProcessFunction();
 			writer.ProcessFunction(headerBytes);
 			int index = StreamCollection.ProcessFunction(15352);
@@ -74,14 +74,14 @@ namespace Jalrora.Core
 			{
 				try
 				{
-					FormDictionary[] packetChunks = MemoryCollection.ProcessFunction(packet);
-					byte[] chunkBytes = packetChunks[index].ProcessFunction();
+					SctpChunk[] packetChunks = MemoryCollection.ProcessFunction(packet);
+					byte[] chunkBytes = packetChunks[index].ToBytes();
 					writer.ProcessFunction(chunkBytes);
 				}
 				catch(Exception)
 				{
 					string message = ToolboxLoader.ProcessFunction(31377);
-					ActivatorAttribute.HideForm(message);
+					LogManager.Warn(message);
 				}
 				index = index + StreamCollection.ProcessFunction(15356);
 			}
@@ -108,33 +108,33 @@ namespace Jalrora.Core
 		/// Copies length minus offset bytes into a fresh buffer, so offsets inside the parser are
 		/// relative to that buffer.
 		/// </summary>
-		public static IconFactory QuoteSymbol(byte[] data, int offset, int length)
+		public static SctpPacket Parse(byte[] data, int offset, int length)
 		{
-			IconFactory packet;
+			SctpPacket packet;
 			try
 			{
 				byte[] buffer = ActivatorTypeConditionAttribute.ProcessFunction(length - offset);
 				PathEditor.bjm(data, offset, buffer, StreamCollection.ProcessFunction(15428), length - offset);
 				int position = StreamCollection.ProcessFunction(15432);
 				int bytesRead = StreamCollection.ProcessFunction(15436);
-				ConditionSettings header = ConditionSettings.ProcessFunction(buffer, out bytesRead);
+				SctpCommonHeader header = SctpCommonHeader.ProcessFunction(buffer, out bytesRead);
 				if (header == null)
 				{
 					return ActivatorAttributeActionInfo.lastName;
 				}
 				position = position + bytesRead;
-				List<FormDictionary> parsedChunks = AssemblyCollection.ProcessFunction();
-				List<FormDictionary> reportedChunks = AssemblyCollection.ProcessFunction();
+				List<SctpChunk> parsedChunks = AssemblyCollection.ProcessFunction();
+				List<SctpChunk> reportedChunks = AssemblyCollection.ProcessFunction();
 				bool continueParsing = StreamCollection.ProcessFunction(15440) != 0;
 				// Parsing stops on the first chunk that cannot be read, or when an unrecognized
 				// chunk asks for processing to stop.
 				while (position < length - offset && continueParsing)
 				{
-					FormDictionary chunk = FormDictionary.Parse(buffer, position, out bytesRead);
+					SctpChunk chunk = SctpChunk.Parse(buffer, position, out bytesRead);
 					if (chunk == null)
 					{
 						string message = ToolboxLoader.ProcessFunction(31436);
-						ActivatorAttribute.GenerateFile(message);
+						LogManager.Error(message);
 						continueParsing = StreamCollection.ProcessFunction(15444) != 0;
 					}
 					else
@@ -165,9 +165,9 @@ namespace Jalrora.Core
 					// A packet with no chunks is rejected and the fallback value is returned.
 					if (chunkCount > StreamCollection.ProcessFunction(15452))
 					{
-						FormDictionary[] chunkArray = ActivityFactory.ProcessFunction(parsedChunks);
-						packet = new IconFactory(header, chunkArray);
-						FormDictionary[] reportedArray = ActivityFactory.ProcessFunction(reportedChunks);
+						SctpChunk[] chunkArray = ActivityFactory.ProcessFunction(parsedChunks);
+						packet = new SctpPacket(header, chunkArray);
+						SctpChunk[] reportedArray = ActivityFactory.ProcessFunction(reportedChunks);
 						StubSetConditionAttribute.ProcessFunction(packet, reportedArray);
 						return packet;
 					}
@@ -177,17 +177,17 @@ namespace Jalrora.Core
 			catch(Exception)
 			{
 				string message = ToolboxLoader.ProcessFunction(31493);
-				ActivatorAttribute.ProcessFunction(message);
+				LogManager.Debug(message);
 				packet = ActivatorAttributeActionInfo.lastName;
 			}
 			return packet;
 		}
 
-		public static IconFactory HideForm(byte[] data)
+		public static SctpPacket Parse(byte[] data)
 		{
 			int offset = StreamCollection.ProcessFunction(15456);
 			int length = (int)FileAttributeConditionAttribute.ProcessFunction(data);
-			IconFactory packet = QuoteSymbol(data, offset, length);
+			SctpPacket packet = Parse(data, offset, length);
 			return packet;
 		}
 
@@ -195,7 +195,7 @@ namespace Jalrora.Core
 		/// Checks the checksum in place: the field is overwritten with fixed values, so the
 		/// caller's buffer is changed even when the check fails.
 		/// </summary>
-		public static bool ProcessFunction(byte[] data, int offset, int length)
+		public static bool VerifyChecksum(byte[] data, int offset, int length)
 		{
 			bool isValid;
 			try

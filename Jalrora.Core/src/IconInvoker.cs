@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconInvoker
     {
-        internal static void ProcessFunction(QueueLayout<ActionResolver> e, ActionResolver o)
+        internal static void ProcessFunction(Callback<ActionResolver> e, ActionResolver o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconList
     {
-        internal static void ProcessFunction(RegistryFactory e, int o)
+        internal static void ProcessFunction(SctpDataChunk e, int o)
         {
             e.StreamIdentifier = o;
         }

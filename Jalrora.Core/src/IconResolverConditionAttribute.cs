@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconResolverConditionAttribute
     {
-        internal static QueueLayout<CandidatePair> ProcessFunction(IceCandidate e)
+        internal static Callback<CandidatePair> ProcessFunction(IceCandidate e)
         {
             return e.OnValidPairFound;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconScopeConditionAttribute
     {
-        internal static OutlineEventArgs QuoteSymbol(IceComponent e)
+        internal static SrtpContext QuoteSymbol(IceComponent e)
         {
             return e.Encryptor;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class IconSerializerConditionAttribute
     {
-        internal static NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> ProcessFunction(MediaStream e)
+        internal static NodeAttribute<RtcpPacket[], IceCandidate, TransportAddress, MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnRTCPPackets;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class IconStackActionInfo
     {
-        internal static readonly AddinStream lastName;
+        internal static readonly SctpInvalidStreamIdentifierCause lastName;
     }
 }

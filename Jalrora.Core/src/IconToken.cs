@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Jalrora.Core
 {
-    internal sealed class IconToken : ActionStream
+    internal sealed class SctpInitChunk : ActionStream
     {
         private long initiateTag;
         private long aRwnd;
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         private byte[] supportedExtensionsChunks;
         private NodeSite[] unrecognizedParameters;
 
-        public IconToken(long initiateTag, long aRwnd, int os, int mis, long itsn)
+        public SctpInitChunk(long initiateTag, long aRwnd, int os, int mis, long itsn)
         {
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(14116) != 0);
             chunkType = NodeProvider.QuoteSymbol;
@@ -32,7 +32,7 @@ namespace Jalrora.Core
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(14120) != 0);
         }
 
-        public IconToken(long initiateTag, long aRwnd, int os, int mis, long itsn, EmulatorEventArgs[] ipv4Addresses, DialogSet partialReliability, ProcessLoader authentication, EditorLoader dynamicAddressReconfiguration, ResourceSet cookieLifeSpanIncrement, WindowInfo hostNameAddress, AssemblyLayout supportedAddressTypes) : this(initiateTag, aRwnd, os, mis, itsn)
+        public SctpInitChunk(long initiateTag, long aRwnd, int os, int mis, long itsn, EmulatorEventArgs[] ipv4Addresses, DialogSet partialReliability, ProcessLoader authentication, EditorLoader dynamicAddressReconfiguration, ResourceSet cookieLifeSpanIncrement, WindowInfo hostNameAddress, AssemblyLayout supportedAddressTypes) : this(initiateTag, aRwnd, os, mis, itsn)
         {
             ActivatorService.ProcessFunction(this, ipv4Addresses);
             NodeToken.ProcessFunction(this, cookieLifeSpanIncrement);
@@ -157,7 +157,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] data = ProcessFunction(this);
             return data;
@@ -168,13 +168,13 @@ namespace Jalrora.Core
         /// optional parameters, then the length is patched in at the end. Changing the write order
         /// changes the wire layout.
         /// </summary>
-        public static byte[] ProcessFunction(IconToken chunk)
+        public static byte[] ProcessFunction(SctpInitChunk chunk)
         {
             OptionsResolver writer = new OptionsResolver();
 
             // The type byte comes first, then one flag byte. Both must precede the fixed fields,
             // because the length is later written at a fixed offset from the start.
-            int chunkType = ((FormDictionary)chunk).TypeValue;
+            int chunkType = ((SctpChunk)chunk).TypeValue;
             writer.ProcessFunction((byte)chunkType);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(13872));
 
@@ -204,7 +204,7 @@ namespace Jalrora.Core
                      i = i + StreamCollection.ProcessFunction(13880))
                 {
                     EmulatorEventArgs[] addresses = BitmapOptions.ProcessFunction(chunk);
-                    writer.ProcessFunction(addresses[i].ProcessFunction());
+                    writer.ProcessFunction(addresses[i].ToBytes());
                 }
             }
 
@@ -213,19 +213,19 @@ namespace Jalrora.Core
             if (ComponentInvoker.ProcessFunction(chunk) != null)
             {
                 ResourceSet cookieLifeSpan = ComponentInvoker.ProcessFunction(chunk);
-                writer.ProcessFunction(cookieLifeSpan.ProcessFunction());
+                writer.ProcessFunction(cookieLifeSpan.ToBytes());
             }
 
             if (FormEventArgs.ProcessFunction(chunk) != null)
             {
                 WindowInfo hostName = FormEventArgs.ProcessFunction(chunk);
-                writer.ProcessFunction(hostName.ProcessFunction());
+                writer.ProcessFunction(hostName.ToBytes());
             }
 
             if (BookmarkOptions.ProcessFunction(chunk) != null)
             {
                 AssemblyLayout addressTypes = BookmarkOptions.ProcessFunction(chunk);
-                writer.ProcessFunction(addressTypes.ProcessFunction());
+                writer.ProcessFunction(addressTypes.ToBytes());
             }
 
             if (AspectProvider.ProcessFunction(chunk) != null)
@@ -236,7 +236,7 @@ namespace Jalrora.Core
                 // presence of the feature is sent.
                 if (StoreScope.ProcessFunction(partialReliability))
                 {
-                    byte[] partialReliabilityData = new VectorResolver().ProcessFunction();
+                    byte[] partialReliabilityData = new VectorResolver().ToBytes();
                     writer.ProcessFunction(partialReliabilityData);
                 }
             }
@@ -247,7 +247,7 @@ namespace Jalrora.Core
             byte[] extensions = chunk.BuildSupportedExtensions();
             if ((int)FileAttributeConditionAttribute.ProcessFunction(extensions) > StreamCollection.ProcessFunction(13884))
             {
-                byte[] extensionsData = new EmulatorDesigner(extensions).ProcessFunction();
+                byte[] extensionsData = new EmulatorDesigner(extensions).ToBytes();
                 writer.ProcessFunction(extensionsData);
             }
 
@@ -264,15 +264,15 @@ namespace Jalrora.Core
                 // The random value, chunk list and algorithms are written in this order, each
                 // wrapped in its own parameter type.
                 byte[] randomValue = GroupSet.ProcessFunction(StoreSettings.ProcessFunction(chunk));
-                byte[] randomData = new QueueTree(randomValue).ProcessFunction();
+                byte[] randomData = new QueueTree(randomValue).ToBytes();
                 writer.ProcessFunction(randomData);
 
                 int[] chunkList = WindowEventArgs.ProcessFunction(StoreSettings.ProcessFunction(chunk));
-                byte[] chunkListData = new BuilderAttribute(chunkList).ProcessFunction();
+                byte[] chunkListData = new BuilderAttribute(chunkList).ToBytes();
                 writer.ProcessFunction(chunkListData);
 
                 byte[] algorithms = PcitureProvider.ProcessFunction(StoreSettings.ProcessFunction(chunk));
-                byte[] algorithmsData = new ToolbarSet(algorithms).ProcessFunction();
+                byte[] algorithmsData = new ToolbarSet(algorithms).ToBytes();
                 writer.ProcessFunction(algorithmsData);
             }
 
@@ -319,7 +319,7 @@ namespace Jalrora.Core
                 if (StoreSettings.QuoteSymbol(this) != null && !NodeStack.ProcessFunction(StoreSettings.QuoteSymbol(this)))
                 {
                     string message = ToolboxLoader.ProcessFunction(29062);
-                    ActivatorAttribute.HideForm(message);
+                    LogManager.Warn(message);
                     byte[] empty = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(14048));
                     return empty;
                 }
@@ -397,7 +397,7 @@ namespace Jalrora.Core
                     string message = ToolboxLoader.ProcessFunction(29250);
                     string[] arguments = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(14096));
                     arguments[StreamCollection.ProcessFunction(14100)] = ControlSite.ProcessFunction(ref OutlineConverter.ProcessFunction(this)[i]);
-                    ActivatorAttribute.ProcessFunction(message, arguments);
+                    LogManager.Debug(message, arguments);
                 }
             }
 
@@ -421,12 +421,12 @@ namespace Jalrora.Core
         /// stopped. On a bad parameter or any exception, it returns lastName and sets length to a
         /// fixed value, so callers must check the result before using length.
         /// </summary>
-        public static IconToken QuoteSymbol(byte[] data, out int length)
+        public static SctpInitChunk QuoteSymbol(byte[] data, out int length)
         {
             try
             {
                 string startMessage = ToolboxLoader.ProcessFunction(28864);
-                ActivatorAttribute.ProcessFunction(startMessage);
+                LogManager.Debug(startMessage);
 
                 // The fixed fields are read from fixed offsets. The declared chunk length, not
                 // data.Length, bounds the parameter loop.
@@ -443,13 +443,13 @@ namespace Jalrora.Core
                 // carrying the stop bit clears it, later parameters are still stepped over and can
                 // still be reported, but they are no longer applied to the chunk.
                 bool keepProcessing = (byte)StreamCollection.ProcessFunction(13928) != 0;
-                IconToken chunk = new IconToken(initiateTag, aRwnd, os, mis, itsn);
+                SctpInitChunk chunk = new SctpInitChunk(initiateTag, aRwnd, os, mis, itsn);
                 int offset = StreamCollection.ProcessFunction(13932);
                 // Each pass advances by the length the parameter parser reports through the out
                 // argument. This relies on that length being positive to make progress.
                 for (; offset < chunkLength; offset = offset + length)
                 {
-                    StoreStream parameter = StoreStream.QuoteSymbol(data, offset, out length);
+                    SctpParameter parameter = SctpParameter.QuoteSymbol(data, offset, out length);
                     // A single unparseable parameter abandons the whole chunk instead of skipping
                     // that parameter.
                     if (parameter == null)
@@ -501,7 +501,7 @@ namespace Jalrora.Core
                     // This reporting check runs for every parameter read, whatever branch handled
                     // it above.
                     int reportedType = parameter.TypeValue;
-                    if (StoreStream.QuoteSymbol(reportedType))
+                    if (SctpParameter.QuoteSymbol(reportedType))
                     {
                         NodeSite unrecognizedParameter = NodeSite.QuoteSymbol(parameter);
                         ResourceSettings.ProcessFunction(unrecognized, unrecognizedParameter);
@@ -522,7 +522,7 @@ namespace Jalrora.Core
             catch (Exception)
             {
                 string errorMessage = ToolboxLoader.ProcessFunction(28971);
-                ActivatorAttribute.GenerateFile(errorMessage);
+                LogManager.Error(errorMessage);
                 length = StreamCollection.ProcessFunction(14044);
                 return XmlFileSetActionInfo.lastName;
             }
@@ -533,7 +533,7 @@ namespace Jalrora.Core
         /// any order: the first one creates the settings object, and later ones mark it enabled and
         /// add their piece to it.
         /// </summary>
-        private static void ParseOptionalParameter(IconToken chunk, StoreStream parameter, List<NodeSite> unrecognized, ref bool keepProcessing)
+        private static void ParseOptionalParameter(SctpInitChunk chunk, SctpParameter parameter, List<NodeSite> unrecognized, ref bool keepProcessing)
         {
             if (parameter.TypeValue == StreamCollection.ProcessFunction(13972) && keepProcessing)
             {

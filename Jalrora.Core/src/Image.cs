@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class Image
     {
-        internal static void ProcessFunction(ConfigTree e, PluginToken o)
+        internal static void ProcessFunction(X509TbsCertificate e, PluginToken o)
         {
             e.Subject = o;
         }

@@ -45,7 +45,7 @@ namespace Jalrora.Core
     }
     internal sealed class ImageEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<GroupProvider> e, GroupProvider o)
+        internal static void ProcessFunction(Callback<GroupProvider> e, GroupProvider o)
         {
             e(o);
         }
@@ -134,14 +134,14 @@ namespace Jalrora.Core
     }
     internal sealed class ImageManager
     {
-        internal static int ProcessFunction(PageSet e)
+        internal static int ProcessFunction(EmulatedDatagramSocket e)
         {
             return e.RemotePort;
         }
         protected internal static readonly ImageManager lastName;
         internal static readonly ImageManager nameHeader;
 
-        internal static int QuoteSymbol(PageSet e)
+        internal static int QuoteSymbol(EmulatedDatagramSocket e)
         {
             return e.RemotePort;
         }
@@ -173,7 +173,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly ImageQueue lastName;
 
-        internal static int ProcessFunction(PageScope e)
+        internal static int ProcessFunction(SctpInitAckChunk e)
         {
             return e.OS;
         }
@@ -259,7 +259,7 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly ImageSet lastName;
         internal static readonly ImageSet nameHeader;
-        internal static PageSerializer ProcessFunction(EmulatorSerializer e)
+        internal static PageSerializer ProcessFunction(SctpAssociation e)
         {
             return e.OutboundChannels;
         }
@@ -314,12 +314,12 @@ namespace Jalrora.Core
         protected internal static readonly ImageStream lastName;
         internal static readonly ImageStream nameHeader;
 
-        internal static PluginToken QuoteSymbol(ConfigTree e)
+        internal static PluginToken QuoteSymbol(X509TbsCertificate e)
         {
             return e.Issuer;
         }
 
-        internal static PluginToken ProcessFunction(ConfigTree e)
+        internal static PluginToken ProcessFunction(X509TbsCertificate e)
         {
             return e.Issuer;
         }
@@ -333,12 +333,12 @@ namespace Jalrora.Core
         internal static readonly ImageTable lastName;
         internal static void ProcessFunction(bool e)
         {
-            EmulatorSerializer.ProcessIncomingSACK = e;
+            SctpAssociation.ProcessIncomingSACK = e;
         }
     }
     internal sealed class ImageTableConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> e, string o, QueueLayout<SubscribeReceiveArgs> p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>> e, string o, Callback<SubscribeReceiveArgs> p)
         {
             e[o] = p;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ImageAttribute
     {
-        internal static MenuConverter ProcessFunction(EmulatorSerializer e)
+        internal static MenuConverter ProcessFunction(SctpAssociation e)
         {
             return e.OnAssociationInitiationFailure;
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Runs the callback once with the state, after the delay in milliseconds, on a pool thread.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<object> e, int o, object p)
+        internal static void ProcessFunction(Callback<object> e, int o, object p)
         {
             System.Threading.Tasks.Task.Delay(o).ContinueWith(t => e(p));
         }

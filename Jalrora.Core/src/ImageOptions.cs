@@ -5,19 +5,19 @@ using System.Text;
 namespace Jalrora.Core
 {
 	[ComVisible(true)]
-	public sealed class ImageOptions : ClientEditor
+	public sealed class ImageOptions : Logger
 	{
 		private StringBuilder _Context = new StringBuilder();
 
 		private object DeploymentDictionary = new object();
 
-		private QueueLayout<string> _Serializer;
+		private Callback<string> _Serializer;
 
-		public ImageOptions() : this((ComponentLayout)StreamCollection.ProcessFunction(4720))
+		public ImageOptions() : this((LogLevel)StreamCollection.ProcessFunction(4720))
 		{
 		}
 
-		public ImageOptions(ComponentLayout level)
+		public ImageOptions(LogLevel level)
 		{
 			AssemblyScope.ProcessFunction(this, level);
 		}
@@ -49,7 +49,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public QueueLayout<string> Lines
+		public Callback<string> Lines
 		{
 			get
 			{
@@ -142,7 +142,7 @@ namespace Jalrora.Core
 				PackageTree.ProcessFunction(buffer, str1);
 				if (this._Serializer != null)
 				{
-					QueueLayout<string> lines = this._Serializer;
+					Callback<string> lines = this._Serializer;
 					DiskService.ProcessFunction(lines, message);
 				}
 			}
@@ -155,22 +155,22 @@ namespace Jalrora.Core
 			}
 		}
 
-		protected override void ProcessFunction(ComponentLayout componentserializer, string str, Exception ex)
+		protected override void ProcessFunction(LogLevel componentserializer, string str, Exception ex)
 		{
 			ImageOptions options = this;
-			ComponentLayout componentLayout = componentserializer;
+			LogLevel componentLayout = componentserializer;
 			string format = ToolboxLoader.ProcessFunction(1356);
 			string str1 = PathManager.ProcessFunction(format, str, System.Convert.ToString(ex));
 			options.ProcessFunction(componentLayout, str1);
 		}
 
-		protected override void ProcessFunction(ComponentLayout componentserializer, string str)
+		protected override void ProcessFunction(LogLevel componentserializer, string str)
 		{
 			string str1;
 			string levelName;
 			ImageOptions options = this;
 			str1 = ToolboxLoader.ProcessFunction(1214);
-			levelName = ClientEditor.HideForm(componentserializer, StreamCollection.ProcessFunction(4716) != 0);
+			levelName = Logger.HideForm(componentserializer, StreamCollection.ProcessFunction(4716) != 0);
 			string str2 = PathManager.ProcessFunction(str1, levelName, str);
 			options.QuoteSymbol(str2);
 		}

@@ -4,15 +4,15 @@ namespace Jalrora.Core
 	/// Object identifier value: holds the arc list and encodes the first two arcs into one byte as
 	/// 40 * first + second.
 	/// </summary>
-	internal sealed class ImageService : DirectoryResolver
+	internal sealed class Asn1ObjectIdentifierElement : Asn1Element
 	{
 		private long[] values;
 
-		public ImageService()
+		public Asn1ObjectIdentifierElement()
 		{
 		}
 
-		public ImageService(long[] values)
+		public Asn1ObjectIdentifierElement(long[] values)
 		{
 			Values = values;
 		}
@@ -56,10 +56,10 @@ namespace Jalrora.Core
 		}
 
 		/// <summary>
-		/// Reports this value's fixed tag numbers; the tag sort in FunctionInfo reads the first out
+		/// Reports this value's fixed tag numbers; the tag sort in Asn1SetElement reads the first out
 		/// value.
 		/// </summary>
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			// OBJECT IDENTIFIER: universal tag 6, primitive, definite length.
 			at = 6;
@@ -68,12 +68,12 @@ namespace Jalrora.Core
 			c = false;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			// An empty arc list is rejected before Values[0] is read.
 			if (Values.Length == 0)
 			{
-				ActivatorAttribute.GenerateFile("OBJECT IDENTIFIER must have at least one OID component");
+				LogManager.Error("OBJECT IDENTIFIER must have at least one OID component");
 				return null;
 			}
 			
@@ -81,7 +81,7 @@ namespace Jalrora.Core
 			
 			if (second < 0 || second > 2)
 			{
-				ActivatorAttribute.GenerateFile("First OID component is invalid");
+				LogManager.Error("First OID component is invalid");
 				return null;
 			}
 			
@@ -93,7 +93,7 @@ namespace Jalrora.Core
 			{
 				if (third < 0 || third > 39)
 				{
-					ActivatorAttribute.GenerateFile("Second OID component is invalid");
+					LogManager.Error("Second OID component is invalid");
 					return null;
 				}
 			}
@@ -104,7 +104,7 @@ namespace Jalrora.Core
 			
 			for (int i = 2; i < Values.Length; ++i)
 			{
-				men.ProcessFunction(DirectoryResolver.HideForm(Values[i]));
+				men.ProcessFunction(Asn1Element.HideForm(Values[i]));
 			}
 			
 			return men.QuoteSymbol();
@@ -113,7 +113,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Splits the first byte back into two arcs, e.g. 42 gives 1 and 2, and 85 gives 2 and 5.
 		/// </summary>
-		public static ImageService HideForm(byte[] contents)
+		public static Asn1ObjectIdentifierElement HideForm(byte[] contents)
 		{
 			byte first = contents[0];
 			int second = 0;
@@ -162,7 +162,7 @@ namespace Jalrora.Core
 				pos += bytesRead;
 			}
 			
-			return new ImageService(values);
+			return new Asn1ObjectIdentifierElement(values);
 		}
 
 		/// <summary>

@@ -3,16 +3,16 @@ namespace Jalrora.Core {
     using System.Runtime.InteropServices;
 
     [ComVisible(true)]
-    public sealed class ImageType {
+    public sealed class WaitSignal {
 
-        public ImageType() {
+        public WaitSignal() {
         }
 
         /// <summary>
         /// Waits, inside a lock on this object, until another thread signals it; every caller
         /// holds that lock and uses this as the wait of its signal.
         /// </summary>
-        public void ProcessFunction() {
+        public void Wait() {
             Monitor.Wait(this);
         }
 
@@ -20,7 +20,7 @@ namespace Jalrora.Core {
         /// Waits for a signal, where dwOperationTimeout specifies the timeout in ms
         /// </summary>
         /// <param name="dwOperationTimeout"></param>
-        public void ProcessFunction(int dwOperationTimeout) {
+        public void Wait(int dwOperationTimeout) {
             // The timeout is in milliseconds; zero only releases and retakes the lock, and
             // Timeout.Infinite waits without limit.
             Monitor.Wait(this, dwOperationTimeout);
@@ -29,11 +29,11 @@ namespace Jalrora.Core {
         /// <summary>
         /// Wakes the threads waiting on this object; the caller holds the lock on it.
         /// </summary>
-        public void QuoteSymbol() {
+        public void WakeAll() {
             Monitor.PulseAll(this);
         }
 
-        public void HideForm() {
+        public void Exit() {
             Monitor.Exit(this);
         }
     }

@@ -26,21 +26,21 @@ internal sealed class FormTokenActionInfo
 {
     /// <summary>
     /// Hard conversion. A null e passes through as null, but any other object that is not exactly
-    /// this constructed generic type throws InvalidCastException. A QueueLayout of a different type
+    /// this constructed generic type throws InvalidCastException. A Callback of a different type
     /// argument does not convert.
     /// </summary>
-    internal static QueueLayout<Options> ProcessFunction(object e)
+    internal static Callback<Options> ProcessFunction(object e)
     {
-        return (QueueLayout<Options>)e;
+        return (Callback<Options>)e;
     }
 }
 
 [StandardModule]
 internal sealed class FormTreeActionInfo
 {
-    internal static QueueLayout<ReferenceTree> ProcessFunction(object e)
+    internal static Callback<ReferenceTree> ProcessFunction(object e)
     {
-        return (QueueLayout<ReferenceTree>)e;
+        return (Callback<ReferenceTree>)e;
     }
 }
 
@@ -86,9 +86,9 @@ internal sealed class FunctionEditorActionInfo
 [StandardModule]
 internal sealed class FunctionEventArgsActionInfo
 {
-    internal static QueueLayout<ProcessManager> ProcessFunction(object e)
+    internal static Callback<ProcessManager> ProcessFunction(object e)
     {
-        return (QueueLayout<ProcessManager>)e;
+        return (Callback<ProcessManager>)e;
     }
 }
 
@@ -144,9 +144,9 @@ internal sealed class FunctionOptionsActionInfo
 [StandardModule]
 internal sealed class FunctionServiceActionInfo
 {
-    internal static DirectoryResolver[] ProcessFunction(int e)
+    internal static Asn1Element[] ProcessFunction(int e)
     {
-        return new DirectoryResolver[e];
+        return new Asn1Element[e];
     }
 }
 
@@ -286,7 +286,7 @@ internal sealed class IconFactoryActionInfo
 [StandardModule]
 internal sealed class IconHelperActionInfo
 {
-    internal static nuint ProcessFunction(FormDictionary[] e)
+    internal static nuint ProcessFunction(SctpChunk[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -331,18 +331,18 @@ internal sealed class IconTreeActionInfo
 [StandardModule]
 internal sealed class ImageCollectionActionInfo
 {
-    internal static Reference ProcessFunction(object e)
+    internal static RtcpByePacket ProcessFunction(object e)
     {
-        return e as Reference;
+        return e as RtcpByePacket;
     }
 }
 
 [StandardModule]
 internal sealed class ImageConverterActionInfo
 {
-    internal static QueueLayout<ActionInvoker> ProcessFunction(object e)
+    internal static Callback<ActionInvoker> ProcessFunction(object e)
     {
-        return (QueueLayout<ActionInvoker>)e;
+        return (Callback<ActionInvoker>)e;
     }
 }
 
@@ -398,18 +398,18 @@ internal sealed class ImageTreeActionInfo
 [StandardModule]
 internal sealed class ImageTypeActionInfo
 {
-    internal static QueueLayout<FormSet> ProcessFunction(object e)
+    internal static Callback<FormSet> ProcessFunction(object e)
     {
-        return (QueueLayout<FormSet>)e;
+        return (Callback<FormSet>)e;
     }
 }
 
 [StandardModule]
 internal sealed class LineCollectionActionInfo
 {
-    internal static QueueLayout<XmlFileCollection> ProcessFunction(object e)
+    internal static Callback<XmlFileCollection> ProcessFunction(object e)
     {
-        return (QueueLayout<XmlFileCollection>)e;
+        return (Callback<XmlFileCollection>)e;
     }
 }
 
@@ -508,18 +508,18 @@ internal sealed class MemoryInfoActionInfo
 [StandardModule]
 internal sealed class MemoryLayoutActionInfo
 {
-    internal static QueueLayout<PackageTable> ProcessFunction(object e)
+    internal static Callback<PackageTable> ProcessFunction(object e)
     {
-        return (QueueLayout<PackageTable>)e;
+        return (Callback<PackageTable>)e;
     }
 }
 
 [StandardModule]
 internal sealed class MemoryQueueActionInfo
 {
-    internal static QueueLayout<DiskDictionary> ProcessFunction(object e)
+    internal static Callback<DiskDictionary> ProcessFunction(object e)
     {
-        return (QueueLayout<DiskDictionary>)e;
+        return (Callback<DiskDictionary>)e;
     }
 }
 
@@ -553,9 +553,9 @@ internal sealed class MenuContextActionInfo
 [StandardModule]
 internal sealed class MenuConverterActionInfo
 {
-    internal static OutlineResolver[] ProcessFunction(int e)
+    internal static SctpUnrecognizedChunkTypeCause[] ProcessFunction(int e)
     {
-        return new OutlineResolver[e];
+        return new SctpUnrecognizedChunkTypeCause[e];
     }
 }
 
@@ -695,12 +695,12 @@ internal sealed class MethodSiteActionInfo
 internal sealed class NetworkCollectionActionInfo
 {
     /// <summary>
-    /// QueueLayout&lt;Exception&gt; does not match a QueueLayout of a more derived exception type.
+    /// Callback&lt;Exception&gt; does not match a Callback of a more derived exception type.
     /// Class generics are invariant, so that case throws InvalidCastException.
     /// </summary>
-    internal static QueueLayout<Exception> ProcessFunction(object e)
+    internal static Callback<Exception> ProcessFunction(object e)
     {
-        return (QueueLayout<Exception>)e;
+        return (Callback<Exception>)e;
     }
 }
 
@@ -752,9 +752,9 @@ internal sealed class NetworkStreamActionInfo
 [StandardModule]
 internal sealed class NetworkTableActionInfo
 {
-    internal static ToolbarEventArgs ProcessFunction(object e)
+    internal static Asn1BooleanElement ProcessFunction(object e)
     {
-        return (ToolbarEventArgs)e;
+        return (Asn1BooleanElement)e;
     }
 }
 
@@ -792,9 +792,9 @@ internal sealed class NodeHelperActionInfo
 [StandardModule]
 internal sealed class NodeInvokerActionInfo
 {
-    internal static XmlFileStack[] ProcessFunction(int e)
+    internal static SctpErrorCause[] ProcessFunction(int e)
     {
-        return new XmlFileStack[e];
+        return new SctpErrorCause[e];
     }
 }
 
@@ -819,9 +819,9 @@ internal sealed class NodeSerializerActionInfo
 [StandardModule]
 internal sealed class NodeServiceActionInfo
 {
-    internal static QueueLayout<FunctionScope> ProcessFunction(object e)
+    internal static Callback<FunctionScope> ProcessFunction(object e)
     {
-        return (QueueLayout<FunctionScope>)e;
+        return (Callback<FunctionScope>)e;
     }
 }
 
@@ -855,9 +855,9 @@ internal sealed class NodeTypeActionInfo
 [StandardModule]
 internal sealed class OptionsActionInfo
 {
-    internal static PageScope ProcessFunction(object e)
+    internal static SctpInitAckChunk ProcessFunction(object e)
     {
-        return (PageScope)e;
+        return (SctpInitAckChunk)e;
     }
 }
 
@@ -886,9 +886,9 @@ internal sealed class OptionsInvokerActionInfo
 [StandardModule]
 internal sealed class OptionsListActionInfo
 {
-    internal static QueueLayout<PartitionCollection> ProcessFunction(object e)
+    internal static Callback<PartitionCollection> ProcessFunction(object e)
     {
-        return (QueueLayout<PartitionCollection>)e;
+        return (Callback<PartitionCollection>)e;
     }
 }
 
@@ -926,9 +926,9 @@ internal sealed class OptionsResolverActionInfo
 [StandardModule]
 internal sealed class OptionsServiceActionInfo
 {
-    internal static ContextSettings ProcessFunction(object e)
+    internal static Asn1SequenceElement ProcessFunction(object e)
     {
-        return e as ContextSettings;
+        return e as Asn1SequenceElement;
     }
 }
 
@@ -1012,27 +1012,27 @@ internal sealed class OutlineInfoActionInfo
 [StandardModule]
 internal sealed class OutlineListActionInfo
 {
-    internal static QueueLayout<ConnectSuccessArgs> ProcessFunction(object e)
+    internal static Callback<ConnectSuccessArgs> ProcessFunction(object e)
     {
-        return (QueueLayout<ConnectSuccessArgs>)e;
+        return (Callback<ConnectSuccessArgs>)e;
     }
 }
 
 [StandardModule]
 internal sealed class OutlineLoaderActionInfo
 {
-    internal static QueueLayout<XmlFileSerializer> ProcessFunction(object e)
+    internal static Callback<XmlFileSerializer> ProcessFunction(object e)
     {
-        return (QueueLayout<XmlFileSerializer>)e;
+        return (Callback<XmlFileSerializer>)e;
     }
 }
 
 [StandardModule]
 internal sealed class OutlineOptionsActionInfo
 {
-    internal static BuilderList ProcessFunction(object e)
+    internal static RtcpTransportFeedbackPacket ProcessFunction(object e)
     {
-        return e as BuilderList;
+        return e as RtcpTransportFeedbackPacket;
     }
 }
 
@@ -1111,9 +1111,9 @@ internal sealed class PackageLayoutActionInfo
 [StandardModule]
 internal sealed class PackageResolverActionInfo
 {
-    internal static IconToken ProcessFunction(object e)
+    internal static SctpInitChunk ProcessFunction(object e)
     {
-        return (IconToken)e;
+        return (SctpInitChunk)e;
     }
 }
 
@@ -1248,18 +1248,18 @@ internal sealed class PaneSiteActionInfo
 [StandardModule]
 internal sealed class PaneStackActionInfo
 {
-    internal static QueueLayout<DriveScope> ProcessFunction(object e)
+    internal static Callback<DriveScope> ProcessFunction(object e)
     {
-        return (QueueLayout<DriveScope>)e;
+        return (Callback<DriveScope>)e;
     }
 }
 
 [StandardModule]
 internal sealed class PaneTableActionInfo
 {
-    internal static Template ProcessFunction(object e)
+    internal static RtcpAppPacket ProcessFunction(object e)
     {
-        return e as Template;
+        return e as RtcpAppPacket;
     }
 }
 
@@ -1275,9 +1275,9 @@ internal sealed class PartitionActionInfo
 [StandardModule]
 internal sealed class PartitionConverterActionInfo
 {
-    internal static ViewInfo[] ProcessFunction(int e)
+    internal static RtcpPacket[] ProcessFunction(int e)
     {
-        return new ViewInfo[e];
+        return new RtcpPacket[e];
     }
 }
 
@@ -1293,18 +1293,18 @@ internal sealed class PartitionDesignerActionInfo
 [StandardModule]
 internal sealed class PartitionHelperActionInfo
 {
-    internal static QueueLayout<Resource> ProcessFunction(object e)
+    internal static Callback<Resource> ProcessFunction(object e)
     {
-        return (QueueLayout<Resource>)e;
+        return (Callback<Resource>)e;
     }
 }
 
 [StandardModule]
 internal sealed class PartitionInvokerActionInfo
 {
-    internal static QueueLayout<PartitionLayout> ProcessFunction(object e)
+    internal static Callback<PartitionLayout> ProcessFunction(object e)
     {
-        return (QueueLayout<PartitionLayout>)e;
+        return (Callback<PartitionLayout>)e;
     }
 }
 
@@ -1386,7 +1386,7 @@ internal sealed class PathListActionInfo
 [StandardModule]
 internal sealed class PathLoaderActionInfo
 {
-    internal static nuint ProcessFunction(PageSet[] e)
+    internal static nuint ProcessFunction(EmulatedDatagramSocket[] e)
     {
         return checked((nuint)e.LongLength);
     }
@@ -1405,13 +1405,13 @@ internal sealed class PathQueueActionInfo
 internal sealed class PathSettingsActionInfo
 {
     /// <summary>
-    /// The type argument is an array type. The object must be a QueueLayout of ResourceEditor[]
-    /// exactly. Array covariance does not extend to the generic argument, so a QueueLayout over an
+    /// The type argument is an array type. The object must be a Callback of ResourceEditor[]
+    /// exactly. Array covariance does not extend to the generic argument, so a Callback over an
     /// array of a derived element type throws.
     /// </summary>
-    internal static QueueLayout<ResourceEditor[]> ProcessFunction(object e)
+    internal static Callback<ResourceEditor[]> ProcessFunction(object e)
     {
-        return (QueueLayout<ResourceEditor[]>)e;
+        return (Callback<ResourceEditor[]>)e;
     }
 }
 
@@ -1511,27 +1511,27 @@ internal sealed class PluginManagerActionInfo
 [StandardModule]
 internal sealed class PluginOptionsActionInfo
 {
-    internal static RegistryFactory ProcessFunction(object e)
+    internal static SctpDataChunk ProcessFunction(object e)
     {
-        return (RegistryFactory)e;
+        return (SctpDataChunk)e;
     }
 }
 
 [StandardModule]
 internal sealed class PluginSetActionInfo
 {
-    internal static DialogStack ProcessFunction(object e)
+    internal static Asn1IntegerElement ProcessFunction(object e)
     {
-        return (DialogStack)e;
+        return (Asn1IntegerElement)e;
     }
 }
 
 [StandardModule]
 internal sealed class PluginTableActionInfo
 {
-    internal static QueueLayout<MethodSite> ProcessFunction(object e)
+    internal static Callback<MethodSite> ProcessFunction(object e)
     {
-        return (QueueLayout<MethodSite>)e;
+        return (Callback<MethodSite>)e;
     }
 }
 
@@ -1565,27 +1565,27 @@ internal sealed class ProcessQueueActionInfo
 [StandardModule]
 internal sealed class ProcessResolverActionInfo
 {
-    internal static PageSet[] ProcessFunction(int e)
+    internal static EmulatedDatagramSocket[] ProcessFunction(int e)
     {
-        return new PageSet[e];
+        return new EmulatedDatagramSocket[e];
     }
 }
 
 [StandardModule]
 internal sealed class ProjectActionInfo
 {
-    internal static BitmapTable[] ProcessFunction(int e)
+    internal static SctpGapAckBlock[] ProcessFunction(int e)
     {
-        return new BitmapTable[e];
+        return new SctpGapAckBlock[e];
     }
 }
 
 [StandardModule]
 internal sealed class ProjectDesignerActionInfo
 {
-    internal static QueueLayout<ProcessProvider> ProcessFunction(object e)
+    internal static Callback<ProcessProvider> ProcessFunction(object e)
     {
-        return (QueueLayout<ProcessProvider>)e;
+        return (Callback<ProcessProvider>)e;
     }
 }
 
@@ -1629,9 +1629,9 @@ internal sealed class ProjectLayoutActionInfo
 [StandardModule]
 internal sealed class ProjectTokenActionInfo
 {
-    internal static AssistantContext ProcessFunction(object e)
+    internal static RtcpPayloadSpecificFeedbackPacket ProcessFunction(object e)
     {
-        return e as AssistantContext;
+        return e as RtcpPayloadSpecificFeedbackPacket;
     }
 }
 
@@ -1668,9 +1668,9 @@ internal sealed class QueueCollectionActionInfo
 [StandardModule]
 internal sealed class QueueFactoryActionInfo
 {
-    internal static QueueLayout<StreamDictionary> ProcessFunction(object e)
+    internal static Callback<StreamDictionary> ProcessFunction(object e)
     {
-        return (QueueLayout<StreamDictionary>)e;
+        return (Callback<StreamDictionary>)e;
     }
 }
 
@@ -1688,18 +1688,18 @@ internal sealed class QueueProviderActionInfo
 [StandardModule]
 internal sealed class QueueSettingsActionInfo
 {
-    internal static QueueLayout<ImageScope> ProcessFunction(object e)
+    internal static Callback<ImageScope> ProcessFunction(object e)
     {
-        return (QueueLayout<ImageScope>)e;
+        return (Callback<ImageScope>)e;
     }
 }
 
 [StandardModule]
 internal sealed class QueueStreamActionInfo
 {
-    internal static DialogStack ProcessFunction(object e)
+    internal static Asn1IntegerElement ProcessFunction(object e)
     {
-        return e as DialogStack;
+        return e as Asn1IntegerElement;
     }
 }
 
@@ -1803,18 +1803,18 @@ internal sealed class ReferenceTokenActionInfo
 [StandardModule]
 internal sealed class ReferenceTreeActionInfo
 {
-    internal static QueueLayout<TurnRequestEventArgs> ProcessFunction(object e)
+    internal static Callback<TurnRequestEventArgs> ProcessFunction(object e)
     {
-        return (QueueLayout<TurnRequestEventArgs>)e;
+        return (Callback<TurnRequestEventArgs>)e;
     }
 }
 
 [StandardModule]
 internal sealed class ReferenceTypeActionInfo
 {
-    internal static QueueLayout<ContextTree> ProcessFunction(object e)
+    internal static Callback<ContextTree> ProcessFunction(object e)
     {
-        return (QueueLayout<ContextTree>)e;
+        return (Callback<ContextTree>)e;
     }
 }
 

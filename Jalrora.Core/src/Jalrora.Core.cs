@@ -165,7 +165,7 @@ namespace Jalrora.Core {
 		/// <summary>
 		/// Registers the handler on the default channel, which is the empty string.
 		/// </summary>
-		public void ClearClient(string key, QueueLayout<SubscribeReceiveArgs> handler)
+		public void ClearClient(string key, Callback<SubscribeReceiveArgs> handler)
 		{
 			this.ClearClient(key, string.Empty, handler);
 		}
@@ -174,7 +174,7 @@ namespace Jalrora.Core {
 		/// Registers or replaces the handler for key on channel; a null key or handler throws, and
 		/// a null channel is treated as the empty channel.
 		/// </summary>
-		public void ClearClient(string key, string channel, QueueLayout<SubscribeReceiveArgs> handler)
+		public void ClearClient(string key, string channel, Callback<SubscribeReceiveArgs> handler)
 		{
 			if (key == null) {
 				string message = ToolboxLoader.ProcessFunction(80701);
@@ -191,7 +191,7 @@ namespace Jalrora.Core {
 			}
 			bool lockTaken = StreamCollection.ProcessFunction(34388) != 0;
 			object lockObject = null;
-			Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers;
+			Dictionary<string, Callback<SubscribeReceiveArgs>> handlers;
 			// The per-channel dictionary is looked up and, if absent, created and stored under the
 			// same lock, so two concurrent registrations on a new channel cannot each create their
 			// own dictionary.
@@ -202,7 +202,7 @@ namespace Jalrora.Core {
 				handlers = DatabaseSiteActionInfo.lastName;
 				bool found = WindowSerializerConditionAttribute.ProcessFunction(this.bcn, channel, ref handlers);
 				if (!found) {
-					Dictionary<string, QueueLayout<SubscribeReceiveArgs>> created = DockingPaneSetConditionAttribute.ProcessFunction();
+					Dictionary<string, Callback<SubscribeReceiveArgs>> created = DockingPaneSetConditionAttribute.ProcessFunction();
 					handlers = created;
 					MenuItemStackConditionAttribute.ProcessFunction(this.bcn, channel, handlers);
 				}
@@ -222,9 +222,9 @@ namespace Jalrora.Core {
 			int result = this.ClearClient(keys, this.queryInitialized);
 		}
 
-		public QueueLayout<SubscribeReceiveArgs> ClearClient(string key)
+		public Callback<SubscribeReceiveArgs> ClearClient(string key)
 		{
-			QueueLayout<SubscribeReceiveArgs> handler = this.ClearClient(key, string.Empty);
+			Callback<SubscribeReceiveArgs> handler = this.ClearClient(key, string.Empty);
 			return handler;
 		}
 
@@ -232,7 +232,7 @@ namespace Jalrora.Core {
 		/// Returns the handler registered for key on channel, or the default when the channel or
 		/// key is unknown; a null key throws and a null channel means the empty channel.
 		/// </summary>
-		public QueueLayout<SubscribeReceiveArgs> ClearClient(string key, string channel)
+		public Callback<SubscribeReceiveArgs> ClearClient(string key, string channel)
 		{
 			if (key == null) {
 				string message = ToolboxLoader.ProcessFunction(80701);
@@ -242,14 +242,14 @@ namespace Jalrora.Core {
 			if (channel == null) {
 				channel = string.Empty;
 			}
-			QueueLayout<SubscribeReceiveArgs> handler = ContextTypeActionInfo.lastName;
+			Callback<SubscribeReceiveArgs> handler = ContextTypeActionInfo.lastName;
 			bool lockTaken = StreamCollection.ProcessFunction(34400) != 0;
 			object lockObject = null;
 			try {
 				object syncRoot = this.windowEnabled;
 				lockObject = syncRoot;
 				ToolbarList.ProcessFunction(syncRoot, ref lockTaken);
-				Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers = DatabaseSiteActionInfo.lastName;
+				Dictionary<string, Callback<SubscribeReceiveArgs>> handlers = DatabaseSiteActionInfo.lastName;
 				bool found = WindowSerializerConditionAttribute.ProcessFunction(this.bcn, channel, ref handlers);
 				if (found) {
 					bool hasHandler = GroupCollectionConditionAttribute.ProcessFunction(handlers, key, ref handler);
@@ -289,7 +289,7 @@ namespace Jalrora.Core {
 				channel = string.Empty;
 			}
 			bool lockTaken = StreamCollection.ProcessFunction(34404) != 0;
-			Dictionary<string, QueueLayout<SubscribeReceiveArgs>> handlers;
+			Dictionary<string, Callback<SubscribeReceiveArgs>> handlers;
 			try {
 				object syncRoot = this.windowEnabled;
 				lockObject = syncRoot;
@@ -382,7 +382,7 @@ namespace Jalrora.Core {
 			// deferred to a timer; the context and reconnect flag travel in a NetworkLayout
 			// because the timer callback takes a single object.
 			if ((int)mode == StreamCollection.ProcessFunction(34444) && delay > StreamCollection.ProcessFunction(34448)) {
-				QueueLayout<object> callback = new QueueLayout<object>(this.ClearClient);
+				Callback<object> callback = new Callback<object>(this.ClearClient);
 				NetworkLayout state = new NetworkLayout();
 				TreeNodeStreamConditionAttribute.ProcessFunction(state, context);
 				ServerHelperConditionAttribute.ProcessFunction(state, isReconnect);
@@ -416,7 +416,7 @@ namespace Jalrora.Core {
 			QueueQueueConditionAttribute.ProcessFunction(message, new ConnectionType?(this.bct));
 			DirectoryLoaderConditionAttribute.ProcessFunction(message, new bool?(isReconnect));
 			ActivityManagerConditionAttribute.ProcessFunction(editor, message);
-			SolutionTypeConditionAttribute.ProcessFunction(editor, new QueueLayout<RequestResult>(this.ClearClient));
+			SolutionTypeConditionAttribute.ProcessFunction(editor, new Callback<RequestResult>(this.ClearClient));
 			editor.ClearClient(bff, (object)context);
 			string address = get_ClearClient();
 			RemoveServer(editor, address, StreamCollection.ProcessFunction(34452) != 0, StreamCollection.ProcessFunction(34456));
@@ -507,7 +507,7 @@ namespace Jalrora.Core {
 					VALMEBEX.WebSync.Message inner = VALMEBEX.WebSync.Message.bxg(content);
 					delay = this.RegisterPath(inner, delay);
 				} else {
-					QueueLayout<DockingPaneSerializer> callback = this.bcy;
+					Callback<DockingPaneSerializer> callback = this.bcy;
 					if (callback != null) {
 						delay = this.ClearClient(callback, message, delay);
 					}
@@ -516,7 +516,7 @@ namespace Jalrora.Core {
 				// Handlers from bcn get a fresh state each; handlers from bck get the state saved
 				// in bcl under the key built from handler key and channel, or a fresh one when
 				// none is saved.
-				List<QueueLayout<SubscribeReceiveArgs>> handlers = SelectionSettingsConditionAttribute.ProcessFunction();
+				List<Callback<SubscribeReceiveArgs>> handlers = SelectionSettingsConditionAttribute.ProcessFunction();
 				List<Dictionary<string, object>> states = PaneContextConditionAttribute.ProcessFunction();
 				bool handlerLockTaken = StreamCollection.ProcessFunction(34492) != 0;
 				object handlerLockObject = null;
@@ -527,21 +527,21 @@ namespace Jalrora.Core {
 					object syncRoot = this.windowEnabled;
 					handlerLockObject = syncRoot;
 					ToolbarList.ProcessFunction(syncRoot, ref handlerLockTaken);
-					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bcn);
-					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
+					Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bcn);
+					Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
 					try {
 						while (ReferenceHelperConditionAttribute.ProcessFunction(ref channelEnumerator)) {
 							string channelKey = DirectorySiteConditionAttribute.ProcessFunction(ref channelEnumerator);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bcn, channelKey);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
+							Dictionary<string, Callback<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bcn, channelKey);
+							Dictionary<string, Callback<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
+							Dictionary<string, Callback<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
 							try {
 								while (DialogQueueConditionAttribute.ProcessFunction(ref keyEnumerator)) {
 									string handlerKey = AssistantOptionsConditionAttribute.ProcessFunction(ref keyEnumerator);
 									string messageKey = SelectionDictionaryConditionAttribute.ProcessFunction(message);
 									bool matches = StubLayout.ProcessFunction(handlerKey, messageKey);
 									if (matches) {
-										QueueLayout<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
+										Callback<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
 										// handlers and states are appended together, so index i in
 										// one matches index i in the other.
 										DialogListConditionAttribute.ProcessFunction(handlers, handler);
@@ -567,21 +567,21 @@ namespace Jalrora.Core {
 					object syncRoot = this.nodeCache;
 					cacheLockObject = syncRoot;
 					ToolbarList.ProcessFunction(syncRoot, ref cacheLockTaken);
-					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bck);
-					Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
+					Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection channelKeys = SolutionTokenConditionAttribute.ProcessFunction(this.bck);
+					Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>.KeyCollection.Enumerator channelEnumerator = ControlQueueConditionAttribute.ProcessFunction(channelKeys);
 					try {
 						while (ReferenceHelperConditionAttribute.ProcessFunction(ref channelEnumerator)) {
 							string channelKey = DirectorySiteConditionAttribute.ProcessFunction(ref channelEnumerator);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bck, channelKey);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
-							Dictionary<string, QueueLayout<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
+							Dictionary<string, Callback<SubscribeReceiveArgs>> channelHandlers = ConnectionSetConditionAttribute.ProcessFunction(this.bck, channelKey);
+							Dictionary<string, Callback<SubscribeReceiveArgs>>.KeyCollection handlerKeys = FileConverterConditionAttribute.ProcessFunction(channelHandlers);
+							Dictionary<string, Callback<SubscribeReceiveArgs>>.KeyCollection.Enumerator keyEnumerator = NetworkServiceConditionAttribute.ProcessFunction(handlerKeys);
 							try {
 								while (DialogQueueConditionAttribute.ProcessFunction(ref keyEnumerator)) {
 									string handlerKey = AssistantOptionsConditionAttribute.ProcessFunction(ref keyEnumerator);
 									string messageKey = SelectionDictionaryConditionAttribute.ProcessFunction(message);
 									bool matches = StubLayout.ProcessFunction(handlerKey, messageKey);
 									if (matches) {
-										QueueLayout<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
+										Callback<SubscribeReceiveArgs> handler = AssistantDictionaryConditionAttribute.ProcessFunction(channelHandlers, handlerKey);
 										DialogListConditionAttribute.ProcessFunction(handlers, handler);
 										Dictionary<string, object> state = NetworkScopeActionInfo.lastName;
 										Dictionary<string, Dictionary<string, object>> savedStates = this.bcl;
@@ -625,7 +625,7 @@ namespace Jalrora.Core {
 					}
 				}
 				for (int index = StreamCollection.ProcessFunction(34500); index < TextFileStreamConditionAttribute.ProcessFunction(handlers); index = index + StreamCollection.ProcessFunction(34504)) {
-					QueueLayout<SubscribeReceiveArgs> handler = StreamLoaderConditionAttribute.ProcessFunction(handlers, index);
+					Callback<SubscribeReceiveArgs> handler = StreamLoaderConditionAttribute.ProcessFunction(handlers, index);
 					Dictionary<string, object> state = NetworkScopeActionInfo.lastName;
 					int stateCount = ActivatorStackConditionAttribute.ProcessFunction(states);
 					// The index guard falls back to the default state should the two lists ever
@@ -662,7 +662,7 @@ namespace Jalrora.Core {
 				message.ClientId = e.LastClientId;
 				message.SessionId = e.LastSessionId;
 			}
-			var editor = this.CreateRequest(message, e, new QueueLayout<RequestResult>(this.RegisterPath));
+			var editor = this.CreateRequest(message, e, new Callback<RequestResult>(this.RegisterPath));
 			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
 		}
 

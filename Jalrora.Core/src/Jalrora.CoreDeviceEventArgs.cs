@@ -20,12 +20,12 @@ namespace Jalrora.Core
         /// <summary>
         /// The handlers notified before a request is sent.
         /// </summary>
-        private static QueueLayout<PluginOptions> lastName;
+        private static Callback<PluginOptions> lastName;
 
         /// <summary>
         /// The handlers notified after a request is finished.
         /// </summary>
-        private static QueueLayout<FunctionFactory> requestFinished;
+        private static Callback<FunctionFactory> requestFinished;
 
         /// <summary>
         /// The key under which the callback is stored.
@@ -67,7 +67,7 @@ namespace Jalrora.Core
         /// </param>
         public abstract void HideForm(
             PackageResolver requestArgs, 
-            QueueLayout<MenuItemLayout> callback);
+            Callback<MenuItemLayout> callback);
 
         /// <summary>
         /// Handles the quote input.
@@ -80,7 +80,7 @@ namespace Jalrora.Core
         /// </param>
         public abstract void GenerateFile(
             PackageResolver requestArgs, 
-            QueueLayout<MenuItemLayout> callback);
+            Callback<MenuItemLayout> callback);
 
         /// <summary>
         /// Will be invoked after the request is finished.
@@ -115,22 +115,22 @@ namespace Jalrora.Core
         /// <param name="handler">
         /// The handler.
         /// </param>
-        public static void add_QuoteDockingPane(QueueLayout<PluginOptions> handler)
+        public static void add_QuoteDockingPane(Callback<PluginOptions> handler)
         {
             // Lock-free add: read the current handler list, build a new one and publish it only if
             // no other thread changed the field meanwhile.
-            QueueLayout<PluginOptions> current = lastName;
-            QueueLayout<PluginOptions> expected;
+            Callback<PluginOptions> current = lastName;
+            Callback<PluginOptions> expected;
             do
             {
                 expected = current;
                 System.Delegate combined = DriveSettings.ProcessFunction(expected, handler);
-                QueueLayout<PluginOptions> converted = FileSettingsActionInfo.ProcessFunction(combined);
-                QueueLayout<PluginOptions> updated = converted;
+                Callback<PluginOptions> converted = FileSettingsActionInfo.ProcessFunction(combined);
+                Callback<PluginOptions> updated = converted;
                 // CompareExchange returns the value it found; if that differs from the one the new
                 // list was built from, another thread won the race and the loop rebuilds from that
                 // newer value.
-                QueueLayout<PluginOptions> previous = Interlocked.CompareExchange(
+                Callback<PluginOptions> previous = Interlocked.CompareExchange(
                     ref lastName, 
                     updated, 
                     expected);
@@ -147,21 +147,21 @@ namespace Jalrora.Core
         /// <param name="handler">
         /// The handler.
         /// </param>
-        public static void remove_QuoteDockingPane(QueueLayout<PluginOptions> handler)
+        public static void remove_QuoteDockingPane(Callback<PluginOptions> handler)
         {
             // Same compare-and-swap loop as the add, so a removal racing with an add never drops
             // either change.
-            QueueLayout<PluginOptions> current = lastName;
-            QueueLayout<PluginOptions> expected;
+            Callback<PluginOptions> current = lastName;
+            Callback<PluginOptions> expected;
             do
             {
                 expected = current;
                 // If the handler is not in the list, the loop still runs and publishes the list
                 // built from the current one.
                 System.Delegate reduced = ComponentSet.ProcessFunction(expected, handler);
-                QueueLayout<PluginOptions> converted = FileSettingsActionInfo.ProcessFunction(reduced);
-                QueueLayout<PluginOptions> updated = converted;
-                QueueLayout<PluginOptions> previous = Interlocked.CompareExchange(
+                Callback<PluginOptions> converted = FileSettingsActionInfo.ProcessFunction(reduced);
+                Callback<PluginOptions> updated = converted;
+                Callback<PluginOptions> previous = Interlocked.CompareExchange(
                     ref lastName, 
                     updated, 
                     expected);
@@ -176,21 +176,21 @@ namespace Jalrora.Core
         /// <param name="handler">
         /// The handler.
         /// </param>
-        public static void add_QuoteDockingPane(QueueLayout<FunctionFactory> handler)
+        public static void add_QuoteDockingPane(Callback<FunctionFactory> handler)
         {
             // Finished-handler counterpart of the before-send add; it keeps the same retry rule on
             // its own field, so the two handler lists never share a lock.
-            QueueLayout<FunctionFactory> current = requestFinished;
-            QueueLayout<FunctionFactory> expected;
+            Callback<FunctionFactory> current = requestFinished;
+            Callback<FunctionFactory> expected;
             do
             {
                 expected = current;
                 System.Delegate combined = DriveSettings.ProcessFunction(expected, handler);
-                QueueLayout<FunctionFactory> converted = ClientAttributeActionInfo.ProcessFunction(combined);
-                QueueLayout<FunctionFactory> updated = converted;
+                Callback<FunctionFactory> converted = ClientAttributeActionInfo.ProcessFunction(combined);
+                Callback<FunctionFactory> updated = converted;
                 // A swap succeeds only when the field still holds the list read at the top of this
                 // pass.
-                QueueLayout<FunctionFactory> previous = Interlocked.CompareExchange(ref requestFinished, updated, expected);
+                Callback<FunctionFactory> previous = Interlocked.CompareExchange(ref requestFinished, updated, expected);
                 current = previous;
             }
             while (!object.ReferenceEquals(current, expected));
@@ -202,19 +202,19 @@ namespace Jalrora.Core
         /// <param name="handler">
         /// The handler.
         /// </param>
-        public static void remove_QuoteDockingPane(QueueLayout<FunctionFactory> handler)
+        public static void remove_QuoteDockingPane(Callback<FunctionFactory> handler)
         {
             // Finished-handler counterpart of the before-send remove, with the same
             // retry-until-unchanged rule.
-            QueueLayout<FunctionFactory> current = requestFinished;
-            QueueLayout<FunctionFactory> expected;
+            Callback<FunctionFactory> current = requestFinished;
+            Callback<FunctionFactory> expected;
             do
             {
                 expected = current;
                 System.Delegate reduced = ComponentSet.ProcessFunction(expected, handler);
-                QueueLayout<FunctionFactory> converted = ClientAttributeActionInfo.ProcessFunction(reduced);
-                QueueLayout<FunctionFactory> updated = converted;
-                QueueLayout<FunctionFactory> previous = Interlocked.CompareExchange(ref requestFinished, updated, expected);
+                Callback<FunctionFactory> converted = ClientAttributeActionInfo.ProcessFunction(reduced);
+                Callback<FunctionFactory> updated = converted;
+                Callback<FunctionFactory> previous = Interlocked.CompareExchange(ref requestFinished, updated, expected);
                 current = previous;
             }
             while (!object.ReferenceEquals(current, expected));
@@ -281,7 +281,7 @@ namespace Jalrora.Core
         /// <param name="callback">
         /// The callback.
         /// </param>
-        public void SendAsync(PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
+        public void SendAsync(PackageResolver requestArgs, Callback<MenuItemLayout> callback)
         {
             // Handlers are told before the callback is stored, matching the synchronous path.
             RaiseRequestStarting(requestArgs);
@@ -298,11 +298,11 @@ namespace Jalrora.Core
                     // The subclass reports back to the private completion method, not to the
                     // caller, so error translation and finished handlers run before the caller
                     // sees the result.
-                    HideForm(requestArgs, new QueueLayout<MenuItemLayout>(QuoteDockingPane));
+                    HideForm(requestArgs, new Callback<MenuItemLayout>(QuoteDockingPane));
                 }
                 else
                 {
-                    GenerateFile(requestArgs, new QueueLayout<MenuItemLayout>(this.QuoteDockingPane));
+                    GenerateFile(requestArgs, new Callback<MenuItemLayout>(this.QuoteDockingPane));
                 }
             }
             catch (Exception exception)
@@ -330,7 +330,7 @@ namespace Jalrora.Core
             PackageResolver requestArgs = ContextLayout.ProcessFunction(requestResult);
             var stored = requestArgs.ClearClient(callbackKey);
 
-            QueueLayout<MenuItemLayout> callback = SymbolTreeActionInfo.ProcessFunction(stored);
+            Callback<MenuItemLayout> callback = SymbolTreeActionInfo.ProcessFunction(stored);
 
             PackageResolver currentArgs = ContextLayout.ProcessFunction(requestResult);
             // The stored callback is dropped from the request before the caller runs, so a reused
@@ -481,7 +481,7 @@ namespace Jalrora.Core
         {
             // The field is read once into a local so a concurrent remove cannot null it between
             // the check and the call.
-            QueueLayout<PluginOptions> handlers = lastName;
+            Callback<PluginOptions> handlers = lastName;
             if (handlers != null)
             {
                 var handler = handlers;
@@ -510,7 +510,7 @@ namespace Jalrora.Core
         private void UpdateControl(MenuItemLayout requestResult)
         {
             // Read once into a local for the same reason as the before-send handlers.
-            QueueLayout<FunctionFactory> handlers = requestFinished;
+            Callback<FunctionFactory> handlers = requestFinished;
             if (handlers != null)
             {
                 var handler = handlers;

@@ -63,11 +63,11 @@ namespace Jalrora.Core
         private TlsSession sessionToResume;
         private byte[] receiveBuffer;
         private ResourceScope srtpMode;
-        private StoreQueue datagramTransport;
+        private DtlsDatagramTransport datagramTransport;
         private DtlsClientProtocol clientProtocol;
         private DtlsTransport transport;
         private object syncRoot;
-        private QueueLayout<byte[]> sendCallback;
+        private Callback<byte[]> sendCallback;
         private bool closed;
         private int[] supportedSrtpProtectionProfiles;
         private int selectedSrtpProtectionProfile;
@@ -139,7 +139,7 @@ namespace Jalrora.Core
         /// records leave through SendToNetwork, which forwards them to it. Returns whether the
         /// client ended open; any failure is logged and reported through the same return value.
         /// </summary>
-        public bool ProcessFunction(QueueLayout<byte[]> f)
+        public bool ProcessFunction(Callback<byte[]> f)
         {
             bool f2;
             object k = default(object);
@@ -150,7 +150,7 @@ namespace Jalrora.Core
                 clientProtocol = new ConfigConverter();
                 // The datagram transport is built around SendToNetwork, so every record the
                 // protocol writes goes out through the send callback stored above.
-                datagramTransport = new StoreQueue(new QueueLayout<byte[]>(SendToNetwork));
+                datagramTransport = new DtlsDatagramTransport(new Callback<byte[]>(SendToNetwork));
                 // The handshake runs here, so handshake records are sent before the transport
                 // field is assigned; SendToNetwork logs that case but still sends.
                 transport = ResourceConditionAttribute.ProcessFunction(clientProtocol, this, datagramTransport);
@@ -178,7 +178,7 @@ namespace Jalrora.Core
             catch (Exception ex)
             {
                 string f3 = ToolboxLoader.ProcessFunction(34426);
-                ActivatorAttribute.GenerateFile(f3, ex);
+                LogManager.Error(f3, ex);
                 k2 = StreamCollection.ProcessFunction(16780) != 0;
             }
             return k2;
@@ -195,7 +195,7 @@ namespace Jalrora.Core
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(16784));
                 int length = f.Length;
                 args[StreamCollection.ProcessFunction(16788)] = StreamConverter.ProcessFunction(ref length);
-                ActivatorAttribute.ProcessFunction(k, args);
+                LogManager.Debug(k, args);
             }
             SymbolInfo.ProcessFunction(sendCallback, f);
         }
@@ -214,7 +214,7 @@ namespace Jalrora.Core
                 catch (Exception k)
                 {
                     string i = ToolboxLoader.ProcessFunction(34481);
-                    ActivatorAttribute.GenerateFile(i, k);
+                    LogManager.Error(i, k);
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace Jalrora.Core
                 string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(16796));
                 int length = f.Length;
                 args[StreamCollection.ProcessFunction(16800)] = StreamConverter.ProcessFunction(ref length);
-                ActivatorAttribute.ProcessFunction(m, args);
+                LogManager.Debug(m, args);
             }
             bool f2 = StreamCollection.ProcessFunction(16804) != 0;
             object k = default(object);
@@ -275,7 +275,7 @@ namespace Jalrora.Core
                     catch (Exception k)
                     {
                         string i = ToolboxLoader.ProcessFunction(34576);
-                        ActivatorAttribute.GenerateFile(i, k);
+                        LogManager.Error(i, k);
                     }
                 }
             }
@@ -360,22 +360,22 @@ namespace Jalrora.Core
                         p = q;
                         if (cause == null)
                         {
-                            ActivatorAttribute.ProcessFunction(p);
+                            LogManager.Debug(p);
                         }
                         else
                         {
-                            ActivatorAttribute.ProcessFunction(p, cause);
+                            LogManager.Debug(p, cause);
                         }
                     }
                     else
                     {
                         if (cause == null)
                         {
-                            ActivatorAttribute.HideForm(p);
+                            LogManager.Warn(p);
                         }
                         else
                         {
-                            ActivatorAttribute.HideForm(p, cause);
+                            LogManager.Warn(p, cause);
                         }
                     }
                 }
@@ -383,22 +383,22 @@ namespace Jalrora.Core
                 {
                     if (cause == null)
                     {
-                        ActivatorAttribute.GenerateFile(p);
+                        LogManager.Error(p);
                     }
                     else
                     {
-                        ActivatorAttribute.GenerateFile(p, cause);
+                        LogManager.Error(p, cause);
                     }
                 }
                 else
                 {
                     if (cause == null)
                     {
-                        ActivatorAttribute.ProcessFunction(p);
+                        LogManager.Debug(p);
                     }
                     else
                     {
-                        ActivatorAttribute.ProcessFunction(p, cause);
+                        LogManager.Debug(p, cause);
                     }
                 }
             }
@@ -422,20 +422,20 @@ namespace Jalrora.Core
                     {
                         string o = ToolboxLoader.ProcessFunction(35007);
                         d = o;
-                        ActivatorAttribute.ProcessFunction(d);
+                        LogManager.Debug(d);
                     }
                     else
                     {
-                        ActivatorAttribute.HideForm(d);
+                        LogManager.Warn(d);
                     }
                 }
                 else if (alertLevel == StreamCollection.ProcessFunction(16848))
                 {
-                    ActivatorAttribute.GenerateFile(d);
+                    LogManager.Error(d);
                 }
                 else
                 {
-                    ActivatorAttribute.ProcessFunction(d);
+                    LogManager.Debug(d);
                 }
             }
         }

@@ -62,7 +62,7 @@ namespace Jalrora.Core
     internal sealed class LineDesignerConditionAttribute
     {
         protected internal static readonly LineDesignerConditionAttribute lastName;
-        internal static void ProcessFunction(DeviceResolver e, int o)
+        internal static void ProcessFunction(EmulatedDatagram e, int o)
         {
             e.SourcePort = o;
         }
@@ -70,7 +70,7 @@ namespace Jalrora.Core
     internal sealed class LineDictionary
     {
         protected internal static readonly LineDictionary lastName;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.CWND = o;
         }
@@ -102,7 +102,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineEventArgs lastName;
 
-        internal static long ProcessFunction(PageScope e)
+        internal static long ProcessFunction(SctpInitAckChunk e)
         {
             return e.A_RWND;
         }
@@ -179,7 +179,7 @@ namespace Jalrora.Core
     {
         internal static readonly LineManagerConditionAttribute lastName;
 
-        internal static QueueLayout<ActivityHelper> ProcessFunction(StunTransactionBroker e)
+        internal static Callback<ActivityHelper> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSendResponse;
         }
@@ -254,14 +254,14 @@ namespace Jalrora.Core
     internal sealed class LineScope
     {
         protected internal static readonly LineScope lastName;
-        internal static QueueLayout<DriveList> ProcessFunction(ToolbarStack e)
+        internal static Callback<DriveList> ProcessFunction(ToolbarStack e)
         {
             return e.OnSuccess;
         }
     }
     internal sealed class LineScopeConditionAttribute
     {
-        internal static void ProcessFunction(ConnectArgs e, QueueLayout<MemoryHelper> o)
+        internal static void ProcessFunction(ConnectArgs e, Callback<MemoryHelper> o)
         {
             e.OnComplete = o;
         }
@@ -312,11 +312,11 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineSettingsConditionAttribute lastName;
 
-        internal static QueueLayout<DiskDictionary> ProcessFunction(UnbindArgs e) { return e.OnFailure; }
+        internal static Callback<DiskDictionary> ProcessFunction(UnbindArgs e) { return e.OnFailure; }
     }
     internal sealed class LineSite
     {
-        internal static void ProcessFunction(ComponentQueue e, QueueLayout<VectorConverter> o)
+        internal static void ProcessFunction(ComponentQueue e, Callback<VectorConverter> o)
         {
             e.OnSuccess = o;
         }
@@ -330,7 +330,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineStack lastName;
 
-        internal static QueueLayout<ToolboxSerializer> ProcessFunction(NetworkCollection e)
+        internal static Callback<ToolboxSerializer> ProcessFunction(NetworkCollection e)
         {
             return e.OnComplete;
         }
@@ -343,7 +343,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly LineStream lastName;
 
-        internal static void ProcessFunction(QueueLayout<SolutionSite> e, SolutionSite o)
+        internal static void ProcessFunction(Callback<SolutionSite> e, SolutionSite o)
         {
             e(o);
         }
@@ -368,7 +368,7 @@ namespace Jalrora.Core
     {
         internal static readonly LineTableConditionAttribute lastName;
 
-        internal static void ProcessFunction(BitmapTable e, int o)
+        internal static void ProcessFunction(SctpGapAckBlock e, int o)
         {
             e.GapAckBlockStart = o;
         }

@@ -69,7 +69,7 @@ namespace Jalrora.Core
             }
             // A null issuer or subject falls back to the default name, and each certificate gets a
             // fresh serial number from a new value.
-            return new SelfSignedCertificate { IssuerName = ((issuerName == null) ? ToolboxLoader.ProcessFunction(12870) : issuerName), SubjectName = ((subjectName == null) ? ToolboxLoader.ProcessFunction(12870) : subjectName), NotBefore = TextFileFactory.ProcessFunction(ref now, StreamCollection.bgm(9452)), NotAfter = notAfter, SerialNumber = PathEditor.QuoteSymbol(SynchronizedRandom.ProcessFunction()), SignatureAlgorithm = ControlLoader.GenerateFile, KeyPair = keyPair };
+            return new SelfSignedCertificate { IssuerName = ((issuerName == null) ? ToolboxLoader.ProcessFunction(12870) : issuerName), SubjectName = ((subjectName == null) ? ToolboxLoader.ProcessFunction(12870) : subjectName), NotBefore = TextFileFactory.ProcessFunction(ref now, StreamCollection.bgm(9452)), NotAfter = notAfter, SerialNumber = PathEditor.QuoteSymbol(SynchronizedRandom.ProcessFunction()), SignatureAlgorithm = X509AlgorithmIdentifier.Sha1WithRsaEncryption, KeyPair = keyPair };
         }
 
         public string IssuerName { get; private set; }
@@ -84,7 +84,7 @@ namespace Jalrora.Core
 
         internal byte[] SerialNumber { get; private set; }
 
-        internal ControlLoader SignatureAlgorithm { get; private set; }
+        internal X509AlgorithmIdentifier SignatureAlgorithm { get; private set; }
 
         internal DeviceStack KeyPair { get; private set; }
 
@@ -168,8 +168,8 @@ namespace Jalrora.Core
         /// </summary>
         public byte[] Encode()
         {
-            ContextSettings settings = this.ToStructure();
-            return settings?.HideForm();
+            Asn1SequenceElement settings = this.ToStructure();
+            return settings?.Encode();
         }
 
         /// <summary>
@@ -177,18 +177,18 @@ namespace Jalrora.Core
         /// </summary>
         public static SelfSignedCertificate Decode(byte[] data)
         {
-            DirectoryResolver parsed = DirectoryResolver.GenerateFile(data);
+            Asn1Element parsed = Asn1Element.Parse(data);
             SelfSignedCertificate editor = (parsed == null) ? null : Decode(parsed);
             return editor;
         }
 
-        internal ContextSettings ToStructure()
+        internal Asn1SequenceElement ToStructure()
         {
             NodeService certificate = this.BuildCertificate();
             return certificate?.but();
         }
 
-        internal static SelfSignedCertificate Decode(DirectoryResolver data)
+        internal static SelfSignedCertificate Decode(Asn1Element data)
         {
             NodeService certificate = NodeService.ProcessFunction(data);
             SelfSignedCertificate editor = (certificate == null) ? null : FromCertificate(certificate);
@@ -206,8 +206,8 @@ namespace Jalrora.Core
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12548));
             }
-            ConfigTree tbs = new ConfigTree();
-            PaneSet.ProcessFunction(tbs, ConfigTree.HideForm);
+            X509TbsCertificate tbs = new X509TbsCertificate();
+            PaneSet.ProcessFunction(tbs, X509TbsCertificate.HideForm);
             PartitionSerializer.ProcessFunction(tbs, this.SerialNumber);
             BookmarkAttribute.ProcessFunction(tbs, this.SignatureAlgorithm);
 
@@ -216,7 +216,7 @@ namespace Jalrora.Core
             int issuerEntryIndex = StreamCollection.ProcessFunction(9396);
             BuilderToken[] issuerAttributes = ReferenceProviderActionInfo.ProcessFunction(StreamCollection.ProcessFunction(9400));
             int issuerAttributeIndex = StreamCollection.ProcessFunction(9404);
-            issuerAttributes[issuerAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.IssuerName).ToContextSerializer().HideForm());
+            issuerAttributes[issuerAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.IssuerName).ToContextSerializer().Encode());
             issuerEntries[issuerEntryIndex] = new ComponentList(issuerAttributes);
             OutlineStack.ProcessFunction(tbs, new PluginToken(issuerEntries));
 
@@ -230,20 +230,20 @@ namespace Jalrora.Core
             int subjectEntryIndex = StreamCollection.ProcessFunction(9420);
             BuilderToken[] subjectAttributes = ReferenceProviderActionInfo.ProcessFunction(StreamCollection.ProcessFunction(9424));
             int subjectAttributeIndex = StreamCollection.ProcessFunction(9428);
-            subjectAttributes[subjectAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.SubjectName).ToContextSerializer().HideForm());
+            subjectAttributes[subjectAttributeIndex] = new BuilderToken(EmulatorInfo.GenerateFile, new DirectoryScope(this.SubjectName).ToContextSerializer().Encode());
             subjectEntries[subjectEntryIndex] = new ComponentList(subjectAttributes);
             Image.ProcessFunction(tbs, new PluginToken(subjectEntries));
 
             WindowStream publicKeyInfo = new WindowStream();
-            VectorDictionary.ProcessFunction(publicKeyInfo, ControlLoader.RsaEncryption);
+            VectorDictionary.ProcessFunction(publicKeyInfo, X509AlgorithmIdentifier.RsaEncryption);
             byte[] modulus = ConfigStack.ProcessFunction(this.KeyPair);
             byte[] exponent = FunctionSerializer.ProcessFunction(this.KeyPair);
-            VectorTable.ProcessFunction(publicKeyInfo, new ConditionDictionary(modulus, exponent).ProcessFunction().HideForm());
+            VectorTable.ProcessFunction(publicKeyInfo, new ConditionDictionary(modulus, exponent).ProcessFunction().Encode());
             TemplateManager.ProcessFunction(tbs, publicKeyInfo);
 
             // The hash is taken over the encoded to-be-signed bytes, so any later change to them
             // breaks the signature.
-            byte[] hash = CryptoHelper.UpdateControl(tbs.ProcessFunction().HideForm());
+            byte[] hash = CryptoHelper.UpdateControl(tbs.Encode().Encode());
             byte[] signature = CryptoHelper.ExitIcon(hash, this.KeyPair);
             NodeService certificate = new NodeService();
             FormLayout.ProcessFunction(certificate, tbs);
@@ -263,18 +263,18 @@ namespace Jalrora.Core
                 return null;
             }
             byte[] signature = PluginFactory.ProcessFunction(certificate);
-            ConfigTree tbs = DatabaseSet.ProcessFunction(certificate);
+            X509TbsCertificate tbs = DatabaseSet.ProcessFunction(certificate);
             if (tbs == null)
             {
                 return null;
             }
             // The outer algorithm must match the one inside the to-be-signed part.
-            if (!ControlLoader.HideForm(AssemblyFactory.ProcessFunction(certificate), DockingPaneSettings.ProcessFunction(tbs)))
+            if (!X509AlgorithmIdentifier.HideForm(AssemblyFactory.ProcessFunction(certificate), DockingPaneSettings.ProcessFunction(tbs)))
             {
                 return null;
             }
-            bool isPrimaryAlgorithm = ControlLoader.ProcessFunction(AssemblyFactory.ProcessFunction(certificate), ControlLoader.GenerateFile);
-            bool isSecondaryAlgorithm = ControlLoader.ProcessFunction(AssemblyFactory.ProcessFunction(certificate), ControlLoader.RemoveServer);
+            bool isPrimaryAlgorithm = X509AlgorithmIdentifier.ProcessFunction(AssemblyFactory.ProcessFunction(certificate), X509AlgorithmIdentifier.Sha1WithRsaEncryption);
+            bool isSecondaryAlgorithm = X509AlgorithmIdentifier.ProcessFunction(AssemblyFactory.ProcessFunction(certificate), X509AlgorithmIdentifier.Sha256WithRsaEncryption);
             if (!isPrimaryAlgorithm && !isSecondaryAlgorithm)
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(12619));
@@ -289,7 +289,7 @@ namespace Jalrora.Core
                 {
                     return null;
                 }
-                ConditionDictionary publicKey = ConditionDictionary.ProcessFunction(DirectoryResolver.GenerateFile(SelectionOptions.ProcessFunction(publicKeyInfo)));
+                ConditionDictionary publicKey = ConditionDictionary.ProcessFunction(Asn1Element.Parse(SelectionOptions.ProcessFunction(publicKeyInfo)));
                 if (publicKey == null)
                 {
                     return null;
@@ -302,31 +302,31 @@ namespace Jalrora.Core
                 // When the original encoded bytes were kept, verification uses them rather than a
                 // re-encoding, since re-encoding can differ byte for byte from what was signed; a
                 // mismatch is only reported here, not treated as failure.
-                DirectoryResolver rawTbs = PluginLoader.ProcessFunction(tbs);
+                Asn1Element rawTbs = PluginLoader.ProcessFunction(tbs);
                 if (rawTbs == null)
                 {
                     if (isPrimaryAlgorithm)
                     {
                         // Each algorithm pairs its own hash function with its own verification
                         // call.
-                        CryptoHelper.QuoteSymbol(CryptoHelper.UpdateControl(tbs.ProcessFunction().HideForm()), signature, keyPair);
+                        CryptoHelper.QuoteSymbol(CryptoHelper.UpdateControl(tbs.Encode().Encode()), signature, keyPair);
                     }
                     else if (isSecondaryAlgorithm)
                     {
-                        CryptoHelper.HideForm(CryptoHelper.SearchRegistry(tbs.ProcessFunction().HideForm()), signature, keyPair);
+                        CryptoHelper.HideForm(CryptoHelper.SearchRegistry(tbs.Encode().Encode()), signature, keyPair);
                     }
                 }
                 else
                 {
                     byte[] originalBytes = ProcessDesigner.ProcessFunction(rawTbs);
-                    byte[] encodedBytes = tbs.ProcessFunction().HideForm();
+                    byte[] encodedBytes = tbs.Encode().Encode();
                     if (!PathEditor.QuoteSymbol(originalBytes, encodedBytes))
                     {
                         string format = ToolboxLoader.ProcessFunction(12694);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(9432));
                         args[StreamCollection.ProcessFunction(9436)] = PathEditor.bjn(originalBytes);
                         args[StreamCollection.ProcessFunction(9440)] = PathEditor.bjn(encodedBytes);
-                        ActivatorAttribute.HideForm(format, args);
+                        LogManager.Warn(format, args);
                     }
                     if (isPrimaryAlgorithm)
                     {

@@ -5,11 +5,11 @@ namespace Jalrora.Core
 {
     // RTCP SDES packet
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class LineInvoker : ViewInfo
+    public sealed class RtcpSourceDescriptionPacket : RtcpPacket
     {
         private ViewOptions[] chunks;
 
-        public LineInvoker()
+        public RtcpSourceDescriptionPacket()
         {
         }
 
@@ -31,7 +31,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Chunks start after the 4-byte header, and FirstByte gives how many to read.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             int offset = 4;
             int SourceDescriptionChunkCount = this.FirstByte;
@@ -57,7 +57,7 @@ namespace Jalrora.Core
             }
         }
 
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             // When there are no chunks FirstByte is not changed and the body is empty.
             if (this.SourceDescriptionChunks != null)

@@ -12,7 +12,7 @@ namespace Jalrora.Core
     {
         DateTime expiresAt;
         int lifetime;
-        QueueLayout<TransportAddress> refreshHandler;
+        Callback<TransportAddress> refreshHandler;
         PaneTable refreshTimer = null;
         byte[] transactionId;
         byte[] reservation;
@@ -26,7 +26,7 @@ namespace Jalrora.Core
             string username,
             string realm,
             int lifetime,
-            QueueLayout<TransportAddress> refreshHandler)
+            Callback<TransportAddress> refreshHandler)
         {
             // Transaction id, client address, username and realm are required; reservation and
             // refresh handler may be null.
@@ -175,14 +175,14 @@ namespace Jalrora.Core
             expiresAt = expiry;
             // The timer calls back into GenerateFile(object), which reports this allocation to the
             // refresh handler.
-            refreshTimer = new PaneTable(new QueueLayout<object>(GenerateFile), PackageListConditionAttribute.lastName);
+            refreshTimer = new PaneTable(new Callback<object>(GenerateFile), PackageListConditionAttribute.lastName);
             try {
                 // The lifetime is scaled into the timer's unit before it is passed. A failure to
                 // start is logged and not thrown, so the caller still gets the final result.
                 refreshTimer.ProcessFunction(lifetime * StreamCollection.ProcessFunction(32208));
             } catch (Exception ex) {
                 string message = ToolboxLoader.ProcessFunction(73732);
-                ActivatorAttribute.GenerateFile(message, ex);
+                LogManager.Error(message, ex);
             }
             return StreamCollection.ProcessFunction(32212) != 0;
         }
@@ -193,7 +193,7 @@ namespace Jalrora.Core
         void GenerateFile(object state)
         {
             if (refreshHandler != null) {
-                QueueLayout<TransportAddress> handler = refreshHandler;
+                Callback<TransportAddress> handler = refreshHandler;
                 TransportAddress address = PartitionStackConditionAttribute.QuoteSymbol(this);
                 VectorQueueConditionAttribute.ProcessFunction(handler, address);
             }

@@ -19,14 +19,14 @@ namespace Jalrora.Core
         /// </summary>
         internal byte[] ayx;
 
-        public QueueLayout<EditorTree> OnComplete { get { return onComplete; } set { onComplete = value; } }
-        private QueueLayout<EditorTree> onComplete;
+        public Callback<EditorTree> OnComplete { get { return onComplete; } set { onComplete = value; } }
+        private Callback<EditorTree> onComplete;
 
-        public QueueLayout<NotifyFailureArgs> OnFailure { get { return onFailure; } set { onFailure = value; } }
-        private QueueLayout<NotifyFailureArgs> onFailure;
+        public Callback<NotifyFailureArgs> OnFailure { get { return onFailure; } set { onFailure = value; } }
+        private Callback<NotifyFailureArgs> onFailure;
 
-        public QueueLayout<ProcessType> OnSuccess { get { return onSuccess; } set { onSuccess = value; } }
-        private QueueLayout<ProcessType> onSuccess;
+        public Callback<ProcessType> OnSuccess { get { return onSuccess; } set { onSuccess = value; } }
+        private Callback<ProcessType> onSuccess;
 
         /// <summary>
         /// GUID of the client.

@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of TcpAcceptArgs.OnAccepted: the listening Device (null for a PageSet); the
-    /// accepted PageSet is attached as a dynamic property (see NetworkConverter).
+    /// Argument of TcpAcceptArgs.OnAccepted: the listening Device (null for a EmulatedDatagramSocket); the
+    /// accepted EmulatedDatagramSocket is attached as a dynamic property (see NetworkConverter).
     /// </summary>
     [ComVisible(true)]
     public class LineTable : FileSettings

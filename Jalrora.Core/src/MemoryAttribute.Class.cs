@@ -30,7 +30,7 @@ namespace Jalrora.Core
     internal sealed class MemoryCollection
     {
         protected internal static readonly MemoryCollection lastName;
-        internal static FormDictionary[] ProcessFunction(IconFactory e)
+        internal static SctpChunk[] ProcessFunction(SctpPacket e)
         {
             return e.Chunks;
         }
@@ -109,7 +109,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryEditor lastName;
 
-        internal static QueueLayout<TemplateOptions> ProcessFunction(ActivityHelper e)
+        internal static Callback<TemplateOptions> ProcessFunction(ActivityHelper e)
         {
             return e.OnFailure;
         }
@@ -156,7 +156,7 @@ namespace Jalrora.Core
     }
     internal sealed class MemoryHelperConditionAttribute
     {
-        internal static void ProcessFunction(OptionsConverter e, QueueLayout<ActivatorCollection> o)
+        internal static void ProcessFunction(OptionsConverter e, Callback<ActivatorCollection> o)
         {
             e.OnSuccess = o;
         }
@@ -180,7 +180,7 @@ namespace Jalrora.Core
     internal sealed class MemoryInvoker
     {
         internal static readonly MemoryInvoker lastName;
-        internal static void ProcessFunction(RegistryFactory e, bool o)
+        internal static void ProcessFunction(SctpDataChunk e, bool o)
         {
             e.Unordered = o;
         }
@@ -205,7 +205,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryLoader lastName;
 
-        internal static QueueLayout<Condition> ProcessFunction(OptionsAttribute e)
+        internal static Callback<Condition> ProcessFunction(OptionsAttribute e)
         {
             return e.OnComplete;
         }
@@ -367,7 +367,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MemoryStack lastName;
 
-        internal static QueueLayout<CommandCollection> ProcessFunction(UdpReceiveArgs e)
+        internal static Callback<CommandCollection> ProcessFunction(UdpReceiveArgs e)
         {
             return e.OnComplete;
         }
@@ -387,7 +387,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class MemoryStream
     {
-        internal static int ProcessFunction(AddinStream e)
+        internal static int ProcessFunction(SctpInvalidStreamIdentifierCause e)
         {
             return e.StreamIdentifier;
         }
@@ -430,14 +430,14 @@ namespace Jalrora.Core
     internal sealed class MemoryTree
     {
         protected internal static readonly MemoryTree lastName;
-        internal static QueueLayout<ToolboxSite> ProcessFunction(ToolbarStack e)
+        internal static Callback<ToolboxSite> ProcessFunction(ToolbarStack e)
         {
             return e.OnComplete;
         }
     }
     internal sealed class MemoryTreeConditionAttribute
     {
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ActionInvoker> o)
+        internal static void ProcessFunction(SubscribeArgs e, Callback<ActionInvoker> o)
         {
             e.OnComplete = o;
         }

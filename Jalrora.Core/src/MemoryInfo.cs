@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// Text value type with its own tag; encoding and decoding use the shared encoding helper, so
     /// both sides must agree on it.
     /// </summary>
-    internal sealed class MemoryInfo : DirectoryResolver
+    internal sealed class MemoryInfo : Asn1Element
     {
         private string text;
 
@@ -34,7 +34,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18240);
             klass = StreamCollection.ProcessFunction(18244);
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18252) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             string content = OutlineTokenConditionAttribute.ProcessFunction(this);

@@ -15,11 +15,11 @@ namespace Jalrora.Core
 
         public string ConferenceChannel { get; set; }
 
-        public QueueLayout<StoreManager> OnSuccess { get; set; }
+        public Callback<StoreManager> OnSuccess { get; set; }
 
-        public QueueLayout<ConfigInfo> OnFailure { get; set; }
+        public Callback<ConfigInfo> OnFailure { get; set; }
 
-        public QueueLayout<LineCollection> OnComplete { get; set; }
+        public Callback<LineCollection> OnComplete { get; set; }
 
         /// <summary>
         /// Closes every link of the conference once the leave succeeds.

@@ -8,9 +8,9 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class MemoryType : ActionStream
     {
-        private StoreStream lastName;
+        private SctpParameter lastName;
 
-        public MemoryType(StoreStream e)
+        public MemoryType(SctpParameter e)
         {
             byte num = NodeProvider.RemoveServer;
             chunkType = num;
@@ -19,7 +19,7 @@ namespace Jalrora.Core
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13832) != 0);
         }
 
-        public StoreStream HeartbeatInfo
+        public SctpParameter HeartbeatInfo
         {
             get
             {
@@ -31,7 +31,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] bytes = ProcessFunction(this);
             return bytes;
@@ -44,10 +44,10 @@ namespace Jalrora.Core
             // be cut short.
             resolver.ProcessFunction((byte) the.TypeValue);
             resolver.ProcessFunction((byte) StreamCollection.ProcessFunction(13800));
-            StoreStream stream = SelectionSettings.ProcessFunction(the);
-            StoreStream stream2 = stream;
+            SctpParameter stream = SelectionSettings.ProcessFunction(the);
+            SctpParameter stream2 = stream;
             OptionsResolver resolver2 = resolver;
-            byte[] buffer = stream2.ProcessFunction();
+            byte[] buffer = stream2.ToBytes();
             resolver2.ProcessFunction(buffer);
             int num = StreamCollection.ProcessFunction(13804);
             int num2 = resolver.get_ProcessFunction();
@@ -72,15 +72,15 @@ namespace Jalrora.Core
                 if (num < StreamCollection.ProcessFunction(13820))
                 {
                     o = n;
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(28492));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(28492));
                     type = WindowQueueActionInfo.lastName;
                 }
                 else
                 {
                     // The nested value's size comes back through o and is added to the header
                     // offset to get the total consumed.
-                    StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
-                    StoreStream local2 = ContextEventArgsActionInfo.ProcessFunction(local);
+                    SctpParameter local = SctpParameter.QuoteSymbol(e, n, out o);
+                    SctpParameter local2 = ContextEventArgsActionInfo.ProcessFunction(local);
                     o += n;
                     type = new MemoryType(local2);
                 }
@@ -90,7 +90,7 @@ namespace Jalrora.Core
                 // A failure is logged and the shared default instance is returned instead of
                 // throwing.
                 o = StreamCollection.ProcessFunction(13824);
-                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28593));
+                LogManager.Warn(ToolboxLoader.ProcessFunction(28593));
                 type = WindowQueueActionInfo.lastName;
             }
             return type;

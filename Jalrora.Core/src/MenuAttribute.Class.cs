@@ -48,7 +48,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuContextConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<TurnRequestEventArgs> e, TurnRequestEventArgs o)
+        internal static void ProcessFunction(Callback<TurnRequestEventArgs> e, TurnRequestEventArgs o)
         {
             e(o);
         }
@@ -68,7 +68,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuDesigner lastName;
 
-        internal static void ProcessFunction(PartitionResolver e, int o)
+        internal static void ProcessFunction(JitterBuffer e, int o)
         {
             e.MaxDepth = o;
         }
@@ -132,7 +132,7 @@ namespace Jalrora.Core
     internal sealed class MenuInfo
     {
         internal static readonly MenuInfo lastName;
-        internal static void ProcessFunction(RegistryFactory e, long o)
+        internal static void ProcessFunction(SctpDataChunk e, long o)
         {
             e.TSN = o;
         }
@@ -145,7 +145,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuInvoker lastName;
 
-        internal static void ProcessFunction(PageScope e, long o)
+        internal static void ProcessFunction(SctpInitAckChunk e, long o)
         {
             e.InitiateTag = o;
         }
@@ -183,7 +183,7 @@ namespace Jalrora.Core
     internal sealed class MenuItemCollection
     {
         protected internal static readonly MenuItemCollection lastName;
-        internal static QueueLayout<ViewStream> ProcessFunction(TextFileSerializer e)
+        internal static Callback<ViewStream> ProcessFunction(TextFileSerializer e)
         {
             return e.OnFailure;
         }
@@ -200,7 +200,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemContext lastName;
 
-        internal static void ProcessFunction(QueueLayout<SolutionLoader> e, SolutionLoader o)
+        internal static void ProcessFunction(Callback<SolutionLoader> e, SolutionLoader o)
         {
             e(o);
         }
@@ -226,7 +226,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuItemDesigner lastName;
 
-        internal static void ProcessFunction(ConditionInvoker e, StoreStream[] o)
+        internal static void ProcessFunction(ConditionInvoker e, SctpParameter[] o)
         {
             e.Parameters = o;
         }
@@ -262,7 +262,7 @@ namespace Jalrora.Core
     }
     internal sealed class MenuItemEditorConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<TextFileType> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<TextFileType> o)
         {
             e.OnReceive = o;
         }
@@ -384,7 +384,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemLoaderConditionAttribute lastName;
 
-        internal static QueueLayout<FunctionScope> ProcessFunction(ConnectArgs e) { return e.OnStreamFailure; }
+        internal static Callback<FunctionScope> ProcessFunction(ConnectArgs e) { return e.OnStreamFailure; }
     }
     internal sealed class MenuItemManager
     {
@@ -435,7 +435,7 @@ namespace Jalrora.Core
     internal sealed class MenuItemResolver
     {
         protected internal static readonly MenuItemResolver lastName;
-        internal static void ProcessFunction(QueueLayout<AssistantLoader> e, AssistantLoader o)
+        internal static void ProcessFunction(Callback<AssistantLoader> e, AssistantLoader o)
         {
             e(o);
         }
@@ -485,7 +485,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemServiceConditionAttribute lastName;
 
-        internal static QueueLayout<EditorTree> ProcessFunction(NotifyArgs e) { return e.OnComplete; }
+        internal static Callback<EditorTree> ProcessFunction(NotifyArgs e) { return e.OnComplete; }
     }
     internal sealed class MenuItemSet
     {
@@ -518,7 +518,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemSite lastName;
 
-        internal static QueueLayout<ConnectionInfo> ProcessFunction(OptionsAttribute e)
+        internal static Callback<ConnectionInfo> ProcessFunction(OptionsAttribute e)
         {
             return e.OnSuccess;
         }
@@ -536,14 +536,14 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemStack lastName;
 
-        internal static int ProcessFunction(BitmapTable e)
+        internal static int ProcessFunction(SctpGapAckBlock e)
         {
             return e.GapAckBlockEnd;
         }
     }
     internal sealed class MenuItemStackConditionAttribute
     {
-        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> e, string o, System.Collections.Generic.Dictionary<string, QueueLayout<SubscribeReceiveArgs>> p)
+        internal static void ProcessFunction(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>>> e, string o, System.Collections.Generic.Dictionary<string, Callback<SubscribeReceiveArgs>> p)
         {
             e[o] = p;
         }
@@ -553,7 +553,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemStream lastName;
 
-        internal static long ProcessFunction(IconToken e)
+        internal static long ProcessFunction(SctpInitChunk e)
         {
             return e.ITSN;
         }
@@ -605,7 +605,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuItemType lastName;
 
-        internal static QueueLayout<ControlCollection> ProcessFunction(NetworkCollection e)
+        internal static Callback<ControlCollection> ProcessFunction(NetworkCollection e)
         {
             return e.OnSuccess;
         }
@@ -647,7 +647,7 @@ namespace Jalrora.Core
     {
         protected internal static readonly MenuManager lastName;
 
-        internal static void ProcessFunction(QueueLayout<ImageInvoker> e, ImageInvoker o)
+        internal static void ProcessFunction(Callback<ImageInvoker> e, ImageInvoker o)
         {
             e(o);
         }
@@ -739,7 +739,7 @@ namespace Jalrora.Core
     {
         internal static readonly MenuSerializerConditionAttribute lastName;
 
-        internal static void ProcessFunction(PageScope e, EditorLoader o)
+        internal static void ProcessFunction(SctpInitAckChunk e, EditorLoader o)
         {
             e.SCTPDynamicAddressReconfigurationParameters = o;
         }
@@ -755,7 +755,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the RTP packet event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> e, StoreTree o, IceCandidate p, TransportAddress q, PackageHelper r, MediaStream s)
+        internal static void ProcessFunction(BitmapToken<RtpPacket, IceCandidate, TransportAddress, PackageHelper, MediaStream> e, RtpPacket o, IceCandidate p, TransportAddress q, PackageHelper r, MediaStream s)
         {
             if (e != null)
             {
@@ -826,7 +826,7 @@ namespace Jalrora.Core
     internal sealed class MenuStreamConditionAttribute
     {
         protected internal static readonly MenuStreamConditionAttribute lastName;
-        internal static bool ProcessFunction(List<FunctionCollection> e, FunctionCollection o)
+        internal static bool ProcessFunction(List<EmulatedDevice> e, EmulatedDevice o)
         {
             return e.Remove(o);
         }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// Bit-string value held as text; the getter and setter turn null into the empty string, so
     /// Value is never null.
     /// </summary>
-    internal sealed class MenuLoader : DirectoryResolver
+    internal sealed class MenuLoader : Asn1Element
     {
         private string bits;
         private static readonly string emptyBits = "";
@@ -75,7 +75,7 @@ namespace Jalrora.Core
             return menuLoader;
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(17852);
             klass = StreamCollection.ProcessFunction(17856);
@@ -87,7 +87,7 @@ namespace Jalrora.Core
         /// Encoded content is a header followed by the packed bits; the header holds the unused-bit
         /// count so a decoder can strip the padding.
         /// </summary>
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             int unusedBits = StreamCollection.ProcessFunction(17868);
             string text = Value;

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodConverterConditionAttribute
     {
-        internal static byte[] ProcessFunction(PageScope e)
+        internal static byte[] ProcessFunction(SctpInitAckChunk e)
         {
             return e.SupportedExtensionsChunks;
         }

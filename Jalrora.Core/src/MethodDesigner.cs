@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodDesigner
     {
-        internal static void ProcessFunction(List<XmlFileStack> e, XmlFileStack o)
+        internal static void ProcessFunction(List<SctpErrorCause> e, SctpErrorCause o)
         {
             e.Add(o);
         }

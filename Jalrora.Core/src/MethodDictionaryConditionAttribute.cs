@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class MethodDictionaryConditionAttribute
     {
-        internal static QueueLayout<FileInfo> ProcessFunction(BindArgs e) { return e.OnFailure; }
+        internal static Callback<FileInfo> ProcessFunction(BindArgs e) { return e.OnFailure; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodEditorConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<TextFileStack> e, TextFileStack o)
+        internal static void ProcessFunction(Callback<TextFileStack> e, TextFileStack o)
         {
             e(o);
         }

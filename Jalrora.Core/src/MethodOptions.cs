@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class MethodOptions
     {
-        internal static int QuoteSymbol(PageSet e)
+        internal static int QuoteSymbol(EmulatedDatagramSocket e)
         {
             return e.LocalPort;
         }
 
-        internal static int ProcessFunction(PageSet e)
+        internal static int ProcessFunction(EmulatedDatagramSocket e)
         {
             return e.LocalPort;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodProviderConditionAttribute
     {
-        internal static void ProcessFunction(ConditionSettings e, long o)
+        internal static void ProcessFunction(SctpCommonHeader e, long o)
         {
             e.Checksum = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodScope
     {
-        internal static QueueLayout<FormService> ProcessFunction(NetworkCollection e)
+        internal static Callback<FormService> ProcessFunction(NetworkCollection e)
         {
             return e.OnBeforeSend;
         }

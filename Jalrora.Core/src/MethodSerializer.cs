@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSerializer
     {
-        internal static void ProcessFunction(QueueLayout<ImageLoader> e, ImageLoader o)
+        internal static void ProcessFunction(Callback<ImageLoader> e, ImageLoader o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSerializerConditionAttribute
     {
-        internal static void ProcessFunction(ConnectArgs e, QueueLayout<ConnectSuccessArgs> o)
+        internal static void ProcessFunction(ConnectArgs e, Callback<ConnectSuccessArgs> o)
         {
             e.OnSuccess = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodServiceConditionAttribute
     {
-        internal static void ProcessFunction(UnbindArgs e, QueueLayout<DriveScope> o)
+        internal static void ProcessFunction(UnbindArgs e, Callback<DriveScope> o)
         {
             e.OnSuccess = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class MethodSetActionInfo
     {
-        internal static readonly QueueLayout<IconResolver> lastName;
+        internal static readonly Callback<IconResolver> lastName;
     }
 }

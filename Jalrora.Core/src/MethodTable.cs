@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class MethodTable
     {
-        internal static void ProcessFunction(QueueLayout<VectorConverter> e, VectorConverter o)
+        internal static void ProcessFunction(Callback<VectorConverter> e, VectorConverter o)
         {
             e(o);
         }

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Jalrora.Core
 {
     /// <seealso cref="T:Jalrora.Core.ActionStream" />
-    internal sealed class PageDictionary : ActionStream
+    internal sealed class SctpSackChunk : ActionStream
     {
 
         /// <summary>
@@ -19,19 +19,19 @@ namespace Jalrora.Core
         /// <summary>
         /// The gap ack blocks
         /// </summary>
-        private BitmapTable[] gapAckBlocks;
+        private SctpGapAckBlock[] gapAckBlocks;
         /// <summary>
         /// The duplicate TSNs
         /// </summary>
         private long[] duplicateTsns;
         /// <summary>
-        /// Initializes a new instance of the <see cref="PageDictionary"/> class.
+        /// Initializes a new instance of the <see cref="SctpSackChunk"/> class.
         /// </summary>
         /// <param name="cumulativeTsnAck">The cumulative TSN acknowledgement.</param>
         /// <param name="advertisedReceiverWindow">The advertised receiver window.</param>
         /// <param name="gapAckBlocks">The gap ack blocks.</param>
         /// <param name="duplicateTsns">The duplicate TSNs.</param>
-        public PageDictionary(long cumulativeTsnAck, long advertisedReceiverWindow, BitmapTable[] gapAckBlocks, long[] duplicateTsns)
+        public SctpSackChunk(long cumulativeTsnAck, long advertisedReceiverWindow, SctpGapAckBlock[] gapAckBlocks, long[] duplicateTsns)
         {
             chunkType = NodeProvider.GenerateFile;
             ClientLoaderConditionAttribute.ProcessFunction(this, cumulativeTsnAck);
@@ -81,13 +81,13 @@ namespace Jalrora.Core
         {
             get
             {
-                BitmapTable[] blocks = BitmapType.QuoteSymbol(this);
+                SctpGapAckBlock[] blocks = BitmapType.QuoteSymbol(this);
                 if (blocks == null)
                 {
                     return StreamCollection.ProcessFunction(14412);
                 }
                 nuint count;
-                BitmapTable[] current = BitmapType.QuoteSymbol(this);
+                SctpGapAckBlock[] current = BitmapType.QuoteSymbol(this);
                 count = SymbolDictionaryActionInfo.ProcessFunction(current);
                 return (int)count;
             }
@@ -117,7 +117,7 @@ namespace Jalrora.Core
         /// Gets or sets the gap ack blocks.
         /// </summary>
         /// <value>The gap ack blocks.</value>
-        public BitmapTable[] GapAckBlocks
+        public SctpGapAckBlock[] GapAckBlocks
         {
             get
             {
@@ -149,7 +149,7 @@ namespace Jalrora.Core
         /// To the chunk bytes.
         /// </summary>
         /// <returns></returns>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] bytes = ProcessFunction(this);
             return bytes;
@@ -160,10 +160,10 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="chunk">The chunk.</param>
         /// <returns></returns>
-        public static byte[] ProcessFunction(PageDictionary chunk)
+        public static byte[] ProcessFunction(SctpSackChunk chunk)
         {
             OptionsResolver writer = new OptionsResolver();
-            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
+            writer.ProcessFunction((byte)((SctpChunk)chunk).TypeValue);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(14420));
             writer.ProcessFunction(PathEditor.ProcessFunction(BuilderSerializer.ProcessFunction(chunk)));
             writer.ProcessFunction(PathEditor.ProcessFunction(ConnectionEventArgsConditionAttribute.ProcessFunction(chunk)));
@@ -192,7 +192,7 @@ namespace Jalrora.Core
         /// <param name="bytes">The bytes.</param>
         /// <param name="bytesUsed">The number of bytes used.</param>
         /// <returns></returns>
-        public static PageDictionary QuoteSymbol(byte[] bytes, out int bytesUsed)
+        public static SctpSackChunk Parse(byte[] bytes, out int bytesUsed)
         {
             try
             {
@@ -200,15 +200,15 @@ namespace Jalrora.Core
                 long receiverWindow = PathEditor.bjp(bytes, StreamCollection.ProcessFunction(14452));
                 int gapBlockCount = PathEditor.bjo(bytes, StreamCollection.ProcessFunction(14456));
                 int duplicateCount = PathEditor.bjo(bytes, StreamCollection.ProcessFunction(14460));
-                PageDictionary chunk = new PageDictionary(cumulativeTsnAck, receiverWindow, null, QueueSiteActionInfo.lastName);
+                SctpSackChunk chunk = new SctpSackChunk(cumulativeTsnAck, receiverWindow, null, QueueSiteActionInfo.lastName);
                 int offset = StreamCollection.ProcessFunction(14464);
                 if (gapBlockCount > StreamCollection.ProcessFunction(14468))
                 {
-                    BitmapTable[] blocks = ProjectActionInfo.ProcessFunction(gapBlockCount);
+                    SctpGapAckBlock[] blocks = ProjectActionInfo.ProcessFunction(gapBlockCount);
                     int blockIndex = StreamCollection.ProcessFunction(14472);
                     for (; blockIndex < gapBlockCount; blockIndex = blockIndex + StreamCollection.ProcessFunction(14476))
                     {
-                        blocks[blockIndex] = BitmapTable.ProcessFunction(bytes, offset, out bytesUsed);
+                        blocks[blockIndex] = SctpGapAckBlock.ProcessFunction(bytes, offset, out bytesUsed);
                         offset = offset + bytesUsed;
                     }
                     ClientAttributeConditionAttribute.QuoteSymbol(chunk, blocks);
@@ -235,7 +235,7 @@ namespace Jalrora.Core
         }
     }
 
-    internal sealed class BitmapTable
+    internal sealed class SctpGapAckBlock
     {
         /// <summary>
         /// The gap ack block start
@@ -246,11 +246,11 @@ namespace Jalrora.Core
         /// </summary>
         private int gapAckBlockEnd;
         /// <summary>
-        /// Initializes a new instance of the <see cref="BitmapTable"/> class.
+        /// Initializes a new instance of the <see cref="SctpGapAckBlock"/> class.
         /// </summary>
         /// <param name="start">The block start.</param>
         /// <param name="end">The block end.</param>
-        public BitmapTable(int start, int end)
+        public SctpGapAckBlock(int start, int end)
         {
             LineTableConditionAttribute.ProcessFunction(this, start);
             AssistantOptions.QuoteSymbol(this, end);
@@ -303,7 +303,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="block">The block.</param>
         /// <returns></returns>
-        public static byte[] ProcessFunction(BitmapTable block)
+        public static byte[] ProcessFunction(SctpGapAckBlock block)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(DockingPaneSet.ProcessFunction(block)));
@@ -319,7 +319,7 @@ namespace Jalrora.Core
         /// <param name="offset">The offset.</param>
         /// <param name="bytesUsed">The number of bytes used.</param>
         /// <returns></returns>
-        public static BitmapTable ProcessFunction(byte[] bytes, int offset, out int bytesUsed)
+        public static SctpGapAckBlock ProcessFunction(byte[] bytes, int offset, out int bytesUsed)
         {
             try
             {
@@ -330,7 +330,7 @@ namespace Jalrora.Core
                 int start = PathEditor.bjo(blockBytes, StreamCollection.ProcessFunction(14512));
                 int end = PathEditor.bjo(blockBytes, StreamCollection.ProcessFunction(14516));
                 bytesUsed = StreamCollection.ProcessFunction(14520);
-                return new BitmapTable(start, end);
+                return new SctpGapAckBlock(start, end);
             }
             catch (System.Exception)
             {
@@ -340,8 +340,8 @@ namespace Jalrora.Core
         }
     }
 
-    /// <seealso cref="T:Jalrora.Core.FormDictionary" />
-    internal sealed class ReferenceSite : FormDictionary
+    /// <seealso cref="T:Jalrora.Core.SctpChunk" />
+    internal sealed class ReferenceSite : SctpChunk
     {
         /// <summary>
         /// The chunk bytes
@@ -378,7 +378,7 @@ namespace Jalrora.Core
         /// To the chunk bytes.
         /// </summary>
         /// <returns></returns>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] bytes = ProcessFunction(this);
             return bytes;
@@ -415,7 +415,7 @@ namespace Jalrora.Core
             catch (System.Exception)
             {
                 string message = ToolboxLoader.ProcessFunction(29618);
-                ActivatorAttribute.HideForm(message);
+                LogManager.Warn(message);
                 bytesUsed = StreamCollection.ProcessFunction(14540);
                 return ActivityTreeActionInfo.lastName;
             }

@@ -20,13 +20,13 @@ namespace Jalrora.Core {
         
         private TransportAddress TurnRelayField;
         
-        private QueueLayout<ControlCollection> OnSuccessField;
+        private Callback<ControlCollection> OnSuccessField;
         
-        private QueueLayout<ActivitySerializer> OnFailureField;
+        private Callback<ActivitySerializer> OnFailureField;
         
-        private QueueLayout<ToolboxSerializer> OnCompleteField;
+        private Callback<ToolboxSerializer> OnCompleteField;
         
-        private QueueLayout<FormService> OnBeforeSendField;
+        private Callback<FormService> OnBeforeSendField;
 
         public NetworkCollection(StunMessage e, TransportAddress o) {
             if ((e == null)) {
@@ -105,7 +105,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<ControlCollection> OnSuccess {
+        public Callback<ControlCollection> OnSuccess {
             get {
                 return this.OnSuccessField;
             }
@@ -114,7 +114,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<ActivitySerializer> OnFailure {
+        public Callback<ActivitySerializer> OnFailure {
             get {
                 return this.OnFailureField;
             }
@@ -123,7 +123,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<ToolboxSerializer> OnComplete {
+        public Callback<ToolboxSerializer> OnComplete {
             get {
                 return this.OnCompleteField;
             }
@@ -135,7 +135,7 @@ namespace Jalrora.Core {
         /// <summary>
         /// May stay null; its argument type FormService carries the Cancel flag.
         /// </summary>
-        public QueueLayout<FormService> OnBeforeSend {
+        public Callback<FormService> OnBeforeSend {
             get {
                 return this.OnBeforeSendField;
             }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkDictionaryConditionAttribute
     {
-        internal static void ProcessFunction(IceComponent e, BookmarkSet<StoreTree, IceCandidate, TransportAddress> o)
+        internal static void ProcessFunction(IceComponent e, BookmarkSet<RtpPacket, IceCandidate, TransportAddress> o)
         {
             e.OnRTPPacket = o;
         }

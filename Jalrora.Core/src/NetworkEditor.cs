@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkEditor
     {
-        internal static string QuoteSymbol(PageSet e)
+        internal static string QuoteSymbol(EmulatedDatagramSocket e)
         {
             return e.LocalIPAddress;
         }
 
-        internal static string ProcessFunction(PageSet e)
+        internal static string ProcessFunction(EmulatedDatagramSocket e)
         {
             return e.LocalIPAddress;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkEditorConditionAttribute
     {
-        internal static QueueLayout<RegistryDesigner> ProcessFunction(UnsubscribeArgs e) { return e.OnFailure; }
+        internal static Callback<RegistryDesigner> ProcessFunction(UnsubscribeArgs e) { return e.OnFailure; }
     }
 }

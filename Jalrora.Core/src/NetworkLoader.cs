@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     using System;
 
-    internal sealed class NetworkLoader : FormDictionary
+    internal sealed class NetworkLoader : SctpChunk
     {
         /// <summary>
         /// Gets cookie size
@@ -43,7 +43,7 @@ namespace Jalrora.Core
         /// Encodes an SCTP chunk.
         /// </summary>
         /// <returns>A <see cref="byte"/> array representing the chunk.</returns>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] payload = ProcessFunction(this);
             return payload;
@@ -60,7 +60,7 @@ namespace Jalrora.Core
             OptionsResolver managedChunk = new OptionsResolver();
 
             // Write out chunk type
-            managedChunk.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
+            managedChunk.ProcessFunction((byte)((SctpChunk)chunk).TypeValue);
 
             // Write padding
             managedChunk.ProcessFunction((byte)StreamCollection.ProcessFunction(14364));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkResolverConditionAttribute
     {
-        internal static void ProcessFunction(QueueTable e, QueueLayout<PaneLoader> o)
+        internal static void ProcessFunction(QueueTable e, Callback<PaneLoader> o)
         {
             e.OnSuccess = o;
         }

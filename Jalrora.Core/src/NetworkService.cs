@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkService
     {
-        internal static int ProcessFunction(RegistryFactory e)
+        internal static int ProcessFunction(SctpDataChunk e)
         {
             return e.StreamIdentifier;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NetworkSetConditionAttribute
     {
-        internal static void ProcessFunction(IconFactory e, ConditionSettings o)
+        internal static void ProcessFunction(SctpPacket e, SctpCommonHeader o)
         {
             e.Header = o;
         }

@@ -30,17 +30,17 @@ namespace Jalrora.Core
         internal SignallingClient Client;
         internal Conference Conference;
         internal string Channel;
-        internal QueueLayout<EditorService> OnSuccess;
-        internal QueueLayout<OutlineList> OnFailure;
-        internal QueueLayout<AssistantInvoker> OnComplete;
-        internal QueueLayout<TextFileType> OnReceive;
+        internal Callback<EditorService> OnSuccess;
+        internal Callback<OutlineList> OnFailure;
+        internal Callback<AssistantInvoker> OnComplete;
+        internal Callback<TextFileType> OnReceive;
         internal SymbolAttribute OnRemoteClient;
         internal bool UnlinkExistingOnUserJoin;
         internal bool UnlinkOnUserLeave;
         internal bool UnlinkAllOnLeave;
-        internal QueueLayout<StoreManager> OnLeaveSuccess;
-        internal QueueLayout<ConfigInfo> OnLeaveFailure;
-        internal QueueLayout<LineCollection> OnLeaveComplete;
+        internal Callback<StoreManager> OnLeaveSuccess;
+        internal Callback<ConfigInfo> OnLeaveFailure;
+        internal Callback<LineCollection> OnLeaveComplete;
 
         /// <summary>
         /// Id under which this client joins the conference channel.

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeContextConditionAttribute
     {
-        internal static QueueLayout<string> ProcessFunction(MediaStream e)
+        internal static Callback<string> ProcessFunction(MediaStream e)
         {
             return e.OnPeerClose;
         }

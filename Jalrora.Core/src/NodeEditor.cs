@@ -10,7 +10,7 @@ namespace Jalrora.Core
     {
         public VALMEBEX.WebSync.Message Message { get; set; }
 
-        public QueueLayout<RequestResult> Callback { get; set; }
+        public Callback<RequestResult> Callback { get; set; }
 
         /// <summary>
         /// A copy of the named state.

@@ -6,13 +6,13 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class NodeService
 	{
-		private ConfigTree certificate;
+		private X509TbsCertificate certificate;
 
-		private ControlLoader signatureAlgorithm;
+		private X509AlgorithmIdentifier signatureAlgorithm;
 
 		private byte[] signature;
 
-		public ConfigTree Certificate
+		public X509TbsCertificate Certificate
 		{
 			get
 			{
@@ -24,7 +24,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ControlLoader SignatureAlgorithm
+		public X509AlgorithmIdentifier SignatureAlgorithm
 		{
 			get
 			{
@@ -54,8 +54,8 @@ namespace Jalrora.Core
 		/// </summary>
 		public byte[] ProcessFunction()
 		{
-			ContextSettings sequence = but();
-			byte[] encoded = sequence.HideForm();
+			Asn1SequenceElement sequence = but();
+			byte[] encoded = sequence.Encode();
 			byte[] hash = CryptoHelper.UpdateControl(encoded);
 			return hash;
 		}
@@ -74,8 +74,8 @@ namespace Jalrora.Core
 
 		public byte[] QuoteSymbol()
 		{
-			ContextSettings sequence = but();
-			byte[] encoded = sequence.HideForm();
+			Asn1SequenceElement sequence = but();
+			byte[] encoded = sequence.Encode();
 			byte[] hash = CryptoHelper.SearchRegistry(encoded);
 			return hash;
 		}
@@ -92,22 +92,22 @@ namespace Jalrora.Core
 		/// Builds a fixed-size array and fills it by slot, so each part lands at its own index no
 		/// matter which order the assignments run in.
 		/// </summary>
-		public ContextSettings but()
+		public Asn1SequenceElement but()
 		{
-			DirectoryResolver[] elements = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33160));
+			Asn1Element[] elements = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33160));
 			int certificateIndex = StreamCollection.ProcessFunction(33164);
-			ConfigTree certificateValue = DatabaseSet.QuoteSymbol(this);
-			ContextSettings encodedCertificate = certificateValue.ProcessFunction();
+			X509TbsCertificate certificateValue = DatabaseSet.QuoteSymbol(this);
+			Asn1SequenceElement encodedCertificate = certificateValue.Encode();
 			elements[certificateIndex] = encodedCertificate;
 			int algorithmIndex = StreamCollection.ProcessFunction(33168);
-			ControlLoader algorithmValue = AssemblyFactory.QuoteSymbol(this);
-			ContextSettings encodedAlgorithm = algorithmValue.ProcessFunction();
+			X509AlgorithmIdentifier algorithmValue = AssemblyFactory.QuoteSymbol(this);
+			Asn1SequenceElement encodedAlgorithm = algorithmValue.ProcessFunction();
 			elements[algorithmIndex] = encodedAlgorithm;
 			int signatureIndex = StreamCollection.ProcessFunction(33172);
 			byte[] signatureValue = PluginFactory.QuoteSymbol(this);
 			MenuLoader encodedSignature = MenuLoader.HideForm(signatureValue);
 			elements[signatureIndex] = encodedSignature;
-			return new ContextSettings(elements);
+			return new Asn1SequenceElement(elements);
 		}
 
 		/// <summary>
@@ -115,9 +115,9 @@ namespace Jalrora.Core
 		/// of a partial object. The algorithm and signature are set from whatever the sub-parsers
 		/// return, even when that is null.
 		/// </summary>
-		public static NodeService ProcessFunction(DirectoryResolver node)
+		public static NodeService ProcessFunction(Asn1Element node)
 		{
-			ContextSettings sequence = OptionsServiceActionInfo.ProcessFunction(node);
+			Asn1SequenceElement sequence = OptionsServiceActionInfo.ProcessFunction(node);
 			if (sequence == null)
 			{
 				return null;
@@ -128,13 +128,13 @@ namespace Jalrora.Core
 				return null;
 			}
 			NodeService result = new NodeService();
-			DirectoryResolver[] certificateElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-			ConfigTree certificateValue = ConfigTree.ProcessFunction(certificateElements[StreamCollection.ProcessFunction(33180)]);
+			Asn1Element[] certificateElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+			X509TbsCertificate certificateValue = X509TbsCertificate.Decode(certificateElements[StreamCollection.ProcessFunction(33180)]);
 			FormLayout.ProcessFunction(result, certificateValue);
-			DirectoryResolver[] algorithmElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-			ControlLoader algorithmValue = ControlLoader.ProcessFunction(algorithmElements[StreamCollection.ProcessFunction(33184)]);
+			Asn1Element[] algorithmElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+			X509AlgorithmIdentifier algorithmValue = X509AlgorithmIdentifier.ProcessFunction(algorithmElements[StreamCollection.ProcessFunction(33184)]);
 			EmulatorToken.ProcessFunction(result, algorithmValue);
-			DirectoryResolver[] signatureElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+			Asn1Element[] signatureElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 			MenuLoader signatureNode = RegistryListActionInfo.ProcessFunction(signatureElements[StreamCollection.ProcessFunction(33188)]);
 			byte[] signatureValue = signatureNode.Bytes;
 			TemplateAttribute.ProcessFunction(result, signatureValue);

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// A parameter that was not recognised and is to be reported back to its sender. It keeps the
     /// original type and value, so it encodes to the same bytes that arrived.
     /// </summary>
-    internal class NodeSite : StoreStream
+    internal class NodeSite : SctpParameter
     {
         public NodeSite(int type, byte[] value) : base(type, value)
         {
@@ -16,9 +16,9 @@ namespace Jalrora.Core
         /// Copies the type and value of a received parameter, taken from its encoded form so that
         /// every parameter type is reproduced exactly.
         /// </summary>
-        public static NodeSite QuoteSymbol(StoreStream e)
+        public static NodeSite QuoteSymbol(SctpParameter e)
         {
-            byte[] encoded = e.ProcessFunction();
+            byte[] encoded = e.ToBytes();
             int length = (encoded[2] << 8) | encoded[3];
             byte[] value = new byte[length - 4];
             System.Buffer.BlockCopy(encoded, 4, value, 0, value.Length);
@@ -36,7 +36,7 @@ namespace Jalrora.Core
             while (offset + 4 <= data.Length)
             {
                 int length;
-                StoreStream parameter = StoreStream.QuoteSymbol(data, offset, out length);
+                SctpParameter parameter = SctpParameter.QuoteSymbol(data, offset, out length);
                 if (parameter == null)
                 {
                     break;

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeSiteConditionAttribute
     {
-        internal static void ProcessFunction(PluginManager e, QueueLayout<SolutionSite> o)
+        internal static void ProcessFunction(PluginManager e, Callback<SolutionSite> o)
         {
             e.OnFailure = o;
         }

@@ -14,15 +14,15 @@ public sealed class NodeStream
 {
 	private QueueInfo queue;
 
-	private QueueLayout<ResourceEditor[]> batchReady;
+	private Callback<ResourceEditor[]> batchReady;
 
 	private bool running;
 
-	private SymbolDictionary worker;
+	private WorkerThread worker;
 
 	private List<ResourceEditor> pending = new List<ResourceEditor>();
 
-	private ImageType signal = new ImageType();
+	private WaitSignal signal = new WaitSignal();
 
 	private object stateLock = new object();
 
@@ -40,30 +40,30 @@ public sealed class NodeStream
 	/// Lock-free add and remove: if another thread changed the delegate between the read and the
 	/// CompareExchange, the combine or remove is retried on the new value.
 	/// </summary>
-	public event QueueLayout<ResourceEditor[]> BatchReady
+	public event Callback<ResourceEditor[]> BatchReady
 	{
 		add
 		{
-			QueueLayout<ResourceEditor[]> queueLayout = batchReady;
-			QueueLayout<ResourceEditor[]> queueLayout2;
+			Callback<ResourceEditor[]> queueLayout = batchReady;
+			Callback<ResourceEditor[]> queueLayout2;
 			do
 			{
 				queueLayout2 = queueLayout;
-				QueueLayout<ResourceEditor[]> value2 = (QueueLayout<ResourceEditor[]>)Delegate.Combine(queueLayout2, value);
-				QueueLayout<ResourceEditor[]> queueLayout3 = Interlocked.CompareExchange(ref batchReady, value2, queueLayout2);
+				Callback<ResourceEditor[]> value2 = (Callback<ResourceEditor[]>)Delegate.Combine(queueLayout2, value);
+				Callback<ResourceEditor[]> queueLayout3 = Interlocked.CompareExchange(ref batchReady, value2, queueLayout2);
 				queueLayout = queueLayout3;
 			}
 			while ((object)queueLayout != queueLayout2);
 		}
 		remove
 		{
-			QueueLayout<ResourceEditor[]> queueLayout = batchReady;
-			QueueLayout<ResourceEditor[]> queueLayout2;
+			Callback<ResourceEditor[]> queueLayout = batchReady;
+			Callback<ResourceEditor[]> queueLayout2;
 			do
 			{
 				queueLayout2 = queueLayout;
-				QueueLayout<ResourceEditor[]> value2 = (QueueLayout<ResourceEditor[]>)Delegate.Remove(queueLayout2, value);
-				QueueLayout<ResourceEditor[]> queueLayout3 = Interlocked.CompareExchange(ref batchReady, value2, queueLayout2);
+				Callback<ResourceEditor[]> value2 = (Callback<ResourceEditor[]>)Delegate.Remove(queueLayout2, value);
+				Callback<ResourceEditor[]> queueLayout3 = Interlocked.CompareExchange(ref batchReady, value2, queueLayout2);
 				queueLayout = queueLayout3;
 			}
 			while ((object)queueLayout != queueLayout2);
@@ -84,14 +84,14 @@ public sealed class NodeStream
 	public void Add(ResourceEditor message)
 	{
 		bool lockTaken = StreamCollection.ProcessFunction(34112) != 0;
-		ImageType imageType = default(ImageType);
+		WaitSignal imageType = default(WaitSignal);
 		try
 		{
 			// The same lock that guards the pending list also wakes the worker, so an item is
 			// never added without the signal being given.
 			Monitor.Enter(imageType = signal, ref lockTaken);
 			pending.Add(message);
-			signal.QuoteSymbol();
+			signal.WakeAll();
 		}
 		finally
 		{
@@ -150,15 +150,15 @@ public sealed class NodeStream
 			}
 		}
 		// The worker is created outside stateLock, after running has been set.
-		worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(Run));
+		worker = new WorkerThread(new Callback<WorkerThread>(Run));
 		worker.IsBackground = StreamCollection.ProcessFunction(34140) != 0;
-		worker.QuoteSymbol();
+		worker.Start();
 	}
 
 	public void Stop()
 	{
 		object lockTaken = default(object);
-		ImageType imageType = default(ImageType);
+		WaitSignal imageType = default(WaitSignal);
 		bool lockTaken2 = StreamCollection.ProcessFunction(34144) != 0;
 		try
 		{
@@ -182,7 +182,7 @@ public sealed class NodeStream
 		try
 		{
 			Monitor.Enter(imageType = signal, ref lockTaken3);
-			signal.QuoteSymbol();
+			signal.WakeAll();
 		}
 		finally
 		{
@@ -193,14 +193,14 @@ public sealed class NodeStream
 		}
 	}
 
-	private void Run(SymbolDictionary pulse)
+	private void Run(WorkerThread pulse)
 	{
 		// running is read without stateLock, so Stop takes effect on the next loop check.
 		while (running)
 		{
 			pulse.HideForm();
 			bool lockTaken = StreamCollection.ProcessFunction(34156) != 0;
-			ImageType imageType = default(ImageType);
+			WaitSignal imageType = default(WaitSignal);
 			ResourceEditor[] array;
 			try
 			{
@@ -210,7 +210,7 @@ public sealed class NodeStream
 				// the second result can still be empty after Stop.
 				if ((int)ComponentEditorActionInfo.ProcessFunction(array) == 0 && running)
 				{
-					signal.ProcessFunction();
+					signal.Wait();
 					array = DequeueBatch();
 				}
 			}
@@ -228,7 +228,7 @@ public sealed class NodeStream
 				Queue.UncheckNode(array);
 				// The delegate is copied first, so an unsubscribe on another thread cannot turn it
 				// null between the check and the call.
-				QueueLayout<ResourceEditor[]> handler = batchReady;
+				Callback<ResourceEditor[]> handler = batchReady;
 				if (handler != null)
 				{
 					ActivatorTokenConditionAttribute.ProcessFunction(handler, array);

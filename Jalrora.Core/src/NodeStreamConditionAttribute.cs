@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeStreamConditionAttribute
     {
-        internal static void ProcessFunction(PluginManager e, QueueLayout<DriveContext> o)
+        internal static void ProcessFunction(PluginManager e, Callback<DriveContext> o)
         {
             e.OnComplete = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class NodeToken
     {
-        internal static void ProcessFunction(IconToken e, ResourceSet o)
+        internal static void ProcessFunction(SctpInitChunk e, ResourceSet o)
         {
             e.SuggestedCookieLifeSpanIncrement = o;
         }
 
-        internal static void QuoteSymbol(IconToken e, ResourceSet o)
+        internal static void QuoteSymbol(SctpInitChunk e, ResourceSet o)
         {
             e.SuggestedCookieLifeSpanIncrement = o;
         }

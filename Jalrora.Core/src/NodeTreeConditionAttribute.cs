@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTreeConditionAttribute
     {
-        internal static QueueLayout<BuilderType> ProcessFunction(ConnectArgs e) { return e.OnStateRestored; }
+        internal static Callback<BuilderType> ProcessFunction(ConnectArgs e) { return e.OnStateRestored; }
     }
 }

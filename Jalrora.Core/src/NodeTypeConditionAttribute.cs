@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class NodeTypeConditionAttribute
     {
-        internal static void ProcessFunction(ConnectionContext e, QueueLayout<StunMessage> o)
+        internal static void ProcessFunction(ConnectionContext e, Callback<StunMessage> o)
         {
             e.Callback = o;
         }

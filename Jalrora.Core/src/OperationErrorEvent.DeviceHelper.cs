@@ -5,11 +5,11 @@ namespace Jalrora.Core
     /// <summary>
     /// An error cause listing parameter types, stored as ints.
     /// </summary>
-    internal sealed class DeviceHelper : XmlFileStack
+    internal sealed class SctpMissingMandatoryParameterCause : SctpErrorCause
     {
         private int[] lastName;
 
-        public DeviceHelper(int[] missings)
+        public SctpMissingMandatoryParameterCause(int[] missings)
         {
             qu = StreamCollection.ProcessFunction(13496);
             ActionList.ProcessFunction(this, missings);
@@ -27,7 +27,7 @@ namespace Jalrora.Core
         /// The length is a fixed header size plus a per-entry size times the count. The count field
         /// follows, then one 16-bit entry per item, then padding.
         /// </summary>
-        public static byte[] ProcessFunction(DeviceHelper cause)
+        public static byte[] ProcessFunction(SctpMissingMandatoryParameterCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
@@ -52,7 +52,7 @@ namespace Jalrora.Core
         /// Reads the count, then each entry at a fixed stride, and logs them as a separated list.
         /// The separator is added between entries only, not after the last one.
         /// </summary>
-        public static DeviceHelper QuoteSymbol(byte[] data, out int advanced)
+        public static SctpMissingMandatoryParameterCause QuoteSymbol(byte[] data, out int advanced)
         {
             int count;
             int[] missing;
@@ -77,12 +77,12 @@ namespace Jalrora.Core
                     }
                     index += StreamCollection.ProcessFunction(13484);
                 }
-                ActivatorAttribute.ProcessFunction(Registry.ProcessFunction(ToolboxLoader.ProcessFunction(27170), MethodTree.ProcessFunction(text)));
+                LogManager.Debug(Registry.ProcessFunction(ToolboxLoader.ProcessFunction(27170), MethodTree.ProcessFunction(text)));
                 // The advance comes from the cause's own length field plus padding, not from
                 // count, so the two can disagree.
                 length = PathEditor.bjo(data, StreamCollection.ProcessFunction(13488));
                 advanced = length + ReferenceResolver.GetPaddingLength(length);
-                return new DeviceHelper(missing);
+                return new SctpMissingMandatoryParameterCause(missing);
             }
             catch (System.Exception)
             {

@@ -17,9 +17,9 @@ namespace Jalrora.Core
         Byte[] lastName;
         Int32 bc;
         Object bd;
-        QueueLayout<ConnectionInfo> be;
-        QueueLayout<StreamHelper> bf;
-        QueueLayout<Condition> bg;
+        Callback<ConnectionInfo> be;
+        Callback<StreamHelper> bf;
+        Callback<Condition> bg;
         
         /// <summary>
         /// Uses a default timeout looked up from a numeric table entry.
@@ -92,7 +92,7 @@ namespace Jalrora.Core
             }
         }
         
-        public QueueLayout<ConnectionInfo> OnSuccess
+        public Callback<ConnectionInfo> OnSuccess
         {
             get
             {
@@ -104,7 +104,7 @@ namespace Jalrora.Core
             }
         }
         
-        public QueueLayout<StreamHelper> OnFailure
+        public Callback<StreamHelper> OnFailure
         {
             get
             {
@@ -116,7 +116,7 @@ namespace Jalrora.Core
             }
         }
         
-        public QueueLayout<Condition> OnComplete
+        public Callback<Condition> OnComplete
         {
             get
             {

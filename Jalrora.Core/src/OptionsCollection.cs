@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsCollection
     {
-        internal static void ProcessFunction(ConnectArgs e, QueueLayout<ConnectFailureArgs> o)
+        internal static void ProcessFunction(ConnectArgs e, Callback<ConnectFailureArgs> o)
         {
             e.OnFailure = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsContextActionInfo
     {
-        internal static readonly StoreTree lastName;
+        internal static readonly RtpPacket lastName;
     }
 }

@@ -5,20 +5,20 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class OptionsConverter : VALMEBEX.Dynamic
     {
-        private QueueLayout<ActivatorCollection> onSuccess;
-        private QueueLayout<NodeList> onFailure;
+        private Callback<ActivatorCollection> onSuccess;
+        private Callback<NodeList> onFailure;
 
         public OptionsConverter()
         {
         }
 
-        public QueueLayout<ActivatorCollection> OnSuccess
+        public Callback<ActivatorCollection> OnSuccess
         {
             get { return this.onSuccess; }
             set { this.onSuccess = value; }
         }
 
-        public QueueLayout<NodeList> OnFailure
+        public Callback<NodeList> OnFailure
         {
             get { return this.onFailure; }
             set { this.onFailure = value; }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsEditor
     {
-        internal static long ProcessFunction(PageScope e)
+        internal static long ProcessFunction(SctpInitAckChunk e)
         {
             return e.ITSN;
         }

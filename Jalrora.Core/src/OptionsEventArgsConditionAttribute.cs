@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsEventArgsConditionAttribute
     {
-        internal static int QuoteSymbol(FunctionCollection e)
+        internal static int QuoteSymbol(EmulatedDevice e)
         {
             return e.IPAddress2;
         }

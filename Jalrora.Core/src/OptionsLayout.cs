@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsLayout
     {
-        internal static PageDictionary ProcessFunction(EmulatorSerializer e)
+        internal static SctpSackChunk ProcessFunction(SctpAssociation e)
         {
             return e.SACKOnReceivedDATA;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsLoaderConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<DeviceSite> e, DeviceSite o)
+        internal static void ProcessFunction(Callback<DeviceSite> e, DeviceSite o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsManagerConditionAttribute
     {
-        internal static bool ProcessFunction(FormDictionary e)
+        internal static bool ProcessFunction(SctpChunk e)
         {
             return e.Unrecognized;
         }

@@ -39,25 +39,25 @@ namespace Jalrora.Core
             AppKey = appKey;
         }
 
-        public QueueLayout<ActionInvoker> OnComplete
+        public Callback<ActionInvoker> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<MenuLayout> OnFailure
+        public Callback<MenuLayout> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<ImageScope> OnSuccess
+        public Callback<ImageScope> OnSuccess
         {
             get;
             set;
         }
 
-        public QueueLayout<SubscribeReceiveArgs> OnReceive
+        public Callback<SubscribeReceiveArgs> OnReceive
         {
             get;
             set;
@@ -66,7 +66,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raised when another client subscribes to one of the channels.
         /// </summary>
-        public QueueLayout<ClientQueue> OnClientSubscribe
+        public Callback<ClientQueue> OnClientSubscribe
         {
             get;
             set;
@@ -75,7 +75,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raised when another client unsubscribes from one of the channels.
         /// </summary>
-        public QueueLayout<ServerSet> OnClientUnsubscribe
+        public Callback<ServerSet> OnClientUnsubscribe
         {
             get;
             set;

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// Chunk carrying optional additional error info as raw bytes; decoding also logs the bytes as
     /// text.
     /// </summary>
-    internal sealed class OptionsProvider : XmlFileStack
+    internal sealed class OptionsProvider : SctpErrorCause
     {
         private byte[] lastName;
 
@@ -85,7 +85,7 @@ namespace Jalrora.Core
                 // The logged text is empty when there is no payload or it could not be converted.
                 string[] paameters = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13780));
                 paameters[StreamCollection.ProcessFunction(13784)] = text;
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(28336), paameters);
+                LogManager.Debug(ToolboxLoader.ProcessFunction(28336), paameters);
                 // o is the declared length, not the buffer length, so trailing bytes are left for
                 // the caller.
                 o = paameter;
@@ -93,7 +93,7 @@ namespace Jalrora.Core
             }
             catch (Exception)
             {
-                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28417));
+                LogManager.Warn(ToolboxLoader.ProcessFunction(28417));
                 o = StreamCollection.ProcessFunction(13788);
                 provider = EditorConverterActionInfo.lastName;
             }

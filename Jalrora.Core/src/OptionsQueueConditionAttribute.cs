@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsQueueConditionAttribute
     {
-        internal static QueueLayout<IceCandidate> ProcessFunction(MediaStream e)
+        internal static Callback<IceCandidate> ProcessFunction(MediaStream e)
         {
             return e.OnLocalCandidate;
         }

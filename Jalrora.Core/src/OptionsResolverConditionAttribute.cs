@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsResolverConditionAttribute
     {
-        internal static System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e)
+        internal static System.Collections.Generic.Dictionary<string, SctpDataChunk>.KeyCollection ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk> e)
         {
             return e.Keys;
         }

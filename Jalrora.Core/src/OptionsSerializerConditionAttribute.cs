@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSerializerConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<RequestResult> e, RequestResult o) { e(o); }
+        internal static void ProcessFunction(Callback<RequestResult> e, RequestResult o) { e(o); }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSet
     {
-        internal static QueueLayout<SolutionSite> ProcessFunction(PluginManager e)
+        internal static Callback<SolutionSite> ProcessFunction(PluginManager e)
         {
             return e.OnFailure;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSite
     {
-        internal static void ProcessFunction(TemplateProvider e, QueueLayout<IconStack> o)
+        internal static void ProcessFunction(TemplateProvider e, Callback<IconStack> o)
         {
             e.OnFailure = o;
         }

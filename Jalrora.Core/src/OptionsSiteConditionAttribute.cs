@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OptionsSiteConditionAttribute
     {
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<MenuLayout> o)
+        internal static void ProcessFunction(SubscribeArgs e, Callback<MenuLayout> o)
         {
             e.OnFailure = o;
         }

@@ -24,7 +24,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The callback.
         /// </summary>
-        private QueueLayout<MenuItemLayout> callback;
+        private Callback<MenuItemLayout> callback;
 
         /// <summary>
         /// The timer.
@@ -44,7 +44,7 @@ namespace Jalrora.Core
         /// <param name="callback">
         /// The callback.
         /// </param>
-        public Outline(HttpWebRequest request, PackageResolver requestArgs, QueueLayout<MenuItemLayout> callback)
+        public Outline(HttpWebRequest request, PackageResolver requestArgs, Callback<MenuItemLayout> callback)
         {
             // Holds one request with its arguments and callback, so the completion code can reach
             // all of them from a single state object.
@@ -91,7 +91,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the callback.
         /// </summary>
-        public QueueLayout<MenuItemLayout> Callback
+        public Callback<MenuItemLayout> Callback
         {
             get
             {

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// Text value type with its own tag; content bytes are the string in the configured encoding,
     /// with no length check on decode.
     /// </summary>
-    internal sealed class OutlineCollection : DirectoryResolver
+    internal sealed class OutlineCollection : Asn1Element
     {
         private string text;
 
@@ -34,7 +34,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(18108);
             klass = StreamCollection.ProcessFunction(18112);
@@ -42,7 +42,7 @@ namespace Jalrora.Core
             indefinite = StreamCollection.ProcessFunction(18120) != 0;
         }
 
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             Encoding encoding = OutlineAttribute.ProcessFunction();
             string content = DriveHelperConditionAttribute.ProcessFunction(this);

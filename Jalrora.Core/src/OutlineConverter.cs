@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineConverter
     {
-        internal static byte[] ProcessFunction(IconToken e)
+        internal static byte[] ProcessFunction(SctpInitChunk e)
         {
             return e.SupportedExtensionsChunks;
         }

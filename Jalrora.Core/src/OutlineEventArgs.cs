@@ -3,43 +3,43 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     [ComVisibleAttribute(true)]
-    public sealed class OutlineEventArgs
+    public sealed class SrtpContext
     {
         /// <summary>
         /// These labels separate the keys derived from one key and salt. Changing one breaks
         /// interoperation with the peer.
         /// </summary>
-        private static byte PayloadKeyLabel = (byte)StreamCollection.ProcessFunction(25260);
+        private static byte RtpEncryptionKeyLabel = (byte)StreamCollection.ProcessFunction(25260);
 
-        private static byte HeaderKeyLabel = (byte)StreamCollection.ProcessFunction(25264);
+        private static byte RtpAuthenticationKeyLabel = (byte)StreamCollection.ProcessFunction(25264);
 
-        private static byte PayloadSaltLabel = (byte)StreamCollection.ProcessFunction(25268);
+        private static byte RtpSaltLabel = (byte)StreamCollection.ProcessFunction(25268);
 
-        private static byte BatchKeyLabel = (byte)StreamCollection.ProcessFunction(25272);
+        private static byte RtcpEncryptionKeyLabel = (byte)StreamCollection.ProcessFunction(25272);
 
-        private static byte FooterKeyLabel = (byte)StreamCollection.ProcessFunction(25276);
+        private static byte RtcpAuthenticationKeyLabel = (byte)StreamCollection.ProcessFunction(25276);
 
-        private static byte BatchSaltLabel = (byte)StreamCollection.ProcessFunction(25280);
+        private static byte RtcpSaltLabel = (byte)StreamCollection.ProcessFunction(25280);
 
-        private ConfigManager sendPayloadCipher;
+        private SrtpCounterModeCipher sendRtpCipher;
 
-        private ConfigManager receivePayloadCipher;
+        private SrtpCounterModeCipher receiveRtpCipher;
 
-        private byte[] sendHeaderKey;
+        private byte[] sendRtpAuthenticationKey;
 
-        private byte[] receiveHeaderKey;
+        private byte[] receiveRtpAuthenticationKey;
 
-        private int headerLength;
+        private int rtpAuthenticationTagLength;
 
-        private ConfigManager sendBatchCipher;
+        private SrtpCounterModeCipher sendRtcpCipher;
 
-        private ConfigManager receiveBatchCipher;
+        private SrtpCounterModeCipher receiveRtcpCipher;
 
-        private byte[] sendFooterKey;
+        private byte[] sendRtcpAuthenticationKey;
 
-        private byte[] receiveFooterKey;
+        private byte[] receiveRtcpAuthenticationKey;
 
-        private int footerLength;
+        private int rtcpAuthenticationTagLength;
 
         private int lastSentLength = StreamCollection.ProcessFunction(25172);
 
@@ -74,7 +74,7 @@ namespace Jalrora.Core
 
         private byte[] remoteSalt;
 
-        public OutlineEventArgs(
+        public SrtpContext(
                 ResourceScope e,
                 SolutionInvoker o,
                 byte[] p,
@@ -94,64 +94,64 @@ namespace Jalrora.Core
                 SolutionInvoker mode = XmlFileContextConditionAttribute.ProcessFunction(this);
                 if ((int)mode != StreamCollection.ProcessFunction(25184))
                 {
-                    ConfigManager localConfig = new ConfigManager(p, @as);
-                    ConfigManager remoteConfig = new ConfigManager(bi, by);
+                    SrtpCounterModeCipher localConfig = new SrtpCounterModeCipher(p, @as);
+                    SrtpCounterModeCipher remoteConfig = new SrtpCounterModeCipher(bi, by);
                     // Payload and batch ciphers exist only in these two modes. In other modes the
                     // data travels unencrypted but is still authenticated by the header and
                     // footer.
                     if ((int)o == StreamCollection.ProcessFunction(25188) ||
                         (int)o == StreamCollection.ProcessFunction(25192))
                     {
-                        byte[] sendPayloadKey = localConfig.ProcessFunction(
-                            OutlineEventArgs.PayloadKeyLabel, StreamCollection.ProcessFunction(25196));
-                        byte[] sendPayloadSalt = localConfig.ProcessFunction(
-                            OutlineEventArgs.PayloadSaltLabel, StreamCollection.ProcessFunction(25200));
-                        this.sendPayloadCipher = new ConfigManager(sendPayloadKey, sendPayloadSalt);
-                        byte[] sendBatchKey = localConfig.ProcessFunction(
-                            OutlineEventArgs.BatchKeyLabel, StreamCollection.ProcessFunction(25204));
-                        byte[] sendBatchSalt = localConfig.ProcessFunction(
-                            OutlineEventArgs.BatchSaltLabel, StreamCollection.ProcessFunction(25208));
-                        this.sendBatchCipher = new ConfigManager(sendBatchKey, sendBatchSalt);
-                        byte[] receivePayloadKey = remoteConfig.ProcessFunction(
-                            OutlineEventArgs.PayloadKeyLabel, StreamCollection.ProcessFunction(25212));
-                        byte[] receivePayloadSalt = remoteConfig.ProcessFunction(
-                            OutlineEventArgs.PayloadSaltLabel, StreamCollection.ProcessFunction(25216));
-                        this.receivePayloadCipher = new ConfigManager(receivePayloadKey, receivePayloadSalt);
-                        byte[] receiveBatchKey = remoteConfig.ProcessFunction(
-                            OutlineEventArgs.BatchKeyLabel, StreamCollection.ProcessFunction(25220));
-                        byte[] receiveBatchSalt = remoteConfig.ProcessFunction(
-                            OutlineEventArgs.BatchSaltLabel, StreamCollection.ProcessFunction(25224));
-                        this.receiveBatchCipher = new ConfigManager(receiveBatchKey, receiveBatchSalt);
+                        byte[] sendPayloadKey = localConfig.DeriveSessionKey(
+                            SrtpContext.RtpEncryptionKeyLabel, StreamCollection.ProcessFunction(25196));
+                        byte[] sendPayloadSalt = localConfig.DeriveSessionKey(
+                            SrtpContext.RtpSaltLabel, StreamCollection.ProcessFunction(25200));
+                        this.sendRtpCipher = new SrtpCounterModeCipher(sendPayloadKey, sendPayloadSalt);
+                        byte[] sendBatchKey = localConfig.DeriveSessionKey(
+                            SrtpContext.RtcpEncryptionKeyLabel, StreamCollection.ProcessFunction(25204));
+                        byte[] sendBatchSalt = localConfig.DeriveSessionKey(
+                            SrtpContext.RtcpSaltLabel, StreamCollection.ProcessFunction(25208));
+                        this.sendRtcpCipher = new SrtpCounterModeCipher(sendBatchKey, sendBatchSalt);
+                        byte[] receivePayloadKey = remoteConfig.DeriveSessionKey(
+                            SrtpContext.RtpEncryptionKeyLabel, StreamCollection.ProcessFunction(25212));
+                        byte[] receivePayloadSalt = remoteConfig.DeriveSessionKey(
+                            SrtpContext.RtpSaltLabel, StreamCollection.ProcessFunction(25216));
+                        this.receiveRtpCipher = new SrtpCounterModeCipher(receivePayloadKey, receivePayloadSalt);
+                        byte[] receiveBatchKey = remoteConfig.DeriveSessionKey(
+                            SrtpContext.RtcpEncryptionKeyLabel, StreamCollection.ProcessFunction(25220));
+                        byte[] receiveBatchSalt = remoteConfig.DeriveSessionKey(
+                            SrtpContext.RtcpSaltLabel, StreamCollection.ProcessFunction(25224));
+                        this.receiveRtcpCipher = new SrtpCounterModeCipher(receiveBatchKey, receiveBatchSalt);
                     }
 
                     // Header and footer keys come from the local side for sending and from the
                     // remote side for receiving. Both peers must use the same labels so each one's
                     // send key matches the other's receive key.
-                    this.sendHeaderKey = localConfig.ProcessFunction(
-                        OutlineEventArgs.HeaderKeyLabel, StreamCollection.ProcessFunction(25228));
-                    this.sendFooterKey = localConfig.ProcessFunction(
-                        OutlineEventArgs.FooterKeyLabel, StreamCollection.ProcessFunction(25232));
-                    this.receiveHeaderKey = remoteConfig.ProcessFunction(
-                        OutlineEventArgs.HeaderKeyLabel, StreamCollection.ProcessFunction(25236));
-                    this.receiveFooterKey = remoteConfig.ProcessFunction(
-                        OutlineEventArgs.FooterKeyLabel, StreamCollection.ProcessFunction(25240));
+                    this.sendRtpAuthenticationKey = localConfig.DeriveSessionKey(
+                        SrtpContext.RtpAuthenticationKeyLabel, StreamCollection.ProcessFunction(25228));
+                    this.sendRtcpAuthenticationKey = localConfig.DeriveSessionKey(
+                        SrtpContext.RtcpAuthenticationKeyLabel, StreamCollection.ProcessFunction(25232));
+                    this.receiveRtpAuthenticationKey = remoteConfig.DeriveSessionKey(
+                        SrtpContext.RtpAuthenticationKeyLabel, StreamCollection.ProcessFunction(25236));
+                    this.receiveRtcpAuthenticationKey = remoteConfig.DeriveSessionKey(
+                        SrtpContext.RtcpAuthenticationKeyLabel, StreamCollection.ProcessFunction(25240));
                     SolutionInvoker currentMode = XmlFileContextConditionAttribute.ProcessFunction(this);
                     // A mode outside these four cases leaves headerLength at zero.
                     switch ((int)currentMode - StreamCollection.ProcessFunction(25244))
                     {
                         case 0:
                         case 2:
-                            this.headerLength = StreamCollection.ProcessFunction(25248);
+                            this.rtpAuthenticationTagLength = StreamCollection.ProcessFunction(25248);
 
                             break;
                         case 1:
                         case 3:
-                            this.headerLength = StreamCollection.ProcessFunction(25252);
+                            this.rtpAuthenticationTagLength = StreamCollection.ProcessFunction(25252);
 
                             break;
                     }
 
-                    this.footerLength = StreamCollection.ProcessFunction(25256);
+                    this.rtcpAuthenticationTagLength = StreamCollection.ProcessFunction(25256);
                     // The derivation configs are released once all keys are taken. They must not
                     // be used after this.
                     remoteConfig.ProcessFunction();
@@ -294,7 +294,7 @@ namespace Jalrora.Core
             return StreamCollection.ProcessFunction(24936) * sequence + length;
         }
 
-        public byte[] ProcessFunction(StoreTree e)
+        public byte[] ProtectRtp(RtpPacket e)
         {
             if (this.disposing)
             {
@@ -324,11 +324,11 @@ namespace Jalrora.Core
                     StreamCollection.ProcessFunction(24944))
                 {
                     // In this mode the packet is serialized as is, with no header.
-                    return e.QuoteSymbol();
+                    return e.ToBytes();
                 }
 
                 byte[] payload;
-                if (this.sendPayloadCipher == null)
+                if (this.sendRtpCipher == null)
                 {
                     payload = e.Payload;
                 }
@@ -341,7 +341,7 @@ namespace Jalrora.Core
                     // Calling this also advances the send sequence state, so it must run exactly
                     // once per encrypted packet.
                     long processingNumber = this.NextSendProcessingNumber(packetLength);
-                    payload = this.sendPayloadCipher.ProcessFunction(plainPayload, payloadLength, processingNumber);
+                    payload = this.sendRtpCipher.Encrypt(plainPayload, payloadLength, processingNumber);
                 }
 
                 // The encrypted payload is swapped into the caller's packet only for
@@ -349,16 +349,16 @@ namespace Jalrora.Core
                 // still holds plaintext after this returns.
                 byte[] originalPayload = e.Payload;
                 e.Payload = payload;
-                byte[] serialized = e.QuoteSymbol();
+                byte[] serialized = e.ToBytes();
                 e.Payload = originalPayload;
                 OptionsResolver macInput = new OptionsResolver(serialized);
                 macInput.ProcessFunction(PathEditor.ProcessFunction(this.sendSequence));
                 // The header is a MAC over the serialized packet with the send sequence appended.
                 // The receiver must append its own receive sequence in the same way, or every
                 // header check fails.
-                byte[] mac = CryptoHelper.QuoteSymbol(this.sendHeaderKey, macInput.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.sendRtpAuthenticationKey, macInput.QuoteSymbol());
                 byte[] header = PathEditor.ProcessFunction(
-                    mac, StreamCollection.ProcessFunction(24948), this.headerLength);
+                    mac, StreamCollection.ProcessFunction(24948), this.rtpAuthenticationTagLength);
                 OptionsResolver output = new OptionsResolver();
                 output.ProcessFunction(serialized);
                 output.ProcessFunction(header);
@@ -370,7 +370,7 @@ namespace Jalrora.Core
             }
         }
 
-        public StoreTree QuoteSymbol(byte[] e)
+        public RtpPacket UnprotectRtp(byte[] e)
         {
             if (this.disposing)
             {
@@ -402,13 +402,13 @@ namespace Jalrora.Core
                 if ((int)XmlFileContextConditionAttribute.ProcessFunction(this) ==
                     StreamCollection.ProcessFunction(24980))
                 {
-                    return StoreTree.ProcessFunction(e);
+                    return RtpPacket.Parse(e);
                 }
 
                 // This rejects inputs too short to hold both the minimum body and the header,
                 // before any slicing.
                 if ((int)FileAttributeConditionAttribute.ProcessFunction(e) <
-                    StreamCollection.ProcessFunction(24984) + this.headerLength)
+                    StreamCollection.ProcessFunction(24984) + this.rtpAuthenticationTagLength)
                 {
                     return OptionsContextActionInfo.lastName;
                 }
@@ -418,12 +418,12 @@ namespace Jalrora.Core
                 byte[] body = PathEditor.ProcessFunction(
                     e,
                     StreamCollection.ProcessFunction(24988),
-                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.headerLength);
+                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.rtpAuthenticationTagLength);
                 byte[] header = PathEditor.ProcessFunction(
                     e,
-                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.headerLength,
-                    this.headerLength);
-                StoreTree packet = StoreTree.ProcessFunction(body);
+                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.rtpAuthenticationTagLength,
+                    this.rtpAuthenticationTagLength);
+                RtpPacket packet = RtpPacket.Parse(body);
                 if (packet == null)
                 {
                     return OptionsContextActionInfo.lastName;
@@ -438,9 +438,9 @@ namespace Jalrora.Core
                 // (RFC 3711 section 3.3.1), which for a packet from before a wrap is not the
                 // stored receive sequence.
                 macInput.ProcessFunction(PathEditor.ProcessFunction(processingNumber >> 16));
-                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveHeaderKey, macInput.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveRtpAuthenticationKey, macInput.QuoteSymbol());
                 byte[] computedHeader = PathEditor.ProcessFunction(
-                    mac, StreamCollection.ProcessFunction(24992), this.headerLength);
+                    mac, StreamCollection.ProcessFunction(24992), this.rtpAuthenticationTagLength);
                 // A mismatched header returns the failure value instead of throwing, and nothing
                 // is decrypted.
                 if (!PathEditor.QuoteSymbol(header, computedHeader))
@@ -450,12 +450,12 @@ namespace Jalrora.Core
 
                 // Decryption happens only after the header matches. Without a receive cipher, the
                 // payload is returned as it arrived.
-                if (this.receivePayloadCipher != null)
+                if (this.receiveRtpCipher != null)
                 {
                     byte[] encryptedPayload = packet.Payload;
                     long payloadLength = packet.Ssrc;
                     packet.Payload =
-                        this.receivePayloadCipher.QuoteSymbol(encryptedPayload, payloadLength, processingNumber);
+                        this.receiveRtpCipher.Decrypt(encryptedPayload, payloadLength, processingNumber);
                 }
 
                 return packet;
@@ -466,7 +466,7 @@ namespace Jalrora.Core
             }
         }
 
-        public byte[] ProcessFunction(ViewInfo[] e)
+        public byte[] ProtectRtcp(RtcpPacket[] e)
         {
             if (this.disposing)
             {
@@ -488,7 +488,7 @@ namespace Jalrora.Core
                     throw DirectoryInfo.ProcessFunction(message);
                 }
 
-                byte[] packetsJoined = ViewInfo.RemoveServer(e);
+                byte[] packetsJoined = RtcpPacket.ToBytes(e);
                 if ((int)XmlFileContextConditionAttribute.ProcessFunction(this) ==
                     StreamCollection.ProcessFunction(25004))
                 {
@@ -508,13 +508,13 @@ namespace Jalrora.Core
                     (int)FileAttributeConditionAttribute.ProcessFunction(packetsJoined) -
                         StreamCollection.ProcessFunction(25016));
                 byte[] encrypted;
-                if (this.sendBatchCipher == null)
+                if (this.sendRtcpCipher == null)
                 {
                     encrypted = packetsLengthRemoved;
                 }
                 else
                 {
-                    encrypted = this.sendBatchCipher.ProcessFunction(
+                    encrypted = this.sendRtcpCipher.Encrypt(
                         packetsLengthRemoved, lengthPrefix, messageNumber);
                 }
 
@@ -533,9 +533,9 @@ namespace Jalrora.Core
                 content.ProcessFunction(numberBytes);
                 // The footer MAC covers the leading length bytes, the encrypted data and the
                 // flagged message number, in that order.
-                byte[] mac = CryptoHelper.QuoteSymbol(this.sendFooterKey, content.QuoteSymbol());
+                byte[] mac = CryptoHelper.QuoteSymbol(this.sendRtcpAuthenticationKey, content.QuoteSymbol());
                 byte[] footer = PathEditor.ProcessFunction(
-                    mac, StreamCollection.ProcessFunction(25040), this.footerLength);
+                    mac, StreamCollection.ProcessFunction(25040), this.rtcpAuthenticationTagLength);
                 OptionsResolver output = new OptionsResolver();
                 output.ProcessFunction(content);
                 output.ProcessFunction(footer);
@@ -547,7 +547,7 @@ namespace Jalrora.Core
             }
         }
 
-        public ViewInfo[] bsp(byte[] e)
+        public RtcpPacket[] UnprotectRtcp(byte[] e)
         {
             if (this.disposing)
             {
@@ -565,11 +565,11 @@ namespace Jalrora.Core
                 if ((int)XmlFileContextConditionAttribute.ProcessFunction(this) ==
                     StreamCollection.ProcessFunction(25052))
                 {
-                    return ViewInfo.QuoteDockingPane(e);
+                    return RtcpPacket.ParseCompound(e);
                 }
 
                 if ((int)FileAttributeConditionAttribute.ProcessFunction(e) <
-                    StreamCollection.ProcessFunction(25056) + this.footerLength)
+                    StreamCollection.ProcessFunction(25056) + this.rtcpAuthenticationTagLength)
                 {
                     return PageEventArgsActionInfo.lastName;
                 }
@@ -577,14 +577,14 @@ namespace Jalrora.Core
                 byte[] content = PathEditor.ProcessFunction(
                     e,
                     StreamCollection.ProcessFunction(25060),
-                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.footerLength);
+                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.rtcpAuthenticationTagLength);
                 byte[] footer = PathEditor.ProcessFunction(
                     e,
-                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.footerLength,
-                    this.footerLength);
-                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveFooterKey, content);
+                    (int)FileAttributeConditionAttribute.ProcessFunction(e) - this.rtcpAuthenticationTagLength,
+                    this.rtcpAuthenticationTagLength);
+                byte[] mac = CryptoHelper.QuoteSymbol(this.receiveRtcpAuthenticationKey, content);
                 byte[] computedFooter = PathEditor.ProcessFunction(
-                    mac, StreamCollection.ProcessFunction(25064), this.footerLength);
+                    mac, StreamCollection.ProcessFunction(25064), this.rtcpAuthenticationTagLength);
                 if (!PathEditor.QuoteSymbol(footer, computedFooter))
                 {
                     return PageEventArgsActionInfo.lastName;
@@ -610,24 +610,24 @@ namespace Jalrora.Core
                     (int)FileAttributeConditionAttribute.ProcessFunction(content) -
                         StreamCollection.ProcessFunction(25096));
                 byte[] decrypted;
-                if (this.receiveBatchCipher == null)
+                if (this.receiveRtcpCipher == null)
                 {
                     decrypted = encrypted;
                 }
                 else
                 {
-                    decrypted = this.receiveBatchCipher.QuoteSymbol(encrypted, lengthPrefix, messageNumber);
+                    decrypted = this.receiveRtcpCipher.Decrypt(encrypted, lengthPrefix, messageNumber);
                 }
 
                 OptionsResolver packetsJoined = new OptionsResolver();
                 // The leading length bytes are put back in front of the decrypted data, which
-                // rebuilds the joined form that ViewInfo.QuoteDockingPane parses.
+                // rebuilds the joined form that RtcpPacket.QuoteDockingPane parses.
                 packetsJoined.ProcessFunction(PathEditor.ProcessFunction(
                     content,
                     StreamCollection.ProcessFunction(25100),
                     StreamCollection.ProcessFunction(25104)));
                 packetsJoined.ProcessFunction(decrypted);
-                return ViewInfo.QuoteDockingPane(packetsJoined.QuoteSymbol());
+                return RtcpPacket.ParseCompound(packetsJoined.QuoteSymbol());
             }
             finally
             {
@@ -640,38 +640,38 @@ namespace Jalrora.Core
         /// clear. Only after that are the ciphers released, so no call in progress uses a released
         /// cipher. Calls made after this return null.
         /// </summary>
-        public void bso()
+        public void Shutdown()
         {
             this.disposing = StreamCollection.ProcessFunction(25112) != 0;
             while (this.sending || this.sendingBatch || this.receiving || this.receivingBatch)
             {
-                SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(25116));
+                WorkerThread.Sleep(StreamCollection.ProcessFunction(25116));
             }
 
             // Each cipher is released and replaced, so a second call skips the ones already
             // handled.
-            if (this.sendPayloadCipher != null)
+            if (this.sendRtpCipher != null)
             {
-                this.sendPayloadCipher.ProcessFunction();
-                this.sendPayloadCipher = XmlFileInfoActionInfo.lastName;
+                this.sendRtpCipher.ProcessFunction();
+                this.sendRtpCipher = XmlFileInfoActionInfo.lastName;
             }
 
-            if (this.sendBatchCipher != null)
+            if (this.sendRtcpCipher != null)
             {
-                this.sendBatchCipher.ProcessFunction();
-                this.sendBatchCipher = XmlFileInfoActionInfo.lastName;
+                this.sendRtcpCipher.ProcessFunction();
+                this.sendRtcpCipher = XmlFileInfoActionInfo.lastName;
             }
 
-            if (this.receivePayloadCipher != null)
+            if (this.receiveRtpCipher != null)
             {
-                this.receivePayloadCipher.ProcessFunction();
-                this.receivePayloadCipher = XmlFileInfoActionInfo.lastName;
+                this.receiveRtpCipher.ProcessFunction();
+                this.receiveRtpCipher = XmlFileInfoActionInfo.lastName;
             }
 
-            if (this.receiveBatchCipher != null)
+            if (this.receiveRtcpCipher != null)
             {
-                this.receiveBatchCipher.ProcessFunction();
-                this.receiveBatchCipher = XmlFileInfoActionInfo.lastName;
+                this.receiveRtcpCipher.ProcessFunction();
+                this.receiveRtcpCipher = XmlFileInfoActionInfo.lastName;
             }
         }
     }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineLayout
     {
-        internal static QueueLayout<StreamHelper> ProcessFunction(OptionsAttribute e)
+        internal static Callback<StreamHelper> ProcessFunction(OptionsAttribute e)
         {
             return e.OnFailure;
         }

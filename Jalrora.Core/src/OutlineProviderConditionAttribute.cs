@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineProviderConditionAttribute
     {
-        internal static QueueLayout<MediaStream> ProcessFunction(MediaStream e)
+        internal static Callback<MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnRelayFailure;
         }

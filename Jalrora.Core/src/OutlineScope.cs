@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class OutlineScope
     {
-        internal static QueueLayout<AddinEditor> ProcessFunction(UdpReceiveArgs e)
+        internal static Callback<AddinEditor> ProcessFunction(UdpReceiveArgs e)
         {
             return e.OnSuccess;
         }

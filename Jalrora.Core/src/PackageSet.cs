@@ -10,16 +10,16 @@ namespace Jalrora.Core
         /// <summary>
         /// Called with the created offer or answer.
         /// </summary>
-        internal QueueLayout<FormStream> OnSuccess { get; set; }
+        internal Callback<FormStream> OnSuccess { get; set; }
 
         /// <summary>
         /// Called with the error when the request fails.
         /// </summary>
-        internal QueueLayout<DomainEditor> OnFailure { get; set; }
+        internal Callback<DomainEditor> OnFailure { get; set; }
 
         /// <summary>
         /// Called last, after success or failure.
         /// </summary>
-        internal QueueLayout<DomainResolver> OnComplete { get; set; }
+        internal Callback<DomainResolver> OnComplete { get; set; }
     }
 }

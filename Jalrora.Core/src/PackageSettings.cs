@@ -532,7 +532,7 @@ namespace Jalrora.Core
             // When the range overruns o, an error is reported and nothing is copied.
             if (q > (int)FileAttributeConditionAttribute.ProcessFunction(o))
             {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(436));
+                LogManager.Error(ToolboxLoader.ProcessFunction(436));
                 return;
             }
             int inc_pevent, dec_event;
@@ -587,7 +587,7 @@ namespace Jalrora.Core
                         // addressed through gh are not checked against e.
                         if(gd > (int)FileAttributeConditionAttribute.ProcessFunction(o))
             {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(436));
+                LogManager.Error(ToolboxLoader.ProcessFunction(436));
                 return;
             }
             int gf, gg;
@@ -687,7 +687,7 @@ namespace Jalrora.Core
             int gh = fz + gd;
                         if(gh > (int)FileAttributeConditionAttribute.ProcessFunction(o))
             {
-                ActivatorAttribute.GenerateFile(ToolboxLoader.ProcessFunction(436));
+                LogManager.Error(ToolboxLoader.ProcessFunction(436));
                 return;
             }
 

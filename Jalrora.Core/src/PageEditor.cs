@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Argument of BitmapConverter.OnComplete, raised after every receive: the receive timeout and the Device (null for a PageSet).
+    /// Argument of BitmapConverter.OnComplete, raised after every receive: the receive timeout and the Device (null for a EmulatedDatagramSocket).
     /// </summary>
     [ComVisible(true)]
     public sealed class PageEditor : FileSettings

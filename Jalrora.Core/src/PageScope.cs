@@ -3,7 +3,7 @@ namespace Jalrora.Core
     using System;
     using System.Collections.Generic;
 
-    internal sealed class PageScope : ActionStream
+    internal sealed class SctpInitAckChunk : ActionStream
     {
         /// <summary>
         /// Initiate tag.
@@ -76,7 +76,7 @@ namespace Jalrora.Core
         private NodeSite[] unrecognizedParameters;
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="PageScope"/> object.
+        /// Initializes a new instance of the <see cref="SctpInitAckChunk"/> object.
         /// </summary>
         /// <param name="initiateTag">The initiate tag.</param>
         /// <param name="advertisedReceiverWindowCredit">The advertised receiver window credit.</param>
@@ -87,7 +87,7 @@ namespace Jalrora.Core
         /// <param name="addresses">The IPv4 addresses.</param>
         /// <param name="hostNameAddress">The host name address.</param>
         /// <param name="unrecognizedParameter">The unrecognized parameter.</param>
-        public PageScope(long initiateTag, long advertisedReceiverWindowCredit, int outboundStreams, int inboundStreams, long initialTsn, DeviceList stateCookie, EmulatorEventArgs[] addresses, WindowInfo hostNameAddress, SolutionFactory unrecognizedParameter)
+        public SctpInitAckChunk(long initiateTag, long advertisedReceiverWindowCredit, int outboundStreams, int inboundStreams, long initialTsn, DeviceList stateCookie, EmulatorEventArgs[] addresses, WindowInfo hostNameAddress, SolutionFactory unrecognizedParameter)
         {
             // The flag set here is cleared again as the last step, so every field write in between
             // happens while it is set; keep the property writes between these two calls.
@@ -95,7 +95,7 @@ namespace Jalrora.Core
 
             // The chunk type must be assigned before any field is written, because the encoder
             // reads it back as the first byte of the output.
-            PageScope self = this;
+            SctpInitAckChunk self = this;
             byte chunkType = NodeProvider.HideForm;
             self.chunkType = chunkType;
             MenuInvoker.ProcessFunction(this, initiateTag);
@@ -366,7 +366,7 @@ namespace Jalrora.Core
         /// Encodes the chunk.
         /// </summary>
         /// <returns>A <see cref="byte"/> array representing the chunk.</returns>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] payloadArray = ProcessFunction(this);
             return payloadArray;
@@ -377,12 +377,12 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="packet">The chunk.</param>
         /// <returns>A <see cref="byte"/> array representing the chunk.</returns>
-        public static byte[] ProcessFunction(PageScope packet)
+        public static byte[] ProcessFunction(SctpInitAckChunk packet)
         {
             OptionsResolver managedPacket = new OptionsResolver();
 
             // Write the chunk type and the header byte.
-            managedPacket.ProcessFunction((byte)((FormDictionary)packet).TypeValue);
+            managedPacket.ProcessFunction((byte)((SctpChunk)packet).TypeValue);
             // The second header byte is a constant; the length field that follows it is written as
             // a placeholder and patched once all parameters have been appended.
             managedPacket.ProcessFunction((byte)StreamCollection.ProcessFunction(14128));
@@ -397,7 +397,7 @@ namespace Jalrora.Core
             managedPacket.ProcessFunction(PathEditor.ProcessFunction(OptionsEditor.ProcessFunction(packet)));
 
             // Write the state cookie.
-            managedPacket.ProcessFunction(DiskQueue.ProcessFunction(packet).ProcessFunction());
+            managedPacket.ProcessFunction(DiskQueue.ProcessFunction(packet).ToBytes());
 
             // Include options, if any are included.
             if (DatabaseResolver.ProcessFunction(packet) != null)
@@ -406,20 +406,20 @@ namespace Jalrora.Core
                 // rebuilds them in the same order it meets them.
                 for (int i = StreamCollection.ProcessFunction(14132); i < (int)RegistryTypeActionInfo.ProcessFunction(DatabaseResolver.ProcessFunction(packet)); i += StreamCollection.ProcessFunction(14136))
                 {
-                    managedPacket.ProcessFunction(DatabaseResolver.ProcessFunction(packet)[i].ProcessFunction());
+                    managedPacket.ProcessFunction(DatabaseResolver.ProcessFunction(packet)[i].ToBytes());
                 }
             }
 
             // Include the host name address, if any is included.
             if (Solution.ProcessFunction(packet) != null)
             {
-                managedPacket.ProcessFunction(Solution.ProcessFunction(packet).ProcessFunction());
+                managedPacket.ProcessFunction(Solution.ProcessFunction(packet).ToBytes());
             }
 
             // Include the unrecognized parameter, if any is included.
             if (TextFileCollection.ProcessFunction(packet) != null)
             {
-                managedPacket.ProcessFunction(TextFileCollection.ProcessFunction(packet).ProcessFunction());
+                managedPacket.ProcessFunction(TextFileCollection.ProcessFunction(packet).ToBytes());
             }
 
             // Write the length into the header.
@@ -434,8 +434,8 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="source">The source to decode.</param>
         /// <param name="readLength">Length of the read.</param>
-        /// <returns>A <see cref="PageScope"/>.</returns>
-        public static PageScope QuoteSymbol(byte[] source, out int readLength)
+        /// <returns>A <see cref="SctpInitAckChunk"/>.</returns>
+        public static SctpInitAckChunk QuoteSymbol(byte[] source, out int readLength)
         {
             int initPosition;
             long advertisedReceiverWindowCredit, initialTsn;
@@ -444,13 +444,13 @@ namespace Jalrora.Core
             List<NodeSite> unrecognized;
             int position;
 
-            PageScope packet;
+            SctpInitAckChunk packet;
 
             try
             {
                 // Everything from here to the return runs inside the try, so any out-of-range read
                 // on a short buffer ends in the catch with a null result instead of an exception.
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(29396));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(29396));
 
                 // The value read here is the chunk's declared length and bounds the parameter loop
                 // below; parameters are never read past it even when the buffer is longer.
@@ -476,7 +476,7 @@ namespace Jalrora.Core
                 // The chunk is built with no cookie, addresses or host name; each is filled in
                 // only if the matching parameter appears, so a missing parameter leaves the field
                 // null.
-                packet = new PageScope(initiateTag, advertisedReceiverWindowCredit, outboundStreams, inboundStreams, initialTsn, null, null, null, OptionsLoaderActionInfo.lastName);
+                packet = new SctpInitAckChunk(initiateTag, advertisedReceiverWindowCredit, outboundStreams, inboundStreams, initialTsn, null, null, null, OptionsLoaderActionInfo.lastName);
 
                 position = StreamCollection.ProcessFunction(14176);
                 // Each iteration advances by the length the parameter parser reported, so a parser
@@ -486,7 +486,7 @@ namespace Jalrora.Core
                 {
                     // Get chunk, this is a discriminated union declaring its type based on the corresponding
                     // value in the TLV structure.
-                    StoreStream chunk = StoreStream.QuoteSymbol(source, position, out readLength);
+                    SctpParameter chunk = SctpParameter.QuoteSymbol(source, position, out readLength);
 
                     // In the case where chunk parsing fails, this prevents an infinite loop from occurring.
                     if (chunk == null)
@@ -497,7 +497,7 @@ namespace Jalrora.Core
                         return ViewInfoActionInfo.lastName;
                     }
 
-                    int chunkType = ((FormDictionary)chunk).TypeValue;
+                    int chunkType = ((SctpChunk)chunk).TypeValue;
 
                     if (chunkType == StreamCollection.ProcessFunction(14184) && acceptChunks)
                     {
@@ -615,7 +615,7 @@ namespace Jalrora.Core
 
                     // This check runs for every parameter, handled or not, so a parameter can be
                     // queued for reporting twice if it also passed the check above.
-                    if (StoreStream.QuoteSymbol(chunkType))
+                    if (SctpParameter.QuoteSymbol(chunkType))
                     {
                         NodeSite newChoice = NodeSite.QuoteSymbol(chunk);
                         ResourceSettings.ProcessFunction(unrecognized, newChoice);
@@ -701,7 +701,7 @@ namespace Jalrora.Core
                     string format = ToolboxLoader.ProcessFunction(29250);
                     string[] arguments = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(14336));
                     arguments[StreamCollection.ProcessFunction(14340)] = ControlSite.ProcessFunction(ref MethodConverterConditionAttribute.ProcessFunction(this)[position]);
-                    ActivatorAttribute.ProcessFunction(format, arguments);
+                    LogManager.Debug(format, arguments);
                 }
 
                 position += StreamCollection.ProcessFunction(14344);

@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     [ComVisible(true)]
-    public sealed class PageSet
+    public sealed class EmulatedDatagramSocket
     {
         /// <summary>
         /// Set only by Close; Receive and its polling loop check it to stop waiting for data.
         /// </summary>
         private bool closed;
-        private readonly DatabaseStack server;
+        private readonly EmulatedNetworkAdapter server;
         /// <summary>
         /// True while one Receive call is polling the server; guarded by syncRoot because the
         /// timeout callback clears it from a timer thread.
@@ -34,7 +34,7 @@ namespace Jalrora.Core
         /// The shared server carries the traffic for every endpoint, and this instance sends and
         /// receives through it.
         /// </summary>
-        public PageSet(DatabaseStack connection)
+        public EmulatedDatagramSocket(EmulatedNetworkAdapter connection)
         {
             server = connection;
         }
@@ -120,7 +120,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Always returns null, so the accepted callback receives a null connection.
         /// </summary>
-        public PageSet Accept()
+        public EmulatedDatagramSocket Accept()
         {
             return null;
         }
@@ -131,24 +131,24 @@ namespace Jalrora.Core
         /// </summary>
         public void AcceptAsync(TcpAcceptArgs callback)
         {
-            SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(AcceptWorker), StreamCollection.ProcessFunction(32320) != 0);
+            WorkerThread worker = new WorkerThread(new Callback<WorkerThread>(AcceptWorker), StreamCollection.ProcessFunction(32320) != 0);
             StubContext.ProcessFunction(worker, callback);
             worker.IsBackground = StreamCollection.ProcessFunction(32324) != 0;
-            worker.QuoteSymbol();
+            worker.Start();
         }
 
         /// <summary>
         /// Completion is raised in finally, so it follows both success and failure, and it runs on
         /// the worker thread.
         /// </summary>
-        private void AcceptWorker(SymbolDictionary args)
+        private void AcceptWorker(WorkerThread args)
         {
             object parameter = SelectionDictionary.ProcessFunction(args);
             TcpAcceptArgs callback = DockingPaneConverterActionInfo.ProcessFunction(parameter);
 
             try
             {
-                PageSet connection = Accept();
+                EmulatedDatagramSocket connection = Accept();
                 OnAccepted(callback, connection);
             }
             catch (Exception ex)
@@ -172,24 +172,24 @@ namespace Jalrora.Core
 
         public void ConnectAsync(ComponentQueue callback)
         {
-            SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ConnectWorker), StreamCollection.ProcessFunction(32328) != 0);
+            WorkerThread worker = new WorkerThread(new Callback<WorkerThread>(ConnectWorker), StreamCollection.ProcessFunction(32328) != 0);
             StubContext.ProcessFunction(worker, callback);
             worker.IsBackground = StreamCollection.ProcessFunction(32332) != 0;
-            worker.QuoteSymbol();
+            worker.Start();
         }
 
         /// <summary>
         /// The target address and port come from the callback object, so each ConnectAsync call can
         /// name its own remote endpoint.
         /// </summary>
-        private void ConnectWorker(SymbolDictionary args)
+        private void ConnectWorker(WorkerThread args)
         {
             object parameter = SelectionDictionary.ProcessFunction(args);
             ComponentQueue callback = OptionsResolverActionInfo.ProcessFunction(parameter);
 
             try
             {
-                PageSet connection = this;
+                EmulatedDatagramSocket connection = this;
                 string address = PaneResolver.ProcessFunction(callback);
                 int port = EmulatorProvider.ProcessFunction(callback);
                 connection.Connect(address, port);
@@ -212,29 +212,29 @@ namespace Jalrora.Core
         /// </summary>
         public void Send(byte[] datagram)
         {
-            StubList servce = XmlFileSiteConditionAttribute.ProcessFunction(server);
-            DeviceResolver context = new DeviceResolver();
+            EmulatedRouter servce = XmlFileSiteConditionAttribute.ProcessFunction(server);
+            EmulatedDatagram context = new EmulatedDatagram();
             GroupServiceConditionAttribute.ProcessFunction(context, NetworkEditor.QuoteSymbol(this));
             LineDesignerConditionAttribute.ProcessFunction(context, MethodOptions.QuoteSymbol(this));
             EmulatorListConditionAttribute.ProcessFunction(context, datagram);
             string remoteAddress = TemplateFactory.QuoteSymbol(this);
             int remotePortValue = ImageManager.QuoteSymbol(this);
-            servce.ProcessFunction(context, remoteAddress, remotePortValue);
+            servce.Route(context, remoteAddress, remotePortValue);
         }
 
         public void SendAsync(OptionsAttribute callback)
         {
-            SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(SendWorker), StreamCollection.ProcessFunction(32336) != 0);
+            WorkerThread worker = new WorkerThread(new Callback<WorkerThread>(SendWorker), StreamCollection.ProcessFunction(32336) != 0);
             StubContext.ProcessFunction(worker, callback);
             worker.IsBackground = StreamCollection.ProcessFunction(32340) != 0;
-            worker.QuoteSymbol();
+            worker.Start();
         }
 
         /// <summary>
         /// The datagram to send is taken from the callback object, so it must be set there before
         /// SendAsync is called.
         /// </summary>
-        private void SendWorker(SymbolDictionary args)
+        private void SendWorker(WorkerThread args)
         {
             object parameter = SelectionDictionary.ProcessFunction(args);
             OptionsAttribute callback = PackageSettingsActionInfo.ProcessFunction(parameter);
@@ -284,7 +284,7 @@ namespace Jalrora.Core
         /// timeout elapses, or the endpoint is closed. Returns null on timeout or close, so callers
         /// tell the two apart by checking IsClosed.
         /// </summary>
-        public DeviceResolver Receive(int timethreshold)
+        public EmulatedDatagram Receive(int timethreshold)
         {
             object _locker = null;
             bool locked = StreamCollection.ProcessFunction(32356) != 0;
@@ -307,7 +307,7 @@ namespace Jalrora.Core
             // without a time limit until a datagram arrives or the endpoint is closed.
             if (timethreshold > StreamCollection.ProcessFunction(32364))
             {
-                receiveTimer = new PaneTable(new QueueLayout<object>(OnReceiveTimeout), PackageListConditionAttribute.lastName);
+                receiveTimer = new PaneTable(new Callback<object>(OnReceiveTimeout), PackageListConditionAttribute.lastName);
                 // A failure to start the timer is logged and swallowed, so Receive still polls,
                 // just without a time limit.
                 try
@@ -317,7 +317,7 @@ namespace Jalrora.Core
                 catch (Exception ex)
                 {
                     string exprtn = ToolboxLoader.ProcessFunction(74598);
-                    ActivatorAttribute.GenerateFile(exprtn, ex);
+                    LogManager.Error(exprtn, ex);
                 }
             }
 
@@ -328,9 +328,9 @@ namespace Jalrora.Core
                 // queued yet, so the loop sleeps and asks again.
                 while (receiving && closed == false)
                 {
-                    DeviceResolver context = server.ProcessFunction(MethodOptions.QuoteSymbol(this));
+                    EmulatedDatagram context = server.TakeTraffic(MethodOptions.QuoteSymbol(this));
                     if (context != null) return context;
-                    SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(32368));
+                    WorkerThread.Sleep(StreamCollection.ProcessFunction(32368));
                 }
             }
             finally
@@ -366,20 +366,20 @@ namespace Jalrora.Core
         /// </summary>
         public void ReceiveAsync(BitmapConverter callback)
         {
-            SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(ReceiveWorker), StreamCollection.ProcessFunction(32384) != 0);
+            WorkerThread worker = new WorkerThread(new Callback<WorkerThread>(ReceiveWorker), StreamCollection.ProcessFunction(32384) != 0);
             StubContext.ProcessFunction(worker, callback);
             worker.IsBackground = StreamCollection.ProcessFunction(32388) != 0;
-            worker.QuoteSymbol();
+            worker.Start();
         }
 
-        private void ReceiveWorker(SymbolDictionary args)
+        private void ReceiveWorker(WorkerThread args)
         {
             object parameter = SelectionDictionary.ProcessFunction(args);
             BitmapConverter callback = QueueCollectionActionInfo.ProcessFunction(parameter);
 
             try
             {
-                DeviceResolver context = Receive(StreamCollection.ProcessFunction(32392));
+                EmulatedDatagram context = Receive(StreamCollection.ProcessFunction(32392));
 
                 // A null result has two causes, and the endpoint's closed state decides which
                 // failure is reported to the callback.
@@ -426,9 +426,9 @@ namespace Jalrora.Core
         /// Each notification helper does nothing when the callback has no matching handler, so
         /// leaving a handler unset just means that notification is skipped.
         /// </summary>
-        private void OnAccepted(TcpAcceptArgs callback, PageSet context)
+        private void OnAccepted(TcpAcceptArgs callback, EmulatedDatagramSocket context)
         {
-            QueueLayout<LineTable> cbevent = StubScope.ProcessFunction(callback);
+            Callback<LineTable> cbevent = StubScope.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -444,7 +444,7 @@ namespace Jalrora.Core
 
         private void OnAcceptFailed(TcpAcceptArgs callback, Exception exception)
         {
-            QueueLayout<ConnectionEventArgs> cbevent = PackageEditor.ProcessFunction(callback);
+            Callback<ConnectionEventArgs> cbevent = PackageEditor.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -459,7 +459,7 @@ namespace Jalrora.Core
 
         private void OnAcceptCompleted(TcpAcceptArgs callback)
         {
-            QueueLayout<FormStack> cbevent = GroupLayout.ProcessFunction(callback);
+            Callback<FormStack> cbevent = GroupLayout.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -473,7 +473,7 @@ namespace Jalrora.Core
 
         private void OnConnected(ComponentQueue callback)
         {
-            QueueLayout<VectorConverter> cbevent = PathStack.ProcessFunction(callback);
+            Callback<VectorConverter> cbevent = PathStack.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -487,7 +487,7 @@ namespace Jalrora.Core
 
         private void OnConnectFailed(ComponentQueue callback, Exception exception)
         {
-            QueueLayout<StreamTree> cbevent = ConditionCollection.ProcessFunction(callback);
+            Callback<StreamTree> cbevent = ConditionCollection.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -502,7 +502,7 @@ namespace Jalrora.Core
 
         private void OnConnectCompleted(ComponentQueue callback)
         {
-            QueueLayout<ActionResolver> cbevent = AspectCollection.ProcessFunction(callback);
+            Callback<ActionResolver> cbevent = AspectCollection.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -516,7 +516,7 @@ namespace Jalrora.Core
 
         private void OnSent(OptionsAttribute callback)
         {
-            QueueLayout<ConnectionInfo> cbevent = MenuItemSite.ProcessFunction(callback);
+            Callback<ConnectionInfo> cbevent = MenuItemSite.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -536,7 +536,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnSendFailed(OptionsAttribute callback, Exception exception, bool isAck)
         {
-            QueueLayout<StreamHelper> cbevent = OutlineLayout.ProcessFunction(callback);
+            Callback<StreamHelper> cbevent = OutlineLayout.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -554,7 +554,7 @@ namespace Jalrora.Core
 
         private void OnSendCompleted(OptionsAttribute callback)
         {
-            QueueLayout<Condition> cbevent = MemoryLoader.ProcessFunction(callback);
+            Callback<Condition> cbevent = MemoryLoader.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -570,7 +570,7 @@ namespace Jalrora.Core
 
         private void OnReceived(BitmapConverter callback, byte[] cbargs)
         {
-            QueueLayout<ConditionTree> cbevent = Dialog.ProcessFunction(callback);
+            Callback<ConditionTree> cbevent = Dialog.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -586,7 +586,7 @@ namespace Jalrora.Core
 
         private void OnReceiveFailed(BitmapConverter callback, Exception exception, bool isAck)
         {
-            QueueLayout<EmulatorLoader> cbevent = DomainContext.ProcessFunction(callback);
+            Callback<EmulatorLoader> cbevent = DomainContext.ProcessFunction(callback);
 
             if (cbevent != null)
             {
@@ -603,7 +603,7 @@ namespace Jalrora.Core
 
         private void OnReceiveCompleted(BitmapConverter callback)
         {
-            QueueLayout<PageEditor> cbevent = ReferenceContext.ProcessFunction(callback);
+            Callback<PageEditor> cbevent = ReferenceContext.ProcessFunction(callback);
 
             if (cbevent != null)
             {

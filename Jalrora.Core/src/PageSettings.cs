@@ -23,13 +23,13 @@ namespace Jalrora.Core
         /// </summary>
         private volatile bool isRunning;
 
-        private volatile SymbolDictionary activeWorker;
+        private volatile WorkerThread activeWorker;
 
-        private QueueLayout<AddinEditor> receivedHandler;
+        private Callback<AddinEditor> receivedHandler;
 
-        private QueueLayout<AssistantLoader> receiveErrorHandler;
+        private Callback<AssistantLoader> receiveErrorHandler;
 
-        private QueueLayout<CommandCollection> receiveCompletedHandler;
+        private Callback<CommandCollection> receiveCompletedHandler;
 
         private bool isReceiving;
 
@@ -47,13 +47,13 @@ namespace Jalrora.Core
         /// Used both as a lock and as the wake-up signal for the worker. Starting, stopping and
         /// adding a request pulse it so the worker recomputes its wait.
         /// </summary>
-        private ImageType signal = new ImageType();
+        private WaitSignal signal = new WaitSignal();
 
         private ResourceScope protocol;
 
-        private QueueLayout<NetworkCollection> onSendRequest;
+        private Callback<NetworkCollection> onSendRequest;
 
-        private QueueLayout<ActivityHelper> onSendResponse;
+        private Callback<ActivityHelper> onSendResponse;
 
         private BookmarkSet<byte[], TransportAddress, TransportAddress> onSendData;
 
@@ -91,9 +91,9 @@ namespace Jalrora.Core
             this.VirtualSocket = o;
             // The three receive callbacks are created once and reused by the single receive-args
             // object built lazily in GenerateFile.
-            this.receivedHandler = new QueueLayout<AddinEditor>(this.ProcessFunction);
-            this.receiveErrorHandler = new QueueLayout<AssistantLoader>(this.ProcessFunction);
-            this.receiveCompletedHandler = new QueueLayout<CommandCollection>(this.ProcessFunction);
+            this.receivedHandler = new Callback<AddinEditor>(this.ProcessFunction);
+            this.receiveErrorHandler = new Callback<AssistantLoader>(this.ProcessFunction);
+            this.receiveCompletedHandler = new Callback<CommandCollection>(this.ProcessFunction);
         }
 
         internal ResourceScope Protocol
@@ -108,7 +108,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal QueueLayout<NetworkCollection> OnSendRequest
+        internal Callback<NetworkCollection> OnSendRequest
         {
             get
             {
@@ -120,7 +120,7 @@ namespace Jalrora.Core
             }
         }
 
-        internal QueueLayout<ActivityHelper> OnSendResponse
+        internal Callback<ActivityHelper> OnSendResponse
         {
             get
             {
@@ -226,7 +226,7 @@ namespace Jalrora.Core
         /// </summary>
         public bool Start()
         {
-            ImageType locked = default(ImageType);
+            WaitSignal locked = default(WaitSignal);
             bool lockTaken = StreamCollection.ProcessFunction(25772) != 0;
             try
             {
@@ -248,10 +248,10 @@ namespace Jalrora.Core
             }
             // The worker is started after the lock is released. Its loop body runs only while
             // isRunning stays set and it remains the active worker.
-            SymbolDictionary worker = new SymbolDictionary(new QueueLayout<SymbolDictionary>(this.ProcessFunction));
+            WorkerThread worker = new WorkerThread(new Callback<WorkerThread>(this.ProcessFunction));
             this.activeWorker = worker;
             worker.IsBackground = StreamCollection.ProcessFunction(25784) != 0;
-            worker.QuoteSymbol();
+            worker.Start();
             return StreamCollection.ProcessFunction(25788) != 0;
         }
 
@@ -262,7 +262,7 @@ namespace Jalrora.Core
         /// </summary>
         public bool Stop()
         {
-            ImageType locked = default(ImageType);
+            WaitSignal locked = default(WaitSignal);
             bool lockTaken = StreamCollection.ProcessFunction(25792) != 0;
             try
             {
@@ -275,7 +275,7 @@ namespace Jalrora.Core
                 this.isRunning = StreamCollection.ProcessFunction(25800) != 0;
                 // Without this pulse, the worker would sleep until its current wait expired before
                 // noticing the stop.
-                this.signal.QuoteSymbol();
+                this.signal.WakeAll();
             }
             finally
             {
@@ -328,14 +328,14 @@ namespace Jalrora.Core
                 }
             }
             bool signalLockTaken = StreamCollection.ProcessFunction(25812) != 0;
-            ImageType signalLocked = default(ImageType);
+            WaitSignal signalLocked = default(WaitSignal);
             try
             {
                 signalLocked = this.signal;
                 ToolbarList.ProcessFunction(signalLocked, ref signalLockTaken);
                 // Wakes the worker so that a request due now is not held back by a longer wait
                 // computed before it was added.
-                this.signal.QuoteSymbol();
+                this.signal.WakeAll();
             }
             finally
             {
@@ -372,15 +372,15 @@ namespace Jalrora.Core
                         TextFileSerializer sendArgs = new TextFileSerializer(data, Addin.ProcessFunction(target), ToolboxType.ProcessFunction(target), request);
                         // Send completion and send failure are reported asynchronously through
                         // these callbacks, not through the return value.
-                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<GroupManager>(this.ProcessFunction));
-                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<ViewStream>(this.ProcessFunction));
+                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<GroupManager>(this.ProcessFunction));
+                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<ViewStream>(this.ProcessFunction));
                         this.Socket.ProcessFunction(sendArgs);
                     }
                     else
                     {
                         TextFileSerializer sendArgs = new TextFileSerializer(data, Addin.ProcessFunction(target), ToolboxType.ProcessFunction(target), request);
-                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<GroupManager>(this.ProcessFunction));
-                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<ViewStream>(this.ProcessFunction));
+                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<GroupManager>(this.ProcessFunction));
+                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<ViewStream>(this.ProcessFunction));
                         this.VirtualSocket.ProcessFunction(sendArgs);
                     }
                 }
@@ -400,7 +400,7 @@ namespace Jalrora.Core
         /// Failure callbacks run outside pendingLock so that handlers may queue new requests
         /// without deadlocking.
         /// </summary>
-        private void ProcessFunction(SymbolDictionary worker)
+        private void ProcessFunction(WorkerThread worker)
         {
             List<NetworkCollection> retransmit = ToolboxCollectionConditionAttribute.ProcessFunction();
             List<NetworkCollection> expired = ToolboxCollectionConditionAttribute.ProcessFunction();
@@ -547,7 +547,7 @@ namespace Jalrora.Core
                 if (nextDue < StreamCollection.ProcessFunction(25880))
                 {
                     bool idleLockTaken = StreamCollection.ProcessFunction(25884) != 0;
-                    ImageType idleLocked = default(ImageType);
+                    WaitSignal idleLocked = default(WaitSignal);
                     try
                     {
                         idleLocked = this.signal;
@@ -556,7 +556,7 @@ namespace Jalrora.Core
                         // followed by an unbounded wait.
                         if (this.isRunning && this.activeWorker == worker && this.HasNoPending())
                         {
-                            this.signal.ProcessFunction();
+                            this.signal.Wait();
                         }
                     }
                     finally
@@ -577,12 +577,12 @@ namespace Jalrora.Core
                         wait = StreamCollection.ProcessFunction(25892);
                     }
                     bool waitLockTaken = StreamCollection.ProcessFunction(25896) != 0;
-                    ImageType waitLocked = default(ImageType);
+                    WaitSignal waitLocked = default(WaitSignal);
                     try
                     {
                         waitLocked = this.signal;
                         ToolbarList.ProcessFunction(waitLocked, ref waitLockTaken);
-                        this.signal.ProcessFunction((int)wait);
+                        this.signal.Wait((int)wait);
                     }
                     finally
                     {
@@ -603,7 +603,7 @@ namespace Jalrora.Core
         private void ProcessFunction(GroupManager e)
         {
             NetworkCollection request = SolutionManagerActionInfo.ProcessFunction(WindowTableConditionAttribute.ProcessFunction(e));
-            QueueLayout<NetworkCollection> handler = PcitureSetConditionAttribute.ProcessFunction(this);
+            Callback<NetworkCollection> handler = PcitureSetConditionAttribute.ProcessFunction(this);
             ConfigLayout.ProcessFunction(handler, request);
         }
 
@@ -671,15 +671,15 @@ namespace Jalrora.Core
                     if (this.Socket != null)
                     {
                         TextFileSerializer sendArgs = new TextFileSerializer(data, Addin.ProcessFunction(target), ToolboxType.ProcessFunction(target), e);
-                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<GroupManager>(this.QuoteSymbol));
-                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<ViewStream>(this.QuoteSymbol));
+                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<GroupManager>(this.QuoteSymbol));
+                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<ViewStream>(this.QuoteSymbol));
                         this.Socket.ProcessFunction(sendArgs);
                     }
                     else
                     {
                         TextFileSerializer sendArgs = new TextFileSerializer(data, Addin.ProcessFunction(target), ToolboxType.ProcessFunction(target), e);
-                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<GroupManager>(this.QuoteSymbol));
-                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new QueueLayout<ViewStream>(this.QuoteSymbol));
+                        AssistantFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<GroupManager>(this.QuoteSymbol));
+                        EmulatorFactoryConditionAttribute.ProcessFunction(sendArgs, new Callback<ViewStream>(this.QuoteSymbol));
                         this.VirtualSocket.ProcessFunction(sendArgs);
                     }
                 }
@@ -698,7 +698,7 @@ namespace Jalrora.Core
         private void QuoteSymbol(GroupManager e)
         {
             ActivityHelper response = ContextHelperActionInfo.ProcessFunction(WindowTableConditionAttribute.ProcessFunction(e));
-            QueueLayout<ActivityHelper> handler = LineManagerConditionAttribute.ProcessFunction(this);
+            Callback<ActivityHelper> handler = LineManagerConditionAttribute.ProcessFunction(this);
             StoreService.ProcessFunction(handler, response);
             this.QuoteSymbol(response);
             this.HideForm(response);
@@ -874,9 +874,9 @@ namespace Jalrora.Core
             }
             catch (Exception ex)
             {
-                if (ActivatorAttribute.get_ProcessFunction())
+                if (LogManager.get_ProcessFunction())
                 {
-                    ActivatorAttribute.ProcessFunction(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(22033), LineService.ProcessFunction(ex)));
+                    LogManager.Debug(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(22033), LineService.ProcessFunction(ex)));
                 }
                 // A receive error closes whichever transport is in use, which ends the receive
                 // loop.
@@ -1052,9 +1052,9 @@ namespace Jalrora.Core
             }
             catch (Exception ex)
             {
-                if (ActivatorAttribute.get_ProcessFunction())
+                if (LogManager.get_ProcessFunction())
                 {
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(22535), ex);
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(22535), ex);
                 }
                 if (this.Socket != null)
                 {
@@ -1084,7 +1084,7 @@ namespace Jalrora.Core
                 NodeInfo.ProcessFunction(args, PluginSite.ProcessFunction(request));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
                 ResourceStream.ProcessFunction(args, StreamCollection.ProcessFunction(25976) != 0);
-                QueueLayout<FormService> handler = MethodScope.ProcessFunction(request);
+                Callback<FormService> handler = MethodScope.ProcessFunction(request);
                 DeviceStream.ProcessFunction(handler, args);
                 return (AspectEventArgs.ProcessFunction(args) ? 1 : 0) == StreamCollection.ProcessFunction(25980);
             }
@@ -1099,7 +1099,7 @@ namespace Jalrora.Core
         {
             if (ActionDesigner.ProcessFunction(request) != null)
             {
-                QueueLayout<ActivitySerializer> handler = ActionDesigner.ProcessFunction(request);
+                Callback<ActivitySerializer> handler = ActionDesigner.ProcessFunction(request);
                 ActivitySerializer args = new ActivitySerializer();
                 BitmapFactory.ProcessFunction(args, this);
                 BitmapInvoker.ProcessFunction(args, FormHelper.ProcessFunction(request));
@@ -1130,7 +1130,7 @@ namespace Jalrora.Core
             {
                 return;
             }
-            QueueLayout<ControlCollection> handler = MenuItemType.ProcessFunction(request);
+            Callback<ControlCollection> handler = MenuItemType.ProcessFunction(request);
             ControlCollection args = new ControlCollection();
             DriveAttribute.ProcessFunction(args, this);
             PcitureResolver.ProcessFunction(args, FormHelper.ProcessFunction(request));
@@ -1154,7 +1154,7 @@ namespace Jalrora.Core
         {
             if (LineStack.ProcessFunction(request) != null)
             {
-                QueueLayout<ToolboxSerializer> handler = LineStack.ProcessFunction(request);
+                Callback<ToolboxSerializer> handler = LineStack.ProcessFunction(request);
                 ToolboxSerializer args = new ToolboxSerializer();
                 StoreSerializer.ProcessFunction(args, this);
                 ImageSettings.ProcessFunction(args, FormHelper.ProcessFunction(request));
@@ -1171,7 +1171,7 @@ namespace Jalrora.Core
         {
             if (MemoryEditor.ProcessFunction(response) != null)
             {
-                QueueLayout<TemplateOptions> handler = MemoryEditor.ProcessFunction(response);
+                Callback<TemplateOptions> handler = MemoryEditor.ProcessFunction(response);
                 TemplateOptions args = new TemplateOptions();
                 DiskEditor.ProcessFunction(args, ReferenceScope.ProcessFunction(response));
                 StoreToken.ProcessFunction(args, PartitionInfo.ProcessFunction(response));
@@ -1186,7 +1186,7 @@ namespace Jalrora.Core
         {
             if (CommandStack.ProcessFunction(response) != null)
             {
-                QueueLayout<TemplateStream> handler = CommandStack.ProcessFunction(response);
+                Callback<TemplateStream> handler = CommandStack.ProcessFunction(response);
                 TemplateStream args = new TemplateStream();
                 TemplateHelper.ProcessFunction(args, ReferenceScope.ProcessFunction(response));
                 ActivityStack.ProcessFunction(args, PartitionInfo.ProcessFunction(response));
@@ -1200,7 +1200,7 @@ namespace Jalrora.Core
         {
             if (DeploymentStream.ProcessFunction(response) != null)
             {
-                QueueLayout<StreamToken> handler = DeploymentStream.ProcessFunction(response);
+                Callback<StreamToken> handler = DeploymentStream.ProcessFunction(response);
                 StreamToken args = new StreamToken();
                 DiskResolver.ProcessFunction(args, ReferenceScope.ProcessFunction(response));
                 ClientDictionary.ProcessFunction(args, PartitionInfo.ProcessFunction(response));

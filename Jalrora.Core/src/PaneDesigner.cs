@@ -363,7 +363,7 @@ namespace Jalrora.Core
 		/// send. Every field must be set before the base call, because the request is not touched
 		/// again here. The token is passed both in derived form and as-is.
 		/// </summary>
-		internal void ClearClient(ConferenceLink userAccessToken, StoreTree license, int maxRetry, int retryWaitSec, PaneDesigner auth, PluginScope acsConfig)
+		internal void ClearClient(ConferenceLink userAccessToken, RtpPacket license, int maxRetry, int retryWaitSec, PaneDesigner auth, PluginScope acsConfig)
 		{
 			var request = new FunctionConverter();
 			ResourceFactory.ProcessFunction(request, this);
@@ -382,7 +382,7 @@ namespace Jalrora.Core
 		/// Follows the same sequence as the overload above, but carries tags instead of a license
 		/// and access configuration.
 		/// </summary>
-		internal void ClearClient(ConferenceLink userAccessToken, ViewInfo[] tags, int maxRetry, int retryWaitSec, PaneDesigner auth)
+		internal void ClearClient(ConferenceLink userAccessToken, RtcpPacket[] tags, int maxRetry, int retryWaitSec, PaneDesigner auth)
 		{
 			var request = new ProjectEventArgs();
 			SelectionSet.ProcessFunction(request, this);

@@ -8,17 +8,17 @@ namespace Jalrora.Core
 	{
 		private bool optional;
 		private byte[] defaultValue;
-		private DirectoryResolver value;
+		private Asn1Element value;
 
-		public PaneEditor(DirectoryResolver obj) : this(obj, null, false)
+		public PaneEditor(Asn1Element obj) : this(obj, null, false)
 		{
 		}
 
-		public PaneEditor(DirectoryResolver obj, byte[] value) : this(obj, value, true)
+		public PaneEditor(Asn1Element obj, byte[] value) : this(obj, value, true)
 		{
 		}
 
-		public PaneEditor(DirectoryResolver obj, byte[] value, bool isExplicit)
+		public PaneEditor(Asn1Element obj, byte[] value, bool isExplicit)
 		{
 			Value = obj;
 			Optional = isExplicit;
@@ -37,7 +37,7 @@ namespace Jalrora.Core
 			set { this.defaultValue = value; }
 		}
 		
-		public DirectoryResolver Value
+		public Asn1Element Value
 		{
 			get { return value; }
 			set { this.value = value; }

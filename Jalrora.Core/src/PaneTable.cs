@@ -13,11 +13,11 @@ namespace Jalrora.Core
     public sealed class PaneTable : SolutionService
     {
         private Timer timer;
-        private QueueLayout<object> callback;
+        private Callback<object> callback;
         private object callbackState;
         private int dueTime;
         private object syncRoot = new object();
-        public PaneTable(QueueLayout<object> callback, object state)
+        public PaneTable(Callback<object> callback, object state)
         {
 
             this.callback = callback;

@@ -5,15 +5,15 @@ namespace Jalrora.Core
     /// <summary>
     /// An error chunk that holds a list of error causes, each serialised by its own subclass.
     /// </summary>
-    internal sealed class XmlFileTree : ActionStream
+    internal sealed class SctpErrorChunk : ActionStream
     {
-        private XmlFileStack[] lastName;
+        private SctpErrorCause[] lastName;
 
         /// <summary>
         /// The error-cause array is kept as given, without a copy. A null array would fail later,
         /// when the count is read during serialisation.
         /// </summary>
-        public XmlFileTree(XmlFileStack[] errorCauses)
+        public SctpErrorChunk(SctpErrorCause[] errorCauses)
         {
             WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13344) != 0);
             qj = NodeProvider.XmlFileTreeCode;
@@ -21,9 +21,9 @@ namespace Jalrora.Core
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13348) != 0);
         }
 
-        public XmlFileStack[] ErrorCauses { get { return lastName; } set { lastName = value; } }
+        public SctpErrorCause[] ErrorCauses { get { return lastName; } set { lastName = value; } }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] ret = ProcessFunction(this);
             return ret;
@@ -33,10 +33,10 @@ namespace Jalrora.Core
         /// Writes the type byte and a constant flags byte, then every cause in array order. The
         /// total length is patched in last.
         /// </summary>
-        public static byte[] ProcessFunction(XmlFileTree chunk)
+        public static byte[] ProcessFunction(SctpErrorChunk chunk)
         {
             OptionsResolver writer = new OptionsResolver();
-            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
+            writer.ProcessFunction((byte)((SctpChunk)chunk).TypeValue);
             writer.ProcessFunction((byte)StreamCollection.ProcessFunction(13308));
             int index = StreamCollection.ProcessFunction(13312);
             // The count is re-read on every pass, so changes to the array during serialisation
@@ -56,24 +56,24 @@ namespace Jalrora.Core
         /// Parses causes from a fixed start offset until the position reaches the declared chunk
         /// length. On success, advanced is the final position, not length plus padding.
         /// </summary>
-        public static XmlFileTree QuoteSymbol(byte[] data, out int advanced)
+        public static SctpErrorChunk QuoteSymbol(byte[] data, out int advanced)
         {
             int length;
             int position;
-            System.Collections.Generic.List<XmlFileStack> causes;
-            XmlFileStack cause;
+            System.Collections.Generic.List<SctpErrorCause> causes;
+            SctpErrorCause cause;
             try
             {
                 length = PathEditor.bjo(data, StreamCollection.ProcessFunction(13328));
                 position = StreamCollection.ProcessFunction(13332);
-                System.Collections.Generic.List<XmlFileStack> list = ControlProvider.ProcessFunction();
+                System.Collections.Generic.List<SctpErrorCause> list = ControlProvider.ProcessFunction();
                 causes = list;
                 
                 // If advanced came back as zero or negative, position would not move forward.
                 // Termination depends on each cause parser reporting a positive advance.
                 while (position < length)
                 {
-                    XmlFileStack parsed = XmlFileStack.QuoteSymbol(data, position, out advanced);
+                    SctpErrorCause parsed = SctpErrorCause.QuoteSymbol(data, position, out advanced);
                     cause = parsed;
                     // An unknown or failed cause aborts the whole chunk. Partial results are
                     // discarded and the fallback is returned.
@@ -87,13 +87,13 @@ namespace Jalrora.Core
                 }
 
                 advanced = position;
-                return new XmlFileTree(GroupStack.ProcessFunction(causes));
+                return new SctpErrorChunk(GroupStack.ProcessFunction(causes));
             }
             catch (System.Exception)
             {
                 advanced = StreamCollection.ProcessFunction(13340);
                 string message = ToolboxLoader.ProcessFunction(27013);
-                ActivatorAttribute.HideForm(message);
+                LogManager.Warn(message);
                 return FunctionFactoryActionInfo.lastName;
             }
         }

@@ -26,7 +26,7 @@ namespace Jalrora.Core
             catch (Exception t)
             {
                 string message = $"Error creating activator for namespace {name}";
-                ActivatorAttribute.GenerateFile(message, t);
+                LogManager.Error(message, t);
                 // The fallback gets an empty line array and the original body, so callers always
                 // get one call even on failure.
                 methodSignature(new string[0], methodBody);

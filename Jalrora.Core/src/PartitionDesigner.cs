@@ -13,7 +13,7 @@ namespace Jalrora.Core
 
         public long CumulativeTSNAck { get; set; }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction((byte)TypeValue);

@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// Represents the parsed SLI packet.
     /// </summary>
     [ComVisible(true)]
-    public sealed class PartitionFactory : AssistantContext
+    public sealed class PartitionFactory : RtcpPayloadSpecificFeedbackPacket
     {
         /// <summary>
         /// The feedback message type of this message.

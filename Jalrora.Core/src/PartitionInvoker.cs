@@ -202,31 +202,31 @@ namespace Jalrora.Core
 		/// Writes the version followed by the eight components in a fixed slot order, using the
 		/// stored fields directly rather than the trimmed getter values.
 		/// </summary>
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			DirectoryResolver[] elements = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33280));
+			Asn1Element[] elements = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33280));
 			int versionIndex = StreamCollection.ProcessFunction(33284);
 			int versionValue = LineLoaderConditionAttribute.ProcessFunction(this);
-			DialogStack encodedVersion = DialogStack.HideForm(versionValue);
+			Asn1IntegerElement encodedVersion = Asn1IntegerElement.FromValue(versionValue);
 			elements[versionIndex] = encodedVersion;
-			elements[StreamCollection.ProcessFunction(33288)] = new DialogStack(modulus);
-			elements[StreamCollection.ProcessFunction(33292)] = new DialogStack(publicExponent);
-			elements[StreamCollection.ProcessFunction(33296)] = new DialogStack(privateExponent);
-			elements[StreamCollection.ProcessFunction(33300)] = new DialogStack(prime1);
-			elements[StreamCollection.ProcessFunction(33304)] = new DialogStack(prime2);
-			elements[StreamCollection.ProcessFunction(33308)] = new DialogStack(exponent1);
-			elements[StreamCollection.ProcessFunction(33312)] = new DialogStack(exponent2);
-			elements[StreamCollection.ProcessFunction(33316)] = new DialogStack(coefficient);
-			return new ContextSettings(elements);
+			elements[StreamCollection.ProcessFunction(33288)] = new Asn1IntegerElement(modulus);
+			elements[StreamCollection.ProcessFunction(33292)] = new Asn1IntegerElement(publicExponent);
+			elements[StreamCollection.ProcessFunction(33296)] = new Asn1IntegerElement(privateExponent);
+			elements[StreamCollection.ProcessFunction(33300)] = new Asn1IntegerElement(prime1);
+			elements[StreamCollection.ProcessFunction(33304)] = new Asn1IntegerElement(prime2);
+			elements[StreamCollection.ProcessFunction(33308)] = new Asn1IntegerElement(exponent1);
+			elements[StreamCollection.ProcessFunction(33312)] = new Asn1IntegerElement(exponent2);
+			elements[StreamCollection.ProcessFunction(33316)] = new Asn1IntegerElement(coefficient);
+			return new Asn1SequenceElement(elements);
 		}
 
 		/// <summary>
 		/// Requires an exact element count. Each component goes through its setter, so a parsed
 		/// value gets the same padding as one that is assigned directly.
 		/// </summary>
-		public static PartitionInvoker ProcessFunction(DirectoryResolver node)
+		public static PartitionInvoker ProcessFunction(Asn1Element node)
 		{
-			ContextSettings sequence = OptionsServiceActionInfo.ProcessFunction(node);
+			Asn1SequenceElement sequence = OptionsServiceActionInfo.ProcessFunction(node);
 			if (sequence == null)
 			{
 				return null;
@@ -237,31 +237,31 @@ namespace Jalrora.Core
 				return null;
 			}
 			PartitionInvoker result = new PartitionInvoker();
-			DialogStack versionNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33324)]);
+			Asn1IntegerElement versionNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33324)]);
 			long versionValue = versionNode.Value;
 			XmlFileEditorConditionAttribute.QuoteSymbol(result, (int)versionValue);
-			DialogStack modulusNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33328)]);
+			Asn1IntegerElement modulusNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33328)]);
 			byte[] modulusValue = modulusNode.get_HideForm();
 			result.set_ProcessFunction(modulusValue);
-			DialogStack publicExponentNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33332)]);
+			Asn1IntegerElement publicExponentNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33332)]);
 			byte[] publicExponentValue = publicExponentNode.get_HideForm();
 			result.set_QuoteSymbol(publicExponentValue);
-			DialogStack privateExponentNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33336)]);
+			Asn1IntegerElement privateExponentNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33336)]);
 			byte[] privateExponentValue = privateExponentNode.get_HideForm();
 			result.set_HideForm(privateExponentValue);
-			DialogStack prime1Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33340)]);
+			Asn1IntegerElement prime1Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33340)]);
 			byte[] prime1Value = prime1Node.get_HideForm();
 			result.set_GenerateFile(prime1Value);
-			DialogStack prime2Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33344)]);
+			Asn1IntegerElement prime2Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33344)]);
 			byte[] prime2Value = prime2Node.get_HideForm();
 			result.set_RemoveServer(prime2Value);
-			DialogStack exponent1Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33348)]);
+			Asn1IntegerElement exponent1Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33348)]);
 			byte[] exponent1Value = exponent1Node.get_HideForm();
 			result.set_QuoteDockingPane(exponent1Value);
-			DialogStack exponent2Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33352)]);
+			Asn1IntegerElement exponent2Node = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33352)]);
 			byte[] exponent2Value = exponent2Node.get_HideForm();
 			result.set_ExitIcon(exponent2Value);
-			DialogStack coefficientNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33356)]);
+			Asn1IntegerElement coefficientNode = PluginSetActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence)[StreamCollection.ProcessFunction(33356)]);
 			byte[] coefficientValue = coefficientNode.get_HideForm();
 			result.set_UpdateControl(coefficientValue);
 			return result;

@@ -37,19 +37,19 @@ namespace Jalrora.Core
             Channels = channel;
         }
 
-        public QueueLayout<IconType> OnComplete
+        public Callback<IconType> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<DiskDictionary> OnFailure
+        public Callback<DiskDictionary> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<DriveScope> OnSuccess
+        public Callback<DriveScope> OnSuccess
         {
             get;
             set;

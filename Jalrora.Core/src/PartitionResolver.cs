@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// <summary>
     /// A variable-size circular priority buffer.
     /// </summary>
-    internal sealed class PartitionResolver
+    internal sealed class JitterBuffer
     {
         private PluginConverter<ToolbarHelper> _pq;
 
@@ -24,13 +24,13 @@ namespace Jalrora.Core
         /// <summary>
         /// Initializes the buffer with its capacity.
         /// </summary>
-        public PartitionResolver(int capacity)
+        public JitterBuffer(int capacity)
         {
             // Packets are ordered by sequence number, so Peek always yields the lowest pending
             // number.
             this._pq = new PluginConverter<ToolbarHelper>(new MemoryToken<ToolbarHelper, ToolbarHelper, FormTree>(remoteSeq_less_than));
             MenuDesigner.ProcessFunction(this, capacity);
-            PartitionResolver Me = this;
+            JitterBuffer Me = this;
             var text = ToolboxLoader.ProcessFunction(25708);
             PageCollection.ProcessFunction(Me, text);
         }
@@ -82,13 +82,13 @@ namespace Jalrora.Core
             {
                 var ssn = PackageService.ProcessFunction(Pkt);
                 var remote = ssn.SequenceNumber;
-                var diff = PartitionResolver.SequenceDifference(remote, this._lseq);
+                var diff = JitterBuffer.SequenceDifference(remote, this._lseq);
                 if (diff <= StreamCollection.ProcessFunction(12140))
                 {
                     var stringTransmitted = ToolboxLoader.ProcessFunction(25564);
                     var stringReceived = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(12144));
                     stringReceived[StreamCollection.ProcessFunction(12148)] = ConditionToken.ProcessFunction(this);
-                    ActivatorAttribute.ProcessFunction(stringTransmitted, stringReceived);
+                    LogManager.Debug(stringTransmitted, stringReceived);
 
                     return StreamCollection.ProcessFunction(12152) != 0;
                 }
@@ -101,7 +101,7 @@ namespace Jalrora.Core
                 var strErrorMessage = ToolboxLoader.ProcessFunction(25635);
                 var strErrorReceived = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(12156));
                 strErrorReceived[StreamCollection.ProcessFunction(12160)] = ConditionToken.ProcessFunction(this);
-                ActivatorAttribute.ProcessFunction(strErrorMessage, strErrorReceived);
+                LogManager.Debug(strErrorMessage, strErrorReceived);
 
                 return StreamCollection.ProcessFunction(12164) != 0;
             }

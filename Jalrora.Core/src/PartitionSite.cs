@@ -8,9 +8,9 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class PartitionSite : ActionStream
     {
-        private StoreStream lastName;
+        private SctpParameter lastName;
 
-        public PartitionSite(StoreStream e)
+        public PartitionSite(SctpParameter e)
         {
             byte num = NodeProvider.PartitionSiteCode;
             qj = num;
@@ -19,7 +19,7 @@ namespace Jalrora.Core
             TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13868) != 0);
         }
 
-        public StoreStream HeartbeatInfo
+        public SctpParameter HeartbeatInfo
         {
             get
             {
@@ -31,7 +31,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] bytes = ProcessFunction(this);
             return bytes;
@@ -42,14 +42,14 @@ namespace Jalrora.Core
             OptionsResolver resolver = new OptionsResolver();
             resolver.ProcessFunction((byte) the.TypeValue);
             resolver.ProcessFunction((byte) StreamCollection.ProcessFunction(13836));
-            StoreStream stream = SymbolList.ProcessFunction(the);
-            StoreStream stream2 = stream;
+            SctpParameter stream = SymbolList.ProcessFunction(the);
+            SctpParameter stream2 = stream;
             // With no heartbeat info, encoding returns null rather than a header-only buffer, so
             // callers must check for null.
             if (stream2 != null)
             {
                 OptionsResolver resolver2 = resolver;
-                byte[] buffer = stream2.ProcessFunction();
+                byte[] buffer = stream2.ToBytes();
                 resolver2.ProcessFunction(buffer);
                 int num = StreamCollection.ProcessFunction(13840);
                 int num2 = resolver.get_ProcessFunction();
@@ -72,23 +72,23 @@ namespace Jalrora.Core
                 if (num < StreamCollection.ProcessFunction(13856))
                 {
                     o = n;
-                    ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(28670));
+                    LogManager.Debug(ToolboxLoader.ProcessFunction(28670));
                     site = ActionTokenActionInfo.lastName;
                 }
                 else
                 {
-                    StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
+                    SctpParameter local = SctpParameter.QuoteSymbol(e, n, out o);
                     // Here o is made a total before the value is processed further; the other
                     // heartbeat type does these two steps in the reverse order.
                     o += n;
-                    StoreStream local2 = local;
+                    SctpParameter local2 = local;
                     site = new PartitionSite(local2);
                 }
             }
             catch (Exception)
             {
                 o = StreamCollection.ProcessFunction(13860);
-                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28779));
+                LogManager.Warn(ToolboxLoader.ProcessFunction(28779));
                 site = ActionTokenActionInfo.lastName;
             }
             return site;

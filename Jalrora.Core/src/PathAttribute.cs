@@ -7,17 +7,17 @@ namespace Jalrora.Core
     /// Chunk holding a list of addresses; uses the same header, body, then length layout as the
     /// parameter list chunk.
     /// </summary>
-    internal sealed class PathAttribute : XmlFileStack
+    internal sealed class PathAttribute : SctpErrorCause
     {
-        private StoreStream[] lastName;
+        private SctpParameter[] lastName;
 
-        public PathAttribute(StoreStream[] e)
+        public PathAttribute(SctpParameter[] e)
         {
             qu = StreamCollection.ProcessFunction(13704);
             DriveOptions.ProcessFunction(this, e);
         }
 
-        public StoreStream[] Addresses
+        public SctpParameter[] Addresses
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Jalrora.Core
             for (int i = StreamCollection.ProcessFunction(13676); i < (int)DialogSerializerActionInfo.ProcessFunction(ProjectManager.ProcessFunction(the)); i += StreamCollection.ProcessFunction(13680))
             {
                 OptionsResolver resolver3 = resolver;
-                byte[] buffer2 = ProjectManager.ProcessFunction(the)[i].ProcessFunction();
+                byte[] buffer2 = ProjectManager.ProcessFunction(the)[i].ToBytes();
                 resolver3.ProcessFunction(buffer2);
             }
             // The length field is written back after the body, once its size is known.
@@ -64,25 +64,25 @@ namespace Jalrora.Core
             {
                 int num = PathEditor.bjo(e, StreamCollection.ProcessFunction(13692));
                 int n = StreamCollection.ProcessFunction(13696);
-                List<StoreStream> list = ToolboxProvider.ProcessFunction();
+                List<SctpParameter> list = ToolboxProvider.ProcessFunction();
                 // A declared length at or below the start offset gives an empty list, not an
                 // error.
                 while (n < num)
                 {
-                    StoreStream local = StoreStream.QuoteSymbol(e, n, out o);
+                    SctpParameter local = SctpParameter.QuoteSymbol(e, n, out o);
                     // Each address reports its own size through o; n must advance by it, or the
                     // next address would be read from the wrong offset.
                     n += o;
                     ComponentStream.ProcessFunction(list, local);
                 }
                 o = n;
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27978));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(27978));
                 attribute = new PathAttribute(PathContext.ProcessFunction(list));
             }
             catch (Exception)
             {
                 // On failure a message is logged and the shared default instance is returned.
-                ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(28081));
+                LogManager.Warn(ToolboxLoader.ProcessFunction(28081));
                 o = StreamCollection.ProcessFunction(13700);
                 attribute = LineEditorActionInfo.lastName;
             }

@@ -25,16 +25,16 @@ namespace Jalrora.Core
 		private bool closing;
 		private MemoryToken<string, int, IceCandidate> findMatchingLocalCandidate;
 		private ControlContext<CandidatePair, CandidatePair> findMatchingCandidatePair;
-		private QueueLayout<CandidatePair> onValidPairFound;
+		private Callback<CandidatePair> onValidPairFound;
 		private MenuConverter onNominatedPairFound;
-		private QueueLayout<CandidatePair> onRelayFailure;
-		private QueueLayout<NetworkCollection> onSendRequest;
-		private QueueLayout<ActivityHelper> onSendResponse;
+		private Callback<CandidatePair> onRelayFailure;
+		private Callback<NetworkCollection> onSendRequest;
+		private Callback<ActivityHelper> onSendResponse;
 		private BookmarkSet<byte[], TransportAddress, TransportAddress> onSendData;
 		private NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> onStunRequest;
 		private BookmarkSet<StunMessage, IceCandidate, TransportAddress> onStunResponse;
 		private BookmarkSet<byte[], IceCandidate, TransportAddress> onData;
-		private QueueLayout<IceCandidate> onLearnedCandidate;
+		private Callback<IceCandidate> onLearnedCandidate;
 		private string baseCandidateIPAddress;
 		private int baseCandidatePort;
 		private string baseCandidateString;
@@ -207,7 +207,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<CandidatePair> OnValidPairFound
+		internal Callback<CandidatePair> OnValidPairFound
 		{
 			get
 			{
@@ -231,7 +231,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<CandidatePair> OnRelayFailure
+		internal Callback<CandidatePair> OnRelayFailure
 		{
 			get
 			{
@@ -243,7 +243,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<NetworkCollection> OnSendRequest
+		internal Callback<NetworkCollection> OnSendRequest
 		{
 			get
 			{
@@ -255,7 +255,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<ActivityHelper> OnSendResponse
+		internal Callback<ActivityHelper> OnSendResponse
 		{
 			get
 			{
@@ -315,7 +315,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		internal QueueLayout<IceCandidate> OnLearnedCandidate
+		internal Callback<IceCandidate> OnLearnedCandidate
 		{
 			get
 			{
@@ -439,7 +439,7 @@ namespace Jalrora.Core
 		/// </summary>
 		public void RaiseLearnedCandidate(IceCandidate candidate)
 		{
-			QueueLayout<IceCandidate> handler = DirectoryToken.ProcessFunction(this);
+			Callback<IceCandidate> handler = DirectoryToken.ProcessFunction(this);
 			DatabaseService.ProcessFunction(handler, candidate);
 		}
 

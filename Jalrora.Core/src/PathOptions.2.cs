@@ -37,7 +37,7 @@ namespace Jalrora.Core
         /// can run from many threads at once. Each event owns exactly one backing field, and
         /// pairing two events with the same field would mix their subscribers.
         /// </summary>
-        public event QueueLayout<FileInfo> ClearFileInfo
+        public event Callback<FileInfo> ClearFileInfo
         {
             // The second lambda converts the merged Delegate back to the field's declared type
             // before it is stored. The add and remove accessors must use the same conversion for a
@@ -46,115 +46,115 @@ namespace Jalrora.Core
             remove { Exchange(ref bdk, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => WindowTableActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<ProjectFactory> ClearProjectFactory
+        public event Callback<ProjectFactory> ClearProjectFactory
         {
             add { Exchange(ref bdl, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => EditorListActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdl, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => EditorListActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<PartitionCollection> ClearPartitionCollection
+        public event Callback<PartitionCollection> ClearPartitionCollection
         {
             add { Exchange(ref bdm, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => OptionsListActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdm, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => OptionsListActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<RegistryDesigner> ClearRegistryDesigner
+        public event Callback<RegistryDesigner> ClearRegistryDesigner
         {
             add { Exchange(ref bdn, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => DirectorySerializerActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdn, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => DirectorySerializerActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<ContextTree> ClearContextTree
+        public event Callback<ContextTree> ClearContextTree
         {
             add { Exchange(ref bdo, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ReferenceTypeActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdo, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ReferenceTypeActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<DriveScope> ClearDriveScope
+        public event Callback<DriveScope> ClearDriveScope
         {
             add { Exchange(ref bdp, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => PaneStackActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdp, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => PaneStackActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<DiskDictionary> ClearDiskDictionary
+        public event Callback<DiskDictionary> ClearDiskDictionary
         {
             add { Exchange(ref bdq, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => MemoryQueueActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdq, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => MemoryQueueActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<IconType> ClearIconType
+        public event Callback<IconType> ClearIconType
         {
             add { Exchange(ref bdr, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => BuilderEditorActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdr, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => BuilderEditorActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<PluginDictionary> ClearPluginDictionary
+        public event Callback<PluginDictionary> ClearPluginDictionary
         {
             add { Exchange(ref bds, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => EmulatorFactoryActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bds, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => EmulatorFactoryActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<PublishSuccessArgs> ClearCommandManager
+        public event Callback<PublishSuccessArgs> ClearCommandManager
         {
             add { Exchange(ref bdt, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => AssistantFactoryActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdt, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => AssistantFactoryActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<SolutionInfo> ClearSolutionInfo
+        public event Callback<SolutionInfo> ClearSolutionInfo
         {
             add { Exchange(ref bdu, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => CommandLayoutActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdu, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => CommandLayoutActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<ActivatorDictionary> ClearActivatorDictionary
+        public event Callback<ActivatorDictionary> ClearActivatorDictionary
         {
             add { Exchange(ref bdv, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => TemplateResolverActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdv, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => TemplateResolverActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<ProcessType> ClearProcessType
+        public event Callback<ProcessType> ClearProcessType
         {
             add { Exchange(ref bdw, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ConfigTreeActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdw, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ConfigTreeActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<NotifyFailureArgs> ClearDockingPaneLoader
+        public event Callback<NotifyFailureArgs> ClearDockingPaneLoader
         {
             add { Exchange(ref bdx, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => WindowStreamActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdx, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => WindowStreamActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<EditorTree> ClearEditorTree
+        public event Callback<EditorTree> ClearEditorTree
         {
             add { Exchange(ref bdy, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ConditionDictionaryActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdy, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ConditionDictionaryActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<PartitionLayout> ClearPartitionLayout
+        public event Callback<PartitionLayout> ClearPartitionLayout
         {
             add { Exchange(ref bdz, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => PartitionInvokerActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bdz, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => PartitionInvokerActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<ProcessProvider> ClearProcessProvider
+        public event Callback<ProcessProvider> ClearProcessProvider
         {
             add { Exchange(ref bea, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ProjectDesignerActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bea, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ProjectDesignerActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<RegistryScope> ClearRegistryScope
+        public event Callback<RegistryScope> ClearRegistryScope
         {
             add { Exchange(ref beb, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => SelectionTokenActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref beb, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => SelectionTokenActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<FunctionScope> ClearFunctionScope
+        public event Callback<FunctionScope> ClearFunctionScope
         {
             add { Exchange(ref bec, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => NodeServiceActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bec, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => NodeServiceActionInfo.ProcessFunction(d)); }
         }
 
-        public event QueueLayout<BuilderType> ClearBuilderType
+        public event Callback<BuilderType> ClearBuilderType
         {
             add { Exchange(ref bed, value, (a, b) => DriveSettings.ProcessFunction(a, b), d => ControlLoaderActionInfo.ProcessFunction(d)); }
             remove { Exchange(ref bed, value, (a, b) => ComponentSet.ProcessFunction(a, b), d => ControlLoaderActionInfo.ProcessFunction(d)); }

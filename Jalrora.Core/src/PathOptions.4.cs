@@ -148,7 +148,7 @@ namespace Jalrora.Core
                 // timer later uses.
                 if (delay > StreamCollection.ProcessFunction(34604))
                 {
-                    QueueLayout<object> callback = new QueueLayout<object>(this.RegisterPath);
+                    Callback<object> callback = new Callback<object>(this.RegisterPath);
                     DatabaseStream databaseStream = new DatabaseStream();
                     ActionStackConditionAttribute.ProcessFunction(databaseStream, context);
                     StoreScopeConditionAttribute.ProcessFunction(databaseStream, delay);
@@ -347,11 +347,11 @@ namespace Jalrora.Core
                 controlEventArgs = TemplateType.ProcessFunction(bvy(Endpoint));
                 controlEventArgs.HandshakeTimeout = DatabaseListConditionAttribute.ProcessFunction(this);
                 controlEventArgs.StreamTimeout = PendingCount;
-                controlEventArgs.OnRequestCreated = new QueueLayout<Options>(base.ClearClient);
-                controlEventArgs.OnResponseReceived = new QueueLayout<PathLayout>(base.ClearClient);
-                controlEventArgs.OnOpenSuccess = new QueueLayout<ConnectionLoader>(this.ClearClient);
-                controlEventArgs.OnOpenFailure = new QueueLayout<MethodProvider>(this.ClearClient);
-                controlEventArgs.OnStreamFailure = new QueueLayout<FormContext>(this.ClearClient);
+                controlEventArgs.OnRequestCreated = new Callback<Options>(base.ClearClient);
+                controlEventArgs.OnResponseReceived = new Callback<PathLayout>(base.ClearClient);
+                controlEventArgs.OnOpenSuccess = new Callback<ConnectionLoader>(this.ClearClient);
+                controlEventArgs.OnOpenFailure = new Callback<MethodProvider>(this.ClearClient);
+                controlEventArgs.OnStreamFailure = new Callback<FormContext>(this.ClearClient);
                 controlEventArgs.Sender = this;
                 // bct and bcw are set before GenerateFile runs, so a callback raised during the
                 // open already sees the new stream.
@@ -692,7 +692,7 @@ namespace Jalrora.Core
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(84448));
 
             if (ResourceTableConditionAttribute.ProcessFunction(appPool) == null)
-                ContextCollectionConditionAttribute.ProcessFunction(appPool, new QueueLayout<SubscribeReceiveArgs>(this.ClearClient));
+                ContextCollectionConditionAttribute.ProcessFunction(appPool, new Callback<SubscribeReceiveArgs>(this.ClearClient));
             if (appPool.AppKey == null)
                 appPool.AppKey = string.Empty;
 
@@ -703,7 +703,7 @@ namespace Jalrora.Core
 
         private void ClearClient(SubscribeReceiveArgs obj)
         {
-            ActivatorAttribute.HideForm(ToolboxLoader.ProcessFunction(84497));
+            LogManager.Warn(ToolboxLoader.ProcessFunction(84497));
         }
 
         /// <summary>

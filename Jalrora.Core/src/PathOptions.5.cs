@@ -8,7 +8,7 @@ namespace Jalrora.Core
 {
     public sealed partial class SignallingClient : SignallingClientBase
     {
-        Int32 ClearClient(string tag, String[] channels, QueueLayout<SubscribeReceiveArgs> callback, Dictionary<string, Object> properties, Int32 result)
+        Int32 ClearClient(string tag, String[] channels, Callback<SubscribeReceiveArgs> callback, Dictionary<string, Object> properties, Int32 result)
         {
 
             Object syncRoot = nodeCache;
@@ -18,7 +18,7 @@ namespace Jalrora.Core
 
                 // A callback map is created for a tag the first time that tag is seen. Later calls
                 // reuse the map and overwrite any existing channel entries.
-                Dictionary<string, QueueLayout<SubscribeReceiveArgs>> callbacks = this.bck.ContainsKey(tag) ? this.bck[tag] : new Dictionary<string, QueueLayout<SubscribeReceiveArgs>>();
+                Dictionary<string, Callback<SubscribeReceiveArgs>> callbacks = this.bck.ContainsKey(tag) ? this.bck[tag] : new Dictionary<string, Callback<SubscribeReceiveArgs>>();
 
                 if (!this.bck.ContainsKey(tag)) this.bck[tag] = callbacks;
 
@@ -184,7 +184,7 @@ namespace Jalrora.Core
 
             lock (syncRoot)
             {
-                Dictionary<string, QueueLayout<SubscribeReceiveArgs>> callbacks;
+                Dictionary<string, Callback<SubscribeReceiveArgs>> callbacks;
 
                 if (this.bck.TryGetValue(tag, out callbacks))
                 {
@@ -429,10 +429,10 @@ namespace Jalrora.Core
             var request = new ToolboxCollection(base.ClearClient());
 
             request.Messages = messages.ToArray();
-            request.OnRequestCreated = new QueueLayout<QueueEventArgs>(base.ClearClient);
-            request.OnResponseReceived = new QueueLayout<ProcessManager>(base.ClearClient);
-            request.OnHttpRequestCreated = new QueueLayout<Options>(base.ClearClient);
-            request.OnHttpResponseReceived = new QueueLayout<PathLayout>(base.ClearClient);
+            request.OnRequestCreated = new Callback<QueueEventArgs>(base.ClearClient);
+            request.OnResponseReceived = new Callback<ProcessManager>(base.ClearClient);
+            request.OnHttpRequestCreated = new Callback<Options>(base.ClearClient);
+            request.OnHttpResponseReceived = new Callback<PathLayout>(base.ClearClient);
             request.Sender = this;
             request.Timeout = timeout;
             request.Url = target;
@@ -455,7 +455,7 @@ namespace Jalrora.Core
                 return;
             }
 
-            serializer.GenerateFile(request, new QueueLayout<PcitureSet>(this.ClearClient));
+            serializer.GenerateFile(request, new Callback<PcitureSet>(this.ClearClient));
         }
         /// <summary>
         /// Every editor in the batch gets the same exception through its own callback, so each
@@ -467,7 +467,7 @@ namespace Jalrora.Core
             foreach (var editor in state.Requests)
             {
 
-                QueueLayout<RequestResult> callback = editor.Callback;
+                Callback<RequestResult> callback = editor.Callback;
 
                 RequestResult args = new RequestResult()
                     .As<RequestResult>(editor.PooledBind())

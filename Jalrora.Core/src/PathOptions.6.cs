@@ -411,7 +411,7 @@ namespace Jalrora.Core
 
         private String bwo()
         {
-            var key = SymbolDictionary.CurrentThreadId();
+            var key = WorkerThread.CurrentThreadId();
             return key;
         }
 
@@ -511,7 +511,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void ClearClient<A>(QueueLayout<A> callback, A args, String source)
+        private void ClearClient<A>(Callback<A> callback, A args, String source)
         {
             this.ClearClient<A>(callback, args, source, StreamCollection.ProcessFunction(35336) != 0);
         }
@@ -520,7 +520,7 @@ namespace Jalrora.Core
         /// An untracked call just invokes the callback. A tracked call raises the per-key count
         /// around it, and the finally block lowers it again even when the callback throws.
         /// </summary>
-        private void ClearClient<A>(QueueLayout<A> callback, A args, String source, Boolean untracked)
+        private void ClearClient<A>(Callback<A> callback, A args, String source, Boolean untracked)
         {
             if (untracked)
             {
@@ -596,7 +596,7 @@ namespace Jalrora.Core
         /// value is returned.
         /// </summary>
         private Boolean ClearClient<A>(
-            QueueLayout<A> callback,
+            Callback<A> callback,
             Boolean retry,
             A args,
             String source) where A : VectorList
@@ -635,7 +635,7 @@ namespace Jalrora.Core
             }
         }
 
-        private QueueLayout<SubscribeReceiveArgs> bwy(Message message)
+        private Callback<SubscribeReceiveArgs> bwy(Message message)
         {
             var handler = bdb;
             if (handler != null)
@@ -645,7 +645,7 @@ namespace Jalrora.Core
                 TemplateDesignerConditionAttribute.ProcessFunction(args, DialogContextConditionAttribute.QuoteSymbol(message));
                 args.Date = ToolboxTypeConditionAttribute.ProcessFunction(message);
                 EditorScopeConditionAttribute.ProcessFunction(args, this);
-                return this.ClearClient<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>>(handler, args, ToolboxLoader.ProcessFunction(85776));
+                return this.ClearClient<FunctionDictionary, Callback<SubscribeReceiveArgs>>(handler, args, ToolboxLoader.ProcessFunction(85776));
             }
 
             // With no handler attached the result is null, and the dispatcher then throws for the

@@ -28,7 +28,7 @@ if(bdc != null)
 		/// Builds an SubscribeReceiveArgs for one message at position index, attaches data, and returns
 		/// the value that IconConditionAttribute derives from the finished record.
 		/// </summary>
-		private int ClearClient(QueueLayout<SubscribeReceiveArgs> queue, Dictionary<string, object> data, VALMEBEX.WebSync.Message message, int index)
+		private int ClearClient(Callback<SubscribeReceiveArgs> queue, Dictionary<string, object> data, VALMEBEX.WebSync.Message message, int index)
 {
 // A presence notice carries, on the channel, the client (id and bound records) that subscribed to or
 // unsubscribed from it; it goes to the subscription's OnClientSubscribe or OnClientUnsubscribe instead
@@ -71,7 +71,7 @@ return IconConditionAttribute.ProcessFunction(factory);
 		/// Follows the same steps as the SubscribeReceiveArgs overload, except that no data dictionary is
 		/// attached.
 		/// </summary>
-		private int ClearClient(QueueLayout<DockingPaneSerializer> queue, VALMEBEX.WebSync.Message message, int index)
+		private int ClearClient(Callback<DockingPaneSerializer> queue, VALMEBEX.WebSync.Message message, int index)
 {
 var serializer = new DockingPaneSerializer(message._DataJson, message._DataBytes, bct, index);
 TemplateDesignerConditionAttribute.ProcessFunction(serializer, DialogContextConditionAttribute.QuoteSymbol(message));

@@ -21,7 +21,7 @@ namespace Jalrora.Core
             // event.
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<ActionInvoker> sharedQueue = bdi;
+            Callback<ActionInvoker> sharedQueue = bdi;
             // A null queue means no handlers are registered, and that notification step is skipped
             // without error.
             if (sharedQueue != null)
@@ -29,12 +29,12 @@ namespace Jalrora.Core
                 string name = ToolboxLoader.ProcessFunction(87604);
                 ClearClient<ActionInvoker>(sharedQueue, item, name);
             }
-            QueueLayout<ActionInvoker> sourceQueue = ConfigQueueConditionAttribute.ProcessFunction(source);
+            Callback<ActionInvoker> sourceQueue = ConfigQueueConditionAttribute.ProcessFunction(source);
             // The queue is read from source; when source carries no handlers for this kind of
             // event, only the shared handlers run.
             if (sourceQueue != null)
             {
-                QueueLayout<ActionInvoker> queue = ConfigQueueConditionAttribute.ProcessFunction(source);
+                Callback<ActionInvoker> queue = ConfigQueueConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(87663);
                 ClearClient<ActionInvoker>(queue, item, name);
             }
@@ -57,16 +57,16 @@ namespace Jalrora.Core
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             // Handlers on the shared queue always run before the handlers attached to source, so
             // source-specific handlers see the record after shared handlers have had their turn.
-            QueueLayout<RegistryDesigner> sharedQueue = bdn;
+            Callback<RegistryDesigner> sharedQueue = bdn;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(87730);
                 ClearClient<RegistryDesigner>(sharedQueue, item, name);
             }
-            QueueLayout<RegistryDesigner> sourceQueue = NetworkEditorConditionAttribute.ProcessFunction(source);
+            Callback<RegistryDesigner> sourceQueue = NetworkEditorConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<RegistryDesigner> queue = NetworkEditorConditionAttribute.ProcessFunction(source);
+                Callback<RegistryDesigner> queue = NetworkEditorConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(87791);
                 // Only here is the veto result taken; it replaces allowed rather than combining
                 // with it, so the last handler's answer stands.
@@ -88,16 +88,16 @@ namespace Jalrora.Core
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             item.forced = flag;
-            QueueLayout<PartitionCollection> sharedQueue = bdm;
+            Callback<PartitionCollection> sharedQueue = bdm;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(87860);
                 ClearClient<PartitionCollection>(sharedQueue, item, name);
             }
-            QueueLayout<PartitionCollection> sourceQueue = XmlFileDesignerConditionAttribute.ProcessFunction(source);
+            Callback<PartitionCollection> sourceQueue = XmlFileDesignerConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<PartitionCollection> queue = XmlFileDesignerConditionAttribute.ProcessFunction(source);
+                Callback<PartitionCollection> queue = XmlFileDesignerConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(87921);
                 ClearClient<PartitionCollection>(queue, item, name);
             }
@@ -115,16 +115,16 @@ namespace Jalrora.Core
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
             item.isSubscribeSuccess = flag;
-            QueueLayout<ContextTree> sharedQueue = bdo;
+            Callback<ContextTree> sharedQueue = bdo;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(87990);
                 ClearClient<ContextTree>(sharedQueue, item, name);
             }
-            QueueLayout<ContextTree> sourceQueue = ProcessAttributeConditionAttribute.ProcessFunction(source);
+            Callback<ContextTree> sourceQueue = ProcessAttributeConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<ContextTree> queue = ProcessAttributeConditionAttribute.ProcessFunction(source);
+                Callback<ContextTree> queue = ProcessAttributeConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88053);
                 ClearClient<ContextTree>(queue, item, name);
             }
@@ -147,16 +147,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<SolutionInfo> sharedQueue = bdu;
+            Callback<SolutionInfo> sharedQueue = bdu;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88124);
                 ClearClient<SolutionInfo>(sharedQueue, item, name);
             }
-            QueueLayout<SolutionInfo> sourceQueue = TemplateEditorConditionAttribute.ProcessFunction(source);
+            Callback<SolutionInfo> sourceQueue = TemplateEditorConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<SolutionInfo> queue = TemplateEditorConditionAttribute.ProcessFunction(source);
+                Callback<SolutionInfo> queue = TemplateEditorConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88177);
                 // The returned value replaces allowed outright, so whatever the source handlers
                 // decide is final.
@@ -179,16 +179,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<PublishSuccessArgs> sharedQueue = bdt;
+            Callback<PublishSuccessArgs> sharedQueue = bdt;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88238);
                 ClearClient<PublishSuccessArgs>(sharedQueue, item, name);
             }
-            QueueLayout<PublishSuccessArgs> sourceQueue = DriveDesignerConditionAttribute.ProcessFunction(source);
+            Callback<PublishSuccessArgs> sourceQueue = DriveDesignerConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<PublishSuccessArgs> queue = DriveDesignerConditionAttribute.ProcessFunction(source);
+                Callback<PublishSuccessArgs> queue = DriveDesignerConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88291);
                 ClearClient<PublishSuccessArgs>(queue, item, name);
             }
@@ -205,16 +205,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<ActivatorDictionary> sharedQueue = bdv;
+            Callback<ActivatorDictionary> sharedQueue = bdv;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88352);
                 ClearClient<ActivatorDictionary>(sharedQueue, item, name);
             }
-            QueueLayout<ActivatorDictionary> sourceQueue = DatabaseScopeConditionAttribute.ProcessFunction(source);
+            Callback<ActivatorDictionary> sourceQueue = DatabaseScopeConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<ActivatorDictionary> queue = DatabaseScopeConditionAttribute.ProcessFunction(source);
+                Callback<ActivatorDictionary> queue = DatabaseScopeConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88407);
                 ClearClient<ActivatorDictionary>(queue, item, name);
             }
@@ -234,16 +234,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<NotifyFailureArgs> sharedQueue = bdx;
+            Callback<NotifyFailureArgs> sharedQueue = bdx;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88470);
                 ClearClient<NotifyFailureArgs>(sharedQueue, item, name);
             }
-            QueueLayout<NotifyFailureArgs> sourceQueue = TextFileSiteConditionAttribute.ProcessFunction(source);
+            Callback<NotifyFailureArgs> sourceQueue = TextFileSiteConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<NotifyFailureArgs> queue = TextFileSiteConditionAttribute.ProcessFunction(source);
+                Callback<NotifyFailureArgs> queue = TextFileSiteConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88521);
                 // The source handlers' result becomes the return value directly.
                 allowed = ClearClient<NotifyFailureArgs>(queue, allowed, item, name);
@@ -263,16 +263,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<ProcessType> sharedQueue = bdw;
+            Callback<ProcessType> sharedQueue = bdw;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88580);
                 ClearClient<ProcessType>(sharedQueue, item, name);
             }
-            QueueLayout<ProcessType> sourceQueue = ToolbarOptionsConditionAttribute.ProcessFunction(source);
+            Callback<ProcessType> sourceQueue = ToolbarOptionsConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<ProcessType> queue = ToolbarOptionsConditionAttribute.ProcessFunction(source);
+                Callback<ProcessType> queue = ToolbarOptionsConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88631);
                 ClearClient<ProcessType>(queue, item, name);
             }
@@ -288,16 +288,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<EditorTree> sharedQueue = bdy;
+            Callback<EditorTree> sharedQueue = bdy;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88690);
                 ClearClient<EditorTree>(sharedQueue, item, name);
             }
-            QueueLayout<EditorTree> sourceQueue = MenuItemServiceConditionAttribute.ProcessFunction(source);
+            Callback<EditorTree> sourceQueue = MenuItemServiceConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<EditorTree> queue = MenuItemServiceConditionAttribute.ProcessFunction(source);
+                Callback<EditorTree> queue = MenuItemServiceConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88743);
                 ClearClient<EditorTree>(queue, item, name);
             }
@@ -318,16 +318,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<ProcessProvider> sharedQueue = bea;
+            Callback<ProcessProvider> sharedQueue = bea;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88804);
                 ClearClient<ProcessProvider>(sharedQueue, item, name);
             }
-            QueueLayout<ProcessProvider> sourceQueue = DriveTableConditionAttribute.ProcessFunction(source);
+            Callback<ProcessProvider> sourceQueue = DriveTableConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<ProcessProvider> queue = DriveTableConditionAttribute.ProcessFunction(source);
+                Callback<ProcessProvider> queue = DriveTableConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88857);
                 // The source handlers' result is returned as is.
                 allowed = ClearClient<ProcessProvider>(queue, allowed, item, name);
@@ -349,16 +349,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<PartitionLayout> sharedQueue = bdz;
+            Callback<PartitionLayout> sharedQueue = bdz;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(88918);
                 ClearClient<PartitionLayout>(sharedQueue, item, name);
             }
-            QueueLayout<PartitionLayout> sourceQueue = OutlineSiteConditionAttribute.ProcessFunction(source);
+            Callback<PartitionLayout> sourceQueue = OutlineSiteConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<PartitionLayout> queue = OutlineSiteConditionAttribute.ProcessFunction(source);
+                Callback<PartitionLayout> queue = OutlineSiteConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(88971);
                 ClearClient<PartitionLayout>(queue, item, name);
             }
@@ -374,16 +374,16 @@ namespace Jalrora.Core
             item.Date = bwz(loader.Response);
             EditorScopeConditionAttribute.ProcessFunction(item, this);
             PackageSite.ProcessFunction(item, DeviceContext.ProcessFunction(source));
-            QueueLayout<RegistryScope> sharedQueue = beb;
+            Callback<RegistryScope> sharedQueue = beb;
             if (sharedQueue != null)
             {
                 string name = ToolboxLoader.ProcessFunction(89032);
                 ClearClient<RegistryScope>(sharedQueue, item, name);
             }
-            QueueLayout<RegistryScope> sourceQueue = ViewContextConditionAttribute.ProcessFunction(source);
+            Callback<RegistryScope> sourceQueue = ViewContextConditionAttribute.ProcessFunction(source);
             if (sourceQueue != null)
             {
-                QueueLayout<RegistryScope> queue = ViewContextConditionAttribute.ProcessFunction(source);
+                Callback<RegistryScope> queue = ViewContextConditionAttribute.ProcessFunction(source);
                 string name = ToolboxLoader.ProcessFunction(89087);
                 ClearClient<RegistryScope>(queue, item, name);
             }

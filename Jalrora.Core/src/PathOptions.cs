@@ -46,7 +46,7 @@ namespace Jalrora.Core
 
 		private object nodeCache;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> bck;
+		private Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>> bck;
 
 		private Dictionary<string, Dictionary<string, object>> bcl;
 
@@ -54,7 +54,7 @@ namespace Jalrora.Core
 
 		private object windowEnabled;
 
-		private Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>> bcn;
+		private Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>> bcn;
 
 		private object nameDisposed;
 
@@ -90,69 +90,69 @@ namespace Jalrora.Core
 		/// </summary>
 		private object timerMethod;
 
-		public event QueueLayout<DockingPaneSerializer> bcy;
+		public event Callback<DockingPaneSerializer> bcy;
 
-		public event QueueLayout<PackageTable> bcz;
+		public event Callback<PackageTable> bcz;
 
-		public event QueueLayout<XmlFileCollection> bda;
+		public event Callback<XmlFileCollection> bda;
 
-		public event ControlContext<FunctionDictionary, QueueLayout<SubscribeReceiveArgs>> bdb;
+		public event ControlContext<FunctionDictionary, Callback<SubscribeReceiveArgs>> bdb;
 
-		public event QueueLayout<ConditionLoader> bdc;
+		public event Callback<ConditionLoader> bdc;
 
-		public event QueueLayout<ConnectSuccessArgs> bdd;
+		public event Callback<ConnectSuccessArgs> bdd;
 
-		public event QueueLayout<ConnectFailureArgs> bde;
+		public event Callback<ConnectFailureArgs> bde;
 
-		public event QueueLayout<MemoryHelper> bdf;
+		public event Callback<MemoryHelper> bdf;
 
-		public event QueueLayout<ImageScope> bdg;
+		public event Callback<ImageScope> bdg;
 
-		public event QueueLayout<MenuLayout> bdh;
+		public event Callback<MenuLayout> bdh;
 
-		public event QueueLayout<ActionInvoker> bdi;
+		public event Callback<ActionInvoker> bdi;
 
-		public event QueueLayout<StoreStack> bdj;
+		public event Callback<StoreStack> bdj;
 
-		private QueueLayout<FileInfo> bdk;
+		private Callback<FileInfo> bdk;
 
-		private QueueLayout<ProjectFactory> bdl;
+		private Callback<ProjectFactory> bdl;
 
-		private QueueLayout<PartitionCollection> bdm;
+		private Callback<PartitionCollection> bdm;
 
-		private QueueLayout<RegistryDesigner> bdn;
+		private Callback<RegistryDesigner> bdn;
 
-		private QueueLayout<ContextTree> bdo;
+		private Callback<ContextTree> bdo;
 
-		private QueueLayout<DriveScope> bdp;
+		private Callback<DriveScope> bdp;
 
-		private QueueLayout<DiskDictionary> bdq;
+		private Callback<DiskDictionary> bdq;
 
-		private QueueLayout<IconType> bdr;
+		private Callback<IconType> bdr;
 
-		private QueueLayout<PluginDictionary> bds;
+		private Callback<PluginDictionary> bds;
 
-		private QueueLayout<PublishSuccessArgs> bdt;
+		private Callback<PublishSuccessArgs> bdt;
 
-		private QueueLayout<SolutionInfo> bdu;
+		private Callback<SolutionInfo> bdu;
 
-		private QueueLayout<ActivatorDictionary> bdv;
+		private Callback<ActivatorDictionary> bdv;
 
-		private QueueLayout<ProcessType> bdw;
+		private Callback<ProcessType> bdw;
 
-		private QueueLayout<NotifyFailureArgs> bdx;
+		private Callback<NotifyFailureArgs> bdx;
 
-		private QueueLayout<EditorTree> bdy;
+		private Callback<EditorTree> bdy;
 
-		private QueueLayout<PartitionLayout> bdz;
+		private Callback<PartitionLayout> bdz;
 
-		private QueueLayout<ProcessProvider> bea;
+		private Callback<ProcessProvider> bea;
 
-		private QueueLayout<RegistryScope> beb;
+		private Callback<RegistryScope> beb;
 
-		private QueueLayout<FunctionScope> bec;
+		private Callback<FunctionScope> bec;
 
-		private QueueLayout<BuilderType> bed;
+		private Callback<BuilderType> bed;
 
 		private static IconHelper<SignallingClient, ConnectionTable> bee;
 
@@ -258,11 +258,11 @@ namespace Jalrora.Core
 			this.bci = new object();
 			this.bcj = new Dictionary<string, Dictionary<string, object>>();
 			this.nodeCache = new object();
-			this.bck = new Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>();
+			this.bck = new Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>();
 			this.bcl = new Dictionary<string, Dictionary<string, object>>();
 			this.bcm = new Dictionary<string, List<Message>>();
 			this.windowEnabled = new object();
-			this.bcn = new Dictionary<string, Dictionary<string, QueueLayout<SubscribeReceiveArgs>>>();
+			this.bcn = new Dictionary<string, Dictionary<string, Callback<SubscribeReceiveArgs>>>();
 			this.nameDisposed = new object();
 			this.sessionCollection = new object();
 			this.queuedRequests = new Dictionary<string, List<QueuedRequest>>();
@@ -476,7 +476,7 @@ namespace Jalrora.Core
 		/// (already checked when they were set), and the arguments travel with the request under
 		/// bff for the reply handler.
 		/// </summary>
-		private QueuedRequest CreateRequest(Message message, ClientMethodArgs args, QueueLayout<RequestResult> callback)
+		private QueuedRequest CreateRequest(Message message, ClientMethodArgs args, Callback<RequestResult> callback)
 		{
 			foreach (var name in args.ExtensionNames)
 				message.ClearClient(name, args.ClearClient(name), false);
@@ -506,7 +506,7 @@ namespace Jalrora.Core
 				return;
 			lock (this.nameDisposed)
 				this.IsDisconnecting = true;
-			var editor = CreateRequest(new Message(Message.DisconnectChannel), e, new QueueLayout<RequestResult>(this.ProcessPciture));
+			var editor = CreateRequest(new Message(Message.DisconnectChannel), e, new Callback<RequestResult>(this.ProcessPciture));
 			this.RemoveServer(editor, e.RequestUrl, this.ClearClient(e.Synchronous), e.RequestTimeout ?? 0);
 		}
 
@@ -520,7 +520,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.BindChannel) { Records = e.Records };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReceiveBind)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.ReceiveBind)), e);
 		}
 
 		/// <summary>
@@ -533,7 +533,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.UnbindChannel) { Records = e.Records };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.UncheckNode)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.UncheckNode)), e);
 		}
 
 		/// <summary>
@@ -546,7 +546,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.SubscribeChannel) { Channels = e.EventNames };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReceiveSubscribe)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.ReceiveSubscribe)), e);
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.UnsubscribeChannel) { Channels = e.EventNames };
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.RegisterQueue)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.RegisterQueue)), e);
 		}
 
 		/// <summary>
@@ -572,7 +572,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(e.Name, e.Key);
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.DeleteSymbol)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.DeleteSymbol)), e);
 		}
 
 		/// <summary>
@@ -589,7 +589,7 @@ namespace Jalrora.Core
 				message.DataBytes = e.DataBytes;
 			else
 				message.DataJson = e.DataJson;
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.BuildStore)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.BuildStore)), e);
 		}
 
 		/// <summary>
@@ -603,7 +603,7 @@ namespace Jalrora.Core
 			if (request.Cancel)
 				return;
 			var message = new Message(Message.ServicePrefix + e.Name, e.Key);
-			QueueRequest(CreateRequest(message, e, new QueueLayout<RequestResult>(this.ReduceView)), e);
+			QueueRequest(CreateRequest(message, e, new Callback<RequestResult>(this.ReduceView)), e);
 		}
 
 		/// <summary>

@@ -4,7 +4,7 @@ using System.Net.Sockets;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Allocation whose traffic arrives as whole data items on either a plain Device or a PageSet.
+    /// Allocation whose traffic arrives as whole data items on either a plain Device or a EmulatedDatagramSocket.
     /// Received items are handed to receivedHandler.
     /// </summary>
     sealed class TurnTcpAllocation:
@@ -14,15 +14,15 @@ namespace Jalrora.Core
         /// The three internal handlers below are bound once in the constructor and reused for every
         /// receive.
         /// </summary>
-        QueueLayout<ReferenceCollection> receivedHandler;
-        QueueLayout<LineTable> dataHandler;
-        QueueLayout<ConnectionEventArgs> idleHandler;
-        QueueLayout<FormStack> restartHandler;
+        Callback<ReferenceCollection> receivedHandler;
+        Callback<LineTable> dataHandler;
+        Callback<ConnectionEventArgs> idleHandler;
+        Callback<FormStack> restartHandler;
         bool receiving;
         object syncRoot = new object();
         TcpAcceptArgs receiveArgs;
         TcpSocket socket;
-        PageSet virtualSocket;
+        EmulatedDatagramSocket virtualSocket;
         public TcpSocket Socket {
             get {
                 return socket;
@@ -31,7 +31,7 @@ namespace Jalrora.Core
                 socket = value;
             }
         }
-        public PageSet VirtualSocket {
+        public EmulatedDatagramSocket VirtualSocket {
             get {
                 return virtualSocket;
             }
@@ -42,13 +42,13 @@ namespace Jalrora.Core
         public TurnTcpAllocation(
             byte[] transactionId,
             TcpSocket socket,
-            PageSet virtualSocket,
+            EmulatedDatagramSocket virtualSocket,
             TransportAddress clientAddress,
             string username,
             string realm,
             int lifetime,
-            QueueLayout<ReferenceCollection> receivedHandler,
-            QueueLayout<TransportAddress> refreshHandler)
+            Callback<ReferenceCollection> receivedHandler,
+            Callback<TransportAddress> refreshHandler)
             : base(transactionId,
             null,
             clientAddress,
@@ -74,9 +74,9 @@ namespace Jalrora.Core
             AssistantDesignerConditionAttribute.ProcessFunction(this, socket);
             AspectQueueConditionAttribute.ProcessFunction(this, virtualSocket);
             this.receivedHandler = receivedHandler;
-            dataHandler = new QueueLayout<LineTable>(GenerateFile);
-            idleHandler = new QueueLayout<ConnectionEventArgs>(GenerateFile);
-            restartHandler = new QueueLayout<FormStack>(GenerateFile);
+            dataHandler = new Callback<LineTable>(GenerateFile);
+            idleHandler = new Callback<ConnectionEventArgs>(GenerateFile);
+            restartHandler = new Callback<FormStack>(GenerateFile);
         }
         /// <summary>
         /// Starts receiving at most once. The flag is set under the lock so that concurrent callers
@@ -104,13 +104,13 @@ namespace Jalrora.Core
             RemoveServer();
         }
         /// <summary>
-        /// Prefers the Device address and falls back to the PageSet when no Device is set.
+        /// Prefers the Device address and falls back to the EmulatedDatagramSocket when no Device is set.
         /// </summary>
         public override string ProcessFunction {
             get {
                 TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
-                    PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     string pipeAddress = NetworkEditor.ProcessFunction(pipe);
                     return pipeAddress;
                 }
@@ -123,7 +123,7 @@ namespace Jalrora.Core
             get {
                 TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current == null) {
-                    PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     int pipePort = MethodOptions.ProcessFunction(pipe);
                     return pipePort;
                 }
@@ -133,7 +133,7 @@ namespace Jalrora.Core
             }
         }
         /// <summary>
-        /// Reports closed when a set Device is closed. Otherwise the PageSet's state decides, and
+        /// Reports closed when a set Device is closed. Otherwise the EmulatedDatagramSocket's state decides, and
         /// the final fallback value applies when neither socket is set.
         /// </summary>
         public bool IsClosed {
@@ -146,9 +146,9 @@ namespace Jalrora.Core
                         return StreamCollection.ProcessFunction(32260) != 0;
                     }
                 }
-                PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                 if (pipe != null) {
-                    PageSet currentPipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket currentPipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     bool pipeClosed = currentPipe.IsClosed;
                     return pipeClosed;
                 }
@@ -156,7 +156,7 @@ namespace Jalrora.Core
             }
         }
         /// <summary>
-        /// Sends through the Device only; with just a PageSet the Device here is null.
+        /// Sends through the Device only; with just a EmulatedDatagramSocket the Device here is null.
         /// </summary>
         public void GenerateFile(ComponentQueue args)
         {
@@ -192,23 +192,23 @@ namespace Jalrora.Core
                     TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
                     device.Accept(receiveArgs);
                 } else {
-                    PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.AcceptAsync(receiveArgs);
                 }
             } catch (Exception ex) {
-                bool loggingEnabled = ActivatorAttribute.IsEnabled;
+                bool loggingEnabled = LogManager.IsEnabled;
                 if (loggingEnabled) {
                     string prefix = ToolboxLoader.ProcessFunction(74033);
                     string details = LineService.ProcessFunction(ex);
                     string message = DatabaseLayout.ProcessFunction(prefix, details);
-                    ActivatorAttribute.ProcessFunction(message);
+                    LogManager.Debug(message);
                 }
                 TcpSocket current = IconManagerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
                     TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
                     device.Close();
                 } else {
-                    PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.Close();
                 }
             }
@@ -220,9 +220,9 @@ namespace Jalrora.Core
         void GenerateFile(LineTable args)
         {
             try {
-                QueueLayout<ReferenceCollection> handler = receivedHandler;
+                Callback<ReferenceCollection> handler = receivedHandler;
                 TcpSocket device = PaneEventArgsConditionAttribute.ProcessFunction(args);
-                PageSet pipe = NetworkConverter.ProcessFunction(args);
+                EmulatedDatagramSocket pipe = NetworkConverter.ProcessFunction(args);
                 PaneScopeConditionAttribute.ProcessFunction(handler, new ReferenceCollection(this, device, pipe));
             } catch {
             }
@@ -258,7 +258,7 @@ namespace Jalrora.Core
                     TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
                     device.Close();
                 } else {
-                    PageSet pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
+                    EmulatedDatagramSocket pipe = DeploymentCollectionConditionAttribute.ProcessFunction(this);
                     pipe.Close();
                 }
             } catch {

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PathSerializer
     {
-        internal static NodeSite[] ProcessFunction(PageScope e)
+        internal static NodeSite[] ProcessFunction(SctpInitAckChunk e)
         {
             return e.UnrecognizedParametersThatNeedToBeReportedBackToSender;
         }

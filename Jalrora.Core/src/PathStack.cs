@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PathStack
     {
-        internal static QueueLayout<VectorConverter> ProcessFunction(ComponentQueue e)
+        internal static Callback<VectorConverter> ProcessFunction(ComponentQueue e)
         {
             return e.OnSuccess;
         }

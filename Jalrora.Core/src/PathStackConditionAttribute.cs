@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PathStackConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<PaneLoader> e, PaneLoader o)
+        internal static void ProcessFunction(Callback<PaneLoader> e, PaneLoader o)
         {
             e(o);
         }

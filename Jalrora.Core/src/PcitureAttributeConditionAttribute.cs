@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureAttributeConditionAttribute
     {
-        internal static void ProcessFunction(LeaveArgs e, QueueLayout<GroupProvider> o)
+        internal static void ProcessFunction(LeaveArgs e, Callback<GroupProvider> o)
         {
             e.OnFailure = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureFactoryConditionAttribute
     {
-        internal static QueueLayout<OutlineList> ProcessFunction(JoinConferenceArgs e)
+        internal static Callback<OutlineList> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnFailure;
         }

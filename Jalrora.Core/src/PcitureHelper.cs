@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureHelper
     {
-        internal static void ProcessFunction(EmulatorSerializer e, PageDictionary o)
+        internal static void ProcessFunction(SctpAssociation e, SctpSackChunk o)
         {
             e.FreshestReceivedSACK = o;
         }

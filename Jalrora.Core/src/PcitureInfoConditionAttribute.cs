@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureInfoConditionAttribute
     {
-        internal static int QuoteSymbol(FunctionCollection e)
+        internal static int QuoteSymbol(EmulatedDevice e)
         {
             return e.IPAddress1;
         }

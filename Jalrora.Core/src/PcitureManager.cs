@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureManager
     {
-        internal static System.Collections.Generic.List<RegistryFactory> ProcessFunction()
+        internal static System.Collections.Generic.List<SctpDataChunk> ProcessFunction()
         {
-            return new System.Collections.Generic.List<RegistryFactory>();
+            return new System.Collections.Generic.List<SctpDataChunk>();
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the RTCP packets event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> e, ViewInfo[] o, IceCandidate p, TransportAddress q, MediaStream r)
+        internal static void ProcessFunction(NodeAttribute<RtcpPacket[], IceCandidate, TransportAddress, MediaStream> e, RtcpPacket[] o, IceCandidate p, TransportAddress q, MediaStream r)
         {
             if (e != null)
             {

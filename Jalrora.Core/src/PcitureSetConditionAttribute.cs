@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureSetConditionAttribute
     {
-        internal static QueueLayout<NetworkCollection> ProcessFunction(StunTransactionBroker e)
+        internal static Callback<NetworkCollection> ProcessFunction(StunTransactionBroker e)
         {
             return e.OnSendRequest;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class PcitureTableActionInfo
     {
-        internal static readonly QueueLayout<DriveContext> lastName;
+        internal static readonly Callback<DriveContext> lastName;
     }
 }

@@ -65,9 +65,9 @@ namespace Jalrora.Core
             stream = PaneDesigner.ClearClient();
             conference = new Conference(new string[0], new PaneDesigner[] { stream });
             conference.DtlsCertificate = SelfSignedCertificate.Create();
-            conference.add_ClearClient(new QueueLayout<FunctionHelper>(e => LinkUp?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
-            conference.add_ClearClient(new QueueLayout<DriveService>(e => LinkDown?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
-            conference.add_ClearClient(new QueueLayout<GroupList>(e => Receive?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState), e.Message.Payload)));
+            conference.add_ClearClient(new Callback<FunctionHelper>(e => LinkUp?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
+            conference.add_ClearClient(new Callback<DriveService>(e => LinkDown?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState))));
+            conference.add_ClearClient(new Callback<GroupList>(e => Receive?.Invoke(e.Client.PeerId, Presence(e.Client.PeerState), e.Message.Payload)));
         }
 
         /// <summary>

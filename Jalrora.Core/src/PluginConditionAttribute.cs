@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<OptionsTree> e, OptionsTree o)
+        internal static void ProcessFunction(Callback<OptionsTree> e, OptionsTree o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginDesigner
     {
-        internal static QueueLayout<FormStream> ProcessFunction(PackageSet e)
+        internal static Callback<FormStream> ProcessFunction(PackageSet e)
         {
             return e.OnSuccess;
         }

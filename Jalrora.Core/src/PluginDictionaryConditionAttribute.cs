@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginDictionaryConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<AddinTable> e, AddinTable o)
+        internal static void ProcessFunction(Callback<AddinTable> e, AddinTable o)
         {
             e(o);
         }

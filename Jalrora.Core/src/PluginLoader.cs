@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginLoader
     {
-        internal static DirectoryResolver ProcessFunction(ConfigTree e)
+        internal static Asn1Element ProcessFunction(X509TbsCertificate e)
         {
             return e.SourceAsn;
         }

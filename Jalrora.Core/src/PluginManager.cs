@@ -22,10 +22,10 @@ namespace Jalrora.Core
             set { this.offerAnswer = value; }
         }
 
-        internal QueueLayout<IconResolver> OnSuccess { get; set; }
+        internal Callback<IconResolver> OnSuccess { get; set; }
 
-        internal QueueLayout<SolutionSite> OnFailure { get; set; }
+        internal Callback<SolutionSite> OnFailure { get; set; }
 
-        internal QueueLayout<DriveContext> OnComplete { get; set; }
+        internal Callback<DriveContext> OnComplete { get; set; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class PluginSettingsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<ServerConverter> e, ServerConverter o)
+        internal static void ProcessFunction(Callback<ServerConverter> e, ServerConverter o)
         {
             e(o);
         }

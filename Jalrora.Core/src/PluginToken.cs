@@ -54,9 +54,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Keeps part order, which Decode rebuilds the same way.
 		/// </summary>
-		public DirectoryResolver Encode()
+		public Asn1Element Encode()
         {
-			List <DirectoryResolver> binXmlSerlzrList = SelectionSiteConditionAttribute.ProcessFunction();
+			List <Asn1Element> binXmlSerlzrList = SelectionSiteConditionAttribute.ProcessFunction();
             ComponentList[] rdns = ActionLayoutConditionAttribute.ProcessFunction(this);
 
             for (int i = StreamCollection.ProcessFunction(33028); i < (int) AssistantAttributeActionInfo.ProcessFunction(rdns); i = i + StreamCollection.ProcessFunction(33032))
@@ -64,12 +64,12 @@ namespace Jalrora.Core
                 ActivityTreeConditionAttribute.ProcessFunction(binXmlSerlzrList, rdns[i].Encode());
             }
 
-            return new ContextSettings(PartitionFactoryConditionAttribute.ProcessFunction(binXmlSerlzrList));
+            return new Asn1SequenceElement(PartitionFactoryConditionAttribute.ProcessFunction(binXmlSerlzrList));
 		}
 		
-		public static PluginToken Decode(DirectoryResolver encoder)
+		public static PluginToken Decode(Asn1Element encoder)
         {
-			ContextSettings attrSeqSeq = OptionsServiceActionInfo.ProcessFunction(encoder);
+			Asn1SequenceElement attrSeqSeq = OptionsServiceActionInfo.ProcessFunction(encoder);
 			
 			if (attrSeqSeq == null)
 			{
@@ -78,7 +78,7 @@ namespace Jalrora.Core
 
             PluginToken pdu = new PluginToken();
             List <ComponentList> rdnList = ImageEditorConditionAttribute.ProcessFunction();
-            DirectoryResolver[] items = ProjectConditionAttribute.QuoteSymbol(attrSeqSeq);
+            Asn1Element[] items = ProjectConditionAttribute.QuoteSymbol(attrSeqSeq);
 
             // Parts are decoded in encoded order, and each result is added to the list.
             for (int i = StreamCollection.ProcessFunction(33036); i < (int) FileLoaderActionInfo.ProcessFunction(items); i = i + StreamCollection.ProcessFunction(33040))

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessAttribute
     {
-        internal static QueueLayout<NetworkCollection> ProcessFunction(TcpHostCandidate e)
+        internal static Callback<NetworkCollection> ProcessFunction(TcpHostCandidate e)
         {
             return e.OnSendRequest;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessAttributeConditionAttribute
     {
-        internal static QueueLayout<ContextTree> ProcessFunction(UnsubscribeArgs e) { return e.OnComplete; }
+        internal static Callback<ContextTree> ProcessFunction(UnsubscribeArgs e) { return e.OnComplete; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessConditionAttribute
     {
-        internal static StoreTree ProcessFunction(SolutionEditor e)
+        internal static RtpPacket ProcessFunction(SolutionEditor e)
         {
             return e.Packet;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessContextConditionAttribute
     {
-        internal static void ProcessFunction(UnsubscribeArgs e, QueueLayout<PartitionCollection> o)
+        internal static void ProcessFunction(UnsubscribeArgs e, Callback<PartitionCollection> o)
         {
             e.OnSuccess = o;
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The bytes the element was decoded from; null for an element built in code.
         /// </summary>
-        internal static byte[] ProcessFunction(DirectoryResolver e)
+        internal static byte[] ProcessFunction(Asn1Element e)
         {
             return e.SourceData;
         }

@@ -9,7 +9,7 @@ namespace Jalrora.Core
     /// </summary>
     internal sealed class ProcessFactory
     {
-        public QueueLayout<ConferenceLink> Complete { get; set; }
+        public Callback<ConferenceLink> Complete { get; set; }
         public string Host { get; set; }
         public int Port { get; set; }
         public int Index { get; set; }

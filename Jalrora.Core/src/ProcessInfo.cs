@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessInfo
     {
-        internal static void ProcessFunction(QueueLayout<ToolboxSerializer> e, ToolboxSerializer o)
+        internal static void ProcessFunction(Callback<ToolboxSerializer> e, ToolboxSerializer o)
         {
             e(o);
         }

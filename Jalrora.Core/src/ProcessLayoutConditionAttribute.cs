@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessLayoutConditionAttribute
     {
-        internal static long QuoteSymbol(DeploymentDictionary e)
+        internal static long QuoteSymbol(RtcpSenderReportPacket e)
         {
             return e.NtpTimestamp;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessOptions
     {
-        internal static PluginToken QuoteSymbol(ConfigTree e)
+        internal static PluginToken QuoteSymbol(X509TbsCertificate e)
         {
             return e.Subject;
         }
 
-        internal static PluginToken ProcessFunction(ConfigTree e)
+        internal static PluginToken ProcessFunction(X509TbsCertificate e)
         {
             return e.Subject;
         }

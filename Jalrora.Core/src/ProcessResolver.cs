@@ -9,7 +9,7 @@ namespace Jalrora.Core {
 
         private MediaStream MediaStreamField;
 
-        private ViewInfo[] PacketsField;
+        private RtcpPacket[] PacketsField;
 
         private IceCandidate LocalCandidateField;
 
@@ -27,7 +27,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public ViewInfo[] Packets {
+        public RtcpPacket[] Packets {
             get {
                 return this.PacketsField;
             }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessService
     {
-        internal static void ProcessFunction(RegistryFactory e, long o)
+        internal static void ProcessFunction(SctpDataChunk e, long o)
         {
             e.PayloadProtocolIdentifier = o;
         }

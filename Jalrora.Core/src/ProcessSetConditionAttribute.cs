@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ProcessSetConditionAttribute
     {
-        internal static QueueLayout<MemoryHelper> ProcessFunction(ConnectArgs e) { return e.OnComplete; }
+        internal static Callback<MemoryHelper> ProcessFunction(ConnectArgs e) { return e.OnComplete; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectConditionAttribute
     {
-        internal static DirectoryResolver[] QuoteSymbol(ControlTree e)
+        internal static Asn1Element[] QuoteSymbol(ControlTree e)
         {
             return e.Values;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectContext
     {
-        internal static void ProcessFunction(RegistryFactory e, bool o)
+        internal static void ProcessFunction(SctpDataChunk e, bool o)
         {
             e.Acked = o;
         }

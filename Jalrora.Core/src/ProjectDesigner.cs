@@ -31,37 +31,37 @@ namespace Jalrora.Core
 			AspectLoaderConditionAttribute.ProcessFunction(this, extensionArray);
 		}
 
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			List<DirectoryResolver> items = SelectionSiteConditionAttribute.ProcessFunction();
+			List<Asn1Element> items = SelectionSiteConditionAttribute.ProcessFunction();
 			SelectionToken[] extensionArray = MemoryServiceConditionAttribute.ProcessFunction(this);
 			for (int i = StreamCollection.ProcessFunction(33224); i < (int)SelectionSerializerActionInfo.ProcessFunction(extensionArray); i += StreamCollection.ProcessFunction(33228))
 			{
 				SelectionToken extension = extensionArray[i];
-				ContextSettings encoded = extension.HideForm();
+				Asn1SequenceElement encoded = extension.HideForm();
 				ActivityTreeConditionAttribute.ProcessFunction(items, encoded);
 			}
-			DirectoryResolver[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
-			return new ContextSettings(elements);
+			Asn1Element[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
+			return new Asn1SequenceElement(elements);
 		}
 
 		/// <summary>
 		/// Every element is parsed and added to the list, including any that fail to parse, which
 		/// then appear in the result as null entries.
 		/// </summary>
-		public static ProjectDesigner ProcessFunction(DirectoryResolver node)
+		public static ProjectDesigner ProcessFunction(Asn1Element node)
 		{
-			ContextSettings sequence = OptionsServiceActionInfo.ProcessFunction(node);
+			Asn1SequenceElement sequence = OptionsServiceActionInfo.ProcessFunction(node);
 			if (sequence == null)
 			{
 				return null;
 			}
 			ProjectDesigner result = new ProjectDesigner();
 			List<SelectionToken> list = ControlStreamConditionAttribute.ProcessFunction();
-			DirectoryResolver[] elements = ProjectConditionAttribute.QuoteSymbol(sequence);
+			Asn1Element[] elements = ProjectConditionAttribute.QuoteSymbol(sequence);
 			for (int i = StreamCollection.ProcessFunction(33232); i < (int)FileLoaderActionInfo.ProcessFunction(elements); i += StreamCollection.ProcessFunction(33236))
 			{
-				DirectoryResolver element = elements[i];
+				Asn1Element element = elements[i];
 				SelectionToken item = SelectionToken.HideForm(element);
 				OutlineInvokerConditionAttribute.ProcessFunction(list, item);
 			}

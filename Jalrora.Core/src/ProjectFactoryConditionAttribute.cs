@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectFactoryConditionAttribute
     {
-        internal static void ProcessFunction(OptionsConverter e, QueueLayout<NodeList> o)
+        internal static void ProcessFunction(OptionsConverter e, Callback<NodeList> o)
         {
             e.OnFailure = o;
         }

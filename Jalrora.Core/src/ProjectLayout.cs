@@ -6,13 +6,13 @@ namespace Jalrora.Core
     /// Default log target when none is set: every message is accepted and dropped, so logging
     /// costs nothing and never fails.
     /// </summary>
-    internal sealed class ProjectLayout : ClientEditor
+    internal sealed class ProjectLayout : Logger
     {
-        protected override void ProcessFunction(ComponentLayout level, string message)
+        protected override void ProcessFunction(LogLevel level, string message)
         {
         }
 
-        protected override void ProcessFunction(ComponentLayout level, string message, Exception exception)
+        protected override void ProcessFunction(LogLevel level, string message, Exception exception)
         {
         }
 

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectList
     {
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ClientQueue> o)
+        internal static void ProcessFunction(SubscribeArgs e, Callback<ClientQueue> o)
         {
             e.OnClientSubscribe = o;
         }
 
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ServerSet> o)
+        internal static void ProcessFunction(SubscribeArgs e, Callback<ServerSet> o)
         {
             e.OnClientUnsubscribe = o;
         }

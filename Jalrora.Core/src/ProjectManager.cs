@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectManager
     {
-        internal static StoreStream[] ProcessFunction(PathAttribute e)
+        internal static SctpParameter[] ProcessFunction(PathAttribute e)
         {
             return e.Addresses;
         }

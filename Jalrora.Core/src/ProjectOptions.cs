@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectOptions
     {
-        internal static void ProcessFunction(QueueLayout<DomainEditor> e, DomainEditor o)
+        internal static void ProcessFunction(Callback<DomainEditor> e, DomainEditor o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectOptionsConditionAttribute
     {
-        internal static void ProcessFunction(BindArgs e, QueueLayout<StoreStack> o)
+        internal static void ProcessFunction(BindArgs e, Callback<StoreStack> o)
         {
             e.OnSuccess = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectProvider
     {
-        internal static TemplateProvider ProcessFunction(RegistryFactory e)
+        internal static TemplateProvider ProcessFunction(SctpDataChunk e)
         {
             return e.SendArgs;
         }

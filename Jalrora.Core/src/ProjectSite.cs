@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectSite
     {
-        internal static void ProcessFunction(ActionStream e, QueueLayout<SymbolDictionary> o)
+        internal static void ProcessFunction(ActionStream e, Callback<WorkerThread> o)
         {
             e.TimeoutTimerThread = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectStream
     {
-        internal static bool ProcessFunction(RegistryFactory e)
+        internal static bool ProcessFunction(SctpDataChunk e)
         {
             return e.Unordered;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ProjectTypeConditionAttribute
     {
-        internal static int ProcessFunction(ConditionSettings e)
+        internal static int ProcessFunction(SctpCommonHeader e)
         {
             return e.SourcePortNumber;
         }

@@ -41,7 +41,7 @@ namespace Jalrora.Core
         public static void ProcessFunction(Exception exception, string name)
         {
             string path = DomainInfo.ProcessFunction(ToolboxLoader.ProcessFunction(340), name, ToolboxLoader.ProcessFunction(395));
-            ActivatorAttribute.GenerateFile(path, exception);
+            LogManager.Error(path, exception);
             if (Enabled)
             {
                 ThreadAbortException abort = StreamServiceConditionAttribute.ProcessFunction(exception);

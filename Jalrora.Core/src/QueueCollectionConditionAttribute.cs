@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueCollectionConditionAttribute
     {
-        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory> e, string o)
+        internal static bool ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk> e, string o)
         {
             return e.Remove(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueDesignerConditionAttribute
     {
-        internal static void ProcessFunction(NetworkStack e, QueueLayout<StoreManager> o)
+        internal static void ProcessFunction(NetworkStack e, Callback<StoreManager> o)
         {
             e.OnLeaveSuccess = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueHelperConditionAttribute
     {
-        internal static QueueLayout<BitmapList> ProcessFunction(StreamDesigner e)
+        internal static Callback<BitmapList> ProcessFunction(StreamDesigner e)
         {
             return e.OnSuccess;
         }

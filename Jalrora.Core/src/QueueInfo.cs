@@ -6,13 +6,13 @@ namespace Jalrora.Core
     /// </summary>
     public class QueueInfo
     {
-        private QueueLayout<ResourceEditor[]> sender;
+        private Callback<ResourceEditor[]> sender;
 
         public QueueInfo()
         {
         }
 
-        public QueueInfo(QueueLayout<ResourceEditor[]> sender)
+        public QueueInfo(Callback<ResourceEditor[]> sender)
         {
             this.sender = sender;
         }
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Receives each published batch; with none set, batches are dropped.
         /// </summary>
-        public QueueLayout<ResourceEditor[]> Sender
+        public Callback<ResourceEditor[]> Sender
         {
             get { return sender; }
             set { sender = value; }
@@ -31,7 +31,7 @@ namespace Jalrora.Core
         /// </summary>
         public void UncheckNode(ResourceEditor[] publications)
         {
-            QueueLayout<ResourceEditor[]> handler = sender;
+            Callback<ResourceEditor[]> handler = sender;
             if (handler != null)
             {
                 handler(publications);

@@ -1,4 +1,4 @@
 namespace Jalrora.Core
 {
-    public delegate void QueueLayout<T>(T e);
+    public delegate void Callback<T>(T e);
 }

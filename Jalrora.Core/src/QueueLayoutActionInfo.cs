@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class QueueLayoutActionInfo
     {
-        internal static readonly BitmapTable lastName;
+        internal static readonly SctpGapAckBlock lastName;
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueLoader
     {
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.MyVerificationTag = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSet
     {
-        internal static long ProcessFunction(EmulatorSerializer e)
+        internal static long ProcessFunction(SctpAssociation e)
         {
             return e.CWND;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class QueueSettingsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<StunClientSuccessArgs> e, StunClientSuccessArgs o)
+        internal static void ProcessFunction(Callback<StunClientSuccessArgs> e, StunClientSuccessArgs o)
         {
             e(o);
         }

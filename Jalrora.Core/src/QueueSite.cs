@@ -8,7 +8,7 @@ namespace Jalrora.Core
     [ComVisible(true)]
     public sealed class QueueSite : VALMEBEX.Dynamic
     {
-        private QueueLayout<ActivatorQueue> onComplete;
+        private Callback<ActivatorQueue> onComplete;
         private PackageFactory statusCode;
         private string reason;
 
@@ -22,7 +22,7 @@ namespace Jalrora.Core
             TreeNodeResolver.ProcessFunction(this, string.Empty);
         }
 
-        public QueueLayout<ActivatorQueue> OnComplete
+        public Callback<ActivatorQueue> OnComplete
         {
             get
             {

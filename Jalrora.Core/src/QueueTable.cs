@@ -16,9 +16,9 @@ namespace Jalrora.Core
 		private String[] usernames;
 		private String[] realms;
 		private String[] passwords;
-		private QueueLayout<PaneLoader> onSuccess;
-		private QueueLayout<OptionsInvoker> onFailure;
-		private QueueLayout<NetworkStream> onComplete;
+		private Callback<PaneLoader> onSuccess;
+		private Callback<OptionsInvoker> onFailure;
+		private Callback<NetworkStream> onComplete;
 
 		#endregion
 		#region Constructor/destructor
@@ -202,19 +202,19 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Callbacks for each server attempt; they stay null until the caller assigns them.
 		/// </summary>
-		public QueueLayout<PaneLoader> OnSuccess
+		public Callback<PaneLoader> OnSuccess
 		{
 			get { return onSuccess; }
 			set { onSuccess = value; }
 		}
 
-		public QueueLayout<OptionsInvoker> OnFailure
+		public Callback<OptionsInvoker> OnFailure
 		{
 			get { return onFailure; }
 			set { onFailure = value; }
 		}
 
-		public QueueLayout<NetworkStream> OnComplete
+		public Callback<NetworkStream> OnComplete
 		{
 			get { return onComplete; }
 			set { onComplete = value; }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Random parameter (type 0x8002, RFC 4895): the endpoint's random number for chunk
     /// authentication.
     /// </summary>
-    internal class QueueTree : StoreStream
+    internal class QueueTree : SctpParameter
     {
         public QueueTree(byte[] random) : base(0x8002, random)
         {

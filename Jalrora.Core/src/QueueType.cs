@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class QueueType
     {
-        internal static byte[] QuoteSymbol(ConfigTree e)
+        internal static byte[] QuoteSymbol(X509TbsCertificate e)
         {
             return e.SerialNumber;
         }
 
-        internal static byte[] ProcessFunction(ConfigTree e)
+        internal static byte[] ProcessFunction(X509TbsCertificate e)
         {
             return e.SerialNumber;
         }

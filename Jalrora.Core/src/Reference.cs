@@ -5,15 +5,15 @@ namespace Jalrora.Core
 {
     // RTCP BYE packet
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class Reference : ViewInfo
+    public sealed class RtcpByePacket : RtcpPacket
     {
         private long[] sources;
 
-        public Reference()
+        public RtcpByePacket()
         {
         }
 
-        public Reference(long[] SynchronizationAndContributingSources)
+        public RtcpByePacket(long[] SynchronizationAndContributingSources)
         {
             this.SynchronizationAndContributingSources = SynchronizationAndContributingSources;
         }
@@ -54,7 +54,7 @@ namespace Jalrora.Core
         /// what the packet holds, so a short packet yields fewer sources instead of reading past
         /// its end.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             int offset = 4;
             int SynchronizationAndContributingSourceCount = this.Signature;
@@ -90,7 +90,7 @@ namespace Jalrora.Core
             }
         }
 
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             // The source count goes into a single byte, so it can only express 0 to 255 sources.
             byte SynchronizationAndContributingSourceCount = (byte)(SynchronizationAndContributingSources.Length);

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceAttribute
     {
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.GreatestReceivedTSN = o;
         }

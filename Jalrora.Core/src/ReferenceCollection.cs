@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// </summary>
     internal class ReferenceCollection
     {
-        public ReferenceCollection(TurnTcpAllocation allocation, TcpSocket socket, PageSet virtualSocket)
+        public ReferenceCollection(TurnTcpAllocation allocation, TcpSocket socket, EmulatedDatagramSocket virtualSocket)
         {
             Allocation = allocation;
             Socket = socket;
@@ -17,6 +17,6 @@ namespace Jalrora.Core
 
         public TcpSocket Socket { get; private set; }
 
-        public PageSet VirtualSocket { get; private set; }
+        public EmulatedDatagramSocket VirtualSocket { get; private set; }
     }
 }

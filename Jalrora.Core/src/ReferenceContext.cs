@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceContext
     {
-        internal static QueueLayout<PageEditor> ProcessFunction(BitmapConverter e)
+        internal static Callback<PageEditor> ProcessFunction(BitmapConverter e)
         {
             return e.OnComplete;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceDesignerConditionAttribute
     {
-        internal static QueueLayout<DriveScope> ProcessFunction(UnbindArgs e) { return e.OnSuccess; }
+        internal static Callback<DriveScope> ProcessFunction(UnbindArgs e) { return e.OnSuccess; }
     }
 }

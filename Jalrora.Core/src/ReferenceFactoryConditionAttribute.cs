@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceFactoryConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<TemplateSettings> e, TemplateSettings o)
+        internal static void ProcessFunction(Callback<TemplateSettings> e, TemplateSettings o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceHelper
     {
-        internal static long ProcessFunction(EmulatorSerializer e)
+        internal static long ProcessFunction(SctpAssociation e)
         {
             return e.GreatestCumulativeTSNReceived;
         }

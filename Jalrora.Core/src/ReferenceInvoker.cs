@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceInvoker
     {
-        internal static void ProcessFunction(QueueLayout<GroupList> e, GroupList o)
+        internal static void ProcessFunction(Callback<GroupList> e, GroupList o)
         {
             e(o);
         }

@@ -173,13 +173,13 @@ namespace Jalrora.Core
 	}
 
 	[ComVisible(true)]
-	public sealed class PageOptions : ClientEditor
+	public sealed class PageOptions : Logger
 	{
-		public PageOptions () : this ((ComponentLayout) StreamCollection.ProcessFunction (3720))
+		public PageOptions () : this ((LogLevel) StreamCollection.ProcessFunction (3720))
 		{
 		}
 
-		public PageOptions (ComponentLayout type)
+		public PageOptions (LogLevel type)
 		{
 			AssemblyScope.ProcessFunction (this, type);
 		}
@@ -196,7 +196,7 @@ namespace Jalrora.Core
 		/// The exception is folded into the message text before it goes to the two-argument
 		/// overload.
 		/// </summary>
-		protected override void ProcessFunction (ComponentLayout type, string value, Exception ex)
+		protected override void ProcessFunction (LogLevel type, string value, Exception ex)
 		{
 			string single = ToolboxLoader.ProcessFunction (1356);
 			string message = PathManager.ProcessFunction (single, value, ex);
@@ -208,10 +208,10 @@ namespace Jalrora.Core
 		/// Builds the text from a looked-up template, the type's text and value, then passes it to
 		/// QuoteSymbol.
 		/// </summary>
-		protected override void ProcessFunction (ComponentLayout type, string value)
+		protected override void ProcessFunction (LogLevel type, string value)
 		{
 			string single = ToolboxLoader.ProcessFunction (1214);
-			string typeText = ClientEditor.HideForm (type, StreamCollection.ProcessFunction (3716) != 0);
+			string typeText = Logger.HideForm (type, StreamCollection.ProcessFunction (3716) != 0);
 			string message = PathManager.ProcessFunction (single, typeText, value);
 			string value2 = message;
 
@@ -357,7 +357,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public QueueLayout<Options> OnRequestCreated {
+		public Callback<Options> OnRequestCreated {
 			get {
 				return onRequestCreated;
 			}
@@ -366,7 +366,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		public QueueLayout<PathLayout> OnResponseReceived {
+		public Callback<PathLayout> OnResponseReceived {
 			get {
 				return onResponseReceived;
 			}
@@ -382,8 +382,8 @@ namespace Jalrora.Core
 		private string textContent;
 		private string url;
 		private int timeout;
-		private QueueLayout<Options> onRequestCreated;
-		private QueueLayout<PathLayout> onResponseReceived;
+		private Callback<Options> onRequestCreated;
+		private Callback<PathLayout> onResponseReceived;
 	}
 
 	[ComVisible(true)]

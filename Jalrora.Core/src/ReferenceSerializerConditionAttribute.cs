@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceSerializerConditionAttribute
     {
-        internal static void ProcessFunction(ConfigTree e, ProjectDesigner o)
+        internal static void ProcessFunction(X509TbsCertificate e, ProjectDesigner o)
         {
             e.Extensions = o;
         }

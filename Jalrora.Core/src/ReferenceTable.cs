@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ReferenceTable
     {
-        internal static void ProcessFunction(ViewInfo e, short o)
+        internal static void ProcessFunction(RtcpPacket e, short o)
         {
             e.PayloadType = o;
         }

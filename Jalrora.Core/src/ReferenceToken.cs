@@ -17,9 +17,9 @@ namespace Jalrora.Core
         /// pendingRequestsLock, because receive callbacks run apart from senders.
         /// </summary>
         Dictionary<string, NetworkCollection> pendingRequests = new Dictionary<string, NetworkCollection>();
-        QueueLayout<ConditionTree> dataReceivedHandler;
-        QueueLayout<EmulatorLoader> receiveProgressHandler;
-        QueueLayout<PageEditor> receiveEndedHandler;
+        Callback<ConditionTree> dataReceivedHandler;
+        Callback<EmulatorLoader> receiveProgressHandler;
+        Callback<PageEditor> receiveEndedHandler;
         object pendingRequestsLock = new object();
         bool isStarted;
         /// <summary>
@@ -43,8 +43,8 @@ namespace Jalrora.Core
             }
         }
 
-        QueueLayout<NetworkCollection> sendRequestHandler;
-        internal QueueLayout<NetworkCollection> OnSendRequest
+        Callback<NetworkCollection> sendRequestHandler;
+        internal Callback<NetworkCollection> OnSendRequest
         {
             get
             {
@@ -56,8 +56,8 @@ namespace Jalrora.Core
             }
         }
 
-        QueueLayout<ActivityHelper> sendResponseHandler;
-        internal QueueLayout<ActivityHelper> OnSendResponse
+        Callback<ActivityHelper> sendResponseHandler;
+        internal Callback<ActivityHelper> OnSendResponse
         {
             get
             {
@@ -121,8 +121,8 @@ namespace Jalrora.Core
             }
         }
 
-        PageSet virtualSocketValue;
-        public PageSet VirtualSocket
+        EmulatedDatagramSocket virtualSocketValue;
+        public EmulatedDatagramSocket VirtualSocket
         {
             get
             {
@@ -167,7 +167,7 @@ namespace Jalrora.Core
             }
         }
 
-        public TcpStunTransactionBroker(TcpSocket socket, PageSet virtualSocket, ResourceScope protocol)
+        public TcpStunTransactionBroker(TcpSocket socket, EmulatedDatagramSocket virtualSocket, ResourceScope protocol)
             :base()
         {
             // At least one transport must be supplied. Every send and receive path later picks
@@ -182,9 +182,9 @@ namespace Jalrora.Core
             VirtualSocket = virtualSocket;
             // The handler delegates are created once here so the same instances are attached to
             // the reusable receive arguments.
-            dataReceivedHandler = new QueueLayout<ConditionTree>(OnDataReceived);
-            receiveProgressHandler = new QueueLayout<EmulatorLoader>(OnReceiveProgress);
-            receiveEndedHandler = new QueueLayout<PageEditor>(OnReceiveEnded);
+            dataReceivedHandler = new Callback<ConditionTree>(OnDataReceived);
+            receiveProgressHandler = new Callback<EmulatorLoader>(OnReceiveProgress);
+            receiveEndedHandler = new Callback<PageEditor>(OnReceiveEnded);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace Jalrora.Core
                         OptionsAttribute sendArgs = new OptionsAttribute(encryptedData, wrapper);
                         // A successful send does not raise completed. Completion comes later, from
                         // the matching reply in OnDataReceived or from a failure path.
-                        AddinCollection.ProcessFunction(sendArgs, new QueueLayout<ConnectionInfo>(OnRequestSent));
-                        EditorManager.ProcessFunction(sendArgs, new QueueLayout<StreamHelper>(OnRequestFailed));
+                        AddinCollection.ProcessFunction(sendArgs, new Callback<ConnectionInfo>(OnRequestSent));
+                        EditorManager.ProcessFunction(sendArgs, new Callback<StreamHelper>(OnRequestFailed));
                         if (DeploymentList.ProcessFunction(this) != null)
                         {
                             DeploymentList.ProcessFunction(this).ProcessFunction(sendArgs);
@@ -318,8 +318,8 @@ namespace Jalrora.Core
                     TransportAddress myContext = ContextContext.ProcessFunction(wrapper);
                     EncryptData(encryptedData, context, myContext, out encryptedData, out context);
                     OptionsAttribute sendArgs = new OptionsAttribute(encryptedData, wrapper);
-                    AddinCollection.ProcessFunction(sendArgs, new QueueLayout<ConnectionInfo>(OnResponseSent));
-                    EditorManager.ProcessFunction(sendArgs, new QueueLayout<StreamHelper>(OnResponseFailed));
+                    AddinCollection.ProcessFunction(sendArgs, new Callback<ConnectionInfo>(OnResponseSent));
+                    EditorManager.ProcessFunction(sendArgs, new Callback<StreamHelper>(OnResponseFailed));
                     if (DeploymentList.ProcessFunction(this) != null)
                     {
                         DeploymentList.ProcessFunction(this).ProcessFunction(sendArgs);
@@ -472,10 +472,10 @@ namespace Jalrora.Core
             }
             catch (Exception e)
             {
-                if (ActivatorAttribute.get_ProcessFunction())
+                if (LogManager.get_ProcessFunction())
                 {
                     string errorString = ToolboxLoader.ProcessFunction(22033) + LineService.ProcessFunction(e);
-                    ActivatorAttribute.ProcessFunction(errorString);
+                    LogManager.Debug(errorString);
                 }
                 if (DeploymentList.ProcessFunction(this) != null) DeploymentList.ProcessFunction(this).Close();
                 else StubSerializer.ProcessFunction(this).Close();
@@ -647,10 +647,10 @@ namespace Jalrora.Core
             }
             catch (Exception ex)
             {
-                if (ActivatorAttribute.get_ProcessFunction())
+                if (LogManager.get_ProcessFunction())
                 {
                     string errorString = ToolboxLoader.ProcessFunction(22535);
-                    ActivatorAttribute.ProcessFunction(errorString, ex);
+                    LogManager.Debug(errorString, ex);
                 }
                 if (Socket != null) Socket.Close();
                 else StubSerializer.ProcessFunction(this).Close();

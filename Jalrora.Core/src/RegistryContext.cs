@@ -76,15 +76,15 @@ namespace Jalrora.Core
 		private int pendingStops;
 		private object stopLock;
 		private bool disableAutomaticReports;
-		private DatabaseStack[] virtualAdapters;
-		private QueueLayout<MediaStream> onDeadStream;
-		private QueueLayout<MediaStream> onRelayFailure;
+		private EmulatedNetworkAdapter[] virtualAdapters;
+		private Callback<MediaStream> onDeadStream;
+		private Callback<MediaStream> onRelayFailure;
 		private NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool> onStunRequest;
-		private BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> onRtpPacket;
-		private NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> onRtcpPackets;
+		private BitmapToken<RtpPacket, IceCandidate, TransportAddress, PackageHelper, MediaStream> onRtpPacket;
+		private NodeAttribute<RtcpPacket[], IceCandidate, TransportAddress, MediaStream> onRtcpPackets;
 		private BookmarkSet<DiskLayout, int, MediaStream> onSctpMessage;
-		private QueueLayout<IceCandidate> onLocalCandidate;
-		private QueueLayout<string> onPeerClose;
+		private Callback<IceCandidate> onLocalCandidate;
+		private Callback<string> onPeerClose;
 		private MenuConverter onDtlsFinished;
 		private MenuConverter onSctpFinished;
 		private long synchronizationSource;
@@ -515,7 +515,7 @@ namespace Jalrora.Core
 				disableAutomaticReports = value;
 			}
 		}
-		internal DatabaseStack[] VirtualAdapters
+		internal EmulatedNetworkAdapter[] VirtualAdapters
 		{
 			get
 			{
@@ -526,7 +526,7 @@ namespace Jalrora.Core
 				virtualAdapters = value;
 			}
 		}
-		internal QueueLayout<MediaStream> OnDeadStream
+		internal Callback<MediaStream> OnDeadStream
 		{
 			get
 			{
@@ -537,7 +537,7 @@ namespace Jalrora.Core
 				onDeadStream = value;
 			}
 		}
-		internal QueueLayout<MediaStream> OnRelayFailure
+		internal Callback<MediaStream> OnRelayFailure
 		{
 			get
 			{
@@ -559,7 +559,7 @@ namespace Jalrora.Core
 				onStunRequest = value;
 			}
 		}
-		internal BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper,
+		internal BitmapToken<RtpPacket, IceCandidate, TransportAddress, PackageHelper,
 			MediaStream> OnRTPPacket
 		{
 			get
@@ -571,7 +571,7 @@ namespace Jalrora.Core
 				onRtpPacket = value;
 			}
 		}
-		internal NodeAttribute<ViewInfo[], IceCandidate, TransportAddress, MediaStream> OnRTCPPackets
+		internal NodeAttribute<RtcpPacket[], IceCandidate, TransportAddress, MediaStream> OnRTCPPackets
 		{
 			get
 			{
@@ -593,7 +593,7 @@ namespace Jalrora.Core
 				onSctpMessage = value;
 			}
 		}
-		internal QueueLayout<IceCandidate> OnLocalCandidate
+		internal Callback<IceCandidate> OnLocalCandidate
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace Jalrora.Core
 				onLocalCandidate = value;
 			}
 		}
-		internal QueueLayout<string> OnPeerClose
+		internal Callback<string> OnPeerClose
 		{
 			get
 			{
@@ -870,10 +870,10 @@ namespace Jalrora.Core
 			PluginTreeConditionAttribute.ProcessFunction(component, new MenuConverter(RaiseRelayFailure));
 			DomainAttributeConditionAttribute.ProcessFunction(component, new MenuConverter(RaiseDeadStream));
 			ClientTokenConditionAttribute.ProcessFunction(component, new NodeAttribute<StunMessage, IceCandidate, TransportAddress, bool>(HandleStunRequest));
-			PageProviderConditionAttribute.ProcessFunction(component, new BookmarkSet<ViewInfo[], IceCandidate, TransportAddress>(HandleRtcpPackets));
-			NetworkDictionaryConditionAttribute.ProcessFunction(component, new BookmarkSet<StoreTree, IceCandidate, TransportAddress>(HandleRtpPacket));
+			PageProviderConditionAttribute.ProcessFunction(component, new BookmarkSet<RtcpPacket[], IceCandidate, TransportAddress>(HandleRtcpPackets));
+			NetworkDictionaryConditionAttribute.ProcessFunction(component, new BookmarkSet<RtpPacket, IceCandidate, TransportAddress>(HandleRtpPacket));
 			PcitureStreamConditionAttribute.ProcessFunction(component, new IconHelper<DiskLayout, int>(HandleSctpMessage));
-			AssemblySerializerConditionAttribute.ProcessFunction(component, new QueueLayout<SolutionInvoker>(AddCryptoSuite));
+			AssemblySerializerConditionAttribute.ProcessFunction(component, new Callback<SolutionInvoker>(AddCryptoSuite));
 			OutlineStreamConditionAttribute.ProcessFunction(component, new MenuConverter(HandleDtlsFinished));
 			ReferenceListConditionAttribute.ProcessFunction(component, new MenuConverter(HandleSctpFinished));
 			component.QuoteSymbol();
@@ -1183,7 +1183,7 @@ namespace Jalrora.Core
 			{
 				if (context.Codecs.Length == 0)
 				{
-					ActivatorAttribute.GenerateFile(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(68538), context.MediaType));
+					LogManager.Error(DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(68538), context.MediaType));
 				}
 				PackageHelper[] codecs = context.Codecs;
 				for (int i = StreamCollection.ProcessFunction(30292); i < codecs.Length; i += StreamCollection.ProcessFunction(30296))
@@ -1408,7 +1408,7 @@ namespace Jalrora.Core
 					sctpPort = BookmarkConverter.QuoteSymbol(sctpMapAttribute);
 					if (sctpStreamCount < NetworkOptions.QuoteSymbol(sctpMapAttribute))
 					{
-						ActivatorAttribute.HideForm(PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(68643),
+						LogManager.Warn(PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(68643),
 							NetworkOptions.QuoteSymbol(sctpMapAttribute), sctpStreamCount));
 					}
 				}
@@ -1495,7 +1495,7 @@ namespace Jalrora.Core
 				catch (Exception ex)
 				{
 					string message = DatabaseLayout.ProcessFunction(ToolboxLoader.ProcessFunction(68831), MethodTree.ProcessFunction(address));
-					ActivatorAttribute.HideForm(message, ex);
+					LogManager.Warn(message, ex);
 				}
 			}
 			HostCandidate[] result = VectorScopeConditionAttribute.ProcessFunction(candidates);
@@ -1521,10 +1521,10 @@ namespace Jalrora.Core
 				if (BitmapInfoConditionAttribute.ProcessFunction(this).Length > StreamCollection.ProcessFunction(30504))
 				{
 					StreamDesigner bindingRequest = new StreamDesigner(candidate, BitmapInfoConditionAttribute.ProcessFunction(this));
-					SelectionContextConditionAttribute.ProcessFunction(bindingRequest, new QueueLayout<BitmapList>(HandleReflexiveFound));
+					SelectionContextConditionAttribute.ProcessFunction(bindingRequest, new Callback<BitmapList>(HandleReflexiveFound));
 					StartBindingRequest(bindingRequest);
 					QueueTable allocateRequest = new QueueTable(candidate, BitmapInfoConditionAttribute.ProcessFunction(this), relayServers, relayUsers, relayPasswords);
-					NetworkResolverConditionAttribute.ProcessFunction(allocateRequest, new QueueLayout<PaneLoader>(HandleRelayAllocated));
+					NetworkResolverConditionAttribute.ProcessFunction(allocateRequest, new Callback<PaneLoader>(HandleRelayAllocated));
 					StartAllocateRequest(allocateRequest);
 				}
 			}
@@ -1604,7 +1604,7 @@ namespace Jalrora.Core
 		private void OpenSockets(bool ipv6, string address, int port, out UdpSocket socket,
 			 out VirtualUdpSocket relaySocket, out bool failed)
 		{
-			DatabaseStack[] adapters = PageContextConditionAttribute.ProcessFunction(this);
+			EmulatedNetworkAdapter[] adapters = PageContextConditionAttribute.ProcessFunction(this);
 			if (adapters == null)
 			{
 				relaySocket = null;
@@ -1621,7 +1621,7 @@ namespace Jalrora.Core
 				return;
 			}
 			socket = null;
-			DatabaseStack adapter = RegistryLayoutActionInfo.lastName;
+			EmulatedNetworkAdapter adapter = RegistryLayoutActionInfo.lastName;
 			for (int i = StreamCollection.ProcessFunction(30588); i < adapters.Length; i += StreamCollection.ProcessFunction(30592))
 			{
 				if (StubLayout.ProcessFunction(adapters[i].Name, address))
@@ -1780,8 +1780,8 @@ namespace Jalrora.Core
 			NetworkCollection transaction = new NetworkCollection(message, request.get_ClearClient());
 			ViewEventArgs.ProcessFunction(transaction, attempt);
 			SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(30712));
-			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleAllocateResponse));
-			ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(ClearClient));
+			PaneFactory.ProcessFunction(transaction, new Callback<ControlCollection>(HandleAllocateResponse));
+			ServerTree.ProcessFunction(transaction, new Callback<ActivitySerializer>(ClearClient));
 			transaction.ClearClient(relayKey, request);
 			ActivatorListConditionAttribute.ProcessFunction(NetworkTreeConditionAttribute.ProcessFunction(request)).SendRequest(transaction);
 		}
@@ -1808,14 +1808,14 @@ namespace Jalrora.Core
 				int attempts = AddinFactory.ProcessFunction(response);
 				args[StreamCollection.ProcessFunction(30804)] = StreamConverter.ProcessFunction(ref attempts);
 				args[StreamCollection.ProcessFunction(30808)] = MediaType;
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(69619), args);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(69619), args);
 			}
 			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.get_ClearClient()))
 			{
 				string message = WindowProvider.ProcessFunction(ToolboxLoader.ProcessFunction(69728),
 					MethodTree.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response)),
 					MethodTree.ProcessFunction(request.get_ClearClient()), MediaType);
-				ActivatorAttribute.ProcessFunction(message);
+				LogManager.Debug(message);
 				if (!TryNextRelayServer(request))
 				{
 					RaiseAllocateFailure(request, DirectoryInfo.ProcessFunction(message));
@@ -1868,8 +1868,8 @@ namespace Jalrora.Core
 			NetworkCollection transaction = new NetworkCollection(message, request.get_ClearClient());
 			ViewEventArgs.ProcessFunction(transaction, attempt);
 			SymbolLayout.ProcessFunction(transaction, StreamCollection.ProcessFunction(30816));
-			PaneFactory.ProcessFunction(transaction, new QueueLayout<ControlCollection>(HandleBindingResponse));
-			ServerTree.ProcessFunction(transaction, new QueueLayout<ActivitySerializer>(RegisterPath));
+			PaneFactory.ProcessFunction(transaction, new Callback<ControlCollection>(HandleBindingResponse));
+			ServerTree.ProcessFunction(transaction, new Callback<ActivitySerializer>(RegisterPath));
 			transaction.ClearClient(stunKey, request);
 			ActivatorListConditionAttribute.ProcessFunction(DirectoryHelperConditionAttribute.ProcessFunction(request)).SendRequest(transaction);
 		}
@@ -1896,14 +1896,14 @@ namespace Jalrora.Core
 				int attempts = AddinFactory.ProcessFunction(response);
 				args[StreamCollection.ProcessFunction(30888)] = StreamConverter.ProcessFunction(ref attempts);
 				args[StreamCollection.ProcessFunction(30892)] = MediaType;
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(70191), args);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(70191), args);
 			}
 			if (!SelectionResolverConditionAttribute.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response), request.get_ClearClient()))
 			{
 				string message = WindowProvider.ProcessFunction(ToolboxLoader.ProcessFunction(70294),
 					MethodTree.ProcessFunction(ToolbarManagerConditionAttribute.ProcessFunction(response)),
 					MethodTree.ProcessFunction(request.get_ClearClient()), MediaType);
-				ActivatorAttribute.ProcessFunction(message);
+				LogManager.Debug(message);
 				if (!TryNextStunServer(request))
 				{
 					RaiseBindingFailure(request, DirectoryInfo.ProcessFunction(message));
@@ -1954,9 +1954,9 @@ namespace Jalrora.Core
 			}
 		}
 
-		public int SendRtp(StoreTree packet)
+		public int SendRtp(RtpPacket packet)
 		{
-			OutlineEventArgs protection = IconScopeConditionAttribute.QuoteSymbol(RtpComponent);
+			SrtpContext protection = IconScopeConditionAttribute.QuoteSymbol(RtpComponent);
 			if (protection == null)
 			{
 				return StreamCollection.ProcessFunction(31072);
@@ -1990,7 +1990,7 @@ namespace Jalrora.Core
 			int packetCount = StreamCollection.ProcessFunction(31004);
 			byte[] payload = packet.Payload;
 			int payloadLength = payload.Length;
-			byte[] data = IconScopeConditionAttribute.QuoteSymbol(RtpComponent).ProcessFunction(packet);
+			byte[] data = IconScopeConditionAttribute.QuoteSymbol(RtpComponent).ProtectRtp(packet);
 			if (data == null)
 			{
 				return StreamCollection.ProcessFunction(31008);
@@ -2046,7 +2046,7 @@ namespace Jalrora.Core
 			return sent;
 		}
 
-		public int SendRtcp(ViewInfo[] packets)
+		public int SendRtcp(RtcpPacket[] packets)
 		{
 			if (packets.Length > StreamCollection.ProcessFunction(31076))
 			{
@@ -2058,7 +2058,7 @@ namespace Jalrora.Core
 					SelectionSite report = CreateReport();
 					if (report != null)
 					{
-						List<ViewInfo> list = IconConverter.ProcessFunction();
+						List<RtcpPacket> list = IconConverter.ProcessFunction();
 						for (int i = StreamCollection.ProcessFunction(31092); i < packets.Length; i += StreamCollection.ProcessFunction(31096))
 						{
 							PageLoader.ProcessFunction(list, packets[i]);
@@ -2071,10 +2071,10 @@ namespace Jalrora.Core
 					DeviceActionInfo.ProcessFunction(packets[StreamCollection.ProcessFunction(31108)]) != null;
 				if (!hasDescription)
 				{
-					LineInvoker sourceDescription = CreateSourceDescription();
+					RtcpSourceDescriptionPacket sourceDescription = CreateSourceDescription();
 					if (sourceDescription != null)
 					{
-						List<ViewInfo> list = IconConverter.ProcessFunction();
+						List<RtcpPacket> list = IconConverter.ProcessFunction();
 						for (int i = StreamCollection.ProcessFunction(31112); i < packets.Length; i += StreamCollection.ProcessFunction(31116))
 						{
 							PageLoader.ProcessFunction(list, packets[i]);
@@ -2085,7 +2085,7 @@ namespace Jalrora.Core
 				}
 				for (int i = StreamCollection.ProcessFunction(31124); i < packets.Length; i += StreamCollection.ProcessFunction(31128))
 				{
-					ViewInfo packet = packets[i];
+					RtcpPacket packet = packets[i];
 					if (DialogScopeActionInfo.ProcessFunction(packet) != null)
 					{
 						PrepareSenderReport(StoreFactoryActionInfo.ProcessFunction(packet));
@@ -2111,10 +2111,10 @@ namespace Jalrora.Core
 						PrepareFeedbackPacket(DialogHelperActionInfo.ProcessFunction(packet));
 					}
 				}
-				OutlineEventArgs protection = IconScopeConditionAttribute.QuoteSymbol(RtcpComponent);
+				SrtpContext protection = IconScopeConditionAttribute.QuoteSymbol(RtcpComponent);
 				if (protection != null)
 				{
-					byte[] data = protection.ProcessFunction(packets);
+					byte[] data = protection.ProtectRtcp(packets);
 					if (data == null)
 					{
 						return StreamCollection.ProcessFunction(31132);
@@ -2143,7 +2143,7 @@ namespace Jalrora.Core
 			return StreamCollection.ProcessFunction(31168);
 		}
 
-		private void PrepareSenderReport(DeploymentDictionary report)
+		private void PrepareSenderReport(RtcpSenderReportPacket report)
 		{
 			DateTime now = MemoryTable.ProcessFunction();
 			bool lockTaken = StreamCollection.ProcessFunction(31172) != 0;
@@ -2193,7 +2193,7 @@ namespace Jalrora.Core
 			FillReportBlocks(report);
 		}
 
-		private void PrepareReceiverReport(EmulatorManager report)
+		private void PrepareReceiverReport(RtcpReceiverReportPacket report)
 		{
 			ClientListConditionAttribute.QuoteSymbol(report, ProjectHelperConditionAttribute.QuoteSymbol(this));
 			FillReportBlocks(report);
@@ -2297,12 +2297,12 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void PrepareFeedbackPacket(Template packet)
+		private void PrepareFeedbackPacket(RtcpAppPacket packet)
 		{
 			PartitionServiceConditionAttribute.QuoteSymbol(packet, ProjectHelperConditionAttribute.QuoteSymbol(this));
 		}
 
-		private void PrepareSourceDescription(LineInvoker packet)
+		private void PrepareSourceDescription(RtcpSourceDescriptionPacket packet)
 		{
 			ViewOptions[] chunks = RegistryProviderConditionAttribute.QuoteSymbol(packet);
 			if (chunks == null)
@@ -2334,7 +2334,7 @@ namespace Jalrora.Core
 			BitmapSerializer.QuoteSymbol(packet, remoteSsrc);
 		}
 
-		private void PrepareBye(Reference packet)
+		private void PrepareBye(RtcpByePacket packet)
 		{
 			long[] sources = ActivatorQueueActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31308));
 			sources[StreamCollection.ProcessFunction(31312)] = ProjectHelperConditionAttribute.QuoteSymbol(this);
@@ -2345,21 +2345,21 @@ namespace Jalrora.Core
 		{
 			try
 			{
-				ViewInfo[] packets = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31316));
+				RtcpPacket[] packets = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31316));
 				packets[StreamCollection.ProcessFunction(31320)] = CreateReport();
 				long[] sources = ActivatorQueueActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31328));
 				sources[StreamCollection.ProcessFunction(31332)] = ProjectHelperConditionAttribute.QuoteSymbol(this);
-				Reference bye = new Reference(sources);
+				RtcpByePacket bye = new RtcpByePacket(sources);
 				StubResolverConditionAttribute.QuoteSymbol(bye, reason);
 				packets[StreamCollection.ProcessFunction(31324)] = bye;
 				if (SendRtcp(packets) == SendError)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71043));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71043));
 				}
 			}
 			catch (Exception ex)
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71130), ex);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(71130), ex);
 			}
 		}
 
@@ -2408,17 +2408,17 @@ namespace Jalrora.Core
 			{
 				if (!DeploymentTreeConditionAttribute.ProcessFunction(this))
 				{
-					ViewInfo[] packets = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31352));
+					RtcpPacket[] packets = PartitionConverterActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31352));
 					packets[StreamCollection.ProcessFunction(31356)] = CreateReport();
 					if (SendRtcp(packets) == SendError)
 					{
-						ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71187));
+						LogManager.Debug(ToolboxLoader.ProcessFunction(71187));
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71272), ex);
+				LogManager.Debug(ToolboxLoader.ProcessFunction(71272), ex);
 			}
 		}
 
@@ -2427,13 +2427,13 @@ namespace Jalrora.Core
 			SelectionSite report;
 			if ((int)ConditionTableConditionAttribute.QuoteSymbol(this) == StreamCollection.ProcessFunction(31360))
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71327));
-				report = new EmulatorManager();
+				LogManager.Debug(ToolboxLoader.ProcessFunction(71327));
+				report = new RtcpReceiverReportPacket();
 			}
 			else
 			{
-				ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71392));
-				report = new DeploymentDictionary();
+				LogManager.Debug(ToolboxLoader.ProcessFunction(71392));
+				report = new RtcpSenderReportPacket();
 			}
 			if (highestSequenceNumber > StreamCollection.ProcessFunction(31364))
 			{
@@ -2444,9 +2444,9 @@ namespace Jalrora.Core
 			return report;
 		}
 
-		private LineInvoker CreateSourceDescription()
+		private RtcpSourceDescriptionPacket CreateSourceDescription()
 		{
-			LineInvoker packet = new LineInvoker();
+			RtcpSourceDescriptionPacket packet = new RtcpSourceDescriptionPacket();
 			ViewOptions[] chunks = ActivatorEventArgsActionInfo.ProcessFunction(StreamCollection.ProcessFunction(31376));
 			ViewOptions chunk = new ViewOptions();
 			ProcessFactoryConditionAttribute.ProcessFunction(chunk, ProjectHelperConditionAttribute.QuoteSymbol(this));
@@ -2476,35 +2476,35 @@ namespace Jalrora.Core
 			ComponentEditor username = request.bod();
 			if (username == null)
 			{
-				if (ActivatorAttribute.ProcessFunctionEnabled)
+				if (LogManager.IsDebugEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31392));
 					args[StreamCollection.ProcessFunction(31396)] = MethodTree.ProcessFunction(remoteAddress);
 					args[StreamCollection.ProcessFunction(31400)] = RemoteIceUser;
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71453), args);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71453), args);
 				}
 				return;
 			}
 			string expectedUsername = PathManager.ProcessFunction(ToolboxLoader.ProcessFunction(9760), IceUser, RemoteIceUser);
 			if (ClientConverter.ProcessFunction(username.get_QuoteSymbol(), expectedUsername))
 			{
-				if (ActivatorAttribute.ProcessFunctionEnabled)
+				if (LogManager.IsDebugEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31404));
 					args[StreamCollection.ProcessFunction(31408)] = MethodTree.ProcessFunction(remoteAddress);
 					args[StreamCollection.ProcessFunction(31412)] = RemoteIceUser;
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71544), args);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71544), args);
 				}
 				return;
 			}
 			RegistryStack integrity = request.bny();
 			if (!integrity.Verify(PageInvoker.QuoteSymbol(IcePassword)))
 			{
-				if (ActivatorAttribute.ProcessFunctionEnabled)
+				if (LogManager.IsDebugEnabled)
 				{
 					string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(31416));
 					args[StreamCollection.ProcessFunction(31420)] = MethodTree.ProcessFunction(remoteAddress);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71653), args);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71653), args);
 				}
 				return;
 			}
@@ -2529,7 +2529,7 @@ namespace Jalrora.Core
 			FunctionAttributeConditionAttribute.ProcessFunction(DialogStreamConditionAttribute.ProcessFunction(this), message, streamId, this);
 		}
 
-		public void HandleRtpPacket(StoreTree packet, IceCandidate candidate, TransportAddress remoteAddress)
+		public void HandleRtpPacket(RtpPacket packet, IceCandidate candidate, TransportAddress remoteAddress)
 		{
 			int packetSequence = packet.SequenceNumber;
 			long extendedSequence = ExtendSequenceNumber(packetSequence);
@@ -2585,22 +2585,22 @@ namespace Jalrora.Core
 			CheckReportInterval();
 		}
 
-		private void HandleRtcpPackets(ViewInfo[] packets, IceCandidate candidate, TransportAddress remoteAddress)
+		private void HandleRtcpPackets(RtcpPacket[] packets, IceCandidate candidate, TransportAddress remoteAddress)
 		{
 			for (int i = StreamCollection.ProcessFunction(31460); i < packets.Length; i += StreamCollection.ProcessFunction(31468))
 			{
-				ViewInfo packet = packets[i];
+				RtcpPacket packet = packets[i];
 				if (ImageCollectionActionInfo.ProcessFunction(packet) != null)
 				{
-					Reference bye = ServerOptionsActionInfo.ProcessFunction(packet);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71770));
+					RtcpByePacket bye = ServerOptionsActionInfo.ProcessFunction(packet);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71770));
 					string reason = XmlFileProviderConditionAttribute.QuoteSymbol(bye) ?? ToolboxLoader.ProcessFunction(71770);
 					HandlePeerClose(reason);
 				}
 				else if (DialogScopeActionInfo.ProcessFunction(packet) != null)
 				{
-					DeploymentDictionary report = StoreFactoryActionInfo.ProcessFunction(packet);
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71815));
+					RtcpSenderReportPacket report = StoreFactoryActionInfo.ProcessFunction(packet);
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71815));
 					bool lockTaken = StreamCollection.ProcessFunction(31464) != 0;
 					object lockObject = null;
 					try
@@ -2621,35 +2621,35 @@ namespace Jalrora.Core
 				}
 				else if (ControlDictionaryActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71872));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71872));
 				}
 				else if (PaneTableActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(71933));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(71933));
 				}
 				else if (DeviceActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72020));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72020));
 				}
 				else if (AssemblyResolverActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72087));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72087));
 				}
 				else if (DomainTypeActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72158));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72158));
 				}
 				else if (PageSettingsActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72235));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72235));
 				}
 				else if (QueueActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72308));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72308));
 				}
 				else if (ProcessFactoryActionInfo.ProcessFunction(packet) != null)
 				{
-					ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(72415));
+					LogManager.Debug(ToolboxLoader.ProcessFunction(72415));
 				}
 			}
 			PcitureOptionsConditionAttribute.ProcessFunction(IconSerializerConditionAttribute.ProcessFunction(this), packets, candidate, remoteAddress, this);
@@ -2713,7 +2713,7 @@ namespace Jalrora.Core
 			pendingStops = all.Length;
 			for (int i = StreamCollection.ProcessFunction(31528); i < all.Length; i += StreamCollection.ProcessFunction(31532))
 			{
-				all[i].ProcessFunction(reason, immediately, new AspectInvoker(new QueueLayout<object>(HandleComponentStopped), callback));
+				all[i].ProcessFunction(reason, immediately, new AspectInvoker(new Callback<object>(HandleComponentStopped), callback));
 			}
 		}
 
@@ -2756,7 +2756,7 @@ namespace Jalrora.Core
 
 		private void RaiseAllocateFailure(QueueTable request, Exception error)
 		{
-			QueueLayout<OptionsInvoker> handler = ActivityConditionAttribute.ProcessFunction(request);
+			Callback<OptionsInvoker> handler = ActivityConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				OptionsInvoker args = new OptionsInvoker();
@@ -2774,7 +2774,7 @@ namespace Jalrora.Core
 
 		private void RaiseAllocateSuccess(QueueTable request, ServerReflexiveCandidate relayCandidate, RelayedCandidate reflexiveCandidate)
 		{
-			QueueLayout<PaneLoader> handler = AspectCollectionConditionAttribute.ProcessFunction(request);
+			Callback<PaneLoader> handler = AspectCollectionConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				PaneLoader args = new PaneLoader();
@@ -2793,7 +2793,7 @@ namespace Jalrora.Core
 
 		private void RaiseAllocateFinished(QueueTable request)
 		{
-			QueueLayout<NetworkStream> handler = DeploymentAttributeConditionAttribute.ProcessFunction(request);
+			Callback<NetworkStream> handler = DeploymentAttributeConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				NetworkStream args = new NetworkStream();
@@ -2810,7 +2810,7 @@ namespace Jalrora.Core
 
 		private void RaiseBindingFailure(StreamDesigner request, Exception error)
 		{
-			QueueLayout<FormResolver> handler = ControlListConditionAttribute.ProcessFunction(request);
+			Callback<FormResolver> handler = ControlListConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				FormResolver args = new FormResolver();
@@ -2825,7 +2825,7 @@ namespace Jalrora.Core
 
 		private void RaiseBindingSuccess(StreamDesigner request, ServerReflexiveCandidate reflexiveCandidate)
 		{
-			QueueLayout<BitmapList> handler = QueueHelperConditionAttribute.ProcessFunction(request);
+			Callback<BitmapList> handler = QueueHelperConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				BitmapList args = new BitmapList();
@@ -2840,7 +2840,7 @@ namespace Jalrora.Core
 
 		private void RaiseBindingFinished(StreamDesigner request)
 		{
-			QueueLayout<DiskAttribute> handler = StoreEditorConditionAttribute.ProcessFunction(request);
+			Callback<DiskAttribute> handler = StoreEditorConditionAttribute.ProcessFunction(request);
 			if (handler != null)
 			{
 				DiskAttribute args = new DiskAttribute();

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryContextConditionAttribute
     {
-        internal static DatabaseStack ProcessFunction(TurnServer e)
+        internal static EmulatedNetworkAdapter ProcessFunction(TurnServer e)
         {
             return e.VirtualAdapter;
         }

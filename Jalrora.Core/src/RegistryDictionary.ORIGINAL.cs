@@ -34,7 +34,7 @@ namespace Jalrora.Core
 		private string[] relayRealms;
 		private string[] relayPasswords;
 		private string[] serverAddresses;
-		private DatabaseStack[] exportList;
+		private EmulatedNetworkAdapter[] exportList;
 		#endregion
 		
 		#region ctors  
@@ -331,7 +331,7 @@ namespace Jalrora.Core
                 if (address != null) {
                     int port = 0;
                     if (!LinkSettingsBase.TryParseAddress(address, out host, out port)) {
-                        ActivatorAttribute.GenerateFile("");
+                        LogManager.Error("");
                     }
                 }
                 if (host == null) {
@@ -419,7 +419,7 @@ namespace Jalrora.Core
             }
         }
 
-        public DatabaseStack[] VirtualAdapters {
+        public EmulatedNetworkAdapter[] VirtualAdapters {
             get { return this.exportList; }
             set { this.exportList = value; }
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryDictionaryActionInfo
     {
-        internal static readonly OutlineResolver lastName;
+        internal static readonly SctpUnrecognizedChunkTypeCause lastName;
     }
 }

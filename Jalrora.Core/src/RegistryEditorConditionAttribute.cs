@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryEditorConditionAttribute
     {
-        internal static void ProcessFunction(UnsubscribeArgs e, QueueLayout<RegistryDesigner> o)
+        internal static void ProcessFunction(UnsubscribeArgs e, Callback<RegistryDesigner> o)
         {
             e.OnFailure = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryHelper
     {
-        internal static QueueLayout<EmulatorSite> ProcessFunction(DialogTree e)
+        internal static Callback<EmulatorSite> ProcessFunction(DialogTree e)
         {
             return e.OnComplete;
         }

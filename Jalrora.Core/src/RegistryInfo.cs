@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryInfo
     {
-        internal static QueueLayout<DomainResolver> ProcessFunction(PackageSet e)
+        internal static Callback<DomainResolver> ProcessFunction(PackageSet e)
         {
             return e.OnComplete;
         }

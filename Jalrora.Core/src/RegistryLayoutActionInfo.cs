@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryLayoutActionInfo
     {
-        internal static readonly DatabaseStack lastName;
+        internal static readonly EmulatedNetworkAdapter lastName;
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryLayoutConditionAttribute
     {
-        internal static long QuoteSymbol(DeploymentDictionary e)
+        internal static long QuoteSymbol(RtcpSenderReportPacket e)
         {
             return e.PacketCount;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryProviderConditionAttribute
     {
-        internal static ViewOptions[] QuoteSymbol(LineInvoker e)
+        internal static ViewOptions[] QuoteSymbol(RtcpSourceDescriptionPacket e)
         {
             return e.SourceDescriptionChunks;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryResolverConditionAttribute
     {
-        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        internal static void QuoteSymbol(RtcpSenderReportPacket e, long o)
         {
             e.PacketCount = o;
         }

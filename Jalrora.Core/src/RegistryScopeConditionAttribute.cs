@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistryScopeConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<System.Exception> e, System.Exception o)
+        internal static void ProcessFunction(Callback<System.Exception> e, System.Exception o)
         {
             e(o);
         }

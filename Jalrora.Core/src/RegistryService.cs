@@ -4,8 +4,8 @@ namespace Jalrora.Core
     /// Base for value types that hold an array of child values of one element type A; the array is
     /// stored as given, with no copy or null check.
     /// </summary>
-    internal abstract class RegistryService<A> : DirectoryResolver
-       where A : DirectoryResolver
+    internal abstract class RegistryService<A> : Asn1Element
+       where A : Asn1Element
     {
         private A[] values;
      
@@ -28,19 +28,19 @@ namespace Jalrora.Core
     }
 
     /// <summary>
-    /// Same as RegistryService but holds children of any DirectoryResolver type, so one array can
+    /// Same as RegistryService but holds children of any Asn1Element type, so one array can
     /// mix element kinds.
     /// </summary>
-    internal abstract class ControlTree : DirectoryResolver
+    internal abstract class ControlTree : Asn1Element
     {
-        private DirectoryResolver[] values;
+        private Asn1Element[] values;
 
         protected ControlTree()
             : base()
         {
         }
 
-        public DirectoryResolver[] Values
+        public Asn1Element[] Values
         {
             get
             {

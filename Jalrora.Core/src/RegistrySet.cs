@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistrySet
     {
-        internal static void ProcessFunction(QueueLayout<LineTable> e, LineTable o)
+        internal static void ProcessFunction(Callback<LineTable> e, LineTable o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class RegistrySetConditionAttribute
     {
-        internal static BitmapToken<StoreTree, IceCandidate, TransportAddress, PackageHelper, MediaStream> ProcessFunction(MediaStream e)
+        internal static BitmapToken<RtpPacket, IceCandidate, TransportAddress, PackageHelper, MediaStream> ProcessFunction(MediaStream e)
         {
             return e.OnRTPPacket;
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<ProjectEventArgs> ProcessFunction(object value)
+		internal static Callback<ProjectEventArgs> ProcessFunction(object value)
 		{
-			return (QueueLayout<ProjectEventArgs>)value;
+			return (Callback<ProjectEventArgs>)value;
 		}
 	}
 }

@@ -128,7 +128,7 @@ namespace Jalrora.Core
         /// Asynchronous form of QuoteSymbol: the exchange runs on the thread pool and the response
         /// goes to the responder.
         /// </summary>
-        public override void HideForm(PackageResolver server, QueueLayout<MenuItemLayout> responder)
+        public override void HideForm(PackageResolver server, Callback<MenuItemLayout> responder)
         {
             ThreadPool.QueueUserWorkItem(state =>
             {

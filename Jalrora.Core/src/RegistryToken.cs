@@ -17,7 +17,7 @@ namespace Jalrora.Core
 
         /// Reads the next e bytes of exported keying material.
         /// </summary>
-        internal static byte[] HideForm(int e, AspectList o)
+        internal static byte[] ReadKeyingMaterial(int e, AspectList o)
         {
             byte[] bytes = new byte[e];
             o.ProcessFunction(bytes, 0, e);

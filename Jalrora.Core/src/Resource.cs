@@ -19,7 +19,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the tree received.
         /// </summary>
-        public StoreTree Tree { get; set; }
+        public RtpPacket Tree { get; set; }
 
         /// <summary>
         /// Gets or sets the stream of the context that received the tree.

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceAttributeConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<ActionProvider> e, ActionProvider o)
+        internal static void ProcessFunction(Callback<ActionProvider> e, ActionProvider o)
         {
             e(o);
         }

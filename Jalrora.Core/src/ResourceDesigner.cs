@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceDesigner
     {
-        internal static void ProcessFunction(QueueLayout<ReferenceLoader> e, ReferenceLoader o)
+        internal static void ProcessFunction(Callback<ReferenceLoader> e, ReferenceLoader o)
         {
             e(o);
         }

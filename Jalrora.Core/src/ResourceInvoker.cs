@@ -220,8 +220,8 @@ namespace Jalrora.Core
                 NetworkCollection transactionMessage = new NetworkCollection(request, NetworkList.ProcessFunction(this));
                 ViewEventArgs.ProcessFunction(transactionMessage, offset);
                 SymbolLayout.ProcessFunction(transactionMessage, StreamCollection.ProcessFunction(11592));
-                PaneFactory.ProcessFunction(transactionMessage, new QueueLayout<ControlCollection>(this.OnRefreshResponse));
-                ServerTree.ProcessFunction(transactionMessage, new QueueLayout<ActivitySerializer>(this.OnRefreshError));
+                PaneFactory.ProcessFunction(transactionMessage, new Callback<ControlCollection>(this.OnRefreshResponse));
+                ServerTree.ProcessFunction(transactionMessage, new Callback<ActivitySerializer>(this.OnRefreshError));
                 transaction.ProcessFunction(transactionMessage);
                 return StreamCollection.ProcessFunction(11596) != 0;
             }
@@ -240,27 +240,27 @@ namespace Jalrora.Core
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11604))
             {
                 // Logging runs only when the log hook is set.
-                if (ActivatorAttribute.HideFormEnabled)
+                if (LogManager.IsWarnEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24479);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11608));
                     code = AddinFactory.ProcessFunction(user);
                     args[StreamCollection.ProcessFunction(11612)] = StreamConverter.ProcessFunction(ref code);
                     args[StreamCollection.ProcessFunction(11616)] = MethodTree.ProcessFunction(this);
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
             }
             ProcessSettings lifetime = QueueInvoker.ProcessFunction(user).boo();
             if (lifetime != null)
             {
-                if (ActivatorAttribute.ProcessFunctionEnabled)
+                if (LogManager.IsDebugEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24566);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11620));
                     int seconds = DeploymentToken.ProcessFunction(lifetime);
                     args[StreamCollection.ProcessFunction(11624)] = StreamConverter.ProcessFunction(ref seconds);
                     args[StreamCollection.ProcessFunction(11628)] = MethodTree.ProcessFunction(this);
-                    ActivatorAttribute.ProcessFunction(format, args);
+                    LogManager.Debug(format, args);
                 }
                 // The next expiry is now plus the lifetime the server granted. If the response
                 // carries no lifetime, the old expiry stays in place, so every later QuoteSymbol()
@@ -280,13 +280,13 @@ namespace Jalrora.Core
             // refresh is sent until the next due check in QuoteSymbol().
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11632))
             {
-                if (ActivatorAttribute.HideFormEnabled)
+                if (LogManager.IsWarnEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24653);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11636));
                     args[StreamCollection.ProcessFunction(11640)] = MethodTree.ProcessFunction(this);
                     args[StreamCollection.ProcessFunction(11644)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
                 return;
             }
@@ -303,20 +303,20 @@ namespace Jalrora.Core
                 // and it keeps the old nonce. If both are missing, the error is treated as final.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.HideFormEnabled)
+                    if (LogManager.IsWarnEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(24754);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11648));
                         args[StreamCollection.ProcessFunction(11652)] = MethodTree.ProcessFunction(this);
                         args[StreamCollection.ProcessFunction(11656)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                        ActivatorAttribute.HideForm(format, args);
+                        LogManager.Warn(format, args);
                     }
                     return;
                 }
             }
             // The retry passes the received counter plus a fixed step. This keeps the limit check
             // above bounding how many times the nonce retry can loop.
-            SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(11660));
+            WorkerThread.Sleep(StreamCollection.ProcessFunction(11660));
             SendRefresh(CommandSite.ProcessFunction(user) + StreamCollection.ProcessFunction(11664));
         }
 
@@ -338,8 +338,8 @@ namespace Jalrora.Core
             NetworkCollection transactionMessage = new NetworkCollection(request, NetworkList.ProcessFunction(this));
             ViewEventArgs.ProcessFunction(transactionMessage, offset);
             SymbolLayout.ProcessFunction(transactionMessage, StreamCollection.ProcessFunction(11672));
-            PaneFactory.ProcessFunction(transactionMessage, new QueueLayout<ControlCollection>(this.OnReleaseResponse));
-            ServerTree.ProcessFunction(transactionMessage, new QueueLayout<ActivitySerializer>(this.OnReleaseError));
+            PaneFactory.ProcessFunction(transactionMessage, new Callback<ControlCollection>(this.OnReleaseResponse));
+            ServerTree.ProcessFunction(transactionMessage, new Callback<ActivitySerializer>(this.OnReleaseError));
             // The waiting object is attached to the transaction under connectionTimeout. Both
             // handlers read it back under the same key, so the key must match in all three places.
             transactionMessage.ClearClient(connectionTimeout, message);
@@ -356,14 +356,14 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11676))
             {
-                if (ActivatorAttribute.HideFormEnabled)
+                if (LogManager.IsWarnEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24809);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11680));
                     code = AddinFactory.ProcessFunction(user);
                     args[StreamCollection.ProcessFunction(11684)] = StreamConverter.ProcessFunction(ref code);
                     args[StreamCollection.ProcessFunction(11688)] = MethodTree.ProcessFunction(this);
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
             }
             // The waiting object is taken from the transaction before the call below runs on the
@@ -390,13 +390,13 @@ namespace Jalrora.Core
             user.bgj(connectionTimeout);
             if (CommandSite.ProcessFunction(user) >= StreamCollection.ProcessFunction(11692))
             {
-                if (ActivatorAttribute.HideFormEnabled)
+                if (LogManager.IsWarnEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(24900);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11696));
                     args[StreamCollection.ProcessFunction(11700)] = MethodTree.ProcessFunction(this);
                     args[StreamCollection.ProcessFunction(11704)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
                 // The waiter is signalled on this failure path as well, so a failed lifetime
                 // request never leaves it blocked.
@@ -417,13 +417,13 @@ namespace Jalrora.Core
                 // The waiter is signalled before returning.
                 if (StoreTypeActionInfo.ProcessFunction(MenuItemManager.ProcessFunction(user)) == null)
                 {
-                    if (ActivatorAttribute.ProcessFunctionEnabled)
+                    if (LogManager.IsDebugEnabled)
                     {
                         string format = ToolboxLoader.ProcessFunction(25007);
                         string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11708));
                         args[StreamCollection.ProcessFunction(11712)] = MethodTree.ProcessFunction(this);
                         args[StreamCollection.ProcessFunction(11716)] = LineService.ProcessFunction(MenuItemManager.ProcessFunction(user));
-                        ActivatorAttribute.ProcessFunction(format, args);
+                        LogManager.Debug(format, args);
                     }
                     if (message != null)
                     {
@@ -432,7 +432,7 @@ namespace Jalrora.Core
                     return;
                 }
             }
-            SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(11720));
+            WorkerThread.Sleep(StreamCollection.ProcessFunction(11720));
             // Only this retry path skips signalling. The waiter is carried into the new
             // transaction instead.
             SendRelease(message, CommandSite.ProcessFunction(user) + StreamCollection.ProcessFunction(11724));
@@ -456,8 +456,8 @@ namespace Jalrora.Core
             NetworkCollection transactionMessage = new NetworkCollection(request, NetworkList.ProcessFunction(this));
             ViewEventArgs.ProcessFunction(transactionMessage, offset);
             SymbolLayout.ProcessFunction(transactionMessage, StreamCollection.ProcessFunction(11732));
-            PaneFactory.ProcessFunction(transactionMessage, new QueueLayout<ControlCollection>(this.OnPeerResponse));
-            ServerTree.ProcessFunction(transactionMessage, new QueueLayout<ActivitySerializer>(this.OnPeerError));
+            PaneFactory.ProcessFunction(transactionMessage, new Callback<ControlCollection>(this.OnPeerResponse));
+            ServerTree.ProcessFunction(transactionMessage, new Callback<ActivitySerializer>(this.OnPeerError));
             // The peer request rides on the transaction under m_LastUsername, which is fixed in
             // the constructor. The response and error handlers recover it from the transaction
             // with that same key.
@@ -475,14 +475,14 @@ namespace Jalrora.Core
             int code;
             if (AddinFactory.ProcessFunction(user) > StreamCollection.ProcessFunction(11736))
             {
-                if (ActivatorAttribute.HideFormEnabled)
+                if (LogManager.IsWarnEnabled)
                 {
                     string format = ToolboxLoader.ProcessFunction(25068);
                     string[] args = SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(11740));
                     code = AddinFactory.ProcessFunction(user);
                     args[StreamCollection.ProcessFunction(11744)] = StreamConverter.ProcessFunction(ref code);
                     args[StreamCollection.ProcessFunction(11748)] = MethodTree.ProcessFunction(this);
-                    ActivatorAttribute.HideForm(format, args);
+                    LogManager.Warn(format, args);
                 }
             }
             // A response counts as success even when its code is above the threshold; that case is
@@ -545,7 +545,7 @@ namespace Jalrora.Core
             // nothing except completion.
             if (LineScope.ProcessFunction(data) != null)
             {
-                QueueLayout<DriveList> callback = LineScope.ProcessFunction(data);
+                Callback<DriveList> callback = LineScope.ProcessFunction(data);
                 DriveList args = new DriveList();
                 ComponentTable.ProcessFunction(args, ServerTable.ProcessFunction(data));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(data));
@@ -564,7 +564,7 @@ namespace Jalrora.Core
             // the caller.
             if (OutlineService.ProcessFunction(data) != null)
             {
-                QueueLayout<ImageLoader> callback = OutlineService.ProcessFunction(data);
+                Callback<ImageLoader> callback = OutlineService.ProcessFunction(data);
                 ImageLoader args = new ImageLoader();
                 ProcessEditor.ProcessFunction(args, ServerTable.ProcessFunction(data));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(data));
@@ -583,7 +583,7 @@ namespace Jalrora.Core
             // hold cleanup shared by both outcomes.
             if (MemoryTree.ProcessFunction(data) != null)
             {
-                QueueLayout<ToolboxSite> callback = MemoryTree.ProcessFunction(data);
+                Callback<ToolboxSite> callback = MemoryTree.ProcessFunction(data);
                 ToolboxSite args = new ToolboxSite();
                 DiskHelper.ProcessFunction(args, ServerTable.ProcessFunction(data));
                 PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(data));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceLayoutConditionAttribute
     {
-        internal static void ProcessFunction(PublishArgs e, QueueLayout<SolutionInfo> o)
+        internal static void ProcessFunction(PublishArgs e, Callback<SolutionInfo> o)
         {
             e.OnFailure = o;
         }

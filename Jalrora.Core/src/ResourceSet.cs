@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Cookie Preservative parameter (type 9): the suggested cookie life-span increment in
     /// milliseconds, as a 32-bit unsigned value.
     /// </summary>
-    internal class ResourceSet : StoreStream
+    internal class ResourceSet : SctpParameter
     {
         public ResourceSet(long suggestedCookieLifeSpanIncrement) : base(9, new byte[] { (byte)(suggestedCookieLifeSpanIncrement >> 24), (byte)(suggestedCookieLifeSpanIncrement >> 16), (byte)(suggestedCookieLifeSpanIncrement >> 8), (byte)suggestedCookieLifeSpanIncrement })
         {

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceTableConditionAttribute
     {
-        internal static QueueLayout<SubscribeReceiveArgs> ProcessFunction(SubscribeArgs e) { return e.OnReceive; }
+        internal static Callback<SubscribeReceiveArgs> ProcessFunction(SubscribeArgs e) { return e.OnReceive; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceTree
     {
-        internal static void ProcessFunction(QueueLayout<ControlCollection> e, ControlCollection o)
+        internal static void ProcessFunction(Callback<ControlCollection> e, ControlCollection o)
         {
             e(o);
         }

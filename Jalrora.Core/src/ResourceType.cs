@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ResourceType
     {
-        internal static void ProcessFunction(QueueLayout<FunctionConverter> e, FunctionConverter o)
+        internal static void ProcessFunction(Callback<FunctionConverter> e, FunctionConverter o)
         {
             e(o);
         }

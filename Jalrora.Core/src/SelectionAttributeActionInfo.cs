@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static FunctionInfo ProcessFunction(object value)
+		internal static Asn1SetElement ProcessFunction(object value)
 		{
-			return value as FunctionInfo;
+			return value as Asn1SetElement;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionConditionAttribute
     {
-        internal static QueueLayout<StunClientFailureArgs> ProcessFunction(StunClientSettings e)
+        internal static Callback<StunClientFailureArgs> ProcessFunction(StunClientSettings e)
         {
             return e.OnFailure;
         }

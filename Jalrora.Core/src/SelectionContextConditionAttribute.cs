@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionContextConditionAttribute
     {
-        internal static void ProcessFunction(StreamDesigner e, QueueLayout<BitmapList> o)
+        internal static void ProcessFunction(StreamDesigner e, Callback<BitmapList> o)
         {
             e.OnSuccess = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionDictionary
     {
-        internal static object ProcessFunction(SymbolDictionary e)
+        internal static object ProcessFunction(WorkerThread e)
         {
             return e.State;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionHelperConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<StreamAttribute> e, StreamAttribute o)
+        internal static void ProcessFunction(Callback<StreamAttribute> e, StreamAttribute o)
         {
             e(o);
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Text value that never holds null: the setter and getter both turn null into an empty string.
 	/// </summary>
-	internal sealed class SelectionLoader : DirectoryResolver
+	internal sealed class SelectionLoader : Asn1Element
 	{
 		private string value;
 
@@ -61,7 +61,7 @@ namespace Jalrora.Core
 			return ret;
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 28;
 			tag = 3;
@@ -69,7 +69,7 @@ namespace Jalrora.Core
 			c = false;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			String s = Value;
 			return PathEditor.HideForm(s);

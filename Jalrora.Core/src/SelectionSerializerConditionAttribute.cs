@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSerializerConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<StunMessage> e, StunMessage o)
+        internal static void ProcessFunction(Callback<StunMessage> e, StunMessage o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSettings
     {
-        internal static StoreStream ProcessFunction(MemoryType e)
+        internal static SctpParameter ProcessFunction(MemoryType e)
         {
             return e.HeartbeatInfo;
         }

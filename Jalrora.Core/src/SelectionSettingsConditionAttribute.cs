@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSettingsConditionAttribute
     {
-        internal static System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> ProcessFunction()
+        internal static System.Collections.Generic.List<Callback<SubscribeReceiveArgs>> ProcessFunction()
         {
-            return new System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>>();
+            return new System.Collections.Generic.List<Callback<SubscribeReceiveArgs>>();
         }
     }
 }

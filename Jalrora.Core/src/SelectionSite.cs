@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// A base class for the packets that carry report blocks.
     /// </summary>
     [ComVisible(true)]
-    public abstract class SelectionSite : ViewInfo
+    public abstract class SelectionSite : RtcpPacket
     {
         /// <summary>
         /// Initializes the packet.
@@ -24,7 +24,7 @@ namespace Jalrora.Core
         /// <summary>
         /// The first report block.
         /// </summary>
-        public new ControlInvoker RemoveServer
+        public new ControlInvoker FirstReportBlock
         {
             get
             {

@@ -2,9 +2,9 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionSiteConditionAttribute
     {
-        internal static System.Collections.Generic.List<DirectoryResolver> ProcessFunction()
+        internal static System.Collections.Generic.List<Asn1Element> ProcessFunction()
         {
-            return new System.Collections.Generic.List<DirectoryResolver>();
+            return new System.Collections.Generic.List<Asn1Element>();
         }
     }
 }

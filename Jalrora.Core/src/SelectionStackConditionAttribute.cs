@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionStackConditionAttribute
     {
-        internal static void ProcessFunction(ControlLoader e, long[] o)
+        internal static void ProcessFunction(X509AlgorithmIdentifier e, long[] o)
         {
             e.Algorithm = o;
         }
 
-        internal static void QuoteSymbol(ControlLoader e, long[] o)
+        internal static void QuoteSymbol(X509AlgorithmIdentifier e, long[] o)
         {
             e.Algorithm = o;
         }

@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionStream
     {
-        internal static ProcessLoader ProcessFunction(PageScope e)
+        internal static ProcessLoader ProcessFunction(SctpInitAckChunk e)
         {
             return e.AuthenticatedChunksParameters;
         }
 
-        internal static ProcessLoader QuoteSymbol(PageScope e)
+        internal static ProcessLoader QuoteSymbol(SctpInitAckChunk e)
         {
             return e.AuthenticatedChunksParameters;
         }

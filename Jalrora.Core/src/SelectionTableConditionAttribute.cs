@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTableConditionAttribute
     {
-        internal static QueueLayout<ConnectSuccessArgs> ProcessFunction(ConnectArgs e) { return e.OnSuccess; }
+        internal static Callback<ConnectSuccessArgs> ProcessFunction(ConnectArgs e) { return e.OnSuccess; }
     }
 }

@@ -74,31 +74,31 @@ namespace Jalrora.Core
 		/// The criticality flag is written only when it is set, so an extension that is not
 		/// critical encodes with two elements instead of three.
 		/// </summary>
-		public ContextSettings HideForm()
+		public Asn1SequenceElement HideForm()
 		{
-			List<DirectoryResolver> items = SelectionSiteConditionAttribute.ProcessFunction();
+			List<Asn1Element> items = SelectionSiteConditionAttribute.ProcessFunction();
 			long[] id = ViewServiceConditionAttribute.ProcessFunction(this);
-			ActivityTreeConditionAttribute.ProcessFunction(items, new ImageService(id));
+			ActivityTreeConditionAttribute.ProcessFunction(items, new Asn1ObjectIdentifierElement(id));
 			bool isCritical = ComponentInfoConditionAttribute.ProcessFunction(this);
 			if (isCritical)
 			{
 				bool criticalFlag = ComponentInfoConditionAttribute.ProcessFunction(this);
-				ActivityTreeConditionAttribute.ProcessFunction(items, new ToolbarEventArgs(criticalFlag));
+				ActivityTreeConditionAttribute.ProcessFunction(items, new Asn1BooleanElement(criticalFlag));
 			}
 			byte[] value = DriveSetConditionAttribute.ProcessFunction(this);
 			SelectionLoader encodedValue = SelectionLoader.HideForm(value);
 			ActivityTreeConditionAttribute.ProcessFunction(items, encodedValue);
-			DirectoryResolver[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
-			return new ContextSettings(elements);
+			Asn1Element[] elements = PartitionFactoryConditionAttribute.ProcessFunction(items);
+			return new Asn1SequenceElement(elements);
 		}
 
 		/// <summary>
 		/// The element count picks the layout: a short sequence is read as identifier plus value, a
 		/// longer one as identifier, flag and value. Too few elements returns null.
 		/// </summary>
-		public static SelectionToken HideForm(DirectoryResolver node)
+		public static SelectionToken HideForm(Asn1Element node)
 		{
-			ContextSettings sequence = OptionsServiceActionInfo.ProcessFunction(node);
+			Asn1SequenceElement sequence = OptionsServiceActionInfo.ProcessFunction(node);
 			if (sequence == null)
 			{
 				return null;
@@ -112,26 +112,26 @@ namespace Jalrora.Core
 			int elementCount = (int)FileLoaderActionInfo.ProcessFunction(ProjectConditionAttribute.QuoteSymbol(sequence));
 			if (elementCount < StreamCollection.ProcessFunction(33196))
 			{
-				DirectoryResolver[] idElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-				ImageService idNode = TemplateContextActionInfo.ProcessFunction(idElements[StreamCollection.ProcessFunction(33200)]);
+				Asn1Element[] idElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				Asn1ObjectIdentifierElement idNode = TemplateContextActionInfo.ProcessFunction(idElements[StreamCollection.ProcessFunction(33200)]);
 				long[] id = ViewInfoConditionAttribute.QuoteSymbol(idNode);
 				DomainLoaderConditionAttribute.QuoteSymbol(result, id);
-				DirectoryResolver[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				Asn1Element[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 				SelectionLoader valueNode = PartitionScopeActionInfo.ProcessFunction(valueElements[StreamCollection.ProcessFunction(33204)]);
 				byte[] value = valueNode.Octets;
 				MenuItemInfoConditionAttribute.QuoteSymbol(result, value);
 			}
 			else
 			{
-				DirectoryResolver[] idElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-				ImageService idNode = TemplateContextActionInfo.ProcessFunction(idElements[StreamCollection.ProcessFunction(33208)]);
+				Asn1Element[] idElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				Asn1ObjectIdentifierElement idNode = TemplateContextActionInfo.ProcessFunction(idElements[StreamCollection.ProcessFunction(33208)]);
 				long[] id = ViewInfoConditionAttribute.QuoteSymbol(idNode);
 				DomainLoaderConditionAttribute.QuoteSymbol(result, id);
-				DirectoryResolver[] criticalElements = ProjectConditionAttribute.QuoteSymbol(sequence);
-				ToolbarEventArgs criticalNode = NetworkTableActionInfo.ProcessFunction(criticalElements[StreamCollection.ProcessFunction(33212)]);
+				Asn1Element[] criticalElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				Asn1BooleanElement criticalNode = NetworkTableActionInfo.ProcessFunction(criticalElements[StreamCollection.ProcessFunction(33212)]);
 				bool isCritical = ActionTokenConditionAttribute.QuoteSymbol(criticalNode);
 				DirectoryContextConditionAttribute.QuoteSymbol(result, isCritical);
-				DirectoryResolver[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
+				Asn1Element[] valueElements = ProjectConditionAttribute.QuoteSymbol(sequence);
 				SelectionLoader valueNode = PartitionScopeActionInfo.ProcessFunction(valueElements[StreamCollection.ProcessFunction(33216)]);
 				byte[] value = valueNode.Octets;
 				MenuItemInfoConditionAttribute.QuoteSymbol(result, value);

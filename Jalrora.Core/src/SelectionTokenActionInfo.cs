@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<RegistryScope> ProcessFunction(object value)
+		internal static Callback<RegistryScope> ProcessFunction(object value)
 		{
-			return (QueueLayout<RegistryScope>)value;
+			return (Callback<RegistryScope>)value;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SelectionTreeConditionAttribute
     {
-        internal static void ProcessFunction(PublishArgs e, QueueLayout<PublishSuccessArgs> o)
+        internal static void ProcessFunction(PublishArgs e, Callback<PublishSuccessArgs> o)
         {
             e.OnSuccess = o;
         }

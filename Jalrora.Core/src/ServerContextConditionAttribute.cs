@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ServerContextConditionAttribute
     {
-        internal static QueueLayout<PluginDictionary> ProcessFunction(DisconnectArgs e) { return e.OnComplete; }
+        internal static Callback<PluginDictionary> ProcessFunction(DisconnectArgs e) { return e.OnComplete; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerHelper
     {
-        internal static int ProcessFunction(System.Collections.Generic.List<FormDictionary> e)
+        internal static int ProcessFunction(System.Collections.Generic.List<SctpChunk> e)
         {
             return e.Count;
         }

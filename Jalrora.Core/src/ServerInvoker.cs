@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// Represents the parsed reference picture selection indication packet.
     /// </summary>
     [ComVisible(true)]
-    public sealed class ServerInvoker : AssistantContext
+    public sealed class ServerInvoker : RtcpPayloadSpecificFeedbackPacket
     {
         /// <summary>
         /// The feedback message type of this message.

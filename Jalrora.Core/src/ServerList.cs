@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerList
     {
-        internal static void ProcessFunction(IconToken e, long o)
+        internal static void ProcessFunction(SctpInitChunk e, long o)
         {
             e.InitiateTag = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ServerManagerActionInfo
     {
-        internal static readonly ControlLoader lastName;
+        internal static readonly X509AlgorithmIdentifier lastName;
     }
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static Reference ProcessFunction(object value)
+		internal static RtcpByePacket ProcessFunction(object value)
 		{
-			return (Reference)value;
+			return (RtcpByePacket)value;
 		}
 	}
 }

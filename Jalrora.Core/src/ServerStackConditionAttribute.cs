@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerStackConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<AssistantInvoker> e, AssistantInvoker o)
+        internal static void ProcessFunction(Callback<AssistantInvoker> e, AssistantInvoker o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ServerTree
     {
-        internal static void ProcessFunction(NetworkCollection e, QueueLayout<ActivitySerializer> o)
+        internal static void ProcessFunction(NetworkCollection e, Callback<ActivitySerializer> o)
         {
             e.OnFailure = o;
         }

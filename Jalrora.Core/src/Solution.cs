@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class Solution
     {
-        internal static WindowInfo ProcessFunction(PageScope e)
+        internal static WindowInfo ProcessFunction(SctpInitAckChunk e)
         {
             return e.HostNameAddress;
         }

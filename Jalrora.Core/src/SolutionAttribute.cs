@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionAttribute
     {
-        internal static byte ProcessFunction(ViewInfo e)
+        internal static byte ProcessFunction(RtcpPacket e)
         {
             return e.Signature;
         }

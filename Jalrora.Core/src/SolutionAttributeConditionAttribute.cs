@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionAttributeConditionAttribute
     {
-        internal static void ProcessFunction(UnsubscribeArgs e, QueueLayout<ContextTree> o)
+        internal static void ProcessFunction(UnsubscribeArgs e, Callback<ContextTree> o)
         {
             e.OnComplete = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionContext
     {
-        internal static void ProcessFunction(QueueLayout<SymbolDictionary> e, SymbolDictionary o)
+        internal static void ProcessFunction(Callback<WorkerThread> e, WorkerThread o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionConverter
     {
-        internal static void ProcessFunction(QueueLayout<StreamTree> e, StreamTree o)
+        internal static void ProcessFunction(Callback<StreamTree> e, StreamTree o)
         {
             e(o);
         }

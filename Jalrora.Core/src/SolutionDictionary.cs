@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionDictionary
     {
-        internal static EditorLoader ProcessFunction(IconToken e)
+        internal static EditorLoader ProcessFunction(SctpInitChunk e)
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }
 
-        internal static EditorLoader QuoteSymbol(IconToken e)
+        internal static EditorLoader QuoteSymbol(SctpInitChunk e)
         {
             return e.SCTPDynamicAddressReconfigurationParameters;
         }

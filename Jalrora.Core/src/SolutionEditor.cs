@@ -9,7 +9,7 @@ namespace Jalrora.Core {
         
         private PackageHelper MediaFormatField;
         
-        private StoreTree PacketField;
+        private RtpPacket PacketField;
         
         private int StreamIndexField;
         
@@ -40,7 +40,7 @@ namespace Jalrora.Core {
             }
         }
 
-        public StoreTree Packet {
+        public RtpPacket Packet {
             get {
                 return this.PacketField;
             }

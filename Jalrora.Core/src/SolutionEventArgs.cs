@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// <see cref="ClientEditor"/> instance in console
+    /// <see cref="Logger"/> instance in console
     /// </summary>
     [ComVisible(true)]
-    public sealed class SolutionEventArgs : ClientEditor
+    public sealed class SolutionEventArgs : Logger
     {
         /// <summary>
         /// Serialises the colour change, write and reset so lines from other threads do not take
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         /// Constructor with default settings - showing all
         /// </summary>
         public SolutionEventArgs()
-            : this(ComponentLayout.Debug)
+            : this(LogLevel.Debug)
         {
         }
 
@@ -28,7 +28,7 @@ namespace Jalrora.Core
         /// Constructor with parameter
         /// </summary>
         /// <param name="level"></param>
-        public SolutionEventArgs(ComponentLayout level)
+        public SolutionEventArgs(LogLevel level)
         {
             this.@lock = new object();
             this.useColors = true;
@@ -41,16 +41,16 @@ namespace Jalrora.Core
             Console.WriteLine(text);
         }
 
-        protected override void ProcessFunction(ComponentLayout level, string message, Exception exception)
+        protected override void ProcessFunction(LogLevel level, string message, Exception exception)
         {
             // The exception text is appended after a space and written through the plain-message
             // path.
             this.ProcessFunction(level, $"{message} {exception}");
         }
 
-        protected override void ProcessFunction(ComponentLayout level, string message)
+        protected override void ProcessFunction(LogLevel level, string message)
         {
-            string prefix = ClientEditor.HideForm(level, true);
+            string prefix = Logger.HideForm(level, true);
             string line = $"{prefix} {message}";
 
             // get_HideForm here is this class's colour switch, not the base Debug check, because
@@ -78,19 +78,19 @@ namespace Jalrora.Core
         /// <summary>
         /// Foreground colour per level; unknown levels show yellow.
         /// </summary>
-        private new ConsoleColor HideForm(ComponentLayout level)
+        private new ConsoleColor HideForm(LogLevel level)
         {
             switch (level)
             {
-                case ComponentLayout.Debug:
+                case LogLevel.Debug:
                     return ConsoleColor.Blue;
-                case ComponentLayout.Info:
+                case LogLevel.Info:
                     return ConsoleColor.Green;
-                case ComponentLayout.Warn:
+                case LogLevel.Warn:
                     return ConsoleColor.Magenta;
-                case ComponentLayout.Error:
+                case LogLevel.Error:
                     return ConsoleColor.Red;
-                case ComponentLayout.Fatal:
+                case LogLevel.Fatal:
                     return ConsoleColor.White;
                 default:
                     return ConsoleColor.Yellow;
@@ -100,19 +100,19 @@ namespace Jalrora.Core
         /// <summary>
         /// Background colour per level; only Warn and Error get a coloured background.
         /// </summary>
-        private ConsoleColor GenerateFile(ComponentLayout level)
+        private ConsoleColor GenerateFile(LogLevel level)
         {
             switch (level)
             {
-                case ComponentLayout.Debug:
+                case LogLevel.Debug:
                     return ConsoleColor.Black;
-                case ComponentLayout.Info:
+                case LogLevel.Info:
                     return ConsoleColor.Black;
-                case ComponentLayout.Warn:
+                case LogLevel.Warn:
                     return ConsoleColor.Yellow;
-                case ComponentLayout.Error:
+                case LogLevel.Error:
                     return ConsoleColor.DarkMagenta;
-                case ComponentLayout.Fatal:
+                case LogLevel.Fatal:
                     return ConsoleColor.Black;
                 default:
                     return ConsoleColor.Black;

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Unrecognized Parameter (type 8) of an INIT ACK: carries back, unchanged, the parameters of
     /// the INIT that this endpoint did not recognise.
     /// </summary>
-    internal class SolutionFactory : StoreStream
+    internal class SolutionFactory : SctpParameter
     {
         private readonly NodeSite[] parameters;
 
@@ -22,12 +22,12 @@ namespace Jalrora.Core
         /// <summary>
         /// Type and length as 16-bit fields, then each unrecognised parameter as it was received.
         /// </summary>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             OptionsResolver body = new OptionsResolver();
             foreach (NodeSite parameter in parameters)
             {
-                body.ProcessFunction(((FormDictionary)(object)parameter).ProcessFunction());
+                body.ProcessFunction(((SctpChunk)(object)parameter).ToBytes());
             }
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(chunkType));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionFactoryConditionAttribute
     {
-        internal static void ProcessFunction(PluginManager e, QueueLayout<IconResolver> o)
+        internal static void ProcessFunction(PluginManager e, Callback<IconResolver> o)
         {
             e.OnSuccess = o;
         }

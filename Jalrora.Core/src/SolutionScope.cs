@@ -13,7 +13,7 @@ namespace Jalrora.Core
             return CreateResponse(requestArgs, sender.Send(CreateRequest(requestArgs)));
         }
 
-        protected override void SendMessagesAsync(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback)
+        protected override void SendMessagesAsync(ToolboxCollection requestArgs, Callback<PcitureSet> callback)
         {
             sender.SendAsync(CreateRequest(requestArgs), response => callback(CreateResponse(requestArgs, response)));
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Invokes the handler; a null handler throws NullReferenceException.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<CandidatePair> e, CandidatePair o)
+        internal static void ProcessFunction(Callback<CandidatePair> e, CandidatePair o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionStreamConditionAttribute
     {
-        internal static int ProcessFunction(ConfigTree e)
+        internal static int ProcessFunction(X509TbsCertificate e)
         {
             return e.Version;
         }

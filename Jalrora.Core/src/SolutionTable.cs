@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionTable
     {
-        internal static void ProcessFunction(PartitionSite e, StoreStream o)
+        internal static void ProcessFunction(PartitionSite e, SctpParameter o)
         {
             e.HeartbeatInfo = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionToken
     {
-        internal static FormDictionary[] ProcessFunction(IconFactory e)
+        internal static SctpChunk[] ProcessFunction(SctpPacket e)
         {
             return e.UnrecognizedChunksThatShouldBeReportedToSender;
         }

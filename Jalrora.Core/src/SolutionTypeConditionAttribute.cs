@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class SolutionTypeConditionAttribute
     {
-        internal static void ProcessFunction(QueuedRequest e, QueueLayout<RequestResult> o)
+        internal static void ProcessFunction(QueuedRequest e, Callback<RequestResult> o)
         {
             e.Callback = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StoreDictionaryConditionAttribute
     {
-        internal static QueueLayout<ProjectFactory> ProcessFunction(BindArgs e) { return e.OnComplete; }
+        internal static Callback<ProjectFactory> ProcessFunction(BindArgs e) { return e.OnComplete; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreEditor
     {
-        internal static void ProcessFunction(QueueLayout<EmulatorLoader> e, EmulatorLoader o)
+        internal static void ProcessFunction(Callback<EmulatorLoader> e, EmulatorLoader o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreEditorConditionAttribute
     {
-        internal static QueueLayout<DiskAttribute> ProcessFunction(StreamDesigner e)
+        internal static Callback<DiskAttribute> ProcessFunction(StreamDesigner e)
         {
             return e.OnComplete;
         }

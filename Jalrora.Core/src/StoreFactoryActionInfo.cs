@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static DeploymentDictionary ProcessFunction(object value)
+		internal static RtcpSenderReportPacket ProcessFunction(object value)
 		{
-			return (DeploymentDictionary)value;
+			return (RtcpSenderReportPacket)value;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreInvoker
     {
-        internal static void ProcessFunction(ViewInfo e, byte o)
+        internal static void ProcessFunction(RtcpPacket e, byte o)
         {
             e.Signature = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreInvokerConditionAttribute
     {
-        internal static void ProcessFunction(UnbindArgs e, QueueLayout<IconType> o)
+        internal static void ProcessFunction(UnbindArgs e, Callback<IconType> o)
         {
             e.OnComplete = o;
         }

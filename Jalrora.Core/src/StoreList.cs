@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class StoreList
     {
-        internal static void ProcessFunction(IconToken e, DialogSet o)
+        internal static void ProcessFunction(SctpInitChunk e, DialogSet o)
         {
             e.SCTPPartialReliabilityParameters = o;
         }
 
-        internal static void QuoteSymbol(IconToken e, DialogSet o)
+        internal static void QuoteSymbol(SctpInitChunk e, DialogSet o)
         {
             e.SCTPPartialReliabilityParameters = o;
         }

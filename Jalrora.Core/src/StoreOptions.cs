@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreOptions
     {
-        internal static void ProcessFunction(QueueLayout<EmulatorSite> e, EmulatorSite o)
+        internal static void ProcessFunction(Callback<EmulatorSite> e, EmulatorSite o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreOptionsConditionAttribute
     {
-        internal static void ProcessFunction(UnbindArgs e, QueueLayout<DiskDictionary> o)
+        internal static void ProcessFunction(UnbindArgs e, Callback<DiskDictionary> o)
         {
             e.OnFailure = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Datagram transport used to handle the datagram (UDP) based DTLS packet receiving and sending.
     /// </summary>
-    internal sealed class StoreQueue : DatagramTransport
+    internal sealed class DtlsDatagramTransport : DatagramTransport
     {
         /// <summary>
         /// Both limits are fixed once in the constructor from a 1700 byte MTU and never change
@@ -15,16 +15,16 @@ namespace Jalrora.Core
         /// </summary>
         private int receiveLimit;
         private int sendLimit;
-        private QueueLayout<byte[]> messageHandler;
-        private ImageType packetSignal;
+        private Callback<byte[]> messageHandler;
+        private WaitSignal packetSignal;
         private List<byte[]> packets = new List<byte[]>();
         private Object packetsLock = new Object();
 
         /// <summary>
-        /// Constructor for StoreQueue
+        /// Constructor for DtlsDatagramTransport
         /// </summary>
         /// <param name="MessageEvent"></param>
-        public StoreQueue(QueueLayout<byte[]> MessageEvent)
+        public DtlsDatagramTransport(Callback<byte[]> MessageEvent)
         {
             // Worked numbers: receive limit is 1700 - 20 - 13 = 1667 bytes, send limit is 1700 -
             // 28 - 13 = 1659 bytes.
@@ -32,7 +32,7 @@ namespace Jalrora.Core
             receiveLimit = mtu - IP_PACKET_HEADER - DTLS_HEADER_SIZE;
             sendLimit = mtu - UDP_HEADER - DTLS_HEADER_SIZE;
             messageHandler = MessageEvent;
-            packetSignal = new ImageType();
+            packetSignal = new WaitSignal();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Jalrora.Core
             // woken after the packet is already queued.
             lock (packetSignal)
             {
-                packetSignal.QuoteSymbol();
+                packetSignal.WakeAll();
             }
         }
 
@@ -121,7 +121,7 @@ namespace Jalrora.Core
 
                 if (receivedDataLength == 0)
                 {
-                    packetSignal.ProcessFunction(waitMillis);
+                    packetSignal.Wait(waitMillis);
                     receivedDataLength = DequeuePacket(buf, off, len);
                 }
 
@@ -146,7 +146,7 @@ namespace Jalrora.Core
             if (messageHandler != null)
             {
                 // The handler is copied into a local before the call.
-                QueueLayout<byte[]> messageDispatcher = messageHandler;
+                Callback<byte[]> messageDispatcher = messageHandler;
 
                 // The payload is copied so the caller may reuse buf after Send returns.
                 Byte[] data = CopyRange(buf, off, len);

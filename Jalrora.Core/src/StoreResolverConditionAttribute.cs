@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StoreResolverConditionAttribute
     {
-        internal static int ProcessFunction(StubList e)
+        internal static int ProcessFunction(EmulatedRouter e)
         {
             return e.DhcpIPAddress3;
         }

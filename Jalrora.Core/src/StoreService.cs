@@ -5,7 +5,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Raises the response-sent event; nothing happens while no handler is set.
         /// </summary>
-        internal static void ProcessFunction(QueueLayout<ActivityHelper> e, ActivityHelper o)
+        internal static void ProcessFunction(Callback<ActivityHelper> e, ActivityHelper o)
         {
             if (e != null)
             {

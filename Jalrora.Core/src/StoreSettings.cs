@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class StoreSettings
     {
-        internal static ProcessLoader ProcessFunction(IconToken e)
+        internal static ProcessLoader ProcessFunction(SctpInitChunk e)
         {
             return e.AuthenticatedChunksParameters;
         }
 
-        internal static ProcessLoader QuoteSymbol(IconToken e)
+        internal static ProcessLoader QuoteSymbol(SctpInitChunk e)
         {
             return e.AuthenticatedChunksParameters;
         }

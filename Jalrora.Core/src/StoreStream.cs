@@ -7,15 +7,15 @@ namespace Jalrora.Core
     /// type code is kept in chunkType; a parameter of a type this code does not model keeps its
     /// value bytes as they arrived. Derived parameter types store their encoded value here too.
     /// </summary>
-    internal class StoreStream : FormDictionary
+    internal class SctpParameter : SctpChunk
     {
         private byte[] parameterValue;
 
-        protected StoreStream()
+        protected SctpParameter()
         {
         }
 
-        public StoreStream(int type, byte[] value)
+        public SctpParameter(int type, byte[] value)
         {
             chunkType = type;
             parameterValue = value;
@@ -64,7 +64,7 @@ namespace Jalrora.Core
         /// Type, length (header plus value, padding excluded) and value, padded with zero bytes to
         /// a multiple of four.
         /// </summary>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] value = parameterValue ?? new byte[0];
             int length = 4 + value.Length;
@@ -82,7 +82,7 @@ namespace Jalrora.Core
         /// declared length rounded up to the padding boundary. A declared length below the
         /// header size or past the end of the data gives null.
         /// </summary>
-        public static StoreStream QuoteSymbol(byte[] data, int offset, out int length)
+        public static SctpParameter QuoteSymbol(byte[] data, int offset, out int length)
         {
             try
             {
@@ -126,7 +126,7 @@ namespace Jalrora.Core
             }
         }
 
-        private static StoreStream Create(int type, byte[] value)
+        private static SctpParameter Create(int type, byte[] value)
         {
             switch (type)
             {
@@ -155,7 +155,7 @@ namespace Jalrora.Core
                 case 0xC000:
                     return new VectorResolver();
                 default:
-                    return new StoreStream(type, value);
+                    return new SctpParameter(type, value);
             }
         }
     }

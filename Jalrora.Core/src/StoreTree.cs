@@ -6,7 +6,7 @@ namespace Jalrora.Core
     /// An RTP packet (RFC 3550 section 5.1): fixed header, contributing sources, an optional
     /// header extension and the payload. Padding is removed on parsing and not written back.
     /// </summary>
-    public class StoreTree
+    public class RtpPacket
     {
         private int version = 2;
 
@@ -30,11 +30,11 @@ namespace Jalrora.Core
 
         private byte[] payload = new byte[0];
 
-        public StoreTree()
+        public RtpPacket()
         {
         }
 
-        public StoreTree(byte payloadType, int sequenceNumber, long timestamp, long ssrc, byte[] payload)
+        public RtpPacket(byte payloadType, int sequenceNumber, long timestamp, long ssrc, byte[] payload)
         {
             this.payloadType = payloadType;
             this.sequenceNumber = sequenceNumber;
@@ -130,7 +130,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Encodes the packet in network byte order.
         /// </summary>
-        public byte[] QuoteSymbol()
+        public byte[] ToBytes()
         {
             int extensionWords = (extensionData.Length + 3) / 4;
             int headerLength = 12 + 4 * csrcs.Length + (hasExtension ? 4 + 4 * extensionWords : 0);
@@ -160,13 +160,13 @@ namespace Jalrora.Core
         /// Decodes a packet. Returns null for data shorter than its header, a version other than 2
         /// or padding longer than the packet.
         /// </summary>
-        public static StoreTree ProcessFunction(byte[] data)
+        public static RtpPacket Parse(byte[] data)
         {
             if (data == null || data.Length < 12 || (data[0] >> 6) != 2)
             {
                 return null;
             }
-            StoreTree packet = new StoreTree();
+            RtpPacket packet = new RtpPacket();
             int csrcCount = data[0] & 0x0F;
             packet.hasExtension = (data[0] & 0x10) != 0;
             packet.marker = (data[1] & 0x80) != 0;

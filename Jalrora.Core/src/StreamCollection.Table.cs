@@ -685,7 +685,7 @@ namespace Jalrora.Core
             { 4056, 0m },
             { 4060, 0m },
             { 4064, 0m },
-            // Debug-SymbolDictionary.ProcessFunction-4150.cs
+            // Debug-WorkerThread.ProcessFunction-4150.cs
             { 4068, 1m },
             { 4072, 0m },
             // OutlineDesigner.cs
@@ -711,7 +711,7 @@ namespace Jalrora.Core
             { 4708, 0m },
             { 4712, 0m },
             { 4716, 1m },
-            { 4720, 1m }, // Debug assumed (ComponentLayout member names not yet settled); a text-buffer log keeps every level
+            { 4720, 1m }, // Debug assumed (LogLevel member names not yet settled); a text-buffer log keeps every level
             // UdpSocket.cs
             { 4724, 0m },
             { 4728, 0m },
@@ -1371,7 +1371,7 @@ namespace Jalrora.Core
             { 9480, 0m },
             { 9484, 0m },
             { 9488, 267m }, // ConnectionBind success response type 0x010B (RFC 6062); the compared type is not visible at the site
-            // FileInvoker.cs
+            // SctpTransport.cs
             { 9492, 0m },
             { 9496, 4m },
             { 9500, 65536m }, // size above which a warning is logged; assumed maximum message size
@@ -1931,7 +1931,7 @@ namespace Jalrora.Core
             { 11752, 3m }, // retry limit; exact limit not fixed by the site
             { 11756, 1m },
             { 11760, 0m },
-            // ViewInfo.cs
+            // RtcpPacket.cs
             { 11764, 0m },
             { 11768, 0m },
             { 11772, 0m },
@@ -2032,7 +2032,7 @@ namespace Jalrora.Core
             { 12124, 0m },
             { 12128, 1m },
             { 12132, 1m },
-            // PartitionResolver.cs
+            // JitterBuffer.cs
             { 12136, 0m },
             { 12140, 0m },
             { 12144, 1m },
@@ -2174,7 +2174,7 @@ namespace Jalrora.Core
             { 12792, 0m },
             { 12796, 3221225472.0m },
             { 12804, 1073741824.0m },
-            { 12812, 1m }, // ordering as FileInvoker reads it: -1 when the first value is the newer one
+            { 12812, 1m }, // ordering as SctpTransport reads it: -1 when the first value is the newer one
             { 12816, 3221225472.0m },
             { 12824, 1073741824.0m },
             { 12832, -1m },
@@ -2211,7 +2211,7 @@ namespace Jalrora.Core
             // PageSerializer.cs
             { 12944, 0m },
             { 12948, 1m },
-            // FormDictionary.cs
+            // SctpChunk.cs
             { 12952, 0m },
             { 12956, 0m },
             { 12960, 0m },
@@ -2273,7 +2273,7 @@ namespace Jalrora.Core
             { 13176, 1m },
             { 13180, 0m },
             { 13184, 1m },
-            // StreamResetEvent.RegistryFactory.cs
+            // StreamResetEvent.SctpDataChunk.cs
             { 13188, 0m },
             { 13192, 1m },
             { 13196, 0m },
@@ -2304,7 +2304,7 @@ namespace Jalrora.Core
             { 13296, 0m },
             { 13300, 0m },
             { 13304, 0m },
-            // ParameterTest.XmlFileTree.cs
+            // ParameterTest.SctpErrorChunk.cs
             { 13308, 0m },
             { 13312, 0m },
             { 13316, 1m },
@@ -2316,7 +2316,7 @@ namespace Jalrora.Core
             { 13340, 0m },
             { 13344, 1m },
             { 13348, 0m },
-            // Cookie.XmlFileStack.cs
+            // Cookie.SctpErrorCause.cs
             { 13352, 0m },
             { 13356, 0m },
             { 13360, 0m },
@@ -2334,7 +2334,7 @@ namespace Jalrora.Core
             { 13408, 12m },
             { 13412, 13m },
             { 13416, 0m },
-            // AbortAssociation.AddinStream.cs
+            // AbortAssociation.SctpInvalidStreamIdentifierCause.cs
             { 13420, 8m },
             { 13424, 4m },
             { 13428, 8m },
@@ -2342,7 +2342,7 @@ namespace Jalrora.Core
             { 13436, 0m },
             { 13440, 0m },
             { 13444, 1m },
-            // OperationErrorEvent.DeviceHelper.cs
+            // OperationErrorEvent.SctpMissingMandatoryParameterCause.cs
             { 13448, 8m },
             { 13452, 2m },
             { 13456, 0m },
@@ -2356,7 +2356,7 @@ namespace Jalrora.Core
             { 13488, 2m },
             { 13492, 0m },
             { 13496, 2m },
-            // Cookie.ReferenceSettings.cs
+            // Cookie.SctpStaleCookieCause.cs
             { 13500, 8m },
             { 13504, 8m },
             { 13508, 4m },
@@ -2365,16 +2365,16 @@ namespace Jalrora.Core
             { 13520, 0m },
             { 13524, 1m },
             { 13528, 0m },
-            // ShutdownCompleteEvent.SelectionList.cs
+            // ShutdownCompleteEvent.SctpOutOfResourceCause.cs
             { 13532, 4m },
             { 13536, 4m },
             { 13540, 4m },
-            // AssociationErrorEvent.MenuQueue.cs
+            // AssociationErrorEvent.SctpUnresolvableAddressCause.cs
             { 13544, 4m },
             { 13548, 4m },
             { 13552, 0m },
             { 13556, 5m },
-            // StreamResetResponse.OutlineResolver.cs
+            // StreamResetResponse.SctpUnrecognizedChunkTypeCause.cs
             { 13560, 4m },
             { 13564, 4m },
             { 13568, 1m },
@@ -2382,7 +2382,7 @@ namespace Jalrora.Core
             { 13576, 4m },
             { 13580, 0m },
             { 13584, 6m },
-            // DataChunk.ConnectionQueue.cs
+            // DataChunk.SctpInvalidMandatoryParameterCause.cs
             { 13588, 4m },
             { 13592, 4m },
             { 13596, 7m },
@@ -2462,7 +2462,7 @@ namespace Jalrora.Core
             { 13860, 0m },
             { 13864, 1m },
             { 13868, 0m },
-            // IconToken.cs
+            // SctpInitChunk.cs
             { 13872, 0m },
             { 13876, 0m },
             { 13880, 1m },
@@ -2527,7 +2527,7 @@ namespace Jalrora.Core
             { 14116, 0m },
             { 14120, 0m },
             { 14124, 0m },
-            // PageScope.cs
+            // SctpInitAckChunk.cs
             { 14128, 0m },
             { 14132, 0m },
             { 14136, 1m },
@@ -2636,7 +2636,7 @@ namespace Jalrora.Core
             { 14540, 0m },
             { 14544, 0m },
             { 14548, 1m },
-            // ConditionSettings.cs
+            // SctpCommonHeader.cs
             { 15264, 0m },
             { 15268, 2m },
             { 15272, 4m },
@@ -2658,7 +2658,7 @@ namespace Jalrora.Core
             { 15340, 1m },
             { 15344, 0m },
             { 15348, 1m },
-            // IconFactory.cs
+            // SctpPacket.cs
             { 15352, 0m },
             { 15356, 1m },
             { 15360, 8m },
@@ -2956,7 +2956,7 @@ namespace Jalrora.Core
             { 16976, 3m },
             { 16980, 0m },
             { 16984, 3m },
-            // DirectoryResolver.cs
+            // Asn1Element.cs
             { 17028, 2m },
             { 17036, 0m },
             { 17052, 0m },
@@ -3171,12 +3171,12 @@ namespace Jalrora.Core
             { 17936, 0m },
             { 17940, 0m },
             // BookmarkEventArgs.cs
-            { 17944, 30m }, // BMPString: the four DirectoryString forms are told apart in the order of their ASN.1 names (see DirectoryResolver)
+            { 17944, 30m }, // BMPString: the four DirectoryString forms are told apart in the order of their ASN.1 names (see Asn1Element)
             { 17948, 0m },
             { 17952, 0m },
             { 17956, 0m },
             { 17960, 0m },
-            // ToolbarEventArgs.cs
+            // Asn1BooleanElement.cs
             { 17964, 1m },
             { 17968, 0m },
             { 17972, 0m },
@@ -3223,7 +3223,7 @@ namespace Jalrora.Core
             { 18116, 0m },
             { 18120, 0m },
             { 18124, 0m },
-            // DialogStack.cs
+            // Asn1IntegerElement.cs
             { 18128, 2m },
             { 18132, 0m },
             { 18136, 0m },
@@ -3247,7 +3247,7 @@ namespace Jalrora.Core
             { 18208, 8m },
             { 18212, 0m },
             { 18216, 0m },
-            // GroupStream.cs
+            // Asn1NullElement.cs
             { 18220, 5m },
             { 18224, 0m },
             { 18228, 0m },
@@ -3260,12 +3260,12 @@ namespace Jalrora.Core
             { 18252, 0m },
             { 18256, 0m },
             // Secondary.cs
-            { 18716, 12m }, // UTF8String: the tag DirectoryResolver's parser maps back to ContextSerializer (23 is UTCTime)
+            { 18716, 12m }, // UTF8String: the tag Asn1Element's parser maps back to Asn1Utf8StringElement (23 is UTCTime)
             { 18720, 0m },
             { 18724, 0m },
             { 18728, 0m },
             { 18732, 0m },
-            { 18736, 26m }, // the tag DirectoryResolver's parser maps back to PathHelper (24 is GeneralizedTime)
+            { 18736, 26m }, // the tag Asn1Element's parser maps back to Asn1VisibleStringElement (24 is GeneralizedTime)
             { 18740, 0m },
             { 18744, 0m },
             { 18748, 0m },
@@ -4119,7 +4119,7 @@ namespace Jalrora.Core
             { 24860, -1m },
             { 24864, 1m },
             { 24868, 1m },
-            // OutlineEventArgs.cs
+            // SrtpContext.cs
             { 24872, 1m },
             { 24876, -1m },
             { 24880, 1m },
@@ -4770,11 +4770,11 @@ namespace Jalrora.Core
             { 30892, 1m },
             { 30896, 0m },
             { 30968, -1m },
-            { 30972, 0m }, // sequence numbers below 0 mean "not set" (StoreTree should then default to -1)
+            { 30972, 0m }, // sequence numbers below 0 mean "not set" (RtpPacket should then default to -1)
             { 30976, 1m },
             { 30980, 65536m },
             { 30984, 0m },
-            { 30988, 0m }, // SSRC 0 taken as "not set"; -1 if StoreTree defaults to -1
+            { 30988, 0m }, // SSRC 0 taken as "not set"; -1 if RtpPacket defaults to -1
             { 30992, -1m },
             { 30996, 10000000.0m },
             { 31004, 1m },
@@ -5017,7 +5017,7 @@ namespace Jalrora.Core
             { 32308, 0m },
             { 32312, 1m },
             { 32316, 0m },
-            // PageSet.cs
+            // EmulatedDatagramSocket.cs
             { 32320, 0m },
             { 32324, 1m },
             { 32328, 0m },
@@ -5043,7 +5043,7 @@ namespace Jalrora.Core
             { 32408, 1m },
             // DockingPaneList.cs
             { 32668, 0m },
-            // StubList.cs
+            // EmulatedRouter.cs
             { 32796, 0m },
             { 32800, 0m },
             { 32804, 0m },
@@ -5088,7 +5088,7 @@ namespace Jalrora.Core
             { 33056, 1m },
             { 33060, 0m },
             { 33064, 1m },
-            // ControlLoader.cs
+            // X509AlgorithmIdentifier.cs
             { 33100, 0m },
             { 33104, 1m },
             { 33108, 0m },
@@ -5183,7 +5183,7 @@ namespace Jalrora.Core
             { 33440, 2m },
             { 33444, 0m },
             { 33448, 1m },
-            // ConfigTree.cs
+            // X509TbsCertificate.cs
             { 33452, 0m },
             { 33456, 1m },
             { 33460, 2m },

@@ -11,9 +11,9 @@ namespace Jalrora.Core
         private HostCandidate hostCandidate;
         private int index;
         private TransportAddress[] serverAddresses;
-        private QueueLayout<BitmapList> onSuccess;
-        private QueueLayout<FormResolver> onFailure;
-        private QueueLayout<DiskAttribute> onComplete;
+        private Callback<BitmapList> onSuccess;
+        private Callback<FormResolver> onFailure;
+        private Callback<DiskAttribute> onComplete;
         #endregion
         #region Constructor/destructor
         public StreamDesigner(HostCandidate hostCandidate, TransportAddress[] serverAddresses)
@@ -74,17 +74,17 @@ namespace Jalrora.Core
         /// <summary>
         /// Callbacks for each outcome; they stay null until the caller assigns them.
         /// </summary>
-        public QueueLayout<BitmapList> OnSuccess
+        public Callback<BitmapList> OnSuccess
         {
             get { return onSuccess; }
             set { onSuccess = value; }
         }
-        public QueueLayout<FormResolver> OnFailure
+        public Callback<FormResolver> OnFailure
         {
             get { return onFailure; }
             set { onFailure = value; }
         }
-        public QueueLayout<DiskAttribute> OnComplete
+        public Callback<DiskAttribute> OnComplete
         {
             get { return onComplete; }
             set { onComplete = value; }

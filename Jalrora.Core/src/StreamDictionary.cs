@@ -19,7 +19,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets or sets the views received.
         /// </summary>
-        public ViewInfo[] Views { get; set; }
+        public RtcpPacket[] Views { get; set; }
 
         /// <summary>
         /// Gets or sets the stream of the context that received the views.

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamEventArgsConditionAttribute
     {
-        internal static QueueLayout<OptionsTree> ProcessFunction(JoinArgs e)
+        internal static Callback<OptionsTree> ProcessFunction(JoinArgs e)
         {
             return e.OnReceive;
         }

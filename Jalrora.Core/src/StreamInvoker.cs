@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamInvoker
     {
-        internal static void ProcessFunction(QueueLayout<object> e, object o)
+        internal static void ProcessFunction(Callback<object> e, object o)
         {
             e(o);
         }

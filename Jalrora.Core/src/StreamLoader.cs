@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamLoader
     {
-        internal static void ProcessFunction(EmulatorSerializer e, int o)
+        internal static void ProcessFunction(SctpAssociation e, int o)
         {
             e.InitRetransmitsRemaining = o;
         }

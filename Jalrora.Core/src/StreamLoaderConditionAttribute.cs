@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamLoaderConditionAttribute
     {
-        internal static QueueLayout<SubscribeReceiveArgs> ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e, int o)
+        internal static Callback<SubscribeReceiveArgs> ProcessFunction(System.Collections.Generic.List<Callback<SubscribeReceiveArgs>> e, int o)
         {
             return e[o];
         }

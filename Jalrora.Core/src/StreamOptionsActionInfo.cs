@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<SolutionLoader> ProcessFunction(object value)
+		internal static Callback<SolutionLoader> ProcessFunction(object value)
 		{
-			return (QueueLayout<SolutionLoader>)value;
+			return (Callback<SolutionLoader>)value;
 		}
 	}
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<MenuTable> ProcessFunction(object value)
+		internal static Callback<MenuTable> ProcessFunction(object value)
 		{
-			return (QueueLayout<MenuTable>)value;
+			return (Callback<MenuTable>)value;
 		}
 	}
 }

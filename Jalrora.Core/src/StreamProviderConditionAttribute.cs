@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamProviderConditionAttribute
     {
-        internal static void ProcessFunction(UdpReceiveArgs e, QueueLayout<AddinEditor> o)
+        internal static void ProcessFunction(UdpReceiveArgs e, Callback<AddinEditor> o)
         {
             e.OnSuccess = o;
         }

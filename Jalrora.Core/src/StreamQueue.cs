@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamQueue
     {
-        internal static void ProcessFunction(PageScope e, long o)
+        internal static void ProcessFunction(SctpInitAckChunk e, long o)
         {
             e.ITSN = o;
         }

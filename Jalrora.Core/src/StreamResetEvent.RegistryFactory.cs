@@ -1,7 +1,7 @@
 using System;
 namespace Jalrora.Core
 {
-    internal sealed class RegistryFactory : FormDictionary
+    internal sealed class SctpDataChunk : SctpChunk
     {
         private TemplateProvider lastName;
         private bool acked;
@@ -20,7 +20,7 @@ namespace Jalrora.Core
         /// Builds a chunk from already-parsed fields. The three leading flags go to separate
         /// setters, so argument order must match the order used by QuoteSymbol below.
         /// </summary>
-        public RegistryFactory(bool lengthMismatch, bool reservedZero, bool encodingMismatch, long tsn, int si, int ssn, long ppi, byte[] payload)
+        public SctpDataChunk(bool lengthMismatch, bool reservedZero, bool encodingMismatch, long tsn, int si, int ssn, long ppi, byte[] payload)
         {
             chunkType = NodeProvider.RegistryFactoryCode;
             Page.ProcessFunction(this, encodingMismatch);
@@ -67,7 +67,7 @@ namespace Jalrora.Core
         /// Serialises this chunk through the static writer, so callers holding the base type get
         /// the same bytes.
         /// </summary>
-        public override byte[] ProcessFunction()
+        public override byte[] ToBytes()
         {
             byte[] ret = ProcessFunction(this);
             return ret;
@@ -77,12 +77,12 @@ namespace Jalrora.Core
         /// Writes the type byte, one flags byte, the fixed fields and the user data. The length
         /// field is patched in at the end, once the total size is known.
         /// </summary>
-        public static byte[] ProcessFunction(RegistryFactory chunk)
+        public static byte[] ProcessFunction(SctpDataChunk chunk)
         {
             OptionsResolver writer = new OptionsResolver();
             // The first byte is the chunk type taken from the base class, so it must be written
             // before anything else.
-            writer.ProcessFunction((byte)((FormDictionary)chunk).TypeValue);
+            writer.ProcessFunction((byte)((SctpChunk)chunk).TypeValue);
             // Each flag contributes one of two constant masks. The three are OR-ed into one byte,
             // so the masks must not overlap.
             int firstBit = WindowSerializer.ProcessFunction(chunk) ? StreamCollection.ProcessFunction(13192) : StreamCollection.ProcessFunction(13188);
@@ -114,7 +114,7 @@ namespace Jalrora.Core
         /// including a short or truncated array, the failure is logged and a shared fallback value
         /// is returned.
         /// </summary>
-        public static RegistryFactory QuoteSymbol(byte[] data, out int advanced)
+        public static SctpDataChunk Parse(byte[] data, out int advanced)
         {
             bool firstFlag, nameLengthError, flags;
             int declaredUdLength;
@@ -144,14 +144,14 @@ namespace Jalrora.Core
                 // The padding is derived from the declared length, not from data.Length, so
                 // trailing bytes beyond the chunk are left for the caller.
                 advanced = declaredUdLength + ReferenceResolver.GetPaddingLength(declaredUdLength);
-                return new RegistryFactory(flags, nameLengthError, firstFlag, tsn, pos, nameLen, ppi, name);
+                return new SctpDataChunk(flags, nameLengthError, firstFlag, tsn, pos, nameLen, ppi, name);
             }
             catch (System.Exception)
             {
                 // Any parse failure ends here. The caller receives a fallback advance value
                 // instead of an exception.
                 string message = ToolboxLoader.ProcessFunction(26950);
-                ActivatorAttribute.HideForm(message);
+                LogManager.Warn(message);
                 advanced = StreamCollection.ProcessFunction(13292);
                 return DiskFactoryActionInfo.lastName;
             }

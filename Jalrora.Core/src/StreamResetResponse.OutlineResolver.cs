@@ -5,17 +5,17 @@ namespace Jalrora.Core
     /// An error cause that embeds a whole chunk, which is serialised through the chunk's own
     /// writer.
     /// </summary>
-    internal sealed class OutlineResolver : XmlFileStack
+    internal sealed class SctpUnrecognizedChunkTypeCause : SctpErrorCause
     {
-        private FormDictionary lastName;
+        private SctpChunk lastName;
 
-        public OutlineResolver(FormDictionary hBHTypes)
+        public SctpUnrecognizedChunkTypeCause(SctpChunk hBHTypes)
         {
             qu = StreamCollection.ProcessFunction(13584);
             XmlFileSettings.ProcessFunction(this, hBHTypes);
         }
 
-        public FormDictionary UnrecognizedChunk { get { return lastName; } set { lastName = value; } }
+        public SctpChunk UnrecognizedChunk { get { return lastName; } set { lastName = value; } }
 
         public override byte[] ProcessFunction()
         {
@@ -27,20 +27,20 @@ namespace Jalrora.Core
         /// If serialising the inner chunk throws, the failure is only logged. The returned bytes
         /// then hold just the code, with no length field.
         /// </summary>
-        public static byte[] ProcessFunction(OutlineResolver cause)
+        public static byte[] ProcessFunction(SctpUnrecognizedChunkTypeCause cause)
         {
             OptionsResolver writer = new OptionsResolver();
             writer.ProcessFunction(PathEditor.bjl(cause.qu));
             try
             {
-                byte[] chunkBytes = SymbolStack.ProcessFunction(cause).ProcessFunction();
+                byte[] chunkBytes = SymbolStack.ProcessFunction(cause).ToBytes();
                 writer.ProcessFunction(PathEditor.bjl((int)FileAttributeConditionAttribute.ProcessFunction(chunkBytes) + StreamCollection.ProcessFunction(13560)));
                 writer.ProcessFunction(chunkBytes);
             }
             catch (System.Exception)
             {
                 string message = ToolboxLoader.ProcessFunction(27440);
-                ActivatorAttribute.ProcessFunction(message);
+                LogManager.Debug(message);
             }
             return writer.QuoteSymbol();
         }
@@ -49,15 +49,15 @@ namespace Jalrora.Core
         /// Parses the embedded chunk at a fixed offset, logs its type, and adds a constant header
         /// size to the advance that the chunk parser reports.
         /// </summary>
-        public static OutlineResolver QuoteSymbol(byte[] data, out int advanced)
+        public static SctpUnrecognizedChunkTypeCause QuoteSymbol(byte[] data, out int advanced)
         {
-            OutlineResolver cause;
+            SctpUnrecognizedChunkTypeCause cause;
             int chunkType;
             string[] values;
             try
             {
-                FormDictionary chunk = FormDictionary.Parse(data, StreamCollection.ProcessFunction(13564), out advanced);
-                cause = new OutlineResolver(chunk);
+                SctpChunk chunk = SctpChunk.Parse(data, StreamCollection.ProcessFunction(13564), out advanced);
+                cause = new SctpUnrecognizedChunkTypeCause(chunk);
                 // The type is read back through the stored chunk. A null chunk from the parser
                 // would throw here and return the fallback.
                 int type = SymbolStack.ProcessFunction(cause).TypeValue;
@@ -68,7 +68,7 @@ namespace Jalrora.Core
                 int index = StreamCollection.ProcessFunction(13572);
                 string text = StreamConverter.ProcessFunction(ref chunkType);
                 target[index] = text;
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27539), values);
+                LogManager.Debug(ToolboxLoader.ProcessFunction(27539), values);
 
                 advanced += StreamCollection.ProcessFunction(13576);
                 return cause;

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamService
     {
-        internal static void ProcessFunction(PageScope e, int o)
+        internal static void ProcessFunction(SctpInitAckChunk e, int o)
         {
             e.MIS = o;
         }

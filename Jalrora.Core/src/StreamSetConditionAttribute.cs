@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamSetConditionAttribute
     {
-        internal static void ProcessFunction(PageSet e, int o)
+        internal static void ProcessFunction(EmulatedDatagramSocket e, int o)
         {
             e.RemotePort = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StreamStream
     {
-        internal static void ProcessFunction(QueueLayout<DriveList> e, DriveList o)
+        internal static void ProcessFunction(Callback<DriveList> e, DriveList o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class Stub
     {
-        internal static void ProcessFunction(IconToken e, NodeSite[] o)
+        internal static void ProcessFunction(SctpInitChunk e, NodeSite[] o)
         {
             e.UnrecognizedParametersThatNeedToBeReportedBackToSender = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StubContext
     {
-        internal static void ProcessFunction(SymbolDictionary e, object o)
+        internal static void ProcessFunction(WorkerThread e, object o)
         {
             e.State = o;
         }

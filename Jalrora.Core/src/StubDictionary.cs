@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StubDictionary
     {
-        internal static void ProcessFunction(QueueLayout<FormSet> e, FormSet o)
+        internal static void ProcessFunction(Callback<FormSet> e, FormSet o)
         {
             e(o);
         }

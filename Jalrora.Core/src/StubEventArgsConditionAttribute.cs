@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StubEventArgsConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<BitmapList> e, BitmapList o)
+        internal static void ProcessFunction(Callback<BitmapList> e, BitmapList o)
         {
             e(o);
         }

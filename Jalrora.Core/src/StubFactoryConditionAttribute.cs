@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class StubFactoryConditionAttribute
     {
-        internal static bool ProcessFunction(ConfigTree e)
+        internal static bool ProcessFunction(X509TbsCertificate e)
         {
             return e.MissingVersion;
         }

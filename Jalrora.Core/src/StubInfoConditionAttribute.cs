@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class StubInfoConditionAttribute
     {
-        internal static QueueLayout<IconType> ProcessFunction(UnbindArgs e) { return e.OnComplete; }
+        internal static Callback<IconType> ProcessFunction(UnbindArgs e) { return e.OnComplete; }
     }
 }

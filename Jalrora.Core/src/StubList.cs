@@ -9,12 +9,12 @@ namespace Jalrora.Core
     /// through its NAT table.
     /// </summary>
     [ComVisible(true)]
-    public sealed class StubList : FunctionCollection
+    public sealed class EmulatedRouter : EmulatedDevice
     {
         /// <summary>
         /// Guarded by devicesLock; addressTable is guarded separately by addressLock.
         /// </summary>
-        private List<FunctionCollection> devices = new List<FunctionCollection>();
+        private List<EmulatedDevice> devices = new List<EmulatedDevice>();
 
         private object devicesLock = new object();
 
@@ -22,9 +22,9 @@ namespace Jalrora.Core
         /// Keyed by the last address part as a string, mapping to the device that holds that part,
         /// so each part has one holder.
         /// </summary>
-        private Dictionary<string, FunctionCollection> addressTable = new Dictionary<string, FunctionCollection>();
+        private Dictionary<string, EmulatedDevice> addressTable = new Dictionary<string, EmulatedDevice>();
 
-        private ConfigContext nat;
+        private EmulatedNat nat;
 
         private int dhcpIPAddress1;
 
@@ -46,7 +46,7 @@ namespace Jalrora.Core
 
         private object addressLock = new object();
 
-        public FunctionCollection[] Devices
+        public EmulatedDevice[] Devices
         {
             get
             {
@@ -67,7 +67,7 @@ namespace Jalrora.Core
             }
         }
 
-        public ConfigContext Nat
+        public EmulatedNat Nat
         {
             get
             {
@@ -79,7 +79,7 @@ namespace Jalrora.Core
             }
         }
 
-        public DeviceProvider DeviceType => DomainDictionaryConditionAttribute.QuoteSymbol(this.Nat);
+        public NatType DeviceType => DomainDictionaryConditionAttribute.QuoteSymbol(this.Nat);
 
         public int DhcpIPAddress1
         {
@@ -193,9 +193,9 @@ namespace Jalrora.Core
         /// The pool and the router's own address share their first three parts; only the last part
         /// differs.
         /// </summary>
-        public StubList(DeviceProvider deviceType, int internalIP1, int internalIP2, int internalIP3)
+        public EmulatedRouter(NatType deviceType, int internalIP1, int internalIP2, int internalIP3)
         {
-            Nat = new ConfigContext(deviceType);
+            Nat = new EmulatedNat(deviceType);
             DhcpIPAddress1 = internalIP1;
             DhcpIPAddress2 = internalIP2;
             DhcpIPAddress3 = internalIP3;
@@ -207,17 +207,17 @@ namespace Jalrora.Core
             InternalIPAddress4 = StreamCollection.ProcessFunction(32876);
             // Removing the handler before adding it keeps it attached exactly once, even if this
             // runs twice for the same instance.
-            base.PacketReceived -= new QueueLayout<PcitureSerializer>(OnPacketReceived);
-            base.PacketReceived += new QueueLayout<PcitureSerializer>(OnPacketReceived);
+            base.PacketReceived -= new Callback<PcitureSerializer>(OnPacketReceived);
+            base.PacketReceived += new Callback<PcitureSerializer>(OnPacketReceived);
         }
 
         /// <summary>
         /// Throws when the device already belongs to a router. Otherwise it is listed first and
         /// addressed after the device lock is released.
         /// </summary>
-        public void ProcessFunction(FunctionCollection dev)
+        public void Attach(EmulatedDevice dev)
         {
-            StubList stubList = XmlFileSiteConditionAttribute.ProcessFunction(dev);
+            EmulatedRouter stubList = XmlFileSiteConditionAttribute.ProcessFunction(dev);
             if (stubList != null)
             {
                 string name = "AddressTarget";
@@ -255,7 +255,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Returns false without touching addresses when the device was not listed.
         /// </summary>
-        public bool bup(FunctionCollection device)
+        public bool Detach(EmulatedDevice device)
         {
             bool taken = false;
             object text = null;
@@ -289,7 +289,7 @@ namespace Jalrora.Core
             this.Nat.ProcessFunction(sessionTimeout);
         }
 
-        private void AssignAddress(FunctionCollection dev)
+        private void AssignAddress(EmulatedDevice dev)
         {
             bool taken = false;
             object text = null;
@@ -342,7 +342,7 @@ namespace Jalrora.Core
             }
         }
 
-        private void ReleaseAddress(FunctionCollection dev)
+        private void ReleaseAddress(EmulatedDevice dev)
         {
             bool taken = false;
             object text = null;
@@ -352,7 +352,7 @@ namespace Jalrora.Core
                 // Frees the address before the device's own fields are reset, because the key is
                 // read from the device.
                 string key = FormCollectionConditionAttribute.QuoteSymbol(dev).ToString();
-                FunctionCollection holder;
+                EmulatedDevice holder;
                 if (addressTable.TryGetValue(key, out holder) && object.ReferenceEquals(holder, dev))
                 {
                     addressTable.Remove(key);
@@ -379,26 +379,26 @@ namespace Jalrora.Core
         /// Tries local devices first. If none matches and there is a parent router, records a NAT
         /// forwarding and sends the traffic up through the parent.
         /// </summary>
-        internal bool ProcessFunction(DeviceResolver bridg, string domain, int timeout)
+        internal bool Route(EmulatedDatagram bridg, string domain, int timeout)
         {
             bool num = this.DeliverToDevice(bridg, domain, timeout);
             if (num)
             {
                 return true;
             }
-            StubList stubList = XmlFileSiteConditionAttribute.QuoteSymbol(this);
+            EmulatedRouter stubList = XmlFileSiteConditionAttribute.QuoteSymbol(this);
             if (stubList != null)
             {
                 int losIndex = 0;
                 // losIndex is filled by the NAT and passed to the traffic so the reply can be
                 // matched to this forwarding.
                 this.Nat.ProcessFunction(out losIndex, ConfigStackConditionAttribute.ProcessFunction(bridg), FunctionSerializerConditionAttribute.ProcessFunction(bridg), domain, timeout);
-                DeviceResolver bridge = bridg;
+                EmulatedDatagram bridge = bridg;
                 string name = this.Name;
                 GroupServiceConditionAttribute.ProcessFunction(bridge, name);
                 LineDesignerConditionAttribute.ProcessFunction(bridg, losIndex);
-                StubList stubList2 = XmlFileSiteConditionAttribute.QuoteSymbol(this);
-                return stubList2.ProcessFunction(bridg, domain, timeout);
+                EmulatedRouter stubList2 = XmlFileSiteConditionAttribute.QuoteSymbol(this);
+                return stubList2.Route(bridg, domain, timeout);
             }
             return false;
         }
@@ -409,7 +409,7 @@ namespace Jalrora.Core
         /// </summary>
         private void OnPacketReceived(PcitureSerializer ex)
         {
-            DeviceResolver device = ((FunctionCollection)this).ProcessFunction(DatabaseTreeConditionAttribute.ProcessFunction(ex));
+            EmulatedDatagram device = ((EmulatedDevice)this).TakeTraffic(DatabaseTreeConditionAttribute.ProcessFunction(ex));
             if (device != null)
             {
                 string domain = StreamQueueConditionAttribute.lastName;
@@ -420,12 +420,12 @@ namespace Jalrora.Core
                     {
                         // A NAT match whose domain names no attached device is logged with that
                         // domain and timeout.
-                        ActivatorAttribute.HideForm("AddressSelection", new string[] { domain, timeout.ToString() });
+                        LogManager.Warn("AddressSelection", new string[] { domain, timeout.ToString() });
                     }
                 }
-                else if (this.DeviceType == DeviceProvider.PbInternlink)
+                else if (this.DeviceType == NatType.PbInternlink)
                 {
-                    ActivatorAttribute.ProcessFunction("AddressSelection", new string[] { this.Nat.PortForwardings.Length.ToString() });
+                    LogManager.Debug("AddressSelection", new string[] { this.Nat.PortForwardings.Length.ToString() });
                 }
             }
         }
@@ -434,15 +434,15 @@ namespace Jalrora.Core
         /// Delivers to the first device whose name matches the domain; later devices with the same
         /// name never receive it.
         /// </summary>
-        private bool DeliverToDevice(DeviceResolver bridg, string domain, int timeout)
+        private bool DeliverToDevice(EmulatedDatagram bridg, string domain, int timeout)
         {
             // Iterates a snapshot so devices can attach or detach during delivery.
-            FunctionCollection[] array = this.Devices;
-            foreach (FunctionCollection device in array)
+            EmulatedDevice[] array = this.Devices;
+            foreach (EmulatedDevice device in array)
             {
                 if (StubLayout.ProcessFunction(device.Name, domain))
                 {
-                    device.ProcessFunction(bridg, timeout);
+                    device.QueueTraffic(bridg, timeout);
                     return true;
                 }
             }

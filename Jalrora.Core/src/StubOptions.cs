@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Picture loss indication (RFC 4585 section 6.3.1): a payload-specific feedback message with
     /// no feedback control information.
     /// </summary>
-    internal class StubOptions : AssistantContext
+    internal class StubOptions : RtcpPayloadSpecificFeedbackPacket
     {
         /// <summary>
         /// The feedback message type of this message (FMT 1).

@@ -59,7 +59,7 @@ namespace Jalrora.Core
 	internal sealed class StubLoader
 	{
 		protected internal static readonly StubLoader lastName;
-		internal static long ProcessFunction(PageScope e)
+		internal static long ProcessFunction(SctpInitAckChunk e)
 		{
 			return e.InitiateTag;
 		}
@@ -122,7 +122,7 @@ namespace Jalrora.Core
 
 		protected internal static readonly StubResolverConditionAttribute nameHeader;
 
-		internal static void QuoteSymbol(Reference e, string o)
+		internal static void QuoteSymbol(RtcpByePacket e, string o)
 		{
 			e.ReasonForLeaving = o;
 		}
@@ -132,7 +132,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly StubScope lastName;
 
-		internal static QueueLayout<LineTable> ProcessFunction(TcpAcceptArgs e)
+		internal static Callback<LineTable> ProcessFunction(TcpAcceptArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -142,7 +142,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly StubScopeConditionAttribute lastName;
 
-		internal static void ProcessFunction(QueueLayout<OptionsInvoker> e, OptionsInvoker o)
+		internal static void ProcessFunction(Callback<OptionsInvoker> e, OptionsInvoker o)
 		{
 			e(o);
 		}
@@ -152,7 +152,7 @@ namespace Jalrora.Core
 	{
 		internal static readonly StubSerializer lastName;
 
-		internal static PageSet ProcessFunction(TcpStunTransactionBroker e)
+		internal static EmulatedDatagramSocket ProcessFunction(TcpStunTransactionBroker e)
 		{
 			return e.VirtualSocket;
 		}
@@ -195,7 +195,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly StubSetConditionAttribute lastName;
 
-		internal static void ProcessFunction(IconFactory e, FormDictionary[] o)
+		internal static void ProcessFunction(SctpPacket e, SctpChunk[] o)
 		{
 			e.UnrecognizedChunksThatShouldBeReportedToSender = o;
 		}
@@ -214,7 +214,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly StubSettings lastName;
 
-		internal static void ProcessFunction(QueueLayout<DriveContext> e, DriveContext o)
+		internal static void ProcessFunction(Callback<DriveContext> e, DriveContext o)
 		{
 			e(o);
 		}
@@ -222,7 +222,7 @@ namespace Jalrora.Core
 
 	internal sealed class StubSettingsConditionAttribute
 	{
-		internal static QueueLayout<TemplateSettings> ProcessFunction(JoinArgs e)
+		internal static Callback<TemplateSettings> ProcessFunction(JoinArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -254,7 +254,7 @@ namespace Jalrora.Core
 
 	internal sealed class StubStackConditionAttribute
 	{
-		internal static QueueLayout<EditorService> ProcessFunction(NetworkStack e)
+		internal static Callback<EditorService> ProcessFunction(NetworkStack e)
 		{
 			return e.OnSuccess;
 		}
@@ -295,12 +295,12 @@ namespace Jalrora.Core
 
 		protected internal static readonly StubToken nameHeader;
 
-		internal static void ProcessFunction(IconToken e, WindowInfo o)
+		internal static void ProcessFunction(SctpInitChunk e, WindowInfo o)
 		{
 			e.HostNameAddress = o;
 		}
 
-		internal static void QuoteSymbol(IconToken e, WindowInfo o)
+		internal static void QuoteSymbol(SctpInitChunk e, WindowInfo o)
 		{
 			e.HostNameAddress = o;
 		}
@@ -412,7 +412,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolEditor
 	{
 		protected internal static readonly SymbolEditor lastName;
-		internal static long ProcessFunction(EmulatorSerializer e)
+		internal static long ProcessFunction(SctpAssociation e)
 		{
 			return e.ARWND;
 		}
@@ -465,7 +465,7 @@ namespace Jalrora.Core
 
 	internal sealed class SymbolHelper
 	{
-		internal static void ProcessFunction(QueueLayout<ConferenceLink> e, ConferenceLink o)
+		internal static void ProcessFunction(Callback<ConferenceLink> e, ConferenceLink o)
 		{
 		    e(o);
 		}
@@ -484,7 +484,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolInfo
 	{
 		protected internal static readonly SymbolInfo lastName;
-		internal static void ProcessFunction(QueueLayout<byte[]> e, byte[] o)
+		internal static void ProcessFunction(Callback<byte[]> e, byte[] o)
 		{
 			e(o);
 		}
@@ -546,7 +546,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly SymbolList lastName;
 
-		internal static StoreStream ProcessFunction(PartitionSite e)
+		internal static SctpParameter ProcessFunction(PartitionSite e)
 		{
 			return e.HeartbeatInfo;
 		}
@@ -692,7 +692,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly SymbolSettings lastName;
 
-		internal static void ProcessFunction(QueueLayout<DomainResolver> e, DomainResolver o)
+		internal static void ProcessFunction(Callback<DomainResolver> e, DomainResolver o)
 		{
 			e(o);
 		}
@@ -724,7 +724,7 @@ namespace Jalrora.Core
 	internal sealed class SymbolStack
 	{
 		protected internal static readonly SymbolStack lastName;
-		internal static FormDictionary ProcessFunction(OutlineResolver e)
+		internal static SctpChunk ProcessFunction(SctpUnrecognizedChunkTypeCause e)
 		{
 			return e.UnrecognizedChunk;
 		}
@@ -758,7 +758,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly SymbolTable lastName;
 
-		internal static void ProcessFunction(QueueLayout<ConditionTree> e, ConditionTree o)
+		internal static void ProcessFunction(Callback<ConditionTree> e, ConditionTree o)
 		{
 			e(o);
 		}
@@ -792,12 +792,12 @@ namespace Jalrora.Core
 
 		protected internal static readonly SymbolTreeConditionAttribute nameHeader;
 
-		internal static void ProcessFunction(PageDictionary e, long[] o)
+		internal static void ProcessFunction(SctpSackChunk e, long[] o)
 		{
 			e.DuplicateTSNs = o;
 		}
 
-		internal static void QuoteSymbol(PageDictionary e, long[] o)
+		internal static void QuoteSymbol(SctpSackChunk e, long[] o)
 		{
 			e.DuplicateTSNs = o;
 		}
@@ -929,7 +929,7 @@ namespace Jalrora.Core
 	internal sealed class TemplateEditor
 	{
 		internal static readonly TemplateEditor lastName;
-		internal static QueueLayout<ActivityHelper> ProcessFunction(TcpHostCandidate e)
+		internal static Callback<ActivityHelper> ProcessFunction(TcpHostCandidate e)
 		{
 			return e.OnSendResponse;
 		}
@@ -939,13 +939,13 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TemplateEditorConditionAttribute lastName;
 
-		internal static QueueLayout<SolutionInfo> ProcessFunction(PublishArgs e) { return e.OnFailure; }
+		internal static Callback<SolutionInfo> ProcessFunction(PublishArgs e) { return e.OnFailure; }
 	}
 
 	internal sealed class TemplateEventArgs
 	{
 		protected internal static readonly TemplateEventArgs lastName;
-		internal static void ProcessFunction(System.Collections.Generic.List<FormDictionary> e, FormDictionary o)
+		internal static void ProcessFunction(System.Collections.Generic.List<SctpChunk> e, SctpChunk o)
 		{
 			e.Add(o);
 		}
@@ -966,7 +966,7 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class TemplateFactory
 	{
-		internal static string ProcessFunction(PageSet e)
+		internal static string ProcessFunction(EmulatedDatagramSocket e)
 		{
 		    return e.RemoteIPAddress;
 		}
@@ -974,7 +974,7 @@ namespace Jalrora.Core
 
 		internal static readonly TemplateFactory nameHeader;
 
-		internal static string QuoteSymbol(PageSet e)
+		internal static string QuoteSymbol(EmulatedDatagramSocket e)
 		{
 			return e.RemoteIPAddress;
 		}
@@ -1066,7 +1066,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TemplateManager lastName;
 
-		internal static void ProcessFunction(ConfigTree e, WindowStream o)
+		internal static void ProcessFunction(X509TbsCertificate e, WindowStream o)
 		{
 			e.SubjectPublicKeyInfo = o;
 		}
@@ -1087,7 +1087,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Mutable static, null until assigned and shared by every user in the assembly.
 		/// </summary>
-		internal static XmlFileStack lastName;
+		internal static SctpErrorCause lastName;
 	}
 
 	internal sealed class TemplateProviderConditionAttribute
@@ -1102,7 +1102,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateQueueConditionAttribute
 	{
-		internal static QueueLayout<StoreManager> ProcessFunction(LeaveConferenceArgs e)
+		internal static Callback<StoreManager> ProcessFunction(LeaveConferenceArgs e)
 		{
 			return e.OnSuccess;
 		}
@@ -1156,7 +1156,7 @@ namespace Jalrora.Core
 		protected internal static readonly TemplateSerializer lastName;
 
 		internal static readonly TemplateSerializer nameHeader;
-		internal static byte[] ProcessFunction(ViewInfo e)
+		internal static byte[] ProcessFunction(RtcpPacket e)
 		{
 			return e.Payload;
 		}
@@ -1211,7 +1211,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSetConditionAttribute
 	{
-		internal static void ProcessFunction(JoinArgs e, QueueLayout<DialogEditor> o)
+		internal static void ProcessFunction(JoinArgs e, Callback<DialogEditor> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1251,7 +1251,7 @@ namespace Jalrora.Core
 
 	internal sealed class TemplateSiteConditionAttribute
 	{
-		internal static void ProcessFunction(NotifyArgs e, QueueLayout<NotifyFailureArgs> o)
+		internal static void ProcessFunction(NotifyArgs e, Callback<NotifyFailureArgs> o)
 		{
 			e.OnFailure = o;
 		}
@@ -1310,7 +1310,7 @@ namespace Jalrora.Core
 	internal sealed class TemplateTree
 	{
 		protected internal static readonly TemplateTree lastName;
-		internal static QueueLayout<SymbolDictionary> ProcessFunction(ActionStream e)
+		internal static Callback<WorkerThread> ProcessFunction(ActionStream e)
 		{
 			return e.TimeoutTimerThread;
 		}
@@ -1352,7 +1352,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileAttributeConditionAttribute
 	{
-		internal static QueueLayout<LineCollection> ProcessFunction(LeaveConferenceArgs e)
+		internal static Callback<LineCollection> ProcessFunction(LeaveConferenceArgs e)
 		{
 			return e.OnComplete;
 		}
@@ -1363,7 +1363,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileCollection lastName;
 
-		internal static SolutionFactory ProcessFunction(PageScope e)
+		internal static SolutionFactory ProcessFunction(SctpInitAckChunk e)
 		{
 			return e.UnrecognizedParameter;
 		}
@@ -1399,7 +1399,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileConverter lastName;
 
-		internal static void ProcessFunction(QueueLayout<TemplateOptions> e, TemplateOptions o)
+		internal static void ProcessFunction(Callback<TemplateOptions> e, TemplateOptions o)
 		{
 			e(o);
 		}
@@ -1424,7 +1424,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileDesignerConditionAttribute lastName;
 
-		internal static void ProcessFunction(QueueLayout<DiskAttribute> e, DiskAttribute o)
+		internal static void ProcessFunction(Callback<DiskAttribute> e, DiskAttribute o)
 		{
 			e(o);
 		}
@@ -1433,7 +1433,7 @@ namespace Jalrora.Core
 	internal sealed class TextFileDictionary
 	{
 		protected internal static readonly TextFileDictionary lastName;
-		internal static short ProcessFunction(ViewInfo e)
+		internal static short ProcessFunction(RtcpPacket e)
 		{
 			return e.PayloadType;
 		}
@@ -1496,12 +1496,12 @@ namespace Jalrora.Core
 		/// Assignable static of a closed generic type. Each distinct type argument would be a
 		/// separate static slot, but only this one instantiation is held here, and it starts null.
 		/// </summary>
-		internal static QueueLayout<ProjectFactory> lastName;
+		internal static Callback<ProjectFactory> lastName;
 	}
 
 	internal sealed class TextFileHelperConditionAttribute
 	{
-		internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<FormStack> o)
+		internal static void ProcessFunction(TcpAcceptArgs e, Callback<FormStack> o)
 		{
 		    e.OnComplete = o;
 		}
@@ -1519,7 +1519,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileInfoConditionAttribute
 	{
-		internal static void ProcessFunction(NotifyArgs e, QueueLayout<EditorTree> o)
+		internal static void ProcessFunction(NotifyArgs e, Callback<EditorTree> o)
 		{
 			e.OnComplete = o;
 		}
@@ -1567,7 +1567,7 @@ namespace Jalrora.Core
 
 		protected internal static readonly TextFileListConditionAttribute nameHeader;
 
-		internal static byte[] QuoteSymbol(ActivatorList e)
+		internal static byte[] QuoteSymbol(Asn1TaggedElement e)
 		{
 			return e.Value;
 		}
@@ -1577,7 +1577,7 @@ namespace Jalrora.Core
 	{
 		internal static readonly TextFileLoader lastName;
 
-		internal static void ProcessFunction(IconToken e, int o)
+		internal static void ProcessFunction(SctpInitChunk e, int o)
 		{
 			e.MIS = o;
 		}
@@ -1748,7 +1748,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly TextFileSiteConditionAttribute lastName;
 
-		internal static QueueLayout<NotifyFailureArgs> ProcessFunction(NotifyArgs e) { return e.OnFailure; }
+		internal static Callback<NotifyFailureArgs> ProcessFunction(NotifyArgs e) { return e.OnFailure; }
 	}
 
 	internal sealed class TextFileStackActionInfo
@@ -1756,7 +1756,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Reassignable static that starts null.
 		/// </summary>
-		internal static FormDictionary lastName;
+		internal static SctpChunk lastName;
 	}
 
 	internal sealed class TextFileStackConditionAttribute
@@ -1773,7 +1773,7 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileStream lastName;
 
 		internal static readonly TextFileStream nameHeader;
-		internal static long ProcessFunction(EmulatorSerializer e)
+		internal static long ProcessFunction(SctpAssociation e)
 		{
 			return e.PeerVerificationTag;
 		}
@@ -1781,7 +1781,7 @@ namespace Jalrora.Core
 
 	internal sealed class TextFileStreamConditionAttribute
 	{
-		internal static int ProcessFunction(System.Collections.Generic.List<QueueLayout<SubscribeReceiveArgs>> e)
+		internal static int ProcessFunction(System.Collections.Generic.List<Callback<SubscribeReceiveArgs>> e)
 		{
 			return e.Count;
 		}
@@ -1812,7 +1812,7 @@ namespace Jalrora.Core
 		protected internal static readonly TextFileToken lastName;
 
 		internal static readonly TextFileToken nameHeader;
-		internal static void ProcessFunction(EmulatorSerializer e, long o)
+		internal static void ProcessFunction(SctpAssociation e, long o)
 		{
 			e.EarliestAllowedRetransmissionTime = o;
 		}
@@ -1874,7 +1874,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarAttributeConditionAttribute
 	{
-		internal static void ProcessFunction(QueueLayout<DialogEditor> e, DialogEditor o)
+		internal static void ProcessFunction(Callback<DialogEditor> e, DialogEditor o)
 		{
 			e(o);
 		}
@@ -1885,7 +1885,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarCollection lastName;
 
-		internal static void ProcessFunction(BitmapConverter e, QueueLayout<PageEditor> o)
+		internal static void ProcessFunction(BitmapConverter e, Callback<PageEditor> o)
 		{
 			e.OnComplete = o;
 		}
@@ -1991,7 +1991,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Reassignable static that starts null and is shared across the assembly.
 		/// </summary>
-		internal static PageSet lastName;
+		internal static EmulatedDatagramSocket lastName;
 	}
 
 	internal sealed class ToolbarFactoryConditionAttribute
@@ -2021,7 +2021,7 @@ namespace Jalrora.Core
 		internal static readonly ToolbarInfo lastName;
 		internal static bool ProcessFunction()
 		{
-			return EmulatorSerializer.ProcessIncomingSACK;
+			return SctpAssociation.ProcessIncomingSACK;
 		}
 	}
 
@@ -2173,7 +2173,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarOptionsConditionAttribute lastName;
 
-		internal static QueueLayout<ProcessType> ProcessFunction(NotifyArgs e) { return e.OnSuccess; }
+		internal static Callback<ProcessType> ProcessFunction(NotifyArgs e) { return e.OnSuccess; }
 	}
 
 	internal sealed class ToolbarProviderActionInfo
@@ -2217,7 +2217,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarScopeConditionAttribute
 	{
-		internal static void ProcessFunction(QueueLayout<EditorService> e, EditorService o)
+		internal static void ProcessFunction(Callback<EditorService> e, EditorService o)
 		{
 			e(o);
 		}
@@ -2228,7 +2228,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarSerializer lastName;
 
-		internal static void ProcessFunction(QueueLayout<ProjectEventArgs> e, ProjectEventArgs o)
+		internal static void ProcessFunction(Callback<ProjectEventArgs> e, ProjectEventArgs o)
 		{
 			e(o);
 		}
@@ -2270,7 +2270,7 @@ namespace Jalrora.Core
 	internal sealed class ToolbarSettings
 	{
 		protected internal static readonly ToolbarSettings lastName;
-		internal static void ProcessFunction(QueueLayout<MethodSite> e, MethodSite o)
+		internal static void ProcessFunction(Callback<MethodSite> e, MethodSite o)
 		{
 			e(o);
 		}
@@ -2278,7 +2278,7 @@ namespace Jalrora.Core
 
 	internal sealed class ToolbarSettingsConditionAttribute
 	{
-		internal static QueueLayout<GroupProvider> ProcessFunction(LeaveArgs e)
+		internal static Callback<GroupProvider> ProcessFunction(LeaveArgs e)
 		{
 			return e.OnFailure;
 		}
@@ -2298,7 +2298,7 @@ namespace Jalrora.Core
 	{
 		protected internal static readonly ToolbarSiteConditionAttribute lastName;
 
-		internal static QueueLayout<CandidatePair> ProcessFunction(IceCandidate e)
+		internal static Callback<CandidatePair> ProcessFunction(IceCandidate e)
 		{
 			return e.OnRelayFailure;
 		}

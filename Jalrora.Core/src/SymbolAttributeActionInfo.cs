@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<DockingPaneSerializer> ProcessFunction(object value)
+		internal static Callback<DockingPaneSerializer> ProcessFunction(object value)
 		{
-			return (QueueLayout<DockingPaneSerializer>)value;
+			return (Callback<DockingPaneSerializer>)value;
 		}
 	}
 }

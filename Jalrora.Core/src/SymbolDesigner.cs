@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Chunk carrying a single sequence number stored as a long.
     /// </summary>
-    internal sealed class SymbolDesigner : XmlFileStack
+    internal sealed class SymbolDesigner : SctpErrorCause
     {
         private long lastName;
 
@@ -57,7 +57,7 @@ namespace Jalrora.Core
             try
             {
                 o = StreamCollection.ProcessFunction(13644);
-                ActivatorAttribute.ProcessFunction(ToolboxLoader.ProcessFunction(27778), SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13648)));
+                LogManager.Debug(ToolboxLoader.ProcessFunction(27778), SolutionConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(13648)));
                 long lastName = PathEditor.bjp(e, StreamCollection.ProcessFunction(13652));
                 designer = new SymbolDesigner(lastName);
             }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Length is never negative, so widening to nuint cannot wrap; null throws.
 		/// </summary>
-		internal static nuint ProcessFunction(BitmapTable[] items)
+		internal static nuint ProcessFunction(SctpGapAckBlock[] items)
 		{
 			return (nuint)items.Length;
 		}

@@ -18,7 +18,7 @@ namespace Jalrora.Core {
 
         public abstract MenuItemLayout QuoteSymbol(PackageResolver server);
 
-        public abstract void HideForm(PackageResolver server, QueueLayout<MenuItemLayout> responder);
+        public abstract void HideForm(PackageResolver server, Callback<MenuItemLayout> responder);
 
         public abstract void GenerateFile();
 
@@ -40,11 +40,11 @@ namespace Jalrora.Core {
         private int _timeout;
         private int _streamTimeout;
         private object _sender;
-        private QueueLayout<Options> _onRequestCreatedHandler;
-        private QueueLayout<PathLayout> _onResponseReceivedHandler;
-        private QueueLayout<ConnectionLoader> _onOpenSuccessHandler;
-        private QueueLayout<MethodProvider> _onOpenFailureHandler;
-        private QueueLayout<FormContext> _onStreamFailureHandler;
+        private Callback<Options> _onRequestCreatedHandler;
+        private Callback<PathLayout> _onResponseReceivedHandler;
+        private Callback<ConnectionLoader> _onOpenSuccessHandler;
+        private Callback<MethodProvider> _onOpenFailureHandler;
+        private Callback<FormContext> _onStreamFailureHandler;
 
         /// <summary>
         /// Plain field; no range is enforced, so zero or negative values pass through unchanged.
@@ -67,27 +67,27 @@ namespace Jalrora.Core {
         /// <summary>
         /// Hook fields start as null; each may stay unset.
         /// </summary>
-        public QueueLayout<Options> OnRequestCreated {
+        public Callback<Options> OnRequestCreated {
             get { return this._onRequestCreatedHandler; }
             set { this._onRequestCreatedHandler = value; }
         }
 
-        public QueueLayout<PathLayout> OnResponseReceived {
+        public Callback<PathLayout> OnResponseReceived {
             get { return this._onResponseReceivedHandler; }
             set { this._onResponseReceivedHandler = value; }
         }
 
-        public QueueLayout<ConnectionLoader> OnOpenSuccess {
+        public Callback<ConnectionLoader> OnOpenSuccess {
             get { return this._onOpenSuccessHandler; }
             set { this._onOpenSuccessHandler = value; }
         }
 
-        public QueueLayout<MethodProvider> OnOpenFailure {
+        public Callback<MethodProvider> OnOpenFailure {
             get { return this._onOpenFailureHandler; }
             set { this._onOpenFailureHandler = value; }
         }
 
-        public QueueLayout<FormContext> OnStreamFailure {
+        public Callback<FormContext> OnStreamFailure {
             get { return this._onStreamFailureHandler; }
             set { this._onStreamFailureHandler = value; }
         }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<GroupList> ProcessFunction(object value)
+		internal static Callback<GroupList> ProcessFunction(object value)
 		{
-			return (QueueLayout<GroupList>)value;
+			return (Callback<GroupList>)value;
 		}
 	}
 }

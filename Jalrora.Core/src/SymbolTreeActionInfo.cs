@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<MenuItemLayout> ProcessFunction(object value)
+		internal static Callback<MenuItemLayout> ProcessFunction(object value)
 		{
-			return (QueueLayout<MenuItemLayout>)value;
+			return (Callback<MenuItemLayout>)value;
 		}
 	}
 }

@@ -10,9 +10,9 @@ namespace Jalrora.Core
 		#region Fields
 
 		private AddinTable offerAnswer;
-		private QueueLayout<OptionsSettings> onSuccess;
-		private QueueLayout<BookmarkTable> onFailure;
-		private QueueLayout<IconInfo> onComplete;
+		private Callback<OptionsSettings> onSuccess;
+		private Callback<BookmarkTable> onFailure;
+		private Callback<IconInfo> onComplete;
 
 		#endregion
 		#region Constructor/destructor
@@ -40,19 +40,19 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Callbacks stay null until the caller assigns them.
 		/// </summary>
-		public QueueLayout<OptionsSettings> OnSuccess
+		public Callback<OptionsSettings> OnSuccess
 		{
 			get { return onSuccess; }
 			set { onSuccess = value; }
 		}
 
-		public QueueLayout<BookmarkTable> OnFailure
+		public Callback<BookmarkTable> OnFailure
 		{
 			get { return onFailure; }
 			set { onFailure = value; }
 		}
 
-		public QueueLayout<IconInfo> OnComplete
+		public Callback<IconInfo> OnComplete
 		{
 			get { return onComplete; }
 			set { onComplete = value; }

@@ -4,7 +4,7 @@ namespace Jalrora.Core
 {
     // RTCP APP packet
     [System.Runtime.InteropServices.ComVisible(true)]
-    public sealed class Template : ViewInfo
+    public sealed class RtcpAppPacket : RtcpPacket
     {
         /// <summary>
         /// Holds exactly 4 bytes; the MagicWord setter rejects any other length, so the encoder
@@ -17,13 +17,13 @@ namespace Jalrora.Core
         /// Starts with an all-zero name and no application data; ProcessFunction then fills the
         /// fields from LegacyPacket.
         /// </summary>
-        internal Template()
+        internal RtcpAppPacket()
         {
             name = new byte[4];
             ClearName();
         }
 
-        public Template(long SynchronizationSource)
+        public RtcpAppPacket(long SynchronizationSource)
         {
             name = new byte[4];
             ClearName();
@@ -119,7 +119,7 @@ namespace Jalrora.Core
         /// Layout after the 4-byte header: source at offset 4, name at 8 to 11, and data from 12 to
         /// the end; the subtype is carried in the header's Signature.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             this.SubType = base.Signature;
             this.SynchronizationSource = PathEditor.bjp(base.LegacyPacket, 4);
@@ -135,7 +135,7 @@ namespace Jalrora.Core
         /// The subtype goes into Signature before the body is written, so the header carries it
         /// when the packet is assembled.
         /// </summary>
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             base.Signature = this.SubType;
 

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static ImageService ProcessFunction(object value)
+		internal static Asn1ObjectIdentifierElement ProcessFunction(object value)
 		{
-			return (ImageService)value;
+			return (Asn1ObjectIdentifierElement)value;
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Jalrora.Core {
             }
             catch (Exception ex) {
                 string logstr = string.Format("Couldn't resolve host '{0}'", this.Name);
-                ActivatorAttribute.GenerateFile(logstr, ex);
+                LogManager.Error(logstr, ex);
             }
             // On failure or an empty answer, the host name itself is passed on, so the callback
             // always gets at least one entry.

@@ -26,9 +26,9 @@ namespace Jalrora.Core
         private PaneDesigner stream;
         private int channelIndex;
         private DiskLayout message;
-        private QueueLayout<EmulatorSettings> onSuccess;
-        private QueueLayout<IconStack> onFailure;
-        private QueueLayout<DomainService> onComplete;
+        private Callback<EmulatorSettings> onSuccess;
+        private Callback<IconStack> onFailure;
+        private Callback<DomainService> onComplete;
 
         /// <summary>
         /// the message's stream.
@@ -81,7 +81,7 @@ namespace Jalrora.Core
         /// <summary>
         /// callback on the successful communication.
         /// </summary>
-        public QueueLayout<EmulatorSettings> OnSuccess
+        public Callback<EmulatorSettings> OnSuccess
         {
             get
             {
@@ -97,7 +97,7 @@ namespace Jalrora.Core
         /// <summary>
         /// callback on the failed communication.
         /// </summary>
-        public QueueLayout<IconStack> OnFailure
+        public Callback<IconStack> OnFailure
         {
             get
             {
@@ -113,7 +113,7 @@ namespace Jalrora.Core
         /// <summary>
         /// callback on the complete communication.
         /// </summary>
-        public QueueLayout<DomainService> OnComplete
+        public Callback<DomainService> OnComplete
         {
             get
             {
@@ -134,11 +134,11 @@ namespace Jalrora.Core
         {
             // Reading the property once into a local means the null check and the call use the
             // same delegate even if OnSuccess is replaced meanwhile.
-            QueueLayout<EmulatorSettings> OnSuccessQueue = this.OnSuccess;
+            Callback<EmulatorSettings> OnSuccessQueue = this.OnSuccess;
 
             if (OnSuccessQueue != null)
             {
-                QueueLayout<EmulatorSettings> OnSuccessQueueType = OnSuccessQueue;
+                Callback<EmulatorSettings> OnSuccessQueueType = OnSuccessQueue;
 
                 EmulatorSettings worker = new EmulatorSettings();
                 worker.Arguments = ExceptionQueue;
@@ -163,11 +163,11 @@ namespace Jalrora.Core
         /// </summary>
         internal void ClearClient(Conference ExceptionQueue, ConferenceLink ClientManagerObj, Exception ex)
         {
-            QueueLayout<IconStack> TextChannelQueue = this.OnFailure;
+            Callback<IconStack> TextChannelQueue = this.OnFailure;
 
             if (TextChannelQueue != null)
             {
-                QueueLayout<IconStack> TextChannelQueueType = TextChannelQueue;
+                Callback<IconStack> TextChannelQueueType = TextChannelQueue;
 
                 IconStack worker = new IconStack();
                 worker.Arguments = ExceptionQueue;
@@ -192,11 +192,11 @@ namespace Jalrora.Core
         /// </summary>
         private void RegisterPath(Conference ExceptionQueue, ConferenceLink ClientManagerObj)
         {
-            QueueLayout<DomainService> EndEvent = this.OnComplete;
+            Callback<DomainService> EndEvent = this.OnComplete;
 
             if (EndEvent != null)
             {
-                QueueLayout<DomainService> EndEventType = EndEvent;
+                Callback<DomainService> EndEventType = EndEvent;
 
                 DomainService worker = new DomainService();
                 worker.Arguments = ExceptionQueue;

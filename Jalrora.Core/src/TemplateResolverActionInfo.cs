@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<ActivatorDictionary> ProcessFunction(object value)
+		internal static Callback<ActivatorDictionary> ProcessFunction(object value)
 		{
-			return (QueueLayout<ActivatorDictionary>)value;
+			return (Callback<ActivatorDictionary>)value;
 		}
 	}
 }

@@ -10,7 +10,7 @@ internal sealed class TextFileList : ActionStream
 {
 	private bool verificationTagReflected;
 
-	private XmlFileStack[] errorCauses;
+	private SctpErrorCause[] errorCauses;
 
 	public bool VerificationTagReflected
 	{
@@ -24,7 +24,7 @@ internal sealed class TextFileList : ActionStream
 		}
 	}
 
-	public XmlFileStack[] ErrorCauses
+	public SctpErrorCause[] ErrorCauses
 	{
 		get
 		{
@@ -36,7 +36,7 @@ internal sealed class TextFileList : ActionStream
 		}
 	}
 
-	public TextFileList(bool tagReflected, XmlFileStack[] causes)
+	public TextFileList(bool tagReflected, SctpErrorCause[] causes)
 	{
 		WindowDesigner.ProcessFunction(this, StreamCollection.ProcessFunction(13108) != 0);
 		chunkType = NodeProvider.TextFileListCode;
@@ -52,7 +52,7 @@ internal sealed class TextFileList : ActionStream
 		PathTree.ProcessFunction(this, tagReflected);
 	}
 
-	public override byte[] ProcessFunction()
+	public override byte[] ToBytes()
 	{
 		byte[] result = ToBytes(this);
 		return result;
@@ -77,14 +77,14 @@ internal sealed class TextFileList : ActionStream
 		}
 		optionsResolver.ProcessFunction((byte)flags);
 		int num = StreamCollection.ProcessFunction(13056);
-		XmlFileStack[] array = PaneContext.ProcessFunction(list);
+		SctpErrorCause[] array = PaneContext.ProcessFunction(list);
 		// A null cause list writes no causes and leaves the length at its starting value.
 		if (array != null)
 		{
-			XmlFileStack[] causes = PaneContext.ProcessFunction(list);
+			SctpErrorCause[] causes = PaneContext.ProcessFunction(list);
 			for (int i = StreamCollection.ProcessFunction(13060); i < (int)ControlContextActionInfo.ProcessFunction(causes); i = i + StreamCollection.ProcessFunction(13064))
 			{
-				XmlFileStack xmlFileStack = causes[i];
+				SctpErrorCause xmlFileStack = causes[i];
 				int num2 = num;
 				byte[] array2 = xmlFileStack.ProcessFunction();
 				nuint num3 = FileAttributeConditionAttribute.ProcessFunction(array2);
@@ -113,11 +113,11 @@ internal sealed class TextFileList : ActionStream
 				return new TextFileList(tagReflected);
 			}
 			int num = StreamCollection.ProcessFunction(13092);
-			List<XmlFileStack> list = ControlProvider.ProcessFunction();
+			List<SctpErrorCause> list = ControlProvider.ProcessFunction();
 			while (num < chunkLength)
 			{
 				int consumed;
-				XmlFileStack xmlFileStack = XmlFileStack.QuoteSymbol(buffer, num, out consumed);
+				SctpErrorCause xmlFileStack = SctpErrorCause.QuoteSymbol(buffer, num, out consumed);
 				// A cause that fails to parse makes the whole block fail.
 				if (xmlFileStack == null)
 				{
@@ -128,7 +128,7 @@ internal sealed class TextFileList : ActionStream
 				MethodDesigner.ProcessFunction(list, xmlFileStack);
 			}
 			length = num;
-			XmlFileStack[] causes = GroupStack.ProcessFunction(list);
+			SctpErrorCause[] causes = GroupStack.ProcessFunction(list);
 			TextFileList result = new TextFileList(tagReflected, causes);
 			return result;
 		}

@@ -13,9 +13,9 @@ namespace Jalrora.Core
         private string iPAddress;
         private int port;
         private object state;
-        private QueueLayout<GroupManager> onSuccess;
-        private QueueLayout<ViewStream> onFailure;
-        private QueueLayout<AspectTree> onComplete;
+        private Callback<GroupManager> onSuccess;
+        private Callback<ViewStream> onFailure;
+        private Callback<AspectTree> onComplete;
 
         public TextFileSerializer(byte[] buffer, string ipAddress, int port, object state)
         {
@@ -49,19 +49,19 @@ namespace Jalrora.Core
             set { this.state = value; }
         }
 
-        internal QueueLayout<GroupManager> OnSuccess
+        internal Callback<GroupManager> OnSuccess
         {
             get { return this.onSuccess; }
             set { this.onSuccess = value; }
         }
 
-        internal QueueLayout<ViewStream> OnFailure
+        internal Callback<ViewStream> OnFailure
         {
             get { return this.onFailure; }
             set { this.onFailure = value; }
         }
 
-        internal QueueLayout<AspectTree> OnComplete
+        internal Callback<AspectTree> OnComplete
         {
             get { return this.onComplete; }
             set { this.onComplete = value; }

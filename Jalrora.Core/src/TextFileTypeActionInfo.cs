@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<ConditionLoader> ProcessFunction(object value)
+		internal static Callback<ConditionLoader> ProcessFunction(object value)
 		{
-			return (QueueLayout<ConditionLoader>)value;
+			return (Callback<ConditionLoader>)value;
 		}
 	}
 }

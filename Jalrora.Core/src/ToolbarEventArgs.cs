@@ -5,16 +5,16 @@ namespace Jalrora.Core
     /// <summary>
     /// Boolean value encoded as a single content byte.
     /// </summary>
-    internal sealed class ToolbarEventArgs : DirectoryResolver
+    internal sealed class Asn1BooleanElement : Asn1Element
     {
         private bool flag;
 
-        public ToolbarEventArgs()
+        public Asn1BooleanElement()
             : base()
         {
         }
 
-        public ToolbarEventArgs(bool value)
+        public Asn1BooleanElement(bool value)
             : base()
         {
             ContextEventArgsConditionAttribute.ProcessFunction(this, value);
@@ -32,7 +32,7 @@ namespace Jalrora.Core
             }
         }
 
-        public override void ProcessFunction(out int tag, out int klass, out bool constructed, out bool indefinite)
+        public override void GetTag(out int tag, out int klass, out bool constructed, out bool indefinite)
         {
             tag = StreamCollection.ProcessFunction(17964);
             klass = StreamCollection.ProcessFunction(17968);
@@ -43,7 +43,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Writes one byte: one code for false, another for true.
         /// </summary>
-        public override byte[] QuoteSymbol()
+        public override byte[] EncodeContent()
         {
             byte[] result = ActivatorTypeConditionAttribute.ProcessFunction(StreamCollection.ProcessFunction(17980));
             int index = StreamCollection.ProcessFunction(17984);
@@ -66,7 +66,7 @@ namespace Jalrora.Core
         /// Input whose length differs from the single expected length yields null rather than an
         /// exception.
         /// </summary>
-        public static ToolbarEventArgs HideForm(byte[] e)
+        public static Asn1BooleanElement HideForm(byte[] e)
         {
             nuint length = FileAttributeConditionAttribute.ProcessFunction(e);
             if ((int)length != StreamCollection.ProcessFunction(17996))
@@ -85,7 +85,7 @@ namespace Jalrora.Core
             {
                 result = StreamCollection.ProcessFunction(18012);
             }
-            return new ToolbarEventArgs(result != 0);
+            return new Asn1BooleanElement(result != 0);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Jalrora.Core
 		/// value.
 		/// </summary>
 		private long timestamp;
-		private StoreTree packet;
+		private RtpPacket packet;
 		private MediaStream mediaStream;
 		private PackageHelper mediaFormat;
 		private int streamIndex;
@@ -35,7 +35,7 @@ namespace Jalrora.Core
 		/// <value>
 		/// The packet.
 		/// </value>
-		public StoreTree Packet
+		public RtpPacket Packet
 		{
 			get { return packet; }
 			set { packet = value; }

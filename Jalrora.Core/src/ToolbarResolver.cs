@@ -11,10 +11,10 @@ namespace Jalrora.Core
     sealed class ToolbarResolver:
     LineLayout
     {
-        QueueLayout<BookmarkDesigner> receivedHandler;
-        QueueLayout<AddinEditor> dataHandler;
-        QueueLayout<AssistantLoader> idleHandler;
-        QueueLayout<CommandCollection> restartHandler;
+        Callback<BookmarkDesigner> receivedHandler;
+        Callback<AddinEditor> dataHandler;
+        Callback<AssistantLoader> idleHandler;
+        Callback<CommandCollection> restartHandler;
         bool receiving;
         object syncRoot = new object();
         UdpSocket serverSocket;
@@ -65,8 +65,8 @@ namespace Jalrora.Core
             string username,
             string realm,
             int lifetime,
-            QueueLayout<BookmarkDesigner> receivedHandler,
-            QueueLayout<TransportAddress> refreshHandler)
+            Callback<BookmarkDesigner> receivedHandler,
+            Callback<TransportAddress> refreshHandler)
             : base(transactionId,
             reservation,
             clientAddress,
@@ -93,9 +93,9 @@ namespace Jalrora.Core
             ResourceLoaderConditionAttribute.ProcessFunction(this, socket);
             MemoryDesignerConditionAttribute.ProcessFunction(this, virtualSocket);
             this.receivedHandler = receivedHandler;
-            dataHandler = new QueueLayout<AddinEditor>(GenerateFile);
-            idleHandler = new QueueLayout<AssistantLoader>(GenerateFile);
-            restartHandler = new QueueLayout<CommandCollection>(GenerateFile);
+            dataHandler = new Callback<AddinEditor>(GenerateFile);
+            idleHandler = new Callback<AssistantLoader>(GenerateFile);
+            restartHandler = new Callback<CommandCollection>(GenerateFile);
         }
         public override string ProcessFunction {
             get {
@@ -232,12 +232,12 @@ namespace Jalrora.Core
                     result = StreamCollection.ProcessFunction(32304) != 0;
                 }
             } catch (Exception ex) {
-                bool loggingEnabled = ActivatorAttribute.IsEnabled;
+                bool loggingEnabled = LogManager.IsEnabled;
                 if (loggingEnabled) {
                     string prefix = ToolboxLoader.ProcessFunction(74208);
                     string details = LineService.ProcessFunction(ex);
                     string message = DatabaseLayout.ProcessFunction(prefix, details);
-                    ActivatorAttribute.ProcessFunction(message);
+                    LogManager.Debug(message);
                 }
                 UdpSocket current = StreamSerializerConditionAttribute.ProcessFunction(this);
                 if (current != null) {
@@ -261,7 +261,7 @@ namespace Jalrora.Core
                 string host = ContextAttributeConditionAttribute.ProcessFunction(args);
                 int port = EditorContextConditionAttribute.ProcessFunction(args);
                 TransportAddress endPoint = new TransportAddress(host, port);
-                QueueLayout<BookmarkDesigner> handler = receivedHandler;
+                Callback<BookmarkDesigner> handler = receivedHandler;
                 byte[] data = ToolboxInvokerConditionAttribute.ProcessFunction(args);
                 DatabaseFactoryConditionAttribute.ProcessFunction(handler, new BookmarkDesigner(this, endPoint, data));
             } catch {

@@ -4,7 +4,7 @@ namespace Jalrora.Core
     /// Chunk List parameter (type 0x8003, RFC 4895): one byte per chunk type that must be
     /// authenticated.
     /// </summary>
-    internal class ToolbarSet : StoreStream
+    internal class ToolbarSet : SctpParameter
     {
         public ToolbarSet(byte[] chunkTypes) : base(0x8003, chunkTypes)
         {

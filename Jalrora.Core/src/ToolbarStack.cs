@@ -9,11 +9,11 @@ namespace Jalrora.Core {
         
         private TransportAddress RemoteAddressField;
         
-        private QueueLayout<DriveList> OnSuccessField;
+        private Callback<DriveList> OnSuccessField;
         
-        private QueueLayout<ImageLoader> OnFailureField;
+        private Callback<ImageLoader> OnFailureField;
         
-        private QueueLayout<ToolboxSite> OnCompleteField;
+        private Callback<ToolboxSite> OnCompleteField;
 
         public ToolbarStack(TransportAddress e) {
             // Checked before assignment so that an instance never holds a null RemoteAddress right
@@ -34,7 +34,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<DriveList> OnSuccess {
+        public Callback<DriveList> OnSuccess {
             get {
                 return this.OnSuccessField;
             }
@@ -43,7 +43,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<ImageLoader> OnFailure {
+        public Callback<ImageLoader> OnFailure {
             get {
                 return this.OnFailureField;
             }
@@ -52,7 +52,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<ToolboxSite> OnComplete {
+        public Callback<ToolboxSite> OnComplete {
             get {
                 return this.OnCompleteField;
             }

@@ -6,9 +6,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<Assembly> ProcessFunction(object value)
+		internal static Callback<Assembly> ProcessFunction(object value)
 		{
-			return (QueueLayout<Assembly>)value;
+			return (Callback<Assembly>)value;
 		}
 	}
 }

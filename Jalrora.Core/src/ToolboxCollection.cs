@@ -43,30 +43,30 @@ namespace Jalrora.Core
         /// <summary>
         /// Gets/sets the events that will be called as requests are created.
         /// </summary>
-        public QueueLayout<QueueEventArgs> OnRequestCreated { get { return onRequestCreated; } set { onRequestCreated = value; } }
+        public Callback<QueueEventArgs> OnRequestCreated { get { return onRequestCreated; } set { onRequestCreated = value; } }
         /// <summary>
         /// Four separate hook lists let a caller inspect or change the message batch and the raw
         /// HTTP exchange independently.
         /// </summary>
-        private QueueLayout<QueueEventArgs> onRequestCreated;
+        private Callback<QueueEventArgs> onRequestCreated;
 
         /// <summary>
         /// Gets/sets the events that will be called as responses are received.
         /// </summary>
-        public QueueLayout<ProcessManager> OnResponseReceived { get { return onResponseReceived; } set { onResponseReceived = value; } }
-        private QueueLayout<ProcessManager> onResponseReceived;
+        public Callback<ProcessManager> OnResponseReceived { get { return onResponseReceived; } set { onResponseReceived = value; } }
+        private Callback<ProcessManager> onResponseReceived;
 
         /// <summary>
         /// Gets/sets the events that will be called as HTTP requests are created.
         /// </summary>
-        public QueueLayout<Options> OnHttpRequestCreated { get { return onHttpRequestCreated; } set { onHttpRequestCreated = value; } }
-        private QueueLayout<Options> onHttpRequestCreated;
+        public Callback<Options> OnHttpRequestCreated { get { return onHttpRequestCreated; } set { onHttpRequestCreated = value; } }
+        private Callback<Options> onHttpRequestCreated;
 
         /// <summary>
         /// Gets/sets the events that will be called as HTTP responses are received.
         /// </summary>
-        public QueueLayout<PathLayout> OnHttpResponseReceived { get { return onHttpResponseReceived; } set { onHttpResponseReceived = value; } }
-        private QueueLayout<PathLayout> onHttpResponseReceived;
+        public Callback<PathLayout> OnHttpResponseReceived { get { return onHttpResponseReceived; } set { onHttpResponseReceived = value; } }
+        private Callback<PathLayout> onHttpResponseReceived;
 
         /// <summary>
         /// Private so that construction always goes through the public constructor, which runs this

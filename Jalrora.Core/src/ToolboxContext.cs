@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxContext
     {
-        internal static void ProcessFunction(RegistryFactory e, TemplateProvider o)
+        internal static void ProcessFunction(SctpDataChunk e, TemplateProvider o)
         {
             e.SendArgs = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxHelper
     {
-        internal static void ProcessFunction(EmulatorSerializer e, MenuConverter o)
+        internal static void ProcessFunction(SctpAssociation e, MenuConverter o)
         {
             e.OnAssociationInitiationSuccess = o;
         }

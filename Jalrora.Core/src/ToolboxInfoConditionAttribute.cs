@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxInfoConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<StoreManager> e, StoreManager o)
+        internal static void ProcessFunction(Callback<StoreManager> e, StoreManager o)
         {
             e(o);
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxInvokerActionInfo
     {
-        internal static readonly QueueLayout<ActivatorDictionary> lastName;
+        internal static readonly Callback<ActivatorDictionary> lastName;
     }
 }

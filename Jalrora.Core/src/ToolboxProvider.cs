@@ -3,9 +3,9 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxProvider
     {
-        internal static List<StoreStream> ProcessFunction()
+        internal static List<SctpParameter> ProcessFunction()
         {
-            return new List<StoreStream>();
+            return new List<SctpParameter>();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxResolverConditionAttribute
     {
-        internal static QueueLayout<TextFileStack> ProcessFunction(ConditionConverter e)
+        internal static Callback<TextFileStack> ProcessFunction(ConditionConverter e)
         {
             return e.OnFailure;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ToolboxSetConditionAttribute
     {
-        internal static QueueLayout<EditorService> ProcessFunction(JoinConferenceArgs e)
+        internal static Callback<EditorService> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnSuccess;
         }

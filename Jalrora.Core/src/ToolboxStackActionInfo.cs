@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: null passes through, a value of another type throws InvalidCastException.
 		/// </summary>
-		internal static EmulatorManager ProcessFunction(object value)
+		internal static RtcpReceiverReportPacket ProcessFunction(object value)
 		{
-			return (EmulatorManager)value;
+			return (RtcpReceiverReportPacket)value;
 		}
 	}
 }

@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<AssistantLayout> ProcessFunction(object value)
+		internal static Callback<AssistantLayout> ProcessFunction(object value)
 		{
-			return (QueueLayout<AssistantLayout>)value;
+			return (Callback<AssistantLayout>)value;
 		}
 	}
 }

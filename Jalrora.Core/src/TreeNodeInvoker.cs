@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeInvoker
     {
-        internal static void ProcessFunction(BitmapConverter e, QueueLayout<ConditionTree> o)
+        internal static void ProcessFunction(BitmapConverter e, Callback<ConditionTree> o)
         {
             e.OnSuccess = o;
         }

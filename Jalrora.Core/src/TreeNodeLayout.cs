@@ -3,7 +3,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeLayout
     {
-        internal static ViewInfo[] ProcessFunction(List<ViewInfo> e)
+        internal static RtcpPacket[] ProcessFunction(List<RtcpPacket> e)
         {
             return e.ToArray();
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeOptions
     {
-        internal static ConditionSettings ProcessFunction(IconFactory e)
+        internal static SctpCommonHeader ProcessFunction(SctpPacket e)
         {
             return e.Header;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeScope
     {
-        internal static void ProcessFunction(FormDictionary e, bool o)
+        internal static void ProcessFunction(SctpChunk e, bool o)
         {
             e.Unrecognized = o;
         }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Jalrora.Core
 {
     /// <summary>
-    /// Relay between callers and the owning DatabaseStack. A send runs on a worker and reports
+    /// Relay between callers and the owning EmulatedNetworkAdapter. A send runs on a worker and reports
     /// completed or failed, then always finished. A receive polls the owner until a reply arrives,
     /// the wait is cleared, or Stop is called.
     /// </summary>
@@ -38,7 +38,7 @@ namespace Jalrora.Core
         /// Set only by Stop. The wait loop reads it without taking syncRoot.
         /// </summary>
         private bool stopRequested;
-        private DatabaseStack owner;
+        private EmulatedNetworkAdapter owner;
         /// <summary>
         /// Guarded by syncRoot. It is true while a WaitForRequest is in progress. The timer
         /// callback and the end of the wait clear it, and clearing it ends the polling loop.
@@ -52,7 +52,7 @@ namespace Jalrora.Core
         private int localPort;
         private string localIPAddress;
 
-        public VirtualUdpSocket (DatabaseStack owner)
+        public VirtualUdpSocket (EmulatedNetworkAdapter owner)
         {
             this.owner = owner;
         }
@@ -97,14 +97,14 @@ namespace Jalrora.Core
         /// </summary>
         public int SendRequest(byte[] requestData, string url, int type)
         {
-            StubList property = XmlFileSiteConditionAttribute.ProcessFunction(this.owner);
+            EmulatedRouter property = XmlFileSiteConditionAttribute.ProcessFunction(this.owner);
 
-            DeviceResolver alignmentGroupInfo = new DeviceResolver ();
+            EmulatedDatagram alignmentGroupInfo = new EmulatedDatagram ();
             GroupServiceConditionAttribute.ProcessFunction (alignmentGroupInfo, XmlFileDictionaryConditionAttribute.QuoteSymbol(this));
             LineDesignerConditionAttribute.ProcessFunction (alignmentGroupInfo, LineOptionsConditionAttribute.QuoteSymbol(this));
 
             EmulatorListConditionAttribute.ProcessFunction (alignmentGroupInfo, requestData);
-            Boolean equalPolicyPayload = property.ProcessFunction (alignmentGroupInfo, url, type);
+            Boolean equalPolicyPayload = property.Route (alignmentGroupInfo, url, type);
 
             var bytesRecvd = FileAttributeConditionAttribute.ProcessFunction (requestData);
             
@@ -117,18 +117,18 @@ namespace Jalrora.Core
         /// </summary>
         public void BeginSend(TextFileSerializer binWriter)
         {
-            SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunSend),
+            WorkerThread clientToken = new WorkerThread(new Callback<WorkerThread> (this.RunSend),
                                         StreamCollection.ProcessFunction(32880) != 0);
             StubContext.ProcessFunction(clientToken, binWriter);
             clientToken.IsBackground = StreamCollection.ProcessFunction(32884) != 0;
-            clientToken.QuoteSymbol();
+            clientToken.Start();
         }
         
         /// <summary>
         /// Callbacks fire in a fixed order: completed or failed, then finished in every case. A
         /// listener can therefore release per-request state in the finished handler.
         /// </summary>
-        private void RunSend(SymbolDictionary ar)
+        private void RunSend(WorkerThread ar)
         {
             var userObject = SelectionDictionary.ProcessFunction(ar);
             TextFileSerializer formatter = ActionInfoActionInfo.ProcessFunction(userObject);
@@ -186,7 +186,7 @@ namespace Jalrora.Core
         /// by the timer or by Stop. Only one wait runs at a time: a call made while another is in
         /// progress returns at once without polling.
         /// </summary>
-        public DeviceResolver WaitForRequest(int reqType)
+        public EmulatedDatagram WaitForRequest(int reqType)
         {
             var thisObject = StreamCollection.ProcessFunction(32896) != 0;
             object local_0 = null;
@@ -216,7 +216,7 @@ namespace Jalrora.Core
             // called.
             if (reqType > StreamCollection.ProcessFunction(32904))
             {
-                this.waitTimer = new PaneTable (new QueueLayout<object>(this.OnWaitElapsed),
+                this.waitTimer = new PaneTable (new Callback<object>(this.OnWaitElapsed),
                     PackageListConditionAttribute.lastName);
                 
                 try
@@ -228,7 +228,7 @@ namespace Jalrora.Core
                     // If the timer fails to start, the failure is reported and the wait continues
                     // without a timeout.
                     String pInvokeMarshaler = ToolboxLoader.ProcessFunction(74598);
-                    ActivatorAttribute.GenerateFile(pInvokeMarshaler, exc);
+                    LogManager.Error(pInvokeMarshaler, exc);
                 }
             }
 
@@ -238,16 +238,16 @@ namespace Jalrora.Core
                 // poll and one pause.
                 while (this.waiting && this.stopRequested == false)
                 {
-                    DatabaseStack optionsStack = this.owner;
+                    EmulatedNetworkAdapter optionsStack = this.owner;
                     int pParamStackOffsets = LineOptionsConditionAttribute.QuoteSymbol(this);
-                    DeviceResolver binHttpWebReq = optionsStack.ProcessFunction(pParamStackOffsets);
+                    EmulatedDatagram binHttpWebReq = optionsStack.TakeTraffic(pParamStackOffsets);
                     if (binHttpWebReq != null)
                     {
                         return binHttpWebReq;
                     }
                     
                     // Pauses between polls so the loop does not spin on the owner.
-                    SymbolDictionary.ProcessFunction(StreamCollection.ProcessFunction(32908));
+                    WorkerThread.Sleep(StreamCollection.ProcessFunction(32908));
                 }
             }
             finally
@@ -284,18 +284,18 @@ namespace Jalrora.Core
         
         public void BeginReceive(UdpReceiveArgs binReader2)
         {
-            SymbolDictionary clientToken = new SymbolDictionary(new QueueLayout<SymbolDictionary> (this.RunReceive),
+            WorkerThread clientToken = new WorkerThread(new Callback<WorkerThread> (this.RunReceive),
                                         StreamCollection.ProcessFunction(32924) != 0);
             StubContext.ProcessFunction(clientToken, binReader2);
             clientToken.IsBackground = StreamCollection.ProcessFunction(32928) != 0;
-            clientToken.QuoteSymbol();
+            clientToken.Start();
         }
         
         /// <summary>
         /// A null reply is reported as a failure, with a different message for a stop than for an
         /// ended wait. The finished callback always follows.
         /// </summary>
-        private void RunReceive(SymbolDictionary ar2)
+        private void RunReceive(WorkerThread ar2)
         {
             var userObject = SelectionDictionary.ProcessFunction(ar2);
             UdpReceiveArgs formatter = BuilderProviderActionInfo.ProcessFunction(userObject);
@@ -303,7 +303,7 @@ namespace Jalrora.Core
             try
             {
                 // Waits with a fixed value rather than a caller-supplied timeout.
-                DeviceResolver binHttpWebReq = this.WaitForRequest(StreamCollection.ProcessFunction(32932));
+                EmulatedDatagram binHttpWebReq = this.WaitForRequest(StreamCollection.ProcessFunction(32932));
                 if (binHttpWebReq == null)
                 {
                     if (this.stopRequested)
@@ -348,7 +348,7 @@ namespace Jalrora.Core
         /// </summary>
         private void RaiseSendCompleted(TextFileSerializer formatter)
         {
-            QueueLayout<GroupManager> byteArraySerializer = DirectorySet.ProcessFunction(formatter);
+            Callback<GroupManager> byteArraySerializer = DirectorySet.ProcessFunction(formatter);
             
             if (byteArraySerializer != null)
             {
@@ -370,14 +370,14 @@ namespace Jalrora.Core
                 DomainStream.ProcessFunction(local_5, GoArr);
                 GroupManager local_6 = GoBackTo;
                 ReferenceSet.ProcessFunction(local_6, this);
-                QueueLayout<GroupManager> local_7 = DirectorySet.ProcessFunction(formatter);
+                Callback<GroupManager> local_7 = DirectorySet.ProcessFunction(formatter);
                 EmulatorHelper.ProcessFunction(local_7, local_6);
             }
         }
         
         private void RaiseSendFailed(TextFileSerializer formatter, Exception exc)
         {
-            QueueLayout<ViewStream> binaryFormatter = MenuItemCollection.ProcessFunction(formatter);
+            Callback<ViewStream> binaryFormatter = MenuItemCollection.ProcessFunction(formatter);
             
             if (binaryFormatter != null)
             {
@@ -402,14 +402,14 @@ namespace Jalrora.Core
                 PaneCollection.ProcessFunction(local_6, exc);
                 ViewStream local_7 = GoFail;
                 ReferenceSet.ProcessFunction(local_7, this);
-                QueueLayout<ViewStream> local_8 = MenuItemCollection.ProcessFunction(formatter);
+                Callback<ViewStream> local_8 = MenuItemCollection.ProcessFunction(formatter);
                 ControlScope.ProcessFunction(local_8, local_7);
             }
         }
         
         private void RaiseSendFinished(TextFileSerializer formatter)
         {
-            QueueLayout<AspectTree> facetSerlzr = IconContext.ProcessFunction(formatter);
+            Callback<AspectTree> facetSerlzr = IconContext.ProcessFunction(formatter);
             
             if (facetSerlzr != null)
             {
@@ -431,14 +431,14 @@ namespace Jalrora.Core
                 DomainStream.ProcessFunction(local_5, GoArr);
                 AspectTree local_6 = GoMain;
                 ReferenceSet.ProcessFunction(local_6, this);
-                QueueLayout<AspectTree> local_7 = IconContext.ProcessFunction(formatter);
+                Callback<AspectTree> local_7 = IconContext.ProcessFunction(formatter);
                 VectorSite.ProcessFunction(local_7, local_6);
             }
         }
         
         private void RaiseReceiveCompleted(UdpReceiveArgs formatter, Byte[] requestData, String url, int type)
         {
-            QueueLayout<AddinEditor> rdnSequenceSerlzr = OutlineScope.ProcessFunction(formatter);
+            Callback<AddinEditor> rdnSequenceSerlzr = OutlineScope.ProcessFunction(formatter);
             
             if (rdnSequenceSerlzr != null)
             {
@@ -454,14 +454,14 @@ namespace Jalrora.Core
                 VectorScope.ProcessFunction(GoRead, type);
                 AddinEditor local_3 = GoRead;
                 ReferenceSet.ProcessFunction(local_3, this);
-                QueueLayout<AddinEditor> local_4 = OutlineScope.ProcessFunction(formatter);
+                Callback<AddinEditor> local_4 = OutlineScope.ProcessFunction(formatter);
                 IconDesigner.ProcessFunction(local_4, local_3);
             }
         }
 
         private void RaiseReceiveFailed(UdpReceiveArgs formatter, Exception exc)
         {
-            QueueLayout<AssistantLoader> attrTypeSerlzr = DeploymentProvider.ProcessFunction(formatter);
+            Callback<AssistantLoader> attrTypeSerlzr = DeploymentProvider.ProcessFunction(formatter);
             
             if (attrTypeSerlzr != null)
             {
@@ -475,14 +475,14 @@ namespace Jalrora.Core
                 VectorProvider.ProcessFunction(GoWrite, exc);
                 AssistantLoader local_3 = GoWrite;
                 ReferenceSet.ProcessFunction(local_3, this);
-                QueueLayout<AssistantLoader> local_4 = DeploymentProvider.ProcessFunction(formatter);
+                Callback<AssistantLoader> local_4 = DeploymentProvider.ProcessFunction(formatter);
                 MenuItemResolver.ProcessFunction(local_4, local_3);
             }
         }
         
         private void RaiseReceiveFinished(UdpReceiveArgs formatter)
         {
-            QueueLayout<CommandCollection> attrValueSerlzr = MemoryStack.ProcessFunction(formatter);
+            Callback<CommandCollection> attrValueSerlzr = MemoryStack.ProcessFunction(formatter);
             
             if (attrValueSerlzr != null)
             {
@@ -495,7 +495,7 @@ namespace Jalrora.Core
                 DomainStream.ProcessFunction(local_2, GoArr);
                 CommandCollection local_3 = GoEnd;
                 ReferenceSet.ProcessFunction(local_3, this);
-                QueueLayout<CommandCollection> local_4 = MemoryStack.ProcessFunction(formatter);
+                Callback<CommandCollection> local_4 = MemoryStack.ProcessFunction(formatter);
                 EditorHelper.ProcessFunction(local_4, local_3);
             }
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeSetConditionAttribute
     {
-        internal static void ProcessFunction(FileInvoker e, IconHelper<DiskLayout, int> o)
+        internal static void ProcessFunction(SctpTransport e, IconHelper<DiskLayout, int> o)
         {
             e.OnSCTPMessage = o;
         }

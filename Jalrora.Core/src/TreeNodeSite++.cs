@@ -37,19 +37,19 @@ namespace Jalrora.Core
             this.Records = subscribers;
         }
 
-        public QueueLayout<ProjectFactory> OnComplete
+        public Callback<ProjectFactory> OnComplete
         {
             get;
             set;
         }
 
-        public QueueLayout<FileInfo> OnFailure
+        public Callback<FileInfo> OnFailure
         {
             get;
             set;
         }
 
-        public QueueLayout<StoreStack> OnSuccess
+        public Callback<StoreStack> OnSuccess
         {
             get;
             set;

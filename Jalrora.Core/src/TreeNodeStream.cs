@@ -2,12 +2,12 @@ namespace Jalrora.Core
 {
     internal sealed class TreeNodeStream
     {
-        internal static void ProcessFunction(RegistryFactory e, long o)
+        internal static void ProcessFunction(SctpDataChunk e, long o)
         {
             e.TransmissionTime = o;
         }
 
-        internal static void QuoteSymbol(RegistryFactory e, long o)
+        internal static void QuoteSymbol(SctpDataChunk e, long o)
         {
             e.TransmissionTime = o;
         }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
     /// A base class for the feedback messages.
     /// </summary>
     [ComVisible(true)]
-    public abstract class TreeNodeToken : ViewInfo
+    public abstract class TreeNodeToken : RtcpPacket
     {
         private byte _ft;
         /// <summary>
@@ -46,7 +46,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Reads the message fields from the payload.
         /// </summary>
-        protected internal override void ProcessFunction()
+        protected internal override void ReadFields()
         {
             // The feedback type is taken from the header subtype bits and replaces the value given
             // to the constructor.
@@ -72,7 +72,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Writes the message fields to the payload.
         /// </summary>
-        protected internal override void QuoteSymbol()
+        protected internal override void WriteFields()
         {
             // The header subtype is set from the feedback message type so that the written header
             // matches.

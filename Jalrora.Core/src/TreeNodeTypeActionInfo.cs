@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static GroupOptions ProcessFunction(object value)
+		internal static Asn1PrintableStringElement ProcessFunction(object value)
 		{
-			return value as GroupOptions;
+			return value as Asn1PrintableStringElement;
 		}
 	}
 }

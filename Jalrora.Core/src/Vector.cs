@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class Vector
     {
-        internal static void ProcessFunction(QueueLayout<ActivitySerializer> e, ActivitySerializer o)
+        internal static void ProcessFunction(Callback<ActivitySerializer> e, ActivitySerializer o)
         {
             e(o);
         }

@@ -16,11 +16,11 @@ namespace Jalrora.Core
         /// </summary>
         internal string[] channels;
 
-        private QueueLayout<StubType> onComplete;
+        private Callback<StubType> onComplete;
 
-        private QueueLayout<GroupProvider> onFailure;
+        private Callback<GroupProvider> onFailure;
 
-        private QueueLayout<AssemblyProvider> onSuccess;
+        private Callback<AssemblyProvider> onSuccess;
 
         /// <summary>
         /// The constructor uses the Channel setter, so the value passes through the same conversion
@@ -51,7 +51,7 @@ namespace Jalrora.Core
             Tag = o;
         }
 
-        public QueueLayout<StubType> OnComplete
+        public Callback<StubType> OnComplete
         {
             get
             {
@@ -63,7 +63,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<GroupProvider> OnFailure
+        public Callback<GroupProvider> OnFailure
         {
             get
             {
@@ -75,7 +75,7 @@ namespace Jalrora.Core
             }
         }
 
-        public QueueLayout<AssemblyProvider> OnSuccess
+        public Callback<AssemblyProvider> OnSuccess
         {
             get
             {

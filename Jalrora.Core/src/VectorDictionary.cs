@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorDictionary
     {
-        internal static void ProcessFunction(WindowStream e, ControlLoader o)
+        internal static void ProcessFunction(WindowStream e, X509AlgorithmIdentifier o)
         {
             e.Algorithm = o;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorLoaderConditionAttribute
     {
-        internal static void ProcessFunction(XmlFileInfo e, QueueLayout<PageEventArgs> o)
+        internal static void ProcessFunction(XmlFileInfo e, Callback<PageEventArgs> o)
         {
             e.OnComplete = o;
         }

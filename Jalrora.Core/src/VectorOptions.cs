@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorOptions
     {
-        internal static StoreStream[] ProcessFunction(ConditionInvoker e)
+        internal static SctpParameter[] ProcessFunction(ConditionInvoker e)
         {
             return e.Parameters;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorQueueConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<TransportAddress> e, TransportAddress o)
+        internal static void ProcessFunction(Callback<TransportAddress> e, TransportAddress o)
         {
             e(o);
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorResolverConditionAttribute
     {
-        internal static void ProcessFunction(PackageSet e, QueueLayout<DomainEditor> o)
+        internal static void ProcessFunction(PackageSet e, Callback<DomainEditor> o)
         {
             e.OnFailure = o;
         }

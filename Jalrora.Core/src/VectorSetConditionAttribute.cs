@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorSetConditionAttribute
     {
-        internal static QueueLayout<PartitionStack> ProcessFunction(ConditionConverter e)
+        internal static Callback<PartitionStack> ProcessFunction(ConditionConverter e)
         {
             return e.OnComplete;
         }

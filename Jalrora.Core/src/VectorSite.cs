@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorSite
     {
-        internal static void ProcessFunction(QueueLayout<AspectTree> e, AspectTree o)
+        internal static void ProcessFunction(Callback<AspectTree> e, AspectTree o)
         {
             e(o);
         }

@@ -6,7 +6,7 @@ namespace Jalrora.Core
 	/// <summary>
 	/// Time value written as text ending in "Z".
 	/// </summary>
-	internal sealed class VectorStream : DirectoryResolver
+	internal sealed class VectorStream : Asn1Element
 	{
 		private DateTime date;
 
@@ -25,7 +25,7 @@ namespace Jalrora.Core
 			set{ this.date = value; }
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 23;
 			tag = 0;
@@ -33,11 +33,11 @@ namespace Jalrora.Core
 			c = true;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			Encoding strEnc = OutlineAttribute.ProcessFunction();
 			// Each date and time field is formatted to two digits.
-			String strDateTime = DirectoryResolver.HideForm(Value, 2, 2, 2, 2, 2, 2);
+			String strDateTime = Asn1Element.HideForm(Value, 2, 2, 2, 2, 2, 2);
 			String str = strDateTime + "Z";
 			
 			byte[] octets = strEnc.GetBytes(str);

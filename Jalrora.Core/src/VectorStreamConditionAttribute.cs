@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class VectorStreamConditionAttribute
     {
-        internal static void ProcessFunction(NetworkCollection e, QueueLayout<FormService> o)
+        internal static void ProcessFunction(NetworkCollection e, Callback<FormService> o)
         {
             e.OnBeforeSend = o;
         }

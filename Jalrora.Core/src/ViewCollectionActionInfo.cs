@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<DeviceSite> ProcessFunction(object value)
+		internal static Callback<DeviceSite> ProcessFunction(object value)
 		{
-			return (QueueLayout<DeviceSite>)value;
+			return (Callback<DeviceSite>)value;
 		}
 	}
 }

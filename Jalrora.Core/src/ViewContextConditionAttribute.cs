@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ViewContextConditionAttribute
     {
-        internal static QueueLayout<RegistryScope> ProcessFunction(ServiceArgs e) { return e.OnComplete; }
+        internal static Callback<RegistryScope> ProcessFunction(ServiceArgs e) { return e.OnComplete; }
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewFactoryConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<ConfigInfo> e, ConfigInfo o)
+        internal static void ProcessFunction(Callback<ConfigInfo> e, ConfigInfo o)
         {
             e(o);
         }

@@ -8,7 +8,7 @@ namespace Jalrora.Core
     /// A base class for the control packets.
     /// </summary>
     [ComVisible(true)]
-    public abstract class ViewInfo
+    public abstract class RtcpPacket
     {
         /// <summary>
         /// Each packet type code is read once into a static field, so Fetch and RemoveServer
@@ -45,27 +45,27 @@ namespace Jalrora.Core
         /// <summary>
         /// Initializes the packet.
         /// </summary>
-        protected ViewInfo() { }
+        protected RtcpPacket() { }
 
         /// <summary>
         /// Reads the packet fields from the payload.
         /// </summary>
-        protected internal abstract void ProcessFunction();
+        protected internal abstract void ReadFields();
 
         /// <summary>
         /// Writes the packet fields to the payload.
         /// </summary>
-        protected internal abstract void QuoteSymbol();
+        protected internal abstract void WriteFields();
 
         /// <summary>
         /// Gets the byte representation of the data.
         /// </summary>
         /// <returns></returns>
-        public byte[] RemoveServer()
+        public byte[] ToBytes()
         {
             // Serialization is done by the static overload, so an instance and an explicit call
             // produce the same bytes.
-            var r = ViewInfo.RemoveServer(this);
+            var r = RtcpPacket.ToBytes(this);
             return r;
         }
 
@@ -74,7 +74,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="isi"></param>
         /// <returns></returns>
-        public static byte[] RemoveServer(ViewInfo isi)
+        public static byte[] ToBytes(RtcpPacket isi)
         {
             var serialization = new OptionsResolver();
             byte[] m;
@@ -82,7 +82,7 @@ namespace Jalrora.Core
             {
                 // The subclass writes its fields into the payload first; if that throws, the
                 // packet is not serialized and a fixed-size buffer is returned in its place.
-                isi.QuoteSymbol();
+                isi.WriteFields();
             }
             catch (Exception)
             {
@@ -171,7 +171,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="isi"></param>
         /// <returns></returns>
-        public static byte[] RemoveServer(ViewInfo[] isi)
+        public static byte[] ToBytes(RtcpPacket[] isi)
         {
             var serialization = new OptionsResolver();
             // Each packet is serialized separately and its bytes are appended in array order,
@@ -179,7 +179,7 @@ namespace Jalrora.Core
             for (var index = StreamCollection.ProcessFunction(11836); index < (int)ComponentContextActionInfo.ProcessFunction(isi); index += StreamCollection.ProcessFunction(11840))
             {
                 var w = isi[index];
-                serialization.ProcessFunction(w.RemoveServer());
+                serialization.ProcessFunction(w.ToBytes());
             }
             var b = serialization.QuoteSymbol();
             return b;
@@ -190,7 +190,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="rb"></param>
         /// <returns></returns>
-        public static ViewInfo[] QuoteDockingPane(byte[] rb)
+        public static RtcpPacket[] ParseCompound(byte[] rb)
         {
             var list = IconConverter.ProcessFunction();
             var returnList = list;
@@ -198,7 +198,7 @@ namespace Jalrora.Core
             // the last one ends exactly at the end of the buffer.
             while (true)
             {
-                var k = ViewInfo.Fetch(rb);
+                var k = RtcpPacket.Fetch(rb);
                 var snt = k;
                 // A parse failure ends the loop and returns only the packets read so far, without
                 // raising an error.
@@ -227,7 +227,7 @@ namespace Jalrora.Core
         /// </summary>
         /// <param name="rb"></param>
         /// <returns></returns>
-        private static ViewInfo Fetch(byte[] rb)
+        private static RtcpPacket Fetch(byte[] rb)
         {
             // A buffer that is too short for a header, or whose first byte lacks the expected
             // header bits, is rejected with null.
@@ -251,25 +251,25 @@ namespace Jalrora.Core
             if (length < 0 || payloadSize > (int)FileAttributeConditionAttribute.ProcessFunction(rb) - payloadOffset)
                 return null;
             var payload = PathEditor.ProcessFunction(rb, payloadOffset, payloadSize);
-            ViewInfo p = ActivatorEditorActionInfo.lastName;
+            RtcpPacket p = ActivatorEditorActionInfo.lastName;
             if (packetType == deploymentDictionaryType)
-                p = new DeploymentDictionary();
+                p = new RtcpSenderReportPacket();
             if (packetType == emulatorManagerType)
-                p = new EmulatorManager();
+                p = new RtcpReceiverReportPacket();
             if (packetType == lineInvokerType)
-                p = new LineInvoker();
+                p = new RtcpSourceDescriptionPacket();
             if (packetType == referenceType)
-                p = new Reference();
+                p = new RtcpByePacket();
             if (packetType == templateType)
-                p = new Template();
+                p = new RtcpAppPacket();
             if (packetType == builderListType)
             {
-                var bm = BuilderList.RemoveServer(subtype);
+                var bm = RtcpTransportFeedbackPacket.RemoveServer(subtype);
                 p = bm;
             }
             if (packetType == assistantContextType)
             {
-                var sx = AssistantContext.RemoveServer(subtype);
+                var sx = RtcpPayloadSpecificFeedbackPacket.RemoveServer(subtype);
                 p = sx;
             }
             // Any type code with no matching class falls back to a generic packet, so unknown
@@ -295,7 +295,7 @@ namespace Jalrora.Core
             // Any error while reading fields turns the whole packet into a failed parse.
             try
             {
-                p.ProcessFunction();
+                p.ReadFields();
             }
             catch (Exception)
             {

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class ViewInfoActionInfo
     {
-        internal static readonly PageScope lastName;
+        internal static readonly SctpInitAckChunk lastName;
     }
 }

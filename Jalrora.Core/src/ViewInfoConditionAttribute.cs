@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewInfoConditionAttribute
     {
-        internal static long[] QuoteSymbol(ImageService e)
+        internal static long[] QuoteSymbol(Asn1ObjectIdentifierElement e)
         {
             return e.Values;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewProvider
     {
-        internal static QueueLayout<DomainEditor> ProcessFunction(PackageSet e)
+        internal static Callback<DomainEditor> ProcessFunction(PackageSet e)
         {
             return e.OnFailure;
         }

@@ -33,10 +33,10 @@ namespace Jalrora.Core
         /// Sends the batch and returns at once; callback gets the reply, or the failure in its
         /// Exception, once.
         /// </summary>
-        public void GenerateFile(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback)
+        public void GenerateFile(ToolboxCollection requestArgs, Callback<PcitureSet> callback)
         {
             RaiseRequestCreated(requestArgs);
-            QueueLayout<PcitureSet> complete = response =>
+            Callback<PcitureSet> complete = response =>
             {
                 RaiseResponseReceived(response);
                 callback(response);
@@ -66,7 +66,7 @@ namespace Jalrora.Core
         /// <summary>
         /// Moves one batch without blocking; callback gets the reply.
         /// </summary>
-        protected abstract void SendMessagesAsync(ToolboxCollection requestArgs, QueueLayout<PcitureSet> callback);
+        protected abstract void SendMessagesAsync(ToolboxCollection requestArgs, Callback<PcitureSet> callback);
 
         /// <summary>
         /// The HTTP request for a batch: the messages as a JSON array in the text body, with the

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewSerializerConditionAttribute
     {
-        internal static void ProcessFunction(DialogTree e, QueueLayout<EmulatorSite> o)
+        internal static void ProcessFunction(DialogTree e, Callback<EmulatorSite> o)
         {
             e.OnComplete = o;
         }

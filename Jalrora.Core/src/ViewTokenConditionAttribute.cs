@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class ViewTokenConditionAttribute
     {
-        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        internal static void ProcessFunction(X509TbsCertificate e, byte[] o)
         {
             e.IssuerUniqueId = o;
         }

@@ -5,7 +5,7 @@ namespace Jalrora.Core
     /// <summary>
     /// Host Name Address parameter (type 11): the host name in ASCII, ended by a NUL byte.
     /// </summary>
-    internal class WindowInfo : StoreStream
+    internal class WindowInfo : SctpParameter
     {
         public WindowInfo(string hostName) : base(11, Encoding.ASCII.GetBytes(hostName + "\0"))
         {

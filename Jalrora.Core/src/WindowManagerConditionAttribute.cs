@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowManagerConditionAttribute
     {
-        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        internal static void ProcessFunction(X509TbsCertificate e, byte[] o)
         {
             e.SubjectUniqueId = o;
         }

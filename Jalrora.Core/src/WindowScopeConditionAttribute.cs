@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowScopeConditionAttribute
     {
-        internal static void ProcessFunction(ConfigTree e, DirectoryResolver o)
+        internal static void ProcessFunction(X509TbsCertificate e, Asn1Element o)
         {
             e.SourceAsn = o;
         }

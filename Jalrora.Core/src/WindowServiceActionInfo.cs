@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null both for null input and for a value of another type.
 		/// </summary>
-		internal static ActivatorList ProcessFunction(object value)
+		internal static Asn1TaggedElement ProcessFunction(object value)
 		{
-			return value as ActivatorList;
+			return value as Asn1TaggedElement;
 		}
 	}
 }

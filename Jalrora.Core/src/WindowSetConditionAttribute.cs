@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class WindowSetConditionAttribute
     {
-        internal static QueueLayout<MenuLayout> ProcessFunction(SubscribeArgs e) { return e.OnFailure; }
+        internal static Callback<MenuLayout> ProcessFunction(SubscribeArgs e) { return e.OnFailure; }
     }
 }

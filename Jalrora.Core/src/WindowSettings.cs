@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowSettings
     {
-        internal static void ProcessFunction(QueueLayout<StreamHelper> e, StreamHelper o)
+        internal static void ProcessFunction(Callback<StreamHelper> e, StreamHelper o)
         {
             e(o);
         }

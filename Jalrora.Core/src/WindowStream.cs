@@ -5,7 +5,7 @@ namespace Jalrora.Core
 	/// </summary>
 	internal sealed class WindowStream
 	{
-		private ControlLoader algorithm;
+		private X509AlgorithmIdentifier algorithm;
 
 		private byte[] subjectPublicKey;
 
@@ -13,7 +13,7 @@ namespace Jalrora.Core
 		{
 		}
 
-		public ControlLoader Algorithm
+		public X509AlgorithmIdentifier Algorithm
 		{
 			get
 			{
@@ -37,34 +37,34 @@ namespace Jalrora.Core
 			}
 		}
 
-		public ContextSettings ProcessFunction()
+		public Asn1SequenceElement ProcessFunction()
 		{
-			DirectoryResolver[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33428));
-			DirectoryResolver[] e = o;
-			DirectoryResolver[] p = e;
+			Asn1Element[] o = FunctionServiceActionInfo.ProcessFunction(StreamCollection.ProcessFunction(33428));
+			Asn1Element[] e = o;
+			Asn1Element[] p = e;
 			int @as = StreamCollection.ProcessFunction(33432);
-			ControlLoader bi = AddinSiteConditionAttribute.ProcessFunction(this);
-			ContextSettings by = bi.ProcessFunction();
+			X509AlgorithmIdentifier bi = AddinSiteConditionAttribute.ProcessFunction(this);
+			Asn1SequenceElement by = bi.ProcessFunction();
 			p[@as] = by;
-			DirectoryResolver[] @do = e;
+			Asn1Element[] @do = e;
 			int @if = StreamCollection.ProcessFunction(33436);
 			byte[] @in = SelectionOptions.QuoteSymbol(this);
 			MenuLoader @is = MenuLoader.HideForm(@in);
 			@do[@if] = @is;
-			return new ContextSettings(e);
+			return new Asn1SequenceElement(e);
 		}
 
-		public static WindowStream ProcessFunction(DirectoryResolver e)
+		public static WindowStream ProcessFunction(Asn1Element e)
 		{
-			ContextSettings @as = OptionsServiceActionInfo.ProcessFunction(e);
-			ContextSettings o = @as;
+			Asn1SequenceElement @as = OptionsServiceActionInfo.ProcessFunction(e);
+			Asn1SequenceElement o = @as;
 			
 			if (o == null)
 			{
 				return null;
 			}
 			
-			DirectoryResolver[] bi = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] bi = ProjectConditionAttribute.QuoteSymbol(o);
 			nuint by = FileLoaderActionInfo.ProcessFunction(bi);
 			
 			// Only a minimum element count is enforced, so extra trailing elements are ignored.
@@ -75,11 +75,11 @@ namespace Jalrora.Core
 			
 			WindowStream p = new WindowStream();
 			WindowStream @do = p;
-			DirectoryResolver[] @if = ProjectConditionAttribute.QuoteSymbol(o);
-			ControlLoader @in = ControlLoader.ProcessFunction(@if[StreamCollection.ProcessFunction(33444)]);
+			Asn1Element[] @if = ProjectConditionAttribute.QuoteSymbol(o);
+			X509AlgorithmIdentifier @in = X509AlgorithmIdentifier.ProcessFunction(@if[StreamCollection.ProcessFunction(33444)]);
 			VectorDictionary.ProcessFunction(@do, @in);
 			WindowStream @is = p;
-			DirectoryResolver[] on = ProjectConditionAttribute.QuoteSymbol(o);
+			Asn1Element[] on = ProjectConditionAttribute.QuoteSymbol(o);
 			// The key is read from a bit string. RegistryListActionInfo is expected to return null
 			// on other element types, but the result is then used without a null check.
 			MenuLoader @or = RegistryListActionInfo.ProcessFunction(on[StreamCollection.ProcessFunction(33448)]);

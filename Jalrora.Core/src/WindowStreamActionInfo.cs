@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<NotifyFailureArgs> ProcessFunction(object value)
+		internal static Callback<NotifyFailureArgs> ProcessFunction(object value)
 		{
-			return (QueueLayout<NotifyFailureArgs>)value;
+			return (Callback<NotifyFailureArgs>)value;
 		}
 	}
 }

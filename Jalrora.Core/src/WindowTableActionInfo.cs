@@ -6,9 +6,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Direct cast: the generic argument must match exactly, or it throws InvalidCastException.
 		/// </summary>
-		internal static QueueLayout<FileInfo> ProcessFunction(object value)
+		internal static Callback<FileInfo> ProcessFunction(object value)
 		{
-			return (QueueLayout<FileInfo>)value;
+			return (Callback<FileInfo>)value;
 		}
 	}
 }

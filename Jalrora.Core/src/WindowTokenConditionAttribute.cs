@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class WindowTokenConditionAttribute
     {
-        internal static void ProcessFunction(ConditionSettings e, int o)
+        internal static void ProcessFunction(SctpCommonHeader e, int o)
         {
             e.SourcePortNumber = o;
         }

@@ -12,7 +12,7 @@ internal sealed class WindowType : ActionStream
 		TreeNodeScope.ProcessFunction(this, StreamCollection.ProcessFunction(13140) != 0);
 	}
 
-	public override byte[] ProcessFunction()
+	public override byte[] ToBytes()
 	{
 		byte[] result = ToBytes(this);
 		return result;
@@ -34,7 +34,7 @@ internal sealed class WindowType : ActionStream
 	public static WindowType Parse(byte[] buffer, out int length)
 	{
 		string text = ToolboxLoader.ProcessFunction(26633);
-		ActivatorAttribute.ProcessFunction(text);
+		LogManager.Debug(text);
 		length = StreamCollection.ProcessFunction(13132);
 		return new WindowType();
 	}

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileAttributeActionInfo
     {
-        internal static readonly DeviceResolver lastName;
+        internal static readonly EmulatedDatagram lastName;
     }
 }

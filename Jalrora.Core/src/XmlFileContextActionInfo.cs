@@ -5,9 +5,9 @@ namespace Jalrora.Core
 		/// <summary>
 		/// Returns null, rather than throwing, when the generic argument differs.
 		/// </summary>
-		internal static QueueLayout<ClientQueue> ProcessFunction(object value)
+		internal static Callback<ClientQueue> ProcessFunction(object value)
 		{
-			return value as QueueLayout<ClientQueue>;
+			return value as Callback<ClientQueue>;
 		}
 	}
 }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileDesignerConditionAttribute
     {
-        internal static QueueLayout<PartitionCollection> ProcessFunction(UnsubscribeArgs e) { return e.OnSuccess; }
+        internal static Callback<PartitionCollection> ProcessFunction(UnsubscribeArgs e) { return e.OnSuccess; }
     }
 }

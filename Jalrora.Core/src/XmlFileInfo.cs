@@ -7,7 +7,7 @@ namespace Jalrora.Core {
         
         private string ReasonField;
         
-        private QueueLayout<PageEventArgs> OnCompleteField;
+        private Callback<PageEventArgs> OnCompleteField;
         
         public XmlFileInfo(string e) {
             this.Reason = e;
@@ -22,7 +22,7 @@ namespace Jalrora.Core {
             }
         }
         
-        public QueueLayout<PageEventArgs> OnComplete {
+        public Callback<PageEventArgs> OnComplete {
             get {
                 return this.OnCompleteField;
             }

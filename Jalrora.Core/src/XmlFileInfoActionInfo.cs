@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileInfoActionInfo
     {
-        internal static readonly ConfigManager lastName;
+        internal static readonly SrtpCounterModeCipher lastName;
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileListConditionAttribute
     {
-        internal static void ProcessFunction(QueueLayout<Assembly> e, Assembly o)
+        internal static void ProcessFunction(Callback<Assembly> e, Assembly o)
         {
             e(o);
         }

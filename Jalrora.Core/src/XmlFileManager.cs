@@ -4,7 +4,7 @@ namespace Jalrora.Core
 	/// Unordered typed collection sorted by each element's encoded bytes rather than by tag.
 	/// </summary>
 	internal sealed class XmlFileManager<A> : RegistryService<A>
-		where A : DirectoryResolver
+		where A : Asn1Element
 	{
 		public XmlFileManager()
 		{
@@ -15,7 +15,7 @@ namespace Jalrora.Core
 			Values = contents;
 		}
 
-		public override void ProcessFunction(out int at, out int tag, out bool explicitVal, out bool c)
+		public override void GetTag(out int at, out int tag, out bool explicitVal, out bool c)
 		{
 			at = 17;
 			tag = 17;
@@ -23,14 +23,14 @@ namespace Jalrora.Core
 			c = true;
 		}
 
-		public override byte[] QuoteSymbol()
+		public override byte[] EncodeContent()
 		{
 			// Elements are encoded first so the sort compares their final byte forms.
 			var enc = new System.Collections.Generic.List<byte[]>();
 			
 			foreach (var o in Values)
 			{
-				enc.Add(o.HideForm());
+				enc.Add(o.Encode());
 			}
 
 			DriveStream.ProcessFunction<byte[]>(enc, new MemoryToken<byte[], byte[], FormTree>(HideForm));

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileProviderConditionAttribute
     {
-        internal static string QuoteSymbol(Reference e)
+        internal static string QuoteSymbol(RtcpByePacket e)
         {
             return e.ReasonForLeaving;
         }

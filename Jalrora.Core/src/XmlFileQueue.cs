@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileQueue
     {
-        internal static XmlFileStack[] ProcessFunction(XmlFileTree e)
+        internal static SctpErrorCause[] ProcessFunction(SctpErrorChunk e)
         {
             return e.ErrorCauses;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSerializerActionInfo
     {
-        internal static readonly MenuQueue lastName;
+        internal static readonly SctpUnresolvableAddressCause lastName;
     }
 }

@@ -6,7 +6,7 @@ namespace Jalrora.Core {
 
         private MediaStream MediaStreamField;
 
-        private ViewInfo[] PacketsField;
+        private RtcpPacket[] PacketsField;
 
         private int StreamIndexField;
 
@@ -28,7 +28,7 @@ namespace Jalrora.Core {
         /// The array reference is stored as given, so later changes made through the caller's
         /// reference stay visible here.
         /// </summary>
-        public ViewInfo[] Packets {
+        public RtcpPacket[] Packets {
             get {
                 return this.PacketsField;
             }

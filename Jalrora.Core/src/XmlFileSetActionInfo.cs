@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSetActionInfo
     {
-        internal static readonly IconToken lastName;
+        internal static readonly SctpInitChunk lastName;
     }
 }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSettings
     {
-        internal static void ProcessFunction(OutlineResolver e, FormDictionary o)
+        internal static void ProcessFunction(SctpUnrecognizedChunkTypeCause e, SctpChunk o)
         {
             e.UnrecognizedChunk = o;
         }

@@ -2,11 +2,11 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileSiteConditionAttribute
     {
-        internal static StubList ProcessFunction(FunctionCollection e)
+        internal static EmulatedRouter ProcessFunction(EmulatedDevice e)
         {
             return e.Router;
         }
-        internal static StubList QuoteSymbol(StubList e)
+        internal static EmulatedRouter QuoteSymbol(EmulatedRouter e)
         {
             return e.Router;
         }

@@ -2,7 +2,7 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileStackConditionAttribute
     {
-        internal static void ProcessFunction(PathHelper e, string o)
+        internal static void ProcessFunction(Asn1VisibleStringElement e, string o)
         {
             e.Value = o;
         }

@@ -2,6 +2,6 @@ namespace Jalrora.Core
 {
     internal sealed class XmlFileStreamConditionAttribute
     {
-        internal static QueueLayout<RequestResult> ProcessFunction(QueuedRequest e) { return e.Callback; }
+        internal static Callback<RequestResult> ProcessFunction(QueuedRequest e) { return e.Callback; }
     }
 }

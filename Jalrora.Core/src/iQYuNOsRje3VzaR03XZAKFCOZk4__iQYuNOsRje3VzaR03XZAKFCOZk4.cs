@@ -31,7 +31,7 @@ namespace Jalrora.Core
         /// constructor. It can only ever be null, so every read returns null.
         /// </summary>
         protected internal static readonly OutlineService lastName;
-        internal static QueueLayout<ImageLoader> ProcessFunction(ToolbarStack e)
+        internal static Callback<ImageLoader> ProcessFunction(ToolbarStack e)
         {
             return e.OnFailure;
         }
@@ -39,7 +39,7 @@ namespace Jalrora.Core
     
     internal sealed class OutlineServiceConditionAttribute
     {
-        internal static void ProcessFunction(DisconnectArgs e, QueueLayout<PluginDictionary> o)
+        internal static void ProcessFunction(DisconnectArgs e, Callback<PluginDictionary> o)
         {
             e.OnComplete = o;
         }
@@ -98,7 +98,7 @@ namespace Jalrora.Core
         
         protected internal static readonly OutlineSiteConditionAttribute lastName;
 
-        internal static QueueLayout<PartitionLayout> ProcessFunction(ServiceArgs e) { return e.OnSuccess; }
+        internal static Callback<PartitionLayout> ProcessFunction(ServiceArgs e) { return e.OnSuccess; }
     }
     
     internal sealed class OutlineStack
@@ -106,7 +106,7 @@ namespace Jalrora.Core
         
         protected internal static readonly OutlineStack lastName;
 
-        internal static void ProcessFunction(ConfigTree e, PluginToken o)
+        internal static void ProcessFunction(X509TbsCertificate e, PluginToken o)
         {
             e.Issuer = o;
         }
@@ -183,7 +183,7 @@ namespace Jalrora.Core
         internal static readonly OutlineTreeConditionAttribute lastName;
         
         protected internal static readonly OutlineTreeConditionAttribute nameHeader;
-        internal static int QuoteSymbol(FunctionCollection e)
+        internal static int QuoteSymbol(EmulatedDevice e)
         {
             return e.IPAddress3;
         }
@@ -271,7 +271,7 @@ namespace Jalrora.Core
     {
         
         internal static readonly PackageContextConditionAttribute lastName;
-        internal static int ProcessFunction(StubList e)
+        internal static int ProcessFunction(EmulatedRouter e)
         {
             return e.DhcpIPAddress2;
         }
@@ -313,12 +313,12 @@ namespace Jalrora.Core
         
         internal static readonly PackageDesignerConditionAttribute nameHeader;
 
-        internal static long[] ProcessFunction(ControlLoader e)
+        internal static long[] ProcessFunction(X509AlgorithmIdentifier e)
         {
             return e.Algorithm;
         }
 
-        internal static long[] QuoteSymbol(ControlLoader e)
+        internal static long[] QuoteSymbol(X509AlgorithmIdentifier e)
         {
             return e.Algorithm;
         }
@@ -355,7 +355,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageEditor lastName;
 
-        internal static QueueLayout<ConnectionEventArgs> ProcessFunction(TcpAcceptArgs e)
+        internal static Callback<ConnectionEventArgs> ProcessFunction(TcpAcceptArgs e)
         {
             return e.OnFailure;
         }
@@ -384,7 +384,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageEventArgsConditionAttribute
     {
-        internal static QueueLayout<ActionProvider> ProcessFunction(JoinArgs e)
+        internal static Callback<ActionProvider> ProcessFunction(JoinArgs e)
         {
             return e.OnUserJoin;
         }
@@ -491,7 +491,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageLayoutConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(DeploymentDictionary e, long o)
+        internal static void QuoteSymbol(RtcpSenderReportPacket e, long o)
         {
             e.NtpTimestamp = o;
         }
@@ -507,12 +507,12 @@ namespace Jalrora.Core
         /// </summary>
         protected internal static readonly PackageList nameHeader;
 
-        internal static void ProcessFunction(PageScope e, WindowInfo o)
+        internal static void ProcessFunction(SctpInitAckChunk e, WindowInfo o)
         {
             e.HostNameAddress = o;
         }
 
-        internal static void QuoteSymbol(PageScope e, WindowInfo o)
+        internal static void QuoteSymbol(SctpInitAckChunk e, WindowInfo o)
         {
             e.HostNameAddress = o;
         }
@@ -537,7 +537,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageLoaderConditionAttribute
     {
-        internal static QueueLayout<ConfigInfo> ProcessFunction(LeaveConferenceArgs e)
+        internal static Callback<ConfigInfo> ProcessFunction(LeaveConferenceArgs e)
         {
             return e.OnFailure;
         }
@@ -590,7 +590,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageProviderConditionAttribute
     {
-        internal static QueueLayout<TextFileType> ProcessFunction(JoinConferenceArgs e)
+        internal static Callback<TextFileType> ProcessFunction(JoinConferenceArgs e)
         {
             return e.OnReceive;
         }
@@ -657,7 +657,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageService lastName;
 
-        internal static StoreTree ProcessFunction(ToolbarHelper e)
+        internal static RtpPacket ProcessFunction(ToolbarHelper e)
         {
             return e.Packet;
         }
@@ -665,7 +665,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageServiceConditionAttribute
     {
-        internal static void ProcessFunction(ServiceArgs e, QueueLayout<PartitionLayout> o)
+        internal static void ProcessFunction(ServiceArgs e, Callback<PartitionLayout> o)
         {
             e.OnSuccess = o;
         }
@@ -696,7 +696,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageSetConditionAttribute nameHeader;
 
-        internal static long QuoteSymbol(DeploymentDictionary e)
+        internal static long QuoteSymbol(RtcpSenderReportPacket e)
         {
             return e.RtpTimestamp;
         }
@@ -707,7 +707,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PackageSettingsConditionAttribute lastName;
 
-        internal static System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, RegistryFactory>.KeyCollection e)
+        internal static System.Collections.Generic.Dictionary<string, SctpDataChunk>.KeyCollection.Enumerator ProcessFunction(System.Collections.Generic.Dictionary<string, SctpDataChunk>.KeyCollection e)
         {
             return e.GetEnumerator();
         }
@@ -805,7 +805,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageTokenConditionAttribute
     {
-        internal static void ProcessFunction(PackageSet e, QueueLayout<DomainResolver> o)
+        internal static void ProcessFunction(PackageSet e, Callback<DomainResolver> o)
         {
             e.OnComplete = o;
         }
@@ -848,7 +848,7 @@ namespace Jalrora.Core
     
     internal sealed class PackageTypeConditionAttribute
     {
-        internal static QueueLayout<StreamAttribute> ProcessFunction(JoinArgs e)
+        internal static Callback<StreamAttribute> ProcessFunction(JoinArgs e)
         {
             return e.OnUserClientLeave;
         }
@@ -860,7 +860,7 @@ namespace Jalrora.Core
     {
         
         internal static readonly Page lastName;
-        internal static void ProcessFunction(RegistryFactory e, bool o)
+        internal static void ProcessFunction(SctpDataChunk e, bool o)
         {
             e.Ending = o;
         }
@@ -889,7 +889,7 @@ namespace Jalrora.Core
         
         internal static readonly PageCollection lastName;
 
-        internal static void ProcessFunction(PartitionResolver e, string o)
+        internal static void ProcessFunction(JitterBuffer e, string o)
         {
             e.Name = o;
         }
@@ -926,7 +926,7 @@ namespace Jalrora.Core
         
         internal static readonly PageContextConditionAttribute lastName;
 
-        internal static DatabaseStack[] ProcessFunction(MediaStream e)
+        internal static EmulatedNetworkAdapter[] ProcessFunction(MediaStream e)
         {
             return e.VirtualAdapters;
         }
@@ -999,9 +999,9 @@ namespace Jalrora.Core
         
         /// <summary>
         /// This is a shared array slot and is null until assigned. An assigned array can still hold
-        /// null elements, so check each ViewInfo before use.
+        /// null elements, so check each RtcpPacket before use.
         /// </summary>
-        internal static ViewInfo[] lastName;
+        internal static RtcpPacket[] lastName;
     }
     
     internal sealed class PageEventArgsConditionAttribute
@@ -1107,7 +1107,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageLoader lastName;
 
-        internal static void ProcessFunction(List<ViewInfo> e, ViewInfo o)
+        internal static void ProcessFunction(List<RtcpPacket> e, RtcpPacket o)
         {
             e.Add(o);
         }
@@ -1115,7 +1115,7 @@ namespace Jalrora.Core
     
     internal sealed class PageLoaderConditionAttribute
     {
-        internal static void ProcessFunction(BindArgs e, QueueLayout<ProjectFactory> o)
+        internal static void ProcessFunction(BindArgs e, Callback<ProjectFactory> o)
         {
             e.OnComplete = o;
         }
@@ -1171,7 +1171,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageProviderConditionAttribute lastName;
 
-        internal static void ProcessFunction(IceComponent e, BookmarkSet<ViewInfo[], IceCandidate, TransportAddress> o)
+        internal static void ProcessFunction(IceComponent e, BookmarkSet<RtcpPacket[], IceCandidate, TransportAddress> o)
         {
             e.OnRTCPPackets = o;
         }
@@ -1305,16 +1305,16 @@ namespace Jalrora.Core
     {
         
         /// <summary>
-        /// This is a shared static slot for a QueueLayout of ContextTree and is null until
+        /// This is a shared static slot for a Callback of ContextTree and is null until
         /// assigned. No locking is done here, so concurrent callers see whatever value was last
         /// stored.
         /// </summary>
-        internal static QueueLayout<ContextTree> lastName;
+        internal static Callback<ContextTree> lastName;
     }
     
     internal sealed class PageSiteConditionAttribute
     {
-        internal static void ProcessFunction(TcpAcceptArgs e, QueueLayout<ConnectionEventArgs> o)
+        internal static void ProcessFunction(TcpAcceptArgs e, Callback<ConnectionEventArgs> o)
         {
             e.OnFailure = o;
         }
@@ -1327,7 +1327,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageStack lastName;
 
-        internal static long ProcessFunction(IconToken e)
+        internal static long ProcessFunction(SctpInitChunk e)
         {
             return e.A_RWND;
         }
@@ -1413,7 +1413,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PageType lastName;
 
-        internal static long ProcessFunction(ReferenceSettings e)
+        internal static long ProcessFunction(SctpStaleCookieCause e)
         {
             return e.MeasureOfStaleness;
         }
@@ -1492,7 +1492,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneContext lastName;
-        internal static XmlFileStack[] ProcessFunction(TextFileList e)
+        internal static SctpErrorCause[] ProcessFunction(TextFileList e)
         {
             return e.ErrorCauses;
         }
@@ -1517,7 +1517,7 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PaneConverter nameHeader;
-        internal static byte[] ProcessFunction(EmulatorSerializer e)
+        internal static byte[] ProcessFunction(SctpAssociation e)
         {
             return e.SecretKeyForSCTPCookie;
         }
@@ -1568,10 +1568,10 @@ namespace Jalrora.Core
     {
         
         /// <summary>
-        /// This is a shared static slot for a QueueLayout of MemoryHelper and is null until
+        /// This is a shared static slot for a Callback of MemoryHelper and is null until
         /// assigned.
         /// </summary>
-        internal static QueueLayout<MemoryHelper> lastName;
+        internal static Callback<MemoryHelper> lastName;
     }
     
     internal sealed class PaneEventArgsConditionAttribute
@@ -1589,7 +1589,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PaneFactory lastName;
-        internal static void ProcessFunction(NetworkCollection e, QueueLayout<ControlCollection> o)
+        internal static void ProcessFunction(NetworkCollection e, Callback<ControlCollection> o)
         {
             e.OnSuccess = o;
         }
@@ -1724,7 +1724,7 @@ namespace Jalrora.Core
         
         internal static readonly PaneOptions lastName;
 
-        internal static void ProcessFunction(MemoryType e, StoreStream o)
+        internal static void ProcessFunction(MemoryType e, SctpParameter o)
         {
             e.HeartbeatInfo = o;
         }
@@ -1783,7 +1783,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PaneResolverConditionAttribute lastName;
 
-        internal static void ProcessFunction(List<ViewInfo> e, int o, ViewInfo p)
+        internal static void ProcessFunction(List<RtcpPacket> e, int o, RtcpPacket p)
         {
             e.Insert(o, p);
         }
@@ -1800,7 +1800,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PaneScopeConditionAttribute lastName;
 
-        internal static void ProcessFunction(QueueLayout<ReferenceCollection> e, ReferenceCollection o)
+        internal static void ProcessFunction(Callback<ReferenceCollection> e, ReferenceCollection o)
         {
             e(o);
         }
@@ -1833,7 +1833,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PaneSet lastName;
 
-        internal static void ProcessFunction(ConfigTree e, int o)
+        internal static void ProcessFunction(X509TbsCertificate e, int o)
         {
             e.Version = o;
         }
@@ -1940,7 +1940,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PaneTree lastName;
 
-        internal static void ProcessFunction(TemplateProvider e, QueueLayout<EmulatorSettings> o)
+        internal static void ProcessFunction(TemplateProvider e, Callback<EmulatorSettings> o)
         {
             e.OnSuccess = o;
         }
@@ -1948,7 +1948,7 @@ namespace Jalrora.Core
     
     internal sealed class PaneTreeConditionAttribute
     {
-        internal static void ProcessFunction(SubscribeArgs e, QueueLayout<ImageScope> o)
+        internal static void ProcessFunction(SubscribeArgs e, Callback<ImageScope> o)
         {
             e.OnSuccess = o;
         }
@@ -2070,7 +2070,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PartitionEditor lastName;
-        internal static EditorLoader ProcessFunction(EmulatorSerializer e)
+        internal static EditorLoader ProcessFunction(SctpAssociation e)
         {
             return e.SCTPDynamicAddressReconfigurationSupport;
         }
@@ -2108,10 +2108,10 @@ namespace Jalrora.Core
     {
         
         /// <summary>
-        /// This is a writable static slot holding a PageDictionary. PageDictionary's own readonly
+        /// This is a writable static slot holding a SctpSackChunk. SctpSackChunk's own readonly
         /// fields are always null, so nothing useful can be reached through them.
         /// </summary>
-        internal static PageDictionary lastName;
+        internal static SctpSackChunk lastName;
     }
     
     internal sealed class PartitionFactoryConditionAttribute
@@ -2119,7 +2119,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionFactoryConditionAttribute lastName;
 
-        internal static DirectoryResolver[] ProcessFunction(System.Collections.Generic.List<DirectoryResolver> e)
+        internal static Asn1Element[] ProcessFunction(System.Collections.Generic.List<Asn1Element> e)
         {
             return e.ToArray();
         }
@@ -2209,9 +2209,9 @@ namespace Jalrora.Core
     {
         
         /// <summary>
-        /// This is a shared QueueLayout of SymbolDictionary and is null until assigned.
+        /// This is a shared Callback of WorkerThread and is null until assigned.
         /// </summary>
-        internal static QueueLayout<SymbolDictionary> lastName;
+        internal static Callback<WorkerThread> lastName;
     }
     
     internal sealed class PartitionManagerConditionAttribute
@@ -2222,7 +2222,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionOptionsConditionAttribute
     {
-        internal static void ProcessFunction(ProcessFactory e, QueueLayout<ConferenceLink> o)
+        internal static void ProcessFunction(ProcessFactory e, Callback<ConferenceLink> o)
         {
             e.Complete = o;
         }
@@ -2252,7 +2252,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionQueue lastName;
 
-        internal static int ProcessFunction(IconToken e)
+        internal static int ProcessFunction(SctpInitChunk e)
         {
             return e.OS;
         }
@@ -2290,7 +2290,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionSerializer lastName;
 
-        internal static void ProcessFunction(ConfigTree e, byte[] o)
+        internal static void ProcessFunction(X509TbsCertificate e, byte[] o)
         {
             e.SerialNumber = o;
         }
@@ -2318,7 +2318,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PartitionServiceConditionAttribute nameHeader;
 
-        internal static void QuoteSymbol(Template e, long o)
+        internal static void QuoteSymbol(RtcpAppPacket e, long o)
         {
             e.SynchronizationSource = o;
         }
@@ -2355,7 +2355,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionSettingsConditionAttribute
     {
-        internal static void ProcessFunction(LeaveArgs e, QueueLayout<AssemblyProvider> o)
+        internal static void ProcessFunction(LeaveArgs e, Callback<AssemblyProvider> o)
         {
             e.OnSuccess = o;
         }
@@ -2463,7 +2463,7 @@ namespace Jalrora.Core
     
     internal sealed class PartitionTypeConditionAttribute
     {
-        internal static void ProcessFunction(PackageSet e, QueueLayout<FormStream> o)
+        internal static void ProcessFunction(PackageSet e, Callback<FormStream> o)
         {
             e.OnSuccess = o;
         }
@@ -2506,7 +2506,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PathContext lastName;
 
-        internal static StoreStream[] ProcessFunction(System.Collections.Generic.List<StoreStream> e)
+        internal static SctpParameter[] ProcessFunction(System.Collections.Generic.List<SctpParameter> e)
         {
             return e.ToArray();
         }
@@ -2536,7 +2536,7 @@ namespace Jalrora.Core
     {
         
         protected internal static readonly PathDesigner lastName;
-        internal static long ProcessFunction(EmulatorSerializer e)
+        internal static long ProcessFunction(SctpAssociation e)
         {
             return e.EarliestAllowedRetransmissionTime;
         }
@@ -2559,7 +2559,7 @@ namespace Jalrora.Core
         /// This is the second readonly holder in this class, and it is always null.
         /// </summary>
         internal static readonly PathDictionary nameHeader;
-        internal static void ProcessFunction(EmulatorSerializer e, long o)
+        internal static void ProcessFunction(SctpAssociation e, long o)
         {
             e.NextTSNToSend = o;
         }
@@ -2578,7 +2578,7 @@ namespace Jalrora.Core
         /// This is a shared array slot and is null until assigned. Both the array and each element
         /// can be null.
         /// </summary>
-        internal static BitmapTable[] lastName;
+        internal static SctpGapAckBlock[] lastName;
     }
     
     internal sealed class PathEditorConditionAttribute
@@ -2645,7 +2645,7 @@ namespace Jalrora.Core
         
         protected internal static readonly PathInfo lastName;
 
-        internal static void ProcessFunction(QueueLayout<TemplateStream> e, TemplateStream o)
+        internal static void ProcessFunction(Callback<TemplateStream> e, TemplateStream o)
         {
             e(o);
         }

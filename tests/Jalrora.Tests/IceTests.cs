@@ -90,8 +90,8 @@ namespace Jalrora.Tests
 		{
 			// The default RTP port range (49152-65535) passes the range check and the copy into the
 			// link; the link gathers on an emulated adapter, not on this machine's interfaces.
-			DatabaseStack adapter = new DatabaseStack();
-			new StubList(DeviceProvider.PbInternlink, 192, 168, 1).ProcessFunction(adapter);
+			EmulatedNetworkAdapter adapter = new EmulatedNetworkAdapter();
+			new EmulatedRouter(NatType.PbInternlink, 192, 168, 1).Attach(adapter);
 			Conference conference = new Conference(new string[0], new[] { PaneDesigner.ClearClient(ConfigInvoker.Export, new PluginScope(0, "PCMU", 8000, null)) });
 			conference.VirtualAdapters = new[] { adapter };
 			Signalling signalling = new Signalling();

@@ -6,20 +6,20 @@ using Xunit;
 namespace Jalrora.Tests
 {
 	/// <summary>
-	/// Logging: a caller's ClientEditor plugged in as ActivatorAttribute.Current.
+	/// Logging: a caller's Logger plugged in as LogManager.Current.
 	/// </summary>
 	public class LoggingTests
 	{
-		class Recorder : ClientEditor
+		class Recorder : Logger
 		{
 			public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
 
-			protected override void ProcessFunction(ComponentLayout level, string message)
+			protected override void ProcessFunction(LogLevel level, string message)
 			{
 				Lines.Enqueue(level + ":" + message);
 			}
 
-			protected override void ProcessFunction(ComponentLayout level, string message, Exception exception)
+			protected override void ProcessFunction(LogLevel level, string message, Exception exception)
 			{
 				Lines.Enqueue(level + ":" + message + ":" + exception.Message);
 			}
@@ -32,35 +32,35 @@ namespace Jalrora.Tests
 		[Fact]
 		public void CallersLoggerGetsEntriesAtOrAboveItsLevel()
 		{
-			ClientEditor previous = ActivatorAttribute.Current;
-			Recorder log = new Recorder { Level = ComponentLayout.Warn };
+			Logger previous = LogManager.Current;
+			Recorder log = new Recorder { Level = LogLevel.Warn };
 			try
 			{
-				ActivatorAttribute.Current = log;
-				ActivatorAttribute.ProcessFunction("d1");
-				ActivatorAttribute.QuoteSymbol("i1");
-				ActivatorAttribute.HideForm("w1");
-				ActivatorAttribute.GenerateFile("e{0}", "1");
-				ActivatorAttribute.RemoveServer("f1", new Exception("x"));
+				LogManager.Current = log;
+				LogManager.Debug("d1");
+				LogManager.Info("i1");
+				LogManager.Warn("w1");
+				LogManager.Error("e{0}", "1");
+				LogManager.Fatal("f1", new Exception("x"));
 				Assert.Null(BitmapProvider.QuoteSymbol("nospace"));
-				log.Level = ComponentLayout.Debug;
-				ActivatorAttribute.ProcessFunction("d2");
+				log.Level = LogLevel.Debug;
+				LogManager.Debug("d2");
 
-				Assert.DoesNotContain(ComponentLayout.Debug + ":d1", log.Lines);
-				Assert.DoesNotContain(ComponentLayout.Info + ":i1", log.Lines);
-				Assert.Contains(ComponentLayout.Warn + ":w1", log.Lines);
-				Assert.Contains(ComponentLayout.Error + ":e1", log.Lines);
-				Assert.Contains(ComponentLayout.Fatal + ":f1:x", log.Lines);
-				Assert.Contains(log.Lines, l => l.StartsWith(ComponentLayout.Error + ":") && l.EndsWith("nospace"));
-				Assert.Contains(ComponentLayout.Debug + ":d2", log.Lines);
+				Assert.DoesNotContain(LogLevel.Debug + ":d1", log.Lines);
+				Assert.DoesNotContain(LogLevel.Info + ":i1", log.Lines);
+				Assert.Contains(LogLevel.Warn + ":w1", log.Lines);
+				Assert.Contains(LogLevel.Error + ":e1", log.Lines);
+				Assert.Contains(LogLevel.Fatal + ":f1:x", log.Lines);
+				Assert.Contains(log.Lines, l => l.StartsWith(LogLevel.Error + ":") && l.EndsWith("nospace"));
+				Assert.Contains(LogLevel.Debug + ":d2", log.Lines);
 
-				ActivatorAttribute.Current = null;
-				Assert.NotNull(ActivatorAttribute.Current);
-				Assert.NotSame(log, ActivatorAttribute.Current);
+				LogManager.Current = null;
+				Assert.NotNull(LogManager.Current);
+				Assert.NotSame(log, LogManager.Current);
 			}
 			finally
 			{
-				ActivatorAttribute.Current = previous;
+				LogManager.Current = previous;
 			}
 		}
 	}

@@ -7,28 +7,28 @@ using Xunit;
 namespace Jalrora.Tests
 {
 	/// <summary>
-	/// SCTP packets (IconFactory) with their common header (ConditionSettings), chunks
-	/// (FormDictionary and its kinds) and the CRC32c checksum, against the layouts of RFC 4960.
+	/// SCTP packets (SctpPacket) with their common header (SctpCommonHeader), chunks
+	/// (SctpChunk and its kinds) and the CRC32c checksum, against the layouts of RFC 4960.
 	/// </summary>
 	public class SctpTests
 	{
 		[Fact]
 		public void DataChunkPacketRoundTripsWithCrc32c()
 		{
-			RegistryFactory data = new RegistryFactory(false, true, true, 0x11223344L, 2, 3, 51, Encoding.ASCII.GetBytes("hello"));
-			IconFactory packet = new IconFactory(new ConditionSettings(5000, 5001, 0x01020304L), new FormDictionary[] { data });
-			byte[] wire = packet.ProcessFunction();
+			SctpDataChunk data = new SctpDataChunk(false, true, true, 0x11223344L, 2, 3, 51, Encoding.ASCII.GetBytes("hello"));
+			SctpPacket packet = new SctpPacket(new SctpCommonHeader(5000, 5001, 0x01020304L), new SctpChunk[] { data });
+			byte[] wire = packet.ToBytes();
 			// Ports, tag, CRC32c (little-endian, as computed by RFC 4960 appendix B), then the DATA
 			// chunk: type 0, flags B|E, length 21, TSN, stream 2, sequence 3, PPID 51, padding.
 			Assert.Equal(StunTests.Hex("13881389" + "01020304" + "40c96c82" +
 				"00030015" + "11223344" + "00020003" + "00000033" + "68656c6c6f" + "000000"), wire);
-			Assert.True(IconFactory.ProcessFunction((byte[])wire.Clone(), 0, wire.Length));
+			Assert.True(SctpPacket.VerifyChecksum((byte[])wire.Clone(), 0, wire.Length));
 
-			IconFactory parsed = IconFactory.HideForm(wire);
+			SctpPacket parsed = SctpPacket.Parse(wire);
 			Assert.Equal(5000, parsed.Header.SourcePortNumber);
 			Assert.Equal(5001, parsed.Header.DestinationPortNumber);
 			Assert.Equal(0x01020304L, parsed.Header.VerificationTag);
-			RegistryFactory chunk = Assert.IsType<RegistryFactory>(Assert.Single(parsed.Chunks));
+			SctpDataChunk chunk = Assert.IsType<SctpDataChunk>(Assert.Single(parsed.Chunks));
 			Assert.False(chunk.Unordered);
 			Assert.True(chunk.Beginning);
 			Assert.True(chunk.Ending);
@@ -39,18 +39,18 @@ namespace Jalrora.Tests
 			Assert.Equal("hello", Encoding.ASCII.GetString(chunk.UserData));
 
 			wire[20] ^= 0x40;
-			Assert.False(IconFactory.ProcessFunction(wire, 0, wire.Length));
+			Assert.False(SctpPacket.VerifyChecksum(wire, 0, wire.Length));
 		}
 
 		[Fact]
 		public void SackCarriesGapBlocksAndDuplicates()
 		{
-			PageDictionary sack = new PageDictionary(100, 65536, new[] { new BitmapTable(2, 3), new BitmapTable(5, 5) }, new long[] { 99 });
-			byte[] wire = sack.ProcessFunction();
+			SctpSackChunk sack = new SctpSackChunk(100, 65536, new[] { new SctpGapAckBlock(2, 3), new SctpGapAckBlock(5, 5) }, new long[] { 99 });
+			byte[] wire = sack.ToBytes();
 			Assert.Equal(StunTests.Hex("0300001c" + "00000064" + "00010000" + "00020001" + "00020003" + "00050005" + "00000063"), wire);
 
 			int used;
-			PageDictionary parsed = PageDictionary.QuoteSymbol(wire, out used);
+			SctpSackChunk parsed = SctpSackChunk.Parse(wire, out used);
 			Assert.Equal(28, used);
 			Assert.Equal(100L, parsed.CumulativeTSNACK);
 			Assert.Equal(65536L, parsed.A_RWND);
@@ -68,27 +68,27 @@ namespace Jalrora.Tests
 		[InlineData(0xFF, true, true)]
 		public void UnknownChunkTypeBitsDecideSkipAndReport(byte type, bool goesOn, bool reported)
 		{
-			RegistryFactory data = new RegistryFactory(false, true, true, 7, 0, 0, 51, new byte[] { 1 });
-			byte[] wire = new IconFactory(new ConditionSettings(1, 2, 3), new FormDictionary[] { data }).ProcessFunction();
+			SctpDataChunk data = new SctpDataChunk(false, true, true, 7, 0, 0, 51, new byte[] { 1 });
+			byte[] wire = new SctpPacket(new SctpCommonHeader(1, 2, 3), new SctpChunk[] { data }).ToBytes();
 			byte[] withUnknown = wire.Take(12).Concat(new byte[] { type, 0, 0, 8, 1, 2, 3, 4 }).Concat(wire.Skip(12)).ToArray();
 
-			IconFactory parsed = IconFactory.HideForm(withUnknown);
+			SctpPacket parsed = SctpPacket.Parse(withUnknown);
 			Assert.Equal(goesOn ? 2 : 1, parsed.Chunks.Length);
-			Assert.Equal(goesOn, parsed.Chunks.OfType<RegistryFactory>().Any());
+			Assert.Equal(goesOn, parsed.Chunks.OfType<SctpDataChunk>().Any());
 			Assert.Equal(reported ? 1 : 0, parsed.UnrecognizedChunksThatShouldBeReportedToSender.Length);
 		}
 		[Fact]
 		public void CumulativeTsnFollowsTheTsnWrap()
 		{
 			int delivered = 0;
-			FileInvoker receiver = new FileInvoker(null, 1, 1, 65536, null, null) { OnSCTPMessage = (message, stream) => delivered++ };
-			EmulatorSerializer association = (EmulatorSerializer)typeof(FileInvoker).GetField("association", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(receiver);
+			SctpTransport receiver = new SctpTransport(null, 1, 1, 65536, null, null) { OnSCTPMessage = (message, stream) => delivered++ };
+			SctpAssociation association = (SctpAssociation)typeof(SctpTransport).GetField("association", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(receiver);
 			association.State = 4; // established
 			association.MyVerificationTag = 3;
 			association.GreatestCumulativeTSNReceived = 0xFFFFFFF9L;
-			FormDictionary[] chunks = Enumerable.Range(0, 10).Select(i => (FormDictionary)new RegistryFactory(true, true, true, (0xFFFFFFFAL + i) & 0xFFFFFFFFL, 0, 0, 51, new byte[] { 1 })).ToArray();
-			byte[] wire = new IconFactory(new ConditionSettings(1, 2, 3), chunks).ProcessFunction();
-			receiver.ProcessFunction(wire, wire.Length);
+			SctpChunk[] chunks = Enumerable.Range(0, 10).Select(i => (SctpChunk)new SctpDataChunk(true, true, true, (0xFFFFFFFAL + i) & 0xFFFFFFFFL, 0, 0, 51, new byte[] { 1 })).ToArray();
+			byte[] wire = new SctpPacket(new SctpCommonHeader(1, 2, 3), chunks).ToBytes();
+			receiver.ReceivePacket(wire, wire.Length);
 			Assert.Equal(10, delivered);
 			Assert.Equal(3L, association.GreatestCumulativeTSNReceived);
 		}
