@@ -676,7 +676,7 @@ namespace Jalrora.Core
             { 4020, 0m },
             { 4024, 0m },
             { 4028, 0m },
-            // Debug-SynchronizedRandom.ProcessFunction-4096.cs
+            // SynchronizedRandom.cs
             { 4032, 0m },
             { 4036, 0m },
             { 4040, 9223372036854775807m },
@@ -685,7 +685,7 @@ namespace Jalrora.Core
             { 4056, 0m },
             { 4060, 0m },
             { 4064, 0m },
-            // Debug-WorkerThread.ProcessFunction-4150.cs
+            // WorkerThread.cs
             { 4068, 1m },
             { 4072, 0m },
             // OutlineDesigner.cs
@@ -769,7 +769,7 @@ namespace Jalrora.Core
             // SolutionManager.cs
             { 4936, 0m },
             { 4940, 1m },
-            // Jalrora.CoreDeviceEventArgs.cs
+            // HttpTransfer.cs
             { 4944, 5m },
             { 4948, 0m },
             { 4952, 1m },
@@ -1197,7 +1197,7 @@ namespace Jalrora.Core
             { 8264, 0m },
             { 8268, 0m },
             { 8272, 0m },
-            // LinkSettingsBase.ORIGINAL.cs
+            // LinkSettingsBase.cs
             { 8344, 1m },
             { 8348, 65535m },
             { 8352, 1m },
@@ -2273,7 +2273,7 @@ namespace Jalrora.Core
             { 13176, 1m },
             { 13180, 0m },
             { 13184, 1m },
-            // StreamResetEvent.SctpDataChunk.cs
+            // SctpDataChunk.cs
             { 13188, 0m },
             { 13192, 1m },
             { 13196, 0m },
@@ -2304,7 +2304,7 @@ namespace Jalrora.Core
             { 13296, 0m },
             { 13300, 0m },
             { 13304, 0m },
-            // ParameterTest.SctpErrorChunk.cs
+            // SctpErrorChunk.cs
             { 13308, 0m },
             { 13312, 0m },
             { 13316, 1m },
@@ -2316,7 +2316,7 @@ namespace Jalrora.Core
             { 13340, 0m },
             { 13344, 1m },
             { 13348, 0m },
-            // Cookie.SctpErrorCause.cs
+            // SctpErrorCause.cs
             { 13352, 0m },
             { 13356, 0m },
             { 13360, 0m },
@@ -2334,7 +2334,7 @@ namespace Jalrora.Core
             { 13408, 12m },
             { 13412, 13m },
             { 13416, 0m },
-            // AbortAssociation.SctpInvalidStreamIdentifierCause.cs
+            // SctpInvalidStreamIdentifierCause.cs
             { 13420, 8m },
             { 13424, 4m },
             { 13428, 8m },
@@ -2342,7 +2342,7 @@ namespace Jalrora.Core
             { 13436, 0m },
             { 13440, 0m },
             { 13444, 1m },
-            // OperationErrorEvent.SctpMissingMandatoryParameterCause.cs
+            // SctpMissingMandatoryParameterCause.cs
             { 13448, 8m },
             { 13452, 2m },
             { 13456, 0m },
@@ -2356,7 +2356,7 @@ namespace Jalrora.Core
             { 13488, 2m },
             { 13492, 0m },
             { 13496, 2m },
-            // Cookie.SctpStaleCookieCause.cs
+            // SctpStaleCookieCause.cs
             { 13500, 8m },
             { 13504, 8m },
             { 13508, 4m },
@@ -2365,16 +2365,16 @@ namespace Jalrora.Core
             { 13520, 0m },
             { 13524, 1m },
             { 13528, 0m },
-            // ShutdownCompleteEvent.SctpOutOfResourceCause.cs
+            // SctpOutOfResourceCause.cs
             { 13532, 4m },
             { 13536, 4m },
             { 13540, 4m },
-            // AssociationErrorEvent.SctpUnresolvableAddressCause.cs
+            // SctpUnresolvableAddressCause.cs
             { 13544, 4m },
             { 13548, 4m },
             { 13552, 0m },
             { 13556, 5m },
-            // StreamResetResponse.SctpUnrecognizedChunkTypeCause.cs
+            // SctpUnrecognizedChunkTypeCause.cs
             { 13560, 4m },
             { 13564, 4m },
             { 13568, 1m },
@@ -2382,7 +2382,7 @@ namespace Jalrora.Core
             { 13576, 4m },
             { 13580, 0m },
             { 13584, 6m },
-            // DataChunk.SctpInvalidMandatoryParameterCause.cs
+            // SctpInvalidMandatoryParameterCause.cs
             { 13588, 4m },
             { 13592, 4m },
             { 13596, 7m },
@@ -2900,7 +2900,7 @@ namespace Jalrora.Core
             { 16732, 0m },
             { 16736, 0m },
             { 16740, 0m },
-            // JalroraCore.cs
+            // DtlsClientAndTurnMessageViews.cs
             { 16744, 0m },
             { 16772, 0m },
             { 16776, 0m },
@@ -5303,15 +5303,15 @@ namespace Jalrora.Core
             { 34056, 2m }, // back-off doubles the previous timeout
             { 34060, 1000m }, // initial reconnect back-off in ms; not constrained by the code
             { 34064, 2m }, // default RetryMode: Intelligent (retry decided by error code, see 34576); 1 (None) never reconnected
-            // ServiceArgs++.cs
+            // ServiceAndUnsubscribeArgs.cs
             { 34068, 1m },
             { 34072, 0m }, // value is bmg-quoted, known valid JSON; 1 would check it
             // PublishArgs.cs
             { 34076, 1m },
             { 34080, 0m },
-            // SubscribeArgs++.cs
+            // SubscribeArgs.cs
             { 34084, 0m }, // as 34072
-            // ServiceArgs++.cs
+            // ServiceAndUnsubscribeArgs.cs
             { 34088, 0m }, // as 34072
             // ProcessProvider.cs
             { 34092, 0m },
@@ -5341,10 +5341,10 @@ namespace Jalrora.Core
             // SignallingClient.cs
             { 34372, 0m },
             { 34376, 1m },
-            // SignallingClient.2.cs
+            // SignallingClient.Events.cs
             { 34380, 8m }, // token = last N digits of the tick count; any length up to 18 works, 34384 must equal it
             { 34384, 8m }, // same as 34380
-            // Jalrora.Core.cs
+            // SignallingClient.ConnectLoop.cs
             { 34388, 0m },
             { 34392, 1m },
             { 34396, 0m },
@@ -5375,7 +5375,7 @@ namespace Jalrora.Core
             { 34496, 0m },
             { 34500, 0m },
             { 34504, 1m },
-            // SignallingClient.4.cs
+            // SignallingClient.ConnectBindSubscribe.cs
             { 34536, 25000m }, // default server timeout (ms) when the handshake reply gives none
             { 34540, 2147483647m },
             { 34544, 0m },
@@ -5447,7 +5447,7 @@ namespace Jalrora.Core
             { 34932, 1m },
             { 34936, 0m },
             { 34940, 0m },
-            // SignallingClient.6.cs
+            // SignallingClient.RequestQueue.cs
             { 35144, 0m },
             { 35148, 0m },
             { 35152, 1m },
@@ -5498,16 +5498,16 @@ namespace Jalrora.Core
             { 35332, 1m },
             { 35336, 1m }, // default of the 3-arg raiser: untracked; OnReceive dispatch (35344/35348) passes tracked. The reverse split is also possible
             { 35340, 1m }, // see 35336
-            // SignallingClient.7.cs
+            // SignallingClient.ConnectBindSubscribeEvents.cs
             { 35344, 0m },
             { 35348, 0m },
-            // SignallingClient.8.cs
+            // SignallingClient.UnsubscribePublishNotifyEvents.cs
             { 35352, 0m },
             { 35356, 1m },
             { 35360, 0m },
             { 35364, 1m },
             { 35368, 1m },
-            // Jalrora.Core.2.cs
+            // SignallingClient.TasksAndQueries.cs
             { 35372, 0m },
             { 35376, 1m },
             { 35380, 0m },
@@ -5524,7 +5524,7 @@ namespace Jalrora.Core
             { 35424, 0m },
             { 35428, 100m }, // ServicePointManager.DefaultConnectionLimit floor; any value above 2 serves
             { 35432, 100m }, // see 35428
-            // Jalrora.Core.3.cs
+            // SignallingSerializer.cs
             { 36060, 0m }, // no JSON check on values read back from JSON; 1 would check them again
             { 36064, 4m },
             { 36068, 5m },
