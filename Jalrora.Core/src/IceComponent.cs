@@ -107,10 +107,10 @@ namespace Jalrora.Core
         private ImageResolver transportState = (ImageResolver)StreamCollection.ProcessFunction(29580);
 
         private WorkerThread handshakeThread;
-        private bool isClient;
-        private bool transportIsClient;
-        private ToolbarLoader dtlsServer;
-        private FunctionOptions dtlsClient;
+        private bool isDtlsServer;
+        private bool transportIsDtlsServer;
+        private ToolbarLoader dtlsClientSide;
+        private FunctionOptions dtlsServerSide;
 
         /// <summary>
         /// Each of these setters pushes its value to every current local path straight away, so
@@ -1165,11 +1165,11 @@ namespace Jalrora.Core
         {
             try
             {
-                if (this.dtlsServer != null)
+                if (this.dtlsClientSide != null)
                 {
-                    this.dtlsServer.HideForm(data);
+                    this.dtlsClientSide.HideForm(data);
                 }
-                else if (this.dtlsClient != null)
+                else if (this.dtlsServerSide != null)
                 {
                     var records = NodeHelper.ProcessFunction(data);
                     foreach (var record in records)
@@ -1180,7 +1180,7 @@ namespace Jalrora.Core
                             var status = this.Send(message);
                         }
                     }
-                    this.dtlsClient.QuoteSymbol(data);
+                    this.dtlsServerSide.QuoteSymbol(data);
                 }
             }
             catch (Exception ex)
@@ -1231,29 +1231,29 @@ namespace Jalrora.Core
                     WorkerThread.Sleep(StreamCollection.ProcessFunction(29296));
                 }
             }
-            if (this.dtlsServer != null)
+            if (this.dtlsClientSide != null)
             {
                 try
                 {
-                    this.dtlsServer.QuoteSymbol();
+                    this.dtlsClientSide.QuoteSymbol();
                 }
                 catch (Exception ex)
                 {
                     LogManager.Warn(ToolboxLoader.ProcessFunction(66062), ex);
                 }
-                this.dtlsServer = null;
+                this.dtlsClientSide = null;
             }
-            if (this.dtlsClient != null)
+            if (this.dtlsServerSide != null)
             {
                 try
                 {
-                    this.dtlsClient.QuoteSymbol();
+                    this.dtlsServerSide.QuoteSymbol();
                 }
                 catch (Exception ex)
                 {
                     LogManager.Warn(ToolboxLoader.ProcessFunction(66119), ex);
                 }
-                this.dtlsClient = null;
+                this.dtlsServerSide = null;
             }
             if (this.transport != null)
             {
@@ -1340,18 +1340,18 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Only the two role values listed here change isClient; any other value leaves the
+        /// Only the two role values listed here change isDtlsServer; any other value leaves the
         /// previous role in place.
         /// </summary>
         public void SetRole(BitmapSettings type)
         {
             if (type == (BitmapSettings)StreamCollection.ProcessFunction(29332))
             {
-                this.isClient = StreamCollection.ProcessFunction(29336) != 0;
+                this.isDtlsServer = StreamCollection.ProcessFunction(29336) != 0;
             }
             else if (type == (BitmapSettings)StreamCollection.ProcessFunction(29340))
             {
-                this.isClient = StreamCollection.ProcessFunction(29344) != 0;
+                this.isDtlsServer = StreamCollection.ProcessFunction(29344) != 0;
             }
         }
 
@@ -1365,11 +1365,11 @@ namespace Jalrora.Core
         {
             if (type == (BitmapSettings)StreamCollection.ProcessFunction(29348))
             {
-                this.isClient = StreamCollection.ProcessFunction(29352) != 0;
+                this.isDtlsServer = StreamCollection.ProcessFunction(29352) != 0;
             }
             else if (type == (BitmapSettings)StreamCollection.ProcessFunction(29356))
             {
-                this.isClient = StreamCollection.ProcessFunction(29360) != 0;
+                this.isDtlsServer = StreamCollection.ProcessFunction(29360) != 0;
             }
             this.encryptionModes = buildTypes;
             this.identity = buildHandler;
@@ -1432,22 +1432,22 @@ namespace Jalrora.Core
                 {
                     profiles[i] = ToProtectionProfile(this.encryptionModes[i]);
                 }
-                if (this.isClient)
+                if (this.isDtlsServer)
                 {
-                    this.dtlsClient = new FunctionOptions(this.identity, this.attributes, this.clientHandler, this.clientVerifyHandler,
+                    this.dtlsServerSide = new FunctionOptions(this.identity, this.attributes, this.clientHandler, this.clientVerifyHandler,
                         BookmarkCollectionConditionAttribute.ProcessFunction(this), SelectionManagerConditionAttribute.ProcessFunction(this), this.Protocol);
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29388))
                     {
-                        SolutionProviderConditionAttribute.ProcessFunction(this.dtlsClient, profiles);
+                        SolutionProviderConditionAttribute.ProcessFunction(this.dtlsServerSide, profiles);
                     }
                 }
                 else
                 {
-                    this.dtlsServer = new ToolbarLoader(this.identity, this.attributes, this.serverHandler,
+                    this.dtlsClientSide = new ToolbarLoader(this.identity, this.attributes, this.serverHandler,
                         BookmarkCollectionConditionAttribute.ProcessFunction(this), SelectionManagerConditionAttribute.ProcessFunction(this), this.Protocol);
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29392))
                     {
-                        DockingPaneOptionsConditionAttribute.ProcessFunction(this.dtlsServer, profiles);
+                        DockingPaneOptionsConditionAttribute.ProcessFunction(this.dtlsClientSide, profiles);
                     }
                 }
                 if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29396))
@@ -1464,34 +1464,34 @@ namespace Jalrora.Core
                         }
                         this.transportState = (ImageResolver)StreamCollection.ProcessFunction(29408);
                     }
-                    this.transportIsClient = this.isClient;
+                    this.transportIsDtlsServer = this.isDtlsServer;
                     this.transport = new SctpTransport(this, MenuTreeConditionAttribute.ProcessFunction(this), MenuTreeConditionAttribute.ProcessFunction(this),
                         StreamCollection.ProcessFunction(29412), new MenuConverter(this.OnTransportConnected), new MenuConverter(this.OnTransportFailed));
-                    this.transport.nameHeader = this.transportIsClient;
+                    this.transport.nameHeader = this.transportIsDtlsServer;
                     TreeNodeSetConditionAttribute.ProcessFunction(this.transport, new IconHelper<DiskLayout, int>(this.OnSctpMessage));
                     var started = this.transport.Start();
                 }
                 LogManager.Debug(ToolboxLoader.ProcessFunction(66302));
                 int profile = StreamCollection.ProcessFunction(29416);
                 byte[] data = null;
-                if (this.isClient)
+                if (this.isDtlsServer)
                 {
                     LogManager.Debug(ToolboxLoader.ProcessFunction(66357));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29420))
                     {
-                        ReferenceManagerConditionAttribute.ProcessFunction(this.dtlsClient, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
+                        ReferenceManagerConditionAttribute.ProcessFunction(this.dtlsServerSide, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
                     }
                     // Connecting blocks this worker thread until the handshake finishes; outgoing
                     // records go through SendDtlsRecords, which goes through Send.
-                    if (!this.dtlsClient.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
+                    if (!this.dtlsServerSide.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
                     {
                         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(66424));
                     }
                     LogManager.Debug(ToolboxLoader.ProcessFunction(66505));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29424))
                     {
-                        profile = DeviceType.QuoteSymbol(this.dtlsClient);
-                        data = this.dtlsClient.bmw();
+                        profile = DeviceType.QuoteSymbol(this.dtlsServerSide);
+                        data = this.dtlsServerSide.bmw();
                     }
                 }
                 else
@@ -1499,17 +1499,17 @@ namespace Jalrora.Core
                     LogManager.Debug(ToolboxLoader.ProcessFunction(66570));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29428))
                     {
-                        MethodManagerConditionAttribute.ProcessFunction(this.dtlsServer, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
+                        MethodManagerConditionAttribute.ProcessFunction(this.dtlsClientSide, new IconHelper<byte[], ImageTree>(this.OnDtlsData));
                     }
-                    if (!this.dtlsServer.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
+                    if (!this.dtlsClientSide.ProcessFunction(new Callback<byte[]>(this.SendDtlsRecords)))
                     {
                         throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(66623));
                     }
                     LogManager.Debug(ToolboxLoader.ProcessFunction(66690));
                     if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29432))
                     {
-                        profile = FunctionOptionsConditionAttribute.QuoteSymbol(this.dtlsServer);
-                        data = this.dtlsServer.bow();
+                        profile = FunctionOptionsConditionAttribute.QuoteSymbol(this.dtlsClientSide);
+                        data = this.dtlsClientSide.bow();
                     }
                 }
                 LogManager.Debug(ToolboxLoader.ProcessFunction(66741));
@@ -1529,7 +1529,7 @@ namespace Jalrora.Core
                     byte[] groupTriggerActions;
                     byte[] beforeTriggerActions;
                     byte[] afterTriggerActions;
-                    if (this.isClient)
+                    if (this.isDtlsServer)
                     {
                         aggregates = sequenceTriggerActions;
                         groupTriggerActions = wideTriggerActions;
@@ -1555,7 +1555,7 @@ namespace Jalrora.Core
                 }
                 // Only the server side of the transport starts its association here, after the
                 // handshake has completed.
-                if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29464) && !this.transportIsClient)
+                if (this.Protocol == (ResourceScope)StreamCollection.ProcessFunction(29464) && !this.transportIsDtlsServer)
                 {
                     this.transport.StartAssociation();
                 }
@@ -1609,7 +1609,7 @@ namespace Jalrora.Core
         /// </summary>
         private void SendDtlsRecords(byte[] data)
         {
-            if (this.dtlsClient != null)
+            if (this.dtlsServerSide != null)
             {
                 var records = NodeHelper.ProcessFunction(data);
                 foreach (var record in records)
@@ -1691,14 +1691,14 @@ namespace Jalrora.Core
             {
                 throw DirectoryInfo.ProcessFunction(ToolboxLoader.ProcessFunction(67025));
             }
-            if (this.dtlsClient != null)
+            if (this.dtlsServerSide != null)
             {
-                this.dtlsClient.HideForm(data);
+                this.dtlsServerSide.HideForm(data);
                 return;
             }
-            if (this.dtlsServer != null)
+            if (this.dtlsClientSide != null)
             {
-                this.dtlsServer.QuoteSymbol(data);
+                this.dtlsClientSide.QuoteSymbol(data);
                 return;
             }
             LogManager.Error(ToolboxLoader.ProcessFunction(67084));

@@ -4545,7 +4545,7 @@ namespace Jalrora.Core
             { 29292, 10m }, // spin-wait pause in ms
             { 29296, 10m }, // spin-wait pause in ms
             { 29332, 1m },
-            { 29336, 0m }, // Active is the DTLS client (RFC 5763 section 5); RunHandshake takes isClient true as the server
+            { 29336, 0m }, // Active is the DTLS client (RFC 5763 section 5); isDtlsServer stays false
             { 29340, 2m },
             { 29344, 1m }, // Passive: DTLS server
             { 29348, 1m },
