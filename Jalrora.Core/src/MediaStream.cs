@@ -1703,17 +1703,17 @@ namespace Jalrora.Core
 		private void HandleRelayAllocated(PaneLoader result)
 		{
 			IceComponent component = GetComponent(MenuItemLoader.QuoteSymbol(DirectoryAttributeConditionAttribute.ProcessFunction(result)));
-			ServerReflexiveCandidate relayCandidate = ConnectionSettingsConditionAttribute.ProcessFunction(result);
-			if (!HasCandidate(relayCandidate, component))
+			ServerReflexiveCandidate serverReflexiveCandidate = ConnectionSettingsConditionAttribute.ProcessFunction(result);
+			if (!HasCandidate(serverReflexiveCandidate, component))
 			{
-				component.ProcessFunction(relayCandidate, Resolver);
-				HandleLocalCandidate(relayCandidate);
+				component.ProcessFunction(serverReflexiveCandidate, Resolver);
+				HandleLocalCandidate(serverReflexiveCandidate);
 			}
-			RelayedCandidate reflexiveCandidate = DialogEventArgsConditionAttribute.ProcessFunction(result);
-			if (!HasCandidate(reflexiveCandidate, component))
+			RelayedCandidate relayedCandidate = DialogEventArgsConditionAttribute.ProcessFunction(result);
+			if (!HasCandidate(relayedCandidate, component))
 			{
-				component.ProcessFunction(reflexiveCandidate, Resolver);
-				HandleLocalCandidate(reflexiveCandidate);
+				component.ProcessFunction(relayedCandidate, Resolver);
+				HandleLocalCandidate(relayedCandidate);
 			}
 		}
 
@@ -1827,25 +1827,25 @@ namespace Jalrora.Core
 			PcitureTree realm = PluginManagerConditionAttribute.ProcessFunction(response).boa();
 			ProcessSettings lifetime = QueueInvoker.ProcessFunction(response).boo();
 			HostCandidate baseCandidate = NetworkTreeConditionAttribute.ProcessFunction(request);
-			ResourceContext relayedAddress = QueueInvoker.ProcessFunction(response).boe();
-			ReferenceOptions mappedAddress = QueueInvoker.ProcessFunction(response).bos();
-			if (TransportAddress.ExitIcon(GroupAttribute.ProcessFunction(mappedAddress)))
+			ResourceContext reflexiveAddress = QueueInvoker.ProcessFunction(response).boe();
+			ReferenceOptions relayedAddress = QueueInvoker.ProcessFunction(response).bos();
+			if (TransportAddress.ExitIcon(GroupAttribute.ProcessFunction(relayedAddress)))
 			{
-				DiskScopeConditionAttribute.ProcessFunction(mappedAddress, Addin.ProcessFunction(request.get_ClearClient()));
+				DiskScopeConditionAttribute.ProcessFunction(relayedAddress, Addin.ProcessFunction(request.get_ClearClient()));
 			}
-			ServerReflexiveCandidate relayCandidate = new ServerReflexiveCandidate(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
-				FileStackConditionAttribute.ProcessFunction(relayedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
+			ServerReflexiveCandidate serverReflexiveCandidate = new ServerReflexiveCandidate(ConnectionProviderConditionAttribute.ProcessFunction(reflexiveAddress),
+				FileStackConditionAttribute.ProcessFunction(reflexiveAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
 				baseCandidate, request.get_ClearClient());
-			TransportAddress relayAddress = new TransportAddress(ConnectionProviderConditionAttribute.ProcessFunction(relayedAddress),
-				FileStackConditionAttribute.ProcessFunction(relayedAddress));
-			RelayedCandidate reflexiveCandidate = new RelayedCandidate(GroupAttribute.ProcessFunction(mappedAddress),
-				PluginQueue.ProcessFunction(mappedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
+			TransportAddress mappedEndPoint = new TransportAddress(ConnectionProviderConditionAttribute.ProcessFunction(reflexiveAddress),
+				FileStackConditionAttribute.ProcessFunction(reflexiveAddress));
+			RelayedCandidate relayedCandidate = new RelayedCandidate(GroupAttribute.ProcessFunction(relayedAddress),
+				PluginQueue.ProcessFunction(relayedAddress), MenuItemLoader.QuoteSymbol(baseCandidate),
 				AssistantListConditionAttribute.ProcessFunction(baseCandidate), MethodEventArgs.QuoteSymbol(baseCandidate),
-				baseCandidate, relayAddress, request.get_ClearClient(), DeploymentToken.ProcessFunction(lifetime), request.get_ClearClientString(),
+				baseCandidate, mappedEndPoint, request.get_ClearClient(), DeploymentToken.ProcessFunction(lifetime), request.get_ClearClientString(),
 				realm != null ? realm.get_QuoteSymbol() : request.get_ProcessPciture(), request.get_RegisterPath(),
 				nonce != null ? nonce.get_QuoteSymbol() : string.Empty);
-			RaiseAllocateSuccess(request, relayCandidate, reflexiveCandidate);
+			RaiseAllocateSuccess(request, serverReflexiveCandidate, relayedCandidate);
 			RaiseAllocateFinished(request);
 		}
 
@@ -2772,7 +2772,7 @@ namespace Jalrora.Core
 			}
 		}
 
-		private void RaiseAllocateSuccess(QueueTable request, ServerReflexiveCandidate relayCandidate, RelayedCandidate reflexiveCandidate)
+		private void RaiseAllocateSuccess(QueueTable request, ServerReflexiveCandidate serverReflexiveCandidate, RelayedCandidate relayedCandidate)
 		{
 			Callback<PaneLoader> handler = AspectCollectionConditionAttribute.ProcessFunction(request);
 			if (handler != null)
@@ -2785,8 +2785,8 @@ namespace Jalrora.Core
 				ToolboxDictionaryConditionAttribute.ProcessFunction(args, request.get_RegisterPath());
 				PackageSite.ProcessFunction(args, DeviceContext.ProcessFunction(request));
 				MethodResolverConditionAttribute.ProcessFunction(args, this);
-				OutlineDictionaryConditionAttribute.ProcessFunction(args, relayCandidate);
-				SolutionConverterConditionAttribute.ProcessFunction(args, reflexiveCandidate);
+				OutlineDictionaryConditionAttribute.ProcessFunction(args, serverReflexiveCandidate);
+				SolutionConverterConditionAttribute.ProcessFunction(args, relayedCandidate);
 				PathStackConditionAttribute.ProcessFunction(handler, args);
 			}
 		}
