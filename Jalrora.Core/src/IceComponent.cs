@@ -1467,7 +1467,7 @@ namespace Jalrora.Core
                     this.transportIsDtlsServer = this.isDtlsServer;
                     this.transport = new SctpTransport(this, MenuTreeConditionAttribute.ProcessFunction(this), MenuTreeConditionAttribute.ProcessFunction(this),
                         StreamCollection.ProcessFunction(29412), new MenuConverter(this.OnTransportConnected), new MenuConverter(this.OnTransportFailed));
-                    this.transport.nameHeader = this.transportIsDtlsServer;
+                    this.transport.isDtlsServer = this.transportIsDtlsServer;
                     TreeNodeSetConditionAttribute.ProcessFunction(this.transport, new IconHelper<DiskLayout, int>(this.OnSctpMessage));
                     var started = this.transport.Start();
                 }

@@ -7,7 +7,7 @@ namespace Jalrora.Core
 	{
 		private bool traceEnabled;
 
-		internal bool nameHeader;
+		internal bool isDtlsServer;
 
 		private bool retransmitNeeded;
 
@@ -724,7 +724,7 @@ namespace Jalrora.Core
 				int chunkType = MemoryCollection.ProcessFunction(iconFactory)[num].QuoteSymbol;
 				if (chunkType == NodeProvider.QuoteSymbol)
 				{
-					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10112) && num == 0 && nameHeader)
+					if (SolutionResolver.ProcessFunction(association) == StreamCollection.ProcessFunction(10112) && num == 0 && isDtlsServer)
 					{
 						HandleInit((SctpInitChunk)MemoryCollection.ProcessFunction(iconFactory)[StreamCollection.ProcessFunction(10116)]);
 					}
