@@ -747,18 +747,36 @@ namespace Jalrora.Core {
             p.ProcessPciture(e);
         }
 
-        private void DeliverPending(string e) {
-            List<BuilderCollection> pending = PaneListActionInfo.lastName;
-            lock (nameHeader) {
-                if (NetworkLoaderConditionAttribute.ProcessFunction(pendingBuilders, e, ref pending)) {
-                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, e);
+        /// <summary>
+        /// Takes the work items parked for the name and hands them to its client.
+        /// </summary>
+        private void DeliverPending(string name) {
+            List<BuilderCollection> validator = PaneListActionInfo.lastName;
+            object registryLock = null;
+            bool userPortList = StreamCollection.ProcessFunction(19168) != 0;
+            try
+            {
+                registryLock = nameHeader;
+                ToolbarList.ProcessFunction(registryLock, ref userPortList);
+                // The list is taken under nameHeader but delivered outside it, because delivery
+                // may itself take nameHeader.
+                if (!NetworkLoaderConditionAttribute.ProcessFunction(pendingBuilders, name, ref validator)) {
+                    validator = PaneListActionInfo.lastName;
                 } else {
-                    pending = PaneListActionInfo.lastName;
+                    // Drops the taken list so later items for this name start a new one.
+                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, name);
                 }
             }
-            if (pending != null) {
-                foreach (BuilderCollection builder in pending) {
-                    ClearClient(builder, e);
+            finally
+            {
+                if (userPortList) {
+                    TemplateStack.ProcessFunction(registryLock);
+                }
+            }
+
+            if (validator != null) {
+                foreach (BuilderCollection builder in validator) {
+                    ClearClient(builder, name);
                 }
             }
         }
@@ -1426,34 +1444,7 @@ namespace Jalrora.Core {
                 }
             }
 
-            List<BuilderCollection> validator = PaneListActionInfo.lastName;
-            object registryLock = null;
-            bool userPortList = StreamCollection.ProcessFunction(19168) != 0;
-            try
-            {
-                registryLock = nameHeader;
-                ToolbarList.ProcessFunction(registryLock, ref userPortList);
-                // The list is taken under nameHeader but delivered outside it, because delivery
-                // may itself take nameHeader.
-                if (!NetworkLoaderConditionAttribute.ProcessFunction(pendingBuilders, FormDesigner.ProcessFunction(e), ref validator)) {
-                    validator = PaneListActionInfo.lastName;
-                } else {
-                    // Drops the taken list so later items for this name start a new one.
-                    bool removed = ToolbarStreamConditionAttribute.ProcessFunction(pendingBuilders, FormDesigner.ProcessFunction(e));
-                }
-            }
-            finally
-            {
-                if (userPortList) {
-                    TemplateStack.ProcessFunction(registryLock);
-                }
-            }
-
-            if (validator != null) {
-                foreach (BuilderCollection builder in validator) {
-                    ClearClient(builder, FormDesigner.ProcessFunction(e));
-                }
-            }
+            DeliverPending(FormDesigner.ProcessFunction(e));
 
             ConditionSettingsConditionAttribute.ProcessFunction(port, e, defaultSecureTransport);
         }
