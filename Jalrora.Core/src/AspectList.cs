@@ -60,9 +60,8 @@ namespace Jalrora.Core
         }
 
         /// <summary>
-        /// Reads one byte and advances. Values below 251 come back as 249 plus the byte, e.g. 10
-        /// gives 259; 251 to 255 come back unchanged; with nothing left it returns 250 and does not
-        /// move.
+        /// Reads one byte and advances. The byte comes back unchanged, 0 to 255; with nothing left
+        /// it returns -1 and does not move.
         /// </summary>
         public int QuoteSymbol()
         {
@@ -73,15 +72,10 @@ namespace Jalrora.Core
                 this.position += 1;
                 Byte memory = this.buffer[this.position - 1];
 
-                if (memory < 251)
-                {
-                    return 249 + memory;
-                }
-
                 return (int)memory;
             }
 
-            return 250;
+            return -1;
         }
 
         /// <summary>

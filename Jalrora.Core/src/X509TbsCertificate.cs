@@ -184,8 +184,8 @@ namespace Jalrora.Core
 
 		/// <summary>
 		/// Encodes the fields as a sequence in a fixed order: optional explicit version, serial
-		/// number, signature algorithm, issuer, validity, subject and public key info, then at most
-		/// one of the optional trailing items. Returns null when the version is too low for the
+		/// number, signature algorithm, issuer, validity, subject and public key info, then each
+		/// optional trailing item that is set. Returns null when the version is too low for the
 		/// optional fields being set.
 		/// </summary>
 		public Asn1SequenceElement Encode()
@@ -280,9 +280,8 @@ namespace Jalrora.Core
 			ActivityTreeConditionAttribute.ProcessFunction(cab, cad);
 			byte[] cae = DomainSettingsConditionAttribute.ProcessFunction(this);
 			
-			// Only one optional trailing item is written, checked in a fixed order: issuer
-			// identifier, then subject identifier, then extensions. When an earlier one is present
-			// the later ones are left out.
+			// Each optional trailing item that is present is written, in a fixed order: issuer
+			// identifier, then subject identifier, then extensions.
 			if (cae != null)
 			{
 				List<Asn1Element> caf = e;
@@ -291,33 +290,29 @@ namespace Jalrora.Core
 				BitmapContext<MenuLoader> cai = ProcessFunction(cah);
 				ActivityTreeConditionAttribute.ProcessFunction(caf, cai);
 			}
-			else
+			
+			byte[] caj = BookmarkServiceConditionAttribute.ProcessFunction(this);
+			
+			if (caj != null)
 			{
-				byte[] caj = BookmarkServiceConditionAttribute.ProcessFunction(this);
-				
-				if (caj != null)
-				{
-					List<Asn1Element> cak = e;
-					byte[] cal = BookmarkServiceConditionAttribute.ProcessFunction(this);
-					MenuLoader cam = MenuLoader.HideForm(cal);
-					// The subject identifier is wrapped through QuoteSymbol, not ProcessFunction
-					// as the issuer identifier is, so the two carry different tags.
-					BitmapContext<MenuLoader> can = QuoteSymbol(cam);
-					ActivityTreeConditionAttribute.ProcessFunction(cak, can);
-				}
-				else
-				{
-					ProjectDesigner cao = FileFactoryConditionAttribute.ProcessFunction(this);
-					
-					if (cao != null)
-					{
-						List<Asn1Element> cap = e;
-						ProjectDesigner caq = FileFactoryConditionAttribute.ProcessFunction(this);
-						Asn1SequenceElement car = caq.ProcessFunction();
-						DockingPaneScope<Asn1SequenceElement> cas = ProcessFunction(car);
-						ActivityTreeConditionAttribute.ProcessFunction(cap, cas);
-					}
-				}
+				List<Asn1Element> cak = e;
+				byte[] cal = BookmarkServiceConditionAttribute.ProcessFunction(this);
+				MenuLoader cam = MenuLoader.HideForm(cal);
+				// The subject identifier is wrapped through QuoteSymbol, not ProcessFunction
+				// as the issuer identifier is, so the two carry different tags.
+				BitmapContext<MenuLoader> can = QuoteSymbol(cam);
+				ActivityTreeConditionAttribute.ProcessFunction(cak, can);
+			}
+			
+			ProjectDesigner cao = FileFactoryConditionAttribute.ProcessFunction(this);
+			
+			if (cao != null)
+			{
+				List<Asn1Element> cap = e;
+				ProjectDesigner caq = FileFactoryConditionAttribute.ProcessFunction(this);
+				Asn1SequenceElement car = caq.ProcessFunction();
+				DockingPaneScope<Asn1SequenceElement> cas = ProcessFunction(car);
+				ActivityTreeConditionAttribute.ProcessFunction(cap, cas);
 			}
 			
 			Asn1Element[] cat = PartitionFactoryConditionAttribute.ProcessFunction(e);

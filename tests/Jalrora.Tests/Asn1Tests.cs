@@ -82,6 +82,13 @@ namespace Jalrora.Tests
 			Assert.Equal(X509TbsCertificate.ExtensionsVersion, decoded.Version);
 			Assert.Equal(new byte[] { 5 }, decoded.SerialNumber);
 
+			// Both unique identifiers, when set, are written after the public key, as [1] and [2].
+			decoded.IssuerUniqueId = new byte[] { 1 };
+			decoded.SubjectUniqueId = new byte[] { 2 };
+			Asn1Element[] written = decoded.Encode().Values;
+			Assert.Equal(9, written.Length);
+			Assert.Equal(StunTests.Hex("8102000182020002"), Asn1Element.Encode(written[7]).Concat(Asn1Element.Encode(written[8])));
+
 			// The certificate policy anyPolicy, 2.5.29.32.0, ends in an arc of zero.
 			byte[] oid = Asn1Element.Encode(new Asn1ObjectIdentifierElement(new long[] { 2, 5, 29, 32, 0 }));
 			Assert.Equal(StunTests.Hex("0604551d2000"), oid);

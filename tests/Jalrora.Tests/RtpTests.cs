@@ -104,6 +104,10 @@ namespace Jalrora.Tests
 			AspectList reader = new AspectList(material);
 			Assert.Equal(material.Take(16), RegistryToken.ReadKeyingMaterial(16, reader));
 			Assert.Equal(material.Skip(16).Take(16), RegistryToken.ReadKeyingMaterial(16, reader));
+
+			// A single byte comes back as it is, and the end as -1, apart from any byte.
+			AspectList bytes = new AspectList(new byte[] { 1, 250, 255 });
+			Assert.Equal(new[] { 1, 250, 255, -1 }, new[] { bytes.QuoteSymbol(), bytes.QuoteSymbol(), bytes.QuoteSymbol(), bytes.QuoteSymbol() });
 		}
 	}
 }
