@@ -795,12 +795,7 @@ namespace Jalrora.Core
         
         captionLength = 3,
         
-        /// <summary>
-        /// This member shares the value 2 with nameHeader, so the two names are interchangeable.
-        /// Comparing or switching on either one matches both, and ToString or Enum.GetName on 2 may
-        /// return either name. Code that needs to tell them apart cannot use this enum to do it.
-        /// </summary>
-        queryInitialized = 2,
+        queryInitialized = 4,
     }
     
     internal sealed class PackageTokenConditionAttribute

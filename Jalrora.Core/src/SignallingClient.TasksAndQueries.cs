@@ -365,8 +365,8 @@ namespace Jalrora.Core
             object lockTarget = default;
 
             System.Collections.Generic.List<string> names = BookmarkInfo.ProcessFunction();
-            // Only the lookup needs the lock. The matching inner dictionary is captured here and
-            // enumerated after release.
+            // The lookup and the enumeration of the matching inner dictionary both run inside the
+            // lock, because the inner dictionary is read directly rather than copied.
             System.Collections.Generic.Dictionary<string, object> entries = NetworkScopeActionInfo.lastName;
             bool lockTaken = StreamCollection.ProcessFunction(35400) != 0;
             try
@@ -379,30 +379,30 @@ namespace Jalrora.Core
                 if (!found) {
                     entries = NetworkScopeActionInfo.lastName;
                 }
+
+                // Guards against a null default or a null stored value. Either case yields an empty
+                // array.
+                if (entries != null) {
+                    System.Collections.Generic.Dictionary<string, object>.KeyCollection keys =
+                        QueueOptions.ProcessFunction(entries);
+                    System.Collections.Generic.Dictionary<string, object>.KeyCollection.Enumerator keyEnumerator =
+                        ControlTable.ProcessFunction(keys);
+                    try {
+                        while (BookmarkResolver.ProcessFunction(ref keyEnumerator)) {
+                            string key = StubInvoker.ProcessFunction(ref keyEnumerator);
+                            AssemblySite.ProcessFunction(names, key);
+                        }
+                    }
+                    finally
+                    {
+                        keyEnumerator.Dispose();
+                    }
+                }
             }
             finally
             {
                 if (lockTaken) {
                     TemplateStack.ProcessFunction(lockTarget);
-                }
-            }
-
-            // Guards against a null default or a null stored value. Either case yields an empty
-            // array.
-            if (entries != null) {
-                System.Collections.Generic.Dictionary<string, object>.KeyCollection keys =
-                    QueueOptions.ProcessFunction(entries);
-                System.Collections.Generic.Dictionary<string, object>.KeyCollection.Enumerator keyEnumerator =
-                    ControlTable.ProcessFunction(keys);
-                try {
-                    while (BookmarkResolver.ProcessFunction(ref keyEnumerator)) {
-                        string key = StubInvoker.ProcessFunction(ref keyEnumerator);
-                        AssemblySite.ProcessFunction(names, key);
-                    }
-                }
-                finally
-                {
-                    keyEnumerator.Dispose();
                 }
             }
 

@@ -156,11 +156,15 @@ namespace Jalrora.Core
             }
         }
         /// <summary>
-        /// Sends through the Device only; with just a EmulatedDatagramSocket the Device here is null.
+        /// Connects through the Device, or through the EmulatedDatagramSocket when no Device is set.
         /// </summary>
         public void GenerateFile(ComponentQueue args)
         {
             TcpSocket device = IconManagerConditionAttribute.ProcessFunction(this);
+            if (device == null) {
+                DeploymentCollectionConditionAttribute.ProcessFunction(this).ConnectAsync(args);
+                return;
+            }
             device.Connect(args);
         }
         /// <summary>

@@ -53,6 +53,12 @@ namespace Jalrora.Tests
 			Assert.Equal("10.0.0.100", reply.SourceIPAddress);
 			Assert.Equal(7000, reply.SourcePort);
 			Assert.Equal(new byte[] { 3 }, reply.Payload);
+
+			// A TURN TCP allocation that has only an emulated endpoint connects through it.
+			var connected = new System.Threading.ManualResetEventSlim();
+			TurnTcpAllocation allocation = new TurnTcpAllocation(new byte[12], null, pa, new TransportAddress(a.Name, 5000), "user", "realm", 600, received => { }, null);
+			allocation.GenerateFile(new ComponentQueue(server.Name, 7000, null) { OnSuccess = e => connected.Set() });
+			Assert.True(connected.Wait(2000));
 		}
 
 		[Theory]
